@@ -1,0 +1,51 @@
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+
+namespace ABI.Windows.AI.MachineLearning
+{
+    /// <summary>
+    /// Marshaller for <see cref="Windows.AI.MachineLearning.LearningModelDevice"/>.
+    /// </summary>
+    public static class LearningModelDeviceMarshaller
+    {
+        /// <summary>
+        /// Converts a managed <see cref="Windows.AI.MachineLearning.LearningModelDevice"/> to an unmanaged object for marshalling scenarios.
+        /// </summary>
+        /// <param name="value">The managed <see cref="Windows.AI.MachineLearning.LearningModelDevice"/> value to convert.</param>
+        /// <returns>The <see cref="WindowsRuntimeObjectReferenceValue"/> value representing the <see cref="Windows.AI.MachineLearning.LearningModelDevice"/> value.</returns>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.AI.MachineLearning.LearningModelDevice value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        /// <summary>
+        /// Converts an unmanaged object reference to a managed <see cref="Windows.AI.MachineLearning.LearningModelDevice"/>.
+        /// </summary>
+        /// <param name="value">The unmanaged object reference to convert.</param>
+        /// <returns>The managed <see cref="Windows.AI.MachineLearning.LearningModelDevice"/> value.</returns>
+        public static unsafe global::Windows.AI.MachineLearning.LearningModelDevice ConvertToManaged(void* value)
+        {
+            return (global::Windows.AI.MachineLearning.LearningModelDevice)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LearningModelDeviceCallback>(value);
+        }
+    }
+
+    /// <summary>
+    /// A type marshaller for <see cref="Windows.AI.MachineLearning.LearningModelDevice"/>.
+    /// </summary>
+    internal sealed class LearningModelDeviceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    /// <summary>
+    /// The ComWrappers callback for <see cref="Windows.AI.MachineLearning.LearningModelDevice"/>.
+    /// </summary>
+    internal sealed class LearningModelDeviceCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Diagnostics.CodeAnalysis;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.AI.MachineLearning
+{
+    /// <summary>
+    /// Marshaller for <see cref="Windows.AI.MachineLearning.LearningModelDeviceKind"/>.
+    /// </summary>
+    public static class LearningModelDeviceKindMarshaller
+    {
+        /// <summary>
+        /// Marshals an input nullable value.
+        /// </summary>
+        /// <param name="value">The input nullable value to unbox and marshal.</param>
+        /// <returns>The unboxed <see cref="T:Windows.AI.MachineLearning.LearningModelDeviceKind"/> value.</returns>
+        public static unsafe global::System.Nullable<global::Windows.AI.MachineLearning.LearningModelDeviceKind> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.AI.MachineLearning.LearningModelDeviceKind>(value);
+    }
+}
+
+namespace ABI.Windows.AI.MachineLearning
+{
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.AI.MachineLearning.LearningModelDeviceKind"/>.
+    /// </summary>
+    internal sealed unsafe class LearningModelDeviceKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in LearningModelDeviceKindReferenceEntries.Entries);
+        }
+    }
+    
+    /// <summary>
+    /// The IReference implementation for <see cref="global::Windows.AI.MachineLearning.LearningModelDeviceKind"/>.
+    /// </summary>
+    internal static unsafe partial class ReferenceLearningModelDeviceKindImpl
+    {
+        /// <summary>
+        /// Get the current implementation for the IReference vtable.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        /// <summary>
+        /// Writes the boxed <see cref="global::Windows.AI.MachineLearning.LearningModelDeviceKind"/> value to <paramref name="result"/>.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            static global::Windows.AI.MachineLearning.LearningModelDeviceKind GetValue(void* thisPtr)
+            {
+                object __this = ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return (global::Windows.AI.MachineLearning.LearningModelDeviceKind)__this;
+            }
+
+            if (result is null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *(int*)result = (int)GetValue(thisPtr);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+#pragma warning disable
+
+namespace ABI.Windows.AI.MachineLearning;
+
+
+
+internal sealed unsafe class LearningModelFeatureKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in LearningModelFeatureKindInterfaceEntries.Entries);
+    }
+}
+
+internal static partial class LearningModelFeatureKindVtable
+{
+    /// <summary>
+    /// Gets the <c>IReference`1</c> handle for the current type.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+    }
+
+    /// <summary>
+    /// The <c>get_Value</c> implementation.
+    /// </summary>
+    /// <param name="thisPtr">The reference to the current <c>IReference`1</c> instance.</param>
+    /// <param name="result">The resulting value.</param>
+    /// <returns>The <c>HRESULT</c> value for the operation.</returns>
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+        }
+
+        try
+        {
+            global::Windows.AI.MachineLearning.LearningModelFeatureKind value = (global::Windows.AI.MachineLearning.LearningModelFeatureKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            *(int*)result = (int)value;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

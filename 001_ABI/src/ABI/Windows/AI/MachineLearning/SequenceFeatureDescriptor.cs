@@ -1,0 +1,39 @@
+namespace ABI.Windows.AI.MachineLearning;
+
+
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.AI.MachineLearning.SequenceFeatureDescriptor"/>.
+/// </summary>
+public static unsafe class SequenceFeatureDescriptorMarshaller
+{
+    /// <summary>
+    /// Converts a managed <see cref="global::Windows.AI.MachineLearning.SequenceFeatureDescriptor"/> value to an unmanaged one.
+    /// </summary>
+    /// <param name="value">The managed value to convert.</param>
+    /// <returns>The unmanaged value for <paramref name="value"/>.</returns>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.AI.MachineLearning.SequenceFeatureDescriptor value)
+    {
+        return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged <see cref="global::Windows.AI.MachineLearning.SequenceFeatureDescriptor"/> value to a managed one.
+    /// </summary>
+    /// <param name="value">The unmanaged value to convert.</param>
+    /// <returns>The managed value for <paramref name="value"/>.</returns>
+    public static global::Windows.AI.MachineLearning.SequenceFeatureDescriptor ConvertToManaged(void* value)
+    {
+        return (global::Windows.AI.MachineLearning.SequenceFeatureDescriptor)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SequenceFeatureDescriptorComWrappersCallback>(value);
+    }
+}
+
+
+
+internal sealed unsafe class SequenceFeatureDescriptorComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed unsafe class SequenceFeatureDescriptorComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,61 @@
+namespace ABI.Windows.ApplicationModel
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    public unsafe static class LimitedAccessFeatureStatusMarshaller
+    {
+        public static global::Windows.ApplicationModel.LimitedAccessFeatureStatus? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.LimitedAccessFeatureStatus>(value);
+        }
+    }
+
+    internal sealed class LimitedAccessFeatureStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref LimitedAccessFeatureStatusInterfaceEntries.Entries);
+        }
+    }
+
+    internal static unsafe partial class LimitedAccessFeatureStatusVtableImpl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.ApplicationModel.LimitedAccessFeatureStatus _result = (global::Windows.ApplicationModel.LimitedAccessFeatureStatus)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr)!;
+                *(global::Windows.ApplicationModel.LimitedAccessFeatureStatus*)result = _result;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

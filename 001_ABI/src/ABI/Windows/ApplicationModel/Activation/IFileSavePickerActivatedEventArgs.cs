@@ -1,0 +1,66 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using ABI.System;
+using ABI.System.Collections.Generic;
+using ABI.Windows.Foundation.Collections;
+using ABI.Windows.Storage.Pickers.Provider;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using Windows.ApplicationModel.Activation;
+using Windows.Storage;
+using Windows.Storage.Pickers.Provider;
+
+#pragma warning disable
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    public static partial class IFileSavePickerActivatedEventArgsImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+    }
+    [DynamicInterfaceCastableImplementation]
+    [Guid("81C19CF1-74E6-4387-82EB-BB8FD64B4346")]
+    internal unsafe interface IFileSavePickerActivatedEventArgsCastable : global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs
+    {
+        global::Windows.Storage.Pickers.Provider.FileSavePickerUI global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs.FileSavePickerUI
+        {
+            get
+            {
+                var thisReference = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs).TypeHandle);
+                return (global::Windows.Storage.Pickers.Provider.FileSavePickerUI)global::ABI.Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgsMethods.FileSavePickerUI(thisReference);
+            }
+        }
+        global::Windows.ApplicationModel.Activation.ActivationKind global::Windows.ApplicationModel.Activation.IActivatedEventArgs.Kind
+        {
+            get
+            {
+                return ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(WindowsRuntimeObject)this).Kind;
+            }
+        }
+        global::Windows.ApplicationModel.Activation.ApplicationExecutionState global::Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState
+        {
+            get
+            {
+                return ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(WindowsRuntimeObject)this).PreviousExecutionState;
+            }
+        }
+        global::Windows.ApplicationModel.Activation.SplashScreen global::Windows.ApplicationModel.Activation.IActivatedEventArgs.SplashScreen
+        {
+            get
+            {
+                return ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(WindowsRuntimeObject)this).SplashScreen;
+            }
+        }
+    }
+    public static class IFileSavePickerActivatedEventArgsMarshaller
+    {
+        public static unsafe global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs ConvertToManaged(void* value)
+            => (global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}

@@ -1,0 +1,46 @@
+using System.Numerics;
+using ABI.WindowsRuntime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using static WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory;
+using static WindowsRuntime.InteropServices.WindowsRuntimeObjectMarshaller;
+using static WindowsRuntime.InteropServices.WindowsRuntimeModuleActivationFactory;
+#pragma warning disable 
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    using global::Windows.ApplicationModel.Activation;
+
+    public static class ShareTargetActivatedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Activation.ShareTargetActivatedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Activation.ShareTargetActivatedEventArgs ConvertToManaged(void* value)
+            => (global::Windows.ApplicationModel.Activation.ShareTargetActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Activation.ShareTargetActivatedEventArgsComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    using global::Windows.ApplicationModel.Activation;
+
+    internal sealed class ShareTargetActivatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public ShareTargetActivatedEventArgsComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class ShareTargetActivatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+        public ShareTargetActivatedEventArgsComWrappersCallback()
+        {
+        }
+    }
+}

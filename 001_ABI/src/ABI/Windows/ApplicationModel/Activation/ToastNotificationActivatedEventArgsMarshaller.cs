@@ -1,0 +1,46 @@
+using System.Numerics;
+using ABI.WindowsRuntime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using static WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory;
+using static WindowsRuntime.InteropServices.WindowsRuntimeObjectMarshaller;
+using static WindowsRuntime.InteropServices.WindowsRuntimeModuleActivationFactory;
+#pragma warning disable 
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    using global::Windows.ApplicationModel.Activation;
+
+    public static class ToastNotificationActivatedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Activation.ToastNotificationActivatedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Activation.ToastNotificationActivatedEventArgs ConvertToManaged(void* value)
+            => (global::Windows.ApplicationModel.Activation.ToastNotificationActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Activation.ToastNotificationActivatedEventArgsComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    using global::Windows.ApplicationModel.Activation;
+
+    internal sealed class ToastNotificationActivatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public ToastNotificationActivatedEventArgsComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class ToastNotificationActivatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+        public ToastNotificationActivatedEventArgsComWrappersCallback()
+        {
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ABI.Windows.ApplicationModel.Activation;
+using static ABI.Windows.ApplicationModel.Activation.IAppointmentsProviderReplaceAppointmentActivatedEventArgsMethods;
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to
+#nullable enable
+
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    // Static implementation of the interface using the vtable.
+    // (Because we cannot add static members on interfaces.)
+    public static partial class IAppointmentsProviderReplaceAppointmentActivatedEventArgsImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+    }
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("1551B7D4-A981-4067-8A62-0524E4ADE121")]
+    unsafe internal interface IAppointmentsProviderReplaceAppointmentActivatedEventArgsDynamicImpl : global::Windows.ApplicationModel.Activation.IAppointmentsProviderReplaceAppointmentActivatedEventArgs
+    {
+        global::Windows.ApplicationModel.Appointments.AppointmentsProvider.ReplaceAppointmentOperation global::Windows.ApplicationModel.Activation.IAppointmentsProviderReplaceAppointmentActivatedEventArgs.ReplaceAppointmentOperation => IAppointmentsProviderReplaceAppointmentActivatedEventArgsMethods.ReplaceAppointmentOperation(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Activation.IAppointmentsProviderReplaceAppointmentActivatedEventArgs).TypeHandle));
+        string global::Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs.Verb => ((global::Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs)(global::WindowsRuntime.WindowsRuntimeObject)this).Verb;
+        global::Windows.ApplicationModel.Activation.ActivationKind global::Windows.ApplicationModel.Activation.IActivatedEventArgs.Kind => ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(global::WindowsRuntime.WindowsRuntimeObject)this).Kind;
+        global::Windows.ApplicationModel.Activation.ApplicationExecutionState global::Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState => ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(global::WindowsRuntime.WindowsRuntimeObject)this).PreviousExecutionState;
+        global::Windows.ApplicationModel.Activation.SplashScreen global::Windows.ApplicationModel.Activation.IActivatedEventArgs.SplashScreen => ((global::Windows.ApplicationModel.Activation.IActivatedEventArgs)(global::WindowsRuntime.WindowsRuntimeObject)this).SplashScreen;
+    }
+
+    public static class IAppointmentsProviderReplaceAppointmentActivatedEventArgsMarshaller
+    {
+        public static unsafe global::Windows.ApplicationModel.Activation.IAppointmentsProviderReplaceAppointmentActivatedEventArgs ConvertToManaged(void* value) => (global::Windows.ApplicationModel.Activation.IAppointmentsProviderReplaceAppointmentActivatedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
+    }
+}

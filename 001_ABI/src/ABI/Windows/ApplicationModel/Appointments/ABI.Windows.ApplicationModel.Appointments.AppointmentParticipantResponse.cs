@@ -1,0 +1,60 @@
+using ABI.Windows.Foundation;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation.Collections;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+namespace ABI.Windows.ApplicationModel.Appointments
+{
+    public static class AppointmentParticipantResponseMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Appointments.AppointmentParticipantResponse> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Appointments.AppointmentParticipantResponse>(value);
+        }
+
+    }
+    internal sealed class AppointmentParticipantResponseComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref AppointmentParticipantResponseInterfaceEntries.Entries);
+        }
+    }
+    internal static unsafe partial class AppointmentParticipantResponseVtable
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)WellKnownErrorCodes.E_POINTER);
+            }
+            try
+            {
+                global::Windows.ApplicationModel.Appointments.AppointmentParticipantResponse __value = (global::Windows.ApplicationModel.Appointments.AppointmentParticipantResponse)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)__value;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__ex);
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+#pragma warning disable CS0649
+#pragma warning disable CS0169
+#pragma warning disable IDE0008
+#pragma warning disable IDE0060
+#pragma warning disable IDE0090
+#nullable enable
+namespace ABI.Windows.ApplicationModel.Appointments.DataProvider;
+
+public static class AppointmentCalendarUpdateMeetingResponseRequestMarshaller
+{
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarUpdateMeetingResponseRequest value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+        return default;
+    }
+    public static unsafe global::Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarUpdateMeetingResponseRequest ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarUpdateMeetingResponseRequest)WindowsRuntimeObjectMarshaller.ConvertToManaged<AppointmentCalendarUpdateMeetingResponseRequestComWrappersCallback>(value);
+    }
+}
+
+internal sealed class AppointmentCalendarUpdateMeetingResponseRequestComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed class AppointmentCalendarUpdateMeetingResponseRequestComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+#pragma warning disable CS0649
+#pragma warning disable CS0169
+#pragma warning disable IDE0008
+#pragma warning disable IDE0060
+#pragma warning disable IDE0090
+#nullable enable
+namespace ABI.Windows.ApplicationModel.Appointments;
+
+internal sealed class FindAppointmentCalendarsOptionsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+    public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+        return (ComInterfaceEntry*)Unsafe.AsPointer(ref FindAppointmentCalendarsOptionsInterfaceEntries.Entries);
+    }
+}
+internal static partial class FindAppointmentCalendarsOptionsVtable
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003);
+        }
+        try
+        {
+            var __thisInstance = (global::Windows.ApplicationModel.Appointments.FindAppointmentCalendarsOptions)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)__thisInstance;
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

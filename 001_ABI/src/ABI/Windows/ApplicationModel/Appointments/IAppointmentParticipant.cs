@@ -1,0 +1,76 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+#pragma warning disable CS0649
+#pragma warning disable CS0169
+#pragma warning disable IDE0008
+#pragma warning disable IDE0060
+#pragma warning disable IDE0090
+#nullable enable
+namespace ABI.Windows.ApplicationModel.Appointments;
+
+public static partial class IAppointmentParticipantImpl
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static unsafe int Do_Abi_put_DisplayName_1(void* thisPtr, void* value)
+    {
+        try
+        {
+            ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Appointments.IAppointmentParticipant>((ComInterfaceDispatch*)thisPtr).DisplayName = HStringMarshaller.ConvertToManaged(value);
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static unsafe int Do_Abi_put_Address_3(void* thisPtr, void* value)
+    {
+        try
+        {
+            ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Appointments.IAppointmentParticipant>((ComInterfaceDispatch*)thisPtr).Address = HStringMarshaller.ConvertToManaged(value);
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}
+
+[DynamicInterfaceCastableImplementation]
+[Guid("615E2902-9718-467B-83FB-B293A19121DE")]
+internal interface IAppointmentParticipantCastable : global::Windows.ApplicationModel.Appointments.IAppointmentParticipant
+{
+    string global::Windows.ApplicationModel.Appointments.IAppointmentParticipant.DisplayName
+    {
+        get => IAppointmentParticipantMethods.DisplayName(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentParticipant).TypeHandle));
+        set => IAppointmentParticipantMethods.DisplayName(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentParticipant).TypeHandle), value);
+    }
+    string global::Windows.ApplicationModel.Appointments.IAppointmentParticipant.Address
+    {
+        get => IAppointmentParticipantMethods.Address(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentParticipant).TypeHandle));
+        set => IAppointmentParticipantMethods.Address(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Appointments.IAppointmentParticipant).TypeHandle), value);
+    }
+}
+
+public static class IAppointmentParticipantMarshaller
+{
+    public static unsafe global::Windows.ApplicationModel.Appointments.IAppointmentParticipant ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.Appointments.IAppointmentParticipant)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using ABI.Windows.ApplicationModel.Appointments;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable
+
+namespace ABI.Windows.ApplicationModel.Appointments
+{
+    public static class AppointmentDaysOfWeekMarshaller
+    {
+        public static unsafe global::Windows.ApplicationModel.Appointments.AppointmentDaysOfWeek? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Appointments.AppointmentDaysOfWeek>(value);
+        }
+    }
+
+#nullable enable
+}
+
+namespace ABI.Windows.ApplicationModel.Appointments
+{
+    internal sealed unsafe class AppointmentDaysOfWeekComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count) {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref Unsafe.AsRef(in DaysOfWeekInterfaceEntries.Entries));
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Appointments
+{
+    internal static partial class DaysOfWeekVtable
+    {
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *(uint*)result = (uint)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+    }
+}

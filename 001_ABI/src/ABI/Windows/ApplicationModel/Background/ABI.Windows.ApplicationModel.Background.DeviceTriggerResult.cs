@@ -1,0 +1,57 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.ApplicationModel.Background;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+#pragma warning disable
+namespace ABI.Windows.ApplicationModel.Background
+{
+    public static class DeviceTriggerResultMarshaller
+    {
+        public static unsafe global::Windows.ApplicationModel.Background.DeviceTriggerResult? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Background.DeviceTriggerResult>(value);
+        }
+    }
+    internal sealed class DeviceTriggerResultComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer<ReferenceInterfaceEntries>(ref DeviceTriggerResultInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class DeviceTriggerResultReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer<ReferenceVftbl>(ref Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                // E_POINTER
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.ApplicationModel.Background.DeviceTriggerResult value = (global::Windows.ApplicationModel.Background.DeviceTriggerResult)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+                return 0;
+            }
+            catch (global::System.Exception exception)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(exception);
+            }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.CompilerServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.ApplicationModel.Background;
+#pragma warning disable 
+namespace ABI.Windows.ApplicationModel.Background
+{
+    internal sealed unsafe class SystemTriggerCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Background
+{
+    public static class SystemTriggerMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.SystemTrigger value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Background.SystemTrigger ConvertToManaged(void* value)
+            => (global::Windows.ApplicationModel.Background.SystemTrigger)WindowsRuntimeObjectMarshaller.ConvertToManaged<SystemTriggerCallback>(value);
+
+    }
+}
+namespace ABI.Windows.ApplicationModel.Background
+{
+
+    internal sealed class SystemTriggerMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Background
+{
+    public static unsafe class SystemTriggerTypeMarshaller
+    {
+        public static global::Windows.ApplicationModel.Background.SystemTriggerType? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Background.SystemTriggerType>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Background
+{
+
+    internal sealed unsafe class SystemTriggerTypeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in SystemTriggerTypeEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Background
+{
+    internal static unsafe partial class SystemTriggerTypeVtable
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+            }
+            try
+            {
+                *(int*)result = (int)(global::Windows.ApplicationModel.Background.SystemTriggerType)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+#pragma warning disable
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using Windows.ApplicationModel.Background;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.ApplicationModel.Background;
+
+static unsafe partial class AlarmAccessStatusVtable
+{
+    [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return HResults.E_POINTER;
+        }
+
+        try
+        {
+            global::Windows.ApplicationModel.Background.AlarmAccessStatus _result = (global::Windows.ApplicationModel.Background.AlarmAccessStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)_result;
+            return HResults.S_OK;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    public static nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+}
+
+public static unsafe class AlarmAccessStatusMarshaller
+{
+    public static Nullable<global::Windows.ApplicationModel.Background.AlarmAccessStatus> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Background.AlarmAccessStatus>(value);
+    }
+}
+
+sealed class AlarmAccessStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref AlarmAccessStatusComInterfaceEntries.Entries);
+    }
+}

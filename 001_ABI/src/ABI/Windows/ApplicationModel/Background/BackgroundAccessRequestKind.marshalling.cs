@@ -1,0 +1,54 @@
+namespace ABI.Windows.ApplicationModel.Background;
+#pragma warning disable
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+public static class BackgroundAccessRequestKindMarshaller
+{
+    public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Background.BackgroundAccessRequestKind> UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Background.BackgroundAccessRequestKind>(value);
+    }
+}
+internal sealed unsafe class BackgroundAccessRequestKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+    public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref BackgroundAccessRequestKindEntries.Entries);
+    }
+}
+internal static partial class BackgroundAccessRequestKindImpl
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003);
+        }
+        try
+        {
+            global::Windows.ApplicationModel.Background.BackgroundAccessRequestKind __result = (global::Windows.ApplicationModel.Background.BackgroundAccessRequestKind)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)__result;
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,324 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime.InteropServices;
+#pragma warning disable CS0169, CS0649
+namespace ABI.Windows.ApplicationModel.Background
+{
+    internal sealed class BackgroundTaskCancellationReasonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value) => global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref BackgroundTaskCancellationReasonInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class CancellationReasonReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                // E_POINTER
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __retval = (global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__retval;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    public static class BackgroundTaskCompletedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgs value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BackgroundTaskCompletedEventArgsComCallback>(value);
+        }
+
+    }
+    internal sealed class BackgroundTaskCompletedEventArgsAbi : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {}
+internal sealed class BackgroundTaskCompletedEventArgsComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
+    public static class BackgroundTaskCompletedEventHandlerMarshaller
+    {
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<BackgroundTaskCompletedEventHandlerComCallback>(value);
+        }
+}
+
+    internal abstract class BackgroundTaskCompletedEventHandlerComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
+    internal sealed class BackgroundTaskCompletedEventHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value) => global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.TrackerSupport);
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref BackgroundTaskCompletedEventHandlerInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class BackgroundTaskCompletedEventHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* sender, void* args)
+        {
+            try
+            {
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke(global::ABI.Windows.ApplicationModel.Background.BackgroundTaskRegistrationMarshaller.ConvertToManaged(sender), global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgsMarshaller.ConvertToManaged(args));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    internal static partial class BackgroundTaskCompletedEventHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                // E_POINTER
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __retval = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                (*(void**)result) = (void*)(nint)__retval;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    public sealed class BackgroundTaskCompletedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>
+    {
+        public BackgroundTaskCompletedEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index) {}
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler value) => global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandlerMarshaller.ConvertToUnmanaged(value);
+        protected unsafe override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler> CreateEventSourceState()
+        {
+            return new EventState(this.GetNativeObjectReferenceThisPtrUnsafe(), this.Index);
+        }
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index) { }
+            protected override global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler GetEventInvoke() => new global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler((global::Windows.ApplicationModel.Background.BackgroundTaskRegistration sender, global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventArgs args) => {
+                TargetDelegate.Invoke(sender, args);
+            });
+        }
+    }
+    public static class BackgroundTaskDeferralMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskDeferral value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskDeferral ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Background.BackgroundTaskDeferral)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BackgroundTaskDeferralComCallback>(value);
+        }
+
+    }
+    internal sealed class BackgroundTaskDeferralComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {}
+internal sealed class BackgroundTaskDeferralComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
+    public static class BackgroundTaskProgressEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventArgs value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BackgroundTaskProgressEventArgsComCallback>(value);
+        }
+
+    }
+    internal sealed class BackgroundTaskProgressEventArgsAbi : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {}
+internal sealed class BackgroundTaskProgressEventArgsComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
+    public static class BackgroundTaskProgressEventHandlerMarshaller
+    {
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<BackgroundTaskProgressEventHandlerComCallback>(value);
+        }
+}
+
+    internal abstract class BackgroundTaskProgressEventHandlerComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
+    internal sealed class BackgroundTaskProgressEventHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value) => global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.TrackerSupport);
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref BackgroundTaskProgressEventHandlerInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class BackgroundTaskProgressEventHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* sender, void* args)
+        {
+            try
+            {
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke(global::ABI.Windows.ApplicationModel.Background.BackgroundTaskRegistrationMarshaller.ConvertToManaged(sender), global::ABI.Windows.ApplicationModel.Background.BackgroundTaskProgressEventArgsMarshaller.ConvertToManaged(args));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    internal static partial class BackgroundTaskProgressEventHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                // E_POINTER
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __retval = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                (*(void**)result) = (void*)(nint)__retval;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    public sealed class BackgroundTaskProgressEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>
+    {
+        public BackgroundTaskProgressEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index) {}
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler value) => global::ABI.Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandlerMarshaller.ConvertToUnmanaged(value);
+        protected unsafe override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler> CreateEventSourceState()
+        {
+            return new EventState(this.GetNativeObjectReferenceThisPtrUnsafe(), this.Index);
+        }
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index) { }
+            protected override global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler GetEventInvoke() => new global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler((global::Windows.ApplicationModel.Background.BackgroundTaskRegistration sender, global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventArgs args) => {
+                TargetDelegate.Invoke(sender, args);
+            });
+        }
+    }
+    public static class BackgroundTaskRegistrationMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskRegistration value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskRegistration ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Background.BackgroundTaskRegistration)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BackgroundTaskRegistrationComCallback>(value);
+        }
+
+    }
+    internal sealed class BackgroundTaskRegistrationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {}
+internal sealed class BackgroundTaskRegistrationComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
+    public static class BackgroundTaskRegistrationGroupMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<BackgroundTaskRegistrationGroupComCallback>(value);
+        }
+
+    }
+    internal sealed class BackgroundTaskRegistrationGroupProxyAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {}
+internal sealed class BackgroundTaskRegistrationGroupComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
+    public static class BackgroundTaskThrottleCounterMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Background.BackgroundTaskThrottleCounter> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Background.BackgroundTaskThrottleCounter>(value);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ABI.Windows.ApplicationModel.Background;
+#pragma warning disable
+using WindowsRuntime.InteropServices.Marshalling;
+
+public static class BackgroundTaskCancellationReasonMarshaller
+{
+    public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason> UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason>(value);
+    }
+}

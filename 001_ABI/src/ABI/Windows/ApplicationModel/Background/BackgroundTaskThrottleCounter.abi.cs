@@ -1,0 +1,68 @@
+#pragma warning disable
+namespace ABI.Windows.ApplicationModel.Background
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Reflection;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.ExceptionServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::System.Collections.Generic;
+    using global::Windows.ApplicationModel.Background;
+    using global::Windows.System;
+    using global::System.ComponentModel;
+
+    /// <summary>
+    /// Marshaller attribute for projected <see cref="global::Windows.ApplicationModel.Background.BackgroundTaskThrottleCounter"/> types.
+    /// </summary>
+    internal sealed unsafe class BackgroundTaskThrottleCounterComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in BackgroundTaskThrottleCounterInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class BackgroundTaskThrottleCounterVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                BackgroundTaskThrottleCounter _result = (global::Windows.ApplicationModel.Background.BackgroundTaskThrottleCounter)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)_result;
+                return 0;
+            }
+#pragma warning disable CA1031
+            catch (Exception __exception__)
+#pragma warning restore CA1031
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+#pragma warning restore

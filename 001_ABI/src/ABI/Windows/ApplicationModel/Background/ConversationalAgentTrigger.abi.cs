@@ -1,0 +1,60 @@
+#pragma warning disable
+namespace ABI.Windows.ApplicationModel.Background
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Reflection;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.ExceptionServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::System.Collections.Generic;
+    using global::Windows.ApplicationModel.Background;
+    using global::System.ComponentModel;
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.ApplicationModel.Background.ConversationalAgentTrigger"/>.
+    /// </summary>
+    public static unsafe class ConversationalAgentTriggerMarshaller
+    {
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.ApplicationModel.Background.ConversationalAgentTrigger"/> to an unmanaged object.
+        /// </summary>
+        /// <param name="value">The managed object or interface to convert.</param>
+        /// <returns>The unmanaged wrapper reference.</returns>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.ConversationalAgentTrigger value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        /// <summary>
+        /// Converts an unmanaged value to a managed <see cref="global::Windows.ApplicationModel.Background.ConversationalAgentTrigger"/> object.
+        /// </summary>
+        /// <param name="value">The address of the object to convert.</param>
+        /// <returns>The managed object or interface.</returns>
+        public static global::Windows.ApplicationModel.Background.ConversationalAgentTrigger ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Background.ConversationalAgentTrigger)WindowsRuntimeObjectMarshaller.ConvertToManaged<ConversationalAgentTriggerCallback>(value);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller attribute for the Windows Runtime class of type <see cref="global::Windows.ApplicationModel.Background.ConversationalAgentTrigger"/>.
+    /// </summary>
+    /// <see cref="IWindowsRuntimeObjectComWrappersCallback"/>
+    internal sealed unsafe class ConversationalAgentTriggerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
+
+    /// <summary>
+    /// The <see cref="IWindowsRuntimeObjectComWrappersCallback"/> implementation for <see cref="global::Windows.ApplicationModel.Background.ConversationalAgentTrigger"/>.
+    /// </summary>
+    internal sealed unsafe class ConversationalAgentTriggerCallback : IWindowsRuntimeObjectComWrappersCallback;
+}
+#pragma warning restore

@@ -1,0 +1,63 @@
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
+
+    public static class VoipPhoneCallResourceReservationStatusMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Calls.VoipPhoneCallResourceReservationStatus> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Calls.VoipPhoneCallResourceReservationStatus>(value);
+        }
+    }
+
+    sealed class VoipPhoneCallResourceReservationStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref VoipPhoneCallResourceReservationStatusReferenceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+
+    static partial class VoipPhoneCallResourceReservationStatusReferenceVtable
+    {
+        private const int E_POINTER = unchecked((int)0x80004003);
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null) { return E_POINTER; }
+
+            try
+            {
+                global::Windows.ApplicationModel.Calls.VoipPhoneCallResourceReservationStatus ____return_value__ = (global::Windows.ApplicationModel.Calls.VoipPhoneCallResourceReservationStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)(____return_value__);
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

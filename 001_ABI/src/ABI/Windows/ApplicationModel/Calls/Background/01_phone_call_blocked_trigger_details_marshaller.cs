@@ -1,0 +1,35 @@
+namespace ABI.Windows.ApplicationModel.Calls.Background
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.ApplicationModel.Calls.Background;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+
+    public static class PhoneCallBlockedTriggerDetailsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Calls.Background.PhoneCallBlockedTriggerDetails value)
+        {
+            if (value is not null)
+            {
+                global::WindowsRuntime.WindowsRuntimeObject __nativeObject = (global::WindowsRuntime.WindowsRuntimeObject)value;
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(__nativeObject).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Calls.Background.PhoneCallBlockedTriggerDetails ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Calls.Background.PhoneCallBlockedTriggerDetails)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PhoneCallBlockedTriggerDetailsComWrappersCallback>(value);
+        }
+    }
+
+    sealed class PhoneCallBlockedTriggerDetailsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    sealed class PhoneCallBlockedTriggerDetailsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,24 @@
+#pragma warning disable
+
+using Windows.ApplicationModel.Calls.Background;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Calls.Background;
+public static class PhoneIncomingCallDismissedTriggerDetailsMarshaller
+{
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Calls.Background.PhoneIncomingCallDismissedTriggerDetails value)
+    {
+        if (value is not null)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        return default;
+    }
+
+    public static unsafe global::Windows.ApplicationModel.Calls.Background.PhoneIncomingCallDismissedTriggerDetails ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.Calls.Background.PhoneIncomingCallDismissedTriggerDetails)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Calls.Background.PhoneIncomingCallDismissedTriggerDetailsCallback>(value);
+    }
+}

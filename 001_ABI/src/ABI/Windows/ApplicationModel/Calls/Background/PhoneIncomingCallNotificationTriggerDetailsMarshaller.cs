@@ -1,0 +1,24 @@
+#pragma warning disable
+
+using Windows.ApplicationModel.Calls.Background;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Calls.Background;
+public static class PhoneIncomingCallNotificationTriggerDetailsMarshaller
+{
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Calls.Background.PhoneIncomingCallNotificationTriggerDetails value)
+    {
+        if (value is not null)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        return default;
+    }
+
+    public static unsafe global::Windows.ApplicationModel.Calls.Background.PhoneIncomingCallNotificationTriggerDetails ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.Calls.Background.PhoneIncomingCallNotificationTriggerDetails)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Calls.Background.PhoneIncomingCallNotificationTriggerDetailsCallback>(value);
+    }
+}

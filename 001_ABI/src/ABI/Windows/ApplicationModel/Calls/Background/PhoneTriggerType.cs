@@ -1,0 +1,65 @@
+#pragma warning disable
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using Windows.ApplicationModel.Calls.Background;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.ApplicationModel.Calls.Background;
+
+static unsafe partial class PhoneTriggerTypeVtable
+{
+    [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return HResults.E_POINTER;
+        }
+
+        try
+        {
+            global::Windows.ApplicationModel.Calls.Background.PhoneTriggerType _result = (global::Windows.ApplicationModel.Calls.Background.PhoneTriggerType)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)_result;
+            return HResults.S_OK;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    public static nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+}
+
+public static unsafe class PhoneTriggerTypeMarshaller
+{
+    public static Nullable<global::Windows.ApplicationModel.Calls.Background.PhoneTriggerType> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Calls.Background.PhoneTriggerType>(value);
+    }
+}
+
+sealed class PhoneTriggerTypeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref PhoneTriggerTypeComInterfaceEntries.Entries);
+    }
+}

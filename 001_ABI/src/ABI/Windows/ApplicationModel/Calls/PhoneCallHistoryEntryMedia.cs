@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.WindowsRuntime;
+using ABI.System.Collections.Generic;
+using ABI.System.Numerics;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using Windows.ApplicationModel.Calls;
+#pragma warning disable CS0169, CS9074, CS0649, CS8019
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed class PhoneCallHistoryEntryMediaComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::ABI.Windows.ApplicationModel.Calls.PhoneCallHistoryEntryMediaEntries.Entries);
+        }
+    }
+    internal static unsafe partial class PhoneCallHistoryEntryMediaVftbl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                // E_POINTER
+                return -2147467261;
+            }
+            try
+            {
+                global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryMedia value = (global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryMedia)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    public static class PhoneCallHistoryEntryMediaMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryMedia> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryMedia>(value);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.ApplicationModel.Calls;
+
+namespace ABI.Windows.ApplicationModel.Calls;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.ApplicationModel.Calls.PhoneLineTransportDevice"/>.
+/// </summary>
+public static class PhoneLineTransportDeviceMarshaller
+{
+    /// <inheritdoc cref="WindowsRuntimeObjectMarshaller.ConvertToUnmanaged"/>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Calls.PhoneLineTransportDevice value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <inheritdoc cref="WindowsRuntimeObjectMarshaller.ConvertToManaged"/>
+    public static unsafe global::Windows.ApplicationModel.Calls.PhoneLineTransportDevice ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.Calls.PhoneLineTransportDevice)WindowsRuntimeObjectMarshaller.ConvertToManaged<
+            PhoneLineTransportDeviceComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// The <see cref="global::System.Runtime.InteropServices.ComWrappers"/> marshaller attribute for <see cref="global::Windows.ApplicationModel.Calls.PhoneLineTransportDevice"/>.
+/// </summary>
+internal sealed class PhoneLineTransportDeviceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
+
+/// <summary>
+/// Native object callback for <see cref="global::Windows.ApplicationModel.Calls.PhoneLineTransportDevice"/>.
+/// </summary>
+internal sealed class PhoneLineTransportDeviceComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;

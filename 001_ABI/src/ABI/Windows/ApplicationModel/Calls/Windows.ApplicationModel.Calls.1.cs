@@ -1,0 +1,404 @@
+#pragma warning disable
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class PhoneNetworkStateComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in PhoneNetworkStateInterfaceEntries.Entries));
+        }
+    }
+
+    internal static unsafe partial class PhoneNetworkStateVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var value = (global::Windows.ApplicationModel.Calls.PhoneNetworkState)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    public static class PhoneSimStateMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Calls.PhoneSimState> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Calls.PhoneSimState>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class PhoneSimStateComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in PhoneSimStateInterfaceEntries.Entries));
+        }
+    }
+
+    internal static unsafe partial class PhoneSimStateVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var value = (global::Windows.ApplicationModel.Calls.PhoneSimState)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    public static class PhoneVoicemailMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Calls.PhoneVoicemail value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneVoicemail ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Calls.PhoneVoicemail)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PhoneVoicemailComWrappersCallback>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class PhoneVoicemailComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal unsafe sealed class PhoneVoicemailComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    public static class PhoneVoicemailTypeMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Calls.PhoneVoicemailType> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Calls.PhoneVoicemailType>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class PhoneVoicemailTypeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in PhoneVoicemailTypeInterfaceEntries.Entries));
+        }
+    }
+
+    internal static unsafe partial class PhoneVoicemailTypeVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var value = (global::Windows.ApplicationModel.Calls.PhoneVoicemailType)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    public static class TransportDeviceAudioRoutingStatusMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Calls.TransportDeviceAudioRoutingStatus> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Calls.TransportDeviceAudioRoutingStatus>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class TransportDeviceAudioRoutingStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in TransportDeviceAudioRoutingStatusInterfaceEntries.Entries));
+        }
+    }
+
+    internal static unsafe partial class TransportDeviceAudioRoutingStatusVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var value = (global::Windows.ApplicationModel.Calls.TransportDeviceAudioRoutingStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    public static class VoipCallControlDeviceKindMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Calls.VoipCallControlDeviceKind> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Calls.VoipCallControlDeviceKind>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class VoipCallControlDeviceKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in VoipCallControlDeviceKindInterfaceEntries.Entries));
+        }
+    }
+
+    internal static unsafe partial class VoipCallControlDeviceKindVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var value = (global::Windows.ApplicationModel.Calls.VoipCallControlDeviceKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    public static class VoipCallCoordinatorMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Calls.VoipCallCoordinator value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Calls.VoipCallCoordinator ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Calls.VoipCallCoordinator)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<VoipCallCoordinatorComWrappersCallback>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class VoipCallCoordinatorComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal unsafe sealed class VoipCallCoordinatorComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    public static class VoipPhoneCallMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Calls.VoipPhoneCall value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Calls.VoipPhoneCall ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Calls.VoipPhoneCall)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<VoipPhoneCallComWrappersCallback>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class VoipPhoneCallComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal unsafe sealed class VoipPhoneCallComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    public static class VoipPhoneCallMediaMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Calls.VoipPhoneCallMedia> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Calls.VoipPhoneCallMedia>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Calls
+{
+    internal sealed unsafe class VoipPhoneCallMediaComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in VoipPhoneCallMediaInterfaceEntries.Entries));
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.ApplicationModel.Chat;
+
+/// <summary>
+/// Implementation type for <c>IReference&lt;Windows.ApplicationModel.Chat.ChatStoreChangedEventKind&gt;</c>.
+/// </summary>
+internal static unsafe partial class ChatStoreChangedEventKindMethods
+{
+    /// <summary>
+    /// Gets a pointer to the vtable for the managed <see cref="global::Windows.ApplicationModel.Chat.ChatStoreChangedEventKind"/> value.
+    /// </summary>
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    /// <summary>
+    /// The <c>get_Value</c> function for <c>IReference&lt;Windows.ApplicationModel.Chat.ChatStoreChangedEventKind&gt;</c>.
+    /// </summary>
+    /// <remarks>
+    /// <para>
+    /// This method serves as the underlying implementation for <c>IReference&lt;Windows.ApplicationModel.Chat.ChatStoreChangedEventKind&gt;::Value</c>.
+    /// </para>
+    /// <para>
+    /// <b>HRESULT <c>IReference&lt;Windows.ApplicationModel.Chat.ChatStoreChangedEventKind&gt;.get_Value(T* result)</c></b>
+    /// </para>
+    /// </remarks>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            // E_POINTER
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            global::Windows.ApplicationModel.Chat.ChatStoreChangedEventKind value = (global::Windows.ApplicationModel.Chat.ChatStoreChangedEventKind)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)value;
+
+            return 0;
+        }
+        catch (global::System.Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace ABI.Windows.ApplicationModel.Chat;
+
+/// <summary>
+/// The default value type marshaller source generator implementation of <see cref="global::Windows.ApplicationModel.Chat.ChatTransportErrorCodeCategory"/>.
+/// </summary>
+internal sealed unsafe class ChatTransportErrorCodeCategoryComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in ChatTransportErrorCodeCategoryInterfaceEntries.Entries);
+    }
+}

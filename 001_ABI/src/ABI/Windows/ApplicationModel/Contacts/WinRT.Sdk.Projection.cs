@@ -1,0 +1,415 @@
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactAnnotationOperationsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref ContactAnnotationOperationsInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal static unsafe partial class ContactAnnotationOperationsVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == default)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __this = (global::Windows.ApplicationModel.Contacts.ContactAnnotationOperations)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactAnnotationStoreMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Contacts.ContactAnnotationStore value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Contacts.ContactAnnotationStore ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Contacts.ContactAnnotationStore)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ContactAnnotationStoreComWrappersCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactAnnotationStoreComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactAnnotationStoreComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactAnnotationStoreAccessTypeMarshaller
+    {
+        public static global::System.Nullable<global::Windows.ApplicationModel.Contacts.ContactAnnotationStoreAccessType> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Contacts.ContactAnnotationStoreAccessType>(value);
+        }
+    }
+
+    internal sealed class ContactAnnotationStoreAccessTypeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref ContactAnnotationStoreAccessTypeInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal static unsafe partial class ContactAnnotationStoreAccessTypeVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == default)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __this = (global::Windows.ApplicationModel.Contacts.ContactAnnotationStoreAccessType)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactBatchMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Contacts.ContactBatch value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Contacts.ContactBatch ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Contacts.ContactBatch)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ContactBatchComWrappersCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactBatchComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactBatchComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactBatchStatusMarshaller
+    {
+        public static global::System.Nullable<global::Windows.ApplicationModel.Contacts.ContactBatchStatus> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Contacts.ContactBatchStatus>(value);
+        }
+    }
+
+    internal sealed class ContactBatchStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref ContactBatchStatusInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal static unsafe partial class ContactBatchStatusVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == default)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __this = (global::Windows.ApplicationModel.Contacts.ContactBatchStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactCardDelayedDataLoaderMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Contacts.ContactCardDelayedDataLoader value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Contacts.ContactCardDelayedDataLoader ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Contacts.ContactCardDelayedDataLoader)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ContactCardDelayedDataLoaderComWrappersCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactCardDelayedDataLoaderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactCardDelayedDataLoaderComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactCardHeaderKindMarshaller
+    {
+        public static global::System.Nullable<global::Windows.ApplicationModel.Contacts.ContactCardHeaderKind> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Contacts.ContactCardHeaderKind>(value);
+        }
+    }
+
+    internal sealed class ContactCardHeaderKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref ContactCardHeaderKindInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal static unsafe partial class ContactCardHeaderKindVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == default)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __this = (global::Windows.ApplicationModel.Contacts.ContactCardHeaderKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactCardOptionsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Contacts.ContactCardOptions value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Contacts.ContactCardOptions ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Contacts.ContactCardOptions)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ContactCardOptionsComWrappersCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactCardOptionsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal sealed class ContactCardOptionsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactCardTabKindMarshaller
+    {
+        public static global::System.Nullable<global::Windows.ApplicationModel.Contacts.ContactCardTabKind> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Contacts.ContactCardTabKind>(value);
+        }
+    }
+
+    internal sealed class ContactCardTabKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref ContactCardTabKindInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal static unsafe partial class ContactCardTabKindVtable
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == default)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __this = (global::Windows.ApplicationModel.Contacts.ContactCardTabKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    public static unsafe class ContactChangeMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Contacts.ContactChange value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Contacts.ContactChange ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Contacts.ContactChange)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ContactChangeReaderComWrappersCallback>(value);
+        }
+    }
+}

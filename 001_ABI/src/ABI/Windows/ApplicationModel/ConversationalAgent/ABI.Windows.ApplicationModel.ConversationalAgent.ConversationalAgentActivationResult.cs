@@ -1,0 +1,33 @@
+#nullable enable
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.ApplicationModel.ConversationalAgent
+{
+    internal static unsafe partial class ActivationResultVtable
+    {
+        public static nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentActivationResult unboxedValue = (global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentActivationResult)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)unboxedValue;
+                return 0;
+            }
+            catch (System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

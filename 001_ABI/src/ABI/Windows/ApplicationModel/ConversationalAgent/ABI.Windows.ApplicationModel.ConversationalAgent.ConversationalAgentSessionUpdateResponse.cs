@@ -1,0 +1,69 @@
+#nullable enable
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.ApplicationModel.ConversationalAgent
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentSessionUpdateResponse"/>.
+    /// </summary>
+    public static unsafe class ConversationalAgentSessionUpdateResponseMarshaller
+    {
+        /// <summary>
+        /// Converts the boxed value into the unboxed value.
+        /// </summary>
+        /// <param name="value">The <c>IReferenceValue</c> pointer to unbox.</param>
+        /// <returns>The unboxed value.</returns>
+        public static global::System.Nullable<global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentSessionUpdateResponse> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentSessionUpdateResponse>(value);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller attribute for <see cref="global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentSessionUpdateResponse"/>.
+    /// </summary>
+    internal sealed unsafe class ConversationalAgentSessionUpdateResponseComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc />
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc />
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref SessionUpdateResponseEntries.Entries);
+        }
+    }
+
+    internal static unsafe partial class SessionUpdateResponseVtable
+    {
+        public static nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentSessionUpdateResponse unboxedValue = (global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentSessionUpdateResponse)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)unboxedValue;
+                return 0;
+            }
+            catch (System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

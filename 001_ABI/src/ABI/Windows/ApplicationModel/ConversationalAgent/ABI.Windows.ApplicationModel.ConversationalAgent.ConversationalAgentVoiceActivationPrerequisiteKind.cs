@@ -1,0 +1,69 @@
+#nullable enable
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.ApplicationModel.ConversationalAgent
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentVoiceActivationPrerequisiteKind"/>.
+    /// </summary>
+    public static unsafe class ConversationalAgentVoiceActivationPrerequisiteKindMarshaller
+    {
+        /// <summary>
+        /// Converts the boxed value into the unboxed value.
+        /// </summary>
+        /// <param name="value">The <c>IReferenceValue</c> pointer to unbox.</param>
+        /// <returns>The unboxed value.</returns>
+        public static global::System.Nullable<global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentVoiceActivationPrerequisiteKind> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentVoiceActivationPrerequisiteKind>(value);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller attribute for <see cref="global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentVoiceActivationPrerequisiteKind"/>.
+    /// </summary>
+    internal sealed unsafe class ConversationalAgentVoiceActivationPrerequisiteKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc />
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc />
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref VoiceActivationPrerequisiteKindEntries.Entries);
+        }
+    }
+
+    internal static unsafe partial class VoiceActivationPrerequisiteKindVtable
+    {
+        public static nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentVoiceActivationPrerequisiteKind unboxedValue = (global::Windows.ApplicationModel.ConversationalAgent.ConversationalAgentVoiceActivationPrerequisiteKind)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)unboxedValue;
+                return 0;
+            }
+            catch (System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

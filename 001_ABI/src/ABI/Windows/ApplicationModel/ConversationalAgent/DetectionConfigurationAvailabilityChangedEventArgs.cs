@@ -1,0 +1,30 @@
+namespace ABI.Windows.ApplicationModel.ConversationalAgent;
+
+public static unsafe class DetectionConfigurationAvailabilityChangedEventArgsMarshaller
+{
+    /// <summary>Convert the input value to an unmanaged object.</summary>
+    /// <param name="value">The managed object to convert.</param>
+    /// <returns>The unmanaged object.</returns>
+    /// <remarks>This method is used to marshal the object in a 'normal' context where it will be released after the native method call returns.</remarks>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.ConversationalAgent.DetectionConfigurationAvailabilityChangedEventArgs value)
+    {
+        if (value is null)
+        {
+            return default;
+        }
+
+        return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value)!.AsValue();
+    }
+
+    /// <summary>Convert the input reference to a managed object.</summary>
+    /// <param name="value">The unmanaged object reference to convert.</param>
+    /// <returns>The managed object.</returns>
+    public static global::Windows.ApplicationModel.ConversationalAgent.DetectionConfigurationAvailabilityChangedEventArgs? ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.ConversationalAgent.DetectionConfigurationAvailabilityChangedEventArgs?)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.ConversationalAgent.DetectionConfigurationAvailabilityChangedEventArgsComWrappersCallback>(value);
+    }
+}
+
+internal sealed class DetectionConfigurationAvailabilityChangedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
+
+internal sealed class DetectionConfigurationAvailabilityChangedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;

@@ -1,0 +1,58 @@
+namespace ABI.Windows.ApplicationModel.ConversationalAgent;
+
+public static unsafe class SignalDetectorResourceKindMarshaller
+{
+    /// <summary>Unboxes the input IReference to a managed value.</summary>
+    /// <param name="value">The unmanaged IReference to unbox.</param>
+    /// <returns>The unboxed value, or <see langword="null"/>.</returns>
+    public static global::Windows.ApplicationModel.ConversationalAgent.SignalDetectorResourceKind? UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.ConversationalAgent.SignalDetectorResourceKind>(value);
+    }
+}
+
+internal sealed unsafe class SignalDetectorResourceKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref SignalDetectorResourceKindInterfaceEntries.Entries);
+    }
+}
+
+internal static unsafe partial class SignalDetectorResourceKindVftbl
+{
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    /// <summary>The <c>SignalDetectorResourceKind</c> value for the current instance.</summary>
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            global::Windows.ApplicationModel.ConversationalAgent.SignalDetectorResourceKind value = (global::Windows.ApplicationModel.ConversationalAgent.SignalDetectorResourceKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)value;
+            return WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+#pragma warning disable CS0169, CS0414, CS0649
+#pragma warning disable CS1591, CS1573
+namespace ABI.Windows.ApplicationModel.Core
+{
+    internal static class ICoreApplicationExitMethods
+    {
+        private static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> exitingTable;
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSource")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object GetExitingSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        private static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> _Exiting => global::System.Threading.Volatile.Read(ref exitingTable) ?? CreateExitingTable();
+        public static WindowsRuntime.InteropServices.EventHandlerEventSource<object?> Exiting(object thisObject, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+#pragma warning disable IL3050
+            return _Exiting.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<object?>>(GetExitingSource(thisReference, 7)), thisReference);
+#pragma warning restore IL3050
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> CreateExitingTable()
+        {
+            _ = Interlocked.CompareExchange(ref exitingTable, new(), null);
+            return Volatile.Read(ref exitingTable);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.ObjectiveC;
+using System.Runtime.InteropServices.Swift;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.ApplicationModel.DataTransfer;
+
+public static class DataPackagePropertySetViewMarshaller
+{
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.DataTransfer.DataPackagePropertySetView value)
+    {
+        if (value is not null)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+        return default;
+    }
+
+    public static unsafe global::Windows.ApplicationModel.DataTransfer.DataPackagePropertySetView ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.DataTransfer.DataPackagePropertySetView)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.DataTransfer.DataPackagePropertySetViewComWrappersCallback>(value);
+    }
+}
+internal sealed class DataPackagePropertySetViewComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+internal sealed class DataPackagePropertySetViewComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;

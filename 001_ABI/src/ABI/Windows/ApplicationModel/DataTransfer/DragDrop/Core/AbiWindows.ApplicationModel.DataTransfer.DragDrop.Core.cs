@@ -1,0 +1,152 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using Windows.ApplicationModel.DataTransfer;
+using Windows.ApplicationModel.DataTransfer.DragDrop;
+using Windows.ApplicationModel.DataTransfer.DragDrop.Core;
+using Windows.Foundation;
+using Windows.UI;
+namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
+{
+    public static class CoreDragUIContentModeMarshaller
+    {
+        public static unsafe CoreDragUIContentMode? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<CoreDragUIContentMode>(value);
+    }
+    internal sealed class CoreDragUIContentModeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIContentModeInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
+{
+    public static class CoreDragDropManagerMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager ConvertToManaged(void* value) => (global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreDragDropManagerComWrappersCallback>(value);
+    }
+
+    internal sealed class CoreDragDropManagerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CoreDragDropManagerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
+{
+    public static class CoreDragInfoMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragInfo value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragInfo ConvertToManaged(void* value) => (global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreDragInfoComWrappersCallback>(value);
+    }
+
+    internal sealed class CoreDragInfoComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CoreDragInfoComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
+{
+    public static class CoreDragOperationMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragOperation value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragOperation ConvertToManaged(void* value) => (global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragOperation)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreDragOperationComWrappersCallback>(value);
+    }
+
+    internal sealed class CoreDragOperationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CoreDragOperationComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop
+{
+    public static class DragDropModifiersMarshaller
+    {
+        public static unsafe DragDropModifiers? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<DragDropModifiers>(value);
+    }
+    internal sealed class DragDropModifiersComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiersInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class DragDropModifiersVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+                return unchecked((int)0x80004003);
+
+            try
+            {
+                global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers unboxedValue = (global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)(uint)unboxedValue;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.ApplicationModel.DataTransfer;
+
+internal sealed class ClipboardHistoryItemsResultStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+        return (ComInterfaceEntry*)Unsafe.AsPointer(in ClipboardHistoryItemsResultStatusInterfaceEntries.Entries);
+    }
+}
+
+internal static unsafe partial class ClipboardHistoryItemsResultStatusVftbl
+{
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if (result is null) { return unchecked((int)0x80004003); /* E_POINTER */ }
+        try
+        {
+            *(int*)result = (int)(global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResultStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}
+/// <summary>
+/// Marshaller for <c>Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResultStatus?</c>.
+/// </summary>
+public static class ClipboardHistoryItemsResultStatusMarshaller
+{
+    /// <summary>
+    /// Unboxes a managed <see cref="global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResultStatus"/>.
+    /// </summary>
+    /// <param name="value">A pointer to a managed <see cref="global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResultStatus"/> value.</param>
+    /// <returns>A <see cref="global::System.Nullable{T}"/> value with the unmarshalled value.</returns>
+    public static unsafe global::System.Nullable<global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResultStatus> UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryItemsResultStatus>(value);
+    }
+}

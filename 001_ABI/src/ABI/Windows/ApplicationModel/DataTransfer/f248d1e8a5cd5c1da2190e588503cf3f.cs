@@ -1,0 +1,146 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.ObjectiveC;
+using System.Runtime.InteropServices.Swift;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.ApplicationModel.DataTransfer;
+
+public static partial class DataProviderHandlerMarshaller
+{
+    public static unsafe global::Windows.ApplicationModel.DataTransfer.DataProviderHandler ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.DataTransfer.DataProviderHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.DataTransfer.DataProviderHandlerComWrappersCallback>(value);
+    }
+}
+internal abstract class DataProviderHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
+internal sealed class DataProviderHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+    }
+
+    public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in DataProviderHandlerInterfaceEntriesImpl.Entries);
+    }
+}
+internal static partial class DataProviderHandlerImpl
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static unsafe int Invoke(void* thisPtr, void* request)
+    {
+        try
+        {
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.DataTransfer.DataProviderHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke(global::ABI.Windows.ApplicationModel.DataTransfer.DataProviderRequestMarshaller.ConvertToManaged(request));
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}
+internal static partial class DataProviderHandlerReferenceImpl
+{
+    /// <summary>
+    /// Gets the IReference vtable.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    /// <summary>
+    /// The <c>Value</c> property.
+    /// </summary>
+    /// <param name="thisPtr">A pointer to a <c>DataProviderHandler</c> instance.</param>
+    /// <param name="result">A pointer to receive the value.</param>
+    /// <returns>The <c>HRESULT</c> for the operation.</returns>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            var _result_ = DataProviderHandlerMarshaller.ConvertToUnmanaged((global::Windows.ApplicationModel.DataTransfer.DataProviderHandler)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr));
+
+            *(void**)result = _result_.DetachThisPtrUnsafe();
+
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}
+/// <summary>
+/// A WinRT event source for event type <see cref="global::Windows.ApplicationModel.DataTransfer.DataProviderHandler"/>, with support for WinRT <c>event</c> semantics.
+/// </summary>
+/// <remarks>
+/// This type allows WinRT consumers to register and unregister event handlers for the target event type.
+/// </remarks>
+public sealed unsafe class DataProviderHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.ApplicationModel.DataTransfer.DataProviderHandler>
+{
+    /// <summary>
+    /// Creates a new <see cref="DataProviderHandlerEventSource"/> instance with the specified configuration.
+    /// </summary>
+    /// <param name="nativeObjectReference">The native object to create an event source for.</param>
+    /// <param name="index">The vtable index for 'add_*' function of the event to support.</param>
+    public DataProviderHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index)
+        : base(nativeObjectReference, index)
+    {
+    }
+
+    /// <inheritdoc/>
+    protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.DataTransfer.DataProviderHandler value)
+    {
+        return global::ABI.Windows.ApplicationModel.DataTransfer.DataProviderHandlerMarshaller.ConvertToUnmanaged(value);
+    }
+
+    /// <inheritdoc/>
+    protected override unsafe EventSourceState<global::Windows.ApplicationModel.DataTransfer.DataProviderHandler> CreateEventSourceState()
+    {
+        return new EventState(this.GetNativeObjectReferenceThisPtrUnsafe(), this.Index);
+    }
+
+    /// <summary>
+    /// The implementation of <see cref="EventSourceState{TDelegate}"/> for <see cref="global::Windows.ApplicationModel.DataTransfer.DataProviderHandler"/>.
+    /// </summary>
+    private sealed class EventState : EventSourceState<global::Windows.ApplicationModel.DataTransfer.DataProviderHandler>
+    {
+        /// <inheritdoc cref="EventSourceState{T}.EventSourceState"/>
+        public EventState(void* thisPtr, int index)
+            : base(thisPtr, index)
+        {
+        }
+
+        /// <inheritdoc/>
+        protected override global::Windows.ApplicationModel.DataTransfer.DataProviderHandler GetEventInvoke()
+        {
+            return new global::Windows.ApplicationModel.DataTransfer.DataProviderHandler((request) =>
+            {
+                this.TargetDelegate(request);
+            });
+        }
+    }
+}

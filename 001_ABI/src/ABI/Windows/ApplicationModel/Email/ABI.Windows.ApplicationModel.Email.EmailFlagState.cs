@@ -1,0 +1,64 @@
+#pragma warning disable 169
+#pragma warning disable 414
+#pragma warning disable 649
+#pragma warning disable 169
+#pragma warning disable CA1416
+
+#nullable enable
+#pragma warning disable CS0169
+
+#pragma warning disable CS0649
+
+#pragma warning disable CS1591
+
+namespace ABI.Windows.ApplicationModel.Email
+{
+    public static class EmailFlagStateMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Email.EmailFlagState> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Email.EmailFlagState>(value);
+        }
+    }
+    internal sealed class EmailFlagStateComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::EmailFlagStateInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class EmailFlagStateVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+            try
+            {
+                global::Windows.ApplicationModel.Email.EmailFlagState ____return_value__ = (global::Windows.ApplicationModel.Email.EmailFlagState)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = ((int)____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,456 @@
+using Windows.ApplicationModel.Email;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference;
+namespace ABI.Windows.ApplicationModel.Email
+{
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit type would be unnecessarily verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces", Justification = "Braces would be unnecessary verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0022:Use expression body for method", Justification = "Generated projection would not use expression method in every scenario.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0055:Fix formatting", Justification = "Unable to suppress at a file level.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+    internal static partial class EmailMailboxCreateFolderStatusVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceVftbl>(ref Vftbl);
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                *(int*)result = (int)(global::Windows.ApplicationModel.Email.EmailMailboxCreateFolderStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit type would be unnecessarily verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces", Justification = "Braces would be unnecessary verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0022:Use expression body for method", Justification = "Generated projection would not use expression method in every scenario.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0055:Fix formatting", Justification = "Unable to suppress at a file level.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+    internal static partial class EmailMailboxDeleteFolderStatusVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceVftbl>(ref Vftbl);
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                *(int*)result = (int)(global::Windows.ApplicationModel.Email.EmailMailboxDeleteFolderStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Helper class for marshalling <see cref="global::System.Nullable{T}"/> instances for <see cref="global::Windows.ApplicationModel.Email.EmailMailboxDeleteFolderStatus"/>.
+    /// </summary>
+    /// <remarks>
+    /// This type is only meant to be used by generated code, and should not be used directly.
+    /// </remarks>
+    public static class EmailMailboxDeleteFolderStatusMarshaller
+    {
+        /// <summary>
+        /// Unboxes a <see cref="void"/> value to a <see cref="global::System.Nullable{T}"/> of <see cref="global::Windows.ApplicationModel.Email.EmailMailboxDeleteFolderStatus"/>.
+        /// </summary>
+        /// <param name="value">The pointer to the boxed value to unbox.</param>
+        /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.Email.EmailMailboxDeleteFolderStatus"/> value, if any.</returns>
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Email.EmailMailboxDeleteFolderStatus> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Email.EmailMailboxDeleteFolderStatus>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute" />
+    internal sealed class EmailMailboxDeleteFolderStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        /// <inheritdoc/>
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries>(ref EmailMailboxDeleteFolderStatusInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit type would be unnecessarily verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces", Justification = "Braces would be unnecessary verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0022:Use expression body for method", Justification = "Generated projection would not use expression method in every scenario.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0055:Fix formatting", Justification = "Unable to suppress at a file level.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+    internal static partial class EmailMailboxEmptyFolderStatusVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceVftbl>(ref Vftbl);
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                *(int*)result = (int)(global::Windows.ApplicationModel.Email.EmailMailboxEmptyFolderStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Helper class for marshalling <see cref="global::System.Nullable{T}"/> instances for <see cref="global::Windows.ApplicationModel.Email.EmailMailboxEmptyFolderStatus"/>.
+    /// </summary>
+    /// <remarks>
+    /// This type is only meant to be used by generated code, and should not be used directly.
+    /// </remarks>
+    public static class EmailMailboxEmptyFolderStatusMarshaller
+    {
+        /// <summary>
+        /// Unboxes a <see cref="void"/> value to a <see cref="global::System.Nullable{T}"/> of <see cref="global::Windows.ApplicationModel.Email.EmailMailboxEmptyFolderStatus"/>.
+        /// </summary>
+        /// <param name="value">The pointer to the boxed value to unbox.</param>
+        /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.Email.EmailMailboxEmptyFolderStatus"/> value, if any.</returns>
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Email.EmailMailboxEmptyFolderStatus> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Email.EmailMailboxEmptyFolderStatus>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute" />
+    internal sealed class EmailMailboxEmptyFolderStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        /// <inheritdoc/>
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries>(ref EmailMailboxEmptyFolderStatusInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit type would be unnecessarily verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces", Justification = "Braces would be unnecessary verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0022:Use expression body for method", Justification = "Generated projection would not use expression method in every scenario.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0055:Fix formatting", Justification = "Unable to suppress at a file level.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+    internal static partial class EmailMailboxOtherAppReadAccessVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceVftbl>(ref Vftbl);
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                *(int*)result = (int)(global::Windows.ApplicationModel.Email.EmailMailboxOtherAppReadAccess)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Helper class for marshalling <see cref="global::System.Nullable{T}"/> instances for <see cref="global::Windows.ApplicationModel.Email.EmailMailboxOtherAppReadAccess"/>.
+    /// </summary>
+    /// <remarks>
+    /// This type is only meant to be used by generated code, and should not be used directly.
+    /// </remarks>
+    public static class EmailMailboxOtherAppReadAccessMarshaller
+    {
+        /// <summary>
+        /// Unboxes a <see cref="void"/> value to a <see cref="global::System.Nullable{T}"/> of <see cref="global::Windows.ApplicationModel.Email.EmailMailboxOtherAppReadAccess"/>.
+        /// </summary>
+        /// <param name="value">The pointer to the boxed value to unbox.</param>
+        /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.Email.EmailMailboxOtherAppReadAccess"/> value, if any.</returns>
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Email.EmailMailboxOtherAppReadAccess> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Email.EmailMailboxOtherAppReadAccess>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute" />
+    internal sealed class EmailMailboxOtherAppReadAccessComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        /// <inheritdoc/>
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries>(ref EmailMailboxOtherAppReadAccessInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit type would be unnecessarily verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces", Justification = "Braces would be unnecessary verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0022:Use expression body for method", Justification = "Generated projection would not use expression method in every scenario.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0055:Fix formatting", Justification = "Unable to suppress at a file level.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+    internal static partial class EmailMailboxOtherAppWriteAccessVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceVftbl>(ref Vftbl);
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                *(int*)result = (int)(global::Windows.ApplicationModel.Email.EmailMailboxOtherAppWriteAccess)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Helper class for marshalling <see cref="global::System.Nullable{T}"/> instances for <see cref="global::Windows.ApplicationModel.Email.EmailMailboxOtherAppWriteAccess"/>.
+    /// </summary>
+    /// <remarks>
+    /// This type is only meant to be used by generated code, and should not be used directly.
+    /// </remarks>
+    public static class EmailMailboxOtherAppWriteAccessMarshaller
+    {
+        /// <summary>
+        /// Unboxes a <see cref="void"/> value to a <see cref="global::System.Nullable{T}"/> of <see cref="global::Windows.ApplicationModel.Email.EmailMailboxOtherAppWriteAccess"/>.
+        /// </summary>
+        /// <param name="value">The pointer to the boxed value to unbox.</param>
+        /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.Email.EmailMailboxOtherAppWriteAccess"/> value, if any.</returns>
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Email.EmailMailboxOtherAppWriteAccess> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Email.EmailMailboxOtherAppWriteAccess>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute" />
+    internal sealed class EmailMailboxOtherAppWriteAccessComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        /// <inheritdoc/>
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries>(ref EmailMailboxOtherAppWriteAccessInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Helper class for marshalling <see cref="global::System.Nullable{T}"/> instances for <see cref="global::Windows.ApplicationModel.Email.EmailMailboxSmimeEncryptionAlgorithm"/>.
+    /// </summary>
+    /// <remarks>
+    /// This type is only meant to be used by generated code, and should not be used directly.
+    /// </remarks>
+    public static class EmailMailboxSmimeEncryptionAlgorithmMarshaller
+    {
+        /// <summary>
+        /// Unboxes a <see cref="void"/> value to a <see cref="global::System.Nullable{T}"/> of <see cref="global::Windows.ApplicationModel.Email.EmailMailboxSmimeEncryptionAlgorithm"/>.
+        /// </summary>
+        /// <param name="value">The pointer to the boxed value to unbox.</param>
+        /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.Email.EmailMailboxSmimeEncryptionAlgorithm"/> value, if any.</returns>
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Email.EmailMailboxSmimeEncryptionAlgorithm> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Email.EmailMailboxSmimeEncryptionAlgorithm>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute" />
+    internal sealed class EmailMailboxSmimeEncryptionAlgorithmComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        /// <inheritdoc/>
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries>(ref EmailMailboxSmimeEncryptionAlgorithmInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit type would be unnecessarily verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces", Justification = "Braces would be unnecessary verbose for generated projection.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0022:Use expression body for method", Justification = "Generated projection would not use expression method in every scenario.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0055:Fix formatting", Justification = "Unable to suppress at a file level.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+    internal static partial class EmailMailboxSmimeEncryptionAlgorithmVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceVftbl>(ref Vftbl);
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                *(int*)result = (int)(global::Windows.ApplicationModel.Email.EmailMailboxSmimeEncryptionAlgorithm)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Helper class for marshalling <see cref="global::System.Nullable{T}"/> instances for <see cref="global::Windows.ApplicationModel.Email.EmailMailboxSmimeSigningAlgorithm"/>.
+    /// </summary>
+    /// <remarks>
+    /// This type is only meant to be used by generated code, and should not be used directly.
+    /// </remarks>
+    public static class EmailMailboxSmimeSigningAlgorithmMarshaller
+    {
+        /// <summary>
+        /// Unboxes a <see cref="void"/> value to a <see cref="global::System.Nullable{T}"/> of <see cref="global::Windows.ApplicationModel.Email.EmailMailboxSmimeSigningAlgorithm"/>.
+        /// </summary>
+        /// <param name="value">The pointer to the boxed value to unbox.</param>
+        /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.Email.EmailMailboxSmimeSigningAlgorithm"/> value, if any.</returns>
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Email.EmailMailboxSmimeSigningAlgorithm> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Email.EmailMailboxSmimeSigningAlgorithm>(value);
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute" />
+    internal sealed class EmailMailboxPoliciesComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <inheritdoc/>
+    internal sealed class EmailMailboxPoliciesComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.ApplicationModel.Email.EmailMailboxPolicies"/>.
+    /// </summary>
+    public static class EmailMailboxPoliciesMarshaller
+    {
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.ApplicationModel.Email.EmailMailboxPolicies"/> to an unmanaged <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue"/>.
+        /// </summary>
+        /// <param name="value">The managed object to convert.</param>
+        /// <returns>The unmanaged object reference value.</returns>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.EmailMailboxPolicies value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+            }
+            return default;
+        }
+        /// <summary>
+        /// Converts an unmanaged <see cref="void"/> to a managed <see cref="global::Windows.ApplicationModel.Email.EmailMailboxPolicies"/>.
+        /// </summary>
+        /// <param name="value">The unmanaged object to convert.</param>
+        /// <returns>The managed object.</returns>
+        public static unsafe global::Windows.ApplicationModel.Email.EmailMailboxPolicies ConvertToManaged(void* value)
+            => (global::Windows.ApplicationModel.Email.EmailMailboxPolicies)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<EmailMailboxPoliciesComWrappersCallback>(value);
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+namespace ABI.Windows.ApplicationModel.ExtendedExecution
+{
+    public static class ExtendedExecutionReasonMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.ExtendedExecution.ExtendedExecutionReason> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.ExtendedExecution.ExtendedExecutionReason>(value);
+        }
+    }
+    internal sealed unsafe class ExtendedExecutionReasonComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in ExtendedExecutionReasonInterfaceEntries.Entries);
+        }
+    }
+    internal static unsafe partial class ExtendedExecutionReasonVftbl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                var __this = (global::Windows.ApplicationModel.ExtendedExecution.ExtendedExecutionReason)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using static WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory;
+using ABI.System;
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1573
+#pragma warning disable CS8981
+namespace ABI.Windows.ApplicationModel.Payments.Provider;
+public static class PaymentTransactionMarshaller
+{
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Payments.Provider.PaymentTransaction value)
+    {
+        if (value is not null)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+    public static unsafe global::Windows.ApplicationModel.Payments.Provider.PaymentTransaction ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.Payments.Provider.PaymentTransaction)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PaymentTransactionCallback>(value);
+    }
+}
+internal sealed class PaymentTransactionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+internal sealed class PaymentTransactionCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,564 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.ApplicationModel.Search
+{
+    public static unsafe class SearchQueryLinguisticDetailsMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchQueryLinguisticDetailsCallback>(value);
+        }
+
+        internal sealed class SearchQueryLinguisticDetailsComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+        {
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    internal sealed class SearchQueryLinguisticDetailsCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    public static unsafe class SearchSuggestionCollectionMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionCollection value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Search.SearchSuggestionCollection ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Search.SearchSuggestionCollection)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionCollectionCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    internal sealed class SearchSuggestionCollectionComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    internal sealed class SearchSuggestionCollectionCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    public static unsafe class SearchSuggestionsRequestMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionsRequest value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Search.SearchSuggestionsRequest ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Search.SearchSuggestionsRequest)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionsRequestCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    internal sealed class SearchSuggestionsRequestComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    internal sealed class SearchSuggestionsRequestCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    public static unsafe class SearchSuggestionsRequestDeferralMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferralCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    internal sealed class SearchSuggestionsRequestDeferralComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search
+{
+    internal sealed class SearchSuggestionsRequestDeferralCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    public static unsafe class RequestingFocusOnKeyboardInputEventArgsMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgs value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgsCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed class RequestingFocusOnKeyboardInputEventArgsComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed class RequestingFocusOnKeyboardInputEventArgsCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    public static unsafe class SearchSuggestionMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestion value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Search.Core.SearchSuggestion ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestion)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed class SearchSuggestionComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed class SearchSuggestionCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    public static unsafe class SearchSuggestionKindMarshaller
+    {
+        public static global::System.Nullable<global::Windows.ApplicationModel.Search.Core.SearchSuggestionKind> UnboxToManaged(void* value)
+        {
+            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Search.Core.SearchSuggestionKind>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed unsafe class SearchSuggestionKindComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionKindEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal static partial class SearchSuggestionKindVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.ApplicationModel.Search.Core.SearchSuggestionKind value = (global::Windows.ApplicationModel.Search.Core.SearchSuggestionKind)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    public static unsafe class SearchSuggestionManagerMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionManagerCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed class SearchSuggestionManagerComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed class SearchSuggestionManagerCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    public static unsafe class SearchSuggestionsRequestedEventArgsMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgsCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed class SearchSuggestionsRequestedEventArgsComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Search.Core
+{
+    internal sealed class SearchSuggestionsRequestedEventArgsCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources
+{
+    public static unsafe class ResourceLoaderMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.ResourceLoader value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Resources.ResourceLoader ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Resources.ResourceLoader)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.ResourceLoaderCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources
+{
+    internal sealed class ResourceLoaderComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources
+{
+    internal sealed class ResourceLoaderCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    public static unsafe class IndexedResourceCandidateMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.IndexedResourceCandidate value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Resources.Management.IndexedResourceCandidate ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Resources.Management.IndexedResourceCandidate)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.IndexedResourceCandidateCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    internal sealed class IndexedResourceCandidateComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    internal sealed class IndexedResourceCandidateCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    public static unsafe class IndexedResourceQualifierMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.IndexedResourceQualifier value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Resources.Management.IndexedResourceQualifier ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Resources.Management.IndexedResourceQualifier)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.IndexedResourceQualifierCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    internal sealed class IndexedResourceQualifierComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    internal sealed class IndexedResourceQualifierCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    public static unsafe class IndexedResourceTypeMarshaller
+    {
+        public static global::System.Nullable<global::Windows.ApplicationModel.Resources.Management.IndexedResourceType> UnboxToManaged(void* value)
+        {
+            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Resources.Management.IndexedResourceType>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    internal sealed unsafe class IndexedResourceTypeComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::ABI.Windows.ApplicationModel.Resources.Management.IndexedResourceTypeEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    internal static partial class IndexedResourceTypeVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.ApplicationModel.Resources.Management.IndexedResourceType value = (global::Windows.ApplicationModel.Resources.Management.IndexedResourceType)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    public static unsafe class ResourceIndexerMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.ResourceIndexer value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Resources.Management.ResourceIndexer ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Resources.Management.ResourceIndexer)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.ResourceIndexerCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    internal sealed class ResourceIndexerComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Management
+{
+    internal sealed class ResourceIndexerCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Core
+{
+    public static unsafe class NamedResourceMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Core.NamedResource value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Resources.Core.NamedResource ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Resources.Core.NamedResource)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Core.NamedResourceCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Core
+{
+    internal sealed class NamedResourceComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Core
+{
+    internal sealed class NamedResourceCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Core
+{
+    public static unsafe class ResourceCandidateMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Core.ResourceCandidate value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        public static global::Windows.ApplicationModel.Resources.Core.ResourceCandidate ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Resources.Core.ResourceCandidate)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Core.ResourceCandidateCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Core
+{
+    internal sealed class ResourceCandidateComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Core
+{
+    internal sealed class ResourceCandidateCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.Resources.Core
+{
+    public static unsafe class ResourceCandidateKindMarshaller
+    {
+        public static global::System.Nullable<global::Windows.ApplicationModel.Resources.Core.ResourceCandidateKind> UnboxToManaged(void* value)
+        {
+            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Resources.Core.ResourceCandidateKind>(value);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ABI.Windows.ApplicationModel.Store
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+
+    internal static class ILicenseInformationMethods
+    {
+        internal static extern unsafe global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Store.ProductLicense> AccessLicenseInformationProductLicenseMap([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Store-ProductLicense>Marshaller, WinRT.Interop")] object _this, void* value);
+    }
+}

@@ -1,0 +1,150 @@
+namespace ABI.Windows.ApplicationModel.Store
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.ApplicationModel.Store.LicenseChangedEventHandler"/>.
+    /// </summary>
+    public static partial class LicenseChangedEventHandlerMarshaller
+    {
+        /// <summary>
+        /// Converts an unmanaged delegate pointer to a managed <see cref="global::Windows.ApplicationModel.Store.LicenseChangedEventHandler"/>.
+        /// </summary>
+        /// <param name="value">The unmanaged delegate pointer to unmarshal.</param>
+        /// <returns>The unmarshalled <see cref="global::Windows.ApplicationModel.Store.LicenseChangedEventHandler"/>.</returns>
+        public static unsafe global::Windows.ApplicationModel.Store.LicenseChangedEventHandler ConvertToManaged(
+            void* value)
+        {
+            return (global::Windows.ApplicationModel.Store.LicenseChangedEventHandler)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<LicenseChangedEventHandlerComWrappersCallback>(value);
+        }
+    }
+
+    internal abstract class LicenseChangedEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal sealed class LicenseChangedEventHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref LicenseChangedEventHandlerInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class LicenseChangedEventHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr)
+        {
+
+            try
+            {
+                global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Store.LicenseChangedEventHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke();
+
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+
+    internal static partial class LicenseChangedEventHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *(void**)result = LicenseChangedEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.ApplicationModel.Store.LicenseChangedEventHandler)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Event source for events of type <see cref="global::Windows.ApplicationModel.Store.LicenseChangedEventHandler"/>.
+    /// </summary>
+    public sealed class LicenseChangedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.ApplicationModel.Store.LicenseChangedEventHandler>
+    {
+        /// <summary>
+        /// Creates an instance for some event information.
+        /// </summary>
+        /// <param name="nativeObjectReference">The reference to the native object.</param>
+        /// <param name="index">The index of the event for the current interface.</param>
+        public LicenseChangedEventHandlerEventSource(
+            global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
+            int index)
+            : base(nativeObjectReference, index)
+        {
+        }
+
+        /// <inheritdoc/>
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Store.LicenseChangedEventHandler value)
+        {
+            return global::ABI.Windows.ApplicationModel.Store.LicenseChangedEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        /// <inheritdoc/>
+        protected override unsafe global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.ApplicationModel.Store.LicenseChangedEventHandler> CreateEventSourceState()
+        {
+            return new EventState(
+                thisPtr: this.GetNativeObjectReferenceThisPtrUnsafe(),
+                index: this.Index);
+        }
+
+        /// <summary>
+        /// A state type to support <see cref="LicenseChangedEventHandlerEventSource"/> instances.
+        /// </summary>
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.ApplicationModel.Store.LicenseChangedEventHandler>
+        {
+            /// <summary>
+            /// Creates an instance for some event information.
+            /// </summary>
+            /// <param name="thisPtr">The pointer to the native object.</param>
+            /// <param name="index">The index of the event for the current interface.</param>
+            public unsafe EventState(
+                void* thisPtr,
+                int index)
+                : base(thisPtr, index)
+            {
+            }
+
+            /// <inheritdoc/>
+            protected override global::Windows.ApplicationModel.Store.LicenseChangedEventHandler GetEventInvoke()
+            {
+                return () =>
+                {
+                    this.TargetDelegate.Invoke();
+                    return;
+                };
+            }
+        }
+    }
+}

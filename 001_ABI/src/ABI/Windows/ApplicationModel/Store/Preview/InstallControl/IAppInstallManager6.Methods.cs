@@ -1,0 +1,81 @@
+/*
+ * Supplies eight extern accessors that turn a native pointer into managed async operations for the
+ * install manager: four yield a read-only list of AppInstallItem, two yield a single
+ * AppInstallItem, and two yield a bool. Each pairs its C# return type with a marshaller type
+ * string in WinRT.Interop whose generic nesting mirrors that return type, so the two must be kept
+ * in step. The attribute is spelled fully qualified here but is the same
+ * UnsafeAccessorTypeAttribute used with a short name elsewhere.
+ */
+#pragma warning disable 0649
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Threading;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+
+#nullable enable
+namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
+{
+    /// <summary>
+    /// Implementation type for <see cref="global::Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager6"/>.
+    /// </summary>
+    internal static class IAppInstallManager6Methods
+    {
+        /// <summary>
+        /// Worked example of the name mapping. The return type
+        /// IAsyncOperation&lt;IReadOnlyList&lt;AppInstallItem&gt;&gt; becomes
+        /// IAsyncOperation'1&lt;...IReadOnlyList'1&lt;...AppInstallItem&gt;&gt;Marshaller. Each
+        /// generic type is followed by '1 for its single type argument, and the element's namespace
+        /// is written with hyphens in place of dots.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>> AccessAppInstallItemListOperationA([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Store-Preview-InstallControl-AppInstallItem>>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Identical to AccessAppInstallItemListOperationA in both signature and marshaller string.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>> AccessAppInstallItemListOperationB([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Store-Preview-InstallControl-AppInstallItem>>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Single-item counterpart. The string drops the IReadOnlyList'1 layer, leaving
+        /// IAsyncOperation'1 wrapped directly around AppInstallItem to match the one-level generic
+        /// return type.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem> AccessAppInstallItemOperationA([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-Store-Preview-InstallControl-AppInstallItem>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Same signature and marshaller string as AccessAppInstallItemOperationA.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem> AccessAppInstallItemOperationB([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-Store-Preview-InstallControl-AppInstallItem>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Another list accessor sharing the IReadOnlyList'1 string of
+        /// AccessAppInstallItemListOperationA.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>> AccessAppInstallItemListOperationC([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Store-Preview-InstallControl-AppInstallItem>>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Fourth list accessor in this class with the same signature and target string as the
+        /// other three.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>> AccessAppInstallItemListOperationD([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Store-Preview-InstallControl-AppInstallItem>>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// In the marshaller string bool appears as the bare C# keyword, with no namespace or
+        /// hyphens, unlike the Windows types. It mirrors IAsyncOperation&lt;bool&gt; in the return
+        /// type.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<bool> AccessBoolOperationA([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Same bool marshaller string and signature as AccessBoolOperationA.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<bool> AccessBoolOperationB([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

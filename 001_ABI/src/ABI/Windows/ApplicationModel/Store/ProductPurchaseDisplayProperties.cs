@@ -1,0 +1,42 @@
+namespace ABI.Windows.ApplicationModel.Store
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties"/>.
+    /// </summary>
+    public static class ProductPurchaseDisplayPropertiesMarshaller
+    {
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties"/> to an unmanaged <c>IUnknown</c> object.
+        /// </summary>
+        /// <param name="value">The managed <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties"/> object.</param>
+        /// <returns>The <c>IUnknown</c> object for <paramref name="value"/>.</returns>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(
+            global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        /// <summary>
+        /// Converts an unmanaged <c>IUnknown</c> value to a managed <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties"/> object.
+        /// </summary>
+        /// <param name="value">The <c>IUnknown</c> pointer to unmarshal.</param>
+        /// <returns>The <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties"/> object for <paramref name="value"/>.</returns>
+        public static unsafe global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ProductPurchaseDisplayPropertiesComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class ProductPurchaseDisplayPropertiesComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class ProductPurchaseDisplayPropertiesComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,60 @@
+namespace ABI.Windows.ApplicationModel.Store
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseStatus"/>.
+    /// </summary>
+    public static class ProductPurchaseStatusMarshaller
+    {
+        /// <summary>
+        /// Converts a boxed unmanaged <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseStatus"/> value to a managed value type.
+        /// </summary>
+        /// <param name="value">The boxed value to unmarshal.</param>
+        /// <returns>The unmarshalled <see cref="global::Windows.ApplicationModel.Store.ProductPurchaseStatus"/> value.</returns>
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Store.ProductPurchaseStatus> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Store.ProductPurchaseStatus>(value);
+        }
+    }
+
+    internal sealed class ProductPurchaseStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref ProductPurchaseStatusInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class ProductPurchaseStatusImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *(global::Windows.ApplicationModel.Store.ProductPurchaseStatus*)result = (global::Windows.ApplicationModel.Store.ProductPurchaseStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+/*
+ * Holds one accessor that returns a managed async operation producing a UserDataAccountStore from
+ * a native pointer.
+ */
+#pragma warning disable 0649
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Threading;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+
+#nullable enable
+namespace ABI.Windows.ApplicationModel.UserDataAccounts
+{
+    /// <summary>
+    /// Implementation type for <see cref="global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerForUser"/>.
+    /// </summary>
+    internal static class IUserDataAccountManagerForUserMethods
+    {
+        /// <summary>
+        /// Has the same signature and marshaller string as AccessAccountStoreOperationB in
+        /// IUserDataAccountManagerStaticsMethods. The two are separate static members of separate
+        /// classes.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore> AccessAccountStoreOperationA([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-UserDataAccounts-UserDataAccountStore>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

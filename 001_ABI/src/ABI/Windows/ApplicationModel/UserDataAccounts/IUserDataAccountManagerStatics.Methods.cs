@@ -1,0 +1,39 @@
+/*
+ * Declares two async accessors, one yielding a UserDataAccountStore and one a string. Each is
+ * bound by name to its WinRT.Interop marshaller.
+ */
+#pragma warning disable 0649
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Threading;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+
+#nullable enable
+namespace ABI.Windows.ApplicationModel.UserDataAccounts
+{
+    /// <summary>
+    /// Implementation type for <see cref="global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerStatics"/>.
+    /// </summary>
+    internal static class IUserDataAccountManagerStaticsMethods
+    {
+        /// <summary>
+        /// Same return type and marshaller string as AccessAccountStoreOperationA in
+        /// IUserDataAccountManagerForUserMethods.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore> AccessAccountStoreOperationB([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-UserDataAccounts-UserDataAccountStore>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Shares the IAsyncOperation'1&lt;string&gt; marshaller string with AccessStringOperation
+        /// in IUserDataAccount4Methods; the B suffix continues that lettering.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<string> AccessStringOperationB([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<string>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

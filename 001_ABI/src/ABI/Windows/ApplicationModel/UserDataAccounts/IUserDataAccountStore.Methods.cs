@@ -1,0 +1,45 @@
+/*
+ * Declares the store's async accessors: one turns a native pointer into an operation yielding a
+ * read-only list of UserDataAccount, and two yield a single UserDataAccount. The list string and
+ * the single-item string differ by the IReadOnlyList'1 layer around the element name, which must
+ * match each return type.
+ */
+#pragma warning disable 0649
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Threading;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+
+#nullable enable
+namespace ABI.Windows.ApplicationModel.UserDataAccounts
+{
+    /// <summary>
+    /// Implementation type for <see cref="global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore"/>.
+    /// </summary>
+    internal static class IUserDataAccountStoreMethods
+    {
+        /// <summary>
+        /// List case: the string nests IReadOnlyList'1 inside IAsyncOperation'1, as the return type
+        /// nests IReadOnlyList inside IAsyncOperation.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccount>> AccessAccountListOperation([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-ApplicationModel-UserDataAccounts-UserDataAccount>>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Single-account case, sharing its marshaller string with AccessAccountOperationA and B.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccount> AccessAccountOperationC([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-UserDataAccounts-UserDataAccount>Marshaller, WinRT.Interop")] object _, void* value);
+
+        /// <summary>
+        /// Same signature and target string as AccessAccountOperationC.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccount> AccessAccountOperationD([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-UserDataAccounts-UserDataAccount>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

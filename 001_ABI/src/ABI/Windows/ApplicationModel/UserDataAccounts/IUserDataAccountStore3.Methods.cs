@@ -1,0 +1,33 @@
+/*
+ * Declares one accessor that turns a native pointer into a managed async operation yielding a
+ * single UserDataAccount.
+ */
+#pragma warning disable 0649
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Threading;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+
+#nullable enable
+namespace ABI.Windows.ApplicationModel.UserDataAccounts
+{
+    /// <summary>
+    /// Implementation type for <see cref="global::Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore3"/>.
+    /// </summary>
+    internal static class IUserDataAccountStore3Methods
+    {
+        /// <summary>
+        /// Matches AccessAccountOperationA in signature and target string. The string has no
+        /// IReadOnlyList'1 layer because the result is one account.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccount> AccessAccountOperationB([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-UserDataAccounts-UserDataAccount>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

@@ -1,0 +1,33 @@
+/*
+ * Declares one accessor that converts a native pointer into a managed async operation producing a
+ * UserDataTaskStore.
+ */
+#pragma warning disable 0649
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Threading;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+
+#nullable enable
+namespace ABI.Windows.ApplicationModel.UserDataTasks
+{
+    /// <summary>
+    /// Implementation type for <see cref="global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskManager"/>.
+    /// </summary>
+    internal static class IUserDataTaskManagerMethods
+    {
+        /// <summary>
+        /// The element path in the string lies in the UserDataTasks namespace, matching the return
+        /// type's type argument.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore> AccessTaskStoreOperation([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-UserDataTasks-UserDataTaskStore>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

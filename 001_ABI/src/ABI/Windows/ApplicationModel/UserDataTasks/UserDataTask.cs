@@ -1,0 +1,116 @@
+using System;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime.InteropServices;
+using ns = Windows.ApplicationModel.UserDataTasks;
+namespace ABI.Windows.ApplicationModel.UserDataTasks
+{
+    public static class UserDataTaskMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.UserDataTasks.UserDataTask value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            else
+            {
+                return default;
+            }
+        }
+        public static unsafe global::Windows.ApplicationModel.UserDataTasks.UserDataTask ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.UserDataTasks.UserDataTask)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.UserDataTasks.UserDataTaskComWrappersCallback>(value);
+        }
+    }
+    internal sealed class UserDataTaskComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class UserDataTaskComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.ApplicationModel.UserDataTasks
+{
+    public static class UserDataTaskBatchMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.UserDataTasks.UserDataTaskBatch value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            else
+            {
+                return default;
+            }
+        }
+        public static unsafe global::Windows.ApplicationModel.UserDataTasks.UserDataTaskBatch ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskBatch)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.UserDataTasks.UserDataTaskBatchComWrappersCallback>(value);
+        }
+    }
+    internal sealed class UserDataTaskBatchComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class UserDataTaskBatchComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+    public static class UserDataTaskDaysOfWeekMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskDaysOfWeek> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskDaysOfWeek>(value);
+        }
+    }
+    internal sealed class UserDataTaskDaysOfWeekComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataTaskDaysOfWeekInterfaceEntries.Entries);
+        }
+    }
+    internal static unsafe partial class UserDataTaskDaysOfWeekVftbl
+    {
+        public static System.IntPtr Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (System.IntPtr)Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                object value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)(uint)(global::Windows.ApplicationModel.UserDataTasks.UserDataTaskDaysOfWeek)value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    public static class UserDataTaskDetailsKindMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskDetailsKind> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskDetailsKind>(value);
+        }
+    }
+}

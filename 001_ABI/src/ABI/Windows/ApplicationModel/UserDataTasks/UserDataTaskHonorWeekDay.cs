@@ -1,0 +1,231 @@
+using static System.Runtime.InteropServices.ComWrappers;
+#pragma warning disable
+namespace ABI.Windows.ApplicationModel.UserDataTasks;
+internal static partial class UserDataTaskRegenerationUnitVtable
+{
+    public static unsafe global::System.IntPtr Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == default)
+        {
+            return unchecked((int)0x80004003);
+        }
+        try
+        {
+            var __retval = (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskRegenerationUnit)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)__retval;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}
+public static class UserDataTaskSensitivityMarshaller
+{
+    /// <summary>
+    /// Unboxes a boxed value to a <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskSensitivity"/>.
+    /// </summary>
+    /// <param name="value">A reference to a boxed value.</param>
+    /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskSensitivity"/> value.</returns>
+    public static unsafe global::System.Nullable<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskSensitivity> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskSensitivity>(value);
+    }
+}
+/// <summary>
+/// Marshaller attribute to convert between managed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskSensitivity"/> and the ABI type for Windows Runtime COM wrappers.
+/// </summary>
+internal sealed class UserDataTaskSensitivityComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+    /// <inheritdoc/>
+    public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataTaskSensitivityComInterfaceEntries.Entries);
+    }
+}
+internal static partial class UserDataTaskSensitivityVtable
+{
+    public static unsafe global::System.IntPtr Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == default)
+        {
+            return unchecked((int)0x80004003);
+        }
+        try
+        {
+            var __retval = (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskSensitivity)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)__retval;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}
+public static class UserDataTaskStoreMarshaller
+{
+    /// <summary>
+    /// Converts a managed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore"/> to an unmanaged COM object.
+    /// </summary>
+    /// <param name="value">The managed object to convert.</param>
+    /// <returns>The unmanaged object for the current <paramref name="value"/>.</returns>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore value)
+    {
+        if (value is not null)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+        else
+        {
+            return default;
+        }
+    }
+    /// <summary>
+    /// Converts an unmanaged WinRT object to a managed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore"/> object.
+    /// </summary>
+    /// <param name="value">A pointer to the unmanaged object to convert.</param>
+    /// <returns>The managed object for the current <paramref name="value"/>.</returns>
+    public static unsafe global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore ConvertToManaged(void* value)
+    {
+        return (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<UserDataTaskStoreComWrappersCallback>(value);
+    }
+}
+/// <summary>
+/// Marshaller attribute to convert between managed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStore"/> and the ABI type for Windows Runtime COM wrappers.
+/// </summary>
+internal sealed class UserDataTaskStoreComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+internal sealed class UserDataTaskStoreComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}
+public static class UserDataTaskStoreAccessTypeMarshaller
+{
+    /// <summary>
+    /// Unboxes a boxed value to a <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStoreAccessType"/>.
+    /// </summary>
+    /// <param name="value">A reference to a boxed value.</param>
+    /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStoreAccessType"/> value.</returns>
+    public static unsafe global::System.Nullable<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStoreAccessType> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStoreAccessType>(value);
+    }
+}
+/// <summary>
+/// Marshaller attribute to convert between managed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStoreAccessType"/> and the ABI type for Windows Runtime COM wrappers.
+/// </summary>
+internal sealed class UserDataTaskStoreAccessTypeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+    /// <inheritdoc/>
+    public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataTaskStoreAccessTypeComInterfaceEntries.Entries);
+    }
+}
+internal static partial class UserDataTaskStoreAccessTypeVtable
+{
+    public static unsafe global::System.IntPtr Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == default)
+        {
+            return unchecked((int)0x80004003);
+        }
+        try
+        {
+            var __retval = (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskStoreAccessType)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)__retval;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}
+public static class UserDataTaskWeekOfMonthMarshaller
+{
+    /// <summary>
+    /// Unboxes a boxed value to a <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskWeekOfMonth"/>.
+    /// </summary>
+    /// <param name="value">A reference to a boxed value.</param>
+    /// <returns>The unboxed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskWeekOfMonth"/> value.</returns>
+    public static unsafe global::System.Nullable<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskWeekOfMonth> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.UserDataTasks.UserDataTaskWeekOfMonth>(value);
+    }
+}
+/// <summary>
+/// Marshaller attribute to convert between managed <see cref="global::Windows.ApplicationModel.UserDataTasks.UserDataTaskWeekOfMonth"/> and the ABI type for Windows Runtime COM wrappers.
+/// </summary>
+internal sealed class UserDataTaskWeekOfMonthComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+    /// <inheritdoc/>
+    public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataTaskWeekOfMonthComInterfaceEntries.Entries);
+    }
+}
+internal static partial class UserDataTaskWeekOfMonthVtable
+{
+    public static unsafe global::System.IntPtr Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == default)
+        {
+            return unchecked((int)0x80004003);
+        }
+        try
+        {
+            var __retval = (global::Windows.ApplicationModel.UserDataTasks.UserDataTaskWeekOfMonth)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)__retval;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,53 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+
+#nullable enable
+
+namespace ABI.Windows.ApplicationModel.Wallet.System
+{
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    /// <summary>
+    /// A non-boxing marshaller for <see cref="global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore"/>.
+    /// </summary>
+    /// <remarks>
+    /// This type is only intended to be used by generated code.
+    /// </remarks>
+    public static class WalletItemSystemStoreMarshaller
+    {
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore"/> value to an unmanaged one.
+        /// </summary>
+        /// <param name="value">The <see cref="global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore"/> value to convert.</param>
+        /// <returns>The unmanaged object reference for <paramref name="value"/>, or a default value if it is <see langword="null"/>.</returns>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// Converts an unmanaged <see cref="global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore"/> value to a managed one.
+        /// </summary>
+        /// <param name="value">The input <see cref="global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore"/> value.</param>
+        /// <returns>The managed <see cref="global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore"/> value for <paramref name="value"/>.</returns>
+        public static unsafe global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore? ConvertToManaged(void* value)
+        {
+            return (global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore?)WindowsRuntimeObjectMarshaller.ConvertToManaged<WalletItemSystemStoreComWrappersCallback>(value);
+        }
+    }
+
+    /// <summary>
+    /// A COM wrappers marshaller for <see cref="global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore"/>.
+    /// </summary>
+    internal sealed class WalletItemSystemStoreComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
+
+    /// <summary>
+    /// A COM wrappers callback type for <see cref="global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore"/>.
+    /// </summary>
+    internal sealed class WalletItemSystemStoreComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
+}

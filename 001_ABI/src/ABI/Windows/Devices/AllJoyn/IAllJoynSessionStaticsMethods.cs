@@ -1,0 +1,30 @@
+/*
+ * Holds two extern entry points that wrap native pointers as managed IAsyncOperation values
+ * resulting in an AllJoynSession, each naming its marshaller by string through UnsafeAccessorType.
+ */
+using global::System;
+using global::System.ComponentModel;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Collections.Specialized;
+using global::System.Numerics;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using global::Windows.Foundation;
+using global::Windows.Foundation.Metadata;
+using static global::ABI.Helpers;
+#pragma warning disable CS0169
+namespace ABI.Windows.Devices.AllJoyn
+{
+    internal static class IAllJoynSessionStaticsMethods
+    {
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.AllJoyn.AllJoynSession> swj([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-AllJoyn-AllJoynSession>Marshaller, WinRT.Interop")] object _, void* value);
+        /// <summary>
+        /// swk has the same signature and names the same marshaller as swj, so the two produce
+        /// identical conversions and differ only by name.
+        /// </summary>
+        internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.AllJoyn.AllJoynSession> swk([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-AllJoyn-AllJoynSession>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

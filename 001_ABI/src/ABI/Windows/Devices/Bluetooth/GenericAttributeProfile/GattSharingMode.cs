@@ -1,0 +1,53 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ObjectiveC;
+using System.Runtime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using System.Runtime.InteropServices.Swift;
+using System.Numerics;
+using Windows.Devices.Bluetooth.GenericAttributeProfile;
+using EventRegistrationToken = global::WindowsRuntime.InteropServices.EventRegistrationToken;
+#pragma warning disable
+namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
+{
+    internal sealed class GattSharingModeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattSharingModeInterfaceEntries.Entries);
+        }
+    }
+    internal static class GattSharingModeVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattSharingModeInterfaceEntries.Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattSharingMode __result = (global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattSharingMode)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__result;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

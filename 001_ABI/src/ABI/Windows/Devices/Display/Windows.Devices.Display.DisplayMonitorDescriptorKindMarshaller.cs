@@ -1,0 +1,101 @@
+#pragma warning disable
+namespace ABI.Windows.Devices.Display
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Devices.Display;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::WindowsRuntime.Internal;
+    using static global::ABI.Windows.Devices.Display.DisplayMonitorDescriptorKindComWrappersCallback;
+
+    public static unsafe class DisplayMonitorDescriptorKindMarshaller
+    {
+
+        /// <summary>
+        /// Converts an unmanaged value to a managed value.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        /// <returns>The managed value.</returns>
+        public static global::Windows.Devices.Display.DisplayMonitorDescriptorKind? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Display.DisplayMonitorDescriptorKind>(value);
+        }
+    }
+}
+namespace ABI.Windows.Devices.Display
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::WindowsRuntime.Internal;
+
+    /// <summary>
+    /// The type marshaller for <c>DisplayMonitorDescriptorKindMarshaller</c>.
+    /// </summary>
+    internal sealed unsafe class DisplayMonitorDescriptorKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref DisplayMonitorDescriptorKindComWrappersCallback.Entries);
+        }
+    }
+}
+namespace ABI.Windows.Devices.Display
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::WindowsRuntime.Internal;
+
+    internal static unsafe partial class DisplayMonitorDescriptorKindVtable
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261; // E_POINTER
+            }
+
+            try
+            {
+                global::Windows.Devices.Display.DisplayMonitorDescriptorKind ____return_value__ = (global::Windows.Devices.Display.DisplayMonitorDescriptorKind)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)____return_value__;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,54 @@
+namespace ABI.Windows.Devices.Enumeration;
+
+/// <inheritdoc cref="global::Windows.Devices.Enumeration.DeviceClass"/>
+public static class DeviceClassMarshaller
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged{T}"/>
+    public static unsafe global::Windows.Devices.Enumeration.DeviceClass? UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Enumeration.DeviceClass>(value);
+    }
+}
+
+internal sealed unsafe class DeviceClassComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+
+    public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in DeviceClassInterfaceEntries.Entries);
+    }
+}
+
+internal static unsafe partial class DeviceClassVtable
+{
+    public static nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if ((nuint)result == 0)
+        {
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+        }
+
+        try
+        {
+            *(int*)result = (int)(global::Windows.Devices.Enumeration.DeviceClass)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

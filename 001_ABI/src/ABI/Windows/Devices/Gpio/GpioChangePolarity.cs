@@ -1,0 +1,76 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using ABI.Windows.Foundation.Collections;
+using ABI.System.Collections.Generic;
+
+namespace ABI.Windows.Devices.Gpio
+{
+    /// <summary>
+    /// The marshaller type for <see cref="global::Windows.Devices.Gpio.GpioChangePolarity"/>.
+    /// </summary>
+    public static class GpioChangePolarityMarshaller
+    {
+        /// <summary>
+        /// Attempts to unbox an object pointer into a managed value (when <see cref="global::Windows.Devices.Gpio.GpioChangePolarity"/> is not a reference type).
+        /// </summary>
+        /// <param name="value">The object being boxed.</param>
+        /// <returns>The unboxed value of the object.</returns>
+        public static unsafe global::System.Nullable<global::Windows.Devices.Gpio.GpioChangePolarity> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Gpio.GpioChangePolarity>(value);
+        }
+    }
+
+    /// <summary>
+    /// The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute"/> type for marshalling <see cref="global::Windows.Devices.Gpio.GpioChangePolarity"/>.
+    /// </summary>
+    internal sealed class GpioChangePolarityComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        /// <inheritdoc/>
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref GpioChangePolarityInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class GpioChangePolarityVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                // E_POINTER
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __managedThis = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+                var __retval = (global::Windows.Devices.Gpio.GpioChangePolarity)__managedThis;
+                *(int*)result = (int)__retval;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.Devices.Input;
+
+#pragma warning disable
+
+namespace ABI.Windows.Devices.Input;
+
+/// <summary>Marshaller for <see cref="global::Windows.Devices.Input.PenDockListener"/>.</summary>
+public static class PenDockListenerMarshaller
+{
+    /// <summary>Converts a managed <see cref="global::Windows.Devices.Input.PenDockListener"/> to an unmanaged <c>void*</c>.</summary>
+    /// <param name="value">The managed value to convert.</param>
+    /// <returns>The resulting unmanaged object reference.</returns>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Input.PenDockListener value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <summary>Converts an unmanaged <c>void*</c> to a managed <see cref="global::Windows.Devices.Input.PenDockListener"/>.</summary>
+    /// <param name="value">The unmanaged value to convert.</param>
+    /// <returns>The managed <see cref="global::Windows.Devices.Input.PenDockListener"/> object.</returns>
+    public static unsafe global::Windows.Devices.Input.PenDockListener ConvertToManaged(void* value)
+    {
+        return (global::Windows.Devices.Input.PenDockListener)WindowsRuntimeObjectMarshaller.ConvertToManaged<PenDockListenerComWrappersCallback>(value);
+    }
+}

@@ -1,0 +1,30 @@
+using global::System;
+using global::System.Runtime.InteropServices.Marshalling;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1573
+#pragma warning disable CS1591
+#pragma warning disable CS8500
+#pragma warning disable CS8981
+
+namespace ABI.Windows.Devices.PointOfService;
+
+public static class LineDisplayCursorAttributesMarshaller
+{
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.PointOfService.LineDisplayCursorAttributes value)
+        => (object)value is null
+            ? default
+            : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+
+    public static unsafe global::Windows.Devices.PointOfService.LineDisplayCursorAttributes ConvertToManaged(void* value)
+        => (global::Windows.Devices.PointOfService.LineDisplayCursorAttributes)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Devices.PointOfService.LineDisplayCursorAttributesComWrappersCallback>(value);
+}
+
+internal sealed class LineDisplayCursorAttributesComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed class LineDisplayCursorAttributesComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

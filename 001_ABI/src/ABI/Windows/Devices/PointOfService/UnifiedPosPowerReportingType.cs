@@ -1,0 +1,74 @@
+#pragma warning disable 
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Diagnostics;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::Windows.Devices.PointOfService;
+using global::Windows.Foundation;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+
+namespace ABI.Windows.Devices.PointOfService
+{
+    /// <inheritdoc cref="global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType"/>
+    public static class UnifiedPosPowerReportingTypeMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType>(value);
+    }
+
+    /// <summary>
+    /// The native vtable and its methods for boxed <see cref="global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType"/> values.
+    /// </summary>
+    internal static partial class UnifiedPosPowerReportingTypeVtable
+    {
+        /// <summary>
+        /// The vtable for the implementation of <see cref="global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType"/>.
+        /// </summary>
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType value = (global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A class implementing <see cref="global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry"/> for <see cref="global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType"/>.
+    /// </summary>
+    internal sealed unsafe class UnifiedPosPowerReportingTypeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, (global::System.Runtime.InteropServices.CreateComInterfaceFlags)0);
+        }
+
+        /// <inheritdoc/>
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UnifiedPosPowerReportingTypeComInterfaceEntries.Entries);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Devices.PointOfService;
+
+#pragma warning disable CS0169, CS0649, CS1058, CS8019, CS8500, CS8505, CS8507
+
+namespace ABI.Windows.Devices.PointOfService
+{
+    public static class MagneticStripeReaderTrackIdsMarshaller
+    {
+        public static unsafe System.Nullable<global::Windows.Devices.PointOfService.MagneticStripeReaderTrackIds> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.PointOfService.MagneticStripeReaderTrackIds>(value);
+        }
+    }
+
+    internal sealed unsafe class MagneticStripeReaderTrackIdsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in MagneticStripeReaderTrackIdsInterfaceEntries.Entries);
+        }
+    }
+
+    internal static unsafe partial class MagneticStripeReaderTrackIdsVtable
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                object __this = ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                MagneticStripeReaderTrackIds __result = (MagneticStripeReaderTrackIds)__this;
+                *(MagneticStripeReaderTrackIds*)result = __result;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

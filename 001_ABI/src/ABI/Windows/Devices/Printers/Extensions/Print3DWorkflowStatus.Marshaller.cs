@@ -1,0 +1,74 @@
+namespace ABI.Windows.Devices.Printers.Extensions;
+
+using global::System;
+using global::System.Diagnostics;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using static global::System.Runtime.InteropServices.ComWrappers;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Runtime.ExceptionServices;
+using global::Windows.Foundation;
+using global::WindowsRuntime.InteropServices.Marshalling;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus"/>.
+/// </summary>
+public static class Print3DWorkflowStatusMarshaller
+{
+    /// <inheritdoc cref="WindowsRuntimeValueTypeMarshaller.UnboxToManaged"/>
+    public static unsafe global::System.Nullable<global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus> UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus>(value);
+    }
+}
+
+internal sealed unsafe class Print3DWorkflowStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+
+    public override ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+        return (ComInterfaceEntry*)Unsafe.AsPointer(in Print3DWorkflowStatusInterfaceEntries.Entries);
+    }
+}
+
+internal static partial class Print3DWorkflowStatusVtable
+{
+
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result is null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus value = (global::Windows.Devices.Printers.Extensions.Print3DWorkflowStatus)ComInterfaceDispatch.GetInstance<global::System.Object>((ComInterfaceDispatch*)thisPtr);
+            (*(int*)result) = (int)value;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

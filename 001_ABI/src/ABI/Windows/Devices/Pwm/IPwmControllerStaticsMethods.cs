@@ -1,0 +1,17 @@
+namespace ABI.Windows.Devices.Pwm
+{
+    using global::Windows.Devices.Pwm;
+
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+
+    using global::WindowsRuntime;
+
+    internal static class IPwmControllerStaticsMethods
+    {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        internal static extern unsafe IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Pwm.PwmController>> UnmarshalPwmControllerListOperation([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-Devices-Pwm-PwmController>>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

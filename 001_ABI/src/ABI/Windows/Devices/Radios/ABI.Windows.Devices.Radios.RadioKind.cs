@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.ObjectiveC;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using Windows.Devices.Radios;
+using static System.Runtime.InteropServices.ComWrappers;
+using static WindowsRuntime.InteropServices.BoolMarshaller;
+
+#pragma warning disable CS0169
+namespace ABI.Windows.Devices.Radios
+{
+    public static class RadioKindMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Devices.Radios.RadioKind> UnboxToManaged(void * value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Radios.RadioKind>(value);
+        }
+    }
+}
+#pragma warning restore CS0169
+
+namespace ABI.Windows.Devices.Radios
+{
+    internal sealed class RadioKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in RadioKindEntries.Entries);
+        }
+    }
+
+    internal static partial class RadioKindVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                RadioKind __result = default(RadioKind);
+                __result = (RadioKind)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(RadioKind*)result = __result;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.ObjectiveC;
+using Windows.Foundation;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Devices.Sensors;
+
+public static class AdaptiveDimmingOptionsMarshaller
+{
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Sensors.AdaptiveDimmingOptions value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+        else
+        {
+            return default;
+        }
+    }
+
+    public static unsafe global::Windows.Devices.Sensors.AdaptiveDimmingOptions ConvertToManaged(void* value)
+    {
+        return (global::Windows.Devices.Sensors.AdaptiveDimmingOptions)WindowsRuntimeObjectMarshaller.ConvertToManaged<AdaptiveDimmingOptionsComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// A type marshaller for <see cref="global::Windows.Devices.Sensors.AdaptiveDimmingOptions"/>.
+/// </summary>
+internal sealed class AdaptiveDimmingOptionsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+/// <summary>
+/// A WinRT object marshaller for <see cref="global::Windows.Devices.Sensors.AdaptiveDimmingOptions"/>.
+/// </summary>
+internal sealed class AdaptiveDimmingOptionsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.Devices.SmartCards;
+using ABI.Windows.Devices.SmartCards;
+using ABI.Windows.Devices.SmartCards;
+
+#pragma warning disable
+
+namespace ABI.Windows.Devices.SmartCards
+{
+    /// <summary>
+    /// Marshaller for <see cref="SmartCardCryptogramAlgorithm"/>.
+    /// </summary>   
+    public static unsafe class SmartCardCryptogramAlgorithmMarshaller
+    {
+        /// <summary>
+        /// Marshals the underlying <c>impl</c> value of a <see cref="SmartCardCryptogramAlgorithm"/> object to managed.
+        /// </summary>
+        public static global::System.Nullable<global::Windows.Devices.SmartCards.SmartCardCryptogramAlgorithm> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.SmartCards.SmartCardCryptogramAlgorithm>(value);
+        }
+    }
+
+    internal sealed class SmartCardCryptogramAlgorithmComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref SmartCardCryptogramAlgorithmInterfaces.Entries);
+        }
+    }
+
+    internal static partial class SmartCardCryptogramAlgorithmVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+            try
+            {
+                SmartCardCryptogramAlgorithm value = (SmartCardCryptogramAlgorithm)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

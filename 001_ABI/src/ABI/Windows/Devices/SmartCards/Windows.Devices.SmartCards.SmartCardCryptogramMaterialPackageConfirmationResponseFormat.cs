@@ -1,0 +1,19 @@
+using global::ABI.Windows.Devices.SmartCards;
+using global::System;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::WindowsRuntime.InteropServices;
+using global::Windows.Devices.SmartCards;
+
+#pragma warning disable
+
+namespace ABI.Windows.Devices.SmartCards
+{
+    public static class SmartCardCryptogramMaterialPackageConfirmationResponseFormatMarshaller
+    {
+        public unsafe static global::System.Nullable<global::Windows.Devices.SmartCards.SmartCardCryptogramMaterialPackageConfirmationResponseFormat> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.SmartCards.SmartCardCryptogramMaterialPackageConfirmationResponseFormat>(value);
+
+    }
+}

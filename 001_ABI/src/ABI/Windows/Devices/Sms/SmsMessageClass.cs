@@ -1,0 +1,70 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime;
+using static System.Runtime.InteropServices.ComWrappers;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable
+
+namespace ABI.Windows.Devices.Sms;
+
+public static class SmsMessageClassMarshaller
+{
+    unsafe public static global::Windows.Devices.Sms.SmsMessageClass? UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Sms.SmsMessageClass>(value);
+    }
+}
+
+/// <summary>
+/// Get an <see cref="WindowsRuntimeComWrappersMarshallerAttribute"/> instance for marshalling boxed <see cref="global::Windows.Devices.Sms.SmsMessageClass"/> values.
+/// </summary>
+internal sealed class SmsMessageClassComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+        return (ComInterfaceEntry*)Unsafe.AsPointer(in SmsMessageClassReferenceEntries.Entries);
+    }
+}
+
+/// <summary>
+/// The <c>IReference</c> implementation for boxed <see cref="global::Windows.Devices.Sms.SmsMessageClass"/> values.
+/// </summary>
+internal static partial class SmsMessageClassReferenceImpl
+{
+    /// <summary>
+    /// Gets the <see cref="ReferenceVftbl"/> value for the current interface.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if ((nuint)result == 0)
+        {
+            return unchecked((int)0x80004003);
+        }
+        try
+        {
+            *((int*)result) = (int)(global::Windows.Devices.Sms.SmsMessageClass)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            return 0;
+        }
+        catch (global::System.Exception ex)
+        {
+            return (int)global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
+        }
+    }
+}

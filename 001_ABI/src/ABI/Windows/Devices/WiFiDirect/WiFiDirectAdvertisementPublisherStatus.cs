@@ -1,0 +1,57 @@
+using System;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using System.Runtime.CompilerServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+
+#pragma warning disable CS0219
+#nullable enable
+
+namespace ABI.Windows.Devices.WiFiDirect;
+
+internal sealed class WiFiDirectAdvertisementPublisherStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+        return (ComInterfaceEntry*)Unsafe.AsPointer(in WiFiDirectAdvertisementPublisherStatusInterfaceEntries.Entries);
+    }
+}
+internal static partial class WiFiDirectAdvertisementPublisherStatusVtable
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            // Get the managed object instance.
+            var valueObject = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            // Unbox the value.
+            *(int*)result = (int)((global::Windows.Devices.WiFiDirect.WiFiDirectAdvertisementPublisherStatus)valueObject);
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

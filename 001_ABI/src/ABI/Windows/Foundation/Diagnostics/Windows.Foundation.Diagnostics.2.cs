@@ -1,0 +1,267 @@
+namespace ABI.Windows.Foundation.Diagnostics
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("16369792-B03E-4BA1-8BB8-D28F4AB4D2C0")]
+    internal interface ErrorReportingSettingsCastable : global::Windows.Foundation.Diagnostics.IErrorReportingSettings
+    {
+        void global::Windows.Foundation.Diagnostics.IErrorReportingSettings.SetErrorOptions(global::Windows.Foundation.Diagnostics.ErrorOptions value)
+        {
+            var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IErrorReportingSettings).TypeHandle);
+            global::ABI.Windows.Foundation.Diagnostics.IErrorReportingSettingsMethods.SetErrorOptions(_obj, value);
+        }
+
+        global::Windows.Foundation.Diagnostics.ErrorOptions global::Windows.Foundation.Diagnostics.IErrorReportingSettings.GetErrorOptions()
+        {
+            var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IErrorReportingSettings).TypeHandle);
+            return global::ABI.Windows.Foundation.Diagnostics.IErrorReportingSettingsMethods.GetErrorOptions(_obj);
+        }
+    }
+
+    public static class IErrorReportingSettingsMarshaller
+    {
+        public unsafe static global::Windows.Foundation.Diagnostics.IErrorReportingSettings? ConvertToManaged(void* value)
+            => (global::Windows.Foundation.Diagnostics.IErrorReportingSettings)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static unsafe class IFileLoggingSessionMethods
+    {
+        static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>>? _logFileGeneratedSources;
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        internal static extern global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> ConvertToManagedStorageFileAsyncOperation(
+            [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _,
+            void* value);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Foundation-Diagnostics-IFileLoggingSession|<#Windows>Windows-Foundation-Diagnostics-LogFileGeneratedEventArgs>, WinRT.Interop")]
+        internal extern static object CreateLogFileGeneratedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>> _LogFileGenerated
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => global::System.Threading.Volatile.Read(ref _logFileGeneratedSources) ?? InitializeLogFileGeneratedSources();
+        }
+
+        public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs> LogFileGenerated(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            return _LogFileGenerated.GetOrAdd(thisObject, static (_, objectReference) =>
+            {
+                return global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>>(CreateLogFileGeneratedEventSource(objectReference, 11));
+            }, thisReference);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>> InitializeLogFileGeneratedSources()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(
+                location1: ref _logFileGeneratedSources,
+                value: new(),
+                comparand: null);
+            // Query the table again now that it's guaranteed to be initialized.
+            return global::System.Threading.Volatile.Read(ref _logFileGeneratedSources)!;
+        }
+    }
+
+    public static unsafe partial class IFileLoggingSessionImpl
+    {
+        static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>>>? _logFileGeneratedTokenTables;
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanagedStorageFileAsyncOperation(
+            [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _,
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        internal static extern global::System.EventHandler<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs> ConvertToManagedLogFileGeneratedHandler(
+            [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Foundation-Diagnostics-IFileLoggingSession|<#Windows>Windows-Foundation-Diagnostics-LogFileGeneratedEventArgs>Marshaller, WinRT.Interop")] object _,
+            void* value);
+
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer<global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionVftbl>(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_AddLoggingChannel_1(void* thisPtr, void* loggingChannel)
+        {
+            try
+            {
+                global::Windows.Foundation.Diagnostics.ILoggingChannel _loggingChannel = global::ABI.Windows.Foundation.Diagnostics.ILoggingChannelMarshaller.ConvertToManaged(loggingChannel);
+                var __this_comInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.IFileLoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                __this_comInterfaceDispatch.AddLoggingChannel(_loggingChannel);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_AddLoggingChannel_2(void* thisPtr, void* loggingChannel, global::Windows.Foundation.Diagnostics.LoggingLevel maxLevel)
+        {
+            try
+            {
+                global::Windows.Foundation.Diagnostics.ILoggingChannel _loggingChannel = global::ABI.Windows.Foundation.Diagnostics.ILoggingChannelMarshaller.ConvertToManaged(loggingChannel);
+                var __this_comInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.IFileLoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                __this_comInterfaceDispatch.AddLoggingChannel(_loggingChannel, maxLevel);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_RemoveLoggingChannel_3(void* thisPtr, void* loggingChannel)
+        {
+            try
+            {
+                global::Windows.Foundation.Diagnostics.ILoggingChannel _loggingChannel = global::ABI.Windows.Foundation.Diagnostics.ILoggingChannelMarshaller.ConvertToManaged(loggingChannel);
+                var __this_comInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.IFileLoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                __this_comInterfaceDispatch.RemoveLoggingChannel(_loggingChannel);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>>> _LogFileGenerated
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => global::System.Threading.Volatile.Read(ref _logFileGeneratedTokenTables) ?? InitializeLogFileGeneratedTokenTables();
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_remove_LogFileGenerated_6(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this_comInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.IFileLoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                if (__this_comInterfaceDispatch is not null &&
+                    _LogFileGenerated.TryGetValue(__this_comInterfaceDispatch, out var tokenTable) &&
+                    tokenTable.RemoveEventHandler(token, out var handler))
+                {
+                    __this_comInterfaceDispatch.LogFileGenerated -= handler;
+                }
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>>> InitializeLogFileGeneratedTokenTables()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(
+                location1: ref _logFileGeneratedTokenTables,
+                value: new(),
+                comparand: null);
+            // Query the table again now that it's guaranteed to be initialized.
+            return global::System.Threading.Volatile.Read(ref _logFileGeneratedTokenTables)!;
+        }
+    }
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("24C74216-FED2-404C-895F-1F9699CB02F7")]
+    internal interface FileLoggingSessionCastable : global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::System.IDisposable
+    {
+        void global::Windows.Foundation.Diagnostics.IFileLoggingSession.AddLoggingChannel(global::Windows.Foundation.Diagnostics.ILoggingChannel loggingChannel)
+        {
+            var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IFileLoggingSession).TypeHandle);
+            global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionMethods.AddLoggingChannel(_obj, loggingChannel);
+        }
+
+        void global::Windows.Foundation.Diagnostics.IFileLoggingSession.AddLoggingChannel(global::Windows.Foundation.Diagnostics.ILoggingChannel loggingChannel, global::Windows.Foundation.Diagnostics.LoggingLevel maxLevel)
+        {
+            var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IFileLoggingSession).TypeHandle);
+            global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionMethods.AddLoggingChannel(_obj, loggingChannel, maxLevel);
+        }
+
+        void global::Windows.Foundation.Diagnostics.IFileLoggingSession.RemoveLoggingChannel(global::Windows.Foundation.Diagnostics.ILoggingChannel loggingChannel)
+        {
+            var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IFileLoggingSession).TypeHandle);
+            global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionMethods.RemoveLoggingChannel(_obj, loggingChannel);
+        }
+
+        global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> global::Windows.Foundation.Diagnostics.IFileLoggingSession.CloseAndSaveToFileAsync()
+        {
+            var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IFileLoggingSession).TypeHandle);
+            return global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionMethods.CloseAndSaveToFileAsync(_obj);
+        }
+
+        string global::Windows.Foundation.Diagnostics.IFileLoggingSession.Name
+        {
+            get
+            {
+                var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IFileLoggingSession).TypeHandle);
+                return global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionMethods.Name(_obj);
+            }
+        }
+
+        event global::System.EventHandler<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs> global::Windows.Foundation.Diagnostics.IFileLoggingSession.LogFileGenerated
+        {
+            add
+            {
+                var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IFileLoggingSession).TypeHandle);
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>>)global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionMethods.LogFileGenerated(this, _obj)).Subscribe(value);
+            }
+            remove
+            {
+                var _obj = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Foundation.Diagnostics.IFileLoggingSession).TypeHandle);
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs>>)global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionMethods.LogFileGenerated(this, _obj)).Unsubscribe(value);
+            }
+        }
+
+        void global::System.IDisposable.Dispose()
+        {
+            ((global::System.IDisposable)(global::WindowsRuntime.WindowsRuntimeObject)this).Dispose();
+        }
+    }
+
+    public static class IFileLoggingSessionMarshaller
+    {
+        public unsafe static global::Windows.Foundation.Diagnostics.IFileLoggingSession? ConvertToManaged(void* value)
+            => (global::Windows.Foundation.Diagnostics.IFileLoggingSession)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static class ILoggingChannelMethods
+    {
+        static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.ILoggingChannel, object>>? _loggingEnabledSources;
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Foundation-Diagnostics-ILoggingChannel|object>, WinRT.Interop")]
+        internal extern static object CreateLoggingEnabledEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.ILoggingChannel, object>> _LoggingEnabled
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => global::System.Threading.Volatile.Read(ref _loggingEnabledSources) ?? InitializeLoggingEnabledSources();
+        }
+
+        public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.ILoggingChannel, object> LoggingEnabled(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            return _LoggingEnabled.GetOrAdd(thisObject, static (_, objectReference) =>
+            {
+                return global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.ILoggingChannel, object>>(CreateLoggingEnabledEventSource(objectReference, 13));
+            }, thisReference);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.ILoggingChannel, object>> InitializeLoggingEnabledSources()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(
+                location1: ref _loggingEnabledSources,
+                value: new(),
+                comparand: null);
+            // Query the table again now that it's guaranteed to be initialized.
+            return global::System.Threading.Volatile.Read(ref _loggingEnabledSources)!;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+#pragma warning disable
+
+namespace ABI.Windows.Gaming.Input
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.Marshalling;
+    using WindowsRuntime;
+    using WindowsRuntime.InteropServices;
+    using WindowsRuntime.InteropServices.Marshalling;
+    using static System.Runtime.InteropServices.ComWrappers;
+
+    /// <summary>
+    /// Marshaller type for <see cref="global::Windows.Gaming.Input.RacingWheelButtons" />.
+    /// </summary>
+    public static unsafe class RacingWheelButtonsMarshaller
+    {
+        public static Nullable<global::Windows.Gaming.Input.RacingWheelButtons> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.RacingWheelButtons>(value);
+    }
+    
+    /// <summary>
+    /// Marshaller type for <see cref="global::Windows.Gaming.Input.RacingWheelButtons" />.
+    /// </summary>
+    internal sealed unsafe class RacingWheelButtonsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in RacingWheelButtonsInterfaceEntries.Entries);
+        }
+    }
+    
+    internal static partial class RacingWheelButtonsVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+#pragma warning disable IDE0060
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003); // E_POINTER
+            }
+
+            try
+            {
+                global::Windows.Gaming.Input.RacingWheelButtons unboxedValue = (global::Windows.Gaming.Input.RacingWheelButtons)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)unboxedValue;
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+}

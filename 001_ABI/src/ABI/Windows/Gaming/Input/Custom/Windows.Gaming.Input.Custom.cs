@@ -1,0 +1,450 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Gaming.Input;
+using Windows.Gaming.Input.Custom;
+using System.Collections.Concurrent;
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1734
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static unsafe partial class ICustomGameControllerFactoryImpl
+    {
+        /// <summary>
+        /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory"/>.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_OnGameControllerAdded_1(void* thisPtr, void* value)
+        {
+            try
+            {
+                ComWrappers.ComInterfaceDispatch.
+                    GetInstance<global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory>
+                    ((ComWrappers.ComInterfaceDispatch*)thisPtr).
+                    OnGameControllerAdded(global::ABI.Windows.Gaming.Input.IGameControllerMarshaller.
+                        ConvertToManaged(value));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_OnGameControllerRemoved_2(void* thisPtr, void* value)
+        {
+            try
+            {
+                ComWrappers.ComInterfaceDispatch.
+                    GetInstance<global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory>
+                    ((ComWrappers.ComInterfaceDispatch*)thisPtr).
+                    OnGameControllerRemoved(global::ABI.Windows.Gaming.Input.IGameControllerMarshaller.
+                        ConvertToManaged(value));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.GuidAttribute("69A0AE5E-758E-4CBE-ACE6-62155FE9126F")]
+    internal interface ICustomGameControllerFactoryCastable : global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory
+    {
+        object global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory.CreateGameController(global::Windows.Gaming.Input.Custom.IGameControllerProvider provider)
+        {
+            return global::ABI.Windows.Gaming.Input.Custom.ICustomGameControllerFactoryMethods.CreateGameController(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory).TypeHandle), provider);
+        }
+        void global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory.OnGameControllerAdded(global::Windows.Gaming.Input.IGameController value)
+        {
+            global::ABI.Windows.Gaming.Input.Custom.ICustomGameControllerFactoryMethods.OnGameControllerAdded(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory).TypeHandle), value);
+        }
+        void global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory.OnGameControllerRemoved(global::Windows.Gaming.Input.IGameController value)
+        {
+            global::ABI.Windows.Gaming.Input.Custom.ICustomGameControllerFactoryMethods.OnGameControllerRemoved(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory).TypeHandle), value);
+        }
+    }
+    public static unsafe class ICustomGameControllerFactoryMarshaller
+    {
+        public static global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory ConvertToManaged(void* value)
+        {
+            return (global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static class GameControllerVersionInfoMarshaller
+    {
+        public static unsafe global::Windows.Gaming.Input.Custom.GameControllerVersionInfo? UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.Custom.GameControllerVersionInfo>(value);
+        }
+    }
+    internal sealed class GameControllerVersionInfoComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public unsafe override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref GameControllerVersionInfoInterfaceEntries.Entries);
+        }
+    }
+    internal static unsafe partial class GameControllerVersionInfoImpl
+    {
+        /// <summary>
+        /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.GameControllerVersionInfo"/>.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.Gaming.Input.Custom.GameControllerVersionInfo _result =
+                    (global::Windows.Gaming.Input.Custom.GameControllerVersionInfo)ComWrappers.ComInterfaceDispatch.
+                    GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(global::Windows.Gaming.Input.Custom.GameControllerVersionInfo*)result = _result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static class GipFirmwareUpdateProgressMarshaller
+    {
+        public static unsafe global::Windows.Gaming.Input.Custom.GipFirmwareUpdateProgress? UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.Custom.GipFirmwareUpdateProgress>(value);
+        }
+    }
+    internal sealed class GipFirmwareUpdateProgressComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public unsafe override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref GipFirmwareUpdateProgressInterfaceEntries.Entries);
+        }
+    }
+    internal static unsafe partial class GipFirmwareUpdateProgressImpl
+    {
+        /// <summary>
+        /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.GipFirmwareUpdateProgress"/>.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.Gaming.Input.Custom.GipFirmwareUpdateProgress _result =
+                    (global::Windows.Gaming.Input.Custom.GipFirmwareUpdateProgress)ComWrappers.ComInterfaceDispatch.
+                    GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(global::Windows.Gaming.Input.Custom.GipFirmwareUpdateProgress*)result = _result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static class GipFirmwareUpdateResultMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.Input.Custom.GipFirmwareUpdateResult value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.Gaming.Input.Custom.GipFirmwareUpdateResult ConvertToManaged(void* value)
+        {
+            return (global::Windows.Gaming.Input.Custom.GipFirmwareUpdateResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.Custom.GipFirmwareUpdateResultComWrappersCallback>(value);
+        }
+    }
+    internal sealed class GipFirmwareUpdateResultComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    internal sealed class GipFirmwareUpdateResultComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static class GipFirmwareUpdateStatusMarshaller
+    {
+        public static unsafe global::Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus? UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus>(value);
+        }
+    }
+    internal sealed class GipFirmwareUpdateStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public unsafe override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref GipFirmwareUpdateStatusInterfaceEntries.Entries);
+        }
+    }
+    internal static unsafe partial class GipFirmwareUpdateStatusImpl
+    {
+        /// <summary>
+        /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus"/>.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus _result =
+                    (global::Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus)ComWrappers.ComInterfaceDispatch.
+                    GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)_result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static class GipGameControllerProviderMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.Input.Custom.GipGameControllerProvider value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.Gaming.Input.Custom.GipGameControllerProvider ConvertToManaged(void* value)
+        {
+            return (global::Windows.Gaming.Input.Custom.GipGameControllerProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.Custom.GipGameControllerProviderComWrappersCallback>(value);
+        }
+    }
+    internal sealed class GipGameControllerProviderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    internal sealed class GipGameControllerProviderComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static unsafe partial class IGameControllerInputSinkImpl
+    {
+        /// <summary>
+        /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.IGameControllerInputSink"/>.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_OnInputResumed_0(void* thisPtr, ulong timestamp)
+        {
+            try
+            {
+                ComWrappers.ComInterfaceDispatch.
+                    GetInstance<global::Windows.Gaming.Input.Custom.IGameControllerInputSink>
+                    ((ComWrappers.ComInterfaceDispatch*)thisPtr).
+                    OnInputResumed(timestamp);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_OnInputSuspended_1(void* thisPtr, ulong timestamp)
+        {
+            try
+            {
+                ComWrappers.ComInterfaceDispatch.
+                    GetInstance<global::Windows.Gaming.Input.Custom.IGameControllerInputSink>
+                    ((ComWrappers.ComInterfaceDispatch*)thisPtr).
+                    OnInputSuspended(timestamp);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static class GipMessageClassMarshaller
+    {
+        public static unsafe global::Windows.Gaming.Input.Custom.GipMessageClass? UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.Custom.GipMessageClass>(value);
+        }
+    }
+    internal sealed class GipMessageClassComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public unsafe override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref GipMessageClassInterfaceEntries.Entries);
+        }
+    }
+    internal static unsafe partial class GipMessageClassImpl
+    {
+        /// <summary>
+        /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.GipMessageClass"/>.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.Gaming.Input.Custom.GipMessageClass _result =
+                    (global::Windows.Gaming.Input.Custom.GipMessageClass)ComWrappers.ComInterfaceDispatch.
+                    GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)_result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    public static class HidGameControllerProviderMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.Input.Custom.HidGameControllerProvider value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.Gaming.Input.Custom.HidGameControllerProvider ConvertToManaged(void* value)
+        {
+            return (global::Windows.Gaming.Input.Custom.HidGameControllerProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Gaming.Input.Custom.HidGameControllerProviderComWrappersCallback>(value);
+        }
+    }
+    internal sealed class HidGameControllerProviderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    internal sealed class HidGameControllerProviderComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,327 @@
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable IDE0008
+#pragma warning disable IDE1006
+#nullable enable
+namespace ABI.Windows.Gaming.Input
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+    using global::System.Threading;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.Gaming.Input;
+    using global::Windows.Gaming.Input.Custom;
+    using global::Windows.Gaming.Input.ForceFeedback;
+    using global::ABI.Windows.Gaming.Input;
+
+    internal sealed class FlightStickReadingComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::FlightStickReadingInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class FlightStickReadingVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+
+            try
+            {
+                *(global::Windows.Gaming.Input.FlightStickReading*)result = (global::Windows.Gaming.Input.FlightStickReading)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+    }
+
+    public static class GameControllerButtonLabelMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Gaming.Input.GameControllerButtonLabel> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.GameControllerButtonLabel>(value);
+    }
+
+    internal sealed class GameControllerButtonLabelComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GameControllerButtonLabelInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class GameControllerButtonLabelVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+
+            try
+            {
+                *(global::Windows.Gaming.Input.GameControllerButtonLabel*)result = (global::Windows.Gaming.Input.GameControllerButtonLabel)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+    }
+
+    public static class GameControllerSwitchKindMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Gaming.Input.GameControllerSwitchKind> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.GameControllerSwitchKind>(value);
+    }
+
+    internal sealed class GameControllerSwitchKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GameControllerSwitchKindInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class GameControllerSwitchKindVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+
+            try
+            {
+                *(global::Windows.Gaming.Input.GameControllerSwitchKind*)result = (global::Windows.Gaming.Input.GameControllerSwitchKind)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+    }
+
+    public static class GameControllerSwitchPositionMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Gaming.Input.GameControllerSwitchPosition> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.GameControllerSwitchPosition>(value);
+    }
+
+    internal sealed class GameControllerSwitchPositionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GameControllerSwitchPositionInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class GameControllerSwitchPositionVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+
+            try
+            {
+                *(global::Windows.Gaming.Input.GameControllerSwitchPosition*)result = (global::Windows.Gaming.Input.GameControllerSwitchPosition)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+    }
+
+    public static class GamepadMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.Input.Gamepad value)
+        {
+            if ((object)value != null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+            }
+            return default(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue);
+        }
+        public static unsafe global::Windows.Gaming.Input.Gamepad ConvertToManaged(void* value) => (global::Windows.Gaming.Input.Gamepad)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GamepadComWrappersCallback>(value);
+    }
+
+    internal sealed class GamepadComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class GamepadComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class GamepadButtonsMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Gaming.Input.GamepadButtons> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.GamepadButtons>(value);
+    }
+
+    internal sealed class GamepadButtonsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GamepadButtonsInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class GamepadButtonsVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+
+            try
+            {
+                *(global::Windows.Gaming.Input.GamepadButtons*)result = (global::Windows.Gaming.Input.GamepadButtons)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+    }
+
+    public static class GamepadReadingMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Gaming.Input.GamepadReading> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.GamepadReading>(value);
+    }
+
+    internal sealed class GamepadReadingComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GamepadReadingInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class GamepadReadingVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+
+            try
+            {
+                *(global::Windows.Gaming.Input.GamepadReading*)result = (global::Windows.Gaming.Input.GamepadReading)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+    }
+
+    public static class GamepadVibrationMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Gaming.Input.GamepadVibration> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.GamepadVibration>(value);
+    }
+}

@@ -1,0 +1,63 @@
+#pragma warning disable
+
+namespace ABI.Windows.Gaming.UI
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WindowsRuntime.InteropServices;
+    using global::Windows.Foundation.Collections;
+    using global::Windows.Gaming.UI;
+    using global::ABI.Windows.Gaming.UI;
+
+    internal static class IGameBarStaticsMethods
+    {
+        private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _isInputRedirectedChangedSources;
+        private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _visibilityChangedSources;
+
+        private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _IsInputRedirectedChanged
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref _isInputRedirectedChangedSources) ?? CreateIsInputRedirectedChangedSources();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> CreateIsInputRedirectedChangedSources()
+        {
+            Interlocked.CompareExchange(ref _isInputRedirectedChangedSources, new(), null);
+            return Volatile.Read(ref _isInputRedirectedChangedSources);
+        }
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "EventSource_IsInputRedirectedChanged")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal extern static object GetIsInputRedirectedChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> IsInputRedirectedChanged (object thisObject, WindowsRuntimeObjectReference thisReference)
+        {
+            return _IsInputRedirectedChanged.GetOrAdd(thisObject, static (_, thisReference) =>
+                Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(GetIsInputRedirectedChangedSource(thisReference, 8)), thisReference
+            );
+        }
+
+        private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _VisibilityChanged
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref _visibilityChangedSources) ?? CreateVisibilityChangedSources();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> CreateVisibilityChangedSources()
+        {
+            Interlocked.CompareExchange(ref _visibilityChangedSources, new(), null);
+            return Volatile.Read(ref _visibilityChangedSources);
+        }
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "EventSource_VisibilityChanged")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal extern static object GetVisibilityChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> VisibilityChanged (object thisObject, WindowsRuntimeObjectReference thisReference)
+        {
+            return _VisibilityChanged.GetOrAdd(thisObject, static (_, thisReference) =>
+                Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(GetVisibilityChangedSource(thisReference, 6)), thisReference
+            );
+        }
+    }
+}

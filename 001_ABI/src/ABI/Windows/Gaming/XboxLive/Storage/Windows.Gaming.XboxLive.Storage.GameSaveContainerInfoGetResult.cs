@@ -1,0 +1,58 @@
+#nullable enable
+namespace ABI.Windows.Gaming.XboxLive.Storage
+{
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Diagnostics;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::Windows.Gaming.XboxLive.Storage;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using static global::WindowsRuntime.InteropServices.WindowsRuntimeConstants;
+
+
+
+}
+
+namespace ABI.Windows.Gaming.XboxLive.Storage
+{
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    /// <summary>Marshaller for <see cref="global::Windows.Gaming.XboxLive.Storage.GameSaveContainerInfoGetResult"/>.</summary>
+    public static class GameSaveContainerInfoGetResultMarshaller
+    {
+        /// <summary>Converts a projected object to an unmanaged object reference.</summary>
+        /// <param name="value">The projected object to convert.</param>
+        /// <returns>The unmanaged object reference, or a default value if <paramref name="value"/> is <see langword="null"/>.</returns>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.XboxLive.Storage.GameSaveContainerInfoGetResult value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        /// <summary>Converts an unmanaged object to the projected type.</summary>
+        /// <param name="value">The unmanaged object to convert.</param>
+        /// <returns>The projected object.</returns>
+        public static unsafe global::Windows.Gaming.XboxLive.Storage.GameSaveContainerInfoGetResult ConvertToManaged(void* value)
+        {
+            return (global::Windows.Gaming.XboxLive.Storage.GameSaveContainerInfoGetResult)WindowsRuntimeObjectMarshaller.ConvertToManaged<GameSaveContainerInfoGetResultComWrappersCallback>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.Gaming.XboxLive.Storage
+{
+    internal sealed class GameSaveContainerInfoGetResultComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class GameSaveContainerInfoGetResultComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.Globalization.DateTimeFormatting
+{
+    public static unsafe class HourFormatMarshaller
+    {
+        public static global::System.Nullable<global::Windows.Globalization.DateTimeFormatting.HourFormat> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Globalization.DateTimeFormatting.HourFormat>(value);
+    }
+}

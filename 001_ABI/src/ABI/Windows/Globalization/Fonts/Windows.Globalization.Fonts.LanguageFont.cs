@@ -1,0 +1,21 @@
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.Globalization.Fonts
+{
+    public static unsafe class LanguageFontMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Globalization.Fonts.LanguageFont value)
+        {
+            if ((object)value != null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)(object)value).AsValue();
+            }
+            return default(WindowsRuntimeObjectReferenceValue);
+        }
+
+        public static global::Windows.Globalization.Fonts.LanguageFont ConvertToManaged(void* value)
+        {
+            return (global::Windows.Globalization.Fonts.LanguageFont)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.Globalization.Fonts.LanguageFontComWrappersCallback>(value);
+        }
+    }
+}

@@ -1,0 +1,182 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Graphics.DirectX.Direct3D11;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Graphics.DirectX.Direct3D11
+{
+    internal sealed class Direct3DSurfaceDescriptionComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref Direct3DSurfaceDescriptionInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class Direct3DSurfaceDescriptionComImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                Direct3DSurfaceDescription unboxedValue = (Direct3DSurfaceDescription)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(Direct3DSurfaceDescription*)result = unboxedValue;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static class Direct3DUsageMarshaller
+    {
+        public static unsafe Direct3DUsage? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<Direct3DUsage>(value);
+        }
+    }
+
+    internal sealed class Direct3DUsageComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref Direct3DUsageInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class Direct3DUsageComImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                Direct3DUsage unboxedValue = (Direct3DUsage)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)unboxedValue;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static partial class IDirect3DDeviceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Trim_0(void* thisPtr)
+        {
+            try
+            {
+                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice>((ComWrappers.ComInterfaceDispatch*)thisPtr).Trim();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("A37624AB-8D5F-4650-9D3E-9EAE3D9BC670")]
+    internal interface IDirect3DDeviceCastable : global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice, global::System.IDisposable
+    {
+        void global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice.Trim()
+        {
+            IDirect3DDeviceMethods.Trim(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice).TypeHandle));
+        }
+
+        void global::System.IDisposable.Dispose()
+        {
+            ((global::System.IDisposable)(object)((WindowsRuntimeObject)this)).Dispose();
+        }
+    }
+
+    public static class IDirect3DDeviceMarshaller
+    {
+        public static unsafe global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice ConvertToManaged(void* value)
+        {
+            return (global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+
+    public static partial class IDirect3DSurfaceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("0BF4A146-13C1-4694-BEE3-7ABF15EAF586")]
+    internal interface IDirect3DSurfaceCastable : global::Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface, global::System.IDisposable
+    {
+        global::Windows.Graphics.DirectX.Direct3D11.Direct3DSurfaceDescription global::Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface.Description => IDirect3DSurfaceMethods.Description(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface).TypeHandle));
+
+        void global::System.IDisposable.Dispose()
+        {
+            ((global::System.IDisposable)(object)((WindowsRuntimeObject)this)).Dispose();
+        }
+    }
+
+    public static class IDirect3DSurfaceMarshaller
+    {
+        public static unsafe global::Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface ConvertToManaged(void* value)
+        {
+            return (global::Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::WindowsRuntime.InteropServices;
+
+#pragma warning disable 0169 // The field 'xxx' is never used 
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+
+#nullable enable
+
+namespace ABI.Windows.Graphics.DirectX.Direct3D11
+{
+    internal static unsafe partial class Direct3DBindingsVtable
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var ____result = (global::Windows.Graphics.DirectX.Direct3D11.Direct3DBindings)__this;
+                 *(uint*)result = (uint)(____result);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+    }
+}
+
+#pragma warning restore 0169
+#pragma warning restore 0649

@@ -1,0 +1,69 @@
+namespace ABI.Windows.Graphics.Display
+{
+    using global::System.Runtime.InteropServices;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+    using global::Windows.Graphics.Display;
+
+    internal sealed class DisplayServicesComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    /// <summary>
+    /// Marshaller for <see cref="DisplayServices"/>.
+    /// </summary>
+    public static class DisplayServicesMarshaller
+    {
+        /// <summary>
+        /// Converts a managed value to an unmanaged value for a Windows Runtime type.
+        /// </summary>
+        /// <param name="value">The value to convert.</param>
+        /// <returns>The unmanaged result.</returns>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(DisplayServices value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// Converts a unmanaged value to a managed value a Windows Runtime type.
+        /// </summary>
+        /// <param name="value">The value to convert.</param>
+        /// <returns>The managed result.</returns>
+        public static unsafe DisplayServices ConvertToManaged(void* value)
+        {
+            return (DisplayServices)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<DisplayServicesComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class DisplayServicesComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    public static class HdrMetadataFormatMarshaller
+    {
+        /// <summary>
+        /// Unboxes a nullable managed value to an unmanaged value for a Windows Runtime type.
+        /// </summary>
+        /// <param name="value">The value to unbox and convert.</param>
+        /// <returns>The unmanaged result.</returns>
+        public static unsafe global::System.Nullable<global::Windows.Graphics.Display.HdrMetadataFormat> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Graphics.Display.HdrMetadataFormat>(value);
+    }
+
+    internal sealed class HdrMetadataFormatComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref iif.Entries);
+        }
+    }
+}

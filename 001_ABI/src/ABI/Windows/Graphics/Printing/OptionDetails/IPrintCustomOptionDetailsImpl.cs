@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Interop;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Interop;
+using Windows.Networking;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsImpl;
+using global::Windows.Graphics.Printing.OptionDetails;
+#pragma warning disable
+
+namespace ABI.Windows.Graphics.Printing.OptionDetails
+{
+    [DynamicInterfaceCastableImplementation]
+    [Guid("E32BDE1C-28AF-4B90-95DA-A3ACF320B929")]
+    internal interface IDynamicPrintCustomOptionDetails : global::Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails, global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails
+    {
+        string global::Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails.DisplayName { get => IPrintCustomOptionDetailsMethods.DisplayName(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails).TypeHandle)); set => IPrintCustomOptionDetailsMethods.DisplayName(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails).TypeHandle), value); }
+        bool global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.TrySetValue(object value) => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).TrySetValue(value);
+        string global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.ErrorText { get => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).ErrorText; set => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).ErrorText = value; }
+        string global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionId => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).OptionId;
+        global::Windows.Graphics.Printing.OptionDetails.PrintOptionType global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionType => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).OptionType;
+        global::Windows.Graphics.Printing.OptionDetails.PrintOptionStates global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.State { get => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).State; set => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).State = value; }
+        object global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.Value { get => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).Value; }
+    }
+    public static unsafe partial class IPrintCustomOptionDetailsImpl
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_put_DisplayName_0(void* thisPtr, void* value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Printing.OptionDetails.IPrintCustomOptionDetails>((ComInterfaceDispatch*)thisPtr).DisplayName = HStringMarshaller.ConvertToManaged(value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Interop;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Interop;
+using Windows.Networking;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using global::Windows.Graphics.Printing.OptionDetails;
+
+#pragma warning disable
+
+namespace ABI.Windows.Graphics.Printing.OptionDetails
+{
+    public static unsafe class IPrintItemListOptionDetailsMarshaller
+    {
+        public static global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails ConvertToManaged(void* value)
+        {
+            return (global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Interop;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Interop;
+using Windows.Networking;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsImpl;
+using global::Windows.Graphics.Printing.OptionDetails;
+#pragma warning disable
+
+namespace ABI.Windows.Graphics.Printing.OptionDetails
+{
+    [DynamicInterfaceCastableImplementation]
+    [Guid("AD75E563-5CE4-46BC-9918-AB9FAD144C5B")]
+    internal interface IDynamicPrintTextOptionDetails : global::Windows.Graphics.Printing.OptionDetails.IPrintTextOptionDetails, global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails
+    {
+        uint global::Windows.Graphics.Printing.OptionDetails.IPrintTextOptionDetails.MaxCharacters { get => IPrintTextOptionDetailsMethods.MaxCharacters(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Graphics.Printing.OptionDetails.IPrintTextOptionDetails).TypeHandle)); }
+        bool global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.TrySetValue(object value) => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).TrySetValue(value);
+        string global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.ErrorText { get => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).ErrorText; set => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).ErrorText = value; }
+        string global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionId => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).OptionId;
+        global::Windows.Graphics.Printing.OptionDetails.PrintOptionType global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionType => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).OptionType;
+        global::Windows.Graphics.Printing.OptionDetails.PrintOptionStates global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.State { get => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).State; set => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).State = value; }
+        object global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.Value { get => ((global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails)(global::WindowsRuntime.WindowsRuntimeObject)this).Value; }
+    }
+    public static unsafe partial class IPrintTextOptionDetailsImpl
+    {
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_get_MaxCharacters_0(void* thisPtr, uint* value)
+        {
+            uint __value = default;
+            *value = default;
+
+            try
+            {
+                __value = (uint)ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Printing.OptionDetails.IPrintTextOptionDetails>((ComInterfaceDispatch*)thisPtr).MaxCharacters;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.Graphics.Printing.OptionDetails;
+
+#pragma warning disable
+
+namespace ABI.Windows.Graphics.Printing.OptionDetails
+{
+    /// <summary>
+    /// Marshaller stub for <see cref="global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails"/>.
+    /// </summary>
+    public static class PrintCustomItemListOptionDetailsMarshaller
+    {
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails"/> to an unmanaged object reference value.
+        /// </summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// Converts an unmanaged value to a managed <see cref="global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails"/> value.
+        /// </summary>
+        public static unsafe global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails ConvertToManaged(void* value)
+        {
+            return (global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintCustomItemListOptionDetailsComWrappersCallback>(value);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller attribute for <see cref="global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails"/>.
+    /// </summary>
+    internal sealed class PrintCustomItemListOptionDetailsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    /// <summary>
+    /// Marshaller callback type for <see cref="global::Windows.Graphics.Printing.OptionDetails.PrintCustomItemListOptionDetails"/>.
+    /// </summary>
+    internal sealed class PrintCustomItemListOptionDetailsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,46 @@
+#pragma warning disable
+using System;
+using System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.Graphics.Printing.PrintSupport;
+
+/// <summary>
+/// ABI implementation of type <see cref="global::Windows.Graphics.Printing.PrintSupport.PrintSupportAppContracts"/>.
+/// </summary>
+internal static partial class PrintSupportAppContractsVtable
+{
+    /// <summary>
+    /// Gets the <c>IReference&lt;PrintSupportAppContracts&gt;</c> vtable for the current type.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    /// <summary>
+    /// Gets the <c>get_Value</c> implementation.
+    /// </summary>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result is null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            *(global::Windows.Graphics.Printing.PrintSupport.PrintSupportAppContracts*)result = (global::Windows.Graphics.Printing.PrintSupport.PrintSupportAppContracts)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using ABI.Windows.Graphics.Printing;
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.Graphics.Printing;
+
+/// <see cref="global::Windows.Graphics.Printing.PrintTaskOptions"/>
+internal sealed class PrintTaskOptionsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;

@@ -1,0 +1,41 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using static global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterDataType;
+
+#pragma warning disable CS0169, CS8500, CS0649
+
+namespace ABI.Windows.Graphics.Printing.PrintTicket
+{
+    internal static unsafe partial class PrintTicketParameterDataTypeVftbl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterDataType value = (global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterDataType)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(global::Windows.Graphics.Printing.PrintTicket.PrintTicketParameterDataType*)result = value;
+
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ObjectiveC;
+using static System.Runtime.InteropServices.ComWrappers;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Graphics.Printing;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral"/>.
+/// </summary>
+/// <remarks>
+/// This type implements the WinRT type marshalling contract by convention.
+/// It can convert managed objects to unmanaged COM objects (which can be passed to native code).
+/// It can also convert unmanaged COM objects (which can be obtained from native methods) to managed objects.
+/// The managed instance is a <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral"/> instance.
+/// The COM instance is a <c>WindowsRuntimeObjectReferenceValue</c> instance.
+///
+/// The methods supported are:
+/// - <see cref="ConvertToUnmanaged"/> (that converts a <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral"/> instance to a <c>WindowsRuntimeObjectReferenceValue</c> instance)
+/// - <see cref="ConvertToManaged"/> (that converts a <c>void**</c> instance to a <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral"/> instance)
+///
+/// No other methods are supported.
+///
+/// This type is meant to be consumed by generated code, in the context of the WinRT marshalling contract.
+///
+/// Please refer to the C# language projections documentation for more details on WinRT type marshalling.
+/// </remarks>
+public static class PrintTaskSourceRequestedDeferralMarshaller
+{
+    /// <summary>
+    /// Converts a managed <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral"/> instance to an unmanaged <c>WindowsRuntimeObjectReferenceValue</c> instance.
+    /// </summary>
+    /// <param name="value">The managed <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral"/> instance to convert.</param>
+    /// <returns>The unmanaged <c>WindowsRuntimeObjectReferenceValue</c> instance.</returns>
+    /// <exception cref="ArgumentException">Thrown if an initialized wrapper object cannot be unwrapped.</exception>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged <c>void*</c> value to a managed <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral"/> instance.
+    /// </summary>
+    /// <param name="value">A pointer to the unmanaged state to use to initialize the managed instance.</param>
+    /// <returns>The managed <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral"/> instance.</returns>
+    /// <exception cref="ArgumentNullException">Thrown if <paramref name="value"/> is <see langword="null"/>.</exception>
+    public static unsafe global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral ConvertToManaged(void* value)
+    {
+        return (global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintTaskSourceRequestedDeferralComWrappersCallback>(value);
+    }
+}

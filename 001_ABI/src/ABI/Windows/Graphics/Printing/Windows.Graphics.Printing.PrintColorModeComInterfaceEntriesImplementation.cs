@@ -1,0 +1,45 @@
+namespace ABI.Windows.Graphics.Printing
+{
+    /// <summary>
+    /// The <c>IReference&lt;Windows.Graphics.Printing.PrintColorMode&gt;</c> interface entry implementation.
+    /// </summary>
+    internal static partial class PrintColorModeVftbl
+    {
+        /// <summary>
+        /// Gets the address of the vtable for <c>IReference&lt;Windows.Graphics.Printing.PrintColorMode&gt;</c>.
+        /// </summary>
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+        }
+
+        /// <summary>
+        /// The <c>get_Value</c> implementation.
+        /// </summary>
+        /// <param name="thisPtr">This instance pointer.</param>
+        /// <param name="result">The resulting <c>value</c> value.</param>
+        /// <returns>The <c>HRESULT</c> code for the operation.</returns>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            // If 'result' is 'null', this call is invalid, fail immediately
+            if ((nuint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.Graphics.Printing.PrintColorMode __this = (global::Windows.Graphics.Printing.PrintColorMode)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

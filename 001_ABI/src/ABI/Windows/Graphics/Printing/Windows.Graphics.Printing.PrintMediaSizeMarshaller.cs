@@ -1,0 +1,12 @@
+namespace ABI.Windows.Graphics.Printing
+{
+    /// <summary>Marshaller for <see cref="global::Windows.Graphics.Printing.PrintMediaSize"/>.</summary>
+    public static class PrintMediaSizeMarshaller
+    {
+        /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged{TEnum}(void*)"/>
+        public static unsafe global::System.Nullable<global::Windows.Graphics.Printing.PrintMediaSize> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Graphics.Printing.PrintMediaSize>(value);
+        }
+    }
+}

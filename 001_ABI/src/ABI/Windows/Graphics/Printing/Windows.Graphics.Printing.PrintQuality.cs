@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable IDE0009, IDE1006
+
+namespace ABI.Windows.Graphics.Printing;
+
+internal static unsafe partial class PrintQualityVtable
+{
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if (result is null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            global::Windows.Graphics.Printing.PrintQuality __result = (global::Windows.Graphics.Printing.PrintQuality)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)__result;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using WGPWPJAR = global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobAbortReason;
+
+#pragma warning disable
+
+namespace ABI.Windows.Graphics.Printing.Workflow;
+
+/// <summary>
+/// A marshaller for <see cref="WGPWPJAR"/> (as a boxed value).
+/// </summary>
+internal sealed unsafe class PrintWorkflowJobAbortReasonComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+
+        return (ComInterfaceEntry*)Unsafe.AsPointer(in PrintWorkflowJobAbortReasonInterfaceEntries.Entries);
+    }
+}
+
+/// <summary>
+/// The IReference`1 CCW type for <see cref="WGPWPJAR"/>.
+/// </summary>
+internal static partial class PrintWorkflowJobAbortReasonVtable
+{
+    /// <summary>
+    /// Gets the IReference`1 CCW vtable for <see cref="WGPWPJAR"/>.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    /// <summary>
+    /// The <c>IReference`1.get_Value</c> implementation.
+    /// </summary>
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result is null)
+        {
+            return WellKnownErrorCodes.E_POINTER;
+        }
+
+        try
+        {
+            WGPWPJAR unboxedValue = (WGPWPJAR)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+            *(int*)result = (int)unboxedValue;
+
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

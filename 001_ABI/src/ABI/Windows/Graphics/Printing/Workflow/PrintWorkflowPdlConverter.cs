@@ -1,0 +1,55 @@
+using System.Numerics;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using WGPWPPC = global::Windows.Graphics.Printing.Workflow.PrintWorkflowPdlConverter;
+
+#pragma warning disable
+
+namespace ABI.Windows.Graphics.Printing.Workflow;
+
+/// <summary>
+/// Marshalling type for <see cref="WGPWPPC"/>
+/// </summary>
+public static class PrintWorkflowPdlConverterMarshaller
+{
+    /// <summary>
+    /// Converts a managed value to an unmanaged value.
+    /// </summary>
+    /// <param name="value">The managed value to convert.</param>
+    /// <returns>The unmanaged value for <paramref name="value"/>.</returns>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Graphics.Printing.Workflow.PrintWorkflowPdlConverter value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged value to a managed value.
+    /// </summary>
+    /// <param name="value">The unmanaged value to convert.</param>
+    /// <returns>The managed value for <paramref name="value"/>.</returns>
+    public static unsafe global::Windows.Graphics.Printing.Workflow.PrintWorkflowPdlConverter ConvertToManaged(void* value)
+    {
+        return (global::Windows.Graphics.Printing.Workflow.PrintWorkflowPdlConverter)WindowsRuntimeObjectMarshaller.ConvertToManaged<PrintWorkflowPdlConverterComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// A marshaller for <see cref="WGPWPPC"/>.
+/// </summary>
+internal sealed unsafe class PrintWorkflowPdlConverterComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+/// <summary>
+/// The <see cref="IWindowsRuntimeObjectComWrappersCallback"/> implementation for <see cref="WGPWPPC"/>.
+/// </summary>
+internal sealed unsafe class PrintWorkflowPdlConverterComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

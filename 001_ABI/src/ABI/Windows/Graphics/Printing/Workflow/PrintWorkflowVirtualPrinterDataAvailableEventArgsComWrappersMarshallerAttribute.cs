@@ -1,0 +1,8 @@
+#pragma warning disable CS0169, CS8500, CS0649
+
+namespace ABI.Windows.Graphics.Printing.Workflow
+{
+    internal sealed class PrintWorkflowVirtualPrinterDataAvailableEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}

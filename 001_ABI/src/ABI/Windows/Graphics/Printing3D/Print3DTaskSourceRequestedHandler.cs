@@ -1,0 +1,137 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Collections.Specialized;
+using global::System.ComponentModel;
+using global::System.Linq;
+using global::System.Windows.Input;
+using global::Windows.Foundation;
+using global::Windows.Foundation.Collections;
+using global::Windows.UI.Xaml;
+using global::Windows.UI.Xaml.Controls.Primitives;
+using global::Windows.UI.Xaml.Data;
+using global::Windows.UI.Xaml.Input;
+using global::Windows.UI.Xaml.Interop;
+using global::Windows.UI.Xaml.Markup;
+using global::System.Threading;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using global::Windows.Graphics.Printing3D;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1591
+#pragma warning disable CS8305
+
+#pragma warning restore CS0169
+#pragma warning restore CS0649
+#pragma warning restore CS1591
+#pragma warning restore CS8305
+
+namespace ABI.Windows.Graphics.Printing3D
+{
+    internal static partial class Print3DTaskSourceRequestedHandlerImpl
+    {
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* args)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler>((ComInterfaceDispatch*)thisPtr)(Print3DTaskSourceRequestedArgsMarshaller.ConvertToManaged(args));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+    }
+
+    internal sealed class Print3DTaskSourceRequestedHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in Print3DTaskSourceRequestedHandlerInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.Graphics.Printing3D
+{
+    internal static unsafe partial class Print3DTaskSourceRequestedHandlerReference
+    {
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *(void**)result = Print3DTaskSourceRequestedHandlerMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+    }
+}
+namespace ABI.Windows.Graphics.Printing3D
+{
+    public sealed class Print3DTaskSourceRequestedHandlerEventSource : EventSource<global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler>
+    {
+        public Print3DTaskSourceRequestedHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+        {
+        }
+
+        protected override unsafe EventSourceState<global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+
+        protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler value)
+        {
+            return Print3DTaskSourceRequestedHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        private sealed class EventState : EventSourceState<global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
+            {
+            }
+
+            protected override global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler GetEventInvoke()
+            {
+                return (Print3DTaskSourceRequestedArgs args) =>
+                {
+                    TargetDelegate(args);
+                };
+            }
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.ObjectiveC;
+using System.Runtime.InteropServices.Swift;
+using static System.Runtime.InteropServices.ComWrappers;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using System.Numerics;
+using Windows.Foundation;
+using Windows.Storage.Streams;
+using Windows.UI.Xaml.Interop;
+using Windows.Foundation.Collections;
+using Windows.Management.Deployment;
+
+namespace ABI.Windows.Management.Deployment
+{
+    public static class StubPackageOptionMarshaller
+    {
+        /// <summary>
+        /// Unboxes a value to managed.
+        /// </summary>
+        /// <param name="value">The unmanaged value to unbox.</param>
+        public static unsafe global::System.Nullable<global::Windows.Management.Deployment.StubPackageOption> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Management.Deployment.StubPackageOption>(value);
+        }
+    }
+
+    internal sealed unsafe class StubPackageOptionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in StubPackageOptionInterfaceEntries.Entries);
+        }
+    }
+
+    internal static unsafe partial class StubPackageOptionVtable
+    {
+        /// <inheritdoc cref="IReferenceImpl.Vtable"/>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        /// <summary>
+        /// The implementation of the '<c>Value</c>' property.
+        /// </summary>
+        /// <param name="thisPtr">The 'this' pointer.</param>
+        /// <param name="result">The "produced value" pointer.</param>
+        /// <returns>The <c>HRESULT</c> value.</returns>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            // Check the output pointer
+            if ((nint)result == 0)
+            {
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+            }
+
+            try
+            {
+                global::Windows.Management.Deployment.StubPackageOption valueValue = (global::Windows.Management.Deployment.StubPackageOption)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+                // Marshal the new 'result' value
+                *(int*)result = (int)valueValue;
+
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+
+    public static unsafe class UpdateSharedPackageContainerOptionsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Management.Deployment.UpdateSharedPackageContainerOptions value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static global::Windows.Management.Deployment.UpdateSharedPackageContainerOptions ConvertToManaged(void* value)
+        {
+            return (global::Windows.Management.Deployment.UpdateSharedPackageContainerOptions)WindowsRuntimeObjectMarshaller.ConvertToManaged<UpdateSharedPackageContainerOptionsComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class UpdateSharedPackageContainerOptionsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+
+    internal sealed class UpdateSharedPackageContainerOptionsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
+}

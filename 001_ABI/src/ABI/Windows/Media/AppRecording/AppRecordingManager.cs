@@ -1,0 +1,59 @@
+#pragma warning disable
+
+namespace ABI.Windows.Media.AppRecording
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Collections;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.Media.AppRecording.AppRecordingManager"/>.
+    /// </summary>
+    public static class AppRecordingManagerMarshaller
+    {
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.Media.AppRecording.AppRecordingManager"/> value to an unmanaged value.
+        /// </summary>
+        /// <param name="value">The managed value to convert.</param>
+        /// <returns>The unmanaged value.</returns>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.AppRecording.AppRecordingManager value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// Converts an unmanaged <c>Windows.Media.AppRecording.AppRecordingManager</c> value to a managed value.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        /// <returns>The managed value.</returns>
+        public static unsafe global::Windows.Media.AppRecording.AppRecordingManager ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.AppRecording.AppRecordingManager)WindowsRuntimeObjectMarshaller.ConvertToManaged<AppRecordingManagerCallback>(value);
+        }
+    }
+
+    /// <summary>
+    /// The interface implementation of <c>Windows.Media.AppRecording.AppRecordingManager</c>.
+    /// </summary>
+    internal sealed class AppRecordingManagerCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.Media.AppRecording.AppRecordingManager"/>.
+    /// </summary>
+    internal sealed class AppRecordingManagerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}

@@ -1,0 +1,36 @@
+namespace ABI.Windows.Media.Capture.Frames
+{
+    internal sealed class MediaFrameSourceControllerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+
+    internal sealed class MediaFrameSourceControllerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.Media.Capture.Frames.MediaFrameSourceController"/>.
+    /// </summary>
+    public static class MediaFrameSourceControllerMarshaller
+    {
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.Media.Capture.Frames.MediaFrameSourceController"/> value to its unmanaged representation.
+        /// </summary>
+        /// <param name="value">The managed value to convert.</param>
+        /// <returns>The unmanaged representation of <paramref name="value"/>.</returns>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.Frames.MediaFrameSourceController value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+
+        /// <summary>
+        /// Converts an unmanaged <see cref="global::Windows.Media.Capture.Frames.MediaFrameSourceController"/> value to its managed representation.
+        /// </summary>
+        /// <param name="value">The value to convert.</param>
+        /// <returns>The managed representation of <paramref name="value"/>.</returns>
+        public static unsafe global::Windows.Media.Capture.Frames.MediaFrameSourceController? ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Capture.Frames.MediaFrameSourceController?)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<MediaFrameSourceControllerComWrappersCallback>(value);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+#pragma warning disable
+namespace ABI.Windows.Media.Capture 
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::Windows.Media.Capture;
+    using static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue;
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.Media.Capture.AdvancedPhotoCapture"/>.
+    /// </summary>
+    public static class AdvancedPhotoCaptureMarshaller
+    {
+        /// <summary>
+        /// Converts a managed value to an unmanaged value.
+        /// </summary>
+        /// <param name="value">The managed value to convert.</param>
+        /// <returns>The unmanaged value.</returns>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AdvancedPhotoCapture value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// Converts an unmanaged value to a managed value.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        /// <returns>The managed value.</returns>
+        public unsafe static global::Windows.Media.Capture.AdvancedPhotoCapture ConvertToManaged(void* value)
+            => (global::Windows.Media.Capture.AdvancedPhotoCapture)WindowsRuntimeObjectMarshaller.ConvertToManaged<AdvancedPhotoCaptureComWrappersCallback>(value);
+    }
+
+    /// <summary>
+    /// The marshaller attribute type for <see cref="global::Windows.Media.Capture.AdvancedPhotoCapture"/>.
+    /// </summary>
+    internal sealed class AdvancedPhotoCaptureComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    /// <summary>
+    /// The callback type for creating <see cref="global::Windows.Media.Capture.AdvancedPhotoCapture"/> objects.
+    /// </summary>
+    internal sealed class AdvancedPhotoCaptureComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using ABI.System;
+namespace ABI.Windows.Media.Capture;
+public static class CameraCaptureUIMaxPhotoResolutionMarshaller
+{
+    public static unsafe global::System.Nullable<global::Windows.Media.Capture.CameraCaptureUIMaxPhotoResolution> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.CameraCaptureUIMaxPhotoResolution>(value);
+    }
+}

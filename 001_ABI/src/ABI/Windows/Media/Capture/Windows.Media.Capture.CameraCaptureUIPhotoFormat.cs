@@ -1,0 +1,12 @@
+using System;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using ABI.System;
+namespace ABI.Windows.Media.Capture;
+public static class CameraCaptureUIPhotoFormatMarshaller
+{
+    public static unsafe global::System.Nullable<global::Windows.Media.Capture.CameraCaptureUIPhotoFormat> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.CameraCaptureUIPhotoFormat>(value);
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices;
+using System.Runtime;
+using Windows.Media.Casting;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.Media.Casting;
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public static class CastingConnectionErrorStatusMarshaller
+{
+    public static unsafe global::System.Nullable<global::Windows.Media.Casting.CastingConnectionErrorStatus> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Casting.CastingConnectionErrorStatus>(value);
+    }
+}
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
+internal sealed class CastingConnectionErrorStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+
+        return (ComInterfaceEntry*)Unsafe.AsPointer(in CastingConnectionErrorStatusInterfaceEntries.Entries);
+    }
+}
+
+[global::WindowsRuntime.InteropServices.ReferenceVtable(typeof(global::Windows.Media.Casting.CastingConnectionErrorStatus), "Windows.Media.Casting.CastingConnectionErrorStatus;enum(Windows.Media.Casting.CastingConnectionErrorStatus;u4)")]
+[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
+internal static partial class CastingConnectionErrorStatusVftbl
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+        }
+
+        try
+        {
+            var __this = (global::Windows.Media.Casting.CastingConnectionErrorStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)(__this);
+            return global::WindowsRuntime.InteropServices.HResults.S_OK;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

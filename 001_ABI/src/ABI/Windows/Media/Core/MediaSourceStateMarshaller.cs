@@ -1,0 +1,84 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Metadata;
+using static System.Runtime.InteropServices.CallingConvention;
+using static System.Runtime.InteropServices.ComWrappers;
+
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::Windows.Media.Core;
+using global::WindowsRuntime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+#pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
+#nullable enable
+
+namespace ABI.Windows.Media.Core
+{
+    public static unsafe class MediaSourceStateMarshaller
+    {
+        public static global::System.Nullable<global::Windows.Media.Core.MediaSourceState> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Core.MediaSourceState>(value);
+        }
+    }
+
+    internal sealed class MediaSourceStateComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc />
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(
+                value: value,
+                options: global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc />
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in ABI.Windows.Media.Core.MediaSourceStateInterfaceEntries.Entries);
+        }
+    }
+
+    /// <summary>
+    /// An implementation of <c>IReference&lt;MediaSourceState&gt;</c> to be marshalled to native code.
+    /// </summary>
+    internal static unsafe partial class MediaSourceStateReferenceVtbl
+    {
+        /// <summary>
+        /// Gets a pointer to the <c>IReference</c> vtable.
+        /// </summary>
+        public static IntPtr Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (IntPtr)Unsafe.AsPointer(in Vftbl);
+        }
+
+        /// <summary>
+        /// The <c>get_Value</c> implementation.
+        /// </summary>
+        /// <param name="thisPtr">The <c>this</c> instance pointer.</param>
+        /// <param name="result">The resulting <c><![CDATA[MediaSourceState*]]></c> value.</param>
+        /// <returns>The <c>HRESULT</c> error code.</returns>
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::System.Object thisObject = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::System.Object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(global::Windows.Media.Core.MediaSourceState*)result = (global::Windows.Media.Core.MediaSourceState)thisObject;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Metadata;
+using static System.Runtime.InteropServices.CallingConvention;
+using static System.Runtime.InteropServices.ComWrappers;
+
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::Windows.Media.Core;
+using global::WindowsRuntime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+#pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
+#nullable enable
+
+namespace ABI.Windows.Media.Core
+{
+    public static class MediaStreamSourceMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Core.MediaStreamSource value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            else
+            {
+                return default;
+            }
+        }
+
+        public static unsafe global::Windows.Media.Core.MediaStreamSource ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Core.MediaStreamSource)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.Media.Core.MediaStreamSourceComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class MediaStreamSourceComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class MediaStreamSourceComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

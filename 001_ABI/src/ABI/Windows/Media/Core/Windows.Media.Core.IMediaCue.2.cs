@@ -1,0 +1,22 @@
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.Media.Core;
+
+#pragma warning disable
+
+/// <summary>
+/// Marshaller class for Windows.Media.Core.IMediaCue.
+/// </summary>
+public static class IMediaCueMarshaller
+{
+    /// <summary>
+    /// Converts the provided COM object to a Windows Runtime object.
+    /// </summary>
+    /// <param name="value">The object to convert.</param>
+    /// <returns>The converted Windows Runtime object.</returns>
+    public static unsafe global::Windows.Media.Core.IMediaCue ConvertToManaged(void* value)
+    {
+        return (global::Windows.Media.Core.IMediaCue)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}
+#pragma warning restore

@@ -1,0 +1,6 @@
+namespace ABI.Windows.Media.Devices
+{
+    internal sealed class CallControlComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}

@@ -1,0 +1,20 @@
+namespace ABI.Windows.Media.Devices
+{
+    public static class CallControlMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Devices.CallControl value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.Media.Devices.CallControl ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Devices.CallControl)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Media.Devices.CallControlComWrappersCallback>(value);
+        }
+    }
+}

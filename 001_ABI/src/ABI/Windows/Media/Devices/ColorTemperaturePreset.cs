@@ -1,0 +1,90 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Media.Devices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.Media.Devices;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.Media.Devices.ColorTemperaturePreset"/>.
+/// </summary>
+public static class ColorTemperaturePresetMarshaller
+{
+    /// <summary>
+    /// Unboxes a value to a <see cref="global::Windows.Media.Devices.ColorTemperaturePreset"/> value type.
+    /// </summary>
+    /// <param name="value">The input value to unbox.</param>
+    /// <returns>The resulting value type if <paramref name="value"/> was not <see langword="null"/>, or <see langword="null"/> otherwise.</returns>
+    /// <exception cref="ArgumentException">Thrown if <paramref name="value"/> did not represent a strongly-typed value.</exception>
+    /// <exception cref="InvalidOperationException">Thrown if unboxing failed.</exception>
+    public static unsafe global::Windows.Media.Devices.ColorTemperaturePreset? UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Devices.ColorTemperaturePreset>(value);
+    }
+}
+
+/// <summary>
+/// Marshaller attribute for <see cref="global::Windows.Media.Devices.ColorTemperaturePreset"/>.
+/// </summary>
+internal sealed unsafe class ColorTemperaturePresetComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+
+        return (ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.Media.Devices.ColorTemperaturePresetInterfaceEntries.Entries);
+    }
+}
+
+internal static unsafe partial class ColorTemperaturePresetImpl
+{
+    /// <summary>
+    /// Gets the IReference`1 implementation COM interface entry for <see cref="global::Windows.Media.Devices.ColorTemperaturePreset"/>.
+    /// </summary>
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    /// <summary>
+    /// Gets the value of the current reference instance.
+    /// </summary>
+    /// <param name="thisPtr">The COM object.</param>
+    /// <param name="result">The resulting value.</param>
+    /// <returns>The HRESULT for the operation.</returns>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return HRESULT.E_POINTER;
+        }
+
+        try
+        {
+            global::Windows.Media.Devices.ColorTemperaturePreset unboxedValue = (global::Windows.Media.Devices.ColorTemperaturePreset)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+            *(global::Windows.Media.Devices.ColorTemperaturePreset*)result = unboxedValue;
+            return HRESULT.S_OK;
+        }
+        catch (Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Media.Devices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Media.Devices;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.Media.Devices.DefaultAudioRenderDeviceChangedEventArgs"/>.
+/// </summary>
+public static unsafe class DefaultAudioRenderDeviceChangedEventArgsMarshaller
+{
+    /// <summary>
+    /// Converts a managed object to an unmanaged object.
+    /// </summary>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Devices.DefaultAudioRenderDeviceChangedEventArgs value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged object to a managed object.
+    /// </summary>
+    public static global::Windows.Media.Devices.DefaultAudioRenderDeviceChangedEventArgs ConvertToManaged(void* value)
+    {
+        return (global::Windows.Media.Devices.DefaultAudioRenderDeviceChangedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<DefaultAudioRenderDeviceChangedEventArgsComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// Marshaller attribute for <see cref="global::Windows.Media.Devices.DefaultAudioRenderDeviceChangedEventArgs"/>.
+/// </summary>
+internal sealed class DefaultAudioRenderDeviceChangedEventArgsMarshaller2 : WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed class DefaultAudioRenderDeviceChangedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

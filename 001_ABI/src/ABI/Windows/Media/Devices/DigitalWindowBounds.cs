@@ -1,0 +1,48 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Media.Devices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Media.Devices;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.Media.Devices.DigitalWindowBounds"/>.
+/// </summary>
+public static unsafe class DigitalWindowBoundsMarshaller
+{
+    /// <summary>
+    /// Converts a managed object to an unmanaged object.
+    /// </summary>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Devices.DigitalWindowBounds value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged object to a managed object.
+    /// </summary>
+    public static global::Windows.Media.Devices.DigitalWindowBounds ConvertToManaged(void* value)
+    {
+        return (global::Windows.Media.Devices.DigitalWindowBounds)WindowsRuntimeObjectMarshaller.ConvertToManaged<DigitalWindowBoundsComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// Marshaller attribute for <see cref="global::Windows.Media.Devices.DigitalWindowBounds"/>.
+/// </summary>
+internal sealed class DigitalWindowBoundsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed class DigitalWindowBoundsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics.Contracts;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::Windows.Media.Devices;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.Media.Devices;
+
+public static class InfraredTorchModeMarshaller
+{
+    public static unsafe InfraredTorchMode? UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Devices.InfraredTorchMode>(value);
+    }
+}
+
+internal sealed class InfraredTorchModeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public unsafe override void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::InfraredTorchModeInterfaceEntries.Entries);
+    }
+}
+
+internal static partial class InfraredTorchModeVtable
+{
+    public unsafe static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result is null)
+        {
+            return unchecked((int)0x80004003); // E_POINTER
+        }
+
+        try
+        {
+            var __value = (global::Windows.Media.Devices.InfraredTorchMode)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)(__value);
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+
+        return 0;
+    }
+}

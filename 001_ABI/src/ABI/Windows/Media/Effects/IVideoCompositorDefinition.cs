@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Media.Effects
+{
+    using global::Windows.Foundation.Collections;
+    using global::Windows.Media.Effects;
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("7946B8D0-2010-4AE3-9AB2-2CEF42EDD4D2")]
+    // Windows.Media.Effects.IVideoCompositorDefinition
+    internal interface IVideoCompositorDefinitionCastable : global::Windows.Media.Effects.IVideoCompositorDefinition
+    {
+        string global::Windows.Media.Effects.IVideoCompositorDefinition.ActivatableClassId => IVideoCompositorDefinitionMethods.ActivatableClassId(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Media.Effects.IVideoCompositorDefinition).TypeHandle));
+
+        global::Windows.Foundation.Collections.IPropertySet global::Windows.Media.Effects.IVideoCompositorDefinition.Properties => IVideoCompositorDefinitionMethods.Properties(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Media.Effects.IVideoCompositorDefinition).TypeHandle));
+    }
+
+    // Windows.Media.Effects.IVideoCompositorDefinition
+    public static class IVideoCompositorDefinitionMarshaller
+    {
+        public static unsafe global::Windows.Media.Effects.IVideoCompositorDefinition ConvertToManaged(void* value)
+            => (global::Windows.Media.Effects.IVideoCompositorDefinition)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IVideoCompositorDefinitionImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
+        }
+    }
+}

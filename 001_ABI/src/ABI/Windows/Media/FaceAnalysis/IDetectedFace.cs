@@ -1,0 +1,35 @@
+#pragma warning disable CS0169, CS0649, CS1998, CS8519, CS8981, IDE0008, IDE0044, IDE0049, IDE0060
+
+namespace ABI.Windows.Media.FaceAnalysis
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.Media.FaceAnalysis;
+
+    public static class DetectedFaceMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.FaceAnalysis.DetectedFace value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.Media.FaceAnalysis.DetectedFace ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.FaceAnalysis.DetectedFace)WindowsRuntimeObjectMarshaller.ConvertToManaged<DetectedFaceComWrappersCallback>(value);
+        }
+    }
+    internal sealed unsafe class DetectedFaceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class DetectedFaceComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
+}

@@ -1,0 +1,63 @@
+#pragma warning disable CS0169, CS0649, CS1998, CS8519, CS8981, IDE0008, IDE0044, IDE0049, IDE0060
+
+namespace ABI.Windows.Media.Import
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.Media.Import;
+
+    internal static partial class PhotoImportStorageMediumTypeVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null)
+            {
+                return WellKnownErrorCodes.E_POINTER;
+            }
+
+            try
+            {
+                global::Windows.Media.Import.PhotoImportStorageMediumType value = (global::Windows.Media.Import.PhotoImportStorageMediumType)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+            }
+            catch (Exception e)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+
+            return WellKnownErrorCodes.S_OK;
+        }
+    }
+    public static class PhotoImportStorageMediumTypeMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Media.Import.PhotoImportStorageMediumType> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Import.PhotoImportStorageMediumType>(value);
+        }
+    }
+    internal sealed unsafe class PhotoImportStorageMediumTypeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in PhotoImportStorageMediumTypeInterfaceEntries.Entries);
+        }
+    }
+}

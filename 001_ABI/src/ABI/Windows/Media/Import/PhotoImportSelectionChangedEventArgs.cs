@@ -1,0 +1,38 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.CompilerServices;
+using global::Windows.Media.Import;
+using global::ABI.Windows.Media.Import;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+
+#pragma warning disable
+
+#nullable enable
+
+namespace ABI.Windows.Media.Import
+{
+    using global::System;
+
+    public static class PhotoImportSelectionChangedEventArgsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Import.PhotoImportSelectionChangedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.Media.Import.PhotoImportSelectionChangedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Import.PhotoImportSelectionChangedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Media.Import.PhotoImportSelectionChangedEventArgsComWrappersCallback>(value);
+        }
+    }
+    internal sealed class PhotoImportSelectionChangedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
+
+    internal sealed class PhotoImportSelectionChangedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
+}

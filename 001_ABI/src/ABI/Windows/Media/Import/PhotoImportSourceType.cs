@@ -1,0 +1,75 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.CompilerServices;
+using global::Windows.Media.Import;
+using global::ABI.Windows.Media.Import;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using static WindowsRuntime.InteropServices.ReferenceVftbl;
+
+
+#pragma warning disable
+
+#nullable enable
+
+namespace ABI.Windows.Media.Import
+{
+    using global::System;
+
+    internal sealed class PhotoImportSourceTypeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, 0);
+        }
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in PhotoImportSourceTypeInterfaceEntries.Entries);
+        }
+    }
+    internal static unsafe partial class PhotoImportSourceTypeVftbl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(
+            void* thisPtr,
+            void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                global::Windows.Media.Import.PhotoImportSourceType __result = (global::Windows.Media.Import.PhotoImportSourceType)(__this);
+                *(int*)result = (int)(__result);
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    public static class PhotoImportSourceTypeMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Media.Import.PhotoImportSourceType> UnboxToManaged(void* value)
+        {
+            return (global::System.Nullable<global::Windows.Media.Import.PhotoImportSourceType>)WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Import.PhotoImportSourceType>(value);
+        }
+    }
+}

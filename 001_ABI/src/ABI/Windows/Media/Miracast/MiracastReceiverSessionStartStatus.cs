@@ -1,0 +1,56 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using static System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Media.Miracast;
+
+public static class MiracastReceiverSessionStartStatusMarshaller
+{
+    public static unsafe global::System.Nullable<global::Windows.Media.Miracast.MiracastReceiverSessionStartStatus> UnboxToManaged(void* value)
+        => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Miracast.MiracastReceiverSessionStartStatus>(value);
+}
+internal sealed unsafe class MiracastReceiverSessionStartStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override void* GetOrCreateComInterfaceForObject(object value)
+        => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    public override ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+        return (ComInterfaceEntry*)Unsafe.AsPointer(ref MiracastReceiverSessionStartStatusInterfaceEntries.Entries);
+    }
+}
+internal static unsafe partial class MiracastReceiverSessionStartStatusVtable
+{
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(
+        void* thisPtr,
+        void* result)
+    {
+        if ((nuint)result == 0)
+        {
+            return unchecked((int)0x80004003);
+        }
+        try
+        {
+            var __this = (global::Windows.Media.Miracast.MiracastReceiverSessionStartStatus)(ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr));
+            *(int*)result = (int)__this;
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,87 @@
+#nullable enable
+
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using System.Runtime.InteropServices.Marshalling;
+using global::Windows.Media.Playback;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Media.Playback
+{
+    /// <summary>ComWrappers marshaller for <see cref="FailedMediaStreamKind"/>.</summary>
+    internal sealed class FailedMediaStreamKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in FailedMediaStreamKindInterfaceEntries.Entries);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller for <see cref="FailedMediaStreamKind"/>.
+    /// </summary>
+    public static unsafe class FailedMediaStreamKindMarshaller
+    {
+        /// <inheritdoc cref="WindowsRuntimeValueTypeMarshaller.UnboxToManaged{T}(void*)"/>
+        public static FailedMediaStreamKind? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<FailedMediaStreamKind>(value);
+        }
+    }
+
+    /// <summary>
+    /// The implementation for Value for <see cref="FailedMediaStreamKind"/>.
+    /// </summary>
+    internal static partial class FailedMediaStreamKindVftbl
+    {
+        /// <summary>
+        /// Gets the implementation vtable pointer for the managed <see cref="object"/> type.
+        /// </summary>
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        /// <summary>
+        /// Gets the value.
+        /// </summary>
+        /// <param name="thisPtr">The this pointer.</param>
+        /// <param name="result">The pointer to the value.</param>
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return WellKnownErrorCodes.E_POINTER;
+            }
+
+            try
+            {
+                FailedMediaStreamKind value = (FailedMediaStreamKind)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)value;
+
+                return WellKnownErrorCodes.S_OK;
+            }
+            catch (Exception e)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+}

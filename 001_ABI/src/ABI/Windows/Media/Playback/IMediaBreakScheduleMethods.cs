@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Media.Playback;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Media.Playback
+{
+    internal static class IMediaBreakScheduleMethods
+    {
+        internal static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Playback.MediaBreak> AccessMediaBreakListMarshaller([UnsafeAccessorType ("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Media-Playback-MediaBreak>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

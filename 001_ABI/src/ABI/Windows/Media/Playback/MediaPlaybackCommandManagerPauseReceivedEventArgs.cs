@@ -1,0 +1,51 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable CS0169
+#pragma warning disable CA1416
+#pragma warning disable CS1591
+#pragma warning disable IDE0008
+#pragma warning disable IDE1006
+#pragma warning disable IDE0040
+#pragma warning disable IDE0040
+
+namespace ABI.Windows.Media.Playback
+{
+#if EMBED
+    internal
+#else
+    public
+#endif
+    static unsafe class MediaPlaybackCommandManagerPauseReceivedEventArgsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Playback.MediaPlaybackCommandManagerPauseReceivedEventArgs value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static global::Windows.Media.Playback.MediaPlaybackCommandManagerPauseReceivedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Playback.MediaPlaybackCommandManagerPauseReceivedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<PauseReceivedEventArgsComWrappersCallback>(value);
+        }
+    }
+
+    /// <summary>
+    /// ComWrappers marshaller attribute for <see cref="Windows.Media.Playback.MediaPlaybackCommandManagerPauseReceivedEventArgs"/>.
+    /// </summary>
+    internal sealed unsafe class PauseReceivedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class PauseReceivedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

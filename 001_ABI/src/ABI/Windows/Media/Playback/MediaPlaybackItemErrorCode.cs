@@ -1,0 +1,78 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable CS0169
+#pragma warning disable CA1416
+#pragma warning disable CS1591
+#pragma warning disable IDE0008
+#pragma warning disable IDE1006
+#pragma warning disable IDE0040
+#pragma warning disable IDE0040
+
+namespace ABI.Windows.Media.Playback
+{
+#if EMBED
+    internal
+#else
+    public
+#endif
+    static class MediaPlaybackItemErrorCodeMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Media.Playback.MediaPlaybackItemErrorCode> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Playback.MediaPlaybackItemErrorCode>(value);
+        }
+    }
+
+    /// <summary>
+    /// ComWrappers marshaller attribute for <see cref="Windows.Media.Playback.MediaPlaybackItemErrorCode"/>.
+    /// </summary>
+    internal sealed unsafe class MediaPlaybackItemErrorCodeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref MediaPlaybackItemErrorCodeInterfaceEntries.Entries);
+        }
+    }
+
+    internal static unsafe partial class MediaPlaybackItemErrorCodeVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                object thisObject = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                global::Windows.Media.Playback.MediaPlaybackItemErrorCode valueProvider = (global::Windows.Media.Playback.MediaPlaybackItemErrorCode)thisObject;
+                *(int*)(result) = (int)valueProvider;
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Media.Protection;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Media.Protection
+{
+    internal static class IRevocationAndRenewalInformationMethods
+    {
+        internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Media.Protection.RevocationAndRenewalItem> AccessRevocationItemListMarshaller([UnsafeAccessorType ("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Media-Protection-RevocationAndRenewalItem>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

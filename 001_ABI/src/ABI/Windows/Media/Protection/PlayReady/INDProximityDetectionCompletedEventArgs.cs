@@ -1,0 +1,97 @@
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::Windows.Media.Protection.PlayReady;
+    using global::Windows.Foundation;
+    using global::Windows.Storage;
+    using global::Windows.Foundation.Collections;
+    using global::Windows.Media.Core;
+    using global::Windows.Media.Effects;
+    using global::Windows.Media.MediaProperties;
+    using global::Windows.UI.Input;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+    #pragma warning disable
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("2A706328-DA25-4F8C-9EB7-5D0FC3658BCA")]
+    interface INDProximityDetectionCompletedEventArgsCastable : global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs
+    {
+        uint global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs.ProximityDetectionRetryCount => ABI.Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgsMethods.ProximityDetectionRetryCount(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs).TypeHandle));
+    }
+}
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::Windows.Media.Protection.PlayReady;
+    using global::Windows.Foundation;
+    using global::Windows.Storage;
+    using global::Windows.Foundation.Collections;
+    using global::Windows.Media.Core;
+    using global::Windows.Media.Effects;
+    using global::Windows.Media.MediaProperties;
+    using global::Windows.UI.Input;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+    #pragma warning disable
+    public
+    static unsafe partial class INDProximityDetectionCompletedEventArgsImpl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer<INDProximityDetectionCompletedEventArgsVftbl>(ref Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvMemberFunction) })]
+        private static int Do_Abi_get_ProximityDetectionRetryCount_0(void* thisPtr, uint* retryCount)
+        {
+            uint __retryCount = default;
+            *retryCount = default;
+
+            try
+            {
+                __retryCount = ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs>((ComInterfaceDispatch*)thisPtr).ProximityDetectionRetryCount;
+                *retryCount = __retryCount;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::Windows.Media.Protection.PlayReady;
+    using global::Windows.Foundation;
+    using global::Windows.Storage;
+    using global::Windows.Foundation.Collections;
+    using global::Windows.Media.Core;
+    using global::Windows.Media.Effects;
+    using global::Windows.Media.MediaProperties;
+    using global::Windows.UI.Input;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+    #pragma warning disable
+    public
+    static class INDProximityDetectionCompletedEventArgsMarshaller
+    {
+        public static unsafe global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs ConvertToManaged(void* value)
+            => (global::Windows.Media.Protection.PlayReady.INDProximityDetectionCompletedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}

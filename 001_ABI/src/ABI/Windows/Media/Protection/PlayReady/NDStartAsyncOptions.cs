@@ -1,0 +1,66 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::Windows.Media.Protection.PlayReady;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable CS0169, CS1591
+
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    public static unsafe class NDStartAsyncOptionsMarshaller
+    {
+        public static NDStartAsyncOptions? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<NDStartAsyncOptions>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    internal sealed class NDStartAsyncOptionsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref NDStartAsyncOptionsInterfaceEntries.Entries);
+        }
+    }
+}
+
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    internal static unsafe partial class NDStartAsyncOptionsVtable
+    {
+        public static unsafe global::System.IntPtr Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
+        }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvMemberFunction) })]
+    public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+            try
+            {
+                var __this = (NDStartAsyncOptions)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (System.Exception __ex)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__ex);
+            }
+        }
+    }
+}

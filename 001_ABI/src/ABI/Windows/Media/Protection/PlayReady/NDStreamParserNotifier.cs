@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using global::Windows.Media.Protection.PlayReady;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable CS0169, CS1591
+
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    public static unsafe class NDStreamParserNotifierMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Protection.PlayReady.NDStreamParserNotifier value)
+        {
+            if (value is object)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static global::Windows.Media.Protection.PlayReady.NDStreamParserNotifier ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Protection.PlayReady.NDStreamParserNotifier)WindowsRuntimeObjectMarshaller.ConvertToManaged<NDStreamParserNotifierComWrappersCallback>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    internal sealed class NDStreamParserNotifierComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal sealed class NDStreamParserNotifierComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}

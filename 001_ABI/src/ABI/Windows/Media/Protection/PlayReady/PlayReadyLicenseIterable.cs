@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using global::Windows.Media.Protection.PlayReady;
+
+#pragma warning disable
+
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    public static class PlayReadyLicenseIterableMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Protection.PlayReady.PlayReadyLicenseIterable value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.Media.Protection.PlayReady.PlayReadyLicenseIterable ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Protection.PlayReady.PlayReadyLicenseIterable)(WindowsRuntimeObjectMarshaller.ConvertToManaged<PlayReadyLicenseIterableComWrappersCallback>(value));
+        }
+    }
+
+    internal sealed class PlayReadyLicenseIterableComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+    }
+
+    internal sealed class PlayReadyLicenseIterableComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+    }
+}

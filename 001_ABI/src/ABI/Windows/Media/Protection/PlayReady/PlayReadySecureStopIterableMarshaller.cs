@@ -1,0 +1,28 @@
+using System.Runtime.CompilerServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using global::Windows.Media.Protection.PlayReady;
+
+#pragma warning disable
+
+namespace ABI.Windows.Media.Protection.PlayReady
+{
+    public static class PlayReadySecureStopIterableMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Protection.PlayReady.PlayReadySecureStopIterable value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.Media.Protection.PlayReady.PlayReadySecureStopIterable ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Protection.PlayReady.PlayReadySecureStopIterable)(WindowsRuntimeObjectMarshaller.ConvertToManaged<PlayReadySecureStopIterableComWrappersCallback>(value));
+        }
+    }
+}

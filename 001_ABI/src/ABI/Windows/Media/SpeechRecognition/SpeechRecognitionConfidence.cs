@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.InteropServices;
+using ABI.Windows.Media.SpeechRecognition;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.CompilerServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.Media.SpeechRecognition;
+using ComInterfaceDispatch = System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
+namespace ABI.Windows.Media.SpeechRecognition
+{
+    internal sealed class SpeechRecognitionConfidenceComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in ABI.Windows.Media.SpeechRecognition.SpeechRecognitionConfidenceInterfaceEntries.Entries);
+        }
+    }
+
+    internal static unsafe partial class SpeechRecognitionConfidenceReferenceImpl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.Media.SpeechRecognition.SpeechRecognitionConfidence comInstance = (global::Windows.Media.SpeechRecognition.SpeechRecognitionConfidence)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)comInstance;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+    }
+
+    public static class SpeechRecognitionConfidenceMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Media.SpeechRecognition.SpeechRecognitionConfidence> UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.SpeechRecognition.SpeechRecognitionConfidence>(value);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+#pragma warning disable CS0169
+#pragma warning disable CS8500
+
+namespace ABI.Windows.Media.Transcoding
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Numerics;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.ObjectiveC;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    using global::Windows.Foundation;
+    using global::Windows.Media.MediaProperties;
+    using global::Windows.Media.Transcoding;
+
+    internal sealed class MediaTranscoderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class MediaTranscoderComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+    public static class MediaTranscoderMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Transcoding.MediaTranscoder value)
+        {
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        }
+        public static unsafe global::Windows.Media.Transcoding.MediaTranscoder ConvertToManaged(void* value)
+        {
+            return (global::Windows.Media.Transcoding.MediaTranscoder)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.Media.Transcoding.MediaTranscoderComWrappersCallback>(value);
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace ABI.Windows.Networking.NetworkOperators
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Numerics;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Collections;
+    using global::Windows.Networking;
+    using global::Windows.Networking.Connectivity;
+    using global::Windows.Networking.NetworkOperators;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.Networking.NetworkOperators.MobileBroadbandPinFormat?"/>.
+    /// </summary>
+    public static class MobileBroadbandPinFormatMarshaller
+    {
+        /// <summary>
+        /// Marshals a boxed value to a managed value.
+        /// </summary>
+        /// <param name="value">The boxed value to marshal.</param>
+        /// <returns>The managed value for <paramref name="value"/>.</returns>
+        public static unsafe global::Windows.Networking.NetworkOperators.MobileBroadbandPinFormat? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.NetworkOperators.MobileBroadbandPinFormat>(value);
+        }
+    }
+
+    /// <summary>
+    /// Provides a <see cref="global::System.Runtime.InteropServices.ComWrappers"/> implementation to marshal <see cref="global::Windows.Networking.NetworkOperators.MobileBroadbandPinFormat"/> instances.
+    /// </summary>
+    internal sealed unsafe class MobileBroadbandPinFormatComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)  
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref MobileBroadbandPinFormatInterfaceEntries.Entries);
+        }
+    }
+
+    /// <summary>
+    /// An implementation for the reference instance.
+    /// </summary>
+    internal static partial class MobileBroadbandPinFormatComVtable
+    {
+        /// <summary>
+        /// Gets the implementation instance.
+        /// </summary>
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        /// <inheritdoc cref="global::Windows.Networking.NetworkOperators.MobileBroadbandPinFormat?.Value"/>
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                var value = (global::Windows.Networking.NetworkOperators.MobileBroadbandPinFormat)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+}

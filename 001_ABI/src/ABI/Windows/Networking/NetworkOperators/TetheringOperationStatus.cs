@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Networking.NetworkOperators
+{
+    internal static partial class TetheringOperationStatusVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                var __this = (global::Windows.Networking.NetworkOperators.TetheringOperationStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__this;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static unsafe class TetheringOperationStatusMarshaller
+    {
+        // Unbox from boxed value type.
+        public static unsafe global::Windows.Networking.NetworkOperators.TetheringOperationStatus? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.NetworkOperators.TetheringOperationStatus>(value);
+        }
+    }
+
+    internal sealed class TetheringOperationStatusComWrappersMarshallerAttribute
+                        : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value) =>
+            WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        /// <inheritdoc/>
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+			count = (int)(sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry));
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref TetheringOperationStatusInterfaceEntries.Entries);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+#pragma warning disable CS0169, CS0649, CS1734, CS8795, CS9074
+
+namespace ABI.Windows.Networking.NetworkOperators
+{
+    public static class ESimProfileMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.NetworkOperators.ESimProfile value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            else
+            {
+                return default;
+            }
+        }
+
+        public static unsafe global::Windows.Networking.NetworkOperators.ESimProfile ConvertToManaged(void* value)
+        {
+            return (global::Windows.Networking.NetworkOperators.ESimProfile)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Networking.NetworkOperators.ESimProfileComWrappersCallback>(value);
+        }
+    }
+
+    /// <inheritdoc/>
+    internal sealed class ESimProfileComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    /// <inheritdoc/>
+    internal sealed class ESimProfileComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

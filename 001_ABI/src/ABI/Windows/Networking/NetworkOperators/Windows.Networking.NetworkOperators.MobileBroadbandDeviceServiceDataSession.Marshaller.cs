@@ -1,0 +1,39 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Security;
+using Windows.Networking.NetworkOperators;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable
+namespace ABI.Windows.Networking.NetworkOperators
+{
+    public static unsafe class MobileBroadbandDeviceServiceDataSessionMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataSession value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataSession ConvertToManaged(void* value)
+        {
+            return (global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataSession)WindowsRuntimeObjectMarshaller.ConvertToManaged<MobileBroadbandDeviceServiceDataSessionComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class MobileBroadbandDeviceServiceDataSessionMarshaller2 : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+
+    }
+
+    internal sealed class MobileBroadbandDeviceServiceDataSessionComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+
+    }
+}

@@ -1,0 +1,52 @@
+using WindowsRuntime.InteropServices;
+using global::Windows.Foundation;
+using global::Windows.Networking.PushNotifications;
+
+#pragma warning disable CS0169, IDE0051, IDE0060
+
+namespace ABI.Windows.Networking.PushNotifications;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.Networking.PushNotifications.PushNotificationChannelsRevokedEventArgs"/>.
+/// </summary>
+public static class PushNotificationChannelsRevokedEventArgsMarshaller
+{
+    /// <summary>
+    /// Converts the specified 'PushNotificationChannelsRevokedEventArgs' value to a native COM object for marshalling.
+    /// </summary>
+    /// <param name="value">The value to convert.</param>
+    /// <returns>A reference to the native COM object for marshalling 'value'.</returns>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.PushNotifications.PushNotificationChannelsRevokedEventArgs value)
+    {
+        if (value is object)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <summary>
+    /// Converts the specified 'void*' value to a 'PushNotificationChannelsRevokedEventArgs' object for marshalling back to managed code.
+    /// </summary>
+    /// <param name="value">The input 'void*' value, representing an 'IInspectable' value, to convert.</param>
+    /// <returns>The managed 'PushNotificationChannelsRevokedEventArgs' object.</returns>
+    public unsafe static global::Windows.Networking.PushNotifications.PushNotificationChannelsRevokedEventArgs ConvertToManaged(void* value)
+    {
+        return (global::Windows.Networking.PushNotifications.PushNotificationChannelsRevokedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<PushNotificationChannelsRevokedEventArgsCallback>(value);
+    }
+}
+
+/// <summary>
+/// Marshaller attribute for <see cref="global::Windows.Networking.PushNotifications.PushNotificationChannelsRevokedEventArgs"/>.
+/// </summary>
+internal sealed class PushNotificationChannelsRevokedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+/// <summary>
+/// COM wrapper callback for <see cref="global::Windows.Networking.PushNotifications.PushNotificationChannelsRevokedEventArgs"/>.
+/// </summary>
+internal sealed class PushNotificationChannelsRevokedEventArgsCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,66 @@
+namespace ABI.Windows.Networking.ServiceDiscovery.Dnssd;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceWatcherStatus?"/>.
+/// </summary>
+public static class DnssdServiceWatcherStatusMarshaller
+{
+    /// <summary>
+    /// Converts a boxed <see cref="global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceWatcherStatus"/> value to managed.
+    /// </summary>
+    /// <param name="value">The native <c>IReference&lt;WinMD.DnssdServiceWatcherStatus&gt;</c> object.</param>
+    /// <returns>The managed <see cref="global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceWatcherStatus"/> value.</returns>
+    public static unsafe global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceWatcherStatus? UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceWatcherStatus>(value);
+    }
+}
+
+/// <summary>
+/// Marshaller attribute for <see cref="global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceWatcherStatus"/>.
+/// </summary>
+internal sealed class DnssdServiceWatcherStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref DnssdServiceWatcherStatusInterfaceEntries.Entries);
+    }
+}
+
+internal static partial class DnssdServiceWatcherStatusReferenceImpl
+{
+    public static unsafe nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result is null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            var value = (global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceWatcherStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            *(int*)result = (int)value;
+            return 0;
+        }
+        catch (System.Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,63 @@
+namespace ABI.Windows.Networking.Sockets
+{
+    internal static partial class ControlChannelTriggerStatusImpl
+    {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        unsafe public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            
+            try
+            {
+                *(int*)(result) = (int)(global::Windows.Networking.Sockets.ControlChannelTriggerStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return (global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__));
+            }
+        }
+
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer<global::WindowsRuntime.InteropServices.ReferenceVftbl>(ref global::ABI.Windows.Networking.Sockets.ControlChannelTriggerStatusImpl.Vftbl);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller for value type 'global::Windows.Networking.Sockets.ControlChannelTriggerStatus?'.
+    /// </summary>
+    public static class ControlChannelTriggerStatusMarshaller
+    {
+        /// <summary>
+        /// Unboxes a value to the corresponding value type.
+        /// </summary>
+        unsafe public static global::System.Nullable<global::Windows.Networking.Sockets.ControlChannelTriggerStatus> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Sockets.ControlChannelTriggerStatus>(value);
+        }
+    }
+
+    /// <summary>
+    /// ComWrappers marshaller attribute for values of type 'global::System.Nullable`1&lt;global::Windows.Networking.Sockets.ControlChannelTriggerStatus&gt;'.
+    /// </summary>
+    internal sealed unsafe class ControlChannelTriggerStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute.GetOrCreateComInterfaceForObject"/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+    
+        /// <inheritdoc cref="global::System.Runtime.InteropServices.Marshalling.ComWrappersMarshallerAttribute.ComputeVtables"/>
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ControlChannelTriggerStatusEntries.Entries);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable
+
+namespace ABI.Windows.Networking.Vpn;
+
+public static unsafe class VpnForegroundActivationOperationMarshaller
+{
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.Vpn.VpnForegroundActivationOperation value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+        return default;
+    }
+
+    public static global::Windows.Networking.Vpn.VpnForegroundActivationOperation ConvertToManaged(void* value)
+    {
+        return (global::Windows.Networking.Vpn.VpnForegroundActivationOperation)WindowsRuntimeObjectMarshaller.ConvertToManaged<VpnForegroundActivationOperationComWrappersCallback>(value);
+    }
+}

@@ -1,0 +1,37 @@
+namespace ABI.Windows.Perception.People
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::Windows.Perception.People;
+    /// <summary>
+    /// Provides the reference vtable for boxed <see cref="global::Windows.Perception.People.HandMeshVertex"/> values.
+    /// </summary>
+    internal static unsafe partial class HandMeshVertexValueVtable
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return -2147467261;
+            }
+
+            try
+            {
+                *(global::Windows.Perception.People.HandMeshVertex*)result = (global::Windows.Perception.People.HandMeshVertex)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

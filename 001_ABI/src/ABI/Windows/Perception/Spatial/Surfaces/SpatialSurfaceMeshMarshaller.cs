@@ -1,0 +1,35 @@
+#pragma warning disable 0169
+
+namespace ABI.Windows.Perception.Spatial.Surfaces
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.Perception.Spatial.Surfaces.SpatialSurfaceMesh" />.
+    /// </summary>
+    public static unsafe class SpatialSurfaceMeshMarshaller
+    {
+        /// <summary>
+        /// Converts a managed object to a COM object (unboxed).
+        /// </summary>
+        /// <param name="value">The managed object to convert.</param>
+        /// <returns>The resulting COM object reference.</returns>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Perception.Spatial.Surfaces.SpatialSurfaceMesh value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// Converts an unboxed COM object to a managed instance.
+        /// </summary>
+        /// <param name="value">The COM object to convert.</param>
+        /// <returns>The resulting managed object.</returns>
+        public static global::Windows.Perception.Spatial.Surfaces.SpatialSurfaceMesh ConvertToManaged(void* value)
+        {
+            return (global::Windows.Perception.Spatial.Surfaces.SpatialSurfaceMesh)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SpatialSurfaceMeshComWrappersCallback>(value);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace ABI.Windows.Security.Authentication.Web.Core;
+
+using global::System;
+using global::System.Collections.Concurrent;
+using global::System.Collections.Generic;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Threading;
+using global::System.Threading.Tasks;
+using global::Windows.Security.Authentication.Web.Core;
+using global::Windows.Security.Authentication.Web.Provider;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable
+public static unsafe class WebAuthenticationTransferTokenRequestMarshaller
+{
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest value)
+    {
+        if ((object)value != null)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+        return default;
+    }
+    public static global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest ConvertToManaged(void* value)
+    {
+        return (global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebAuthenticationTransferTokenRequestCallback>(value);
+    }
+}
+
+internal sealed class WebAuthenticationTransferTokenRequestComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed class WebAuthenticationTransferTokenRequestCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::WindowsRuntime.InteropServices;
+using ABI.System;
+#pragma warning disable CS0169 // The field is never used
+#pragma warning disable CS1998 // Async method lacks 'await' operators and will run synchronously
+#nullable enable
+namespace ABI.Windows.Security.Authentication.Web
+{
+    internal sealed unsafe class TokenBindingKeyTypeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref TokenBindingKeyTypeInterfaceEntries.Entries);
+        }
+    }
+    /// <summary>ABI projection for a boxed Windows.Security.Authentication.Web.TokenBindingKeyType.</summary>
+    internal static partial class TokenBindingKeyTypeVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = [ typeof(System.Runtime.CompilerServices.CallConvMemberFunction) ])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null) { return unchecked((int)0x80004003); }
+            try
+            {
+                *(int*)result = (int)(global::Windows.Security.Authentication.Web.TokenBindingKeyType)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    public static unsafe class TokenBindingKeyTypeMarshaller
+    {
+        public static global::Windows.Security.Authentication.Web.TokenBindingKeyType? UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Security.Authentication.Web.TokenBindingKeyType>(value);
+    }
+}
+#pragma warning restore CS0169
+#pragma warning restore CS1998
+#nullable restore

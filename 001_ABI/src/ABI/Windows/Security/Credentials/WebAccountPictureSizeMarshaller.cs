@@ -1,0 +1,81 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Security.Credentials;
+
+/// <summary>
+/// Marshaller for projected <see cref="global::Windows.Security.Credentials.WebAccountPictureSize"/> values.
+/// </summary>
+public static class WebAccountPictureSizeMarshaller
+{
+    /// <summary>
+    /// Converts an unmanaged object to a projected <see cref="global::Windows.Security.Credentials.WebAccountPictureSize"/>.
+    /// </summary>
+    /// <param name="value">The unmanaged object pointer.</param>
+    /// <returns>The projected nullable value type.</returns>
+    public static unsafe global::Windows.Security.Credentials.WebAccountPictureSize? UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Security.Credentials.WebAccountPictureSize>(value);
+    }
+}
+
+/// <summary>
+/// Marshaller attribute for use with ComWrappers for RCW marshalling of <see cref="global::Windows.Security.Credentials.WebAccountPictureSize"/> values.
+/// </summary>
+internal sealed class WebAccountPictureSizeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in WebAccountPictureSizeInterfaceEntries.Entries);
+    }
+}
+
+/// <summary>
+/// The reference vtable implementation for boxed <see cref="global::Windows.Security.Credentials.WebAccountPictureSize"/> values.
+/// </summary>
+internal static partial class WebAccountPictureSizeVtable
+{
+    /// <inheritdoc cref="IReferenceVftbl.Vtable"/>
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    /// <inheritdoc cref="IReferenceVftbl.get_Value"/>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003); // E_POINTER
+        }
+
+        try
+        {
+            global::Windows.Security.Credentials.WebAccountPictureSize unboxedValue = (global::Windows.Security.Credentials.WebAccountPictureSize)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            *(int*)result = (int)unboxedValue;
+
+            return WellKnownErrorCodes.S_OK;
+        }
+        catch (Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Security.Isolation;
+
+#pragma warning disable IDE0008, CS1591, CA1416, CA1418, CA2020, IDE0055
+
+namespace ABI.Windows.Security.Isolation
+{
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::WindowsRuntime.InteropServices.WindowsRuntimeMetadataTypeName("Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateProgress")]
+    [global::WindowsRuntime.InteropServices.WindowsRuntimeMappedType(typeof(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateProgress))]
+    public static unsafe class IsolatedWindowsEnvironmentCreateProgressMarshaller
+    {
+        public static global::System.Nullable<global::Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateProgress> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateProgress>(value);
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::WindowsRuntime.InteropServices.WindowsRuntimeMetadataTypeName("Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateProgress")]
+    [global::WindowsRuntime.InteropServices.WindowsRuntimeMappedType(typeof(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateProgress))]
+    internal sealed unsafe class IsolatedWindowsEnvironmentCreateProgressComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref CreateProgressEntries.Entries);
+        }
+    }
+    internal static unsafe partial class CreateProgressVftbl
+    {
+        /// <summary>
+        /// The implementation of <c>get_Value</c>.
+        /// </summary>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return WellKnownErrorCodes.E_POINTER;
+            }
+
+            try
+            {
+                *(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateProgress*)result = (global::Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateProgress)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        /// <summary>
+        /// Gets the <see cref = "ReferenceVftbl"/> value for the managed type.
+        /// </summary>
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+    }
+}

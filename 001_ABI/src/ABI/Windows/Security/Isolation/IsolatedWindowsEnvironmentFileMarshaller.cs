@@ -1,0 +1,35 @@
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Security.Isolation;
+#pragma warning disable IDE0008, CS1591, CA1416, CA1418, CA2020, IDE0055
+
+
+namespace ABI.Windows.Security.Isolation
+{
+    [global::WindowsRuntime.InteropServices.WindowsRuntimeMarshaller(typeof(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentFile))]
+    public static class IsolatedWindowsEnvironmentFileMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentFile value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.Security.Isolation.IsolatedWindowsEnvironmentFile ConvertToManaged(void* value)
+        {
+            return (global::Windows.Security.Isolation.IsolatedWindowsEnvironmentFile)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FileComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class FileComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentFile")]
+    internal sealed unsafe class FileComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,67 @@
+#pragma warning disable 
+namespace ABI.Windows.Services.Maps
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::Windows.Services.Maps;
+    using global::Windows.Foundation;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.Foundation.Collections;
+    using global::Microsoft.UI.Xaml.Data;
+    using global::System.Collections.Specialized;
+
+    public static class ManeuverWarningKindMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.Services.Maps.ManeuverWarningKind> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Services.Maps.ManeuverWarningKind>(value);
+    }
+
+    internal sealed class ManeuverWarningKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in ManeuverWarningKindInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class ManeuverWarningKindVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)Unsafe.AsPointer(in Vftbl);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                var __referenceValue = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *((global::Windows.Services.Maps.ManeuverWarningKind*)result) = (global::Windows.Services.Maps.ManeuverWarningKind)__referenceValue;
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            };
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Windows.Storage.BulkAccess;
+using WindowsRuntime.InteropServices;
+
+#pragma warning disable
+
+namespace ABI.Windows.Storage.BulkAccess
+{
+    public static class IStorageItemInformationMethods
+    {
+        /// <summary>
+        /// The event sources for the <see cref="IStorageItemInformation.PropertiesUpdated"/> event.
+        /// </summary>
+        private static ConditionalWeakTable<object, EventHandlerEventSource<IStorageItemInformation, object>> propertiesUpdatedSources;
+
+        /// <summary>
+        /// The event sources for the <see cref="IStorageItemInformation.ThumbnailUpdated"/> event.
+        /// </summary>
+        private static ConditionalWeakTable<object, EventHandlerEventSource<IStorageItemInformation, object>> thumbnailUpdatedSources;
+
+        /// <summary>
+        /// Creates the event source for the <see cref="IStorageItemInformation.PropertiesUpdated"/> event.
+        /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-BulkAccess-IStorageItemInformation|object>, WinRT.Interop")]
+        internal static extern object AddPropertiesUpdated(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        /// <summary>
+        /// Creates the event source for the <see cref="IStorageItemInformation.ThumbnailUpdated"/> event.
+        /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-BulkAccess-IStorageItemInformation|object>, WinRT.Interop")]
+        internal static extern object AddThumbnailUpdated(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        /// <summary>
+        /// The table of event sources for the <see cref="IStorageItemInformation.ThumbnailUpdated"/> event.
+        /// </summary>
+        private static ConditionalWeakTable<object, EventHandlerEventSource<IStorageItemInformation, object>> _ThumbnailUpdated
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref thumbnailUpdatedSources) ?? GetThumbnailUpdatedSources();
+        }
+
+        /// <summary>
+        /// Gets the the event source for the <see cref="IStorageItemInformation.ThumbnailUpdated"/> event.
+        /// </summary>
+        /// <param name="thisObject">The <see cref="IStorageItemInformation"/> instance.</param>
+        /// <param name="thisReference">The <see cref="WindowsRuntimeObjectReference"/> instance.</param>
+        /// <returns>The event source for the <see cref="IStorageItemInformation.ThumbnailUpdated"/> event.</returns>
+        public static EventHandlerEventSource<IStorageItemInformation, object> ThumbnailUpdated(object thisObject, WindowsRuntimeObjectReference thisReference)
+        {
+            return _ThumbnailUpdated.GetOrAdd(
+                key: thisObject,
+                static (_, thisReference) => Unsafe.As<EventHandlerEventSource<IStorageItemInformation, object>>(AddThumbnailUpdated(thisReference, 12)),
+                thisReference);
+        }
+
+        /// <summary>
+        /// The table of event sources for the <see cref="IStorageItemInformation.PropertiesUpdated"/> event.
+        /// </summary>
+        private static ConditionalWeakTable<object, EventHandlerEventSource<IStorageItemInformation, object>> _PropertiesUpdated
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref propertiesUpdatedSources) ?? GetPropertiesUpdatedSources();
+        }
+
+        /// <summary>
+        /// Gets the the event source for the <see cref="IStorageItemInformation.PropertiesUpdated"/> event.
+        /// </summary>
+        /// <param name="thisObject">The <see cref="IStorageItemInformation"/> instance.</param>
+        /// <param name="thisReference">The <see cref="WindowsRuntimeObjectReference"/> instance.</param>
+        /// <returns>The event source for the <see cref="IStorageItemInformation.PropertiesUpdated"/> event.</returns>
+        public static EventHandlerEventSource<IStorageItemInformation, object> PropertiesUpdated(object thisObject, WindowsRuntimeObjectReference thisReference)
+        {
+            return _PropertiesUpdated.GetOrAdd(
+                key: thisObject,
+                static (_, thisReference) => Unsafe.As<EventHandlerEventSource<IStorageItemInformation, object>>(AddPropertiesUpdated(thisReference, 14)),
+                thisReference);
+        }
+
+        /// <summary>
+        /// Creates the table of event sources for the <see cref="IStorageItemInformation.PropertiesUpdated"/> event.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<IStorageItemInformation, object>> GetPropertiesUpdatedSources()
+        {
+            _ = Interlocked.CompareExchange(ref propertiesUpdatedSources, new ConditionalWeakTable<object, EventHandlerEventSource<IStorageItemInformation, object>>(), null);
+
+            return Volatile.Read(ref propertiesUpdatedSources);
+        }
+
+        /// <summary>
+        /// Creates the table of event sources for the <see cref="IStorageItemInformation.ThumbnailUpdated"/> event.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<IStorageItemInformation, object>> GetThumbnailUpdatedSources()
+        {
+            _ = Interlocked.CompareExchange(ref thumbnailUpdatedSources, new ConditionalWeakTable<object, EventHandlerEventSource<IStorageItemInformation, object>>(), null);
+
+            return Volatile.Read(ref thumbnailUpdatedSources);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.CompilerServices;
+using WindowsRuntime;
+using WindowsRuntime.Interop;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Storage.FileProperties
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.Storage.FileProperties.BasicProperties"/>.
+    /// </summary>
+    public static class BasicPropertiesMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.FileProperties.BasicProperties value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.Storage.FileProperties.BasicProperties ConvertToManaged(void* value)
+        {
+            return (global::Windows.Storage.FileProperties.BasicProperties)WindowsRuntimeObjectMarshaller.ConvertToManaged<BasicPropertiesComWrappersCallback>(value);
+        }
+    }
+}
+namespace ABI.Windows.Storage.FileProperties
+{
+    /// <summary>
+    /// <see cref="WindowsRuntimeComWrappersMarshallerAttribute"/> for <see cref="global::Windows.Storage.FileProperties.BasicProperties"/>.
+    /// </summary>
+    internal sealed class BasicPropertiesComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    /// <summary>
+    /// <see cref="IWindowsRuntimeObjectComWrappersCallback"/> for <see cref="global::Windows.Storage.FileProperties.BasicProperties"/>.
+    /// </summary>
+    internal sealed class BasicPropertiesComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

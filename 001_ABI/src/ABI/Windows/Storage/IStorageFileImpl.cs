@@ -1,0 +1,32 @@
+namespace ABI.Windows.Storage
+{
+    /// <summary>
+    /// Implementation type for <see cref="global::Windows.Storage.IStorageFile"/>.
+    /// </summary>
+    public static unsafe partial class IStorageFileImpl
+    {
+    internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
+        RandomAccessStreamOperationRef([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#CsWinRT>Windows-Storage-Streams-IRandomAccessStream>Marshaller, WinRT.Interop")] object _,
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> value);
+    internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
+        StreamTransactionOperationRef([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageStreamTransaction>Marshaller, WinRT.Interop")] object _,
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageStreamTransaction> value);
+    internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
+        StorageFileOperationRef([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _,
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
+    internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
+        StorageFileOperationRefReplace([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _,
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
+    internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
+        StorageFileOperationRefMove([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _,
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
+        /// <summary>
+        /// A pointer to the vtable for the implementation type.
+        /// </summary>
+        public static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using WindowsRuntime.Internal;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+namespace ABI.Windows.Storage.Provider
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("658D2F0E-63B7-4567-ACF9-51ABE301DDA5")]
+    internal interface IStorageProviderPropertyCapabilitiesCastable : global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities
+    {
+        bool global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities.IsPropertySupported(string propertyCanonicalName)
+        {
+            return IStorageProviderPropertyCapabilitiesMethods.IsPropertySupported(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities).TypeHandle), propertyCanonicalName);
+        }
+    }
+    public static class IStorageProviderPropertyCapabilitiesMarshaller
+    {
+        public static unsafe global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities ConvertToManaged(void* value)
+        {
+            return (global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+    public static partial class IStorageProviderPropertyCapabilitiesImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_IsPropertySupported_0(void* thisPtr, void* propertyCanonicalName, bool* isSupported)
+        {
+            bool __isSupported = default;
+            *isSupported = default;
+            try
+            {
+                __isSupported = ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderPropertyCapabilities>((ComInterfaceDispatch*)thisPtr).IsPropertySupported(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(propertyCanonicalName));
+                *isSupported = __isSupported;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,101 @@
+#pragma warning disable 169 // warning CS0169: The field '...' is never used
+#pragma warning disable 649 // warning CS0649: Field '...' is never assigned to and will always have its default value null
+
+#pragma warning disable CS9216
+
+namespace ABI.Windows.Storage.Provider
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Reflection;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.Versioning;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    public static partial class IStorageProviderItemPropertySourceImpl
+    {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateMarshaler")]
+        internal static extern WindowsRuntimeObjectReferenceValue ConvertItemPropertiesToUnmanaged(
+            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Storage-Provider-StorageProviderItemProperty>Marshaller, WinRT.Interop")] object _,
+            global::System.Collections.Generic.IEnumerable<global::Windows.Storage.Provider.StorageProviderItemProperty> value);
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+    }
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("8F6F9C3E-F632-4A9B-8D99-D2D7A11DF56A")]
+    internal interface IStorageProviderItemPropertySourceCastable : global::Windows.Storage.Provider.IStorageProviderItemPropertySource
+    {
+        global::System.Collections.Generic.IEnumerable<global::Windows.Storage.Provider.StorageProviderItemProperty> global::Windows.Storage.Provider.IStorageProviderItemPropertySource.GetItemProperties(string itemPath)
+            => IStorageProviderItemPropertySourceMethods.GetItemProperties(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.Storage.Provider.IStorageProviderItemPropertySource).TypeHandle), itemPath);
+    }
+}
+namespace ABI.Windows.Storage.Provider
+{
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    public static class IStorageProviderItemPropertySourceMarshaller
+    {
+        public static unsafe global::Windows.Storage.Provider.IStorageProviderItemPropertySource? ConvertToManaged(void* value)
+        {
+            return (global::Windows.Storage.Provider.IStorageProviderItemPropertySource?)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+}
+namespace ABI.Windows.Storage.Provider
+{
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Threading;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+
+    public static class IStorageProviderKnownFolderSyncInfoSourceMethods
+    {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>> knownFolderSyncInfoChangedTable;
+
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Provider-IStorageProviderKnownFolderSyncInfoSource|object>, WinRT.Interop")]
+        internal static extern object GetEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>> _KnownFolderSyncInfoChanged
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => global::System.Threading.Volatile.Read(ref knownFolderSyncInfoChangedTable) ?? CreateKnownFolderSyncInfoTable();
+        }
+
+        public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object> KnownFolderSyncInfoChanged(object thisObject, WindowsRuntimeObjectReference thisReference)
+        {
+            return _KnownFolderSyncInfoChanged.GetOrAdd(
+                thisObject,
+                static (_, objectReference) => Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>(GetEventHandlerEventSource(objectReference, 7)),
+                thisReference);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>> CreateKnownFolderSyncInfoTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref knownFolderSyncInfoChangedTable, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>(), null);
+
+            return global::System.Threading.Volatile.Read(ref knownFolderSyncInfoChangedTable);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+#pragma warning disable
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.CompilerServices;
+using WindowsRuntime.InteropServices;
+using Windows.Storage.Search;
+
+namespace ABI.Windows.Storage.Search
+{
+    /// <summary>
+    /// Vtable for boxed <see cref="global::Windows.Storage.Search.DateStackOption"/> values.
+    /// </summary>
+    internal static unsafe partial class DateStackOptionVtable
+    {
+        /// <summary>
+        /// Gets the vtable for the <see cref="global::Windows.Storage.Search.DateStackOption"/> marshaller.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        /// <summary>
+        /// Gets the boxed <see cref="global::Windows.Storage.Search.DateStackOption"/> value as its underlying integer.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.Storage.Search.DateStackOption managedValue = (global::Windows.Storage.Search.DateStackOption)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)managedValue;
+                return WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(exception);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,22 @@
+namespace ABI.Windows.Storage.Streams
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::Windows.Foundation;
+    
+    public static partial class IRandomAccessStreamReferenceImpl
+    {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        internal static extern WindowsRuntimeObjectReferenceValue ConvertStreamOperationToUnmanaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-Streams-IRandomAccessStreamWithContentType>Marshaller, WinRT.Interop")] object _, IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType> value);
+    
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value 'yyy'
+
+namespace ABI.Windows.System.Diagnostics
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::Windows.System.Diagnostics;
+}
+namespace Windows.System.Diagnostics
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.System.Diagnostics.SystemMemoryUsageReport")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 262144)]
+    [global::ABI.Windows.System.Diagnostics.SystemMemoryUsageReportMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.System.Diagnostics.ISystemMemoryUsageReport))]
+    public sealed class SystemMemoryUsageReport : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_ISystemMemoryUsageReport => NativeObjectReference;
+        internal SystemMemoryUsageReport(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        public ulong AvailableSizeInBytes
+        {
+            get => global::ABI.Windows.System.Diagnostics.ISystemMemoryUsageReportMethods.AvailableSizeInBytes(_objRef_Windows_System_Diagnostics_ISystemMemoryUsageReport);
+        }
+        public ulong CommittedSizeInBytes
+        {
+            get => global::ABI.Windows.System.Diagnostics.ISystemMemoryUsageReportMethods.CommittedSizeInBytes(_objRef_Windows_System_Diagnostics_ISystemMemoryUsageReport);
+        }
+        public ulong TotalPhysicalSizeInBytes
+        {
+            get => global::ABI.Windows.System.Diagnostics.ISystemMemoryUsageReportMethods.TotalPhysicalSizeInBytes(_objRef_Windows_System_Diagnostics_ISystemMemoryUsageReport);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Runtime.CompilerServices;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.System
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.System.LaunchQuerySupportType"/>.
+    /// </summary>
+    public static unsafe class LaunchQuerySupportTypeMarshaller
+    {
+        /// <summary>
+        /// Unboxes a native <c>IReference&lt;Windows.System.LaunchQuerySupportType&gt;</c>.
+        /// </summary>
+        /// <param name="value">A reference to the boxed value.</param>
+        /// <returns>The unboxed <see cref="global::Windows.System.LaunchQuerySupportType"/> value, or <see langword="null"/>.</returns>
+        public static global::Windows.System.LaunchQuerySupportType? UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.LaunchQuerySupportType>(value);
+        }
+    }
+
+    /// <summary>
+    /// The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute"/> for <see cref="global::Windows.System.LaunchQuerySupportType"/>.
+    /// </summary>
+    internal sealed class LaunchQuerySupportTypeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in LaunchQuerySupportTypeInterfaceEntries.Entries);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using global::System;
+using global::System.Diagnostics;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Dynamic;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Runtime.Versioning;
+using global::Windows.Foundation.Metadata;
+using global::Windows.System.Power;
+using global::Windows.System.Power.Thermal;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.System.Power.Thermal;
+
+#pragma warning disable
+
+public static unsafe class PowerThermalChannelDataConsumerMarshaller
+{
+	public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer value) => value is null ? default : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+
+	public static global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer ConvertToManaged(void* value) => (global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.Power.Thermal.PowerThermalChannelDataConsumerCallback>(value);
+}
+
+internal sealed class PowerThermalChannelDataConsumerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed class PowerThermalChannelDataConsumerCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

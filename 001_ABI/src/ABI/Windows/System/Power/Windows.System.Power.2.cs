@@ -1,0 +1,159 @@
+namespace ABI.Windows.System.Power
+{
+    using global::System;
+    using global::System.Runtime;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.Versioning;
+    using global::System.Threading;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    internal static class IBackgroundEnergyManagerStaticsMethods
+    {
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> recentEnergyUsageIncreasedTable;
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> recentEnergyUsageReturnedToLowTable;
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _RecentEnergyUsageIncreased { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref recentEnergyUsageIncreasedTable) ?? ensureIncreasedTable(); }
+        public static EventHandlerEventSource<object> RecentEnergyUsageIncreased(object thisObject, WindowsRuntimeObjectReference thisReference) => _RecentEnergyUsageIncreased.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getIncreasedEventSource(b, 14)), thisReference);
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _RecentEnergyUsageReturnedToLow { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref recentEnergyUsageReturnedToLowTable) ?? ensureReturnedToLowTable(); }
+        public static EventHandlerEventSource<object> RecentEnergyUsageReturnedToLow(object thisObject, WindowsRuntimeObjectReference thisReference) => _RecentEnergyUsageReturnedToLow.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getReturnedToLowEventSource(b, 16)), thisReference);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensureIncreasedTable()
+        {
+            Interlocked.CompareExchange(ref recentEnergyUsageIncreasedTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref recentEnergyUsageIncreasedTable);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensureReturnedToLowTable()
+        {
+            Interlocked.CompareExchange(ref recentEnergyUsageReturnedToLowTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref recentEnergyUsageReturnedToLowTable);
+        }
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RecentEnergyUsageIncreased_3")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getIncreasedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RecentEnergyUsageReturnedToLow_4")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getReturnedToLowEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+    }
+
+    internal static class IForegroundEnergyManagerStaticsMethods
+    {
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> recentEnergyUsageIncreasedTable;
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> recentEnergyUsageReturnedToLowTable;
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _RecentEnergyUsageIncreased { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref recentEnergyUsageIncreasedTable) ?? ensureIncreasedTable(); }
+        public static EventHandlerEventSource<object> RecentEnergyUsageIncreased(object thisObject, WindowsRuntimeObjectReference thisReference) => _RecentEnergyUsageIncreased.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getIncreasedEventSource(b, 12)), thisReference);
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _RecentEnergyUsageReturnedToLow { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref recentEnergyUsageReturnedToLowTable) ?? ensureReturnedToLowTable(); }
+        public static EventHandlerEventSource<object> RecentEnergyUsageReturnedToLow(object thisObject, WindowsRuntimeObjectReference thisReference) => _RecentEnergyUsageReturnedToLow.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getReturnedToLowEventSource(b, 14)), thisReference);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensureIncreasedTable()
+        {
+            Interlocked.CompareExchange(ref recentEnergyUsageIncreasedTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref recentEnergyUsageIncreasedTable);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensureReturnedToLowTable()
+        {
+            Interlocked.CompareExchange(ref recentEnergyUsageReturnedToLowTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref recentEnergyUsageReturnedToLowTable);
+        }
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RecentEnergyUsageIncreased_3")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getIncreasedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RecentEnergyUsageReturnedToLow_4")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getReturnedToLowEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+    }
+
+    internal static class IPowerManagerStaticsMethods
+    {
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> batteryStatusChangedTable;
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> energySaverStatusChangedTable;
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> powerSupplyStatusChangedTable;
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> remainingChargePercentChangedTable;
+        private static ConditionalWeakTable<object, EventHandlerEventSource<object>> remainingDischargeTimeChangedTable;
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _BatteryStatusChanged { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref batteryStatusChangedTable) ?? ensureBatteryStatusTable(); }
+        public static EventHandlerEventSource<object> BatteryStatusChanged(object thisObject, WindowsRuntimeObjectReference thisReference) => _BatteryStatusChanged.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getBatteryStatusSource(b, 10)), thisReference);
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _EnergySaverStatusChanged { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref energySaverStatusChangedTable) ?? ensureEnergySaverStatusTable(); }
+        public static EventHandlerEventSource<object> EnergySaverStatusChanged(object thisObject, WindowsRuntimeObjectReference thisReference) => _EnergySaverStatusChanged.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getEnergySaverStatusSource(b, 7)), thisReference);
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _PowerSupplyStatusChanged { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref powerSupplyStatusChangedTable) ?? ensurePowerSupplyStatusTable(); }
+        public static EventHandlerEventSource<object> PowerSupplyStatusChanged(object thisObject, WindowsRuntimeObjectReference thisReference) => _PowerSupplyStatusChanged.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getPowerSupplyStatusSource(b, 13)), thisReference);
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _RemainingChargePercentChanged { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref remainingChargePercentChangedTable) ?? ensureRemainingChargePercentTable(); }
+        public static EventHandlerEventSource<object> RemainingChargePercentChanged(object thisObject, WindowsRuntimeObjectReference thisReference) => _RemainingChargePercentChanged.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getRemainingChargePercentSource(b, 16)), thisReference);
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _RemainingDischargeTimeChanged { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => global::System.Threading.Volatile.Read(ref remainingDischargeTimeChangedTable) ?? ensureRemainingDischargeTimeTable(); }
+        public static EventHandlerEventSource<object> RemainingDischargeTimeChanged(object thisObject, WindowsRuntimeObjectReference thisReference) => _RemainingDischargeTimeChanged.GetOrAdd(thisObject, static (_, b) => Unsafe.As<EventHandlerEventSource<object>>(getRemainingDischargeTimeSource(b, 19)), thisReference);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensureBatteryStatusTable()
+        {
+            Interlocked.CompareExchange(ref batteryStatusChangedTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref batteryStatusChangedTable);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensureEnergySaverStatusTable()
+        {
+            Interlocked.CompareExchange(ref energySaverStatusChangedTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref energySaverStatusChangedTable);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensurePowerSupplyStatusTable()
+        {
+            Interlocked.CompareExchange(ref powerSupplyStatusChangedTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref powerSupplyStatusChangedTable);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensureRemainingChargePercentTable()
+        {
+            Interlocked.CompareExchange(ref remainingChargePercentChangedTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref remainingChargePercentChangedTable);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, EventHandlerEventSource<object>> ensureRemainingDischargeTimeTable()
+        {
+            Interlocked.CompareExchange(ref remainingDischargeTimeChangedTable, new(), null);
+            return global::System.Threading.Volatile.Read(ref remainingDischargeTimeChangedTable);
+        }
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_BatteryStatusChanged_0")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getBatteryStatusSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_EnergySaverStatusChanged_1")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getEnergySaverStatusSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_PowerSupplyStatusChanged_2")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getPowerSupplyStatusSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RemainingChargePercentChanged_3")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getRemainingChargePercentSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RemainingDischargeTimeChanged_4")]
+        [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        internal static extern object getRemainingDischargeTimeSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+    }
+
+    public static class PowerSupplyStatusMarshaller
+    {
+        public static unsafe global::Windows.System.Power.PowerSupplyStatus? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.Power.PowerSupplyStatus>(value);
+    }
+}

@@ -1,0 +1,8 @@
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.System.RemoteSystems;
+
+/// <summary>
+/// Callback used to create managed <see cref="global::Windows.System.RemoteSystems.RemoteSystem"/> objects for native references.
+/// </summary>
+internal sealed class RemoteSystemCallback : IWindowsRuntimeObjectComWrappersCallback;

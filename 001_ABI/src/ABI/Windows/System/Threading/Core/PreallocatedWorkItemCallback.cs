@@ -1,0 +1,8 @@
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.System.Threading.Core;
+
+/// <summary>
+/// Callback used to create managed <see cref="global::Windows.System.Threading.Core.PreallocatedWorkItem"/> objects for native references.
+/// </summary>
+internal sealed class PreallocatedWorkItemCallback : IWindowsRuntimeObjectComWrappersCallback;

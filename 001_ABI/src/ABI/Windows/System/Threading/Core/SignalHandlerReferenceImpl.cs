@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+#pragma warning disable CS0169
+
+namespace ABI.Windows.System.Threading.Core;
+
+/// <summary>
+/// The implementation of the <c>IReference&lt;SignalHandler&gt;</c> COM interface used when boxing a <see cref="global::Windows.System.Threading.Core.SignalHandler"/>.
+/// </summary>
+internal static unsafe partial class SignalHandlerReferenceImpl
+{
+    /// <summary>
+    /// Gets the vtable for the <c>IReference&lt;SignalHandler&gt;</c> interface impl.
+    /// </summary>
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    /// <summary>
+    /// The <see cref="SignalHandlerReferenceImpl"/> implementation of the <c>get_Value</c> method.
+    /// </summary>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return global::WindowsRuntime.ABI.System.Errors.E_POINTER;
+        }
+
+        try
+        {
+            *(void**)result = SignalHandlerMarshaller.ConvertToUnmanaged((global::Windows.System.Threading.Core.SignalHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+
+            return global::WindowsRuntime.ABI.System.Errors.S_OK;
+        }
+        catch (global::System.Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

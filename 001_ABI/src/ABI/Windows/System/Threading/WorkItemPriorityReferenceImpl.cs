@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.System.Threading;
+
+/// <summary>
+/// The implementation of the <c>IReference&lt;WorkItemPriority&gt;</c> COM interface used for marshalling a value through a 'ComWrappers' instance, or when boxing.
+/// </summary>
+internal static unsafe partial class WorkItemPriorityReferenceImpl
+{
+    /// <summary>
+    /// Gets the vtable for the <c>IReference&lt;WorkItemPriority&gt;</c> interface impl.
+    /// </summary>
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    /// <summary>
+    /// The <see cref="WorkItemPriorityReferenceImpl"/> implementation of the <c>get_Value</c> method.
+    /// </summary>
+    /// <param name="thisPtr">The 'this' pointer for the 'IWorkItemPriorityReference' instance.</param>
+    /// <param name="result">The resulting <see cref="global::Windows.System.Threading.WorkItemPriority"/> value from the property.</param>
+    /// <returns>The <c>HRESULT</c> for the operation.</returns>
+    /// <see href="https://learn.microsoft.com/uwp/api/windows.foundation.ireference`1"/>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return global::WindowsRuntime.ABI.System.Errors.E_POINTER;
+        }
+
+        try
+        {
+            global::Windows.System.Threading.WorkItemPriority value = (global::Windows.System.Threading.WorkItemPriority)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+            *(int*)result = (int)value;
+
+            return global::WindowsRuntime.ABI.System.Errors.S_OK;
+        }
+        catch (global::System.Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using ABI.Windows.UI.ApplicationSettings;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.Marshalling;
+using WindowsRuntime.InteropServices;
+
+#pragma warning disable CS0169, CS0649
+
+namespace ABI.Windows.UI.ApplicationSettings
+{
+    internal static unsafe class ISettingsPaneCommandsRequestMethods
+    {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ApplicationCommands")]
+        internal static extern IList<global::Windows.UI.ApplicationSettings.SettingsCommand> GetRequestedCommands(
+            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-SettingsCommand>Marshaller, WinRT.Interop")] object _,
+            void* value);
+    }
+}
+
+namespace ABI.Windows.UI.ApplicationSettings
+{
+    internal static unsafe class IAccountsSettingsPaneCommandsRequestedEventArgsMethods
+    {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ApplicationCommands")]
+        internal static extern IList<global::Windows.UI.ApplicationSettings.SettingsCommand> GetSettingsCommands(
+            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-SettingsCommand>Marshaller, WinRT.Interop")] object _,
+            void* value);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "PasswordCommands")]
+        internal static extern IList<global::Windows.UI.ApplicationSettings.CredentialCommand> GetCredentialCommands(
+            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-CredentialCommand>Marshaller, WinRT.Interop")] object _,
+            void* value);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "WebAccountCommands")]
+        internal static extern IList<global::Windows.UI.ApplicationSettings.WebAccountCommand> GetWebAccountCommands(
+            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-WebAccountCommand>Marshaller, WinRT.Interop")] object _,
+            void* value);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "WebAccountProviderCommands")]
+        internal static extern IList<global::Windows.UI.ApplicationSettings.WebAccountProviderCommand> GetWebAccountProviderCommands(
+            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-WebAccountProviderCommand>Marshaller, WinRT.Interop")] object _,
+            void* value);
+    }
+}

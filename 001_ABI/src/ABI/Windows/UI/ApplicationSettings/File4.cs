@@ -1,0 +1,110 @@
+namespace ABI.Windows.UI.ApplicationSettings
+{
+    public static class WebAccountCommandInvokedHandlerMarshaller
+    {
+        public static unsafe global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandlerComWrappersCallback>(value);
+        }
+    }
+
+    internal abstract class WebAccountCommandInvokedHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal sealed class WebAccountCommandInvokedHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandlerInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class WebAccountCommandInvokedHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+        }
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* command, void* args)
+        {
+            try
+            {
+                global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke(global::ABI.Windows.UI.ApplicationSettings.WebAccountCommandMarshaller.ConvertToManaged(command), global::ABI.Windows.UI.ApplicationSettings.WebAccountInvokedArgsMarshaller.ConvertToManaged(args));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    internal static partial class WebAccountCommandInvokedHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandlerReferenceImpl.Vftbl);
+        }
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003); // E_POINTER
+            }
+            try
+            {
+                *(void**)result = global::ABI.Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandlerMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public sealed class WebAccountCommandInvokedHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler>
+    {
+        public WebAccountCommandInvokedHandlerEventSource(
+            global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
+            int index) : base(nativeObjectReference, index)
+        {
+        }
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler value)
+        {
+            return global::ABI.Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+        protected override unsafe global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
+            {
+            }
+            protected override global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler GetEventInvoke()
+            {
+                return (global::Windows.UI.ApplicationSettings.WebAccountCommand command, global::Windows.UI.ApplicationSettings.WebAccountInvokedArgs args) =>
+                {
+                    TargetDelegate.Invoke(command, args);
+                };
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.UI.Composition;
+
+internal sealed class CompositionObjectCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

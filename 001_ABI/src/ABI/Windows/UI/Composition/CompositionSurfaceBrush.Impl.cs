@@ -1,0 +1,13 @@
+using ABI.WindowsRuntime.InteropServices;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation.Metadata;
+using Windows.UI.Composition;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using static ABI.WindowsRuntime.InteropServices.EventHandlerImplBase;
+#pragma warning disable
+namespace ABI.Windows.UI.Composition
+{
+}

@@ -1,0 +1,38 @@
+using ABI.WindowsRuntime.InteropServices;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation.Metadata;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+namespace ABI.Windows.UI.Composition
+{
+#if EMBED
+    internal
+#else
+    public
+#endif
+    static unsafe class CompositionVisualSurfaceMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Composition.CompositionVisualSurface value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+            }
+            return default;
+        }
+        public static global::Windows.UI.Composition.CompositionVisualSurface ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Composition.CompositionVisualSurface)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionVisualSurfaceComWrappersCallback>(value);
+        }
+    }
+    internal
+    sealed class CompositionVisualSurfaceComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal
+    sealed class CompositionVisualSurfaceComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

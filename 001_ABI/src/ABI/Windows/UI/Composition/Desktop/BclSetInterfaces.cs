@@ -1,0 +1,462 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+namespace ABI.Windows.UI.Composition.Desktop
+{
+#pragma warning disable
+    public static class DesktopWindowTargetMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Composition.Desktop.DesktopWindowTarget value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.Composition.Desktop.DesktopWindowTarget ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Composition.Desktop.DesktopWindowTarget)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<DesktopWindowTargetComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class DesktopWindowTargetComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class DesktopWindowTargetComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.UI.Composition.Core
+{
+#pragma warning disable
+    public static class CompositorControllerMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Composition.Core.CompositorController value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.Composition.Core.CompositorController ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Composition.Core.CompositorController)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositorControllerComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class CompositorControllerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CompositorControllerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.UI.ApplicationSettings
+{
+#pragma warning disable
+    public static class AccountsSettingsPaneMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.AccountsSettingsPane value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.ApplicationSettings.AccountsSettingsPane ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPane)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class AccountsSettingsPaneComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class AccountsSettingsPaneComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class AccountsSettingsPaneCommandsRequestedEventArgsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.AccountsSettingsPaneCommandsRequestedEventArgs value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.ApplicationSettings.AccountsSettingsPaneCommandsRequestedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPaneCommandsRequestedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneCommandsRequestedEventArgsComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class AccountsSettingsPaneCommandsRequestedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class AccountsSettingsPaneCommandsRequestedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class AccountsSettingsPaneEventDeferralMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.AccountsSettingsPaneEventDeferral value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.ApplicationSettings.AccountsSettingsPaneEventDeferral ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.AccountsSettingsPaneEventDeferral)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AccountsSettingsPaneEventDeferralComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class AccountsSettingsPaneEventDeferralComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class AccountsSettingsPaneEventDeferralComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class CredentialCommandMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.CredentialCommand value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.ApplicationSettings.CredentialCommand ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.CredentialCommand)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<CredentialCommandComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class CredentialCommandComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CredentialCommandComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class CredentialCommandCredentialDeletedHandlerMarshaller
+    {
+        public static unsafe global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler)(object)WindowsRuntimeDelegateMarshaller.ConvertToManaged<CredentialCommandCredentialDeletedHandlerComWrappersCallback>(value);
+        }
+    }
+
+    internal abstract class CredentialCommandCredentialDeletedHandlerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal sealed class CredentialCommandCredentialDeletedHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref CredentialCommandCredentialDeletedHandlerInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class CredentialCommandCredentialDeletedHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* command)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler>((ComInterfaceDispatch*)thisPtr).Invoke(global::ABI.Windows.UI.ApplicationSettings.CredentialCommandMarshaller.ConvertToManaged(command));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    internal static partial class CredentialCommandCredentialDeletedHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003U);
+            }
+
+            try
+            {
+                void* retval = global::ABI.Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                *(void**)result = retval;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public sealed class CredentialCommandCredentialDeletedHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler>
+    {
+        public CredentialCommandCredentialDeletedHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) :
+            base(nativeObjectReference, index)
+        {
+        }
+
+        unsafe protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler value)
+        {
+            return ABI.Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        unsafe protected override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+
+        sealed unsafe class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler>
+        {
+            public EventState(void* thisPtr, int index) :
+                base(thisPtr, index)
+            {
+            }
+
+            protected override global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler GetEventInvoke()
+            {
+                return new global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler((command) =>
+                {
+                    TargetDelegate(command);
+                });
+            }
+        }
+    }
+
+    public static class SettingsCommandMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.SettingsCommand value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.ApplicationSettings.SettingsCommand ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.SettingsCommand)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsCommandComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class SettingsCommandComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class SettingsCommandComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class SettingsEdgeLocationMarshaller
+    {
+        public static unsafe global::Windows.UI.ApplicationSettings.SettingsEdgeLocation? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.ApplicationSettings.SettingsEdgeLocation>(value);
+        }
+    }
+
+    internal sealed class SettingsEdgeLocationComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref SettingsEdgeLocationInterfaceEntries.Entries);
+        }
+    }
+
+    internal static partial class SettingsEdgeLocationReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003U);
+            }
+
+            try
+            {
+                *(int*)result = (int)(global::Windows.UI.ApplicationSettings.SettingsEdgeLocation)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static class SettingsPaneMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.SettingsPane value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.ApplicationSettings.SettingsPane ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.SettingsPane)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class SettingsPaneComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class SettingsPaneComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class SettingsPaneCommandsRequestMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequest value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequest ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequest)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneCommandsRequestComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class SettingsPaneCommandsRequestComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class SettingsPaneCommandsRequestComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class SettingsPaneCommandsRequestedEventArgsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequestedEventArgs value)
+        {
+            if (value is null)
+            {
+                return default;
+            }
+
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequestedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.ApplicationSettings.SettingsPaneCommandsRequestedEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<SettingsPaneCommandsRequestedEventArgsComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class SettingsPaneCommandsRequestedEventArgsProxyAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class SettingsPaneCommandsRequestedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class SupportedWebAccountActionsMarshaller
+    {
+        public static unsafe global::Windows.UI.ApplicationSettings.SupportedWebAccountActions? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.ApplicationSettings.SupportedWebAccountActions>(value);
+        }
+    }
+
+    internal sealed class SupportedWebAccountActionsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref SupportedWebAccountActionsInterfaceEntries.Entries);
+        }
+    }
+}
+#pragma warning restore

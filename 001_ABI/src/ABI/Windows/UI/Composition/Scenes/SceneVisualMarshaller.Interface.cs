@@ -1,0 +1,34 @@
+using System.Runtime.CompilerServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.UI.Composition.Scenes;
+
+#pragma warning disable
+
+namespace ABI.Windows.UI.Composition.Scenes;
+
+using global::Windows.UI.Composition.Scenes;
+
+using global::System;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Text.Json;
+using global::System.Text.Json.Serialization.Metadata;
+using global::System.Threading;
+using global::System.Threading.Tasks;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
+using global::Windows.Foundation.Collections;
+
+#pragma warning disable CS0618
+
+internal sealed class SceneVisualComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed class SceneVisualCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,44 @@
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.UI.Composition;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.UI.Composition.StepEasingFunction"/>.
+/// </summary>
+public static class StepEasingFunctionMarshaller
+{
+    /// <summary>
+    /// Converts a managed value to an unmanaged value.
+    /// </summary>
+    /// <param name="value">The managed value to convert.</param>
+    /// <returns>The unmanaged value.</returns>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Composition.StepEasingFunction value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged value to a managed value.
+    /// </summary>
+    /// <param name="value">The unmanaged value to convert.</param>
+    /// <returns>The managed value.</returns>
+    public static unsafe global::Windows.UI.Composition.StepEasingFunction? ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Composition.StepEasingFunction?)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StepEasingFunctionComWrappersCallback>(value);
+    }
+}
+
+internal sealed class StepEasingFunctionMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+[WindowsRuntimeClassName("Windows.UI.Composition.StepEasingFunction")]
+[StepEasingFunctionMarshallerAttribute]
+internal sealed class StepEasingFunctionComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

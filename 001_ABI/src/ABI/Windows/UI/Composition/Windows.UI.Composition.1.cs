@@ -1,0 +1,25 @@
+using System.Runtime.CompilerServices;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
+using WindowsRuntime;
+
+// Windows.UI.Composition.AnimationDelayBehavior
+
+namespace ABI.Windows.UI.Composition
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Composition.AnimationDelayBehavior" />.
+    /// </summary>
+    public static class AnimationDelayBehaviorMarshaller
+    {
+        /// <summary>
+        /// Get a <see cref="global::Windows.UI.Composition.AnimationDelayBehavior" /> value from a given <c>INPROC</c> reference.
+        /// </summary>
+        /// <param name="value">The specified <c>INPROC</c> reference to get a value from.</param>
+        /// <returns>The resulting <see cref="global::Windows.UI.Composition.AnimationDelayBehavior" /> value.</returns>
+        public static unsafe global::Windows.UI.Composition.AnimationDelayBehavior? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Composition.AnimationDelayBehavior>(value);
+        }
+    }
+}

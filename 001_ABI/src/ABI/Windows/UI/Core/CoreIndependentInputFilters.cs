@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.UI.Core;
+
+/// <summary>
+/// Provides ABI helpers for mapping between <see cref="global::Windows.UI.Core.CoreIndependentInputFilters"/> and the ABI type.
+/// </summary>
+public static class CoreIndependentInputFiltersMarshaller
+{
+    /// <summary>
+    /// Unboxes a <see cref="global::Windows.UI.Core.CoreIndependentInputFilters"/> value.
+    /// </summary>
+    /// <param name="value">A reference to the boxed value.</param>
+    /// <returns The unboxed <see cref="global::Windows.UI.Core.CoreIndependentInputFilters"/> value./>
+    public static unsafe global::Windows.UI.Core.CoreIndependentInputFilters? UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Core.CoreIndependentInputFilters>(value);
+    }
+}
+
+internal sealed class CoreIndependentInputFiltersComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in CoreIndependentInputFiltersInterfaceEntries.Entries);
+    }
+}
+
+internal static partial class CoreIndependentInputFiltersVtable
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003); // E_POINTER
+        }
+
+        try
+        {
+            global::Windows.UI.Core.CoreIndependentInputFilters value = (global::Windows.UI.Core.CoreIndependentInputFilters)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            *(global::Windows.UI.Core.CoreIndependentInputFilters*)result = (global::Windows.UI.Core.CoreIndependentInputFilters)(uint)value;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1591
+#pragma warning disable CS8305
+#nullable enable
+namespace ABI.Windows.UI.Core
+{
+    public static class CoreVirtualKeyStatesMarshaller
+    {
+        /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged{T}(void*)" />
+        public static unsafe global::Windows.UI.Core.CoreVirtualKeyStates? UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Core.CoreVirtualKeyStates>(value);
+    }
+    internal sealed class CoreVirtualKeyStatesComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value) => global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in CoreVirtualKeyStatesEntries.Entries);
+        }
+    }
+    internal static partial class CoreVirtualKeyStatesVtable
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.Core.CoreVirtualKeyStatesVtable.Vftbl);
+            
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+
+            if(result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+
+                global::Windows.UI.Core.CoreVirtualKeyStates __result = (global::Windows.UI.Core.CoreVirtualKeyStates)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)(uint)(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+#pragma warning restore CS0169
+#pragma warning restore CS0649
+#pragma warning restore CS1591
+#pragma warning restore CS8305

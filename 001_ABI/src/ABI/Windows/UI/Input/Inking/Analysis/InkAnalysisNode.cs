@@ -1,0 +1,34 @@
+namespace ABI.Windows.UI.Input.Inking.Analysis;
+
+/// <inheritdoc cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode"/>
+[global::WindowsRuntimeMetadata]
+[global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisNode")]
+public static class InkAnalysisNodeMarshaller
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeMarshaller.ConvertToUnmanaged"/>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode value)
+    {
+        if (value is not null)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeObjectMarshaller.ConvertToManaged"/>
+    public static unsafe global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InkAnalysisNodeComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// A type marshaller for <see cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode"/>.
+/// </summary>
+internal sealed class InkAnalysisNodeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+
+/// <summary>
+/// The <see cref="global::System.Runtime.InteropServices.ComWrappers"/> callback for marshalling <see cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisNode"/>.
+/// </summary>
+internal sealed class InkAnalysisNodeComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;

@@ -1,0 +1,34 @@
+namespace ABI.Windows.UI.Input.Inking.Analysis;
+
+/// <inheritdoc cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisRoot"/>
+[global::WindowsRuntimeMetadata]
+[global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisRoot")]
+public static class InkAnalysisRootMarshaller
+{
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeMarshaller.ConvertToUnmanaged"/>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Input.Inking.Analysis.InkAnalysisRoot value)
+    {
+        if (value is not null)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeObjectMarshaller.ConvertToManaged"/>
+    public static unsafe global::Windows.UI.Input.Inking.Analysis.InkAnalysisRoot ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Input.Inking.Analysis.InkAnalysisRoot)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InkAnalysisRootComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// A type marshaller for <see cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisRoot"/>.
+/// </summary>
+internal sealed class InkAnalysisRootComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+
+/// <summary>
+/// The <see cref="global::System.Runtime.InteropServices.ComWrappers"/> callback for marshalling <see cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisRoot"/>.
+/// </summary>
+internal sealed class InkAnalysisRootComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;

@@ -1,0 +1,120 @@
+using Windows.Foundation;
+using System.Collections.Generic;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.UI.Input.Inking.Analysis;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+#pragma warning disable
+
+namespace ABI.Windows.UI.Input.Inking.Analysis;
+
+[DynamicInterfaceCastableImplementation]
+[Guid("30831F05-5F64-4A2C-BA37-4F4887879574")]
+internal interface InkAnalysisNodeInterop : global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode
+{
+    IReadOnlyList<uint> global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode.GetStrokeIds() => IInkAnalysisNodeMethods.GetStrokeIds(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).TypeHandle));
+    Rect global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode.BoundingRect => IInkAnalysisNodeMethods.BoundingRect(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).TypeHandle));
+    IReadOnlyList<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode> global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode.Children => IInkAnalysisNodeMethods.Children(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).TypeHandle));
+    uint global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode.Id => IInkAnalysisNodeMethods.Id(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).TypeHandle));
+    InkAnalysisNodeKind global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode.Kind => IInkAnalysisNodeMethods.Kind(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).TypeHandle));
+    global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode.Parent => IInkAnalysisNodeMethods.Parent(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).TypeHandle));
+    IReadOnlyList<Point> global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode.RotatedBoundingRect => IInkAnalysisNodeMethods.RotatedBoundingRect(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).TypeHandle));
+}
+
+public static class IInkAnalysisNodeMarshaller
+{
+    public static unsafe global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}
+
+public static unsafe partial class IInkAnalysisNodeImpl
+{
+    public static nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    private static int Do_Abi_get_Id_0(void* thisPtr, uint* value)
+    {
+        uint __value = default;
+        *value = default;
+        try
+        {
+            __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Id;
+
+            *value = __value;
+
+            return 0;
+        }
+        catch (global::System.Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    private static int Do_Abi_get_Kind_1(void* thisPtr, InkAnalysisNodeKind* value)
+    {
+        InkAnalysisNodeKind __value = default;
+        *(int*)value = default;
+        try
+        {
+            __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Kind;
+
+            *(int*)value = (int)__value;
+
+            return 0;
+        }
+        catch (global::System.Exception e)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+    internal static extern WindowsRuntimeObjectReferenceValue CreateUIntListObjectReference([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<uint>Marshaller, WinRT.Interop")] object _, IReadOnlyList<uint> value);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+    internal static extern WindowsRuntimeObjectReferenceValue CreateInkAnalysisNodeListObjectReference([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-Input-Inking-Analysis-IInkAnalysisNode>Marshaller, WinRT.Interop")] object _, IReadOnlyList<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode> value);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+    internal static extern WindowsRuntimeObjectReferenceValue CreatePointListObjectReference([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#CsWinRT>Windows-Foundation-Point>Marshaller, WinRT.Interop")] object _, IReadOnlyList<Point> value);
+}
+
+[DynamicInterfaceCastableImplementation]
+[Guid("29138686-1963-49D8-9589-E14384C769E3")]
+internal interface InkAnalyzerFactoryInterop : global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory
+{
+    InkAnalyzer global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory.CreateAnalyzer() => IInkAnalyzerFactoryMethods.CreateAnalyzer(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory).TypeHandle));
+}
+
+public static class IInkAnalyzerFactoryMarshaller
+{
+    public static unsafe global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}
+
+public static unsafe partial class IInkAnalyzerFactoryImpl
+{
+    public static nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+}
+
+public static class InkAnalysisDrawingKindMarshaller
+{
+    public static unsafe InkAnalysisDrawingKind? UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<InkAnalysisDrawingKind>(value);
+    }
+}

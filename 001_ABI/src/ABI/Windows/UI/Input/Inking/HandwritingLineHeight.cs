@@ -1,0 +1,432 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.UI.Input.Inking;
+using ABI.Windows.UI.Input.Inking;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    /// <summary>
+    /// Marshaller for <see cref="Windows.UI.Input.Inking.HandwritingLineHeight?"/>.
+    /// </summary>
+    public static class HandwritingLineHeightMarshaller
+    {
+        /// <summary>
+        /// Converts an unmanaged value to a boxed managed value.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        public static unsafe global::Windows.UI.Input.Inking.HandwritingLineHeight? UnboxToManaged(void* value)
+            => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Input.Inking.HandwritingLineHeight>(value);
+    }
+
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Input.Inking.HandwritingLineHeight?"/>.
+    /// </summary>
+    internal sealed class HandwritingLineHeightComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref HandwritingLineHeightInterfaces.Entries);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    internal static partial class HandwritingLineHeightVtable // IReference`1_Windows_UI_Input_Inking_HandwritingLineHeight
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result is null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            global::Windows.UI.Input.Inking.HandwritingLineHeight __result = default;
+
+            try
+            {
+                __result = (global::Windows.UI.Input.Inking.HandwritingLineHeight)(object)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__result;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.InteropServices;
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("29E5D51C-C98F-405D-9F3B-E53E31068D4D")]
+    internal interface IInkPointFactoryDynamic : global::Windows.UI.Input.Inking.IInkPointFactory
+    {
+        global::Windows.UI.Input.Inking.InkPoint global::Windows.UI.Input.Inking.IInkPointFactory.CreateInkPoint(global::Windows.Foundation.Point position, float pressure)
+        {
+            var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+            var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPointFactory).TypeHandle;
+            return IInkPointFactoryMethods.CreateInkPoint(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle), position, pressure);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Input.Inking.IInkPointFactory"/>.
+    /// </summary>
+    public static class IInkPointFactoryMarshaller
+    {
+        /// <summary>
+        /// Converts an unmanaged value to a managed object.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        public static unsafe global::Windows.UI.Input.Inking.IInkPointFactory ConvertToManaged(void* value)
+            => (global::Windows.UI.Input.Inking.IInkPointFactory)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IInkPointFactoryImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.InteropServices;
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("34361BEB-9001-4A4B-A690-69DBAF63E501")]
+    internal interface IInkPresenterRulerFactoryDynamic : global::Windows.UI.Input.Inking.IInkPresenterRulerFactory
+    {
+        global::Windows.UI.Input.Inking.InkPresenterRuler global::Windows.UI.Input.Inking.IInkPresenterRulerFactory.Create(global::Windows.UI.Input.Inking.InkPresenter inkPresenter)
+        {
+            var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+            var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterRulerFactory).TypeHandle;
+            return IInkPresenterRulerFactoryMethods.Create(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle), inkPresenter);
+        }
+    }
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Input.Inking.IInkPresenterRulerFactory"/>.
+    /// </summary>
+    public static class IInkPresenterRulerFactoryMarshaller
+    {
+        /// <summary>
+        /// Converts an unmanaged value to a managed object.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        public static unsafe global::Windows.UI.Input.Inking.IInkPresenterRulerFactory ConvertToManaged(void* value)
+            => (global::Windows.UI.Input.Inking.IInkPresenterRulerFactory)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IInkPresenterRulerFactoryImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.InteropServices;
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("30D12D6D-3E06-4D02-B116-277FB5D8ADDC")]
+    internal interface IInkPresenterStencilDynamic : global::Windows.UI.Input.Inking.IInkPresenterStencil
+    {
+        global::Windows.UI.Color global::Windows.UI.Input.Inking.IInkPresenterStencil.BackgroundColor
+        {
+            get
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                return IInkPresenterStencilMethods.BackgroundColor(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle));
+            }
+            set
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                IInkPresenterStencilMethods.BackgroundColor(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle), value);
+            }
+        }
+        global::Windows.UI.Color global::Windows.UI.Input.Inking.IInkPresenterStencil.ForegroundColor
+        {
+            get
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                return IInkPresenterStencilMethods.ForegroundColor(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle));
+            }
+            set
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                IInkPresenterStencilMethods.ForegroundColor(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle), value);
+            }
+        }
+        bool global::Windows.UI.Input.Inking.IInkPresenterStencil.IsVisible
+        {
+            get
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                return IInkPresenterStencilMethods.IsVisible(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle));
+            }
+            set
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                IInkPresenterStencilMethods.IsVisible(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle), value);
+            }
+        }
+        global::Windows.UI.Input.Inking.InkPresenterStencilKind global::Windows.UI.Input.Inking.IInkPresenterStencil.Kind
+        {
+            get
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                return IInkPresenterStencilMethods.Kind(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle));
+            }
+        }
+        global::System.Numerics.Matrix3x2 global::Windows.UI.Input.Inking.IInkPresenterStencil.Transform
+        {
+            get
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                return IInkPresenterStencilMethods.Transform(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle));
+            }
+            set
+            {
+                var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+                var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkPresenterStencil).TypeHandle;
+                IInkPresenterStencilMethods.Transform(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle), value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Input.Inking.IInkPresenterStencil"/>.
+    /// </summary>
+    public static class IInkPresenterStencilMarshaller
+    {
+        /// <summary>
+        /// Converts an unmanaged value to a managed object.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        public static unsafe global::Windows.UI.Input.Inking.IInkPresenterStencil ConvertToManaged(void* value)
+            => (global::Windows.UI.Input.Inking.IInkPresenterStencil)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IInkPresenterStencilImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_put_BackgroundColor_4(void* thisPtr, global::Windows.UI.Color value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((ComInterfaceDispatch*)thisPtr).BackgroundColor = value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_put_ForegroundColor_6(void* thisPtr, global::Windows.UI.Color value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((ComInterfaceDispatch*)thisPtr).ForegroundColor = value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_put_IsVisible_2(void* thisPtr, bool value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((ComInterfaceDispatch*)thisPtr).IsVisible = value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_IsVisible_1(void* thisPtr, bool* value)
+        {
+            bool __retval = default;
+            *value = default;
+
+            try
+            {
+                __retval = ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((ComInterfaceDispatch*)thisPtr).IsVisible;
+                *value = __retval;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Kind_0(void* thisPtr, global::Windows.UI.Input.Inking.InkPresenterStencilKind* value)
+        {
+            global::Windows.UI.Input.Inking.InkPresenterStencilKind __retval = default;
+            *(int*)value = default;
+
+            try
+            {
+                __retval = ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((ComInterfaceDispatch*)thisPtr).Kind;
+                *(int*)value = (int)__retval;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_put_Transform_8(void* thisPtr, global::System.Numerics.Matrix3x2 value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((ComInterfaceDispatch*)thisPtr).Transform = value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.InteropServices;
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("A74D9A31-8047-4698-A912-F82A5085012F")]
+    internal interface IInkRecognizerContainerDynamic : global::Windows.UI.Input.Inking.IInkRecognizerContainer
+    {
+        void global::Windows.UI.Input.Inking.IInkRecognizerContainer.SetDefaultRecognizer(global::Windows.UI.Input.Inking.InkRecognizer recognizer)
+        {
+            var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+            var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkRecognizerContainer).TypeHandle;
+            IInkRecognizerContainerMethods.SetDefaultRecognizer(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle), recognizer);
+        }
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkRecognitionResult>> global::Windows.UI.Input.Inking.IInkRecognizerContainer.RecognizeAsync(global::Windows.UI.Input.Inking.InkStrokeContainer strokeCollection, global::Windows.UI.Input.Inking.InkRecognitionTarget recognitionTarget)
+        {
+            var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+            var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkRecognizerContainer).TypeHandle;
+            return IInkRecognizerContainerMethods.RecognizeAsync(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle), strokeCollection, recognitionTarget);
+        }
+        global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkRecognizer> global::Windows.UI.Input.Inking.IInkRecognizerContainer.GetRecognizers()
+        {
+            var _thisIWinRTObject = (global::WindowsRuntime.WindowsRuntimeObject)this;
+            var _winrtTypeHandle = typeof(global::Windows.UI.Input.Inking.IInkRecognizerContainer).TypeHandle;
+            return IInkRecognizerContainerMethods.GetRecognizers(_thisIWinRTObject.GetObjectReferenceForInterface(_winrtTypeHandle));
+        }
+    }
+
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Input.Inking.IInkRecognizerContainer"/>.
+    /// </summary>
+    public static class IInkRecognizerContainerMarshaller
+    {
+        /// <summary>
+        /// Converts an unmanaged value to a managed object.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        public static unsafe global::Windows.UI.Input.Inking.IInkRecognizerContainer ConvertToManaged(void* value)
+            => (global::Windows.UI.Input.Inking.IInkRecognizerContainer)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IInkRecognizerContainerImpl
+    {
+        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        internal static extern WindowsRuntimeObjectReferenceValue ConvertRecognizerListToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-Input-Inking-InkRecognizer>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkRecognizer> value);
+
+        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        internal static extern WindowsRuntimeObjectReferenceValue ConvertRecognitionOperationToUnmanaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-UI-Input-Inking-InkRecognitionResult>>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.InkRecognitionResult>> value);
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_SetDefaultRecognizer_0(void* thisPtr, void* recognizer)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkRecognizerContainer>((ComInterfaceDispatch*)thisPtr).SetDefaultRecognizer(global::ABI.Windows.UI.Input.Inking.InkRecognizerMarshaller.ConvertToManaged(recognizer));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

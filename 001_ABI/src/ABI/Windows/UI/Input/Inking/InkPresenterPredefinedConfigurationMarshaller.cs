@@ -1,0 +1,84 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using global::WindowsRuntime.InteropServices;
+
+#pragma warning disable CS0169
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Input.Inking.InkPresenterPredefinedConfiguration"/>.
+    /// </summary>
+    public static unsafe class InkPresenterPredefinedConfigurationMarshaller
+    {
+        /// <summary>
+        /// Unboxes a value to the projected type.
+        /// </summary>
+        /// <param name="value">A <c>IReference`1&lt;InkPresenterPredefinedConfiguration&gt;</c> object reference.</param>
+        /// <returns>The unboxed <see cref="global::Windows.UI.Input.Inking.InkPresenterPredefinedConfiguration?"/> value.</returns>
+        public static global::Windows.UI.Input.Inking.InkPresenterPredefinedConfiguration? UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Input.Inking.InkPresenterPredefinedConfiguration>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    internal static unsafe partial class InkPresenterPredefinedConfigurationVtable
+    {
+        /// <summary>
+        /// Gets the vtable for the IReference`1&lt;InkPresenterPredefinedConfiguration&gt; implementation.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        /// <summary>
+        /// Implements <c>get_Value</c>, writing the boxed value to <paramref name="result"/>.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+            }
+            try
+            {
+                global::Windows.UI.Input.Inking.InkPresenterPredefinedConfiguration valueResult = (global::Windows.UI.Input.Inking.InkPresenterPredefinedConfiguration)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(global::Windows.UI.Input.Inking.InkPresenterPredefinedConfiguration*)result = valueResult;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Input.Inking
+{
+    internal sealed unsafe class InkPresenterPredefinedConfigurationComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref InkPresenterPredefinedConfigurationInterfaceEntries.Entries);
+        }
+    }
+}

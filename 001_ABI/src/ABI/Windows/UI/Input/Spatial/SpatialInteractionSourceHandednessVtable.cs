@@ -1,0 +1,35 @@
+#pragma warning disable
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.UI.Input.Spatial;
+
+internal static unsafe partial class SpatialInteractionSourceHandednessVtable
+{
+    public static nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+        }
+
+        try
+        {
+            global::Windows.UI.Input.Spatial.SpatialInteractionSourceHandedness valueValue = (global::Windows.UI.Input.Spatial.SpatialInteractionSourceHandedness)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)valueValue;
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ABI.Windows.UI.Input;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+namespace ABI.Windows.UI.Input
+{
+    internal sealed unsafe class EdgeGestureEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class EdgeGestureEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    /// <summary>
+    /// Marshaller for <see cref = "global::Windows.UI.Input.EdgeGestureEventArgs" />.
+    /// </summary>
+    public static class EdgeGestureEventArgsMarshaller
+    {
+        /// <summary>
+        /// Converts a projected <c>Windows.UI.Input.EdgeGestureEventArgs</c> value to an unmanaged value.
+        /// </summary>
+        /// <param name="value">The managed value to convert.</param>
+        /// <returns>The unmanaged value.</returns>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Input.EdgeGestureEventArgs value)
+        {
+            return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        }
+
+        /// <summary>
+        /// Converts an unmanaged <c>Windows.UI.Input.EdgeGestureEventArgs</c> value to a projected <see cref = "global::Windows.UI.Input.EdgeGestureEventArgs" /> value.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        /// <returns>The managed value.</returns>
+        public static unsafe global::Windows.UI.Input.EdgeGestureEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Input.EdgeGestureEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<EdgeGestureEventArgsComWrappersCallback>(value);
+        }
+    }
+}

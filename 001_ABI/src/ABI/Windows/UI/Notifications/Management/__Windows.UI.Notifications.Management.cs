@@ -1,0 +1,60 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ABI.Windows.UI.Notifications.Management;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+namespace ABI.Windows.UI.Notifications.Management
+{
+    internal sealed class UserNotificationListenerAccessStatusCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+    internal static partial class UserNotificationListenerAccessStatusVftbl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public unsafe static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                *(int*)result = (int)(global::Windows.UI.Notifications.Management.UserNotificationListenerAccessStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+    public static class UserNotificationListenerAccessStatusMarshaller
+    {
+        public static unsafe global::System.Nullable<global::Windows.UI.Notifications.Management.UserNotificationListenerAccessStatus> UnboxToManaged(void* value)
+            => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Notifications.Management.UserNotificationListenerAccessStatus>(value);
+    }
+    /// <summary>
+    /// Custom native wrappers marshaller for <c>Windows.Foundation.IReference&lt;Windows.UI.Notifications.Management.UserNotificationListenerAccessStatus&gt;</c>.
+    /// </summary>
+    internal sealed unsafe class UserNotificationListenerAccessStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value) => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        /// <inheritdoc/>
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in UserNotificationListenerAccessStatusInterfaceEntries.Entries);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS8981
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.UI.Notifications
+{
+    internal static partial class NotificationKindsReferenceImpl
+    {
+        public unsafe static nint Vtable
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public unsafe static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.UI.Notifications.NotificationKinds value = (global::Windows.UI.Notifications.NotificationKinds)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)(uint)value;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS8981
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.UI.Notifications
+{
+    internal static partial class NotificationMirroringReferenceImpl
+    {
+        public unsafe static nint Vtable
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        public unsafe static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.UI.Notifications.NotificationMirroring value = (global::Windows.UI.Notifications.NotificationMirroring)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)value;
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.Notifications
+{
+    using global::Windows.UI.Notifications;
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using WinRT;
+    using NotificationMirroring = global::Windows.UI.Notifications.NotificationMirroring;
+    
+    public static class NotificationMirroringMarshaller
+    {
+        public unsafe static NotificationMirroring? UnboxToManaged(void* value)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<NotificationMirroring>(value);
+        }
+    }
+    
+    internal sealed class NotificationMirroringComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public unsafe override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref NotificationMirroringInterfaceEntries.Entries);
+        }
+    }
+}

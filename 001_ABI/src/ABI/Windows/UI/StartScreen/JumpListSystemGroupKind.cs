@@ -1,0 +1,70 @@
+namespace ABI.Windows.UI.StartScreen;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.UI.StartScreen.JumpListSystemGroupKind"/>.
+/// </summary>
+public static class JumpListSystemGroupKindMarshaller
+{
+    /// <summary>
+    /// Converts an ABI <see cref="JumpListSystemGroupKind"/> value to a boxed <see cref="JumpListSystemGroupKind"/> value.
+    /// </summary>
+    /// <param name="value">The ABI <see cref="JumpListSystemGroupKind"/> value.</param>
+    /// <returns>The boxed <see cref="JumpListSystemGroupKind"/>.</returns>
+    public static unsafe global::System.Nullable<global::Windows.UI.StartScreen.JumpListSystemGroupKind> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.StartScreen.JumpListSystemGroupKind>(value);
+    }
+}
+
+/// <summary>
+/// Marshaller attribute for <see cref="global::Windows.UI.StartScreen.JumpListSystemGroupKind"/>.
+/// </summary>
+internal sealed class JumpListSystemGroupKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+    /// <inheritdoc/>
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+    }
+
+    /// <inheritdoc/>
+    public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.StartScreen.JumpListSystemGroupKindEntries.Entries);
+    }
+}
+
+/// <inheritdoc cref="JumpListSystemGroupKindComWrappersMarshallerAttribute"/>
+internal static class JumpListSystemGroupKindVtable
+{
+    /// <summary>
+    /// Gets the address of the vtable.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.StartScreen.JumpListSystemGroupKindEntries.Vftbl);
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            *(int*)result = (int)(global::Windows.UI.StartScreen.JumpListSystemGroupKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

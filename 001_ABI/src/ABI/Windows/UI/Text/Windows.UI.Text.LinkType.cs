@@ -1,0 +1,18 @@
+namespace ABI.Windows.UI.Text
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Text.LinkType"/>.
+    /// </summary>
+    public static class LinkTypeMarshaller
+    {
+        /// <summary>
+        /// Converts an unmanaged value to a managed value.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        /// <returns>The managed value.</returns>
+        public static unsafe global::System.Nullable<global::Windows.UI.Text.LinkType> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Text.LinkType>(value);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value 'xxx'
+#pragma warning disable 8519 // Invalid 'init' in this position; it is only meaningful in a positional member declaration in a record
+
+#nullable enable
+
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.UI.UIAutomation.Core
+{
+    /// <inheritdoc cref="global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationStatus"/>
+    public static class AutomationRemoteOperationStatusMarshaller
+    {
+        /// <summary>
+        /// Converts the boxed representation of an unmanaged value to a managed value.
+        /// </summary>
+        /// <param name="value">The unmanaged value.</param>
+        /// <returns>The managed value.</returns>
+        public static unsafe global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationStatus? UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationStatus>(value);
+        }
+    }
+
+    /// <inheritdoc cref="global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationStatus"/>
+    internal sealed class AutomationRemoteOperationStatusComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.UIAutomation.Core.AutomationRemoteOperationStatusReferenceImpl.Entries);
+        }
+    }
+
+
+    /// <inheritdoc cref="global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationStatus"/>
+    internal static unsafe partial class AutomationRemoteOperationStatusVtable
+    {
+        /// <summary>
+        /// Gets a pointer to the vtable.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationStatus managedValue = (global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)managedValue;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

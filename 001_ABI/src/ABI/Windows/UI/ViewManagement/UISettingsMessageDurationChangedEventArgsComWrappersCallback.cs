@@ -1,0 +1,4 @@
+namespace ABI.Windows.UI.ViewManagement;
+internal sealed class UISettingsMessageDurationChangedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,389 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using System.Runtime.InteropServices.Marshalling;
+using System.Threading;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using global::System;
+using global::Windows.ApplicationModel.Activation;
+using global::Windows.UI.WebUI;
+#pragma warning disable CS0169, CS0649, CS1998, CA1416
+#nullable enable
+namespace ABI.Windows.UI.WebUI
+{
+    internal sealed class BackgroundActivatedEventHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public unsafe override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+        public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::BackgroundActivatedEventHandlerInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class BackgroundActivatedEventHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (IntPtr)Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* sender, void* eventArgs)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.WebUI.BackgroundActivatedEventHandler>((ComInterfaceDispatch*)thisPtr).Invoke(WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), global::ABI.Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgsMarshaller.ConvertToManaged(eventArgs));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    internal static partial class BackgroundActivatedEventHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (IntPtr)Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                WindowsRuntimeObjectReferenceValue __resultValue = global::ABI.Windows.UI.WebUI.BackgroundActivatedEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.WebUI.BackgroundActivatedEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr));
+                *(void**)result = __resultValue.DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public sealed class BackgroundActivatedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.WebUI.BackgroundActivatedEventHandler>
+    {
+        public BackgroundActivatedEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+        {
+        }
+        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.BackgroundActivatedEventHandler value)
+        {
+            return global::ABI.Windows.UI.WebUI.BackgroundActivatedEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+        protected unsafe override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.BackgroundActivatedEventHandler> CreateEventSourceState()
+        {
+            return new global::ABI.Windows.UI.WebUI.BackgroundActivatedEventHandlerEventSource.EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.BackgroundActivatedEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
+            {
+            }
+            protected override global::Windows.UI.WebUI.BackgroundActivatedEventHandler GetEventInvoke()
+            {
+                return new global::Windows.UI.WebUI.BackgroundActivatedEventHandler((object sender, global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs eventArgs) =>
+                {
+                    TargetDelegate.Invoke(sender, eventArgs);
+                });
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class EnteredBackgroundEventArgsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.EnteredBackgroundEventArgs value)
+        {
+            return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        }
+        public static unsafe global::Windows.UI.WebUI.EnteredBackgroundEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.EnteredBackgroundEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.WebUI.EnteredBackgroundEventArgsComWrappersCallback>(value);
+        }
+    }
+    internal sealed class EnteredBackgroundEventArgsComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class EnteredBackgroundEventArgsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class EnteredBackgroundEventHandlerMarshaller
+    {
+        public static unsafe global::Windows.UI.WebUI.EnteredBackgroundEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.EnteredBackgroundEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<ABI.Windows.UI.WebUI.EnteredBackgroundEventHandlerComWrappersCallback>(value);
+        }
+    }
+    internal abstract class EnteredBackgroundEventHandlerComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+    internal sealed class EnteredBackgroundEventHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public unsafe override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+        public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::EnteredBackgroundEventHandlerInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class EnteredBackgroundEventHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (IntPtr)Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* sender, void* e)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.WebUI.EnteredBackgroundEventHandler>((ComInterfaceDispatch*)thisPtr).Invoke(WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), global::ABI.Windows.ApplicationModel.IEnteredBackgroundEventArgsMarshaller.ConvertToManaged(e));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    internal static partial class EnteredBackgroundEventHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (IntPtr)Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                WindowsRuntimeObjectReferenceValue __resultValue = global::ABI.Windows.UI.WebUI.EnteredBackgroundEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.WebUI.EnteredBackgroundEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr));
+                *(void**)result = __resultValue.DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public sealed class EnteredBackgroundEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.WebUI.EnteredBackgroundEventHandler>
+    {
+        public EnteredBackgroundEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+        {
+        }
+        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.EnteredBackgroundEventHandler value)
+        {
+            return global::ABI.Windows.UI.WebUI.EnteredBackgroundEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+        protected unsafe override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.EnteredBackgroundEventHandler> CreateEventSourceState()
+        {
+            return new global::ABI.Windows.UI.WebUI.EnteredBackgroundEventHandlerEventSource.EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.EnteredBackgroundEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
+            {
+            }
+            protected override global::Windows.UI.WebUI.EnteredBackgroundEventHandler GetEventInvoke()
+            {
+                return new global::Windows.UI.WebUI.EnteredBackgroundEventHandler((object sender, global::Windows.ApplicationModel.IEnteredBackgroundEventArgs e) =>
+                {
+                    TargetDelegate.Invoke(sender, e);
+                });
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class HtmlPrintDocumentSourceMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.HtmlPrintDocumentSource value)
+        {
+            return value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        }
+        public static unsafe global::Windows.UI.WebUI.HtmlPrintDocumentSource ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.HtmlPrintDocumentSource)WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.WebUI.HtmlPrintDocumentSourceComWrappersCallback>(value);
+        }
+    }
+    internal sealed class HtmlPrintDocumentSourceComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class HtmlPrintDocumentSourceComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static partial class IActivatedEventArgsDeferralImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (IntPtr)Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    [DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("CA6D5F74-63C2-44A6-B97B-D9A03C20BC9B")]
+    internal interface IActivatedEventArgsDeferralInterface : global::Windows.UI.WebUI.IActivatedEventArgsDeferral
+    {
+        global::Windows.UI.WebUI.ActivatedOperation global::Windows.UI.WebUI.IActivatedEventArgsDeferral.ActivatedOperation
+        {
+            get
+            {
+                return global::ABI.Windows.UI.WebUI.IActivatedEventArgsDeferralMethods.ActivatedOperation(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).TypeHandle));
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class IActivatedEventArgsDeferralMarshaller
+    {
+        public static unsafe global::Windows.UI.WebUI.IActivatedEventArgsDeferral ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.IActivatedEventArgsDeferral)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+    internal static class IWebUIActivationStaticsMethods
+    {
+        private static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.ActivatedEventHandlerEventSource>? _activatedTable;
+        private static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.NavigatedEventHandlerEventSource>? _navigatedTable;
+        private static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.ResumingEventHandlerEventSource>? _resumingTable;
+        private static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.SuspendingEventHandlerEventSource>? _suspendingTable;
+
+        private static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.ActivatedEventHandlerEventSource> _Activated
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref _activatedTable) ?? GetOrCreateActivatedTable();
+        }
+
+        public static global::ABI.Windows.UI.WebUI.ActivatedEventHandlerEventSource Activated(object thisObject, WindowsRuntimeObjectReference thisReference) => _Activated.GetOrAdd(
+            thisObject,
+            static (_, thisReference) => new global::ABI.Windows.UI.WebUI.ActivatedEventHandlerEventSource(
+                thisReference,
+                6),
+            thisReference);
+
+        private static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.NavigatedEventHandlerEventSource> _Navigated
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref _navigatedTable) ?? GetOrCreateNavigatedTable();
+        }
+
+        public static global::ABI.Windows.UI.WebUI.NavigatedEventHandlerEventSource Navigated(object thisObject, WindowsRuntimeObjectReference thisReference) => _Navigated.GetOrAdd(
+            thisObject,
+            static (_, thisReference) => new global::ABI.Windows.UI.WebUI.NavigatedEventHandlerEventSource(
+                thisReference,
+                12),
+            thisReference);
+
+        private static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.ResumingEventHandlerEventSource> _Resuming
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref _resumingTable) ?? GetOrCreateResumingTable();
+        }
+
+        public static global::ABI.Windows.UI.WebUI.ResumingEventHandlerEventSource Resuming(object thisObject, WindowsRuntimeObjectReference thisReference) => _Resuming.GetOrAdd(
+            thisObject,
+            static (_, thisReference) => new global::ABI.Windows.UI.WebUI.ResumingEventHandlerEventSource(
+                thisReference,
+                10),
+            thisReference);
+
+        private static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.SuspendingEventHandlerEventSource> _Suspending
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref _suspendingTable) ?? GetOrCreateSuspendingTable();
+        }
+
+        public static global::ABI.Windows.UI.WebUI.SuspendingEventHandlerEventSource Suspending(object thisObject, WindowsRuntimeObjectReference thisReference) => _Suspending.GetOrAdd(
+            thisObject,
+            static (_, thisReference) => new global::ABI.Windows.UI.WebUI.SuspendingEventHandlerEventSource(
+                thisReference,
+                8),
+            thisReference);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.ActivatedEventHandlerEventSource> GetOrCreateActivatedTable()
+        {
+            _ = Interlocked.CompareExchange(ref _activatedTable, new ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.ActivatedEventHandlerEventSource>(), null);
+            return Volatile.Read(ref _activatedTable)!;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.NavigatedEventHandlerEventSource> GetOrCreateNavigatedTable()
+        {
+            _ = Interlocked.CompareExchange(ref _navigatedTable, new ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.NavigatedEventHandlerEventSource>(), null);
+            return Volatile.Read(ref _navigatedTable)!;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.ResumingEventHandlerEventSource> GetOrCreateResumingTable()
+        {
+            _ = Interlocked.CompareExchange(ref _resumingTable, new ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.ResumingEventHandlerEventSource>(), null);
+            return Volatile.Read(ref _resumingTable)!;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.SuspendingEventHandlerEventSource> GetOrCreateSuspendingTable()
+        {
+            _ = Interlocked.CompareExchange(ref _suspendingTable, new ConditionalWeakTable<object, global::ABI.Windows.UI.WebUI.SuspendingEventHandlerEventSource>(), null);
+            return Volatile.Read(ref _suspendingTable)!;
+        }
+    }
+}
+#pragma warning restore CS0169, CS0649, CS1998, CA1416

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.UI.WindowManagement
+{
+    /// <inheritdoc cref="global::Windows.UI.WindowManagement.IWindowingEnvironmentStatics"/>
+    internal static class IWindowingEnvironmentStaticsMethods
+    {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        internal static extern unsafe IReadOnlyList<global::Windows.UI.WindowManagement.WindowingEnvironment> get_Environments([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-WindowManagement-WindowingEnvironment>Marshaller, WinRT.Interop")] object _, void* value);
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        internal static extern unsafe IReadOnlyList<global::Windows.UI.WindowManagement.WindowingEnvironment> get_Environments_2([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-WindowManagement-WindowingEnvironment>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

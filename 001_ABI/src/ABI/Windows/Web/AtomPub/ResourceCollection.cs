@@ -1,0 +1,32 @@
+namespace ABI.Windows.Web.AtomPub
+{
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::Windows.Foundation.Metadata;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
+
+    internal sealed unsafe class ResourceCollectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class ResourceCollectionComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class ResourceCollectionMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Web.AtomPub.ResourceCollection value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.Web.AtomPub.ResourceCollection ConvertToManaged(void* value)
+            => (global::Windows.Web.AtomPub.ResourceCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ResourceCollectionComWrappersCallback>(value);
+    }
+}

@@ -1,0 +1,32 @@
+namespace ABI.Windows.Web.Http.Diagnostics
+{
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::Windows.Foundation.Metadata;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
+
+    internal sealed unsafe class HttpDiagnosticProviderResponseReceivedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class HttpDiagnosticProviderResponseReceivedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class HttpDiagnosticProviderResponseReceivedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Web.Http.Diagnostics.HttpDiagnosticProviderResponseReceivedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.Web.Http.Diagnostics.HttpDiagnosticProviderResponseReceivedEventArgs ConvertToManaged(void* value)
+            => (global::Windows.Web.Http.Diagnostics.HttpDiagnosticProviderResponseReceivedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HttpDiagnosticProviderResponseReceivedEventArgsComWrappersCallback>(value);
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.Web.UI;
+#nullable enable
+
+/// <summary>
+/// Reference implementation for <see cref="global::Windows.Web.UI.WebViewControlPermissionState"/>.
+/// </summary>
+internal static partial class WebViewControlPermissionStateImpl
+{
+    /// <summary>
+    /// Gets the vtable pointer for <see cref="global::Windows.Web.UI.WebViewControlPermissionState"/>.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            var value = (global::Windows.Web.UI.WebViewControlPermissionState)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)value;
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

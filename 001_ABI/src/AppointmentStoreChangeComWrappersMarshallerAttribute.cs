@@ -1,0 +1,1 @@
+using WindowsRuntime.InteropServices; namespace ABI.Windows.ApplicationModel.Appointments { sealed class AppointmentStoreChangeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute { } sealed class AppointmentStoreChangeComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { } }

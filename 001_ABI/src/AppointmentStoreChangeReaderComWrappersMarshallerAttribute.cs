@@ -1,0 +1,1 @@
+using WindowsRuntime.InteropServices; namespace ABI.Windows.ApplicationModel.Appointments { sealed class AppointmentStoreChangeReaderComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute { } sealed class AppointmentStoreChangeReaderComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { } }

@@ -1,0 +1,1 @@
+using WindowsRuntime.InteropServices; namespace ABI.Windows.ApplicationModel.Appointments { sealed class AppointmentStoreChangeTrackerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute { } sealed class AppointmentStoreChangeTrackerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { } }

@@ -1,0 +1,1 @@
+using WindowsRuntime.InteropServices; namespace ABI.Windows.ApplicationModel.Appointments { sealed class AppointmentStoreChangedDeferralComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute { } sealed class AppointmentStoreChangedDeferralComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { } }

@@ -1,0 +1,1 @@
+using WindowsRuntime.InteropServices; namespace ABI.Windows.ApplicationModel.Appointments { sealed class AppointmentStoreChangedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute { } sealed class AppointmentStoreChangedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { } }

@@ -1,0 +1,69 @@
+namespace Windows.AI.MachineLearning
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.MachineLearning.MachineLearningContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.AI.MachineLearning.TensorString")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.AI.MachineLearning.MachineLearningContract), 65536u)]
+    [global::ABI.Windows.AI.MachineLearning.TensorStringComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.AI.MachineLearning.ITensorString))]
+    public sealed partial class TensorString : global::WindowsRuntime.WindowsRuntimeObject,
+        global::Windows.AI.MachineLearning.ITensor,
+        global::Windows.AI.MachineLearning.ILearningModelFeatureValue,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.AI.MachineLearning.ITensor>,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.AI.MachineLearning.ILearningModelFeatureValue>,
+        global::Windows.Foundation.IMemoryBuffer,
+        global::System.IDisposable,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IMemoryBuffer>,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
+    {
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _tensorObjRef;
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _learningModelFeatureValueObjRef;
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _memoryBufferObjRef;
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _disposableObjRef;
+        private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjRef;
+        private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _statics2ObjRef;
+
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorString => NativeObjectReference;
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensor => _tensorObjRef ?? MakeTensorObjRef();
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelFeatureValue => _learningModelFeatureValueObjRef ?? MakeLearningModelFeatureValueObjRef();
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IMemoryBuffer => _memoryBufferObjRef ?? MakeMemoryBufferObjRef();
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => _disposableObjRef ?? MakeDisposableObjRef();
+
+        internal TensorString(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
+        /// <summary>Creates an empty <see cref="Windows.AI.MachineLearning.TensorString" />.</summary>
+        public static global::Windows.AI.MachineLearning.TensorString Create() => global::ABI.Windows.AI.MachineLearning.ITensorStringStaticsMethods.Create(_objRef_Windows_AI_MachineLearning_ITensorStringStatics);
+        /// <summary>Creates a <see cref="Windows.AI.MachineLearning.TensorString" /> with the specified shape.</summary>
+        /// <param name="shape">The shape to use for the tensor.</param>
+        public static global::Windows.AI.MachineLearning.TensorString Create(global::System.Collections.Generic.IEnumerable<long> shape) => global::ABI.Windows.AI.MachineLearning.ITensorStringStaticsMethods.Create(_objRef_Windows_AI_MachineLearning_ITensorStringStatics, shape);
+        /// <summary>Creates a <see cref="Windows.AI.MachineLearning.TensorString" /> with the specified shape and data.</summary>
+        /// <param name="shape">The shape to use for the tensor.</param>
+        /// <param name="data">The data to use for the tensor.</param>
+        public static global::Windows.AI.MachineLearning.TensorString CreateFromArray(global::System.Collections.Generic.IEnumerable<long> shape, global::System.ReadOnlySpan<string> data) => global::ABI.Windows.AI.MachineLearning.ITensorStringStaticsMethods.CreateFromArray(_objRef_Windows_AI_MachineLearning_ITensorStringStatics, shape, data);
+        /// <summary>Creates a <see cref="Windows.AI.MachineLearning.TensorString" /> with the specified shape and data.</summary>
+        /// <param name="shape">The shape to use for the tensor.</param>
+        /// <param name="data">The data to use for the tensor.</param>
+        public static global::Windows.AI.MachineLearning.TensorString CreateFromIterable(global::System.Collections.Generic.IEnumerable<long> shape, global::System.Collections.Generic.IEnumerable<string> data) => global::ABI.Windows.AI.MachineLearning.ITensorStringStaticsMethods.CreateFromIterable(_objRef_Windows_AI_MachineLearning_ITensorStringStatics, shape, data);
+        /// <summary>Creates a <see cref="Windows.AI.MachineLearning.TensorString" /> with the specified shape and data.</summary>
+        /// <param name="shape">The shape array to use for the tensor.</param>
+        /// <param name="data">The array of data to use for the tensor.</param>
+        public static global::Windows.AI.MachineLearning.TensorString CreateFromShapeArrayAndDataArray(global::System.ReadOnlySpan<long> shape, global::System.ReadOnlySpan<string> data) => global::ABI.Windows.AI.MachineLearning.ITensorStringStatics2Methods.CreateFromShapeArrayAndDataArray(_objRef_Windows_AI_MachineLearning_ITensorStringStatics2, shape, data);
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        /// <summary>Gets the values in the tensor.</summary>
+        public global::System.Collections.Generic.IReadOnlyList<string> GetAsVectorView() => global::ABI.Windows.AI.MachineLearning.ITensorStringMethods.GetAsVectorView(_objRef_Windows_AI_MachineLearning_ITensorString);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.AI.MachineLearning.ITensor>.GetInterface() => _objRef_Windows_AI_MachineLearning_ITensor.AsValue();
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.AI.MachineLearning.ILearningModelFeatureValue>.GetInterface() => _objRef_Windows_AI_MachineLearning_ILearningModelFeatureValue.AsValue();
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IMemoryBuffer>.GetInterface() => _objRef_Windows_Foundation_IMemoryBuffer.AsValue();
+        /// <summary>Returns a new `IMemoryBufferReference` object that the caller owns.</summary>
+        public global::Windows.Foundation.IMemoryBufferReference CreateReference() => global::ABI.Windows.Foundation.IMemoryBufferMethods.CreateReference(_objRef_Windows_Foundation_IMemoryBuffer);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
+        /// <summary>Closes the resources associated with the object.</summary>
+        public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+        /// <summary>Gets the tensor kind.</summary>
+        public global::Windows.AI.MachineLearning.LearningModelFeatureKind Kind => global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.Kind(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureValue);
+        /// <summary>Gets the shape of the tensor.</summary>
+        public global::System.Collections.Generic.IReadOnlyList<long> Shape => global::ABI.Windows.AI.MachineLearning.ITensorMethods.Shape(_objRef_Windows_AI_MachineLearning_ITensor);
+        /// <summary>Gets the kind of tensor.</summary>
+        public global::Windows.AI.MachineLearning.TensorKind TensorKind => global::ABI.Windows.AI.MachineLearning.ITensorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensor);
+    }
+}

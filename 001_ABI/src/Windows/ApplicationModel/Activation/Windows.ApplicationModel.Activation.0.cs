@@ -1,0 +1,40 @@
+namespace Windows.ApplicationModel.Activation
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Activation.FileSavePickerContinuationEventArgs")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.ApplicationModel.Activation.FileSavePickerContinuationEventArgsMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs))]
+    public sealed partial class FileSavePickerContinuationEventArgs : global::WindowsRuntime.WindowsRuntimeObject,
+    global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs,
+    global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs,
+    global::Windows.ApplicationModel.Activation.IActivatedEventArgs,
+    global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs>,
+    global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs>,
+    global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>,
+    global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser,
+    global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IFileSavePickerContinuationEventArgs => NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _inner_IContinuationActivatedEventArgs;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IContinuationActivatedEventArgs => _inner_IContinuationActivatedEventArgs ?? MakeContinuationActivatedEventArgsReference();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _inner_IActivatedEventArgs;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IActivatedEventArgs => _inner_IActivatedEventArgs ?? MakeActivatedEventArgsReference();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _inner_IActivatedEventArgsWithUser;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IActivatedEventArgsWithUser => _inner_IActivatedEventArgsWithUser ?? MakeActivatedEventArgsWithUserReference();
+
+        internal FileSavePickerContinuationEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs>.GetInterface() => _IFileSavePickerContinuationEventArgs.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IContinuationActivatedEventArgs>.GetInterface() => _IContinuationActivatedEventArgs.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>.GetInterface() => _IActivatedEventArgs.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>.GetInterface() => _IActivatedEventArgsWithUser.AsValue();
+        public global::Windows.Foundation.Collections.ValueSet ContinuationData => global::ABI.Windows.ApplicationModel.Activation.IContinuationActivatedEventArgsMethods.ContinuationData(_IContinuationActivatedEventArgs);
+        public global::Windows.Storage.StorageFile File => global::ABI.Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgsMethods.File(_IFileSavePickerContinuationEventArgs);
+        public global::Windows.ApplicationModel.Activation.ActivationKind Kind => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.Kind(_IActivatedEventArgs);
+        public global::Windows.ApplicationModel.Activation.ApplicationExecutionState PreviousExecutionState => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.PreviousExecutionState(_IActivatedEventArgs);
+        public global::Windows.ApplicationModel.Activation.SplashScreen SplashScreen => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.SplashScreen(_IActivatedEventArgs);
+        public global::Windows.System.User User => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_IActivatedEventArgsWithUser);
+    }
+}

@@ -1,0 +1,54 @@
+namespace Windows.ApplicationModel.Activation
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Activation.AppointmentsProviderShowTimeFrameActivatedEventArgs")]
+    [ABI.Windows.ApplicationModel.Activation.AppointmentsProviderShowTimeFrameActivatedEventArgsMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs))]
+    public sealed partial class AppointmentsProviderShowTimeFrameActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs>, Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs>, Windows.ApplicationModel.Activation.IActivatedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgs>, Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderShowTimeFrameActivatedEventArgs => NativeObjectReference;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs => __objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs ?? MakeObjRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs => __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs ?? MakeObjRef_Windows_ApplicationModel_Activation_IActivatedEventArgs();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser => __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser ?? MakeObjRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser();
+
+        internal AppointmentsProviderShowTimeFrameActivatedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs>.GetInterface() => _objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderShowTimeFrameActivatedEventArgs.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs>.GetInterface() => _objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgs>.GetInterface() => _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>.GetInterface() => _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser.AsValue();
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs.Duration"/>
+        public global::System.TimeSpan Duration => global::ABI.Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgsMethods.Duration(_objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderShowTimeFrameActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IActivatedEventArgs.Kind"/>
+        public ActivationKind Kind => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.Kind(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState"/>
+        public ApplicationExecutionState PreviousExecutionState => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.PreviousExecutionState(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IActivatedEventArgs.SplashScreen"/>
+        public SplashScreen SplashScreen => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.SplashScreen(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs.TimeToShow"/>
+        public global::System.DateTimeOffset TimeToShow => global::ABI.Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgsMethods.TimeToShow(_objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderShowTimeFrameActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser.User"/>
+        public Windows.System.User User => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs.Verb"/>
+        public string Verb => global::ABI.Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgsMethods.Verb(_objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs);
+    }
+}

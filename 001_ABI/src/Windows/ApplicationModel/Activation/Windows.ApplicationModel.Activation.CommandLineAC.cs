@@ -1,0 +1,45 @@
+namespace Windows.ApplicationModel.Activation
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Activation.CommandLineActivatedEventArgs")]
+    [ABI.Windows.ApplicationModel.Activation.CommandLineActivatedEventArgsMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs))]
+    public sealed partial class CommandLineActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs>, Windows.ApplicationModel.Activation.IActivatedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgs>, Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_ICommandLineActivatedEventArgs => NativeObjectReference;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs => __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs ?? MakeObjRef_Windows_ApplicationModel_Activation_IActivatedEventArgs();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser => __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser ?? MakeObjRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser();
+
+        internal CommandLineActivatedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs>.GetInterface() => _objRef_Windows_ApplicationModel_Activation_ICommandLineActivatedEventArgs.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgs>.GetInterface() => _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>.GetInterface() => _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser.AsValue();
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IActivatedEventArgs.Kind"/>
+        public ActivationKind Kind => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.Kind(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs.Operation"/>
+        public CommandLineActivationOperation Operation => global::ABI.Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgsMethods.Operation(_objRef_Windows_ApplicationModel_Activation_ICommandLineActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState"/>
+        public ApplicationExecutionState PreviousExecutionState => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.PreviousExecutionState(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IActivatedEventArgs.SplashScreen"/>
+        public SplashScreen SplashScreen => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.SplashScreen(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+        /// <inheritdoc cref="Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser.User"/>
+        public Windows.System.User User => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
+    }
+}

@@ -1,0 +1,40 @@
+#pragma warning disable 0169 // The field 'XXX' is never used
+#pragma warning disable 0649 // Field 'XXX' is never assigned to, and will always have its default value
+#pragma warning disable 8305 // Type 'XXX' is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace Windows.ApplicationModel.Background
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Background.SensorDataThresholdTrigger")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
+    [global::ABI.Windows.ApplicationModel.Background.SensorDataThresholdTriggerComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Background.ISensorDataThresholdTrigger))]
+    public sealed partial class SensorDataThresholdTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _backgroundTriggerReference;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
+        internal SensorDataThresholdTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ISensorDataThresholdTrigger => this.NativeObjectReference;
+        protected override bool HasUnwrappableNativeObjectReference { get => true; }
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => _backgroundTriggerReference ?? CreateBackgroundTriggerReference();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>.GetInterface() => _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger.AsValue();
+        private readonly ref struct Create_1Args
+        {
+            public readonly global::Windows.Devices.Sensors.ISensorDataThreshold threshold;
+            public Create_1Args(global::Windows.Devices.Sensors.ISensorDataThreshold threshold)
+            {
+                this.threshold = threshold;
+            }
+        }
+        private sealed partial class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly global::Windows.ApplicationModel.Background.SensorDataThresholdTrigger.Create_1 Instance = new global::Windows.ApplicationModel.Background.SensorDataThresholdTrigger.Create_1();
+            public Create_1()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+#pragma warning disable 0169 // The field 'XXX' is never used
+#pragma warning disable 0649 // Field 'XXX' is never assigned to, and will always have its default value
+#pragma warning disable 8305 // Type 'XXX' is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace Windows.ApplicationModel.Background
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Background.SmsMessageReceivedTrigger")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.ApplicationModel.Background.SmsMessageReceivedTriggerComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger))]
+    public sealed partial class SmsMessageReceivedTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
+    {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
+        internal SmsMessageReceivedTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference { get => true; }
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => this.NativeObjectReference;
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>.GetInterface() => _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger.AsValue();
+        private readonly ref struct Create_1Args
+        {
+            public readonly global::Windows.Devices.Sms.SmsFilterRules filterRules;
+            public Create_1Args(global::Windows.Devices.Sms.SmsFilterRules filterRules)
+            {
+                this.filterRules = filterRules;
+            }
+        }
+        private sealed partial class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly global::Windows.ApplicationModel.Background.SmsMessageReceivedTrigger.Create_1 Instance = new global::Windows.ApplicationModel.Background.SmsMessageReceivedTrigger.Create_1();
+            public Create_1()
+            {
+            }
+        }
+    }
+}

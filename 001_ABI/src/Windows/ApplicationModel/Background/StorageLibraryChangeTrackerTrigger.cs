@@ -1,0 +1,38 @@
+#pragma warning disable 0169 // The field 'XXX' is never used
+#pragma warning disable 0649 // Field 'XXX' is never assigned to, and will always have its default value
+#pragma warning disable 8305 // Type 'XXX' is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace Windows.ApplicationModel.Background
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Background.StorageLibraryChangeTrackerTrigger")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
+    [global::ABI.Windows.ApplicationModel.Background.StorageLibraryChangeTrackerTriggerComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Background.IBackgroundTrigger))]
+    public sealed partial class StorageLibraryChangeTrackerTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
+    {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
+        internal StorageLibraryChangeTrackerTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference { get => true; }
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => this.NativeObjectReference;
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>.GetInterface() => _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger.AsValue();
+        private readonly ref struct Create_1Args
+        {
+            public readonly global::Windows.Storage.StorageLibraryChangeTracker tracker;
+            public Create_1Args(global::Windows.Storage.StorageLibraryChangeTracker tracker)
+            {
+                this.tracker = tracker;
+            }
+        }
+        private sealed partial class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly global::Windows.ApplicationModel.Background.StorageLibraryChangeTrackerTrigger.Create_1 Instance = new global::Windows.ApplicationModel.Background.StorageLibraryChangeTrackerTrigger.Create_1();
+            public Create_1()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace Windows.ApplicationModel.Contacts
+{
+    /// <summary>
+    /// A class that is the native representation of an object from the Windows.ApplicationModel.Contacts namespace.
+    ///
+    /// To see the full list of members supported by ContactPanelLaunchFullAppRequestedEventArgs, see <see cref="global::Windows.ApplicationModel.Contacts.IContactPanelLaunchFullAppRequestedEventArgs"/>.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
+    [global::ABI.Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgsComWrappersMarshallerAttribute]
+#pragma warning disable CS0612
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.Contacts.IContactPanelLaunchFullAppRequestedEventArgs))]
+#pragma warning restore CS0612
+    public sealed class ContactPanelLaunchFullAppRequestedEventArgs: global::WindowsRuntime.WindowsRuntimeObject
+    {
+        internal ContactPanelLaunchFullAppRequestedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        /// <summary>
+        /// Gets an object reference for the IContactPanelLaunchFullAppRequestedEventArgs interface.
+        /// </summary>
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactPanelLaunchFullAppRequestedEventArgs => NativeObjectReference;
+        /// <summary>
+        /// Returns whether, when a call is made to an CreateFromObjectReference that the native WindowsRuntimeObjectReference should
+        /// be unwrapped if it is a runtime object that came from CreateFromObject.  Primarily this is
+        /// overridden by generated runtime classes where an object oriented hierarchy is projected.
+        /// </summary>
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        /// <summary>
+        /// Returns whether, when a call is made to an CreateFromObjectReference, whether the returned object should be
+        /// checked if it implements any additional interfaces so that we can give an inheriting type back.  Used for
+        /// generated runtime classes.
+        /// </summary>
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        /// <summary>
+        /// Gets or sets a value that indicates whether the event has been handled by the application.
+        /// </summary>
+        public bool Handled
+        {
+            get => global::ABI.Windows.ApplicationModel.Contacts.IContactPanelLaunchFullAppRequestedEventArgsMethods.Handled(_objRef_Windows_ApplicationModel_Contacts_IContactPanelLaunchFullAppRequestedEventArgs);
+            set => global::ABI.Windows.ApplicationModel.Contacts.IContactPanelLaunchFullAppRequestedEventArgsMethods.Handled(_objRef_Windows_ApplicationModel_Contacts_IContactPanelLaunchFullAppRequestedEventArgs, value);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace Windows.ApplicationModel.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Core.AppListEntry")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.ApplicationModel.Core.AppListEntryComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Core.IAppListEntry))]
+    public sealed partial class AppListEntry : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _appListEntry2ObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _appListEntry3ObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _appListEntry4ObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IAppListEntry => base.NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IAppListEntry2 => _appListEntry2ObjRef ?? MakeAppListEntry2ObjRef();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IAppListEntry3 => _appListEntry3ObjRef ?? MakeAppListEntry3ObjRef();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IAppListEntry4 => _appListEntry4ObjRef ?? MakeAppListEntry4ObjRef();
+        internal AppListEntry(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
+        protected override bool HasUnwrappableNativeObjectReference { get => true; }
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        public global::Windows.Foundation.IAsyncOperation<bool> LaunchAsync()
+        {
+            return global::ABI.Windows.ApplicationModel.Core.IAppListEntryMethods.LaunchAsync(_objRef_Windows_ApplicationModel_Core_IAppListEntry);
+        }
+        public global::Windows.Foundation.IAsyncOperation<bool> LaunchForUserAsync(global::Windows.System.User user)
+        {
+            return global::ABI.Windows.ApplicationModel.Core.IAppListEntry3Methods.LaunchForUserAsync(_objRef_Windows_ApplicationModel_Core_IAppListEntry3, user);
+        }
+        public global::Windows.ApplicationModel.Core.AppInfo AppInfo
+        {
+            get => global::ABI.Windows.ApplicationModel.Core.IAppListEntry4Methods.AppInfo(_objRef_Windows_ApplicationModel_Core_IAppListEntry4);
+        }
+        public string AppUserModelId
+        {
+            get => global::ABI.Windows.ApplicationModel.Core.IAppListEntry2Methods.AppUserModelId(_objRef_Windows_ApplicationModel_Core_IAppListEntry2);
+        }
+        public global::Windows.ApplicationModel.AppDisplayInfo DisplayInfo
+        {
+            get => global::ABI.Windows.ApplicationModel.Core.IAppListEntryMethods.DisplayInfo(_objRef_Windows_ApplicationModel_Core_IAppListEntry);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Windows.ApplicationModel.SocialInfo.Provider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.ApplicationModel.SocialInfo.SocialInfoContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.ApplicationModel.SocialInfo.SocialInfoContract), 65536u)]
+    public static partial class SocialInfoProviderManager
+    {
+        public static global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedUpdater> CreateSocialFeedUpdaterAsync(global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedKind kind, global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedUpdateMode mode, string ownerRemoteId)
+        {
+            return global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.CreateSocialFeedUpdaterAsync(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics, kind, mode, ownerRemoteId);
+        }
+
+        public static global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.SocialInfo.Provider.SocialDashboardItemUpdater> CreateDashboardItemUpdaterAsync(string ownerRemoteId)
+        {
+            return global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.CreateDashboardItemUpdaterAsync(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics, ownerRemoteId);
+        }
+
+        public static void UpdateBadgeCountValue(string itemRemoteId, int newCount)
+        {
+            global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.UpdateBadgeCountValue(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics, itemRemoteId, newCount);
+        }
+
+        public static void ReportNewContentAvailable(string contactRemoteId, global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedKind kind)
+        {
+            global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.ReportNewContentAvailable(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics, contactRemoteId, kind);
+        }
+
+        public static global::Windows.Foundation.IAsyncOperation<bool> ProvisionAsync()
+        {
+            return global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.ProvisionAsync(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics);
+        }
+
+        public static global::Windows.Foundation.IAsyncAction DeprovisionAsync()
+        {
+            return global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.DeprovisionAsync(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics);
+        }
+    }
+}

@@ -1,0 +1,127 @@
+namespace Windows.Devices.Geolocation.Geofencing
+{
+#pragma warning disable CS0169, CS0649
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Geolocation.Geofencing.Geofence")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Geolocation.Geofencing.IGeofence))]
+    [ABI.Windows.Devices.Geolocation.Geofencing.GeofenceComWrappersMarshaller]
+    public sealed class Geofence : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_Geofencing_IGeofence => this.NativeObjectReference;
+        internal Geofence(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+        public global::System.TimeSpan Duration
+        {
+            get => global::ABI.Windows.Devices.Geolocation.Geofencing.IGeofenceMethods.Duration(_objRef_Windows_Devices_Geolocation_Geofencing_IGeofence);
+        }
+        public global::System.TimeSpan DwellTime
+        {
+            get => global::ABI.Windows.Devices.Geolocation.Geofencing.IGeofenceMethods.DwellTime(_objRef_Windows_Devices_Geolocation_Geofencing_IGeofence);
+        }
+        public global::Windows.Devices.Geolocation.IGeoshape Geoshape
+        {
+            get => global::ABI.Windows.Devices.Geolocation.Geofencing.IGeofenceMethods.Geoshape(_objRef_Windows_Devices_Geolocation_Geofencing_IGeofence);
+        }
+        public string Id
+        {
+            get => global::ABI.Windows.Devices.Geolocation.Geofencing.IGeofenceMethods.Id(_objRef_Windows_Devices_Geolocation_Geofencing_IGeofence);
+        }
+        public global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates MonitoredStates
+        {
+            get => global::ABI.Windows.Devices.Geolocation.Geofencing.IGeofenceMethods.MonitoredStates(_objRef_Windows_Devices_Geolocation_Geofencing_IGeofence);
+        }
+        public bool SingleUse
+        {
+            get => global::ABI.Windows.Devices.Geolocation.Geofencing.IGeofenceMethods.SingleUse(_objRef_Windows_Devices_Geolocation_Geofencing_IGeofence);
+        }
+        public global::System.DateTimeOffset StartTime
+        {
+            get => global::ABI.Windows.Devices.Geolocation.Geofencing.IGeofenceMethods.StartTime(_objRef_Windows_Devices_Geolocation_Geofencing_IGeofence);
+        }
+        private readonly ref struct Create_2Args
+        {
+            public readonly string id;
+            public readonly global::Windows.Devices.Geolocation.IGeoshape geoshape;
+            public Create_2Args(string id, global::Windows.Devices.Geolocation.IGeoshape geoshape)
+            {
+                this.id = id;
+                this.geoshape = geoshape;
+            }
+        }
+        private sealed class CreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateCallback Instance = new CreateCallback();
+        }
+        private readonly ref struct CreateWithMonitorStates_4Args
+        {
+            public readonly string id;
+            public readonly global::Windows.Devices.Geolocation.IGeoshape geoshape;
+            public readonly global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates;
+            public readonly bool singleUse;
+            public CreateWithMonitorStates_4Args(string id, global::Windows.Devices.Geolocation.IGeoshape geoshape, global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates, bool singleUse)
+            {
+                this.id = id;
+                this.geoshape = geoshape;
+                this.monitoredStates = monitoredStates;
+                this.singleUse = singleUse;
+            }
+        }
+        private sealed class CreateWithMonitorStatesCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateWithMonitorStatesCallback Instance = new CreateWithMonitorStatesCallback();
+        }
+        private readonly ref struct CreateWithMonitorStatesAndDwellTime_5Args
+        {
+            public readonly string id;
+            public readonly global::Windows.Devices.Geolocation.IGeoshape geoshape;
+            public readonly global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates;
+            public readonly bool singleUse;
+            public readonly global::System.TimeSpan dwellTime;
+            public CreateWithMonitorStatesAndDwellTime_5Args(string id, global::Windows.Devices.Geolocation.IGeoshape geoshape, global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates, bool singleUse, global::System.TimeSpan dwellTime)
+            {
+                this.id = id;
+                this.geoshape = geoshape;
+                this.monitoredStates = monitoredStates;
+                this.singleUse = singleUse;
+                this.dwellTime = dwellTime;
+            }
+        }
+        private sealed class CreateWithMonitorStatesAndDwellTimeCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateWithMonitorStatesAndDwellTimeCallback Instance = new CreateWithMonitorStatesAndDwellTimeCallback();
+        }
+        private readonly ref struct CreateWithMonitorStatesDwellTimeStartTimeAndDuration_7Args
+        {
+            public readonly string id;
+            public readonly global::Windows.Devices.Geolocation.IGeoshape geoshape;
+            public readonly global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates;
+            public readonly bool singleUse;
+            public readonly global::System.TimeSpan dwellTime;
+            public readonly global::System.DateTimeOffset startTime;
+            public readonly global::System.TimeSpan duration;
+            public CreateWithMonitorStatesDwellTimeStartTimeAndDuration_7Args(string id, global::Windows.Devices.Geolocation.IGeoshape geoshape, global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates, bool singleUse, global::System.TimeSpan dwellTime, global::System.DateTimeOffset startTime, global::System.TimeSpan duration)
+            {
+                this.id = id;
+                this.geoshape = geoshape;
+                this.monitoredStates = monitoredStates;
+                this.singleUse = singleUse;
+                this.dwellTime = dwellTime;
+                this.startTime = startTime;
+                this.duration = duration;
+            }
+        }
+        private sealed class CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback Instance = new CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback();
+        }
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
+    }
+#pragma warning restore CS0169, CS0649
+}

@@ -1,0 +1,59 @@
+#pragma warning disable CS0169 // The field is never used
+
+namespace Windows.Devices.Perception.Provider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocatorComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IPerceptionVideoFrameAllocator))]
+    public sealed partial class PerceptionVideoFrameAllocator :
+        global::WindowsRuntime.WindowsRuntimeObject,
+        global::System.IDisposable,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __IDisposable;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __activationFactory;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocator => NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => __IDisposable ?? GetIDisposableReference();
+
+        internal PerceptionVideoFrameAllocator(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid) =>
+            false;
+
+        public global::Windows.Devices.Perception.PerceptionFrame AllocateFrame() => global::ABI.Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocatorMethods.AllocateFrame(_objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocator);
+        public global::Windows.Devices.Perception.PerceptionFrame CopyFromVideoFrame(global::Windows.Media.VideoFrame frame) => global::ABI.Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocatorMethods.CopyFromVideoFrame(_objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocator, frame);
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
+        public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+        private readonly ref struct Create_4Args
+        {
+            public readonly uint maxOutstandingFrameCountForWrite;
+            public readonly global::Windows.Graphics.Imaging.BitmapPixelFormat format;
+            public readonly global::Windows.Foundation.Size resolution;
+            public readonly global::Windows.Graphics.Imaging.BitmapAlphaMode alpha;
+
+            public Create_4Args(uint maxOutstandingFrameCountForWrite, global::Windows.Graphics.Imaging.BitmapPixelFormat format, global::Windows.Foundation.Size resolution, global::Windows.Graphics.Imaging.BitmapAlphaMode alpha)
+            {
+                this.maxOutstandingFrameCountForWrite = maxOutstandingFrameCountForWrite;
+                this.format = format;
+                this.resolution = resolution;
+                this.alpha = alpha;
+            }
+
+        }
+
+        private sealed class Create_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+
+            public Create_4() { }
+            public static readonly Create_4 Instance = new Create_4();
+        }
+    }
+}

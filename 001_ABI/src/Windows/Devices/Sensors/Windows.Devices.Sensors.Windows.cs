@@ -1,0 +1,43 @@
+namespace Windows.Devices.Sensors
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.PedometerDataThreshold")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
+    [global::ABI.Windows.Devices.Sensors.PedometerDataThresholdComWrappersMarshallerAttribute]
+    [WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Sensors.ISensorDataThreshold))]
+    public sealed class PedometerDataThreshold : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Sensors.ISensorDataThreshold, WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Sensors.ISensorDataThreshold>
+    {
+        private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
+
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ISensorDataThreshold => NativeObjectReference;
+
+        internal PedometerDataThreshold(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        // IWindowsRuntimeInterface<ISensorDataThreshold>
+        WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Sensors.ISensorDataThreshold>.GetInterface() => _objRef_Windows_Devices_Sensors_ISensorDataThreshold.AsValue();
+
+        private readonly ref struct Create_2Args
+        {
+            public readonly global::Windows.Devices.Sensors.Pedometer sensor;
+            public readonly int stepGoal;
+            public Create_2Args(global::Windows.Devices.Sensors.Pedometer sensor, int stepGoal)
+            {
+                this.sensor = sensor;
+                this.stepGoal = stepGoal;
+            }
+        }
+
+        private sealed class Create_2
+             : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly Create_2 Instance = new();
+        }
+    }
+}

@@ -1,0 +1,85 @@
+namespace Windows.Gaming.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Gaming.Input.GameControllerButtonLabel>")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
+    [global::ABI.Windows.Gaming.Input.GameControllerButtonLabelComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Gaming.Input.GameControllerButtonLabel>))]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    enum GameControllerButtonLabel
+    {
+        None = 0,
+        XboxBack = 1,
+        XboxStart = 2,
+        XboxMenu = 3,
+        XboxView = 4,
+        XboxUp = 5,
+        XboxDown = 6,
+        XboxLeft = 7,
+        XboxRight = 8,
+        XboxA = 9,
+        XboxB = 10,
+        XboxX = 11,
+        XboxY = 12,
+        XboxLeftBumper = 13,
+        XboxLeftTrigger = 14,
+        XboxLeftStickButton = 15,
+        XboxRightBumper = 16,
+        XboxRightTrigger = 17,
+        XboxRightStickButton = 18,
+        XboxPaddle1 = 19,
+        XboxPaddle2 = 20,
+        XboxPaddle3 = 21,
+        XboxPaddle4 = 22,
+        Mode = 23,
+        Select = 24,
+        Menu = 25,
+        View = 26,
+        Back = 27,
+        Start = 28,
+        Options = 29,
+        Share = 30,
+        Up = 31,
+        Down = 32,
+        Left = 33,
+        Right = 34,
+        LetterA = 35,
+        LetterB = 36,
+        LetterC = 37,
+        LetterL = 38,
+        LetterR = 39,
+        LetterX = 40,
+        LetterY = 41,
+        LetterZ = 42,
+        Cross = 43,
+        Circle = 44,
+        Square = 45,
+        Triangle = 46,
+        LeftBumper = 47,
+        LeftTrigger = 48,
+        LeftStickButton = 49,
+        Left1 = 50,
+        Left2 = 51,
+        Left3 = 52,
+        RightBumper = 53,
+        RightTrigger = 54,
+        RightStickButton = 55,
+        Right1 = 56,
+        Right2 = 57,
+        Right3 = 58,
+        Paddle1 = 59,
+        Paddle2 = 60,
+        Paddle3 = 61,
+        Paddle4 = 62,
+        Plus = 63,
+        Minus = 64,
+        DownLeftArrow = 65,
+        DialLeft = 66,
+        DialRight = 67,
+        Suspension = 68,
+    }
+}

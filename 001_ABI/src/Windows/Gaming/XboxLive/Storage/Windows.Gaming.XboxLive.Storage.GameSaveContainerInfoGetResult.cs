@@ -1,0 +1,37 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // unused field
+#pragma warning disable 0649 // field never assigned
+#pragma warning disable 8305 // projection on experimental type
+#nullable enable
+namespace Windows.Gaming.XboxLive.Storage
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Gaming.XboxLive.StorageApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Gaming.XboxLive.Storage.GameSaveContainerInfoGetResult")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.XboxLive.Storage.StorageApiContract), 65536u)]
+    [global::ABI.Windows.Gaming.XboxLive.Storage.GameSaveContainerInfoGetResultComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Gaming.XboxLive.Storage.IGameSaveContainerInfoGetResult))]
+    public sealed class GameSaveContainerInfoGetResult : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_XboxLive_Storage_IGameSaveContainerInfoGetResult => NativeObjectReference;
+
+        internal GameSaveContainerInfoGetResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        // Windows.Gaming.XboxLive.Storage.IGameSaveContainerInfoGetResult
+        /// <remarks>
+        /// <see href="https://learn.microsoft.com/uwp/api/windows.gaming.xboxlive.storage.gamesavecontainerinfogetresult.status">Learn more...</see>
+        /// </remarks>
+        public global::Windows.Gaming.XboxLive.Storage.GameSaveErrorStatus Status => global::ABI.Windows.Gaming.XboxLive.Storage.IGameSaveContainerInfoGetResultMethods.Status(_objRef_Windows_Gaming_XboxLive_Storage_IGameSaveContainerInfoGetResult);
+        /// <remarks>
+        /// <see href="https://learn.microsoft.com/uwp/api/windows.gaming.xboxlive.storage.gamesavecontainerinfogetresult.value">Learn more...</see>
+        /// </remarks>
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Gaming.XboxLive.Storage.GameSaveContainerInfo>? Value => global::ABI.Windows.Gaming.XboxLive.Storage.IGameSaveContainerInfoGetResultMethods.Value(_objRef_Windows_Gaming_XboxLive_Storage_IGameSaveContainerInfoGetResult);
+    }
+}
+#pragma warning restore 0108
+#pragma warning restore 0169
+#pragma warning restore 0649
+#pragma warning restore 8305

@@ -1,0 +1,264 @@
+namespace Windows.Globalization.NumberFormatting
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::ABI.Windows.Globalization.NumberFormatting.PercentFormatterComWrappersAttribute]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Globalization.NumberFormatting.PercentFormatter")]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1u<<16)]
+    public sealed partial class PercentFormatter :
+        global::WindowsRuntime.WindowsRuntimeObject,
+        global::Windows.Globalization.NumberFormatting.INumberFormatterOptions,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>,
+        global::Windows.Globalization.NumberFormatting.INumberFormatter,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberFormatter>,
+        global::Windows.Globalization.NumberFormatting.INumberFormatter2,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberFormatter2>,
+        global::Windows.Globalization.NumberFormatting.INumberParser,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberParser>,
+        global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption>,
+        global::Windows.Globalization.NumberFormatting.INumberRounderOption,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberRounderOption>,
+        global::Windows.Globalization.NumberFormatting.ISignedZeroOption,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.ISignedZeroOption>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _numberFormatterOptionsObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _numberFormatter2ObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _numberParserObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _significantDigitsOptionObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _numberRounderOptionObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _signedZeroOptionObjRef;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjRef;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _percentFormatterFactoryObjRef;
+
+        internal PercentFormatter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions => _numberFormatterOptionsObjRef ?? MakeNumberFormatterOptionsObjRef();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberFormatter => base.NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberFormatter2 => _numberFormatter2ObjRef ?? MakeNumberFormatter2ObjRef();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberParser => _numberParserObjRef ?? MakeNumberParserObjRef();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsOption => _significantDigitsOptionObjRef ?? MakeSignificantDigitsOptionObjRef();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberRounderOption => _numberRounderOptionObjRef ?? MakeNumberRounderOptionObjRef();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_ISignedZeroOption => _signedZeroOptionObjRef ?? MakeSignedZeroOptionObjRef();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_PercentFormatter
+        {
+            get
+            {
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference factory = _activationFactoryObjRef;
+                if (factory is not null && factory.IsInCurrentContext)
+                {
+                    return factory;
+                }
+                return _activationFactoryObjRef = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.NumberFormatting.PercentFormatter");
+            }
+        }
+        /// <inheritdoc />
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        /// <summary>
+        /// Gets whether or not the type implements the generic type corresponding to the specified IID.
+        /// </summary>
+        /// <param name="iid">The IID to check for.</param>
+        /// <returns><see langword="true"/> if the type implements the generic type corresponding to the specified IID; otherwise, <see langword="false"/>.</returns>
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>.GetInterface() => this._objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberFormatter>.GetInterface() => this._objRef_Windows_Globalization_NumberFormatting_INumberFormatter.AsValue();
+        public string Format(long value)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterMethods.Format(_objRef_Windows_Globalization_NumberFormatting_INumberFormatter, value);
+        }
+
+        public string Format(ulong value)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterMethods.Format(_objRef_Windows_Globalization_NumberFormatting_INumberFormatter, value);
+        }
+
+        public string Format(double value)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterMethods.Format(_objRef_Windows_Globalization_NumberFormatting_INumberFormatter, value);
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberFormatter2>.GetInterface() => this._objRef_Windows_Globalization_NumberFormatting_INumberFormatter2.AsValue();
+        public string FormatInt(long value)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatter2Methods.FormatInt(_objRef_Windows_Globalization_NumberFormatting_INumberFormatter2, value);
+        }
+
+        public string FormatUInt(ulong value)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatter2Methods.FormatUInt(_objRef_Windows_Globalization_NumberFormatting_INumberFormatter2, value);
+        }
+
+        public string FormatDouble(double value)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatter2Methods.FormatDouble(_objRef_Windows_Globalization_NumberFormatting_INumberFormatter2, value);
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberParser>.GetInterface() => this._objRef_Windows_Globalization_NumberFormatting_INumberParser.AsValue();
+        public global::System.Nullable<long> ParseInt(string text)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberParserMethods.ParseInt(_objRef_Windows_Globalization_NumberFormatting_INumberParser, text);
+        }
+
+        public global::System.Nullable<ulong> ParseUInt(string text)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberParserMethods.ParseUInt(_objRef_Windows_Globalization_NumberFormatting_INumberParser, text);
+        }
+
+        public global::System.Nullable<double> ParseDouble(string text)
+        {
+            return global::ABI.Windows.Globalization.NumberFormatting.INumberParserMethods.ParseDouble(_objRef_Windows_Globalization_NumberFormatting_INumberParser, text);
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption>.GetInterface() => this._objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsOption.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberRounderOption>.GetInterface() => this._objRef_Windows_Globalization_NumberFormatting_INumberRounderOption.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.ISignedZeroOption>.GetInterface() => this._objRef_Windows_Globalization_NumberFormatting_ISignedZeroOption.AsValue();
+        public int FractionDigits
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.FractionDigits(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+            set
+            {
+                global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.FractionDigits(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions, value);
+            }
+        }
+
+        public string GeographicRegion
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.GeographicRegion(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+        }
+
+        public int IntegerDigits
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.IntegerDigits(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+            set
+            {
+                global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.IntegerDigits(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions, value);
+            }
+        }
+
+        public bool IsDecimalPointAlwaysDisplayed
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.IsDecimalPointAlwaysDisplayed(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+            set
+            {
+                global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.IsDecimalPointAlwaysDisplayed(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions, value);
+            }
+        }
+
+        public bool IsGrouped
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.IsGrouped(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+            set
+            {
+                global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.IsGrouped(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions, value);
+            }
+        }
+
+        public bool IsZeroSigned
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.ISignedZeroOptionMethods.IsZeroSigned(_objRef_Windows_Globalization_NumberFormatting_ISignedZeroOption);
+            }
+            set
+            {
+                global::ABI.Windows.Globalization.NumberFormatting.ISignedZeroOptionMethods.IsZeroSigned(_objRef_Windows_Globalization_NumberFormatting_ISignedZeroOption, value);
+            }
+        }
+
+        public global::System.Collections.Generic.IReadOnlyList<string> Languages
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.Languages(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+        }
+
+        public global::Windows.Globalization.NumberFormatting.INumberRounder NumberRounder
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberRounderOptionMethods.NumberRounder(_objRef_Windows_Globalization_NumberFormatting_INumberRounderOption);
+            }
+            set
+            {
+                global::ABI.Windows.Globalization.NumberFormatting.INumberRounderOptionMethods.NumberRounder(_objRef_Windows_Globalization_NumberFormatting_INumberRounderOption, value);
+            }
+        }
+
+        public string NumeralSystem
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.NumeralSystem(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+            set
+            {
+                global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.NumeralSystem(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions, value);
+            }
+        }
+
+        public string ResolvedGeographicRegion
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.ResolvedGeographicRegion(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+        }
+
+        public string ResolvedLanguage
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.INumberFormatterOptionsMethods.ResolvedLanguage(_objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions);
+            }
+        }
+
+        public int SignificantDigits
+        {
+            get
+            {
+                return global::ABI.Windows.Globalization.NumberFormatting.ISignificantDigitsOptionMethods.SignificantDigits(_objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsOption);
+            }
+            set
+            {
+                global::ABI.Windows.Globalization.NumberFormatting.ISignificantDigitsOptionMethods.SignificantDigits(_objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsOption, value);
+            }
+        }
+
+        private readonly ref struct CreatePercentFormatter_2Args
+        {
+            public readonly global::System.Collections.Generic.IEnumerable<string> languages;
+            public readonly string geographicRegion;
+            public CreatePercentFormatter_2Args(global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion)
+            {
+                this.languages = languages;
+                this.geographicRegion = geographicRegion;
+            }
+        }
+
+        private sealed class CreatePercentFormatterCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue MarshalLanguagesToNative(
+                [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")]
+                object marshaller,
+                global::System.Collections.Generic.IEnumerable<string> value);
+            public static readonly CreatePercentFormatterCallback Instance = new();
+        }
+    }
+}

@@ -1,0 +1,47 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to
+#pragma warning disable 1591 // Missing XML comment for publicly visible type or member 'Type_Name'
+
+using ABI.Windows.Graphics.Imaging;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics.Contracts;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+
+#pragma warning restore 0169
+#pragma warning restore 0649
+#pragma warning restore 1591
+
+namespace Windows.Graphics.Imaging
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Imaging.BitmapPropertiesView")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.Graphics.Imaging.BitmapPropertiesViewComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Imaging.IBitmapPropertiesView))]
+#if EMBED
+    internal 
+#else
+    public 
+#endif
+sealed class BitmapPropertiesView : global::WindowsRuntime.WindowsRuntimeObject,
+        global::Windows.Graphics.Imaging.IBitmapPropertiesView,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Imaging.IBitmapPropertiesView>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_IBitmapPropertiesView => base.NativeObjectReference;
+
+        internal BitmapPropertiesView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Imaging.IBitmapPropertiesView>.GetInterface() => _objRef_Windows_Graphics_Imaging_IBitmapPropertiesView.AsValue();
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.BitmapPropertySet> GetPropertiesAsync(global::System.Collections.Generic.IEnumerable<global::System.String> propertiesToRetrieve) => ABI.Windows.Graphics.Imaging.IBitmapPropertiesViewMethods.GetPropertiesAsync(_objRef_Windows_Graphics_Imaging_IBitmapPropertiesView, propertiesToRetrieve);
+    }
+}

@@ -1,0 +1,36 @@
+namespace Windows.Management.Deployment
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Management.Deployment.SharedPackageContainerContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Management.Deployment.SharedPackageContainerMember")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Management.Deployment.SharedPackageContainerContract), 65536u)]
+    [global::ABI.Windows.Management.Deployment.SharedPackageContainerMemberComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Management.Deployment.ISharedPackageContainerMember))]
+    
+    public   sealed partial class SharedPackageContainerMember : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference factoryObjectReference;
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_ISharedPackageContainerMember { get => NativeObjectReference; }
+        internal SharedPackageContainerMember(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        public string PackageFamilyName
+        {
+            get => ABI.Windows.Management.Deployment.ISharedPackageContainerMemberMethods.PackageFamilyName(_objRef_Windows_Management_Deployment_ISharedPackageContainerMember);
+        }
+        private readonly ref struct CreateInstance_1Args
+        {
+            public readonly string packageFamilyName;
+            public CreateInstance_1Args(string packageFamilyName)
+            {
+                this.packageFamilyName = packageFamilyName;
+            }
+        }
+        private sealed unsafe class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public CreateInstance_1() : base(new(&Do_Abi_CreateInstance_1)) { }
+            public static readonly CreateInstance_1 Instance = new();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable 1591 // Missing XML comment for publicly visible type or member 'Type_Name'
+#nullable enable
+namespace Windows.Media.Devices.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Devices.Core.FrameExposureCompensationControl")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.Media.Devices.Core.FrameExposureCompensationControlComWrappersAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(IFrameExposureCompensationControl))]
+    public sealed class FrameExposureCompensationControl : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_Core_IFrameExposureCompensationControl => NativeObjectReference;
+
+        internal FrameExposureCompensationControl(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        public float? Value
+        {
+            get => global::ABI.Windows.Media.Devices.Core.IFrameExposureCompensationControlMethods.Value(_objRef_Windows_Media_Devices_Core_IFrameExposureCompensationControl);
+            set => global::ABI.Windows.Media.Devices.Core.IFrameExposureCompensationControlMethods.Value(_objRef_Windows_Media_Devices_Core_IFrameExposureCompensationControl, value);
+        }
+    }
+}
+#pragma warning restore 0169
+#pragma warning restore 0414
+#pragma warning restore 0649
+#pragma warning restore 1591

@@ -1,0 +1,41 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable 1591 // Missing XML comment for publicly visible type or member 'Type_Name'
+#nullable enable
+namespace Windows.Media.Devices.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Devices.Core.FrameExposureControl")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.Media.Devices.Core.FrameExposureControlComWrappersAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(IFrameExposureControl))]
+    public sealed class FrameExposureControl : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_Core_IFrameExposureControl => NativeObjectReference;
+
+        internal FrameExposureControl(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        public bool Auto
+        {
+            get => global::ABI.Windows.Media.Devices.Core.IFrameExposureControlMethods.Auto(_objRef_Windows_Media_Devices_Core_IFrameExposureControl);
+            set => global::ABI.Windows.Media.Devices.Core.IFrameExposureControlMethods.Auto(_objRef_Windows_Media_Devices_Core_IFrameExposureControl, value);
+        }
+
+        public global::System.TimeSpan? Value
+        {
+            get => global::ABI.Windows.Media.Devices.Core.IFrameExposureControlMethods.Value(_objRef_Windows_Media_Devices_Core_IFrameExposureControl);
+            set => global::ABI.Windows.Media.Devices.Core.IFrameExposureControlMethods.Value(_objRef_Windows_Media_Devices_Core_IFrameExposureControl, value);
+        }
+    }
+}
+#pragma warning restore 0169
+#pragma warning restore 0414
+#pragma warning restore 0649
+#pragma warning restore 1591

@@ -1,0 +1,19 @@
+using System;
+using Windows.Foundation;
+using ABI.Windows.Media.PlayTo;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using Windows.Foundation.Metadata;
+using Point = global::Windows.Foundation.Point;
+using Rect = global::Windows.Foundation.Rect;
+using Size = global::Windows.Foundation.Size;
+using DateTime = global::System.DateTimeOffset;
+namespace Windows.Media.PlayTo
+{
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public static class PlayToManagerExtensions
+    {
+        private readonly static WindowsRuntimeObjectReference objectReference;
+        public static void ShowPlayToUIForWindow(IntPtr appWindow) => global::ABI.WindowsRuntime.Internal.IPlayToManagerInteropMethods.ShowPlayToUIForWindow(objectReference, appWindow);
+    }
+}

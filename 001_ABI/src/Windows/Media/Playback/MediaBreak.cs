@@ -1,0 +1,115 @@
+using ABI.Windows.Media.Playback;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.Threading;
+using global::Windows.Foundation.Collections;
+using global::Windows.Media.Playback;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+#pragma warning disable
+
+namespace Windows.Media.Playback
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Playback.MediaBreak")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
+    [global::ABI.Windows.Media.Playback.MediaBreakComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Playback.IMediaBreak))]
+    public sealed partial class MediaBreak : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private static WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_MediaBreak_Lazy;
+
+        private WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaBreak
+        {
+            get
+            {
+                return base.NativeObjectReference;
+            }
+        }
+        public bool CanStart
+        {
+            get
+            {
+                return global::ABI.Windows.Media.Playback.IMediaBreakMethods.CanStart(_objRef_Windows_Media_Playback_IMediaBreak);
+            }
+            set
+            {
+                global::ABI.Windows.Media.Playback.IMediaBreakMethods.CanStart(_objRef_Windows_Media_Playback_IMediaBreak, value);
+            }
+        }
+        public global::Windows.Foundation.Collections.ValueSet CustomProperties
+        {
+            get
+            {
+                return global::ABI.Windows.Media.Playback.IMediaBreakMethods.CustomProperties(_objRef_Windows_Media_Playback_IMediaBreak);
+            }
+        }
+        public global::Windows.Media.Playback.MediaBreakInsertionMethod InsertionMethod
+        {
+            get
+            {
+                return global::ABI.Windows.Media.Playback.IMediaBreakMethods.InsertionMethod(_objRef_Windows_Media_Playback_IMediaBreak);
+            }
+        }
+        public global::Windows.Media.Playback.MediaPlaybackList PlaybackList
+        {
+            get
+            {
+                return global::ABI.Windows.Media.Playback.IMediaBreakMethods.PlaybackList(_objRef_Windows_Media_Playback_IMediaBreak);
+            }
+        }
+        public global::System.Nullable<global::System.TimeSpan> PresentationPosition
+        {
+            get
+            {
+                return global::ABI.Windows.Media.Playback.IMediaBreakMethods.PresentationPosition(_objRef_Windows_Media_Playback_IMediaBreak);
+            }
+        }
+        internal MediaBreak(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in Guid iid)
+        {
+            return false;
+        }
+        private readonly ref struct Create_1Args
+        {
+            public readonly global::Windows.Media.Playback.MediaBreakInsertionMethod insertionMethod;
+            public Create_1Args(global::Windows.Media.Playback.MediaBreakInsertionMethod insertionMethod)
+            {
+                this.insertionMethod = insertionMethod;
+            }
+        }
+        sealed partial class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly global::Windows.Media.Playback.MediaBreak.Create_1 Instance = new global::Windows.Media.Playback.MediaBreak.Create_1();
+
+            public Create_1()
+            {
+            }
+        }
+        private readonly ref struct CreateWithPresentationPosition_2Args
+        {
+            public readonly global::Windows.Media.Playback.MediaBreakInsertionMethod insertionMethod;
+            public readonly global::System.TimeSpan presentationPosition;
+            public CreateWithPresentationPosition_2Args(global::Windows.Media.Playback.MediaBreakInsertionMethod insertionMethod, global::System.TimeSpan presentationPosition)
+            {
+                this.insertionMethod = insertionMethod;
+                this.presentationPosition = presentationPosition;
+            }
+        }
+        sealed partial class CreateWithPresentationPosition_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly global::Windows.Media.Playback.MediaBreak.CreateWithPresentationPosition_2 Instance = new global::Windows.Media.Playback.MediaBreak.CreateWithPresentationPosition_2();
+
+            public CreateWithPresentationPosition_2()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,147 @@
+namespace Windows.Media.Protection.PlayReady
+{
+    /// <summary>
+    /// Class Windows.Media.Protection.PlayReady.PlayReadyContentHeader
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Protection.PlayReady.PlayReadyContentHeader")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadyContentHeaderComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyContentHeader))]
+    public sealed partial class PlayReadyContentHeader :
+        global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _contentHeader2ObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader => NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader2 => _contentHeader2ObjectReference ?? InitializeContentHeader2ObjectReference();
+        internal PlayReadyContentHeader(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        /// <inheritdoc/>
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        /// <inheritdoc/>
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+        /// <inheritdoc />
+        public byte[] GetSerializedHeader() => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.GetSerializedHeader(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public string CustomAttributes => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.CustomAttributes(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public global::Windows.Media.Protection.PlayReady.PlayReadyDecryptorSetup DecryptorSetup => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.DecryptorSetup(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public global::System.Guid DomainServiceId => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.DomainServiceId(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public global::Windows.Media.Protection.PlayReady.PlayReadyEncryptionAlgorithm EncryptionType => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.EncryptionType(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader HeaderWithEmbeddedUpdates => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.HeaderWithEmbeddedUpdates(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public global::System.Guid KeyId => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.KeyId(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public string KeyIdString => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.KeyIdString(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public string[] KeyIdStrings => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeader2Methods.KeyIdStrings(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader2);
+        /// <inheritdoc />
+        public global::System.Guid[] KeyIds => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeader2Methods.KeyIds(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader2);
+        /// <inheritdoc />
+        public global::System.Uri LicenseAcquisitionUrl => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.LicenseAcquisitionUrl(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+        /// <inheritdoc />
+        public global::System.Uri LicenseAcquisitionUserInterfaceUrl => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyContentHeaderMethods.LicenseAcquisitionUserInterfaceUrl(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader);
+
+        private readonly ref struct CreateInstanceFromWindowsMediaDrmHeader_5Args
+        {
+            public readonly global::System.ReadOnlySpan<byte> headerBytes;
+            public readonly global::System.Uri licenseAcquisitionUrl;
+            public readonly global::System.Uri licenseAcquisitionUserInterfaceUrl;
+            public readonly string customAttributes;
+            public readonly global::System.Guid domainServiceId;
+            public CreateInstanceFromWindowsMediaDrmHeader_5Args(global::System.ReadOnlySpan<byte> headerBytes, global::System.Uri licenseAcquisitionUrl, global::System.Uri licenseAcquisitionUserInterfaceUrl, string customAttributes, global::System.Guid domainServiceId)
+            {
+                this.headerBytes = headerBytes;
+                this.licenseAcquisitionUrl = licenseAcquisitionUrl;
+                this.licenseAcquisitionUserInterfaceUrl = licenseAcquisitionUserInterfaceUrl;
+                this.customAttributes = customAttributes;
+                this.domainServiceId = domainServiceId;
+            }
+        }
+
+        private sealed class WindowsMediaDrmHeaderCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public WindowsMediaDrmHeaderCallback() { }
+
+            public static readonly WindowsMediaDrmHeaderCallback Instance = new();
+        }
+        private readonly ref struct CreateInstanceFromComponents_7Args
+        {
+            public readonly global::System.Guid contentKeyId;
+            public readonly string contentKeyIdString;
+            public readonly global::Windows.Media.Protection.PlayReady.PlayReadyEncryptionAlgorithm contentEncryptionAlgorithm;
+            public readonly global::System.Uri licenseAcquisitionUrl;
+            public readonly global::System.Uri licenseAcquisitionUserInterfaceUrl;
+            public readonly string customAttributes;
+            public readonly global::System.Guid domainServiceId;
+            public CreateInstanceFromComponents_7Args(global::System.Guid contentKeyId, string contentKeyIdString, global::Windows.Media.Protection.PlayReady.PlayReadyEncryptionAlgorithm contentEncryptionAlgorithm, global::System.Uri licenseAcquisitionUrl, global::System.Uri licenseAcquisitionUserInterfaceUrl, string customAttributes, global::System.Guid domainServiceId)
+            {
+                this.contentKeyId = contentKeyId;
+                this.contentKeyIdString = contentKeyIdString;
+                this.contentEncryptionAlgorithm = contentEncryptionAlgorithm;
+                this.licenseAcquisitionUrl = licenseAcquisitionUrl;
+                this.licenseAcquisitionUserInterfaceUrl = licenseAcquisitionUserInterfaceUrl;
+                this.customAttributes = customAttributes;
+                this.domainServiceId = domainServiceId;
+            }
+        }
+
+        private sealed class ComponentsCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public ComponentsCallback() { }
+
+            public static readonly ComponentsCallback Instance = new();
+        }
+        private readonly ref struct CreateInstanceFromPlayReadyHeader_1Args
+        {
+            public readonly global::System.ReadOnlySpan<byte> headerBytes;
+            public CreateInstanceFromPlayReadyHeader_1Args(global::System.ReadOnlySpan<byte> headerBytes)
+            {
+                this.headerBytes = headerBytes;
+            }
+        }
+
+        private sealed class PlayReadyHeaderCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public PlayReadyHeaderCallback() { }
+
+            public static readonly PlayReadyHeaderCallback Instance = new();
+        }
+        private readonly ref struct CreateInstanceFromComponents2_8Args
+        {
+            public readonly uint dwFlags;
+            public readonly global::System.ReadOnlySpan<global::System.Guid> contentKeyIds;
+            public readonly global::System.ReadOnlySpan<string> contentKeyIdStrings;
+            public readonly global::Windows.Media.Protection.PlayReady.PlayReadyEncryptionAlgorithm contentEncryptionAlgorithm;
+            public readonly global::System.Uri licenseAcquisitionUrl;
+            public readonly global::System.Uri licenseAcquisitionUserInterfaceUrl;
+            public readonly string customAttributes;
+            public readonly global::System.Guid domainServiceId;
+            public CreateInstanceFromComponents2_8Args(uint dwFlags, global::System.ReadOnlySpan<global::System.Guid> contentKeyIds, global::System.ReadOnlySpan<string> contentKeyIdStrings, global::Windows.Media.Protection.PlayReady.PlayReadyEncryptionAlgorithm contentEncryptionAlgorithm, global::System.Uri licenseAcquisitionUrl, global::System.Uri licenseAcquisitionUserInterfaceUrl, string customAttributes, global::System.Guid domainServiceId)
+            {
+                this.dwFlags = dwFlags;
+                this.contentKeyIds = contentKeyIds;
+                this.contentKeyIdStrings = contentKeyIdStrings;
+                this.contentEncryptionAlgorithm = contentEncryptionAlgorithm;
+                this.licenseAcquisitionUrl = licenseAcquisitionUrl;
+                this.licenseAcquisitionUserInterfaceUrl = licenseAcquisitionUserInterfaceUrl;
+                this.customAttributes = customAttributes;
+                this.domainServiceId = domainServiceId;
+            }
+        }
+
+        private sealed class Components2Callback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public Components2Callback() { }
+
+            public static readonly Components2Callback Instance = new();
+        }
+    }
+}

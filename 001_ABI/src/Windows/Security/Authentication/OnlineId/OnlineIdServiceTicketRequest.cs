@@ -1,0 +1,66 @@
+using ABI.Windows.Security.Authentication.OnlineId;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+namespace Windows.Security.Authentication.OnlineId;
+
+[global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequest")]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+[global::ABI.Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequestComWrappersMarshallerAttribute]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest))]
+public sealed partial class OnlineIdServiceTicketRequest : global::WindowsRuntime.WindowsRuntimeObject
+{
+    private static WindowsRuntimeObjectReference _factoryObjectReference;
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("MicrosoftCodeAnalysisCorrectness", "CA1806:Do not ignore method results", Justification = "Native constructor call.")]
+    public OnlineIdServiceTicketRequest(global::System.String service, global::System.String policy) : this(WindowsRuntimeActivationFactory.CallUnsafe(_objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequestFactory, new CreateOnlineIdServiceTicketRequest_2Args(service, policy), CreateOnlineIdServiceTicketRequest_2.Instance))
+    {
+    }
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("MicrosoftCodeAnalysisCorrectness", "CA1806:Do not ignore method results", Justification = "Native constructor call.")]
+    public OnlineIdServiceTicketRequest(global::System.String service) : this(WindowsRuntimeActivationFactory.CallUnsafe(_objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequestFactory, new CreateOnlineIdServiceTicketRequestAdvanced_1Args(service), CreateOnlineIdServiceTicketRequestAdvanced_1.Instance))
+    {
+    }
+    internal OnlineIdServiceTicketRequest(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+    {
+    }
+
+    private WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequest => NativeObjectReference;
+    protected override bool HasUnwrappableNativeObjectReference { get => true; }
+    protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+    public global::System.String Policy
+    {
+        get => IOnlineIdServiceTicketRequestMethods.Policy(_objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequest);
+    }
+    public global::System.String Service
+    {
+        get => IOnlineIdServiceTicketRequestMethods.Service(_objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequest);
+    }
+    private readonly ref struct CreateOnlineIdServiceTicketRequest_2Args
+    {
+        public readonly global::System.String service;
+        public readonly global::System.String policy;
+        public CreateOnlineIdServiceTicketRequest_2Args(global::System.String service, global::System.String policy)
+        {
+            this.service = service;
+            this.policy = policy;
+        }
+    }
+    private sealed class CreateOnlineIdServiceTicketRequest_2 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
+    {
+        public static readonly CreateOnlineIdServiceTicketRequest_2 Instance = new();
+    }
+    private readonly ref struct CreateOnlineIdServiceTicketRequestAdvanced_1Args
+    {
+        public readonly global::System.String service;
+        public CreateOnlineIdServiceTicketRequestAdvanced_1Args(global::System.String service)
+        {
+            this.service = service;
+        }
+    }
+    private sealed class CreateOnlineIdServiceTicketRequestAdvanced_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
+    {
+        public static readonly CreateOnlineIdServiceTicketRequestAdvanced_1 Instance = new();
+    }
+}

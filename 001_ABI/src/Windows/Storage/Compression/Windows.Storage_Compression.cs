@@ -1,0 +1,90 @@
+namespace Windows.Storage.Compression
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Storage.Compression.Compressor")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.Storage.Compression.CompressorComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Storage.Compression.ICompressor))]
+    public sealed class Compressor : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Storage.Streams.IOutputStream, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.Streams.IOutputStream>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Compression_ICompressor => NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IOutputStream => field ??= _objRef_Windows_Storage_Compression_ICompressor.AsInterface<Windows.Storage.Streams.IOutputStream>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Storage_Compression_ICompressor.AsInterface<global::System.IDisposable>();
+        internal Compressor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference { get => true; }
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        public global::Windows.Foundation.IAsyncOperation<bool> FinishAsync() => global::ABI.Windows.Storage.Compression.ICompressorMethods.FinishAsync(_objRef_Windows_Storage_Compression_ICompressor);
+        public global::Windows.Storage.Streams.IOutputStream DetachStream() => global::ABI.Windows.Storage.Compression.ICompressorMethods.DetachStream(_objRef_Windows_Storage_Compression_ICompressor);
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.Streams.IOutputStream>.GetInterface() => _objRef_Windows_Storage_Streams_IOutputStream.AsValue();
+        public global::Windows.Foundation.IAsyncOperationWithProgress<uint, uint> WriteAsync(global::Windows.Storage.Streams.IBuffer buffer) => global::ABI.Windows.Storage.Streams.IOutputStreamMethods.WriteAsync(_objRef_Windows_Storage_Streams_IOutputStream, buffer);
+        public global::Windows.Foundation.IAsyncOperation<bool> FlushAsync() => global::ABI.Windows.Storage.Streams.IOutputStreamMethods.FlushAsync(_objRef_Windows_Storage_Streams_IOutputStream);
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
+        public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+        private readonly ref struct CreateCompressor_1Args
+        {
+            public readonly global::Windows.Storage.Streams.IOutputStream underlyingStream;
+            public CreateCompressor_1Args(global::Windows.Storage.Streams.IOutputStream underlyingStream)
+            {
+                this.underlyingStream = underlyingStream;
+            }
+        }
+        private sealed class CreateCompressor_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateCompressor_1 Instance = new();
+        }
+        private readonly ref struct CreateCompressorEx_3Args
+        {
+            public readonly global::Windows.Storage.Streams.IOutputStream underlyingStream;
+            public readonly global::Windows.Storage.Compression.CompressAlgorithm algorithm;
+            public readonly uint blockSize;
+            public CreateCompressorEx_3Args(global::Windows.Storage.Streams.IOutputStream underlyingStream, global::Windows.Storage.Compression.CompressAlgorithm algorithm, uint blockSize)
+            {
+                this.underlyingStream = underlyingStream;
+                this.algorithm = algorithm;
+                this.blockSize = blockSize;
+            }
+        }
+        private sealed class CreateCompressorEx_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateCompressorEx_3 Instance = new();
+        }
+    }
+}
+namespace Windows.Storage.Compression
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Storage.Compression.Decompressor")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.Storage.Compression.DecompressorComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Storage.Compression.IDecompressor))]
+    public sealed class Decompressor : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Storage.Streams.IInputStream, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.Streams.IInputStream>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Compression_IDecompressor => NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IInputStream => field ??= _objRef_Windows_Storage_Compression_IDecompressor.AsInterface<Windows.Storage.Streams.IInputStream>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Storage_Compression_IDecompressor.AsInterface<global::System.IDisposable>();
+        internal Decompressor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference { get => true; }
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        public global::Windows.Storage.Streams.IInputStream DetachStream() => global::ABI.Windows.Storage.Compression.IDecompressorMethods.DetachStream(_objRef_Windows_Storage_Compression_IDecompressor);
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.Streams.IInputStream>.GetInterface() => _objRef_Windows_Storage_Streams_IInputStream.AsValue();
+        public global::Windows.Foundation.IAsyncOperationWithProgress<global::Windows.Storage.Streams.IBuffer, uint> ReadAsync(global::Windows.Storage.Streams.IBuffer buffer, uint count, global::Windows.Storage.Streams.InputStreamOptions options) => global::ABI.Windows.Storage.Streams.IInputStreamMethods.ReadAsync(_objRef_Windows_Storage_Streams_IInputStream, buffer, count, options);
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
+        public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+        private readonly ref struct CreateDecompressor_1Args
+        {
+            public readonly global::Windows.Storage.Streams.IInputStream underlyingStream;
+            public CreateDecompressor_1Args(global::Windows.Storage.Streams.IInputStream underlyingStream)
+            {
+                this.underlyingStream = underlyingStream;
+            }
+        }
+        private sealed class CreateDecompressor_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateDecompressor_1 Instance = new();
+        }
+    }
+}

@@ -1,0 +1,80 @@
+#pragma warning disable CS0169, CS0649, CS1998, CS8981, IDE0008, IDE0051, IDE0060
+#nullable enable
+namespace Windows.System.RemoteDesktop.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.System.RemoteDesktop.Input.RemoteTextConnection")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 851968u)]
+    [global::ABI.Windows.System.RemoteDesktop.Input.RemoteTextConnectionComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.System.RemoteDesktop.Input.IRemoteTextConnection))]
+    public sealed partial class RemoteTextConnection : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
+    {
+        internal RemoteTextConnection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnectionFactory2;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnection => NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnection2;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnection2 => __objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnection2 ?? Get__objRef_Windows_System_RemoteDesktop_Input_IRemoteTextConnection2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_System_IDisposable;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => __objRef_System_IDisposable ?? Get__objRef_System_IDisposable();
+
+        // Not overridable
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        /// <summary>Creates a managed <see cref="global::Windows.System.RemoteDesktop.Input.RemoteTextConnection" /> object that implements interface(s):
+        /// <see cref="global::Windows.System.RemoteDesktop.Input.IRemoteTextConnection" />, <see cref="global::System.IDisposable" />.</summary>
+        private readonly ref struct CreateInstance_2Args
+        {
+            public readonly global::System.Guid connectionId;
+            public readonly global::Windows.System.RemoteDesktop.Input.RemoteTextConnectionDataHandler pduForwarder;
+
+            public CreateInstance_2Args(global::System.Guid connectionId, global::Windows.System.RemoteDesktop.Input.RemoteTextConnectionDataHandler pduForwarder)
+            {
+                this.connectionId = connectionId;
+                this.pduForwarder = pduForwarder;
+            }
+        }
+        private sealed class CreateInstance_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateInstance_2 Instance = new CreateInstance_2();
+            public CreateInstance_2()
+            {
+            }
+        }
+        /// <summary>Creates a managed <see cref="global::Windows.System.RemoteDesktop.Input.RemoteTextConnection" /> object that implements interface(s):
+        /// <see cref="global::Windows.System.RemoteDesktop.Input.IRemoteTextConnection" />, <see cref="global::System.IDisposable" />.</summary>
+        private readonly ref struct CreateInstance_3Args
+        {
+            public readonly global::System.Guid connectionId;
+            public readonly global::Windows.System.RemoteDesktop.Input.RemoteTextConnectionDataHandler pduForwarder;
+            public readonly global::Windows.System.RemoteDesktop.Input.RemoteTextConnectionOptions options;
+
+            public CreateInstance_3Args(global::System.Guid connectionId, global::Windows.System.RemoteDesktop.Input.RemoteTextConnectionDataHandler pduForwarder, global::Windows.System.RemoteDesktop.Input.RemoteTextConnectionOptions options)
+            {
+                this.connectionId = connectionId;
+                this.pduForwarder = pduForwarder;
+                this.options = options;
+            }
+        }
+        private sealed class CreateInstance_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateInstance_3 Instance = new CreateInstance_3();
+            public CreateInstance_3()
+            {
+            }
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
+    }
+}
+#pragma warning restore CS0169, CS0649, CS1998, CS8981, IDE0008, IDE0051, IDE0060

@@ -1,0 +1,48 @@
+namespace Windows.System.RemoteSystems
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.System.RemoteSystems.RemoteSystemWebAccountFilter")]
+    [global::ABI.Windows.System.RemoteSystems.RemoteSystemWebAccountFilterComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.System.RemoteSystems.IRemoteSystemWebAccountFilter))]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
+    public sealed partial class RemoteSystemWebAccountFilter : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.System.RemoteSystems.IRemoteSystemFilter, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.System.RemoteSystems.IRemoteSystemFilter>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_System_RemoteSystems_IRemoteSystemFilter;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilterFactory;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilter => NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemFilter => __objRef_Windows_System_RemoteSystems_IRemoteSystemFilter ?? MakeObjRef_Windows_System_RemoteSystems_IRemoteSystemFilter();
+        internal RemoteSystemWebAccountFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.System.RemoteSystems.IRemoteSystemFilter>.GetInterface() => _objRef_Windows_System_RemoteSystems_IRemoteSystemFilter.AsValue();
+        public unsafe global::Windows.Security.Credentials.WebAccount Account
+        {
+            get
+            {
+                return global::ABI.Windows.System.RemoteSystems.IRemoteSystemWebAccountFilterMethods.Account(_objRef_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilter);
+            }
+        }
+        private unsafe readonly ref struct Create_1Args
+        {
+            public readonly global::Windows.Security.Credentials.WebAccount account;
+
+            public Create_1Args(global::Windows.Security.Credentials.WebAccount account)
+            {
+                this.account = account;
+            }
+        }
+
+        private unsafe sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public Create_1()
+            {
+            }
+            public static readonly Create_1 Instance = new Create_1();
+        }
+    }
+}

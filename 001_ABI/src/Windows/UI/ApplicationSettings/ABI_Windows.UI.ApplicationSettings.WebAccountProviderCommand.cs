@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using Windows.Foundation;
+#pragma warning disable 169 // The field 'xxx' is never used
+#pragma warning disable 649 // Field 'xxx' is never assigned to
+namespace Windows.UI.ApplicationSettings
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.ApplicationSettings.WebAccountProviderCommand")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.ApplicationSettings.WebAccountProviderCommandComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.ApplicationSettings.IWebAccountProviderCommand))]
+    public sealed class WebAccountProviderCommand : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _webAccountProviderCommandFactoryReference;
+
+        /// <summary>
+        ///     Gets an object for the 'Windows.UI.ApplicationSettings.IWebAccountProviderCommand' for the current instance.
+        /// </summary>
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IWebAccountProviderCommand { get => base.NativeObjectReference; }
+
+        /// <summary>
+        ///     Creates a <see cref="WebAccountProviderCommand"/> instance from a managed object.
+        /// </summary>
+        /// <param name="nativeObjectReference">The wrapped native object reference.</param>
+        internal WebAccountProviderCommand(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference { get => true; }
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        /// <inheritdoc cref="global::Windows.UI.ApplicationSettings.IWebAccountProviderCommand.Invoked"/>
+        public global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler Invoked
+        {
+            get => global::ABI.Windows.UI.ApplicationSettings.IWebAccountProviderCommandMethods.Invoked(_objRef_Windows_UI_ApplicationSettings_IWebAccountProviderCommand);
+        }
+        /// <inheritdoc cref="global::Windows.UI.ApplicationSettings.IWebAccountProviderCommand.WebAccountProvider"/>
+        public global::Windows.Security.Credentials.WebAccountProvider WebAccountProvider
+        {
+            get => global::ABI.Windows.UI.ApplicationSettings.IWebAccountProviderCommandMethods.WebAccountProvider(_objRef_Windows_UI_ApplicationSettings_IWebAccountProviderCommand);
+        }
+
+        private readonly ref struct CreateWebAccountProviderCommand_2Args
+        {
+            public readonly global::Windows.Security.Credentials.WebAccountProvider webAccountProvider;
+            public readonly global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler invoked;
+
+            public CreateWebAccountProviderCommand_2Args(global::Windows.Security.Credentials.WebAccountProvider webAccountProvider, global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler invoked)
+            {
+                this.webAccountProvider = webAccountProvider;
+                this.invoked = invoked;
+            }
+        }
+
+        private sealed class CreateWebAccountProviderCommand_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly global::Windows.UI.ApplicationSettings.WebAccountProviderCommand.CreateWebAccountProviderCommand_2 Instance = new global::Windows.UI.ApplicationSettings.WebAccountProviderCommand.CreateWebAccountProviderCommand_2();
+
+            public CreateWebAccountProviderCommand_2()
+            {
+            }
+        }
+    }
+}

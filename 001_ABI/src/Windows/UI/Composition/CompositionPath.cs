@@ -1,0 +1,57 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Numerics;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.Interop;
+using Windows.UI.Composition;
+
+// CompositionPath
+#pragma warning disable 0437 // Type conflicts with imported type
+#nullable enable
+
+namespace Windows.UI.Composition
+{
+    [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [WindowsRuntimeClassName("Windows.UI.Composition.CompositionPath")]
+    [Foundation.Metadata.ContractVersion(typeof(Foundation.UniversalApiContract), 393216u)]
+    [ABI.Windows.UI.Composition.CompositionPathComWrappersMarshallerAttribute]
+    [WindowsRuntimeDefaultInterface(typeof(ICompositionPath))]
+    public sealed class CompositionPath : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Graphics.IGeometrySource2D, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.IGeometrySource2D>
+    {
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_Graphics_IGeometrySource2D => field ?? (field = _objRef_Windows_UI_Composition_ICompositionPath.As(ABI.Windows.Graphics.IGeometrySource2D.Vftbl.IID));
+
+        private static WindowsRuntimeObjectReference _ICompositionPathFactory;
+
+        private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionPath => NativeObjectReference;
+        internal CompositionPath(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        /// <inheritdoc/>
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        /// <inheritdoc/>
+        protected override bool IsOverridableInterface(in global::System.Guid iid) { return false; }
+        WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.IGeometrySource2D>.GetInterface()
+        {
+            return _objRef_Windows_Graphics_IGeometrySource2D.AsValue();
+        }
+        private readonly ref struct Create_1Args
+        {
+            public Create_1Args(global::Windows.Graphics.IGeometrySource2D source) { this.source = source; }
+            public readonly global::Windows.Graphics.IGeometrySource2D source;
+        }
+        private sealed class PathFactoryCallback : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public PathFactoryCallback() { }
+            public static readonly PathFactoryCallback Instance = new PathFactoryCallback();
+        }
+    }
+}
+#pragma warning restore 0437
+#pragma warning restore 8981

@@ -1,0 +1,60 @@
+using Windows.Foundation.Metadata;
+using Windows.Foundation;
+using Windows.Devices.Input;
+using Windows.System;
+using System.Runtime.InteropServices;
+using System;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using Windows.UI.Input.Preview.Injection;
+using Windows.UI.Input;
+namespace Windows.UI.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Input.TappedEventArgs")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000)]
+    [global::ABI.Windows.UI.Input.TappedEventArgsComWrappersMarshallerAttribute]
+    [WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Input.ITappedEventArgs))]
+    public sealed partial class TappedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Input_ITappedEventArgs2;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_ITappedEventArgs => NativeObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_ITappedEventArgs2 => __objRef_Windows_UI_Input_ITappedEventArgs2 ?? Make_objRef_Windows_UI_Input_ITappedEventArgs2();
+        internal TappedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+        public uint ContactCount
+        {
+            get
+            {
+                return ABI.Windows.UI.Input.ITappedEventArgs2Methods.ContactCount(_objRef_Windows_UI_Input_ITappedEventArgs2);
+            }
+        }
+        public global::Windows.Devices.Input.PointerDeviceType PointerDeviceType
+        {
+            get
+            {
+                return ABI.Windows.UI.Input.ITappedEventArgsMethods.PointerDeviceType(_objRef_Windows_UI_Input_ITappedEventArgs);
+            }
+        }
+        public global::Windows.Foundation.Point Position
+        {
+            get
+            {
+                return ABI.Windows.UI.Input.ITappedEventArgsMethods.Position(_objRef_Windows_UI_Input_ITappedEventArgs);
+            }
+        }
+        public uint TapCount
+        {
+            get
+            {
+                return ABI.Windows.UI.Input.ITappedEventArgsMethods.TapCount(_objRef_Windows_UI_Input_ITappedEventArgs);
+            }
+        }
+    }
+}

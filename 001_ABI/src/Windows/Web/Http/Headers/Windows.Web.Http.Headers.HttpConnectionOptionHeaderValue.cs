@@ -1,0 +1,86 @@
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Metadata;
+using System;
+using System.Runtime.CompilerServices;
+
+#pragma warning disable CS0169, CS0414, CS0649
+#nullable enable
+
+namespace Windows.Web.Http.Headers
+{
+    [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpConnectionOptionHeaderValue")]
+    [global::ABI.Windows.Web.Http.Headers.HttpConnectionOptionHeaderValueMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IHttpConnectionOptionHeaderValue))]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public sealed partial class HttpConnectionOptionHeaderValue : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Foundation_IStringable => field ?? Make__objRef_Windows_Foundation_IStringable();
+
+        private WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValue => NativeObjectReference;
+
+        internal HttpConnectionOptionHeaderValue(WindowsRuntimeObjectReference nativeObjectReference)
+            : base(nativeObjectReference)
+        {
+        }
+
+        /// <summary>
+        /// Parses a string into a new <see cref="global::Windows.Web.Http.Headers.HttpConnectionOptionHeaderValue"/> instance.
+        /// </summary>
+        /// <param name="input">The string to parse.</param>
+        /// <returns>The parsed <see cref="HttpConnectionOptionHeaderValue"/> object.</returns>
+        public static global::Windows.Web.Http.Headers.HttpConnectionOptionHeaderValue Parse(string input)
+        {
+            return ABI.Windows.Web.Http.Headers.IHttpConnectionOptionHeaderValueStaticsMethods.Parse(_objRef_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValueStatics, input);
+        }
+
+        /// <summary>
+        /// Tries to parse a string into a new <see cref="HttpConnectionOptionHeaderValue"/> instance.
+        /// </summary>
+        /// <param name="input">The string to parse.</param>
+        /// <param name="connectionOptionHeaderValue">The resulting <see cref="HttpConnectionOptionHeaderValue"/> object.</param>
+        /// <returns><see langword="true"/> if the <see cref="HttpConnectionOptionHeaderValue"/> object was created successfully, <see langword="false"/> otherwise.</returns>
+        public static bool TryParse(string input, out global::Windows.Web.Http.Headers.HttpConnectionOptionHeaderValue connectionOptionHeaderValue)
+        {
+            return ABI.Windows.Web.Http.Headers.IHttpConnectionOptionHeaderValueStaticsMethods.TryParse(_objRef_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValueStatics, input, out connectionOptionHeaderValue);
+        }
+
+        /// <inheritdoc />
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        /// <inheritdoc />
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        /// <inheritdoc cref="IStringableMethods.ToString" />
+        public override unsafe string ToString()
+        {
+            return ABI.Windows.Foundation.IStringableMethods.ToString(_objRef_Windows_Foundation_IStringable);
+        }
+
+        WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => _objRef_Windows_Foundation_IStringable.AsValue();
+        /// <summary>Gets the connection option token.</summary>
+        /// <value>The connection option token.</value>
+        public string Token => ABI.Windows.Web.Http.Headers.IHttpConnectionOptionHeaderValueMethods.Token(_objRef_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValue);
+
+        private readonly ref struct Create_1Args
+        {
+            public readonly string token;
+
+            public Create_1Args(string token)
+            {
+                this.token = token;
+            }
+        }
+
+        private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public Create_1()
+            {
+            }
+
+            public static readonly global::Windows.Web.Http.Headers.HttpConnectionOptionHeaderValue.Create_1 Instance = new();
+        }
+    }
+}

@@ -1,0 +1,92 @@
+#pragma warning disable CS0169, CS0414, CS0649
+#pragma warning disable 8305
+namespace Windows.Web.Http.Headers
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValueMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValue))]
+    public sealed class HttpMediaTypeWithQualityHeaderValue : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue => NativeObjectReference;
+        // Static Methods
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.Get(InternalClassName, global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics));
+		internal HttpMediaTypeWithQualityHeaderValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+		{
+		}
+
+        public static global::Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue Parse(string input)
+        {
+            return global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueStaticsMethods.Parse(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics, input);
+        }
+        public static bool TryParse(string input, out global::Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue mediaTypeWithQualityHeaderValue)
+        {
+            return global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueStaticsMethods.TryParse(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics, input, out mediaTypeWithQualityHeaderValue);
+        }
+    protected override bool HasUnwrappableNativeObjectReference => true;
+    protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ?? (field = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue.As<global::ABI.Windows.Foundation.IStringable.Vftbl>());
+
+global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => _objRef_Windows_Foundation_IStringable.AsValue();
+public override string ToString()
+{
+    return global::ABI.Windows.Foundation.IStringableMethods.ToString(_objRef_Windows_Foundation_IStringable);
+}
+
+        public string CharSet
+        {
+            get => global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueMethods.CharSet(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue);
+            set => global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueMethods.CharSet(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue, value);
+        }
+        public string MediaType
+        {
+            get => global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueMethods.MediaType(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue);
+            set => global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueMethods.MediaType(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue, value);
+        }
+        public global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpNameValueHeaderValue> Parameters
+        {
+            get => global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueMethods.Parameters(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue);
+        }
+        public double? Quality
+        {
+            get => global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueMethods.Quality(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue);
+            set => global::ABI.Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValueMethods.Quality(_objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue, value);
+        }
+        private readonly ref struct CreateFromMediaType_1Args
+        {
+            public readonly string mediaType;
+            public CreateFromMediaType_1Args(string mediaType)
+            {
+                this.mediaType = mediaType;
+            }
+        }
+        private sealed class CreateFromMediaType_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateFromMediaType_1 Instance = new CreateFromMediaType_1();
+            public CreateFromMediaType_1()
+            {
+            }
+        }
+        private readonly ref struct CreateFromMediaTypeWithQuality_2Args
+        {
+            public readonly string mediaType;
+            public readonly double quality;
+            public CreateFromMediaTypeWithQuality_2Args(string mediaType, double quality)
+            {
+                this.mediaType = mediaType;
+                this.quality = quality;
+            }
+        }
+        private sealed class CreateFromMediaTypeWithQuality_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
+        {
+            public static readonly CreateFromMediaTypeWithQuality_2 Instance = new CreateFromMediaTypeWithQuality_2();
+            public CreateFromMediaTypeWithQuality_2()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace ABI.Windows.UI;
+
+internal sealed class ColorsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,24 @@
+namespace ABI.Windows.UI;
+
+public static unsafe class ColorsMarshaller
+{
+    /// <summary>
+    /// Converts a managed <see cref="global::Windows.UI.Colors"/> to an unmanaged object.
+    /// </summary>
+    /// <param name="value">The managed object to convert.</param>
+    /// <returns>The unmanaged object or <see langword="null"/> if <paramref name="value"/> is <see langword="null"/>.</returns>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Colors value)
+    {
+        return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged object to a managed <see cref="global::Windows.UI.Colors"/>.
+    /// </summary>
+    /// <param name="value">A pointer to the unmanaged object to convert.</param>
+    /// <returns>The managed object or <see langword="null"/> if <paramref name="value"/> is <see langword="null"/> or has no corresponding managed object.</returns>
+    public static global::Windows.UI.Colors ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Colors)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.ColorsComWrappersCallback>(value);
+    }
+}

@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime.InteropServices;
+using Windows.Foundation;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Media.Animation;
+using static ABI.InterfaceIIDs;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1734
+
+namespace ABI.Windows.UI.Xaml.Automation
+{
+    internal sealed class GridPatternIdentifiersComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal sealed class GridPatternIdentifiersComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    public static class GridPatternIdentifiersMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Automation.GridPatternIdentifiers value)
+        {
+            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Automation.GridPatternIdentifiers ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Automation.GridPatternIdentifiers)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<GridPatternIdentifiersComWrappersCallback>(value);
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace ABI.Windows.UI.Xaml.Automation.Peers;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer"/>.
+/// </summary>
+public static unsafe class ButtonBaseAutomationPeerMarshaller
+{
+    /// <summary>
+    /// Converts a managed object to an unmanaged object.
+    /// </summary>
+    /// <param name="value">The managed object.</param>
+    /// <returns>The unmanaged object.</returns>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer value)
+    {
+        if (value is not null)
+        {
+            return value.GetDefaultInterface();
+        }
+
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged object to a managed object.
+    /// </summary>
+    /// <param name="value">The unmanaged object.</param>
+    /// <returns>The managed object.</returns>
+    public static global::Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ButtonBaseAutomationPeerComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// Attribute for COM marshalling of <c><see cref="global::Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer"/></c>.
+/// </summary>
+internal sealed class ButtonBaseAutomationPeerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+internal sealed class ButtonBaseAutomationPeerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback 
+{
+}

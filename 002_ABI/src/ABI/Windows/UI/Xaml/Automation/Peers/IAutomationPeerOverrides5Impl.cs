@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using Marshalling = WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers;
+
+/// <inheritdoc cref="global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5"/>
+public static unsafe partial class IAutomationPeerOverrides5Impl
+{
+    /// <summary>
+    /// Converts a sequence of <see cref="global::Windows.UI.Xaml.Automation.Peers.AutomationPeer"/> values to an unmanaged instance, through the generated sequence marshaller.
+    /// </summary>
+    /// <param name="marshaller">Placeholder for the marshaller type the call is bound to.</param>
+    /// <param name="value">The sequence to convert.</param>
+    /// <returns>The converted, unmanaged value.</returns>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+    internal static extern WindowsRuntimeObjectReferenceValue ConvertPeerEnumerableToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Automation-Peers-AutomationPeer>Marshaller, WinRT.Interop")] object marshaller, IEnumerable<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> value);
+
+    /// <summary>
+    /// Converts a sequence of <see cref="global::Windows.UI.Xaml.Automation.Peers.AutomationPeer"/> values to an unmanaged instance, through the generated sequence marshaller.
+    /// </summary>
+    /// <param name="marshaller">Placeholder for the marshaller type the call is bound to.</param>
+    /// <param name="value">The sequence to convert.</param>
+    /// <returns>The converted, unmanaged value.</returns>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+    internal static extern WindowsRuntimeObjectReferenceValue ConvertPeerSequenceToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Automation-Peers-AutomationPeer>Marshaller, WinRT.Interop")] object marshaller, IEnumerable<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> value);
+
+    /// <summary>
+    /// Converts a sequence of <see cref="global::Windows.UI.Xaml.Automation.Peers.AutomationPeer"/> values to an unmanaged instance, through the generated sequence marshaller.
+    /// </summary>
+    /// <param name="marshaller">Placeholder for the marshaller type the call is bound to.</param>
+    /// <param name="value">The sequence to convert.</param>
+    /// <returns>The converted, unmanaged value.</returns>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+    internal static extern WindowsRuntimeObjectReferenceValue ConvertPeersToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Automation-Peers-AutomationPeer>Marshaller, WinRT.Interop")] object marshaller, IEnumerable<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> value);
+
+    /// <summary>
+    /// Gets the address of the vtable for <see cref="global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5"/>.
+    /// </summary>
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    /// <summary>
+    /// The implementation of <c>IsPeripheralCore</c>.
+    /// </summary>
+    /// <param name="thisPtr">The COM object pointer.</param>
+    /// <param name="result">The resulting <see cref="bool"/>.</param>
+    /// <returns>The <c>HRESULT</c> for the operation.</returns>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int Do_Abi_IsPeripheralCore_0(void* thisPtr, bool* result)
+    {
+        Unsafe.SkipInit(out bool __result);
+        *result = default;
+
+        try
+        {
+            __result = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5>((ComInterfaceDispatch*)thisPtr).IsPeripheralCore();
+            *result = __result;
+
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    /// <summary>
+    /// The implementation of <c>IsDataValidForFormCore</c>.
+    /// </summary>
+    /// <param name="thisPtr">The COM object pointer.</param>
+    /// <param name="result">The resulting <see cref="bool"/>.</param>
+    /// <returns>The <c>HRESULT</c> for the operation.</returns>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int Do_Abi_IsDataValidForFormCore_1(void* thisPtr, bool* result)
+    {
+        Unsafe.SkipInit(out bool __result);
+        *result = default;
+
+        try
+        {
+            __result = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5>((ComInterfaceDispatch*)thisPtr).IsDataValidForFormCore();
+            *result = __result;
+
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using Marshalling = WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers;
+
+/// <inheritdoc cref="global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides9"/>
+public static unsafe partial class IAutomationPeerOverrides9Impl
+{
+    /// <summary>
+    /// Gets the address of the vtable for <see cref="global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides9"/>.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    /// <summary>
+    /// The implementation of <c>IsDialogCore</c>.
+    /// </summary>
+    /// <param name="thisPtr">The COM object pointer.</param>
+    /// <param name="result">The resulting <see cref="bool"/>.</param>
+    /// <returns>The <c>HRESULT</c> for the operation.</returns>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int Do_Abi_IsDialogCore_0(void* thisPtr, bool* result)
+    {
+        Unsafe.SkipInit(out bool __result);
+        *result = default;
+
+        try
+        {
+            __result = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides9>((ComInterfaceDispatch*)thisPtr).IsDialogCore();
+            *result = __result;
+
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime.InteropServices;
+#pragma warning disable 169 // is never used
+#pragma warning disable 1591 // undocumented public API
+#pragma warning disable 618 // obsolete warnings
+#pragma warning disable 1573 // XML comment for param is missing
+namespace ABI.Windows.UI.Xaml.Automation.Provider
+{
+    public static class ISelectionProviderMethods
+    {
+        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        internal static extern unsafe global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple[] ConvertToManagedRawElementProviderSimpleArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.Provider.<<#Windows>IRawElementProviderSimple>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
+
+        [UnsafeAccessor(Name = "Free", Kind = UnsafeAccessorKind.StaticMethod)]
+        internal static extern unsafe void FreeRawElementProviderSimpleArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.Provider.<<#Windows>IRawElementProviderSimple>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data);
+    }
+}

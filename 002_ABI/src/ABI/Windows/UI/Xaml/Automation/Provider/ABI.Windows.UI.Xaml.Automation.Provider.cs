@@ -1,0 +1,135 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+#pragma warning disable CS0169, CS0649
+
+namespace ABI.Windows.UI.Xaml.Automation.Provider
+{
+    public static unsafe partial class IAnnotationProviderImpl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_get_AnnotationTypeId_0(void* thisPtr, int* value)
+        {
+            int __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider>((ComInterfaceDispatch*)thisPtr).AnnotationTypeId;
+                *value = __value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    [DynamicInterfaceCastableImplementation]
+    [Guid("95BA1417-4437-451B-9461-050A49B59D06")]
+    internal unsafe interface IAnnotationProviderDynamicImpl : global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider
+    {
+        int global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider.AnnotationTypeId => IAnnotationProviderMethods.AnnotationTypeId(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider).TypeHandle));
+        /// <inheritdoc />
+        string global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider.AnnotationTypeName => IAnnotationProviderMethods.AnnotationTypeName(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider).TypeHandle));
+        /// <inheritdoc />
+        string global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider.Author => IAnnotationProviderMethods.Author(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider).TypeHandle));
+        /// <inheritdoc />
+        string global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider.DateTime => IAnnotationProviderMethods.DateTime(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider).TypeHandle));
+        /// <inheritdoc />
+        global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider.Target => IAnnotationProviderMethods.Target(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider).TypeHandle));
+    }
+    public static class IAnnotationProviderMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Automation.Provider.IAnnotationProvider)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Automation.Provider
+{
+    public static unsafe partial class ICustomNavigationProviderImpl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+    }
+    [DynamicInterfaceCastableImplementation]
+    [Guid("2BD8A6D0-2FA3-4717-B28C-4917CE54928D")]
+    internal unsafe interface ICustomNavigationProviderDynamicImpl : global::Windows.UI.Xaml.Automation.Provider.ICustomNavigationProvider
+    {
+        /// <inheritdoc />
+        object global::Windows.UI.Xaml.Automation.Provider.ICustomNavigationProvider.NavigateCustom(global::Windows.UI.Xaml.Automation.Peers.AutomationNavigationDirection direction) => ICustomNavigationProviderMethods.NavigateCustom(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ICustomNavigationProvider).TypeHandle), direction);
+    }
+    public static class ICustomNavigationProviderMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Automation.Provider.ICustomNavigationProvider ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Automation.Provider.ICustomNavigationProvider)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Automation.Provider
+{
+    public static unsafe partial class IDockProviderImpl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_SetDockPosition_1(void* thisPtr, global::Windows.UI.Xaml.Automation.DockPosition dockPosition)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IDockProvider>((ComInterfaceDispatch*)thisPtr).SetDockPosition(dockPosition);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_get_DockPosition_0(void* thisPtr, global::Windows.UI.Xaml.Automation.DockPosition* value)
+        {
+            global::Windows.UI.Xaml.Automation.DockPosition __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IDockProvider>((ComInterfaceDispatch*)thisPtr).DockPosition;
+                *value = __value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    [DynamicInterfaceCastableImplementation]
+    [Guid("48C243F8-78B1-44A0-AC5F-750757BCDE3C")]
+    internal unsafe interface IDockProviderDynamicImpl : global::Windows.UI.Xaml.Automation.Provider.IDockProvider
+    {
+        /// <inheritdoc />
+        void global::Windows.UI.Xaml.Automation.Provider.IDockProvider.SetDockPosition(global::Windows.UI.Xaml.Automation.DockPosition dockPosition) => IDockProviderMethods.SetDockPosition(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IDockProvider).TypeHandle), dockPosition);
+        /// <inheritdoc />
+        global::Windows.UI.Xaml.Automation.DockPosition global::Windows.UI.Xaml.Automation.Provider.IDockProvider.DockPosition => IDockProviderMethods.DockPosition(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IDockProvider).TypeHandle));
+    }
+    public static class IDockProviderMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Automation.Provider.IDockProvider ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Automation.Provider.IDockProvider)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}

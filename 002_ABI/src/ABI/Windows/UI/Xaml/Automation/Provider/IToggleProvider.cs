@@ -1,0 +1,89 @@
+namespace ABI.Windows.UI.Xaml.Automation.Provider
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.ExceptionServices;
+    using global::System.Runtime.InteropServices;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::Windows.Foundation;
+
+
+    public static partial class IToggleProviderImpl 
+    {
+
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)Unsafe.AsPointer(ref global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderImpl.Vftbl);
+            }
+        }
+
+
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Toggle_1(void* thisPtr)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>((ComInterfaceDispatch*)thisPtr).Toggle();
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ToggleState_0(void* thisPtr, global::Windows.UI.Xaml.Automation.ToggleState* value)
+        {
+            var __retval = default(global::Windows.UI.Xaml.Automation.ToggleState);
+            *value = default;
+            try
+            {
+                __retval = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>((ComInterfaceDispatch*)thisPtr).ToggleState;
+                *value = __retval;
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+
+    [DynamicInterfaceCastableImplementation]        
+    [global::System.Runtime.InteropServices.GuidAttribute("93B88290-656F-44F7-AEAF-78B8F944D062")]
+    internal unsafe interface IToggleProviderDynamicImpl : global::Windows.UI.Xaml.Automation.Provider.IToggleProvider
+    {
+        void global::Windows.UI.Xaml.Automation.Provider.IToggleProvider.Toggle()
+        {
+            global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.Toggle(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider).TypeHandle));
+
+        }
+
+        global::Windows.UI.Xaml.Automation.ToggleState global::Windows.UI.Xaml.Automation.Provider.IToggleProvider.ToggleState
+        { 
+            get => global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.ToggleState(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider).TypeHandle));
+        
+        }
+    }
+
+    public static class IToggleProviderMarshaller
+    {
+        
+        public static unsafe global::Windows.UI.Xaml.Automation.Provider.IToggleProvider ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Automation.Provider.IToggleProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+}

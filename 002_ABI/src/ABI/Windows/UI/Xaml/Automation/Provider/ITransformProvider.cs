@@ -1,0 +1,175 @@
+namespace ABI.Windows.UI.Xaml.Automation.Provider
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.ExceptionServices;
+    using global::System.Runtime.InteropServices;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::Windows.Foundation;
+
+
+    public static partial class ITransformProviderImpl 
+    {
+
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)Unsafe.AsPointer(ref global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderImpl.Vftbl);
+            }
+        }
+
+
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Move_3(void* thisPtr, double x, double y)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ITransformProvider>((ComInterfaceDispatch*)thisPtr).Move(x, y);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Resize_4(void* thisPtr, double width, double height)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ITransformProvider>((ComInterfaceDispatch*)thisPtr).Resize(width, height);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Rotate_5(void* thisPtr, double degrees)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ITransformProvider>((ComInterfaceDispatch*)thisPtr).Rotate(degrees);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_CanMove_0(void* thisPtr, bool* value)
+        {
+            var __retval = default(bool);
+            *value = default;
+            try
+            {
+                __retval = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ITransformProvider>((ComInterfaceDispatch*)thisPtr).CanMove;
+                *value = __retval;
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_CanResize_1(void* thisPtr, bool* value)
+        {
+            var __retval = default(bool);
+            *value = default;
+            try
+            {
+                __retval = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ITransformProvider>((ComInterfaceDispatch*)thisPtr).CanResize;
+                *value = __retval;
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_CanRotate_2(void* thisPtr, bool* value)
+        {
+            var __retval = default(bool);
+            *value = default;
+            try
+            {
+                __retval = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.ITransformProvider>((ComInterfaceDispatch*)thisPtr).CanRotate;
+                *value = __retval;
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+
+    [DynamicInterfaceCastableImplementation]        
+    [global::System.Runtime.InteropServices.GuidAttribute("79670FDD-F6A9-4A65-AF17-861DB799A2DA")]
+    internal unsafe interface ITransformProviderDynamicImpl : global::Windows.UI.Xaml.Automation.Provider.ITransformProvider
+    {
+        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Move(double x, double y)
+        {
+            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Move(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), x, y);
+
+        }
+
+        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Resize(double width, double height)
+        {
+            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Resize(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), width, height);
+
+        }
+
+        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Rotate(double degrees)
+        {
+            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Rotate(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), degrees);
+
+        }
+
+        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanMove
+        { 
+            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanMove(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
+        
+        }
+
+        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanResize
+        { 
+            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanResize(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
+        
+        }
+
+        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanRotate
+        { 
+            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanRotate(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
+        
+        }
+    }
+
+    public static class ITransformProviderMarshaller
+    {
+        
+        public static unsafe global::Windows.UI.Xaml.Automation.Provider.ITransformProvider ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+}

@@ -1,0 +1,220 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+#pragma warning disable IDE0007 // Use implicit type
+#pragma warning disable IDE0008 // Use explicit type
+#pragma warning disable IDE0055 // Fix formatting
+
+namespace ABI.Windows.UI.Xaml.Automation.Provider
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("1BAA8B3D-38CF-415A-85D3-20E43A0EC1B1")]
+    internal interface IWindowProviderCastable : global::Windows.UI.Xaml.Automation.Provider.IWindowProvider
+    {
+        void global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Close() => IWindowProviderMethods.Close(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        void global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.SetVisualState(global::Windows.UI.Xaml.Automation.WindowVisualState state) => IWindowProviderMethods.SetVisualState(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle), state);
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.WaitForInputIdle(int milliseconds) => IWindowProviderMethods.WaitForInputIdle(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle), milliseconds);
+        global::Windows.UI.Xaml.Automation.WindowInteractionState global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.InteractionState => IWindowProviderMethods.InteractionState(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.IsModal => IWindowProviderMethods.IsModal(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.IsTopmost => IWindowProviderMethods.IsTopmost(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Maximizable => IWindowProviderMethods.Maximizable(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Minimizable => IWindowProviderMethods.Minimizable(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        global::Windows.UI.Xaml.Automation.WindowVisualState global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.VisualState => IWindowProviderMethods.VisualState(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+    }
+
+    public static unsafe partial class IWindowProviderImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_IsModal_0(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+
+            *value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).IsModal;
+
+                *value = __value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_IsTopmost_1(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+
+            *value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).IsTopmost;
+
+                *value = __value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_Maximizable_2(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+
+            *value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).Maximizable;
+
+                *value = __value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_Minimizable_3(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+
+            *value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).Minimizable;
+
+                *value = __value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_InteractionState_4(void* thisPtr, global::Windows.UI.Xaml.Automation.WindowInteractionState* value)
+        {
+            global::Windows.UI.Xaml.Automation.WindowInteractionState __value = default;
+
+            *(int*)value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).InteractionState;
+
+                *(int*)value = (int)__value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_VisualState_5(void* thisPtr, global::Windows.UI.Xaml.Automation.WindowVisualState* value)
+        {
+            global::Windows.UI.Xaml.Automation.WindowVisualState __value = default;
+
+            *(int*)value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).VisualState;
+
+                *(int*)value = (int)__value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_Close_6(void* thisPtr)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).Close();
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_SetVisualState_7(void* thisPtr, global::Windows.UI.Xaml.Automation.WindowVisualState state)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).SetVisualState(state);
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_WaitForInputIdle_8(void* thisPtr, int milliseconds, bool* result)
+        {
+            bool __result = default;
+
+            *result = default;
+
+            try
+            {
+                __result = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>((ComInterfaceDispatch*)thisPtr).WaitForInputIdle(milliseconds);
+
+                *result = __result;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static class IWindowProviderMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Automation.Provider.IWindowProvider ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Automation.Provider.IWindowProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime.InteropServices;
+#pragma warning disable 169 // is never used
+#pragma warning disable 1591 // undocumented public API
+#pragma warning disable 618 // obsolete warnings
+#pragma warning disable 1573 // XML comment for param is missing
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class ICalendarViewMethods
+    {
+        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        internal static extern unsafe IList<global::System.DateTimeOffset> ConvertToManagedDateTimeOffsetList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#corlib>System-DateTimeOffset>Marshaller, WinRT.Interop")] object _, void* value);
+    }
+}

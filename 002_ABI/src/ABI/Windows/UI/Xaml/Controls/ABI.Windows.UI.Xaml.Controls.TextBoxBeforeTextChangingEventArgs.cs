@@ -1,0 +1,31 @@
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using System.Runtime.InteropServices.Marshalling;
+
+#pragma warning disable 
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    public static class TextBoxBeforeTextChangingEventArgsMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs value)
+        {
+            if (value is null) return default;
+            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TextBoxBeforeTextChangingEventArgsComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class TextBoxBeforeTextChangingEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class TextBoxBeforeTextChangingEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

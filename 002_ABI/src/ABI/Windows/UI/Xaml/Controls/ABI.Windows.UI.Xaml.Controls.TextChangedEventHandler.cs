@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using System.Runtime.InteropServices.Marshalling;
+
+#pragma warning disable 
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    public static class TextChangedEventHandlerMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.TextChangedEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Controls.TextChangedEventHandler)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<TextChangedEventHandlerComWrappersCallback>(value);
+        }
+    }
+
+    internal abstract class TextChangedEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal static class TextChangedEventHandlerDelegateEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static readonly WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+        static TextChangedEventHandlerDelegateEntries()
+        {
+            Entries.Delegate.IID = ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_TextChangedEventHandler;
+            Entries.Delegate.Vtable = TextChangedEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_TextChangedEventHandlerReference;
+            Entries.DelegateReference.Vtable = TextChangedEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class TextChangedEventHandlerComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextChangedEventHandlerDelegateEntries.Entries);
+        }
+    }
+
+    internal static partial class TextChangedEventHandlerImpl
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static unsafe nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private unsafe static int Invoke(void* thisPtr, void* sender, void* e)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>((ComInterfaceDispatch*)thisPtr).Invoke((object)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), ABI.Windows.UI.Xaml.Controls.TextChangedEventArgsMarshaller.ConvertToManaged(e));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    internal static partial class TextChangedEventHandlerReferenceImpl
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static unsafe nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)result == 0)
+            {
+                return unchecked((int)0x80004003); // E_POINTER
+            }
+
+            try
+            {
+                var _this = (global::Windows.UI.Xaml.Controls.TextChangedEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                void* __retval = TextChangedEventHandlerMarshaller.ConvertToUnmanaged(_this).DetachThisPtrUnsafe();
+                *(nint*)result = (nint)__retval;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public sealed class TextChangedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>
+    {
+        public TextChangedEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) :
+            base(nativeObjectReference,
+                 index)
+        {
+        }
+
+        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextChangedEventHandler value)
+        {
+            return TextChangedEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        protected override unsafe WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.TextChangedEventHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+
+        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : 
+                base(thisPtr,
+                     index)
+            {
+            }
+
+            protected override global::Windows.UI.Xaml.Controls.TextChangedEventHandler GetEventInvoke()
+            {
+                return new global::Windows.UI.Xaml.Controls.TextChangedEventHandler((sender, e) => TargetDelegate.Invoke(sender, e));
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using global::System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
+using WindowsRuntimeObjectReferenceValue = WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue;
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal sealed class WebViewSettingsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    public static class WebViewSettingsMarshaller
+    {
+        public unsafe static global::Windows.UI.Xaml.Controls.WebViewSettings? ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Controls.WebViewSettings?)WindowsRuntimeObjectMarshaller.ConvertToManaged<WebViewSettingsCallback>(value);
+
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.WebViewSettings? value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+    }
+}

@@ -1,0 +1,112 @@
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    public static class AppBarClosedDisplayModeMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.AppBarClosedDisplayMode? UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.AppBarClosedDisplayMode>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal sealed class AppBarClosedDisplayModeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Controls.AppBarClosedDisplayModeReferenceEntries.Entries);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static partial class AppBarClosedDisplayModeImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Controls.AppBarClosedDisplayModeImpl.Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                // E_POINTER
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.UI.Xaml.Controls.AppBarClosedDisplayMode valueManaged = (global::Windows.UI.Xaml.Controls.AppBarClosedDisplayMode)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)valueManaged;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class AppBarClosedDisplayModeReferenceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries = new()
+        {
+            IReferenceValue = new()
+            {
+                IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_AppBarClosedDisplayModeReference,
+                Vtable = global::ABI.Windows.UI.Xaml.Controls.AppBarClosedDisplayModeImpl.Vtable
+            },
+            IPropertyValue = new()
+            {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue,
+                Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable
+            },
+            IStringable = new()
+            {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable,
+                Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable
+            },
+            IWeakReferenceSource = new()
+            {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource,
+                Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable
+            },
+            IMarshal = new()
+            {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal,
+                Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable
+            },
+            IAgileObject = new()
+            {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject,
+                Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable
+            },
+            IInspectable = new()
+            {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable,
+                Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable
+            },
+            IUnknown = new()
+            {
+                IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown,
+                Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable
+            }
+        };
+    }
+}

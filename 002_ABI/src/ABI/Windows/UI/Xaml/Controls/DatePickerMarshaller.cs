@@ -1,0 +1,55 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+#pragma warning disable CS0419
+
+namespace ABI.Windows.UI.Xaml.Controls;
+
+using global::Windows.UI.Xaml.Controls;
+
+/// <summary>
+/// A marshaller for <see cref="global::Windows.UI.Xaml.Controls.DatePicker"/>.
+/// </summary>
+public static class DatePickerMarshaller
+{
+    /// <summary>
+    /// Converts a <see cref="DatePicker"/> instance to an unmanaged object.
+    /// </summary>
+    /// <param name="value">The managed object to convert.</param>
+    /// <returns>The unmanaged object.</returns>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(DatePicker value)
+    {
+        if (value is not null)
+        {
+            return value.GetDefaultInterface();
+        }
+
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged object to a <see cref="DatePicker"/> object.
+    /// </summary>
+    /// <param name="value">The unmanaged value to marshal.</param>
+    /// <returns>The marshalled object.</returns>
+    public static unsafe DatePicker? ConvertToManaged(void* value)
+    {
+        return (DatePicker?)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DatePickerComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// An attribute specifying how to marshal <see cref="global::Windows.UI.Xaml.Controls.DatePicker"/> parameters, return values, and fields.
+/// </summary>
+internal sealed class DatePickerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+/// <summary>
+/// A callback for managing unwrapped <see cref="DatePicker"/> instances.
+/// </summary>
+internal sealed class DatePickerComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+{
+}

@@ -1,0 +1,55 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+#pragma warning disable CS0419
+
+namespace ABI.Windows.UI.Xaml.Controls;
+
+using global::Windows.UI.Xaml.Controls;
+
+/// <summary>
+/// A marshaller for <see cref="global::Windows.UI.Xaml.Controls.DragItemsCompletedEventArgs"/>.
+/// </summary>
+public static class DragItemsCompletedEventArgsMarshaller
+{
+    /// <summary>
+    /// Converts a <see cref="DragItemsCompletedEventArgs"/> instance to an unmanaged object.
+    /// </summary>
+    /// <param name="value">The managed object to convert.</param>
+    /// <returns>The unmanaged object.</returns>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(DragItemsCompletedEventArgs value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged object to a <see cref="DragItemsCompletedEventArgs"/> object.
+    /// </summary>
+    /// <param name="value">The unmanaged value to marshal.</param>
+    /// <returns>The marshalled object.</returns>
+    public static unsafe DragItemsCompletedEventArgs? ConvertToManaged(void* value)
+    {
+        return (DragItemsCompletedEventArgs?)WindowsRuntimeObjectMarshaller.ConvertToManaged<DragItemsCompletedEventArgsComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// An attribute specifying how to marshal <see cref="global::Windows.UI.Xaml.Controls.DragItemsCompletedEventArgs"/> parameters, return values, and fields.
+/// </summary>
+internal sealed class DragItemsCompletedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+/// <summary>
+/// A callback for managing unwrapped <see cref="DragItemsCompletedEventArgs"/> instances.
+/// </summary>
+internal sealed class DragItemsCompletedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    public unsafe static partial class IContentControlOverridesImpl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_OnContentChanged_0(void* thisPtr, void* oldContent, void* newContent)
+        {
+            try
+            {
+                global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IContentControlOverrides>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).OnContentChanged((object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(oldContent), (object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(newContent));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static int Do_Abi_OnContentTemplateChanged_1(void* thisPtr, void* oldContentTemplate, void* newContentTemplate)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IContentControlOverrides>((ComInterfaceDispatch*)thisPtr).OnContentTemplateChanged((global::Windows.UI.Xaml.DataTemplate)DataTemplateMarshaller.ConvertToManaged(oldContentTemplate), (global::Windows.UI.Xaml.DataTemplate)DataTemplateMarshaller.ConvertToManaged(newContentTemplate));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static int Do_Abi_OnContentTemplateSelectorChanged_2(void* thisPtr, void* oldContentTemplateSelector, void* newContentTemplateSelector)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IContentControlOverrides>((ComInterfaceDispatch*)thisPtr).OnContentTemplateSelectorChanged((global::Windows.UI.Xaml.Controls.DataTemplateSelector)DataTemplateSelectorMarshaller.ConvertToManaged(oldContentTemplateSelector), (global::Windows.UI.Xaml.Controls.DataTemplateSelector)DataTemplateSelectorMarshaller.ConvertToManaged(newContentTemplateSelector));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

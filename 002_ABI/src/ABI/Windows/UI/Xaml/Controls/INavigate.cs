@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    [DynamicInterfaceCastableImplementation]
+    [Guid("BF2195A9-F4EA-4336-977C-F8FCF78B0D9E")]
+    internal interface INavigateCastable : global::Windows.UI.Xaml.Controls.INavigate
+    {
+        // Explicit implementation of INavigate.Navigate
+        bool global::Windows.UI.Xaml.Controls.INavigate.Navigate(global::System.Type sourcePageType) =>
+            global::ABI.Windows.UI.Xaml.Controls.INavigateMethods.Navigate(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.INavigate).TypeHandle), sourcePageType);
+    }
+
+    public static class INavigateMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.INavigate ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Controls.INavigate)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+    public static partial class INavigateImpl
+    {
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref global::ABI.Windows.UI.Xaml.Controls.INavigateImpl.Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Navigate_0(void* thisPtr, ABI.System.Type sourcePageType, bool* result)
+        {
+            bool __result = default;
+            *result = default;
+
+            try
+            {
+                __result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.INavigate>((ComWrappers.ComInterfaceDispatch*)thisPtr).Navigate(global::ABI.System.TypeMarshaller.ConvertToManaged(sourcePageType));
+                *result = __result;
+            }
+            catch (Exception __exception__)
+            {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+
+            return 0;
+        }
+
+    }
+}

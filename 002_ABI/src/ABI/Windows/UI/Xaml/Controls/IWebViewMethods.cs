@@ -1,0 +1,21 @@
+namespace ABI.Windows.UI.Xaml.Controls;
+
+using global::System;
+using global::System.Diagnostics;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+using global::Windows.ApplicationModel.DataTransfer;
+using global::Windows.Foundation;
+using global::Windows.UI.Xaml;
+using global::Windows.UI.Xaml.Controls;
+
+internal static class IWebViewMethods
+{
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+    internal static extern unsafe global::System.Collections.Generic.IList<global::System.Uri> ConvertUriListToManaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#corlib>System-Uri>Marshaller, WinRT.Interop")] object _, void* value);
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+    internal static extern WindowsRuntimeObjectReferenceValue ConvertUriListToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#corlib>System-Uri>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IList<global::System.Uri> value);
+}

@@ -1,0 +1,48 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Collections.Immutable;
+using Windows.UI.Xaml.Controls.Maps;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.UI.Xaml.Controls.Maps
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Xaml.Controls.Maps.MapBillboard"/>.
+    /// </summary>
+    public static class MapBillboardMarshaller
+    {
+        /// <inheritdoc cref="IWinRTObjectMarshaller{T}.ConvertToUnmanaged"/>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Maps.MapBillboard value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        /// <inheritdoc cref="IWinRTObjectMarshaller{T}.ConvertToManaged"/>
+        public static unsafe global::Windows.UI.Xaml.Controls.Maps.MapBillboard ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Controls.Maps.MapBillboard)WindowsRuntimeObjectMarshaller.ConvertToManaged<MapBillboardComWrappersCallback>(value);
+        }
+    }
+
+    /// <summary>
+    /// The <see cref="ComWrappers"/> marshaller type for <see cref="global::Windows.UI.Xaml.Controls.Maps.MapBillboard"/>.
+    /// </summary>
+    internal sealed class MapBillboardComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    /// <summary>
+    /// The type related to <see cref="global::Windows.UI.Xaml.Controls.Maps.MapBillboard"/> for <see cref="IWindowsRuntimeObjectComWrappersCallback"/>.
+    /// </summary>
+    internal sealed class MapBillboardComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

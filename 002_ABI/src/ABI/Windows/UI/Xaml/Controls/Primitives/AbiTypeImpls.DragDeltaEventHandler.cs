@@ -1,0 +1,36 @@
+namespace ABI.Windows.UI.Xaml.Controls.Primitives;
+
+/// <summary>
+/// Impl type for <see cref="global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventHandler"/>.
+/// </summary>
+internal static partial class DragDeltaEventHandlerImpl
+{
+    /// <summary>
+    /// Gets the vtable for the current type.
+    /// </summary>
+    public static unsafe nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in global::ABI.Windows.UI.Xaml.Controls.Primitives.DragDeltaEventHandlerImpl.Vftbl));
+    }
+
+    /// <summary>
+    /// The delegate invoke method.
+    /// </summary>
+    /// <param name="sender">The paramarter to the delegate represented as one of the blittable pointer types in <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectMarshaller"/>.</param>
+    /// <param name="e">The paramarter to the delegate represented as one of the blittable pointer types in <see cref="DragDeltaEventArgsMarshaller"/>.</param>
+    /// <returns>If the call succeeds, returns S_OK. Otherwise, returns an HRESULT error code.</returns>
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    private static unsafe int Invoke(void* thisPtr, void* sender, void* e)
+    {
+        try
+        {
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke((object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), global::ABI.Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgsMarshaller.ConvertToManaged(e));
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

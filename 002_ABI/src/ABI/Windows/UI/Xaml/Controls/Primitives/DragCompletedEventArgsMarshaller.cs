@@ -1,0 +1,31 @@
+namespace ABI.Windows.UI.Xaml.Controls.Primitives;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs"/>.
+/// </summary>
+public static class DragCompletedEventArgsMarshaller
+{
+    /// <summary>
+    /// Converts a managed <see cref="global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs"/> value to unmanaged representation.
+    /// </summary>
+    /// <param name="value">The managed value to convert.</param>
+    /// <returns>The unmanaged representation of <paramref name="value"/>.</returns>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs value)
+    {
+        if (value is not null)
+        {
+            return value.GetDefaultInterface();
+        }
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged <see cref="void"/> value to managed representation.
+    /// </summary>
+    /// <param name="value">The unmanaged value to convert.</param>
+    /// <returns>The managed representation of <paramref name="value"/>.</returns>
+    public static unsafe global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DragCompletedEventArgsComWrappersCallback>(value);
+    }
+}

@@ -1,0 +1,36 @@
+namespace ABI.Windows.UI.Xaml.Controls.Primitives;
+
+/// <summary>
+/// Event source for <see cref="global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandler"/>.
+/// </summary>
+/// <param name="nativeObjectReference">The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance to consume values from.</param>
+/// <param name="index">The index of the event in the associated vtable.</param>
+public sealed class DragCompletedEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandler>(nativeObjectReference, index)
+{
+    /// <inheritdoc/>
+    protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandler value)
+    {
+        return global::ABI.Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandlerMarshaller.ConvertToUnmanaged(value);
+    }
+
+    /// <inheritdoc/>
+    protected override unsafe global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandler> CreateEventSourceState()
+    {
+        return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+    }
+
+    /// <summary>
+    /// The <see cref="global::WindowsRuntime.InteropServices.EventSourceState{TDelegate}"/> for <see cref="DragCompletedEventHandlerEventSource"/>.
+    /// </summary>
+    private sealed unsafe class EventState(void* thisPtr, int index) : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandler>(thisPtr, index)
+    {
+        /// <inheritdoc/>
+        protected override global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandler GetEventInvoke()
+        {
+            return delegate (object sender, global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs e)
+            {
+                TargetDelegate.Invoke(sender, e);
+            };
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace ABI.Windows.UI.Xaml.Controls.Primitives;
+
+/// <summary>
+/// ABI转换帮助器。
+/// </summary>
+public static class GeneratorDirectionMarshaller
+{
+    /// <summary>
+    /// 对引用进行转换。
+    /// </summary>
+    public static unsafe global::System.Nullable<global::Windows.UI.Xaml.Controls.Primitives.GeneratorDirection> UnboxToManaged(void* value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.Primitives.GeneratorDirection>(value);
+    }
+}

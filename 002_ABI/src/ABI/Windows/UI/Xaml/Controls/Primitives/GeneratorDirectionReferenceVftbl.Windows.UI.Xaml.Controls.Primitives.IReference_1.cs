@@ -1,0 +1,38 @@
+namespace ABI.Windows.UI.Xaml.Controls.Primitives;
+
+internal static partial class GeneratorDirectionReferenceVftbl
+{
+    /// <summary>
+    /// A pointer to the shared CCW vtable for <c>Windows.Foundation.IReference&lt;Windows.UI.Xaml.Controls.Primitives.GeneratorDirection&gt;</c>, including <c>IInspectable</c>, managed support interfaces and <c>IWeakReferenceSource</c>.
+    /// </summary>
+    /// <remarks>
+    /// We take the approach of 'one shared vtable' for all CCWs to benefit from single pointer comparisons.
+    /// </remarks>
+    public static unsafe nint Vtable
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result is null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            object thisObject = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            global::Windows.UI.Xaml.Controls.Primitives.GeneratorDirection __result = (global::Windows.UI.Xaml.Controls.Primitives.GeneratorDirection)thisObject;
+            *(int*)result = (int)__result;
+            return 0;
+        }
+        catch (global::System.Exception __exception)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+        }
+    }
+}

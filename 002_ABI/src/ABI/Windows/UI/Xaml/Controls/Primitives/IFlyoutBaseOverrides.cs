@@ -1,0 +1,57 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+#nullable enable
+
+namespace ABI.Windows.UI.Xaml.Controls.Primitives
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::Windows.Foundation;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.UI.Xaml;
+    using global::Windows.UI.Xaml.Controls;
+    using global::Windows.UI.Xaml.Controls.Primitives;
+    using global::Windows.UI.Xaml.Media;
+
+    using ABI.Windows.UI.Xaml;
+    using ABI.Windows.UI.Xaml.Input;
+
+    using ComInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
+
+    public static unsafe partial class IFlyoutBaseOverridesImpl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+    }
+
+    public static unsafe partial class IFlyoutBaseOverrides4Impl
+    {
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_OnProcessKeyboardAccelerators_0(void* thisPtr, void* args)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseOverrides4>((ComInterfaceDispatch*)thisPtr).OnProcessKeyboardAccelerators(ABI.Windows.UI.Xaml.Input.ProcessKeyboardAcceleratorEventArgsMarshaller.ConvertToManaged(args));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,232 @@
+namespace ABI.Windows.UI.Xaml.Controls.Primitives
+{
+    using global::Windows.UI.Xaml.Controls.Primitives;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Numerics;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Threading;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::Windows.Foundation;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+
+    using SnapPointsChangedTable = global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<object>>>;
+
+    public static unsafe partial class IScrollSnapPointsInfoImpl
+    {
+        private static SnapPointsChangedTable _horizontalSnapPointsChangedTable;
+        private static SnapPointsChangedTable _verticalSnapPointsChangedTable;
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<float>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IReadOnlyList<float> value);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        internal static extern global::System.EventHandler<object> ConvertToManagedEventHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'1<object>Marshaller, WinRT.Interop")] object marshaller, void* value);
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        internal static extern global::System.EventHandler<object> ConvertToManagedEventHandlerCopy([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'1<object>Marshaller, WinRT.Interop")] object marshaller, void* value);
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Unsafe.AsRef(in Vftbl));
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetRegularSnapPoints_7(void* thisPtr, global::Windows.UI.Xaml.Controls.Orientation orientation, global::Windows.UI.Xaml.Controls.Primitives.SnapPointsAlignment alignment, float* offset, float* returnValue)
+        {
+            *offset = 0f;
+            *returnValue = 0f;
+
+            try
+            {
+                float __returnValue = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>((ComInterfaceDispatch*)thisPtr).GetRegularSnapPoints(orientation, alignment, out float __offset);
+                *offset = __offset;
+                *returnValue = __returnValue;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_AreHorizontalSnapPointsRegular_0(void* thisPtr, bool* value)
+        {
+            *value = false;
+
+            try
+            {
+                *value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>((ComInterfaceDispatch*)thisPtr).AreHorizontalSnapPointsRegular;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_AreVerticalSnapPointsRegular_1(void* thisPtr, bool* value)
+        {
+            *value = false;
+
+            try
+            {
+                *value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>((ComInterfaceDispatch*)thisPtr).AreVerticalSnapPointsRegular;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        private static SnapPointsChangedTable _HorizontalSnapPointsChanged
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref _horizontalSnapPointsChangedTable) ?? GetHorizontalSnapPointsTable();
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_remove_HorizontalSnapPointsChanged_3(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>((ComInterfaceDispatch*)thisPtr);
+
+                if (__this != null && _HorizontalSnapPointsChanged.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var __handler))
+                {
+                    __this.HorizontalSnapPointsChanged -= __handler;
+                }
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        private static SnapPointsChangedTable _VerticalSnapPointsChanged
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => Volatile.Read(ref _verticalSnapPointsChangedTable) ?? GetVerticalSnapPointsTable();
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_remove_VerticalSnapPointsChanged_5(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>((ComInterfaceDispatch*)thisPtr);
+
+                if (__this != null && _VerticalSnapPointsChanged.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var __handler))
+                {
+                    __this.VerticalSnapPointsChanged -= __handler;
+                }
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static SnapPointsChangedTable GetHorizontalSnapPointsTable()
+        {
+            Interlocked.CompareExchange(ref _horizontalSnapPointsChangedTable, new SnapPointsChangedTable(), null);
+            return Volatile.Read(ref _horizontalSnapPointsChangedTable);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static SnapPointsChangedTable GetVerticalSnapPointsTable()
+        {
+            Interlocked.CompareExchange(ref _verticalSnapPointsChangedTable, new SnapPointsChangedTable(), null);
+            return Volatile.Read(ref _verticalSnapPointsChangedTable);
+        }
+    }
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("1B5D1336-E61B-4D51-BE41-FD8DDC55C58C")]
+    internal interface IScrollSnapPointsInfoDynamic : global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo
+    {
+        global::System.Collections.Generic.IReadOnlyList<float> global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo.GetIrregularSnapPoints(global::Windows.UI.Xaml.Controls.Orientation orientation, global::Windows.UI.Xaml.Controls.Primitives.SnapPointsAlignment alignment)
+        {
+            var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
+
+            return global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.GetIrregularSnapPoints(thisPtr, orientation, alignment);
+        }
+
+        float global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo.GetRegularSnapPoints(global::Windows.UI.Xaml.Controls.Orientation orientation, global::Windows.UI.Xaml.Controls.Primitives.SnapPointsAlignment alignment, out float offset)
+        {
+            var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
+
+            return global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.GetRegularSnapPoints(thisPtr, orientation, alignment, out offset);
+        }
+
+        bool global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo.AreHorizontalSnapPointsRegular
+        {
+            get
+            {
+                var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
+
+                return global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.AreHorizontalSnapPointsRegular(thisPtr);
+            }
+        }
+
+        bool global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo.AreVerticalSnapPointsRegular
+        {
+            get
+            {
+                var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
+
+                return global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.AreVerticalSnapPointsRegular(thisPtr);
+            }
+        }
+
+        event global::System.EventHandler<object> global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo.HorizontalSnapPointsChanged
+        {
+            add
+            {
+                var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
+
+                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.HorizontalSnapPointsChanged(
+                (WindowsRuntimeObject)this, thisPtr)).Subscribe(value);
+            }
+
+            remove
+            {
+                var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
+
+                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.HorizontalSnapPointsChanged(
+                (WindowsRuntimeObject)this, thisPtr)).Unsubscribe(value);
+            }
+        }
+
+        event global::System.EventHandler<object> global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo.VerticalSnapPointsChanged
+        {
+            add
+            {
+                var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
+
+                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.VerticalSnapPointsChanged(
+                (WindowsRuntimeObject)this, thisPtr)).Subscribe(value);
+            }
+
+            remove
+            {
+                var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
+
+                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.VerticalSnapPointsChanged(
+                (WindowsRuntimeObject)this, thisPtr)).Unsubscribe(value);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using WindowsRuntime.Xaml.Interop;
+
+namespace ABI.Windows.UI.Xaml.Controls;
+
+public static class TextControlPasteEventHandlerMarshaller
+{
+    public static unsafe global::Windows.UI.Xaml.Controls.TextControlPasteEventHandler ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.Controls.TextControlPasteEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<TextControlPasteEventHandlerComWrappersCallback>(value);
+
+    }
+}
+
+internal abstract class TextControlPasteEventHandlerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;

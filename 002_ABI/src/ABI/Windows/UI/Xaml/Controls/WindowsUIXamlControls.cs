@@ -1,0 +1,471 @@
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.UI.Xaml;
+    using global::Windows.UI.Xaml.Automation.Peers;
+    using global::Windows.UI.Xaml.Controls;
+    using global::Windows.UI.Xaml.Controls.Primitives;
+    using global::Windows.UI.Xaml.Input;
+    using global::Windows.UI.Xaml.Markup;
+    using ComInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
+    public static unsafe class ISemanticZoomInformationMarshaller
+    {
+        public static ISemanticZoomInformation ConvertToManaged(void* value) => (ISemanticZoomInformation)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static unsafe partial class ISemanticZoomInformationImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_put_SemanticZoomOwner_1(void* thisPtr, void* value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).SemanticZoomOwner = SemanticZoomMarshaller.ConvertToManaged(value);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_get_IsActiveView_2(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).IsActiveView;
+                *value = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_put_IsActiveView_3(void* thisPtr, bool value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).IsActiveView = value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_get_IsZoomedInView_4(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).IsZoomedInView;
+                *value = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_put_IsZoomedInView_5(void* thisPtr, bool value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).IsZoomedInView = value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_InitializeViewChange_6(void* thisPtr)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).InitializeViewChange();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_CompleteViewChange_7(void* thisPtr)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).CompleteViewChange();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_MakeVisible_8(void* thisPtr, void* item)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).MakeVisible(SemanticZoomLocationMarshaller.ConvertToManaged(item));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_StartViewChangeFrom_9(void* thisPtr, void* source, void* destination)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).StartViewChangeFrom(SemanticZoomLocationMarshaller.ConvertToManaged(source), SemanticZoomLocationMarshaller.ConvertToManaged(destination));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_StartViewChangeTo_10(void* thisPtr, void* source, void* destination)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).StartViewChangeTo(SemanticZoomLocationMarshaller.ConvertToManaged(source), SemanticZoomLocationMarshaller.ConvertToManaged(destination));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_CompleteViewChangeFrom_11(void* thisPtr, void* source, void* destination)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).CompleteViewChangeFrom(SemanticZoomLocationMarshaller.ConvertToManaged(source), SemanticZoomLocationMarshaller.ConvertToManaged(destination));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_CompleteViewChangeTo_12(void* thisPtr, void* source, void* destination)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).CompleteViewChangeTo(SemanticZoomLocationMarshaller.ConvertToManaged(source), SemanticZoomLocationMarshaller.ConvertToManaged(destination));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    [Guid("A76A3B63-229B-4DC5-AA11-9D922FBF8A98")]
+    [DynamicInterfaceCastableImplementation]
+    internal unsafe interface ISemanticZoomInformationCastable : global::Windows.UI.Xaml.Controls.ISemanticZoomInformation
+    {
+        void global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.InitializeViewChange() => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.InitializeViewChange(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle));
+        void global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.CompleteViewChange() => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.CompleteViewChange(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle));
+        void global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.MakeVisible(global::Windows.UI.Xaml.Controls.SemanticZoomLocation item) => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.MakeVisible(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle), item);
+        void global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.StartViewChangeFrom(global::Windows.UI.Xaml.Controls.SemanticZoomLocation source, global::Windows.UI.Xaml.Controls.SemanticZoomLocation destination) => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.StartViewChangeFrom(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle), source, destination);
+        void global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.StartViewChangeTo(global::Windows.UI.Xaml.Controls.SemanticZoomLocation source, global::Windows.UI.Xaml.Controls.SemanticZoomLocation destination) => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.StartViewChangeTo(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle), source, destination);
+        void global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.CompleteViewChangeFrom(global::Windows.UI.Xaml.Controls.SemanticZoomLocation source, global::Windows.UI.Xaml.Controls.SemanticZoomLocation destination) => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.CompleteViewChangeFrom(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle), source, destination);
+        void global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.CompleteViewChangeTo(global::Windows.UI.Xaml.Controls.SemanticZoomLocation source, global::Windows.UI.Xaml.Controls.SemanticZoomLocation destination) => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.CompleteViewChangeTo(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle), source, destination);
+        bool global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.IsActiveView { get => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.IsActiveView(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle)); set => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.IsActiveView(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle), value); }
+        bool global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.IsZoomedInView { get => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.IsZoomedInView(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle)); set => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.IsZoomedInView(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle), value); }
+        global::Windows.UI.Xaml.Controls.SemanticZoom global::Windows.UI.Xaml.Controls.ISemanticZoomInformation.SemanticZoomOwner { get => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.SemanticZoomOwner(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle)); set => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.SemanticZoomOwner(((WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomInformation).TypeHandle), value); }
+    }
+
+    public static unsafe partial class IStyleSelectorOverridesImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+    }
+
+    public static unsafe partial class IToggleSwitchOverridesImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_OnToggled_0(void* thisPtr)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<IToggleSwitchOverrides>((ComInterfaceDispatch*)thisPtr).OnToggled();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_OnOnContentChanged_1(void* thisPtr, void* oldContent, void* newContent)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<IToggleSwitchOverrides>((ComInterfaceDispatch*)thisPtr).OnOnContentChanged(WindowsRuntimeObjectMarshaller.ConvertToManaged(oldContent), WindowsRuntimeObjectMarshaller.ConvertToManaged(newContent));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_OnOffContentChanged_2(void* thisPtr, void* oldContent, void* newContent)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<IToggleSwitchOverrides>((ComInterfaceDispatch*)thisPtr).OnOffContentChanged(WindowsRuntimeObjectMarshaller.ConvertToManaged(oldContent), WindowsRuntimeObjectMarshaller.ConvertToManaged(newContent));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_OnHeaderChanged_3(void* thisPtr, void* oldContent, void* newContent)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<IToggleSwitchOverrides>((ComInterfaceDispatch*)thisPtr).OnHeaderChanged(WindowsRuntimeObjectMarshaller.ConvertToManaged(oldContent), WindowsRuntimeObjectMarshaller.ConvertToManaged(newContent));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static unsafe partial class IVirtualizingPanelOverridesImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_OnItemsChanged_0(void* thisPtr, void* sender, void* args)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<IVirtualizingPanelOverrides>((ComInterfaceDispatch*)thisPtr).OnItemsChanged(WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), global::ABI.Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventArgsMarshaller.ConvertToManaged(args));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_OnClearChildren_1(void* thisPtr)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<IVirtualizingPanelOverrides>((ComInterfaceDispatch*)thisPtr).OnClearChildren();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_BringIndexIntoView_2(void* thisPtr, int index)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<IVirtualizingPanelOverrides>((ComInterfaceDispatch*)thisPtr).BringIndexIntoView(index);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static unsafe partial class IVirtualizingStackPanelOverridesImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_OnCleanUpVirtualizedItem_0(void* thisPtr, void* e)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<IVirtualizingStackPanelOverrides>((ComInterfaceDispatch*)thisPtr).OnCleanUpVirtualizedItem(CleanUpVirtualizedItemEventArgsMarshaller.ConvertToManaged(e));
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.UI.Xaml;
+    using global::Windows.UI.Xaml.Automation.Peers;
+    using global::Windows.UI.Xaml.Controls;
+    using global::Windows.UI.Xaml.Input;
+    using global::Windows.UI.Xaml.Markup;
+    public static unsafe class IconElementMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.IconElement value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static IconElement ConvertToManaged(void* value) => (IconElement)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<IconElementComWrappersCallback>(value);
+    }
+
+    internal sealed class IconElementComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public IconElementComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class IconElementComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+        public IconElementComWrappersCallback()
+        {
+        }
+    }
+
+    public static unsafe class IconSourceMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.IconSource value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static IconSource ConvertToManaged(void* value) => (IconSource)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<IconSourceComWrappersCallback>(value);
+    }
+
+    internal sealed class IconSourceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public IconSourceComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class IconSourceComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+        public IconSourceComWrappersCallback()
+        {
+        }
+    }
+
+    public static unsafe class IconSourceElementMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.IconSourceElement value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static IconSourceElement ConvertToManaged(void* value) => (IconSourceElement)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<IconSourceElementComWrappersCallback>(value);
+    }
+
+    internal sealed class IconSourceElementComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public IconSourceElementComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class IconSourceElementComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+        public IconSourceElementComWrappersCallback()
+        {
+        }
+    }
+
+    public static unsafe class ImageMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Image value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+
+        public static Image ConvertToManaged(void* value) => (Image)WindowsRuntimeObjectMarshaller.ConvertToManaged<ImageComWrappersCallback>(value);
+    }
+
+    internal sealed class ImageComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public ImageComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class ImageComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+        public ImageComWrappersCallback()
+        {
+        }
+    }
+
+    public static class IncrementalLoadingTriggerMarshaller
+    {
+        public static unsafe IncrementalLoadingTrigger? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<IncrementalLoadingTrigger>(value);
+    }
+}

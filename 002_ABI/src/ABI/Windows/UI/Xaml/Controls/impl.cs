@@ -1,0 +1,639 @@
+using global::System;
+using global::System.Collections.Specialized;
+using global::System.ComponentModel;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Reflection;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.ComTypes;
+using global::Windows.Foundation.Collections;
+using static global::System.Runtime.InteropServices.ComWrappers;
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1584,CS1573,CS0419,CS1574
+#pragma warning disable 0105
+#nullable enable
+namespace ABI.Windows.UI.Xaml.Controls {
+    internal static partial class BackClickEventHandlerReferenceVtable {
+        public unsafe static nint Vtable {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public unsafe static int get_Value(void* thisPtr, void* result) {
+            if (result == null) {
+                return unchecked((int)0x80004003);
+            }
+            try {
+                *(void**)result = global::ABI.Windows.UI.Xaml.Controls.BackClickEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.Xaml.Controls.BackClickEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__) {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    /// <summary>
+    /// An <see cref="EventSource{T}"/> object for <see cref="global::Windows.UI.Xaml.Controls.BackClickEventHandler"/>.
+    /// </summary>
+    public sealed class BackClickEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.BackClickEventHandler>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="BackClickEventHandlerEventSource"/> class.
+        /// </summary>
+        /// <param name="nativeObjectReference">The <see cref="WindowsRuntimeObjectReference"/> instance to use.</param>
+        /// <param name="index">The index of the current instance in the owning interface.</param>
+        public BackClickEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index)
+            : base(nativeObjectReference, index)
+        {
+        }
+        /// <inheritdoc/>
+        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BackClickEventHandler value)
+        {
+            return global::ABI.Windows.UI.Xaml.Controls.BackClickEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        /// <inheritdoc/>
+        protected unsafe override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.BackClickEventHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+
+        /// <summary>
+        /// The <see cref="EventSourceState{TDelegate}"/> type for <see cref="BackClickEventHandlerEventSource"/>.
+        /// </summary>
+        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.BackClickEventHandler>
+        {
+            /// <summary>
+            /// Initializes a new instance of the <see cref="EventState"/> class.
+            /// </summary>
+            public unsafe EventState(void* thisPtr, int index)
+                : base(thisPtr, index)
+            {
+            }
+            /// <inheritdoc/>
+            protected override global::Windows.UI.Xaml.Controls.BackClickEventHandler GetEventInvoke()
+            {
+                return delegate (object sender, global::Windows.UI.Xaml.Controls.BackClickEventArgs e) {
+                    TargetDelegate.Invoke(sender, e);
+                };            }
+        }
+
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.BackgroundSizing"/>.
+    /// </summary>
+    public unsafe static class BackgroundSizingMarshaller
+    {
+        public static global::System.Nullable<global::Windows.UI.Xaml.Controls.BackgroundSizing> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.BackgroundSizing>(value);
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Controls {
+    internal static class BackgroundSizingReferenceEntries {
+        [FixedAddressValueType]
+        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+        static BackgroundSizingReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_BackgroundSizingReference;
+            Entries.IReferenceValue.Vtable = global::ABI.Windows.UI.Xaml.Controls.BackgroundSizingReferenceVtable.Vtable;
+            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.BackgroundSizing"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class BackgroundSizingComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Controls.BackgroundSizingReferenceEntries.Entries);
+        }
+    }
+    internal static partial class BackgroundSizingReferenceVtable {
+        public unsafe static nint Vtable {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public unsafe static int get_Value(void* thisPtr, void* result) {
+            if (result == null) {
+                return unchecked((int)0x80004003);
+            }
+            try {
+                *(global::Windows.UI.Xaml.Controls.BackgroundSizing*)result = (global::Windows.UI.Xaml.Controls.BackgroundSizing)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                return 0;
+            }
+            catch (Exception __exception__) {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.BitmapIcon"/>.
+    /// </summary>
+    public static class BitmapIconMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BitmapIcon value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.BitmapIcon managed)
+            {
+                return managed.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.BitmapIcon ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.BitmapIcon)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BitmapIconComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.BitmapIcon"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class BitmapIconComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class BitmapIconComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.BitmapIconSource"/>.
+    /// </summary>
+    public static class BitmapIconSourceMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BitmapIconSource value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.BitmapIconSource managed)
+            {
+                return managed.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.BitmapIconSource ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.BitmapIconSource)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BitmapIconSourceComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.BitmapIconSource"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class BitmapIconSourceComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class BitmapIconSourceComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.Border"/>.
+    /// </summary>
+    public static class BorderMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Border value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.Border managed)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.Border ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.Border)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BorderComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.Border"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class BorderComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class BorderComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.Button"/>.
+    /// </summary>
+    public static class ButtonMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Button value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.Button managed)
+            {
+                return managed.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.Button ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.Button)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.ButtonComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.Button"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class ButtonComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class ButtonComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.CalendarDatePicker"/>.
+    /// </summary>
+    public static class CalendarDatePickerMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarDatePicker value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.CalendarDatePicker managed)
+            {
+                return managed.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarDatePicker ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarDatePicker)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarDatePickerComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarDatePicker"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class CalendarDatePickerComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class CalendarDatePickerComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs"/>.
+    /// </summary>
+    public static class CalendarDatePickerDateChangedEventArgsMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs managed)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgsComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class CalendarDatePickerDateChangedEventArgsMarshaller2 : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class CalendarDatePickerDateChangedEventArgsComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.CalendarView"/>.
+    /// </summary>
+    public static class CalendarViewMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarView value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.CalendarView managed)
+            {
+                return managed.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarView ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarView)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarView"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class CalendarViewComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class CalendarViewComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItem"/>.
+    /// </summary>
+    public static class CalendarViewDayItemMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItem value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.CalendarViewDayItem managed)
+            {
+                return managed.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItem ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItem)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItem"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class CalendarViewDayItemComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class CalendarViewDayItemComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs"/>.
+    /// </summary>
+    public static class CalendarViewDayItemChangingEventArgsMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs value)
+        {
+            if (value is global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs managed)
+            {
+                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
+            }
+
+            return default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgsComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class CalendarViewDayItemChangingEventArgsComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed unsafe class CalendarViewDayItemChangingEventArgsComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler"/>.
+    /// </summary>
+    public static class CalendarViewDayItemChangingEventHandlerMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerComWrappersCallback>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    internal abstract class CalendarViewDayItemChangingEventHandlerComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    internal static class CalendarViewDayItemChangingEventHandlerEntries {
+        [FixedAddressValueType]
+        public static readonly WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+        static CalendarViewDayItemChangingEventHandlerEntries()
+        {
+            Entries.Delegate.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_CalendarViewDayItemChangingEventHandler;
+            Entries.Delegate.Vtable = global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_CalendarViewDayItemChangingEventHandlerReference;
+            Entries.DelegateReference.Vtable = global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerReferenceVtable.Vtable;
+            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed unsafe class CalendarViewDayItemChangingEventHandlerComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerEntries.Entries);
+        }
+
+    }
+    internal static partial class CalendarViewDayItemChangingEventHandlerImpl
+    {
+        public unsafe static nint Vtable {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private unsafe static int Invoke(void* thisPtr, void* sender, void* e) {
+            try {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler>((ComInterfaceDispatch*)thisPtr).Invoke(global::ABI.Windows.UI.Xaml.Controls.CalendarViewMarshaller.ConvertToManaged(sender), global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgsMarshaller.ConvertToManaged(e));
+                return 0;
+            }
+            catch (Exception __exception__) {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    internal static partial class CalendarViewDayItemChangingEventHandlerReferenceVtable {
+        public unsafe static nint Vtable {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public unsafe static int get_Value(void* thisPtr, void* result) {
+            if (result == null) {
+                return unchecked((int)0x80004003);
+            }
+            try {
+                *(void**)result = global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__) {
+                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    /// <summary>
+    /// An <see cref="EventSource{T}"/> object for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler"/>.
+    /// </summary>
+    public sealed class CalendarViewDayItemChangingEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CalendarViewDayItemChangingEventHandlerEventSource"/> class.
+        /// </summary>
+        /// <param name="nativeObjectReference">The <see cref="WindowsRuntimeObjectReference"/> instance to use.</param>
+        /// <param name="index">The index of the current instance in the owning interface.</param>
+        public CalendarViewDayItemChangingEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index)
+            : base(nativeObjectReference, index)
+        {
+        }
+        /// <inheritdoc/>
+        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler value)
+        {
+            return global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        /// <inheritdoc/>
+        protected unsafe override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+
+        /// <summary>
+        /// The <see cref="EventSourceState{TDelegate}"/> type for <see cref="CalendarViewDayItemChangingEventHandlerEventSource"/>.
+        /// </summary>
+        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler>
+        {
+            /// <summary>
+            /// Initializes a new instance of the <see cref="EventState"/> class.
+            /// </summary>
+            public unsafe EventState(void* thisPtr, int index)
+                : base(thisPtr, index)
+            {
+            }
+            /// <inheritdoc/>
+            protected override global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler GetEventInvoke()
+            {
+                return delegate (global::Windows.UI.Xaml.Controls.CalendarView sender, global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs e) {
+                    TargetDelegate.Invoke(sender, e);
+                };            }
+        }
+
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Controls {
+
+    /// <summary>
+    /// A class for marshalling <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode"/>.
+    /// </summary>
+    public unsafe static class CalendarViewDisplayModeMarshaller
+    {
+        public static global::System.Nullable<global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    internal static class CalendarViewDisplayModeReferenceEntries {
+        [FixedAddressValueType]
+        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+        static CalendarViewDisplayModeReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_CalendarViewDisplayModeReference;
+            Entries.IReferenceValue.Vtable = global::ABI.Windows.UI.Xaml.Controls.CalendarViewDisplayModeReferenceVtable.Vtable;
+            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    /// <summary>
+    /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode"/> for WinRT.Runtime.
+    /// </summary>
+    internal sealed class CalendarViewDisplayModeComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        /// <inheritdoc/>
+        public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Controls.CalendarViewDisplayModeReferenceEntries.Entries);
+        }
+    }
+}

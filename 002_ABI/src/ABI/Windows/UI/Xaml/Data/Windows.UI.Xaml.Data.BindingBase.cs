@@ -1,0 +1,45 @@
+namespace ABI.Windows.UI.Xaml.Data;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.UI.Xaml.Data.BindingBase"/>.
+/// </summary>
+public static class BindingBaseMarshaller
+{
+    /// <summary>
+    /// Converts a managed value to an unmanaged value.
+    /// </summary>
+    /// <param name="value">The managed value to convert.</param>
+    /// <returns>The unmanaged value.</returns>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Data.BindingBase value)
+    {
+        if (value is not null)
+        {
+            return value.GetDefaultInterface();
+        }
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged value to a managed value.
+    /// </summary>
+    /// <param name="value">The unmanaged value to convert.</param>
+    /// <returns>The managed value.</returns>
+    public static unsafe global::Windows.UI.Xaml.Data.BindingBase ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.Data.BindingBase)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<BindingBaseUnsealedObjectComWrappersCallback>(value);
+    }
+}
+
+/// <summary>
+/// ComWrappers marshaller attribute for <see cref="global::Windows.UI.Xaml.Data.BindingBase"/>.
+/// </summary>
+internal sealed class BindingBaseComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}
+
+/// <summary>
+/// ComWrappers callback for <see cref="global::Windows.UI.Xaml.Data.BindingBase"/>.
+/// </summary>
+internal sealed class BindingBaseUnsealedObjectComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+{
+}

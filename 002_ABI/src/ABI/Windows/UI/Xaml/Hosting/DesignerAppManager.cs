@@ -1,0 +1,28 @@
+namespace ABI.Windows.UI.Xaml.Hosting;
+
+using global::WindowsRuntime.InteropServices;
+using global::System;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices.Marshalling;
+using global::System.Runtime.InteropServices.Marshalling;
+using static global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal;
+
+internal sealed class DesignerAppManagerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
+internal sealed class DesignerAppManagerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
+
+public static class DesignerAppManagerMarshaller
+{
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Hosting.DesignerAppManager value)
+    {
+        return value is not null ? UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+    }
+
+    public static unsafe global::Windows.UI.Xaml.Hosting.DesignerAppManager ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.Hosting.DesignerAppManager)WindowsRuntimeObjectMarshaller.ConvertToManaged<DesignerAppManagerComWrappersCallback>(value);
+    }
+}

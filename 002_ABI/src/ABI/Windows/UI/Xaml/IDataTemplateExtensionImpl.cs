@@ -1,0 +1,62 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml;
+
+namespace ABI.Windows.UI.Xaml;
+
+public static partial class IDataTemplateExtensionImpl
+{
+    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_ResetTemplate_0(void* thisPtr)
+    {
+        try
+        {
+            ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.IDataTemplateExtension>((ComWrappers.ComInterfaceDispatch*)thisPtr).ResetTemplate();
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_ProcessBinding_1(void* thisPtr, uint phase, bool* result)
+    {
+        bool __result = default;
+        *result = default;
+        try
+        {
+            __result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.IDataTemplateExtension>((ComWrappers.ComInterfaceDispatch*)thisPtr).ProcessBinding(phase);
+            *result = __result;
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_ProcessBindings_2(void* thisPtr, void* arg, int* result)
+    {
+        int __result = default;
+        *result = default;
+        try
+        {
+            __result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.IDataTemplateExtension>((ComWrappers.ComInterfaceDispatch*)thisPtr).ProcessBindings(global::ABI.Windows.UI.Xaml.Controls.ContainerContentChangingEventArgsMarshaller.ConvertToManaged(arg));
+            *result = __result;
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace ABI.Windows.UI.Xaml;
+
+internal static class IUIElement5Methods
+{
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+    internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.XamlLight> ConvertToManagedXamlLightList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-XamlLight>Marshaller, WinRT.Interop")] object _, void* value);
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.UI.Xaml;
+using Windows.UI.Input;
+using Windows.UI.Core;
+using Windows.Foundation;
+
+namespace ABI.Windows.UI.Xaml;
+
+public static partial class IUIElementOverrides8Impl
+{
+    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_OnKeyboardAcceleratorInvoked_0(void* thisPtr, void* args)
+    {
+        try
+        {
+            ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.IUIElementOverrides8>((ComWrappers.ComInterfaceDispatch*)thisPtr).OnKeyboardAcceleratorInvoked(global::ABI.Windows.UI.Xaml.Input.KeyboardAcceleratorInvokedEventArgsMarshaller.ConvertToManaged(args));
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_OnBringIntoViewRequested_1(void* thisPtr, void* e)
+    {
+        try
+        {
+            ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.IUIElementOverrides8>((ComWrappers.ComInterfaceDispatch*)thisPtr).OnBringIntoViewRequested(global::ABI.Windows.UI.Xaml.BringIntoViewRequestedEventArgsMarshaller.ConvertToManaged(e));
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml;
+
+namespace ABI.Windows.UI.Xaml;
+
+public static partial class IVisualStateManagerOverridesImpl
+{
+    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_GoToStateCore_0(void* thisPtr, void* control, void* templateRoot, void* stateName, void* group, void* state, bool useTransitions, bool* result)
+    {
+        bool __result = default;
+        *result = default;
+        try
+        {
+            __result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.IVisualStateManagerOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).GoToStateCore(global::ABI.Windows.UI.Xaml.Controls.ControlMarshaller.ConvertToManaged(control), global::ABI.Windows.UI.Xaml.FrameworkElementMarshaller.ConvertToManaged(templateRoot), HStringMarshaller.ConvertToManaged(stateName), global::ABI.Windows.UI.Xaml.VisualStateGroupMarshaller.ConvertToManaged(group), global::ABI.Windows.UI.Xaml.VisualStateMarshaller.ConvertToManaged(state), useTransitions);
+            *result = __result;
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using ABI.System;
+using ABI.WindowsRuntime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using Windows.Foundation;
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1734
+namespace ABI.Windows.UI.Xaml.Input
+{
+    public static class ExecuteRequestedEventArgsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.ExecuteRequestedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.UI.Xaml.Input.ExecuteRequestedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Input.ExecuteRequestedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Input.ExecuteRequestedEventArgsComWrappersCallback>(value);
+        }
+    }
+    internal sealed class ExecuteRequestedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class ExecuteRequestedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

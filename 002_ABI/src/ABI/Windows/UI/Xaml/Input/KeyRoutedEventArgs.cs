@@ -1,0 +1,48 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value 'yyy'
+#pragma warning disable 1591 // Missing XML comment for publicly visible type or member 'Type_Name'
+
+namespace ABI.Windows.UI.Xaml.Input
+{
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+
+    internal sealed class KeyRoutedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal sealed class KeyRoutedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    /// <summary>
+    /// A marshaller for <see cref="global::Windows.UI.Xaml.Input.KeyRoutedEventArgs" />
+    /// </summary>
+    public static class KeyRoutedEventArgsMarshaller
+    {
+        /// <summary>
+        /// Converts a managed value to an unmanaged value.
+        /// </summary>
+        /// <param name="value">The managed value to convert.</param>
+        /// <returns>The unmanaged value.</returns>
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.KeyRoutedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// Converts an unmanaged value to a managed value.
+        /// </summary>
+        /// <param name="value">The unmanaged value to convert.</param>
+        /// <returns>The managed value.</returns>
+        public static unsafe global::Windows.UI.Xaml.Input.KeyRoutedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Input.KeyRoutedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<KeyRoutedEventArgsComWrappersCallback>(value);
+        }
+    }
+}

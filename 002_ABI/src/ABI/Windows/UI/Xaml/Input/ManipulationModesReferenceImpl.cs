@@ -1,0 +1,41 @@
+namespace ABI.Windows.UI.Xaml.Input
+{
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.UI.Xaml.Input;
+    using global::WindowsRuntime.InteropServices;
+    using static global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
+
+    internal static partial class ManipulationModesReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        [SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Required for the ABI method signature.")]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)result == 0)
+            {
+                return unchecked((int)0x80004003U);
+            }
+
+            try
+            {
+                ManipulationModes __result = (ManipulationModes)GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)__result;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

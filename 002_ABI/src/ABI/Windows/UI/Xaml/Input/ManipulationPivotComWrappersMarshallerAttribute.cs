@@ -1,0 +1,5 @@
+namespace ABI.Windows.UI.Xaml.Input;
+
+internal sealed class ManipulationPivotComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+
+internal sealed class ManipulationPivotComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;

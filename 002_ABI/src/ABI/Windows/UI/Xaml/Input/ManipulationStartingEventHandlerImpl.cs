@@ -1,0 +1,34 @@
+namespace ABI.Windows.UI.Xaml.Input;
+
+using global::System;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::Windows.UI.Xaml.Input;
+using static global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
+
+internal static partial class ManipulationStartingEventHandlerImpl
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    [SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Required for the ABI method signature.")]
+    private static unsafe int Invoke(void* thisPtr, void* sender, void* e)
+    {
+        try
+        {
+            GetInstance<ManipulationStartingEventHandler>((ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke(
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(sender),
+                global::ABI.Windows.UI.Xaml.Input.ManipulationStartingRoutedEventArgsMarshaller.ConvertToManaged(e));
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace ABI.Windows.UI.Xaml.Input;
+
+internal sealed class NoFocusCandidateFoundEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
+
+internal sealed class NoFocusCandidateFoundEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;

@@ -1,0 +1,40 @@
+#pragma warning disable
+
+namespace ABI.Windows.UI.Xaml.Input;
+
+using global::System;
+using global::System.ComponentModel;
+using global::System.Numerics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::WindowsRuntime;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
+using global::Windows.Foundation;
+using global::Windows.Foundation.Collections;
+using global::Windows.Storage.Streams;
+using global::Windows.UI.Xaml.Input;
+using global::Windows.UI.Xaml.Interop;
+using global::Windows.UI.Xaml.Markup;
+using global::Windows.UI.Xaml.Media;
+using global::Windows.UI.Xaml.Media.Animation;
+
+public static class RightTappedRoutedEventArgsMarshaller
+{
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Input.RightTappedRoutedEventArgs value)
+    {
+        return value is {} ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+    }
+
+    public static unsafe global::Windows.UI.Xaml.Input.RightTappedRoutedEventArgs ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.Input.RightTappedRoutedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Input.RightTappedRoutedEventArgsComWrappersCallback>(value);
+    }
+}
+
+internal sealed class RightTappedRoutedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute {}
+
+internal sealed class RightTappedRoutedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,339 @@
+using ComInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
+
+namespace ABI.Windows.UI.Xaml.Markup
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("C541F58C-43A9-4216-B718-E0B11B14E93E")]
+    internal interface IXamlMemberAdapter : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
+        object global::Windows.UI.Xaml.Markup.IXamlMember.GetValue(object instance) => IXamlMemberMethods.GetValue(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle), instance);
+        void global::Windows.UI.Xaml.Markup.IXamlMember.SetValue(object instance, object value) => IXamlMemberMethods.SetValue(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle), instance, value);
+        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsAttachable { get => IXamlMemberMethods.IsAttachable(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsDependencyProperty { get => IXamlMemberMethods.IsDependencyProperty(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsReadOnly { get => IXamlMemberMethods.IsReadOnly(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        string global::Windows.UI.Xaml.Markup.IXamlMember.Name { get => IXamlMemberMethods.Name(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMember.TargetType { get => IXamlMemberMethods.TargetType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMember.Type { get => IXamlMemberMethods.Type(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+    }
+
+    /// <inheritdoc/>
+    public static class IXamlMemberMarshaller
+    {
+        /// <inheritdoc cref="IXamlMemberMarshaller.ConvertToManaged(void*)"/>
+        public static unsafe global::Windows.UI.Xaml.Markup.IXamlMember ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Markup.IXamlMember)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+
+    /// <inheritdoc/>
+    public static partial class IXamlMetadataProviderImpl
+    {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        internal static extern unsafe void ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.UI.Xaml.Markup.<<#Windows>XmlnsDefinition>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.UI.Xaml.Markup.XmlnsDefinition> span, out uint length, out ABI.Windows.UI.Xaml.Markup.XmlnsDefinition* data);
+
+        /// <inheritdoc/>
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+        }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("B3765D69-68A5-4B32-8861-FDB90C1F5836")]
+    internal interface IXamlMetadataProviderAdapter : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXamlType(global::System.Type type) => IXamlMetadataProviderMethods.GetXamlType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle), type);
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXamlType(string fullName) => IXamlMetadataProviderMethods.GetXamlType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle), fullName);
+        global::Windows.UI.Xaml.Markup.XmlnsDefinition[] global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXmlnsDefinitions() => IXamlMetadataProviderMethods.GetXmlnsDefinitions(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle));
+    }
+
+    /// <inheritdoc/>
+    public static class IXamlMetadataProviderMarshaller
+    {
+        /// <inheritdoc cref="IXamlMetadataProviderMarshaller.ConvertToManaged(void*)"/>
+        public static unsafe global::Windows.UI.Xaml.Markup.IXamlMetadataProvider ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Markup.IXamlMetadataProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+    /// <inheritdoc/>
+    public static partial class IXamlTypeImpl
+    {
+        /// <inheritdoc/>
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_AddToVector_15(void* thisPtr, void* instance, void* value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).AddToVector(global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(instance), global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_AddToMap_16(void* thisPtr, void* instance, void* key, void* value)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).AddToMap(global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(instance), global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(key), global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_RunInitializer_17(void* thisPtr)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).RunInitializer();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_IsArray_3(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).IsArray;
+                *value = __value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_IsBindable_8(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).IsBindable;
+                *value = __value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_IsCollection_4(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).IsCollection;
+                *value = __value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_IsConstructible_5(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).IsConstructible;
+                *value = __value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_IsDictionary_6(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).IsDictionary;
+                *value = __value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_IsMarkupExtension_7(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlType>((ComInterfaceDispatch*)thisPtr).IsMarkupExtension;
+                *value = __value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("7920EAB1-A2E5-479A-BD50-6CEF3C0B4970")]
+    internal interface IXamlTypeAdapter : global::Windows.UI.Xaml.Markup.IXamlType
+    {
+        object global::Windows.UI.Xaml.Markup.IXamlType.ActivateInstance() => IXamlTypeMethods.ActivateInstance(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle));
+        object global::Windows.UI.Xaml.Markup.IXamlType.CreateFromString(string value) => IXamlTypeMethods.CreateFromString(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), value);
+        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.GetMember(string name) => IXamlTypeMethods.GetMember(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), name);
+        void global::Windows.UI.Xaml.Markup.IXamlType.AddToVector(object instance, object value) => IXamlTypeMethods.AddToVector(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), instance, value);
+        void global::Windows.UI.Xaml.Markup.IXamlType.AddToMap(object instance, object key, object value) => IXamlTypeMethods.AddToMap(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), instance, key, value);
+        void global::Windows.UI.Xaml.Markup.IXamlType.RunInitializer() => IXamlTypeMethods.RunInitializer(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle));
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.BaseType { get => IXamlTypeMethods.BaseType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.ContentProperty { get => IXamlTypeMethods.ContentProperty(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        string global::Windows.UI.Xaml.Markup.IXamlType.FullName { get => IXamlTypeMethods.FullName(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsArray { get => IXamlTypeMethods.IsArray(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsBindable { get => IXamlTypeMethods.IsBindable(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsCollection { get => IXamlTypeMethods.IsCollection(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsConstructible { get => IXamlTypeMethods.IsConstructible(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsDictionary { get => IXamlTypeMethods.IsDictionary(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsMarkupExtension { get => IXamlTypeMethods.IsMarkupExtension(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.ItemType { get => IXamlTypeMethods.ItemType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.KeyType { get => IXamlTypeMethods.KeyType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        global::System.Type global::Windows.UI.Xaml.Markup.IXamlType.UnderlyingType { get => IXamlTypeMethods.UnderlyingType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+    }
+
+    /// <inheritdoc/>
+    public static class IXamlTypeMarshaller
+    {
+        /// <inheritdoc cref="IXamlTypeMarshaller.ConvertToManaged(void*)"/>
+        public static unsafe global::Windows.UI.Xaml.Markup.IXamlType ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Markup.IXamlType)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+
+    /// <inheritdoc/>
+    public static partial class IXamlType2Impl
+    {
+        /// <inheritdoc/>
+        public static unsafe nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+        }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("9F0C6E3B-433B-56AD-8F69-78A4DD3E64F9")]
+    internal interface IXamlType2Adapter : global::Windows.UI.Xaml.Markup.IXamlType2, global::Windows.UI.Xaml.Markup.IXamlType
+    {
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType2.BoxedType { get => IXamlType2Methods.BoxedType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType2).TypeHandle)); }
+
+        object global::Windows.UI.Xaml.Markup.IXamlType.ActivateInstance() => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).ActivateInstance();
+        object global::Windows.UI.Xaml.Markup.IXamlType.CreateFromString(string value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).CreateFromString(value);
+        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.GetMember(string name) => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).GetMember(name);
+        void global::Windows.UI.Xaml.Markup.IXamlType.AddToVector(object instance, object value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).AddToVector(instance, value);
+        void global::Windows.UI.Xaml.Markup.IXamlType.AddToMap(object instance, object key, object value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).AddToMap(instance, key, value);
+        void global::Windows.UI.Xaml.Markup.IXamlType.RunInitializer() => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).RunInitializer();
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.BaseType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).BaseType; }
+        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.ContentProperty { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).ContentProperty; }
+        string global::Windows.UI.Xaml.Markup.IXamlType.FullName { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).FullName; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsArray { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsArray; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsBindable { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsBindable; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsCollection { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsCollection; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsConstructible { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsConstructible; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsDictionary { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsDictionary; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsMarkupExtension { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsMarkupExtension; }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.ItemType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).ItemType; }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.KeyType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).KeyType; }
+        global::System.Type global::Windows.UI.Xaml.Markup.IXamlType.UnderlyingType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).UnderlyingType; }
+    }
+
+    /// <inheritdoc/>
+    public static class IXamlType2Marshaller
+    {
+        /// <inheritdoc cref="IXamlType2Marshaller.ConvertToManaged(void*)"/>
+        public static unsafe global::Windows.UI.Xaml.Markup.IXamlType2 ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Markup.IXamlType2)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+        }
+    }
+    /// <inheritdoc/>
+    public static class MarkupExtensionMarshaller
+    {
+        /// <inheritdoc cref="WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(object?)"/>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Markup.MarkupExtension value)
+        {
+            return value?.GetDefaultInterface() ?? default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Markup.MarkupExtension ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Markup.MarkupExtension)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Markup.MarkupExtensionComWrappersCallback>(value);
+        }
+    }
+    internal sealed class MarkupExtensionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    { }
+
+
+    internal sealed class MarkupExtensionComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
+    /// <inheritdoc/>
+    public static class XamlBinaryWriterMarshaller
+    {
+        /// <inheritdoc cref="WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(object?)"/>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Markup.XamlBinaryWriter value)
+        {
+            return (value is not null) ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Markup.XamlBinaryWriter ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Markup.XamlBinaryWriter)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Markup.XamlBinaryWriterComWrappersCallback>(value);
+        }
+    }
+    internal sealed class XamlBinaryWriterComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    { }
+
+
+    internal sealed class XamlBinaryWriterComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
+    /// <inheritdoc/>
+    public static class XamlBinaryWriterErrorInformationMarshaller
+    {
+        /// <inheritdoc cref="WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged{T}(void*)"/>
+        public static unsafe global::System.Nullable<global::Windows.UI.Xaml.Markup.XamlBinaryWriterErrorInformation> UnboxToManaged(void* value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Markup.XamlBinaryWriterErrorInformation>(value);
+        }
+    }
+}

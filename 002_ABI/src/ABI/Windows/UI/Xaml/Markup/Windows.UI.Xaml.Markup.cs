@@ -1,0 +1,252 @@
+#nullable enable
+
+#pragma warning disable CS0649
+#pragma warning disable CS8681
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.UI.Xaml.Markup
+{
+    public static partial class IComponentConnectorImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Connect_0(void* thisPtr, int connectionId, void* target)
+        {
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IComponentConnector>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                ThisPtr.Connect(connectionId, WindowsRuntimeObjectMarshaller.ConvertToManaged(target)!);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    [DynamicInterfaceCastableImplementationAttribute]
+    [Guid("F6790987-E6E5-47F2-92C6-ECCCE4BA159A")]
+    internal interface ComponentConnectorDynamicImpl : global::Windows.UI.Xaml.Markup.IComponentConnector
+    {
+        void global::Windows.UI.Xaml.Markup.IComponentConnector.Connect(int connectionId, object target) => IComponentConnectorMethods.Connect(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IComponentConnector).TypeHandle), connectionId, target);
+    }
+
+    public static class IComponentConnectorMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Markup.IComponentConnector? ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Markup.IComponentConnector?)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IComponentConnector2Impl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+    }
+
+    [DynamicInterfaceCastableImplementationAttribute]
+    [Guid("DC8F368B-ECCC-498E-B139-91142254D7AE")]
+    internal interface ComponentConnector2DynamicImpl : global::Windows.UI.Xaml.Markup.IComponentConnector2
+    {
+        global::Windows.UI.Xaml.Markup.IComponentConnector global::Windows.UI.Xaml.Markup.IComponentConnector2.GetBindingConnector(int connectionId, object target) => IComponentConnector2Methods.GetBindingConnector(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IComponentConnector2).TypeHandle), connectionId, target);
+    }
+
+    public static class IComponentConnector2Marshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Markup.IComponentConnector2? ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Markup.IComponentConnector2?)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IDataTemplateComponentImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Recycle_0(void* thisPtr)
+        {
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IDataTemplateComponent>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                ThisPtr.Recycle();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ProcessBindings_1(void* thisPtr, void* item, int itemIndex, int phase, int* nextPhase)
+        {
+            *nextPhase = default;
+            int __nextPhase = default;
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IDataTemplateComponent>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                ThisPtr.ProcessBindings(WindowsRuntimeObjectMarshaller.ConvertToManaged(item)!, itemIndex, phase, out __nextPhase);
+                *nextPhase = __nextPhase;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    [DynamicInterfaceCastableImplementationAttribute]
+    [Guid("08429DC8-8AB0-4747-AA9A-FEADFC8DA8E1")]
+    internal interface DataTemplateComponentDynamicImpl : global::Windows.UI.Xaml.Markup.IDataTemplateComponent
+    {
+        void global::Windows.UI.Xaml.Markup.IDataTemplateComponent.Recycle() => IDataTemplateComponentMethods.Recycle(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IDataTemplateComponent).TypeHandle));
+        void global::Windows.UI.Xaml.Markup.IDataTemplateComponent.ProcessBindings(object item, int itemIndex, int phase, out int nextPhase) => IDataTemplateComponentMethods.ProcessBindings(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IDataTemplateComponent).TypeHandle), item, itemIndex, phase, out nextPhase);
+    }
+
+    public static class IDataTemplateComponentMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Markup.IDataTemplateComponent? ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Markup.IDataTemplateComponent?)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IMarkupExtensionOverridesImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+    }
+
+    public static partial class IXamlBindScopeDiagnosticsImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Disable_0(void* thisPtr, int lineNumber, int columnNumber)
+        {
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlBindScopeDiagnostics>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                ThisPtr.Disable(lineNumber, columnNumber);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    [DynamicInterfaceCastableImplementationAttribute]
+    [Guid("F264A29D-BDED-43AA-A5B0-26AC21A81EB8")]
+    internal interface XamlBindScopeDiagnosticsDynamicImpl : global::Windows.UI.Xaml.Markup.IXamlBindScopeDiagnostics
+    {
+        void global::Windows.UI.Xaml.Markup.IXamlBindScopeDiagnostics.Disable(int lineNumber, int columnNumber) => IXamlBindScopeDiagnosticsMethods.Disable(((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlBindScopeDiagnostics).TypeHandle), lineNumber, columnNumber);
+    }
+
+    public static class IXamlBindScopeDiagnosticsMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Markup.IXamlBindScopeDiagnostics? ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Markup.IXamlBindScopeDiagnostics?)WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+    }
+
+    public static partial class IXamlMemberImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SetValue_7(void* thisPtr, void* instance, void* value)
+        {
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMember>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                ThisPtr.SetValue(WindowsRuntimeObjectMarshaller.ConvertToManaged(instance)!, WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_IsAttachable_0(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMember>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                __value = ThisPtr.IsAttachable;
+                *value = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_IsDependencyProperty_1(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMember>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                __value = ThisPtr.IsDependencyProperty;
+                *value = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_IsReadOnly_2(void* thisPtr, bool* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                var ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Markup.IXamlMember>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                __value = ThisPtr.IsReadOnly;
+                *value = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,133 @@
+namespace ABI.Windows.UI.Xaml.Media
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.UI.Xaml.Media;
+
+    public static class RateChangedRoutedEventHandlerMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Media.RateChangedRoutedEventHandlerComWrappersCallback>(value);
+    }
+    internal abstract class RateChangedRoutedEventHandlerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
+    internal static class RateChangedRoutedEventHandlerInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly DelegateReferenceInterfaceEntries Entries;
+
+        static RateChangedRoutedEventHandlerInterfaceEntries()
+        {
+            Entries.Delegate.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_RateChangedRoutedEventHandler;
+            Entries.Delegate.Vtable = RateChangedRoutedEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_RateChangedRoutedEventHandlerReference;
+            Entries.DelegateReference.Vtable = RateChangedRoutedEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class RateChangedRoutedEventHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in RateChangedRoutedEventHandlerInterfaceEntries.Entries);
+        }
+    }
+    internal static partial class RateChangedRoutedEventHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* sender, void* e)
+        {
+            try
+            {
+                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler>((ComWrappers.ComInterfaceDispatch*)thisPtr)
+                    .Invoke(WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), global::ABI.Windows.UI.Xaml.Media.RateChangedRoutedEventArgsMarshaller.ConvertToManaged(e));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    internal static partial class RateChangedRoutedEventHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)(nint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                void* __retval = global::ABI.Windows.UI.Xaml.Media.RateChangedRoutedEventHandlerMarshaller.ConvertToUnmanaged(
+                    (global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                *(nint*)result = (nint)__retval;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public sealed class RateChangedRoutedEventHandlerEventSource : EventSource<global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler>
+    {
+        public RateChangedRoutedEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+        {
+        }
+        protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler value)
+        {
+            return RateChangedRoutedEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+        protected override unsafe EventSourceState<global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), this.Index);
+        }
+        private sealed class EventState : EventSourceState<global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
+            {
+            }
+            protected override global::Windows.UI.Xaml.Media.RateChangedRoutedEventHandler GetEventInvoke()
+            {
+                return (object sender, global::Windows.UI.Xaml.Media.RateChangedRoutedEventArgs e) => {
+                    TargetDelegate.Invoke(sender, e);
+                };
+            }
+        }
+    }
+}

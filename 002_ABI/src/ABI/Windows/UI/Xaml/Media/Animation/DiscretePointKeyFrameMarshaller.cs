@@ -1,0 +1,48 @@
+#pragma warning disable CSWINRT3001
+using System.Runtime.CompilerServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.UI.Xaml.Media.Animation;
+
+/// <summary>
+/// A marshaller for <see cref="global::Windows.UI.Xaml.Media.Animation.DiscretePointKeyFrame"/>.
+/// </summary>
+public static class DiscretePointKeyFrameMarshaller
+{
+    /// <summary>
+    /// Converts a managed value to its unmanaged representation.
+    /// </summary>
+    /// <param name="value">The <see cref="global::Windows.UI.Xaml.Media.Animation.DiscretePointKeyFrame"/> value to convert.</param>
+    /// <returns>The unmanaged representation of <paramref name="value"/>.</returns>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.DiscretePointKeyFrame value)
+    {
+        if (value is not null)
+        {
+            return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+        
+        return default;
+    }
+
+    /// <summary>
+    /// Converts an unmanaged value to its managed representation.
+    /// </summary>
+    /// <param name="value">The unmanaged value to convert.</param>
+    /// <returns>The managed representation of <paramref name="value"/>.</returns>
+    public static unsafe global::Windows.UI.Xaml.Media.Animation.DiscretePointKeyFrame ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.Media.Animation.DiscretePointKeyFrame)WindowsRuntimeObjectMarshaller.ConvertToManaged<DiscretePointKeyFrameComWrappersCallback>(value);
+    }
+}
+
+internal sealed class DiscretePointKeyFrameComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute;
+
+#pragma warning disable CA2252 // This API requires opting into preview features
+
+internal sealed class DiscretePointKeyFrameComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}
+
+#pragma warning restore CA2252

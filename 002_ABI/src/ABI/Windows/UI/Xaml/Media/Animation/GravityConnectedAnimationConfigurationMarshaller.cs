@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.InteropServices.Marshalling;
+
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable 8305 // Type 'Windows.Foundation.IReference<T>' is for evaluation purposes only and is subject to change or removal in future updates.
+#pragma warning disable CS0657 // Not a valid attribute location for this declaration. Valid attribute locations for this declaration are 'field'
+#pragma warning disable CS1734 // XML comment has a paramref tag, but there is no parameter by that name
+
+namespace ABI.Windows.UI.Xaml.Media.Animation
+{
+    public static class GravityConnectedAnimationConfigurationMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration value)
+        {
+            return value?.GetDefaultInterface() ?? default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfigurationCallback>(value);
+        }
+    }
+
+    internal sealed class GravityConnectedAnimationConfigurationMarshaller2 : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+
+    internal sealed class GravityConnectedAnimationConfigurationCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
+}

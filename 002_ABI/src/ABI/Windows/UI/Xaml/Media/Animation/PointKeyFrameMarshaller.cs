@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.InteropServices.Marshalling;
+
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable 8305 // Type 'Windows.Foundation.IReference<T>' is for evaluation purposes only and is subject to change or removal in future updates.
+#pragma warning disable CS0657 // Not a valid attribute location for this declaration. Valid attribute locations for this declaration are 'field'
+#pragma warning disable CS1734 // XML comment has a paramref tag, but there is no parameter by that name
+
+namespace ABI.Windows.UI.Xaml.Media.Animation
+{
+    public static class PointKeyFrameMarshaller
+    {
+        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.PointKeyFrame value)
+        {
+            return value?.GetDefaultInterface() ?? default;
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Media.Animation.PointKeyFrame ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Media.Animation.PointKeyFrame)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.PointKeyFrameCallback>(value);
+        }
+    }
+
+    internal sealed class PointKeyFrameComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+
+    internal sealed class PointKeyFrameCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
+}

@@ -1,0 +1,8 @@
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.UI.Xaml.Media
+{
+    internal sealed class TileBrushUnsealedCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using WindowsRuntime.InteropServices;
+
+namespace ABI.Windows.UI.Xaml.Media
+{
+    /// <summary>
+    /// A factory for writing COM wrappers for <c>Windows.UI.Xaml.Media.TimelineMarker</c>.
+    /// </summary>
+    internal sealed class TimelineMarkerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}

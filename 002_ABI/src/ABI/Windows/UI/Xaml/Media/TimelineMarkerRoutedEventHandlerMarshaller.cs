@@ -1,0 +1,20 @@
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.UI.Xaml.Media
+{
+    /// <summary>
+    /// The delegate marshaller stub for <c>Windows.UI.Xaml.Media.TimelineMarkerRoutedEventHandler</c>.
+    /// </summary>
+    public static unsafe class TimelineMarkerRoutedEventHandlerMarshaller
+    {
+        /// <summary>
+        /// Converts a native delegate to a managed delegate.
+        /// </summary>
+        /// <param name="value">A pointer to a managed <c>delegate</c> instance.</param>
+        /// <returns>The managed <c>delegate</c> instance.</returns>
+        public static global::Windows.UI.Xaml.Media.TimelineMarkerRoutedEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Media.TimelineMarkerRoutedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<TimelineMarkerRoutedEventHandlerCallback>(value);
+        }
+    }
+}

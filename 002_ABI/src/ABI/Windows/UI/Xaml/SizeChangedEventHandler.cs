@@ -1,0 +1,160 @@
+using ABI.Windows.UI.Xaml;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices;
+using System.Runtime;
+using System;
+using WindowsRuntime.InteropServices.Marshalling;
+using WindowsRuntime.InteropServices;
+
+
+namespace ABI.Windows.UI.Xaml
+{
+    public static class SizeChangedEventHandlerMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.SizeChangedEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.SizeChangedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.SizeChangedEventHandlerComWrappersCallback>(value);
+        }
+    }
+
+    internal abstract class SizeChangedEventHandlerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal static class SizeChangedEventHandlerInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly DelegateReferenceInterfaceEntries Entries;
+
+        static SizeChangedEventHandlerInterfaceEntries()
+        {
+            Entries.Delegate.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_SizeChangedEventHandler;
+            Entries.Delegate.Vtable = SizeChangedEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_SizeChangedEventHandlerReference;
+            Entries.DelegateReference.Vtable = global::ABI.Windows.UI.Xaml.SizeChangedEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class SizeChangedEventHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.UI.Xaml.SizeChangedEventHandlerInterfaceEntries.Entries);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    internal static partial class SizeChangedEventHandlerImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Invoke(void* thisPtr, void* sender, void* e)
+        {
+            try
+            {
+                global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.SizeChangedEventHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)(WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), SizeChangedEventArgsMarshaller.ConvertToManaged(e));
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    internal static partial class SizeChangedEventHandlerReferenceImpl
+    {
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if ((nuint)result == 0)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *(void**)result = SizeChangedEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.Xaml.SizeChangedEventHandler)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    public sealed class SizeChangedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.SizeChangedEventHandler>
+    {
+        public SizeChangedEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+        {
+        }
+
+        protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.SizeChangedEventHandler value)
+        {
+            return global::ABI.Windows.UI.Xaml.SizeChangedEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        protected override unsafe EventSourceState<global::Windows.UI.Xaml.SizeChangedEventHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+
+        private sealed class EventState : EventSourceState<global::Windows.UI.Xaml.SizeChangedEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
+            {
+            }
+
+            protected override global::Windows.UI.Xaml.SizeChangedEventHandler GetEventInvoke()
+            {
+                return (global::System.Object sender, global::Windows.UI.Xaml.SizeChangedEventArgs e) =>
+                {
+                    TargetDelegate(sender, e);
+                };
+            }
+        }
+    }
+}

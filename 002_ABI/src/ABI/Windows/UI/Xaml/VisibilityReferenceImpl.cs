@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.UI.Xaml;
+using static System.Runtime.InteropServices.ComWrappers;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller;
+
+#pragma warning disable
+
+namespace ABI.Windows.UI.Xaml;
+
+internal static partial class VisibilityReferenceImpl
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if ((nint)result == 0)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            global::Windows.UI.Xaml.Visibility value;
+            value = (global::Windows.UI.Xaml.Visibility)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+            *(int*)result = (int)value;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}

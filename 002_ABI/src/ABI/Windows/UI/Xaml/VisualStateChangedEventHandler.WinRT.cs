@@ -1,0 +1,55 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.UI.Xaml;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.UI.Xaml;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.UI.Xaml.VisualStateChangedEventHandler"/>.
+/// </summary>
+public static unsafe class VisualStateChangedEventHandlerMarshaller
+{
+    /// <inheritdoc cref="WindowsRuntimeDelegateMarshaller.ConvertToManaged"/>
+    public static global::Windows.UI.Xaml.VisualStateChangedEventHandler ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.VisualStateChangedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.VisualStateChangedEventHandlerComWrappersCallback>(value);
+    }
+}
+
+internal static partial class VisualStateChangedEventHandlerReferenceImpl
+{
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if ((nint)result == 0)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            void* __handler__ = ABI.Windows.UI.Xaml.VisualStateChangedEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.Xaml.VisualStateChangedEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+            *(nint*)result = (nint)__handler__;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}
+
+internal abstract class VisualStateChangedEventHandlerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

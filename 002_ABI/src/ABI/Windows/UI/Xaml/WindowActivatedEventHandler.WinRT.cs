@@ -1,0 +1,25 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.UI.Xaml;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+
+namespace ABI.Windows.UI.Xaml;
+
+/// <summary>
+/// Marshaller for <see cref="global::Windows.UI.Xaml.WindowActivatedEventHandler"/>.
+/// </summary>
+public static unsafe class WindowActivatedEventHandlerMarshaller
+{
+    /// <inheritdoc cref="WindowsRuntimeDelegateMarshaller.ConvertToManaged"/>
+    public static global::Windows.UI.Xaml.WindowActivatedEventHandler ConvertToManaged(void* value)
+    {
+        return (global::Windows.UI.Xaml.WindowActivatedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.WindowActivatedEventHandlerComWrappersCallback>(value);
+    }
+}
+
+internal abstract class WindowActivatedEventHandlerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+{
+}

@@ -1,0 +1,201 @@
+using global::Windows.UI.Xaml;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
+
+#pragma warning disable
+
+namespace ABI.Windows.UI.Xaml
+{
+    /// <summary>
+    /// Marshaller for <see cref="global::Windows.UI.Xaml.WindowSizeChangedEventHandler"/>.
+    /// </summary>
+    public static class WindowSizeChangedEventHandlerMarshaller
+    {
+        /// <inheritdoc cref="IComInterfaceDynamicMarshaller{T}.ConvertToManaged"/>
+        public static unsafe global::Windows.UI.Xaml.WindowSizeChangedEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.WindowSizeChangedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<WindowSizeChangedEventHandlerComWrappersCallback>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    internal abstract class WindowSizeChangedEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+        protected WindowSizeChangedEventHandlerComWrappersCallback()
+        {
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    using global::Windows.UI.Xaml;
+
+    internal static class WindowSizeChangedEventHandlerEntries
+    {
+        /// <summary>
+        /// The interface entries for the <see cref="global::Windows.UI.Xaml.WindowSizeChangedEventHandler"/> type.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static readonly DelegateReferenceInterfaceEntries Entries;
+
+        /// <summary>
+        /// Initializes static members for the <see cref="WindowSizeChangedEventHandlerEntries"/> class.
+        /// </summary>
+        static WindowSizeChangedEventHandlerEntries()
+        {
+            Entries.Delegate.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_WindowSizeChangedEventHandler;
+            Entries.Delegate.Vtable = WindowSizeChangedEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_WindowSizeChangedEventHandlerReference;
+            Entries.DelegateReference.Vtable = WindowSizeChangedEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    /// <summary>
+    /// The COM wrappers marshaller for <see cref="global::Windows.UI.Xaml.WindowSizeChangedEventHandler"/>.
+    /// </summary>
+    internal sealed unsafe class WindowSizeChangedEventHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        /// <inheritdoc/>
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        /// <inheritdoc/>
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in WindowSizeChangedEventHandlerEntries.Entries);
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    using global::Windows.UI.Xaml;
+
+    internal static partial class WindowSizeChangedEventHandlerImpl
+    {
+        /// <inheritdoc cref="Apis.Vtable"/>
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Invoke(void* thisPtr, void* sender, void* e)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.WindowSizeChangedEventHandler>((ComInterfaceDispatch*)thisPtr).Invoke(
+                    (object)WindowsRuntimeObjectMarshaller.ConvertToManaged(sender),
+                    global::ABI.Windows.UI.Core.WindowSizeChangedEventArgsMarshaller.ConvertToManaged(e));
+
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
+            }
+        }
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    internal static partial class WindowSizeChangedEventHandlerReferenceImpl
+    {
+        /// <inheritdoc cref="Apis.Vtable"/>
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+            }
+
+            try
+            {
+                *(void**)result = global::ABI.Windows.UI.Xaml.WindowSizeChangedEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.Xaml.WindowSizeChangedEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+
+    }
+}
+
+namespace ABI.Windows.UI.Xaml
+{
+    using global::System;
+    using global::Windows.UI.Xaml;
+
+    /// <summary>
+    /// A type representing the event source for <see cref="global::Windows.UI.Xaml.WindowSizeChangedEventHandler"/>.
+    /// </summary>
+    public sealed class WindowSizeChangedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.WindowSizeChangedEventHandler>
+    {
+        /// <inheritdoc/>
+        public WindowSizeChangedEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index) { }
+
+        /// <inheritdoc/>
+        protected unsafe override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.WindowSizeChangedEventHandler value)
+        {
+            return global::ABI.Windows.UI.Xaml.WindowSizeChangedEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        /// <inheritdoc/>
+        protected unsafe override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.WindowSizeChangedEventHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), this.Index);
+        }
+
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.WindowSizeChangedEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index) { }
+
+            protected override global::Windows.UI.Xaml.WindowSizeChangedEventHandler GetEventInvoke()
+            {
+                return new global::Windows.UI.Xaml.WindowSizeChangedEventHandler((sender, e) => base.TargetDelegate.Invoke(sender, e));
+            }
+        }
+    }
+
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::Windows.Foundation;
+
+#pragma warning disable
+namespace ABI.Windows.UI.Xaml
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.Foundation;
+    using global::Windows.UI.Xaml;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+
+    internal static unsafe partial class ElementThemeReferenceImpl 
+    {
+        /// <summary>
+        /// Gets the <c>IReference`1</c> implementation for the current type.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                global::Windows.UI.Xaml.ElementTheme value = (global::Windows.UI.Xaml.ElementTheme)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+
+                *(int*)result = (int)value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    
+}
+
+#pragma warning restore

@@ -1,0 +1,173 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::Windows.Foundation;
+
+#pragma warning disable
+
+namespace ABI.Windows.UI.Xaml
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using global::Windows.Foundation;
+    using global::Windows.UI.Xaml;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types are avoided for projected types to reduce generated code.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0009:Member access should be qualified.", Justification = "Explicit qualification is avoided for projected types to reduce generated code.")]
+    public static class ExceptionRoutedEventHandlerMarshaller
+    {
+        public static unsafe global::Windows.UI.Xaml.ExceptionRoutedEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.ExceptionRoutedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.ExceptionRoutedEventHandlerComWrappersCallback>(value);
+        }
+    }
+
+    internal abstract class ExceptionRoutedEventHandlerComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+        protected ExceptionRoutedEventHandlerComWrappersCallback()
+        {
+        }
+    }
+
+    internal static class ExceptionRoutedEventHandlerInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly DelegateReferenceInterfaceEntries Entries;
+
+        static unsafe ExceptionRoutedEventHandlerInterfaceEntries()
+        {
+            Entries.Delegate.IID = ABI.InterfaceIIDs.IID_Windows_UI_Xaml_ExceptionRoutedEventHandler;
+            Entries.Delegate.Vtable = global::ABI.Windows.UI.Xaml.ExceptionRoutedEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = ABI.InterfaceIIDs.IID_Windows_UI_Xaml_ExceptionRoutedEventHandlerReference;
+            Entries.DelegateReference.Vtable = global::ABI.Windows.UI.Xaml.ExceptionRoutedEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed unsafe class ExceptionRoutedEventHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in ExceptionRoutedEventHandlerInterfaceEntries.Entries);
+        }
+    }
+
+    internal static unsafe partial class ExceptionRoutedEventHandlerImpl 
+    {
+        /// <summary>
+        /// Gets the vtable for the delegate implementation.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static int Invoke(void* thisPtr, void* sender, void* e)
+        {
+            try
+            {
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.ExceptionRoutedEventHandler>((ComInterfaceDispatch*)thisPtr)(WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), global::ABI.Windows.UI.Xaml.ExceptionRoutedEventArgsMarshaller.ConvertToManaged(e));
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    internal static unsafe partial class ExceptionRoutedEventHandlerReferenceImpl 
+    {
+        /// <summary>
+        /// Gets the <c>IReference`1</c> implementation for the current type.
+        /// </summary>
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *(void**)result = global::ABI.Windows.UI.Xaml.ExceptionRoutedEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.UI.Xaml.ExceptionRoutedEventHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+    
+    public sealed class ExceptionRoutedEventHandlerEventSource : EventSource<global::Windows.UI.Xaml.ExceptionRoutedEventHandler>
+    {
+        public ExceptionRoutedEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index)
+            : base(nativeObjectReference, index)
+        {
+        }
+
+        protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.ExceptionRoutedEventHandler value)
+        {
+            return global::ABI.Windows.UI.Xaml.ExceptionRoutedEventHandlerMarshaller.ConvertToUnmanaged(value);
+        }
+
+        protected override unsafe EventSourceState<global::Windows.UI.Xaml.ExceptionRoutedEventHandler> CreateEventSourceState()
+        {
+            return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        }
+
+        private sealed class EventState : EventSourceState<global::Windows.UI.Xaml.ExceptionRoutedEventHandler>
+        {
+            public unsafe EventState(void* thisPtr, int index)
+                : base(thisPtr, index)
+            {
+            }
+
+            protected override global::Windows.UI.Xaml.ExceptionRoutedEventHandler GetEventInvoke()
+            {
+                return (object sender, global::Windows.UI.Xaml.ExceptionRoutedEventArgs e) =>
+                {
+                    TargetDelegate(sender, e);
+                };
+            }
+        }
+    }
+}
+#pragma warning restore

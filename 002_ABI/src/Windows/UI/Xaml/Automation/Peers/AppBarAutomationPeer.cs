@@ -1,0 +1,70 @@
+#pragma warning disable CS0169
+
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeerComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.IAppBarAutomationPeer))]
+    public partial class AppBarAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IToggleProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>, global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>, global::Windows.UI.Xaml.Automation.Provider.IWindowProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer
+        {
+            get => __objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer ?? MakeObjRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer();
+            init => __objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer = value;
+        }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider => __objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider ?? MakeObjRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider => __objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider ?? MakeObjRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider => __objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider ?? MakeObjRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider();
+        protected internal AppBarAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(global::Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer))
+            {
+                _objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer = NativeObjectReference;
+            }
+        }
+        protected AppBarAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, iid, marshalingType) { }
+        protected AppBarAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, iid, marshalingType) { }
+        protected AppBarAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters) { }
+        protected AppBarAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters) { }
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(global::Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer);
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer.AsValue();
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>.GetInterface() => _objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider.AsValue();
+        public void Toggle() => global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.Toggle(_objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider);
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>.GetInterface() => _objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider.AsValue();
+        public void Collapse() => global::ABI.Windows.UI.Xaml.Automation.Provider.IExpandCollapseProviderMethods.Collapse(_objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider);
+        public void Expand() => global::ABI.Windows.UI.Xaml.Automation.Provider.IExpandCollapseProviderMethods.Expand(_objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider);
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IWindowProvider>.GetInterface() => _objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider.AsValue();
+        public void Close() => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.Close(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider);
+        public void SetVisualState(global::Windows.UI.Xaml.Automation.WindowVisualState state) => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.SetVisualState(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider, state);
+        public bool WaitForInputIdle(int milliseconds) => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.WaitForInputIdle(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider, milliseconds);
+
+        public global::Windows.UI.Xaml.Automation.ExpandCollapseState ExpandCollapseState { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IExpandCollapseProviderMethods.ExpandCollapseState(_objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider); }
+        public global::Windows.UI.Xaml.Automation.WindowInteractionState InteractionState { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.InteractionState(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider); }
+        public bool IsModal { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.IsModal(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider); }
+        public bool IsTopmost { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.IsTopmost(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider); }
+        public bool Maximizable { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.Maximizable(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider); }
+        public bool Minimizable { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.Minimizable(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider); }
+        public global::Windows.UI.Xaml.Automation.ToggleState ToggleState { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.ToggleState(_objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider); }
+        public global::Windows.UI.Xaml.Automation.WindowVisualState VisualState { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IWindowProviderMethods.VisualState(_objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider); }
+        private readonly ref struct CreateInstanceWithOwnerArgs(global::Windows.UI.Xaml.Controls.AppBar owner)
+        {
+            public readonly global::Windows.UI.Xaml.Controls.AppBar owner = owner;
+        }
+        private sealed partial class CreateInstanceWithOwnerCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            public CreateInstanceWithOwnerCallback() { }
+            public static readonly global::Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer.CreateInstanceWithOwnerCallback Instance = new();
+        }
+    }
+}

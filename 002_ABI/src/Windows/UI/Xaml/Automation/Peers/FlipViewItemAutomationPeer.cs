@@ -1,0 +1,81 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // unused method
+#pragma warning disable 0414 // field assigned but not used
+#nullable enable
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.Peers.FlipViewItemAutomationPeer")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x00010000u)]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.FlipViewItemAutomationPeerComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer))]
+    public partial class FlipViewItemAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _defaultInterfaceObjectReference;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactoryObjectReference;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IFlipViewItemAutomationPeer
+        {
+            get => _defaultInterfaceObjectReference ?? CreateDefaultInterfaceObjectReference();
+            init => _defaultInterfaceObjectReference = value;
+        }
+
+        protected internal FlipViewItemAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
+            : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(FlipViewItemAutomationPeer))
+            {
+                _objRef_Windows_UI_Xaml_Automation_Peers_IFlipViewItemAutomationPeer = NativeObjectReference;
+            }
+        }
+
+        protected FlipViewItemAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed activationType, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(activationType, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        protected FlipViewItemAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed activationType, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(activationType, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        protected FlipViewItemAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected FlipViewItemAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        // Background: If this is a non-composed sealed class, it has nothing derived from it so its
+        // IInspectable behavior can be treated final/non-aggregated.
+        // If there is any class derived from this class (composed, or non-sealed), it must participate in every
+        // Invoke of its overrides.
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(FlipViewItemAutomationPeer);
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
+
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Automation_Peers_IFlipViewItemAutomationPeer.AsValue();
+
+        private readonly ref struct CreateInstanceWithOwner_3Args
+        {
+            public readonly global::Windows.UI.Xaml.Controls.FlipViewItem owner;
+
+            public CreateInstanceWithOwner_3Args(global::Windows.UI.Xaml.Controls.FlipViewItem owner)
+            {
+                this.owner = owner;
+            }
+        }
+
+        private sealed class CreateInstanceWithOwner_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            public static readonly CreateInstanceWithOwner_3 Instance = new CreateInstanceWithOwner_3();
+
+            public CreateInstanceWithOwner_3()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.FlyoutPresenterAutomationPeer")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.FlyoutPresenterAutomationPeerComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlyoutPresenterAutomationPeer))]
+    public partial class FlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer
+    {
+        private WindowsRuntimeObjectReference _defaultInterfaceObjectReference;
+        private static WindowsRuntimeObjectReference _activationFactoryObjectReference;
+
+        private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IFlyoutPresenterAutomationPeer
+        {
+            get => _defaultInterfaceObjectReference ?? CreateDefaultInterfaceObjectReference();
+            init => _defaultInterfaceObjectReference = value;
+        }
+
+        /// <summary>
+        /// Creates a <see cref="FlyoutPresenterAutomationPeer"/> instance representing an existing unmanaged object.
+        /// </summary>
+        /// <param name="nativeObjectReference">The <see cref="WindowsRuntimeObjectReference"/> instance representing the unmanaged object.</param>
+        protected internal FlyoutPresenterAutomationPeer(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(FlyoutPresenterAutomationPeer))
+            {
+                _objRef_Windows_UI_Xaml_Automation_Peers_IFlyoutPresenterAutomationPeer = NativeObjectReference;
+            }
+        }
+
+        /// <summary>
+        /// Creates a <see cref="FlyoutPresenterAutomationPeer"/> instance representing a new managed object deriving from the current type.
+        /// </summary>
+        /// <param name="a">The first parameter.</param>
+        /// <param name="activationFactoryObjectReference">The <see cref="IActivationFactory"/> instance to use to construct a <see cref="WindowsRuntimeObjectReference"/> instance.</param>
+        /// <param name="iid">The IID for the default interface of the type to construct.</param>
+        /// <param name="marshalingType">The marshaling type to use for the activated instance.</param>
+        protected FlyoutPresenterAutomationPeer(WindowsRuntimeActivationTypes.DerivedComposed a, WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, CreateObjectReferenceMarshalingType marshalingType) : base(a, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        /// <summary>
+        /// Creates a <see cref="FlyoutPresenterAutomationPeer"/> instance representing a new managed object deriving from the current type.
+        /// </summary>
+        /// <param name="a">The first parameter.</param>
+        /// <param name="activationFactoryObjectReference">The <see cref="IActivationFactory"/> instance to use to construct a <see cref="WindowsRuntimeObjectReference"/> instance.</param>
+        /// <param name="iid">The IID for the default interface of the type to construct.</param>
+        /// <param name="marshalingType">The marshaling type to use for the activated instance.</param>
+        protected FlyoutPresenterAutomationPeer(WindowsRuntimeActivationTypes.DerivedSealed a, WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, CreateObjectReferenceMarshalingType marshalingType) : base(a, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        /// <summary>
+        /// Creates a <see cref="FlyoutPresenterAutomationPeer"/> instance representing a new managed object of the same type as the runtime class.
+        /// </summary>
+        /// <param name="activationFactoryCallback">The activation factory callback to use to create the instance.</param>
+        /// <param name="iid">The IID for the default interface of the type to construct.</param>
+        /// <param name="marshalingType">The marshaling type to use for the activated instance.</param>
+        /// <param name="additionalParameters">The optional additional parameters required to construct the type.</param>
+        protected FlyoutPresenterAutomationPeer(WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, CreateObjectReferenceMarshalingType marshalingType, WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        /// <summary>
+        /// Creates a <see cref="FlyoutPresenterAutomationPeer"/> instance representing a new managed object of the same type as the runtime class.
+        /// </summary>
+        /// <param name="activationFactoryCallback">The activation factory callback to use to create the instance.</param>
+        /// <param name="iid">The IID for the default interface of the type to construct.</param>
+        /// <param name="marshalingType">The marshaling type to use for the activated instance.</param>
+        /// <param name="additionalParameters">The optional additional parameters required to construct the type.</param>
+        protected FlyoutPresenterAutomationPeer(WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, CreateObjectReferenceMarshalingType marshalingType, WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        /// <summary>
+        /// Gets whether or not the default interface has an unwrappable native object reference.
+        /// </summary>
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(FlyoutPresenterAutomationPeer);
+
+        /// <inheritdoc/>
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(in iid);
+        }
+
+        /// <summary>
+        /// Gets the <see cref="WindowsRuntimeObjectReferenceValue"/> for the default interface.
+        /// </summary>
+        /// <returns>
+        /// The <see cref="WindowsRuntimeObjectReferenceValue"/> for the default interface.
+        /// </returns>
+        internal WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Automation_Peers_IFlyoutPresenterAutomationPeer.AsValue();
+        }
+
+        private readonly ref struct CreateInstanceWithOwner_3Args
+        {
+            public readonly global::Windows.UI.Xaml.Controls.FlyoutPresenter owner;
+
+            public CreateInstanceWithOwner_3Args(global::Windows.UI.Xaml.Controls.FlyoutPresenter owner)
+            {
+                this.owner = owner;
+            }
+        }
+
+        /// <summary>
+        /// The activation callback used to create an instance from an owner.
+        /// </summary>
+        private sealed class CreateInstanceWithOwner_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            /// <summary>
+            /// Initializes a new instance of the <see cref="CreateInstanceWithOwner_3"/> class.
+            /// </summary>
+            public CreateInstanceWithOwner_3()
+            {
+            }
+
+            public static readonly CreateInstanceWithOwner_3 Instance = new();
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    /// <summary>
+    /// Class implementing
+    ///   <see cref="global::Windows.UI.Xaml.Automation.Peers.IListViewBaseAutomationPeer"/>
+    ///   and
+    ///   <see cref="global::Windows.UI.Xaml.Automation.Provider.IDropTargetProvider"/>
+    /// To implement a custom AutomationPeer, inherit from <see cref="global::Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer"/> and override any methods you wish to customize.
+    /// </summary>
+    [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer")]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeerComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Automation.Peers.IListViewBaseAutomationPeer))]
+    public partial class ListViewBaseAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.SelectorAutomationPeer,
+        global::Windows.UI.Xaml.Automation.Provider.IDropTargetProvider,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IDropTargetProvider>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _defaultObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _dropTargetProviderObjectReference;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjectReference;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IListViewBaseAutomationPeer
+        {
+            get => _defaultObjectReference ?? CreateDefaultObjectReference();
+            init => _defaultObjectReference = value;
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IDropTargetProvider => _dropTargetProviderObjectReference ?? CreateDropTargetProviderObjectReference();
+
+        protected internal ListViewBaseAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(ListViewBaseAutomationPeer))
+            {
+                _objRef_Windows_UI_Xaml_Automation_Peers_IListViewBaseAutomationPeer = base.NativeObjectReference;
+            }
+        }
+
+        protected ListViewBaseAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed a, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(a, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        protected ListViewBaseAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed a, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(a, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        protected ListViewBaseAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected ListViewBaseAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(ListViewBaseAutomationPeer);
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(in iid);
+        }
+
+        /// <summary>
+        /// The default WinRT interface implemented by the class.
+        /// </summary>
+        internal new global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Automation_Peers_IListViewBaseAutomationPeer.AsValue();
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IDropTargetProvider>.GetInterface() => _objRef_Windows_UI_Xaml_Automation_Provider_IDropTargetProvider.AsValue();
+        public unsafe string DropEffect => ABI.Windows.UI.Xaml.Automation.Provider.IDropTargetProviderMethods.DropEffect(_objRef_Windows_UI_Xaml_Automation_Provider_IDropTargetProvider);
+        public unsafe string[] DropEffects => ABI.Windows.UI.Xaml.Automation.Provider.IDropTargetProviderMethods.DropEffects(_objRef_Windows_UI_Xaml_Automation_Provider_IDropTargetProvider);
+        private readonly ref struct CreateInstanceWithOwner_3Args
+            {
+                public readonly global::Windows.UI.Xaml.Controls.ListViewBase owner;
+                public CreateInstanceWithOwner_3Args(
+                    global::Windows.UI.Xaml.Controls.ListViewBase owner)
+                {
+                    this.owner = owner;
+                }
+            }
+            private sealed class CreateInstanceWithOwner_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+            {
+                public static readonly CreateInstanceWithOwner_3 Instance = new CreateInstanceWithOwner_3();
+
+                public CreateInstanceWithOwner_3()
+                {
+                }
+            }
+    }
+}

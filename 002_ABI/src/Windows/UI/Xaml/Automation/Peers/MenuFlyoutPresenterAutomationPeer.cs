@@ -1,0 +1,89 @@
+using System;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable", Justification = "Class is an WinRT projection and not directly disposable.")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.MenuFlyoutPresenterAutomationPeer")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.IMenuFlyoutPresenterAutomationPeer))]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.MenuFlyoutPresenterAutomationPeerComWrappersAttribute]
+    public unsafe partial class MenuFlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ItemsControlAutomationPeer
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IMenuFlyoutPresenterAutomationPeer
+        {
+            get
+            {
+                return _inner_objRef_Windows_UI_Xaml_Automation_Peers_IMenuFlyoutPresenterAutomationPeer ?? MakeDefaultInterfaceObjectReference();
+            }
+            init
+            {
+                _inner_objRef_Windows_UI_Xaml_Automation_Peers_IMenuFlyoutPresenterAutomationPeer = value;
+            }
+        }
+
+        protected internal MenuFlyoutPresenterAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(MenuFlyoutPresenterAutomationPeer))
+            {
+                _objRef_Windows_UI_Xaml_Automation_Peers_IMenuFlyoutPresenterAutomationPeer = NativeObjectReference;
+            }
+        }
+
+        protected MenuFlyoutPresenterAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(_, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        protected MenuFlyoutPresenterAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(_, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        protected MenuFlyoutPresenterAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected MenuFlyoutPresenterAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(MenuFlyoutPresenterAutomationPeer);
+
+        protected override bool IsOverridableInterface(in Guid iid)
+        {
+            return base.IsOverridableInterface(iid);
+        }
+
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Automation_Peers_IMenuFlyoutPresenterAutomationPeer.AsValue();
+        }
+
+        private readonly ref struct CreateInstanceWithOwner_3Args
+        {
+            public readonly global::Windows.UI.Xaml.Controls.MenuFlyoutPresenter owner;
+
+            public CreateInstanceWithOwner_3Args(global::Windows.UI.Xaml.Controls.MenuFlyoutPresenter owner)
+            {
+                this.owner = owner;
+            }
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _inner_objRef_Windows_UI_Xaml_Automation_Peers_IMenuFlyoutPresenterAutomationPeer;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IMenuFlyoutPresenterAutomationPeerFactory;
+        private sealed class MenuFlyoutPresenterOwnerFactory : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            public static readonly MenuFlyoutPresenterOwnerFactory Instance = new MenuFlyoutPresenterOwnerFactory();
+
+            public MenuFlyoutPresenterOwnerFactory()
+            {
+            }
+        }
+    }
+}

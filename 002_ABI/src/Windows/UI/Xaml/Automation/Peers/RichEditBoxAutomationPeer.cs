@@ -1,0 +1,147 @@
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.Peers.RichEditBoxAutomationPeer")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000)]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.RichEditBoxAutomationPeerComWrappersAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Automation.Peers.IRichEditBoxAutomationPeer))]
+    public partial class RichEditBoxAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _defaultObjRef;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _classObjRef;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IRichEditBoxAutomationPeer
+        {
+            get => _defaultObjRef ?? CreateDefaultObjRef();
+            init => _defaultObjRef = value;
+        }
+
+        /// <summary>
+        /// Creates a new instance.
+        /// </summary>
+        /// <param name="nativeObjectReference">Native object to construct from.</param>
+        /// <remarks>
+        /// This constructor is not meant to be used by consumers directly but as a code generation target.
+        /// </remarks>
+        protected internal RichEditBoxAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(RichEditBoxAutomationPeer))
+            {
+                _objRef_Windows_UI_Xaml_Automation_Peers_IRichEditBoxAutomationPeer = base.NativeObjectReference;
+            }
+        }
+
+        /// <summary>
+        /// Creates a new instance.
+        /// </summary>
+        /// <param name="constructorSignature">The requested constructor signature.</param>
+        /// <param name="activationFactoryObjectReference">Activation factory that provides the target constructor.</param>
+        /// <param name="iid">IID of the target interface with the target constructor.</param>
+        /// <param name="marshalingType">The requested marshaling type for the target constructor.</param>
+        /// <remarks>
+        /// This constructor is not meant to be used by consumers directly but as a code generation target.
+        /// </remarks>
+        protected RichEditBoxAutomationPeer(
+            global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed constructorSignature,
+            global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference,
+            in global::System.Guid iid,
+            global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(constructorSignature, activationFactoryObjectReference, iid, marshalingType)
+        {
+        }
+
+        /// <summary>
+        /// Creates a new instance.
+        /// </summary>
+        /// <param name="constructorSignature">The requested constructor signature.</param>
+        /// <param name="activationFactoryObjectReference">Activation factory that provides the target constructor.</param>
+        /// <param name="iid">IID of the target interface with the target constructor.</param>
+        /// <param name="marshalingType">The requested marshaling type for the target constructor.</param>
+        /// <remarks>
+        /// This constructor is not meant to be used by consumers directly but as a code generation target.
+        /// </remarks>
+        protected RichEditBoxAutomationPeer(
+            global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed constructorSignature,
+            global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference,
+            in global::System.Guid iid,
+            global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(constructorSignature, activationFactoryObjectReference, iid, marshalingType)
+        {
+        }
+
+        /// <summary>
+        /// Creates a new instance.
+        /// </summary>
+        /// <param name="activationFactoryCallback">Callback that provides the target constructor.</param>
+        /// <param name="iid">IID of the target interface with the target constructor.</param>
+        /// <param name="marshalingType">The requested marshaling type for the target constructor.</param>
+        /// <param name="additionalParameters">Additional parameters that may be needed for a given constructor signature.</param>
+        /// <remarks>
+        /// This constructor is not meant to be used by consumers directly but as a code generation target.
+        /// </remarks>
+        protected RichEditBoxAutomationPeer(
+            global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback,
+            in global::System.Guid iid,
+            global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType,
+            global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters)
+        {
+        }
+
+        /// <summary>
+        /// Creates a new instance.
+        /// </summary>
+        /// <param name="activationFactoryCallback">Callback that provides the target constructor.</param>
+        /// <param name="iid">IID of the target interface with the target constructor.</param>
+        /// <param name="marshalingType">The requested marshaling type for the target constructor.</param>
+        /// <param name="additionalParameters">Additional parameters that may be needed for a given constructor signature.</param>
+        /// <remarks>
+        /// This constructor is not meant to be used by consumers directly but as a code generation target.
+        /// </remarks>
+        protected RichEditBoxAutomationPeer(
+            global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback,
+            in global::System.Guid iid,
+            global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType,
+            global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters)
+        {
+        }
+
+        /// <inheritdoc/>
+        /// <summary>
+        /// Returns whether the native object reference has an exact type match with respect to the current instance.
+        /// </summary>
+        /// <returns><see langword="true"/> if the native object reference has an exact type match with respect to the current instance; otherwise, <see langword="false"/>.</returns>
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(RichEditBoxAutomationPeer);
+
+        /// <summary>
+        /// Returns whether the interface at the given ID is an overridable interface.
+        /// </summary>
+        /// <param name="iid">The interface ID to check.</param>
+        /// <returns><see langword="true"/> if the interface is an overridable interface; otherwise, <see langword="false"/>.</returns>
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(iid);
+        }
+
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Automation_Peers_IRichEditBoxAutomationPeer.AsValue();
+        }
+
+        /// <summary>
+        /// Holds the arguments for <see cref="CreateInstanceWithOwner_3"/>.
+        /// </summary>
+        private readonly ref struct CreateInstanceWithOwner_3Args
+        {
+            public readonly global::Windows.UI.Xaml.Controls.RichEditBox? owner;
+
+            public CreateInstanceWithOwner_3Args(global::Windows.UI.Xaml.Controls.RichEditBox? owner)
+            {
+                this.owner = owner;
+            }
+        }
+
+        private sealed class CreateInstanceWithOwner_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            public static readonly CreateInstanceWithOwner_3 Instance = new();
+        }
+    }
+}

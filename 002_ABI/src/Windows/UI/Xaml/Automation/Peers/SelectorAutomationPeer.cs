@@ -1,0 +1,75 @@
+namespace Windows.UI.Xaml.Automation.Peers;
+
+[global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.SelectorAutomationPeer")]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+[global::ABI.Windows.UI.Xaml.Automation.Peers.SelectorAutomationPeerComWrappers]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.ISelectorAutomationPeer))]
+public partial class SelectorAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ItemsControlAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider>
+{
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _selectorAutomationPeerObjectReference;
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _selectionProviderObjectReference;
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_ISelectorAutomationPeer
+    {
+        get => _selectorAutomationPeerObjectReference ?? MakeSelectorAutomationPeerObjectReference();
+        init => _selectorAutomationPeerObjectReference = value;
+    }
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_ISelectionProvider => _selectionProviderObjectReference ?? MakeSelectionProviderObjectReference();
+    protected internal SelectorAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+    {
+        if (GetType() == typeof(SelectorAutomationPeer))
+        {
+            _objRef_Windows_UI_Xaml_Automation_Peers_ISelectorAutomationPeer = NativeObjectReference;
+        }
+    }
+    protected SelectorAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, iid, marshalingType)
+    {
+    }
+    protected SelectorAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, iid, marshalingType)
+    {
+    }
+    protected SelectorAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters)
+    {
+    }
+    protected SelectorAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters)
+    {
+    }
+    protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(SelectorAutomationPeer);
+    protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+    internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Automation_Peers_ISelectorAutomationPeer.AsValue();
+    global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider>.GetInterface() => _objRef_Windows_UI_Xaml_Automation_Provider_ISelectionProvider.AsValue();
+    public global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple[] GetSelection()
+    {
+        return global::ABI.Windows.UI.Xaml.Automation.Provider.ISelectionProviderMethods.GetSelection(_objRef_Windows_UI_Xaml_Automation_Provider_ISelectionProvider);
+    }
+    public bool CanSelectMultiple
+    {
+        get
+        {
+            return global::ABI.Windows.UI.Xaml.Automation.Provider.ISelectionProviderMethods.CanSelectMultiple(_objRef_Windows_UI_Xaml_Automation_Provider_ISelectionProvider);
+        }
+    }
+    public bool IsSelectionRequired
+    {
+        get
+        {
+            return global::ABI.Windows.UI.Xaml.Automation.Provider.ISelectionProviderMethods.IsSelectionRequired(_objRef_Windows_UI_Xaml_Automation_Provider_ISelectionProvider);
+        }
+    }
+    private readonly ref struct CreateInstanceWithOwner_3Args
+    {
+        public readonly global::Windows.UI.Xaml.Controls.Primitives.Selector owner;
+        public CreateInstanceWithOwner_3Args(global::Windows.UI.Xaml.Controls.Primitives.Selector owner)
+        {
+            this.owner = owner;
+        }
+    }
+    private sealed partial class CreateInstanceWithOwner_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+    {
+        public static readonly CreateInstanceWithOwner_3 Instance = new CreateInstanceWithOwner_3();
+        public CreateInstanceWithOwner_3()
+        {
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using ABI.Windows.UI.Xaml.Automation.Peers;
+using ABI.Windows.UI.Xaml.Automation.Provider;
+using System;
+using System.Runtime.InteropServices;
+using Windows.Foundation.Metadata;
+using WindowsRuntime.InteropServices;
+using Windows.UI.Xaml.Automation.Provider;
+
+#pragma warning disable CS0419
+#pragma warning disable CS8305
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable CA1416
+
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.ToggleButtonAutomationPeer")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.ToggleButtonAutomationPeerComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Automation.Peers.IToggleButtonAutomationPeer))]
+    public partial class ToggleButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IToggleProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _defaultInterfaceObjectReference;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _toggleProviderObjectReference;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _sharedObjectReference;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IToggleButtonAutomationPeer
+        {
+            get => _defaultInterfaceObjectReference ?? MakeDefaultInterfaceObjectReference();
+            init => _defaultInterfaceObjectReference = value;
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider => _toggleProviderObjectReference ?? MakeToggleProviderObjectReference();
+
+        protected internal ToggleButtonAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(ToggleButtonAutomationPeer)) { _objRef_Windows_UI_Xaml_Automation_Peers_IToggleButtonAutomationPeer = base.NativeObjectReference; }
+        }
+
+        protected ToggleButtonAutomationPeer(WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, iid, marshalingType) { }
+        protected ToggleButtonAutomationPeer(WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, iid, marshalingType) { }
+
+        protected ToggleButtonAutomationPeer(WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters) { }
+        protected ToggleButtonAutomationPeer(WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters) { }
+
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(ToggleButtonAutomationPeer);
+
+
+        protected override global::System.Boolean IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(in iid);
+        }
+
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Automation_Peers_IToggleButtonAutomationPeer.AsValue();
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IToggleProvider>.GetInterface() => _objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider.AsValue();
+        /// <inheritdoc cref="Windows.UI.Xaml.Automation.Provider.IToggleProvider.Toggle"/>
+        public void Toggle() => ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.Toggle(_objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider);
+
+        /// <inheritdoc cref="Windows.UI.Xaml.Automation.Provider.IToggleProvider.ToggleState"/>
+        public global::Windows.UI.Xaml.Automation.ToggleState ToggleState => ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.ToggleState(_objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider);
+
+        private readonly ref struct CreateInstanceWithOwner_3Args { public readonly global::Windows.UI.Xaml.Controls.Primitives.ToggleButton owner; public CreateInstanceWithOwner_3Args(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton owner) {this.owner = owner;} }
+        private sealed class ToggleButtonActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed { public ToggleButtonActivationCallback() { } public static readonly ToggleButtonActivationCallback Instance = new(); }
+    }
+}

@@ -1,0 +1,140 @@
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    /// <summary>
+    /// Class implementing
+    /// <see cref="Windows.UI.Xaml.Automation.Peers.IListBoxItemDataAutomationPeer" />
+    /// interfaces.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Automation.Peers.ListBoxItemDataAutomationPeer")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
+    [global::ABI.Windows.UI.Xaml.Automation.Peers.ListBoxItemDataAutomationPeerComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Automation.Peers.IListBoxItemDataAutomationPeer))]
+    public partial class ListBoxItemDataAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.SelectorItemAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _listBoxItemDataAutomationPeerObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _scrollItemProviderObjRef;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjRef;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IListBoxItemDataAutomationPeer
+        {
+            get => _listBoxItemDataAutomationPeerObjRef ?? CreateListBoxItemDataAutomationPeerObjRef();
+            init => _listBoxItemDataAutomationPeerObjRef = value;
+        }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IScrollItemProvider => _scrollItemProviderObjRef ?? CreateScrollItemProviderObjRef();
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ListBoxItemDataAutomationPeer"/> class.
+        /// </summary>
+        protected internal ListBoxItemDataAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
+            : base(nativeObjectReference)
+        {
+            // Use default/base constructor logic only when this is the actual runtime class and not a derived type
+            if (this.GetType() == typeof(ListBoxItemDataAutomationPeer))
+            {
+                _objRef_Windows_UI_Xaml_Automation_Peers_IListBoxItemDataAutomationPeer = this.NativeObjectReference;
+            }
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ListBoxItemDataAutomationPeer"/> class.
+        /// </summary>
+        /// <remarks>
+        /// This constructor is used when constructing the instance as a managed type derived from <see cref="Windows.UI.Xaml.Automation.Peers.ListBoxItemDataAutomationPeer"/>.
+        /// </remarks>
+        /// <param name="a">The activation type.</param>
+        /// <param name="activationFactoryObjectReference">The <see cref="IActivationFactoryVftbl"/> reference (see remarks for details).</param>
+        /// <param name="iid">The IID of the interface to create the object reference.</param>
+        /// <param name="marshalingType">The marshaling type for the wrapped <c>WindowsRuntime</c> object.</param>
+        protected ListBoxItemDataAutomationPeer(WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed a, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(a, activationFactoryObjectReference, iid, marshalingType)
+        {
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ListBoxItemDataAutomationPeer"/> class.
+        /// </summary>
+        /// <remarks>
+        /// This constructor is used when constructing the instance as a managed type derived from <see cref="Windows.UI.Xaml.Automation.Peers.ListBoxItemDataAutomationPeer"/>.
+        /// </remarks>
+        /// <param name="a">The activation type.</param>
+        /// <param name="activationFactoryObjectReference">The <see cref="IActivationFactoryVftbl"/> reference (see remarks for details).</param>
+        /// <param name="iid">The IID of the interface to create the object reference.</param>
+        /// <param name="marshalingType">The marshaling type for the wrapped <c>WindowsRuntime</c> object.</param>
+        protected ListBoxItemDataAutomationPeer(WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed a, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(a, activationFactoryObjectReference, iid, marshalingType)
+        {
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ListBoxItemDataAutomationPeer"/> class.
+        /// </summary>
+        /// <param name="activationFactoryCallback">A callback for activation (containing the basic activation logic for the native Windows Runtime component).</param>
+        /// <param name="iid">The IID of the interface to create the object reference.</param>
+        /// <param name="marshalingType">The marshaling type for the wrapped <c>WindowsRuntime</c> object.</param>
+        /// <param name="additionalParameters">Additional parameters to use during initialization.</param>
+        protected ListBoxItemDataAutomationPeer(WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(activationFactoryCallback, iid, marshalingType, additionalParameters)
+        {
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ListBoxItemDataAutomationPeer"/> class.
+        /// </summary>
+        /// <param name="activationFactoryCallback">A callback for activation (containing the basic activation logic for the native Windows Runtime component).</param>
+        /// <param name="iid">The IID of the interface to create the object reference.</param>
+        /// <param name="marshalingType">The marshaling type for the wrapped <c>WindowsRuntime</c> object.</param>
+        /// <param name="additionalParameters">Additional parameters to use during initialization.</param>
+        protected ListBoxItemDataAutomationPeer(WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(activationFactoryCallback, iid, marshalingType, additionalParameters)
+        {
+        }
+        /// <summary>
+        /// Returns whether <see cref="WindowsRuntimeObject.NativeObjectReference"/> is a known managed projection.
+        /// </summary>
+        protected override bool HasUnwrappableNativeObjectReference => this.GetType() == typeof(ListBoxItemDataAutomationPeer);
+        /// <summary>
+        /// Try to determine whether this instance can be directly cast to the provided <c>WindowsRuntime</c> interface type (either because the underlying <c>WindowsRuntime</c> object actually implements it, or because it is a known projected type).
+        /// </summary>
+        /// <param name="iid">The IID of the interface to test for.</param>
+        /// <returns>Whether this instance can be cast to the target interface type.</returns>
+        /// <remarks>
+        /// Note that the IID does <i>not</i> need to be part of the interface implementation chain.
+        /// </remarks>
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(iid);
+        }
+        /// <summary>
+        /// Gets the <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue"/> instance for the <see cref="Windows.UI.Xaml.Automation.Peers.IListBoxItemDataAutomationPeer"/> interface, if the <see cref="ListBoxItemDataAutomationPeer"/> instance implements it.
+        /// </summary>
+        /// <remarks>
+        /// This method is meant to be used only by generated code.
+        /// </remarks>
+        /// <returns>The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue"/> instance for the <see cref="Windows.UI.Xaml.Automation.Peers.IListBoxItemDataAutomationPeer"/> interface.</returns>
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Automation_Peers_IListBoxItemDataAutomationPeer.AsValue();
+        }
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider>.GetInterface() => _objRef_Windows_UI_Xaml_Automation_Provider_IScrollItemProvider.AsValue();
+        /// <inheritdoc/>
+        public void ScrollIntoView()
+        {
+            global::ABI.Windows.UI.Xaml.Automation.Provider.IScrollItemProviderMethods.ScrollIntoView(_objRef_Windows_UI_Xaml_Automation_Provider_IScrollItemProvider);
+        }
+
+        /// <inheritdoc cref="global::ABI.Windows.UI.Xaml.Automation.Peers.ListBoxItemDataAutomationPeer"/>
+        private readonly ref struct CreateInstanceWithParentAndItem_4Args
+        {
+            public readonly object? item;
+            public readonly global::Windows.UI.Xaml.Automation.Peers.ListBoxAutomationPeer parent;
+
+            public CreateInstanceWithParentAndItem_4Args(object? item, global::Windows.UI.Xaml.Automation.Peers.ListBoxAutomationPeer parent)
+            {
+                this.item = item;
+                this.parent = parent;
+            }
+        }
+
+        /// <inheritdoc cref="global::ABI.Windows.UI.Xaml.Automation.Peers.ListBoxItemDataAutomationPeer"/>
+        private sealed partial class CreateInstanceWithParentAndItem_4 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            public CreateInstanceWithParentAndItem_4() : base() {}
+            public static readonly global::Windows.UI.Xaml.Automation.Peers.ListBoxItemDataAutomationPeer.CreateInstanceWithParentAndItem_4 Instance = new global::Windows.UI.Xaml.Automation.Peers.ListBoxItemDataAutomationPeer.CreateInstanceWithParentAndItem_4();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Windows.UI.Xaml.Automation
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::WindowsRuntime.WindowsRuntimeReferenceTypeAttribute(typeof(global::System.Nullable<global::Windows.UI.Xaml.Automation.AutomationBulletStyle>))]
+    [global::ABI.Windows.UI.Xaml.Automation.AutomationBulletStyleComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Automation.AutomationBulletStyle>")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public enum AutomationBulletStyle
+    {
+        None,
+        HollowRoundBullet,
+        FilledRoundBullet,
+        HollowSquareBullet,
+        FilledSquareBullet,
+        DashBullet,
+        Other,
+    }
+}

@@ -1,0 +1,16 @@
+namespace Windows.UI.Xaml.Automation
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::WindowsRuntime.WindowsRuntimeReferenceTypeAttribute(typeof(global::System.Nullable<global::Windows.UI.Xaml.Automation.AutomationOutlineStyles>))]
+    [global::ABI.Windows.UI.Xaml.Automation.AutomationOutlineStylesComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Automation.AutomationOutlineStyles>")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public enum AutomationOutlineStyles
+    {
+        None,
+        Outline,
+        Shadow,
+        Engraved,
+        Embossed,
+    }
+}

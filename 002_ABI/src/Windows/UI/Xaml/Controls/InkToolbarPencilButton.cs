@@ -1,0 +1,80 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Graphics.Imaging;
+using Windows.Media;
+using Windows.UI.Popups;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Markup;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using WindowsRuntime;
+using WindowsRuntime.Xaml;
+using WindowsRuntime.InteropServices;
+
+#pragma warning disable CS0169
+
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.InkToolbarPencilButton")]
+    [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
+    [ABI.Windows.UI.Xaml.Controls.InkToolbarPencilButtonComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarPencilButton))]
+    public class InkToolbarPencilButton :
+        global::Windows.UI.Xaml.Controls.InkToolbarPenButton
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButton { get => field ??= GetDefaultReference<global::ABI.Windows.UI.Xaml.Controls.IInkToolbarPencilButton.Vftbl>(); init => field = value; }
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButtonFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPencilButton", typeof(global::ABI.Windows.UI.Xaml.Controls.IInkToolbarPencilButtonFactory.Vftbl).GUID);
+        /// <summary>Initializes a new instance of the <see cref="InkToolbarPencilButton"/> class.</summary>
+        public InkToolbarPencilButton() : base(default)
+        {
+            if (GetType() == typeof(InkToolbarPencilButton))
+            {
+                _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButton = base.NativeObjectReference;
+            }
+        }
+
+        protected internal InkToolbarPencilButton(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(InkToolbarPencilButton))
+            {
+                _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButton = base.NativeObjectReference;
+            }
+        }
+        protected InkToolbarPencilButton(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(_, activationFactoryObjectReference, iid, marshalingType)
+        {
+        }
+
+        protected InkToolbarPencilButton(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(_, activationFactoryObjectReference, iid, marshalingType)
+        {
+        }
+
+        protected InkToolbarPencilButton(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed composedActivation, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(composedActivation, iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected InkToolbarPencilButton(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed sealedActivation, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(sealedActivation, iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(InkToolbarPencilButton);
+        protected override bool IsOverridableInterface(in Guid iid)
+        {
+            return base.IsOverridableInterface(iid);
+        }
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButton.AsValue();
+    }
+}

@@ -1,0 +1,37 @@
+namespace Windows.UI.Xaml.Controls.Maps
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.Maps.LocalSearchContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkClickEventArgs")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 131072u)]
+    [global::ABI.Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkClickEventArgs]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapControlBusinessLandmarkClickEventArgs))]
+    public sealed class MapControlBusinessLandmarkClickEventArgs :
+        global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _factory;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlBusinessLandmarkClickEventArgs
+        {
+            get => NativeObjectReference;
+        }
+
+        internal MapControlBusinessLandmarkClickEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_MapControlBusinessLandmarkClickEventArgs
+        {
+            get
+            {
+                if (_factory is { IsInCurrentContext: true } factory) return factory;
+                return _factory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapControlBusinessLandmarkClickEventArgs");
+            }
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Services.Maps.LocalSearch.LocalLocation> LocalLocations
+        {
+            get => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapControlBusinessLandmarkClickEventArgsMethods.LocalLocations(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControlBusinessLandmarkClickEventArgs);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+/*
+ * Declares the contract for a converter that holds two brushes used for a jump list item's
+ * foreground. One brush is for the disabled state and one for the enabled state.
+ */
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+
+#pragma warning disable 0169 // warning CS0169: The field '...' is never used
+#pragma warning disable 0649 // warning CS0649: Field '...' is never assigned to, and will always have its default value
+
+namespace Windows.UI.Xaml.Controls.Primitives {
+
+    [Guid("1590ED38-C504-4796-A63A-5BFC9EEFAAE8")]
+    [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(Windows.Foundation.UniversalApiContract), 65536)]
+    internal interface IJumpListItemForegroundConverter
+    {
+        /// <summary>
+        /// Both brushes are readable and writable Brush values, so either one can be replaced after
+        /// the converter is created.
+        /// </summary>
+        global::Windows.UI.Xaml.Media.Brush Disabled { get; set; }
+        global::Windows.UI.Xaml.Media.Brush Enabled { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+
+namespace Windows.UI.Xaml.Controls
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::ABI.Windows.UI.Xaml.Controls.WebViewDomContentLoadedEventArgsAbi]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.IWebViewDOMContentLoadedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.WebViewDOMContentLoadedEventArgs")]
+    public sealed class WebViewDOMContentLoadedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
+    {
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewDOMContentLoadedEventArgs => base.NativeObjectReference;
+
+        internal WebViewDOMContentLoadedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        protected override bool IsOverridableInterface(in Guid iid) => false;
+
+        public global::System.Uri Uri
+        {
+            get
+            {
+                return global::ABI.Windows.UI.Xaml.Controls.IWebViewDOMContentLoadedEventArgsMethods.Uri(_objRef_Windows_UI_Xaml_Controls_IWebViewDOMContentLoadedEventArgs);
+            }
+        }
+    }
+}

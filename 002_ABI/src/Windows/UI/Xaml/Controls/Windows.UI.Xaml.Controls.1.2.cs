@@ -1,0 +1,88 @@
+using System;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+namespace Windows.UI.Xaml.Controls
+{
+    [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [WindowsRuntimeClassName("Windows.UI.Xaml.Controls.DropDownButtonAutomationPeer")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
+    [global::ABI.Windows.UI.Xaml.Controls.DropDownButtonAutomationPeerComWrappersMarshaller]
+    [WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.IDropDownButtonAutomationPeer))]
+    public partial class DropDownButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer, global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows__CUI__CXaml__CControls__CIDropDownButtonAutomationPeer;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows__CUI__CXaml__CAutomation__CProvider__CIExpandCollapseProvider;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference factoryRef_Windows__CUI__CXaml__CControls__CDropDownButtonAutomationPeer;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDropDownButtonAutomationPeer
+        {
+            get => _objRef_Windows__CUI__CXaml__CControls__CIDropDownButtonAutomationPeer ?? MakeIDropDownButtonAutomationPeerObjectReference();
+            init { _objRef_Windows__CUI__CXaml__CControls__CIDropDownButtonAutomationPeer = value; }
+        }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider => _objRef_Windows__CUI__CXaml__CAutomation__CProvider__CIExpandCollapseProvider ?? MakeIExpandCollapseProviderObjectReference();
+
+
+        protected internal DropDownButtonAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(DropDownButtonAutomationPeer))
+            {
+                _objRef_Windows_UI_Xaml_Controls_IDropDownButtonAutomationPeer = NativeObjectReference;
+            }
+        }
+
+
+        protected DropDownButtonAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+
+        protected DropDownButtonAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+
+        protected DropDownButtonAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+
+        protected DropDownButtonAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(DropDownButtonAutomationPeer);
+        protected override bool IsOverridableInterface(in Guid iid) { return base.IsOverridableInterface(in iid); }
+
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Controls_IDropDownButtonAutomationPeer.AsValue();
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider>.GetInterface() { return _objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider.AsValue(); }
+
+        #region Automatically Implemented methods
+        public void Collapse() => global::ABI.Windows.UI.Xaml.Automation.Provider.IExpandCollapseProviderMethods.Collapse(_objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider);
+        public void Expand() => global::ABI.Windows.UI.Xaml.Automation.Provider.IExpandCollapseProviderMethods.Expand(_objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider);
+        public global::Windows.UI.Xaml.Automation.ExpandCollapseState ExpandCollapseState { get => global::ABI.Windows.UI.Xaml.Automation.Provider.IExpandCollapseProviderMethods.ExpandCollapseState(_objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider); }
+        #endregion
+        private readonly ref struct ActivationCallbackArgs
+        {
+            public readonly global::Windows.UI.Xaml.Controls.DropDownButton owner;
+
+
+            public ActivationCallbackArgs(global::Windows.UI.Xaml.Controls.DropDownButton owner)
+            {
+                this.owner = owner;
+            }
+        }
+
+        private sealed class ActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            public static readonly global::Windows.UI.Xaml.Controls.DropDownButtonAutomationPeer.ActivationCallback Instance = new();
+            public ActivationCallback()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,86 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.GridViewItem")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Controls.GridViewItemComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Controls.IGridViewItem))]
+    public partial class GridViewItem :
+        global::Windows.UI.Xaml.Controls.Primitives.SelectorItem
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iGridViewItemObjectReference;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
+
+        /// <summary>
+        /// Gets the <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance for the 'Windows.UI.Xaml.Controls.IGridViewItem' interface implemented by the current instance.
+        ///
+        /// This instance is set from the native object reference when the current instance is exactly 'Windows.UI.Xaml.Controls.GridViewItem', and it is otherwise resolved on first use.
+        /// </summary>
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IGridViewItem
+        {
+            get => _iGridViewItemObjectReference ?? InitializeIGridViewItemObjectReference();
+            init => _iGridViewItemObjectReference = value;
+        }
+
+        /// <summary>
+        /// Creates a new <see cref="global::Windows.UI.Xaml.Controls.GridViewItem"/> instance from a given native object reference.
+        /// </summary>
+        /// <param name="nativeObjectReference">The native object reference.</param>
+        protected internal GridViewItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
+            : base(nativeObjectReference)
+        {
+            // Cache the primary interface if the current type is not a derived type
+            if (GetType() == typeof(global::Windows.UI.Xaml.Controls.GridViewItem))
+            {
+                _objRef_Windows_UI_Xaml_Controls_IGridViewItem = base.NativeObjectReference;
+            }
+        }
+
+        protected GridViewItem(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed activationType, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(activationType, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        protected GridViewItem(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed activationType, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType)
+            : base(activationType, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+
+        protected GridViewItem(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected GridViewItem(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters)
+            : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+
+        /// <inheritdoc/>
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(global::Windows.UI.Xaml.Controls.GridViewItem);
+
+        /// <inheritdoc/>
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(in iid);
+        }
+
+        /// <summary>
+        /// Returns the default interface for the current instance.
+        /// </summary>
+        /// <returns>The default interface.</returns>
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Controls_IGridViewItem.AsValue();
+        }
+
+        /// <inheritdoc cref="global::ABI.Windows.UI.Xaml.Controls.IGridViewItemMethods.TemplateSettings"/>
+        public global::Windows.UI.Xaml.Controls.Primitives.GridViewItemTemplateSettings TemplateSettings
+        {
+            get
+            {
+                return global::ABI.Windows.UI.Xaml.Controls.IGridViewItemMethods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IGridViewItem);
+            }
+        }
+    }
+}

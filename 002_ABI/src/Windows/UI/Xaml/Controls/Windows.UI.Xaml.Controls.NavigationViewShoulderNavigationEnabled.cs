@@ -1,0 +1,9 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled>")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
+    [global::ABI.Windows.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabledComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<NavigationViewShoulderNavigationEnabled>))]
+    public enum NavigationViewShoulderNavigationEnabled { WhenSelectionFollowsFocus, Always, Never }
+}

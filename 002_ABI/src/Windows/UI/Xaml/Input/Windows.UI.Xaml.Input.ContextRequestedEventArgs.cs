@@ -1,0 +1,44 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // unused member
+#pragma warning disable 0414 // unused field
+#nullable enable
+namespace Windows.UI.Xaml.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Input.ContextRequestedEventArgs")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
+    [global::ABI.Windows.UI.Xaml.Input.ContextRequestedEventArgsComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Input.IContextRequestedEventArgs))]
+    public sealed class ContextRequestedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IContextRequestedEventArgs => NativeObjectReference;
+        internal ContextRequestedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_ContextRequestedEventArgs
+        {
+            get
+            {
+                if (field is { IsInCurrentContext: true } objRef)
+                {
+                    return objRef;
+                }
+                return field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.ContextRequestedEventArgs");
+            }
+        }
+        public bool TryGetPosition(global::Windows.UI.Xaml.UIElement relativeTo, out global::Windows.Foundation.Point point)
+        {
+            return global::ABI.Windows.UI.Xaml.Input.IContextRequestedEventArgsMethods.TryGetPosition(_objRef_Windows_UI_Xaml_Input_IContextRequestedEventArgs, relativeTo, out point);
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(iid);
+        }
+        public bool Handled
+        {
+            get => global::ABI.Windows.UI.Xaml.Input.IContextRequestedEventArgsMethods.Handled(_objRef_Windows_UI_Xaml_Input_IContextRequestedEventArgs);
+            set => global::ABI.Windows.UI.Xaml.Input.IContextRequestedEventArgsMethods.Handled(_objRef_Windows_UI_Xaml_Input_IContextRequestedEventArgs, value);
+        }
+    }
+}

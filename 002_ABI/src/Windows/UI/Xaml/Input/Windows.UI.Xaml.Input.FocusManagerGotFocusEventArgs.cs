@@ -1,0 +1,32 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // unused member
+#pragma warning disable 0414 // unused field
+#nullable enable
+namespace Windows.UI.Xaml.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Input.FocusManagerGotFocusEventArgs")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
+    [global::ABI.Windows.UI.Xaml.Input.FocusManagerGotFocusEventArgsComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Input.IFocusManagerGotFocusEventArgs))]
+    public sealed class FocusManagerGotFocusEventArgs : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IFocusManagerGotFocusEventArgs => NativeObjectReference;
+        internal FocusManagerGotFocusEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+        public global::System.Guid CorrelationId
+        {
+            get => global::ABI.Windows.UI.Xaml.Input.IFocusManagerGotFocusEventArgsMethods.CorrelationId(_objRef_Windows_UI_Xaml_Input_IFocusManagerGotFocusEventArgs);
+        }
+        public global::Windows.UI.Xaml.DependencyObject? NewFocusedElement
+        {
+            get => global::ABI.Windows.UI.Xaml.Input.IFocusManagerGotFocusEventArgsMethods.NewFocusedElement(_objRef_Windows_UI_Xaml_Input_IFocusManagerGotFocusEventArgs);
+        }
+    }
+}

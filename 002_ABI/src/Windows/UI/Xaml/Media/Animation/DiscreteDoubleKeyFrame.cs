@@ -1,0 +1,32 @@
+namespace Windows.UI.Xaml.Media.Animation;
+
+[global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+[global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame")]
+[global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+[global::ABI.Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrameComWrappersMarshallerAttribute]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Media.Animation.IDiscreteDoubleKeyFrame))]
+public sealed class DiscreteDoubleKeyFrame : global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame
+{
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
+    /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.IDiscreteDoubleKeyFrame" path="*"/>
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDiscreteDoubleKeyFrame => NativeObjectReference;
+    /// <summary>Initializes a new instance of the <see cref="DiscreteDoubleKeyFrame"/> class.</summary>
+    /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
+    internal DiscreteDoubleKeyFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+    {
+    }
+    /// <summary>Gets an object reference for this instance and caches it.</summary>
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DiscreteDoubleKeyFrame
+    {
+        get
+        {
+            ref var objRef = ref _activationFactoryObjectReference;
+            var tmp = objRef;
+            return (tmp is not null && tmp.IsInCurrentContext) ? tmp : (objRef = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame"));
+        }
+    }
+    /// <inheritdoc />
+    protected override bool HasUnwrappableNativeObjectReference => true;
+/// <inheritdoc />
+protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
+}

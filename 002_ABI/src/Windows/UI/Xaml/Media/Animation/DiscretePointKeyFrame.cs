@@ -1,0 +1,32 @@
+namespace Windows.UI.Xaml.Media.Animation;
+
+[global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+[global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Media.Animation.DiscretePointKeyFrame")]
+[global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+[global::ABI.Windows.UI.Xaml.Media.Animation.DiscretePointKeyFrameComWrappersMarshallerAttribute]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Media.Animation.IDiscretePointKeyFrame))]
+public sealed class DiscretePointKeyFrame : global::Windows.UI.Xaml.Media.Animation.PointKeyFrame
+{
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
+    /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.IDiscretePointKeyFrame" path="*"/>
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDiscretePointKeyFrame => NativeObjectReference;
+    /// <summary>Initializes a new instance of the <see cref="DiscretePointKeyFrame"/> class.</summary>
+    /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
+    internal DiscretePointKeyFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+    {
+    }
+    /// <summary>Gets an object reference for this instance and caches it.</summary>
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DiscretePointKeyFrame
+    {
+        get
+        {
+            ref var objRef = ref _activationFactoryObjectReference;
+            var tmp = objRef;
+            return (tmp is not null && tmp.IsInCurrentContext) ? tmp : (objRef = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DiscretePointKeyFrame"));
+        }
+    }
+    /// <inheritdoc />
+    protected override bool HasUnwrappableNativeObjectReference => true;
+/// <inheritdoc />
+protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
+}

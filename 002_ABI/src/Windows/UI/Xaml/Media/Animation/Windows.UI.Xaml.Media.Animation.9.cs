@@ -1,0 +1,37 @@
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrameComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Media.Animation.ILinearDoubleKeyFrame))]
+    
+    public sealed class LinearDoubleKeyFrame : global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame
+    {
+        // ILinearDoubleKeyFrame
+        /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame"/> object.</summary>
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ILinearDoubleKeyFrame => NativeObjectReference;
+        /// <summary>Initializes a new instance of the <see cref='global::Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame'/>class.</summary>
+        internal LinearDoubleKeyFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        /// <summary>Returns the <see cref="global::System.Runtime.InteropServices.ComWrappers"/> context-specific <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/>'s activation factory instance.</summary>
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_LinearDoubleKeyFrame
+        {
+            get
+            {
+                if (_factoryRef_Windows_UI_Xaml_Media_Animation_LinearDoubleKeyFrame is global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef && objRef.IsInCurrentContext)
+                {
+                    return objRef;
+                }
+            
+                return _factoryRef_Windows_UI_Xaml_Media_Animation_LinearDoubleKeyFrame = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame");
+            }
+        }
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryRef_Windows_UI_Xaml_Media_Animation_LinearDoubleKeyFrame;
+        /// <summary>Gets a value indicating whether the instance has a native COM object that can be directly returned when marshalling to ABI.</summary>
+        protected override global::System.Boolean HasUnwrappableNativeObjectReference => true;
+        /// <summary>Returns whether the native COM object allows its <see cref="TAbiDefaultInterface"/> to be overridden.</summary>
+        protected override global::System.Boolean IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+    }
+}

@@ -1,0 +1,306 @@
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.ColorAnimationUsingKeyFrames")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
+    [Windows.UI.Xaml.Markup.ContentProperty(Name = "KeyFrames")]
+    [ABI.Windows.UI.Xaml.Media.Animation.ColorAnimationUsingKeyFramesComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IColorAnimationUsingKeyFrames))]
+    public sealed partial class ColorAnimationUsingKeyFrames : Timeline
+    {
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFrames => this.NativeObjectReference;
+        internal ColorAnimationUsingKeyFrames(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ColorAnimationUsingKeyFrames
+        {
+            get
+            {
+                if (field is not null && field.IsInCurrentContext)
+                {
+                    return field;
+                }
+
+                return field = WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ColorAnimationUsingKeyFrames");
+            }
+        }
+        public static DependencyProperty EnableDependentAnimationProperty
+        {
+            get
+            {
+                return ABI.Windows.UI.Xaml.Media.Animation.IColorAnimationUsingKeyFramesStaticsMethods.EnableDependentAnimationProperty(_objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFramesStatics);
+            }
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(in iid);
+        }
+        public bool EnableDependentAnimation
+        {
+            get => ABI.Windows.UI.Xaml.Media.Animation.IColorAnimationUsingKeyFramesMethods.EnableDependentAnimation(_objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFrames);
+            set => ABI.Windows.UI.Xaml.Media.Animation.IColorAnimationUsingKeyFramesMethods.EnableDependentAnimation(_objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFrames, value);
+        }
+        public ColorKeyFrameCollection KeyFrames
+        {
+            get
+            {
+                return ABI.Windows.UI.Xaml.Media.Animation.IColorAnimationUsingKeyFramesMethods.KeyFrames(_objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFrames);
+            }
+        }
+    }
+}
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.ColorKeyFrame")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
+    [ABI.Windows.UI.Xaml.Media.Animation.ColorKeyFrameComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IColorKeyFrame))]
+    public partial class ColorKeyFrame : DependencyObject
+    {
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _defaultInterfaceObjectReference;
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame
+        {
+            get => _defaultInterfaceObjectReference ?? CreateDefaultInterfaceObjectReference();
+            init => _defaultInterfaceObjectReference = value;
+        }
+        protected internal ColorKeyFrame(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(ColorKeyFrame))
+            {
+                _objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame = base.NativeObjectReference;
+            }
+        }
+        protected ColorKeyFrame(WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+        protected ColorKeyFrame(WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, in iid, marshalingType)
+        {
+        }
+        protected ColorKeyFrame(WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+        protected ColorKeyFrame(WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+        {
+        }
+        public static DependencyProperty KeyTimeProperty
+        {
+            get
+            {
+                return ABI.Windows.UI.Xaml.Media.Animation.IColorKeyFrameStaticsMethods.KeyTimeProperty(_objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrameStatics);
+            }
+        }
+        public static DependencyProperty ValueProperty
+        {
+            get
+            {
+                return ABI.Windows.UI.Xaml.Media.Animation.IColorKeyFrameStaticsMethods.ValueProperty(_objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrameStatics);
+            }
+        }
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(ColorKeyFrame);
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(in iid);
+        }
+        internal WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame.AsValue();
+        }
+        public KeyTime KeyTime
+        {
+            get => ABI.Windows.UI.Xaml.Media.Animation.IColorKeyFrameMethods.KeyTime(_objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame);
+            set => ABI.Windows.UI.Xaml.Media.Animation.IColorKeyFrameMethods.KeyTime(_objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame, value);
+        }
+        public global::Windows.UI.Color Value
+        {
+            get => ABI.Windows.UI.Xaml.Media.Animation.IColorKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame);
+            set => ABI.Windows.UI.Xaml.Media.Animation.IColorKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame, value);
+        }
+    }
+}
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
+    [ABI.Windows.UI.Xaml.Media.Animation.ColorKeyFrameListComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::System.Collections.Generic.IList<ColorKeyFrame>))]
+    public sealed partial class ColorKeyFrameCollection : WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IList<ColorKeyFrame>, global::System.Collections.Generic.ICollection<ColorKeyFrame>, global::System.Collections.Generic.IEnumerable<ColorKeyFrame>, global::System.Collections.IEnumerable, WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<ColorKeyFrame>>, WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<ColorKeyFrame>>
+    {
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _enumerableObjectReference;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_ColorKeyFrame_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_ColorKeyFrame_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
+        private static extern int IListMethods_ColorKeyFrame_Count([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
+        private static extern ColorKeyFrame IListMethods_ColorKeyFrame_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
+        private static extern void IListMethods_ColorKeyFrame_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index, ColorKeyFrame value);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IndexOf")]
+        private static extern int IListMethods_ColorKeyFrame_IndexOf([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, ColorKeyFrame item);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Insert")]
+        private static extern void IListMethods_ColorKeyFrame_Insert([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index, ColorKeyFrame item);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "RemoveAt")]
+        private static extern void IListMethods_ColorKeyFrame_RemoveAt([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Add")]
+        private static extern void IListMethods_ColorKeyFrame_Add([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, ColorKeyFrame item);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Clear")]
+        private static extern void IListMethods_ColorKeyFrame_Clear([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Contains")]
+        private static extern bool IListMethods_ColorKeyFrame_Contains([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, ColorKeyFrame item);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CopyTo")]
+        private static extern void IListMethods_ColorKeyFrame_CopyTo([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, ColorKeyFrame[] array, int arrayIndex);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Remove")]
+        private static extern bool IListMethods_ColorKeyFrame_Remove([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, ColorKeyFrame item);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
+        private static extern global::System.Collections.Generic.IEnumerator<ColorKeyFrame> IEnumerableMethods_ColorKeyFrame_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_ColorKeyFrame_ => this.NativeObjectReference;
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_ColorKeyFrame_ => _enumerableObjectReference ?? CreateEnumerableObjectReference();
+        internal ColorKeyFrameCollection(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ColorKeyFrameCollection
+        {
+            get
+            {
+                if (field is not null && field.IsInCurrentContext)
+                {
+                    return field;
+                }
+
+                return field = WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection");
+            }
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+        WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<ColorKeyFrame>>.GetInterface() => this._objRef_System_Collections_Generic_IList_ColorKeyFrame_.AsValue();
+        public int Count => IListMethods_ColorKeyFrame_Count(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_);
+        public bool IsReadOnly => false;
+        [global::System.Runtime.CompilerServices.IndexerName("ListItem")]
+        public ColorKeyFrame this[int index]
+        {
+            get => IListMethods_ColorKeyFrame_Item(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, index);
+            set => IListMethods_ColorKeyFrame_Item(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, index, value);
+        }
+        public int IndexOf(ColorKeyFrame item)
+        {
+            return IListMethods_ColorKeyFrame_IndexOf(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, item);
+        }
+        public void Insert(int index, ColorKeyFrame item)
+        {
+            IListMethods_ColorKeyFrame_Insert(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, index, item);
+        }
+        public void RemoveAt(int index)
+        {
+            IListMethods_ColorKeyFrame_RemoveAt(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, index);
+        }
+        public void Add(ColorKeyFrame item)
+        {
+            IListMethods_ColorKeyFrame_Add(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, item);
+        }
+        public void Clear()
+        {
+            IListMethods_ColorKeyFrame_Clear(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_);
+        }
+        public bool Contains(ColorKeyFrame item)
+        {
+            return IListMethods_ColorKeyFrame_Contains(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, item);
+        }
+        public void CopyTo(ColorKeyFrame[] array, int arrayIndex)
+        {
+            IListMethods_ColorKeyFrame_CopyTo(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, array, arrayIndex);
+        }
+        public bool Remove(ColorKeyFrame item)
+        {
+            return IListMethods_ColorKeyFrame_Remove(null, this._objRef_System_Collections_Generic_IList_ColorKeyFrame_, item);
+        }
+        WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<ColorKeyFrame>>.GetInterface() => this._objRef_System_Collections_Generic_IEnumerable_ColorKeyFrame_.AsValue();
+        public global::System.Collections.Generic.IEnumerator<ColorKeyFrame> GetEnumerator()
+        {
+            return IEnumerableMethods_ColorKeyFrame_GetEnumerator(null, this._objRef_System_Collections_Generic_IEnumerable_ColorKeyFrame_);
+        }
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
+        {
+            return this.GetEnumerator();
+        }
+        ColorKeyFrame global::System.Collections.Generic.IList<ColorKeyFrame>.this[int index]
+        {
+            get => this[index];
+            set => this[index] = value;
+        }
+    }
+}
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.CommonNavigationTransitionInfo")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
+    [ABI.Windows.UI.Xaml.Media.Animation.CommonNavigationTransitionInfoComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ICommonNavigationTransitionInfo))]
+    public sealed partial class CommonNavigationTransitionInfo : NavigationTransitionInfo
+    {
+        private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfo => this.NativeObjectReference;
+        internal CommonNavigationTransitionInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+        private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_CommonNavigationTransitionInfo
+        {
+            get
+            {
+                if (field is not null && field.IsInCurrentContext)
+                {
+                    return field;
+                }
+
+                return field = WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.CommonNavigationTransitionInfo");
+            }
+        }
+        public static bool GetIsStaggerElement(UIElement element)
+        {
+            return ABI.Windows.UI.Xaml.Media.Animation.ICommonNavigationTransitionInfoStaticsMethods.GetIsStaggerElement(_objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfoStatics, element);
+        }
+        public static void SetIsStaggerElement(UIElement element, bool value)
+        {
+            ABI.Windows.UI.Xaml.Media.Animation.ICommonNavigationTransitionInfoStaticsMethods.SetIsStaggerElement(_objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfoStatics, element, value);
+        }
+        public static DependencyProperty IsStaggerElementProperty
+        {
+            get
+            {
+                return ABI.Windows.UI.Xaml.Media.Animation.ICommonNavigationTransitionInfoStaticsMethods.IsStaggerElementProperty(_objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfoStatics);
+            }
+        }
+        public static DependencyProperty IsStaggeringEnabledProperty
+        {
+            get
+            {
+                return ABI.Windows.UI.Xaml.Media.Animation.ICommonNavigationTransitionInfoStaticsMethods.IsStaggeringEnabledProperty(_objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfoStatics);
+            }
+        }
+        protected override bool HasUnwrappableNativeObjectReference => true;
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return base.IsOverridableInterface(in iid);
+        }
+        public bool IsStaggeringEnabled
+        {
+            get => ABI.Windows.UI.Xaml.Media.Animation.ICommonNavigationTransitionInfoMethods.IsStaggeringEnabled(_objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfo);
+            set => ABI.Windows.UI.Xaml.Media.Animation.ICommonNavigationTransitionInfoMethods.IsStaggeringEnabled(_objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfo, value);
+        }
+    }
+}
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.AttributeUsage(global::System.AttributeTargets.Class, AllowMultiple = false)]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
+    public sealed class ConditionallyIndependentlyAnimatableAttribute : global::System.Attribute
+    {
+        public ConditionallyIndependentlyAnimatableAttribute()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Windows.UI.Xaml
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::WindowsRuntime.WindowsRuntimeReferenceTypeAttribute(typeof(global::System.Nullable<global::Windows.UI.Xaml.LineStackingStrategy>))]
+    [global::ABI.Windows.UI.Xaml.LineStackingStrategyComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.LineStackingStrategy>")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public enum LineStackingStrategy
+    {
+        MaxHeight,
+        BlockLineHeight,
+        BaselineToBaseline,
+    }
+}

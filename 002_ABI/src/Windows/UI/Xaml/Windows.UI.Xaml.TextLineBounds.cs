@@ -1,0 +1,15 @@
+namespace Windows.UI.Xaml
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::WindowsRuntime.WindowsRuntimeReferenceTypeAttribute(typeof(global::System.Nullable<global::Windows.UI.Xaml.TextLineBounds>))]
+    [global::ABI.Windows.UI.Xaml.TextLineBoundsComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.TextLineBounds>")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public enum TextLineBounds
+    {
+        Full,
+        TrimToCapHeight,
+        TrimToBaseline,
+        Tight,
+    }
+}

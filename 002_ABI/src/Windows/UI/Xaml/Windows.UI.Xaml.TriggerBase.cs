@@ -1,0 +1,67 @@
+namespace Windows.UI.Xaml;
+
+[global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.TriggerBase")]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
+[global::ABI.Windows.UI.Xaml.TriggerBaseComWrappersMarshallerAttribute]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.ITriggerBase))]
+public unsafe partial class TriggerBase : global::Windows.UI.Xaml.DependencyObject
+{
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Xaml_ITriggerBase;
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ITriggerBase
+    {
+        get => __objRef_Windows_UI_Xaml_ITriggerBase ?? MakeObjRef_Windows_UI_Xaml_ITriggerBase();
+        init => __objRef_Windows_UI_Xaml_ITriggerBase = value;
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerBase"/> class.
+    /// </summary>
+    protected internal TriggerBase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+    {
+        if (GetType() == typeof(TriggerBase))
+        {
+            _objRef_Windows_UI_Xaml_ITriggerBase = NativeObjectReference;
+        }
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerBase"/> class.
+    /// </summary>
+    protected TriggerBase(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, in iid, marshalingType)
+    {
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerBase"/> class.
+    /// </summary>
+    protected TriggerBase(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, in iid, marshalingType)
+    {
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerBase"/> class.
+    /// </summary>
+    protected TriggerBase(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+    {
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TriggerBase"/> class.
+    /// </summary>
+    protected TriggerBase(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
+    {
+    }
+
+    /// <inheritdoc/>
+    protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(TriggerBase);
+
+    /// <inheritdoc/>
+    protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
+
+    internal new global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+    {
+        return _objRef_Windows_UI_Xaml_ITriggerBase.AsValue();
+    }
+}
