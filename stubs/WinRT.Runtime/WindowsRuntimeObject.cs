@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+
+namespace WindowsRuntime;
+
+/// <summary>
+/// The base of every projected runtime class: it holds the native object reference of the object's
+/// default interface, and gets references for the object's other interfaces from it.
+/// </summary>
+public abstract unsafe class WindowsRuntimeObject
+{
+    private readonly ConcurrentDictionary<Guid, WindowsRuntimeObjectReference> _interfaces = new();
+
+    /// <summary>Wraps an existing native object.</summary>
+    protected WindowsRuntimeObject(WindowsRuntimeObjectReference nativeObjectReference)
+    {
+        NativeObjectReference = nativeObjectReference;
+    }
+
+    /// <summary>Activates a sealed class through its factory's IActivationFactory.ActivateInstance.</summary>
+    protected WindowsRuntimeObject(WindowsRuntimeActivationTypes.DerivedSealed _, WindowsRuntimeObjectReference activationFactoryObjectReference, in Guid iid, CreateObjectReferenceMarshalingType marshalingType)
+    {
+        void* instance = WindowsRuntimeActivationFactory.ActivateInstanceUnsafe(activationFactoryObjectReference);
+        try
+        {
+            NativeObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(instance, in iid, queryInterface: true);
+        }
+        finally
+        {
+            IUnknownVftbl.ReleaseUnsafe(instance);
+        }
+    }
+
+    /// <summary>Activates a composable class with no arguments, through its factory's ActivateInstance.</summary>
+    protected WindowsRuntimeObject(WindowsRuntimeActivationTypes.DerivedComposed _, WindowsRuntimeObjectReference activationFactoryObjectReference, in Guid iid, CreateObjectReferenceMarshalingType marshalingType)
+        : this(default(WindowsRuntimeActivationTypes.DerivedSealed), activationFactoryObjectReference, in iid, marshalingType)
+    {
+    }
+
+    /// <summary>Activates a sealed class through a factory method that the callback calls with the arguments.</summary>
+    protected WindowsRuntimeObject(WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in Guid iid, CreateObjectReferenceMarshalingType marshalingType, WindowsRuntimeActivationArgsReference additionalParameters)
+    {
+        activationFactoryCallback.Invoke(additionalParameters, out void* defaultInterface);
+        try
+        {
+            NativeObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(defaultInterface, in iid, queryInterface: true);
+        }
+        finally
+        {
+            IUnknownVftbl.ReleaseUnsafe(defaultInterface);
+        }
+    }
+
+    /// <summary>
+    /// Activates a composable class: the callback hands the factory this object as the outer object
+    /// when a derived C# class is being built, and gets back the inner (base) object and the default interface.
+    /// </summary>
+    protected WindowsRuntimeObject(WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in Guid iid, CreateObjectReferenceMarshalingType marshalingType, WindowsRuntimeActivationArgsReference additionalParameters)
+    {
+        WindowsRuntimeObject baseInterface = HasUnwrappableNativeObjectReference ? null : this;
+        activationFactoryCallback.Invoke(additionalParameters, baseInterface, out void* innerInterface, out void* defaultInterface);
+        try
+        {
+            NativeObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(defaultInterface, in iid, queryInterface: true);
+            if (innerInterface is not null)
+            {
+                InnerObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(innerInterface, in WellKnownInterfaceIIDs.IID_IInspectable);
+            }
+        }
+        finally
+        {
+            if (defaultInterface is not null)
+            {
+                IUnknownVftbl.ReleaseUnsafe(defaultInterface);
+            }
+
+            if (innerInterface is not null)
+            {
+                IUnknownVftbl.ReleaseUnsafe(innerInterface);
+            }
+        }
+    }
+
+    /// <summary>Gets the native object reference of the default interface.</summary>
+    protected internal WindowsRuntimeObjectReference NativeObjectReference { get; }
+
+    /// <summary>Gets the inner (non-delegating) object of a composed instance, if this object is one.</summary>
+    internal WindowsRuntimeObjectReference InnerObjectReference { get; }
+
+    /// <summary>Gets whether the native object reference is the whole object (no derived C# type composes it).</summary>
+    protected virtual bool HasUnwrappableNativeObjectReference => true;
+
+    /// <summary>Gets whether the interface is one whose calls a derived type may override.</summary>
+    protected virtual bool IsOverridableInterface(in Guid iid) => false;
+
+    /// <summary>Gets a reference for the interface of a projected interface type, querying the native object once.</summary>
+    public WindowsRuntimeObjectReference GetObjectReferenceForInterface(RuntimeTypeHandle interfaceType)
+        => GetObjectReferenceForType(Type.GetTypeFromHandle(interfaceType));
+
+    /// <summary>Gets a reference for the interface of a projected interface type, querying the native object once.</summary>
+    internal WindowsRuntimeObjectReference GetObjectReferenceForType(Type interfaceType)
+    {
+        Guid iid = interfaceType.GUID;
+        return _interfaces.GetOrAdd(iid, static (id, self) => self.NativeObjectReference.As(in id), this);
+    }
+}
