@@ -1,0 +1,8 @@
+namespace AbiGen;
+
+internal static class Activation
+{
+    public static void Run(Workspace ws, Edits edits, TextWriter log)
+    {
+    }
+}
