@@ -44,8 +44,8 @@ internal sealed class Marshalling
     private readonly Workspace _ws;
     public HashSet<string> MissingMarshallers { get; } = [];
 
-    /// <summary>The statement that releases an owned native object pointer (null-safe).</summary>
-    public string ReleaseStatement { get; }
+    /// <summary>The statements that release an owned native object pointer "{0}" (null-safe; "\t" is one indentation).</summary>
+    public List<string> ReleaseStatement { get; }
 
     public Marshalling(Workspace ws)
     {
@@ -53,8 +53,8 @@ internal sealed class Marshalling
         INamedTypeSymbol om = ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller")
             ?? ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.WindowsRuntimeObjectMarshaller");
         ReleaseStatement = om?.GetMembers("Free").OfType<IMethodSymbol>().Any(m => m.IsStatic && m.Parameters.Length == 1) == true
-            ? G + om.ToDisplayString() + ".Free({0});"
-            : "if ({0} != null) { " + Rt + "IUnknownVftbl.ReleaseUnsafe({0}); }";
+            ? [G + om.ToDisplayString() + ".Free({0});"]
+            : ["if ({0} != null)", "{", "\t" + Rt + "IUnknownVftbl.ReleaseUnsafe({0});", "}"];
     }
 
     public static string Display(ITypeSymbol type) => Vtables.TypeText(type, null);

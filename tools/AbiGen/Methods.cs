@@ -77,9 +77,11 @@ internal static class Methods
             SyntaxTree tree = declaration?.SyntaxTree;
             string nl = tree is null ? "\n" : SyntaxHelpers.NewLine(tree);
             string unit = tree is null ? "    " : SyntaxHelpers.IndentUnit(tree);
-            string indent = declaration is null ? unit + unit
-                : declaration.Members.FirstOrDefault() is { } firstMember ? SyntaxHelpers.IndentOf(tree, firstMember.SpanStart)
-                : SyntaxHelpers.IndentOf(tree, declaration.SpanStart) + unit;
+            string indent = unit + unit;
+            if (declaration is not null)
+            {
+                (indent, unit) = SyntaxHelpers.MemberIndent(declaration);
+            }
 
             Writer writer = new(marshalling, names, existing, indent, unit, nl);
             StringBuilder members = new();

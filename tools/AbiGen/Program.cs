@@ -8,6 +8,7 @@ namespace AbiGen;
 ///   vtables     kind 3: the Vftbl of ...Impl classes
 ///   activation  kind 4: activation callbacks, object reference helpers and constructors
 ///   methods     kind 2: the ABI.*Methods members that projected classes call
+///   check       lists the compile errors on the lines that differ from git's HEAD
 /// Each command takes the folders (relative to the repository root) whose files it may change.
 /// </summary>
 internal static class Program
@@ -16,6 +17,7 @@ internal static class Program
     {
         List<string> rest = [.. args];
         bool dryRun = rest.Remove("--dry-run");
+        bool allLines = rest.Remove("--all-lines");
         string root = Directory.GetCurrentDirectory();
         int rootIndex = rest.IndexOf("--root");
         if (rootIndex >= 0)
@@ -23,9 +25,9 @@ internal static class Program
             root = Path.GetFullPath(rest[rootIndex + 1]);
             rest.RemoveRange(rootIndex, 2);
         }
-        if (rest.Count < 2 || rest[0] is not ("accessors" or "vtables" or "activation" or "methods" or "all"))
+        if (rest.Count < 2 || rest[0] is not ("accessors" or "vtables" or "activation" or "methods" or "all" or "check"))
         {
-            Console.Error.WriteLine("usage: AbiGen (accessors|vtables|activation|methods|all) [--root DIR] [--dry-run] FOLDER...");
+            Console.Error.WriteLine("usage: AbiGen (accessors|vtables|activation|methods|all|check) [--root DIR] [--dry-run] [--all-lines] FOLDER...");
             return 2;
         }
         string command = rest[0];
@@ -50,6 +52,9 @@ internal static class Program
                 case "methods":
                     Methods.Run(ws, edits, Console.Out);
                     break;
+                case "check":
+                    Check.Run(ws, Console.Out, allLines);
+                    continue;
             }
             edits.Write();
             Console.WriteLine($"{step}: {edits.FileCount} files {(dryRun ? "would change" : "changed")} ({watch.Elapsed.TotalSeconds:F0} s)");

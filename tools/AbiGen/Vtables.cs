@@ -111,7 +111,7 @@ internal static partial class Vtables
         SyntaxTree tree = vtableSyntax.SyntaxTree;
         string nl = SyntaxHelpers.NewLine(tree);
         string indent = SyntaxHelpers.IndentOf(tree, vtableSyntax.SpanStart);
-        string unit = SyntaxHelpers.IndentUnit(tree);
+        string unit = SyntaxHelpers.MemberIndent((TypeDeclarationSyntax)vtableSyntax.Parent).Unit;
         string structName = type.Name.EndsWith("Impl", StringComparison.Ordinal) ? type.Name[..^"Impl".Length] + "Vftbl" : type.Name + "Vftbl";
         SemanticModel model = ws.Model(tree);
 
@@ -139,7 +139,7 @@ internal static partial class Vtables
             // Add the function slots at the end of the existing static constructor.
             SyntaxTree ctree = cctor.SyntaxTree;
             string cindent = SyntaxHelpers.IndentOf(ctree, cctor.Body.CloseBraceToken.SpanStart);
-            string cunit = SyntaxHelpers.IndentUnit(ctree);
+            string cunit = SyntaxHelpers.MemberIndent((TypeDeclarationSyntax)cctor.Parent).Unit;
             StringBuilder add = new();
             bool copiesBase = cctor.Body.ToString().Contains(baseKind + "Impl.Vtable", StringComparison.Ordinal);
             if (!copiesBase)
@@ -186,7 +186,22 @@ internal static partial class Vtables
     {
         IEnumerable<string> parts = function.Parameters.Select(p => TypeText(p.Type, p.DeclaringSyntaxReferences.FirstOrDefault()?.GetSyntax() is ParameterSyntax ps ? ps.Type : null))
             .Append(TypeText(function.ReturnType, null));
-        return $"delegate* unmanaged[MemberFunction]<{string.Join(", ", parts)}>";
+        return $"delegate* {CallingConvention(function)}<{string.Join(", ", parts)}>";
+    }
+
+    /// <summary>The calling convention that the function's [UnmanagedCallersOnly] gives it.</summary>
+    private static string CallingConvention(IMethodSymbol function)
+    {
+        string text = string.Join(" ", function.GetAttributes().Where(a => a.AttributeClass?.Name.StartsWith("UnmanagedCallersOnly", StringComparison.Ordinal) == true)
+            .Select(a => a.ApplicationSyntaxReference?.GetSyntax().ToString() ?? ""));
+        if (text.Length == 0)
+        {
+            text = string.Join(" ", function.DeclaringSyntaxReferences.Select(r => r.GetSyntax()).OfType<MethodDeclarationSyntax>()
+                .SelectMany(m => m.AttributeLists).SelectMany(l => l.Attributes).Where(a => SyntaxHelpers.AttributeName(a) == "UnmanagedCallersOnly").Select(a => a.ToString()));
+        }
+        string[] conventions = ["MemberFunction", "Stdcall", "Cdecl", "Thiscall", "Fastcall", "SuppressGCTransition"];
+        List<string> used = conventions.Where(c => text.Contains("CallConv" + c, StringComparison.Ordinal)).ToList();
+        return used.Count == 0 ? "unmanaged" : $"unmanaged[{string.Join(", ", used)}]";
     }
 
     /// <summary>A type as fully qualified text; an unresolved type keeps the text it is written with.</summary>

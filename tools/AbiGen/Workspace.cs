@@ -270,5 +270,22 @@ internal static class SyntaxHelpers
         return least is 2 or 4 ? new string(' ', least) : "    ";
     }
 
+    /// <summary>The indentation of a type's members and its unit, as the type's own lines show them.</summary>
+    public static (string Member, string Unit) MemberIndent(TypeDeclarationSyntax decl)
+    {
+        SyntaxTree tree = decl.SyntaxTree;
+        string outer = IndentOf(tree, decl.Identifier.SpanStart);
+        MemberDeclarationSyntax first = decl.Members.FirstOrDefault(m => IndentOf(tree, m.SpanStart).StartsWith(outer, StringComparison.Ordinal) && IndentOf(tree, m.SpanStart).Length > outer.Length);
+        string unit = IndentUnit(tree);
+        if (first is not null)
+        {
+            string member = IndentOf(tree, first.SpanStart);
+            string diff = member[outer.Length..];
+            return (member, diff.Length > 0 ? diff : unit);
+        }
+        string u = outer.StartsWith('\t') ? "\t" : unit;
+        return (outer + u, u);
+    }
+
     public static string NewLine(SyntaxTree tree) => tree.GetText().ToString().Contains("\r\n", StringComparison.Ordinal) ? "\r\n" : "\n";
 }

@@ -36,28 +36,70 @@ internal sealed partial class Writer
     /// <summary>The code of one member, or null (with the reason) when a type can't be marshalled.</summary>
     public string Member(string name, Shape shape, List<(ITypeSymbol Type, RefKind Ref, string Name)> parameters, ITypeSymbol returnType, int slot, out string why)
     {
-        why = null;
-        Body b = new();
         List<string> signature = [$"{ObjRef} thisReference"];
-        List<string> fnTypes = ["void*"];
-        List<string> args = ["thisPtr"];
-
+        List<Input> inputs = [];
         foreach ((ITypeSymbol type, RefKind kind, string pname) in parameters)
         {
-            Plan plan = _m.For(type);
+            string modifier = kind switch { RefKind.In => "in ", RefKind.Out => "out ", RefKind.Ref => "ref ", _ => "" };
+            signature.Add($"{modifier}{Marshalling.Display(type)} {pname}");
+            inputs.Add(new Input(type, kind, pname, "__" + pname.TrimStart('@')));
+        }
+        string i1 = _indent, i2 = _indent + _unit;
+        List<string> thisLines =
+        [
+            $"using {ObjRefValue} thisValue = thisReference.AsValue();",
+            "void* thisPtr = thisValue.GetThisPtrUnsafe();",
+        ];
+        string body = Call(i2, thisLines, inputs, new Extra(), returnType, slot, out string returnText, out why);
+        if (body is null)
+        {
+            return null;
+        }
+        StringBuilder sb = new();
+        sb.Append(i1).Append($"public static unsafe {returnText} {name}({string.Join(", ", signature)})").Append(_nl);
+        sb.Append(i1).Append('{').Append(_nl);
+        sb.Append(body);
+        sb.Append(i1).Append('}').Append(_nl);
+        return sb.ToString();
+    }
+
+    /// <summary>An argument of a native call: its type, direction, the expression that holds it and a name for its native form.</summary>
+    public sealed record Input(ITypeSymbol Type, RefKind Ref, string Expression, string Local);
+
+    /// <summary>Native arguments of a call beyond its parameters and result (e.g. a factory's outer and inner objects).</summary>
+    public sealed class Extra
+    {
+        public List<string> Setup = [];
+        public List<string> FunctionTypes = [];
+        public List<string> Arguments = [];
+        public List<string> Free = [];
+        public List<string> AfterCall = [];
+    }
+
+    /// <summary>
+    /// The statements of a native call through slot <paramref name="slot"/> of thisPtr: marshalling of the
+    /// inputs, the call, the HRESULT check and the result (returned, or with <paramref name="returnType"/> null, none).
+    /// </summary>
+    public string Call(string i2, List<string> thisLines, List<Input> inputs, Extra extra, ITypeSymbol returnType, int slot, out string returnText, out string why)
+    {
+        why = null;
+        returnText = "void";
+        Body b = new();
+        List<string> fnTypes = ["void*"];
+        List<string> args = ["thisPtr"];
+        foreach (Input input in inputs)
+        {
+            Plan plan = _m.For(input.Type);
             if (plan.Kind == PlanKind.Unsupported)
             {
                 why = plan.Why;
                 return null;
             }
-            string local = "__" + pname.TrimStart('@');
-            string modifier = kind switch { RefKind.In => "in ", RefKind.Out => "out ", RefKind.Ref => "ref ", _ => "" };
-            signature.Add($"{modifier}{plan.Managed} {pname}");
-            string error = kind switch
+            string error = input.Ref switch
             {
-                RefKind.None => In(plan, pname, local, b, fnTypes, args, fill: IsSpan(type, "Span")),
-                RefKind.In => InByRef(plan, pname, local, b, fnTypes, args),
-                RefKind.Out => Out(plan, pname, local, b, fnTypes, args),
+                RefKind.None => In(plan, input.Expression, input.Local, b, fnTypes, args, fill: IsSpan(input.Type, "Span")),
+                RefKind.In => InByRef(plan, input.Expression, input.Local, b, fnTypes, args),
+                RefKind.Out => Out(plan, input.Expression, input.Local, b, fnTypes, args),
                 _ => "ref parameters are not supported",
             };
             if (error is not null)
@@ -66,8 +108,12 @@ internal sealed partial class Writer
                 return null;
             }
         }
+        b.Setup.AddRange(extra.Setup);
+        fnTypes.AddRange(extra.FunctionTypes);
+        args.AddRange(extra.Arguments);
+        b.Free.AddRange(extra.Free);
+        b.AfterCall.AddRange(extra.AfterCall);
 
-        string returnText = "void";
         if (returnType is not null && returnType.SpecialType != SpecialType.System_Void)
         {
             Plan plan = _m.For(returnType, isReturn: true);
@@ -86,13 +132,8 @@ internal sealed partial class Writer
         }
         fnTypes.Add("int");
 
-        string i1 = _indent, i2 = _indent + _unit;
         StringBuilder sb = new();
-        sb.Append(i1).Append($"public static unsafe {returnText} {name}({string.Join(", ", signature)})").Append(_nl);
-        sb.Append(i1).Append('{').Append(_nl);
-        sb.Append(i2).Append($"using {ObjRefValue} thisValue = thisReference.AsValue();").Append(_nl);
-        sb.Append(i2).Append("void* thisPtr = thisValue.GetThisPtrUnsafe();").Append(_nl);
-        foreach (string line in b.Setup)
+        foreach (string line in thisLines.Concat(b.Setup))
         {
             sb.Append(i2).Append(line).Append(_nl);
         }
@@ -144,7 +185,6 @@ internal sealed partial class Writer
                 sb.Append(line.Length == 0 ? "" : i2 + line).Append(_nl);
             }
         }
-        sb.Append(i1).Append('}').Append(_nl);
         return sb.ToString();
     }
 
@@ -282,7 +322,7 @@ internal sealed partial class Writer
             b.AfterCall.Add("}");
             b.AfterCall.Add("finally");
             b.AfterCall.Add("{");
-            b.AfterCall.Add(_unit + Release(plan, local));
+            b.AfterCall.AddRange(Release(plan, local).Select(l => _unit + l));
             b.AfterCall.Add("}");
         }
         else
@@ -326,7 +366,7 @@ internal sealed partial class Writer
         {
             return error;
         }
-        string release = plan.OwnsNative ? Release(plan, "__retval") : plan.Kind == PlanKind.ValueMarshaller && HasDispose(plan) ? $"{plan.Marshaller}.Dispose(__retval);" : null;
+        List<string> release = plan.OwnsNative ? Release(plan, "__retval") : plan.Kind == PlanKind.ValueMarshaller && HasDispose(plan) ? [$"{plan.Marshaller}.Dispose(__retval);"] : null;
         if (release is not null)
         {
             b.Result.Add("try");
@@ -335,7 +375,7 @@ internal sealed partial class Writer
             b.Result.Add("}");
             b.Result.Add("finally");
             b.Result.Add("{");
-            b.Result.Add(_unit + release);
+            b.Result.AddRange(release.Select(l => _unit + l));
             b.Result.Add("}");
         }
         else
@@ -382,9 +422,9 @@ internal sealed partial class Writer
         }
     }
 
-    private string Release(Plan plan, string local) => plan.Kind == PlanKind.String
-        ? $"{Marshalling.HString}.Free({local});"
-        : _m.ReleaseStatement.Replace("{0}", local);
+    private List<string> Release(Plan plan, string local) => plan.Kind == PlanKind.String
+        ? [$"{Marshalling.HString}.Free({local});"]
+        : _m.ReleaseStatement.Select(l => l.Replace("{0}", local).Replace("\t", _unit)).ToList();
 
     private bool HasDispose(Plan plan)
         => _m.Find(plan.Marshaller)?.GetMembers("Dispose").OfType<IMethodSymbol>().Any(d => d.IsStatic && d.Parameters.Length == 1) == true;
