@@ -28,6 +28,8 @@ internal sealed class Plan
     public string Marshaller;
     public Plan Element;
     public string Why;
+    public string ToUnmanaged;  // Reference: the conversion of "{0}" to an owned WindowsRuntimeObjectReferenceValue
+    public string ToManaged;    // Reference: the conversion of the native pointer "{0}"
 
     public bool OwnsNative => Kind is PlanKind.String or PlanKind.Object or PlanKind.Reference or PlanKind.Generic or PlanKind.Nullable;
 }
@@ -47,14 +49,30 @@ internal sealed class Marshalling
     /// <summary>The statements that release an owned native object pointer "{0}" (null-safe; "\t" is one indentation).</summary>
     public List<string> ReleaseStatement { get; }
 
+    /// <summary>The runtime's marshaller of projected interfaces (WindowsRuntimeInterfaceMarshaller&lt;T&gt;), if it has one.</summary>
+    public INamedTypeSymbol InterfaceMarshaller { get; }
+
+    /// <summary>The runtime's delegate marshaller, if it has one.</summary>
+    public INamedTypeSymbol DelegateMarshaller { get; }
+
+    /// <summary>Whether the runtime boxes a nullable value (WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged&lt;T&gt;).</summary>
+    public bool BoxesNullable { get; }
+
     public Marshalling(Workspace ws)
     {
         _ws = ws;
-        INamedTypeSymbol om = ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller")
-            ?? ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.WindowsRuntimeObjectMarshaller");
-        ReleaseStatement = om?.GetMembers("Free").OfType<IMethodSymbol>().Any(m => m.IsStatic && m.Parameters.Length == 1) == true
-            ? [G + om.ToDisplayString() + ".Free({0});"]
+        // The runtime's release of an owned object pointer, if it has one; else IUnknown's Release, null-checked.
+        INamedTypeSymbol free = new[] { "Marshalling.WindowsRuntimeObjectMarshaller", "WindowsRuntimeObjectMarshaller", "Marshalling.WindowsRuntimeUnknownMarshaller", "WindowsRuntimeUnknownMarshaller" }
+            .Select(n => ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices." + n))
+            .FirstOrDefault(t => t?.GetMembers("Free").OfType<IMethodSymbol>().Any(m => m.IsStatic && m.Parameters.Length == 1 && m.Parameters[0].Type is IPointerTypeSymbol) == true);
+        ReleaseStatement = free is not null
+            ? [G + free.ToDisplayString() + ".Free({0});"]
             : ["if ({0} != null)", "{", "\t" + Rt + "IUnknownVftbl.ReleaseUnsafe({0});", "}"];
+        InterfaceMarshaller = ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller`1")
+            ?? ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeInterfaceMarshaller`1");
+        DelegateMarshaller = ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller");
+        INamedTypeSymbol valueTypes = ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller");
+        BoxesNullable = valueTypes?.GetMembers("ConvertToUnmanaged").OfType<IMethodSymbol>().Any(m => m.IsStatic && m.IsGenericMethod) == true;
     }
 
     public static string Display(ITypeSymbol type) => Vtables.TypeText(type, null);
@@ -121,7 +139,7 @@ internal sealed class Marshalling
             {
                 return Unsupported(type, plan.Element.Why);
             }
-            plan.Marshaller = BoxMarshaller(named.TypeArguments[0]);
+            plan.Marshaller = BoxesNullable ? ValueTypeMarshaller : BoxMarshaller(named.TypeArguments[0]);
             return plan;
         }
         if (named.TypeKind == TypeKind.Struct)
@@ -160,9 +178,33 @@ internal sealed class Marshalling
             plan.Kind = PlanKind.Reference;
             plan.Abi = "void*";
             plan.Marshaller = MarshallerName(named);
-            if (Find(plan.Marshaller) is null)
+            INamedTypeSymbol marshaller = Find(plan.Marshaller);
+            bool hasTo = Has(marshaller, "ConvertToUnmanaged", 1), hasFrom = Has(marshaller, "ConvertToManaged", 1);
+            plan.ToUnmanaged = plan.Marshaller + ".ConvertToUnmanaged({0})";
+            plan.ToManaged = plan.Marshaller + ".ConvertToManaged({0})";
+            // Where the type's marshaller lacks a direction, the runtime's interface or delegate marshaller does it.
+            if (named.TypeKind == TypeKind.Interface && InterfaceMarshaller is not null)
             {
-                MissingMarshallers.Add(plan.Marshaller);
+                string generic = G + InterfaceMarshaller.ContainingNamespace.ToDisplayString() + "." + InterfaceMarshaller.Name + "<" + plan.Managed + ">";
+                if (!hasTo)
+                {
+                    plan.ToUnmanaged = generic + ".ConvertToUnmanaged({0})";
+                    hasTo = true;
+                }
+                if (!hasFrom)
+                {
+                    plan.ToManaged = generic + ".ConvertToManaged({0})";
+                    hasFrom = true;
+                }
+            }
+            if (named.TypeKind == TypeKind.Delegate && !hasTo && DelegateMarshaller is not null && Find(G + "ABI." + named.ContainingNamespace.ToDisplayString() + "." + named.Name + "Impl") is { } impl && impl.GetMembers("Vtable").Any())
+            {
+                plan.ToUnmanaged = G + DelegateMarshaller.ToDisplayString() + ".ConvertToUnmanaged({0}, " + Display(impl) + ".Vtable)";
+                hasTo = true;
+            }
+            if (!hasTo || !hasFrom)
+            {
+                MissingMarshallers.Add(plan.Marshaller + (marshaller is null ? "" : !hasTo ? ".ConvertToUnmanaged" : ".ConvertToManaged"));
             }
             return plan;
         }
@@ -192,6 +234,9 @@ internal sealed class Marshalling
     private static string BoxMarshaller(ITypeSymbol type) => type.SpecialType != SpecialType.None
         ? G + "ABI.System." + type.MetadataName + "Marshaller"
         : MarshallerName((INamedTypeSymbol)type);
+
+    private static bool Has(INamedTypeSymbol type, string method, int parameters)
+        => type?.GetMembers(method).OfType<IMethodSymbol>().Any(m => m.IsStatic && m.Parameters.Length == parameters) == true;
 
     public INamedTypeSymbol Find(string name)
     {

@@ -115,12 +115,26 @@ internal static partial class Vtables
         string structName = type.Name.EndsWith("Impl", StringComparison.Ordinal) ? type.Name[..^"Impl".Length] + "Vftbl" : type.Name + "Vftbl";
         SemanticModel model = ws.Model(tree);
 
+        // A boxed value's vtable is the runtime's IReference<T> layout, where it has one of the same function type.
+        string structType = structName;
+        bool ownStruct = true;
+        if (slots.Count == 1 && slots[0].Field == "get_Value" && ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.ReferenceVftbl") is { } reference)
+        {
+            List<IFieldSymbol> fields = reference.GetMembers().OfType<IFieldSymbol>().Where(f => !f.IsStatic).ToList();
+            if (fields.Count == 7 && TypeText(fields[6].Type, null) == FunctionPointer(slots[0].Function))
+            {
+                structType = "global::WindowsRuntime.InteropServices.ReferenceVftbl";
+                slots[0] = slots[0] with { Field = fields[6].Name };
+                ownStruct = false;
+            }
+        }
+
         // The static constructor, if a part of the class has one, already fills the base slots.
         ConstructorDeclarationSyntax cctor = type.StaticConstructors.SelectMany(c => c.DeclaringSyntaxReferences).Select(r => r.GetSyntax()).OfType<ConstructorDeclarationSyntax>().FirstOrDefault();
 
         StringBuilder sb = new();
         sb.Append(indent).Append("[global::System.Runtime.CompilerServices.FixedAddressValueType]").Append(nl);
-        sb.Append(indent).Append($"private static {structName} Vftbl;").Append(nl).Append(nl);
+        sb.Append(indent).Append($"private static {structType} Vftbl;").Append(nl).Append(nl);
 
         List<string> assignments = slots.Select(s => $"Vftbl.{s.Field} = &{s.Function.Name};").ToList();
         string baseCopy = $"*(global::WindowsRuntime.InteropServices.{baseKind}Vftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.{baseKind}Vftbl*)global::WindowsRuntime.InteropServices.{baseKind}Impl.Vtable;";
@@ -158,6 +172,11 @@ internal static partial class Vtables
             }
         }
 
+        if (!ownStruct)
+        {
+            edits.Insert(tree, tree.GetText().Lines.GetLineFromPosition(vtableSyntax.FullSpan.Start).Start, sb.ToString());
+            return null;
+        }
         sb.Append(indent).Append("[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]").Append(nl);
         sb.Append(indent).Append($"private unsafe struct {structName}").Append(nl).Append(indent).Append('{').Append(nl);
         string inner = indent + unit;

@@ -227,7 +227,7 @@ internal sealed partial class Writer
                 args.Add($"{local}.GetThisPtrUnsafe()");
                 return null;
             case PlanKind.Reference:
-                b.Setup.Add($"using {ObjRefValue} {local} = {plan.Marshaller}.ConvertToUnmanaged({name});");
+                b.Setup.Add($"using {ObjRefValue} {local} = {plan.ToUnmanaged.Replace("{0}", name)};");
                 fn.Add("void*");
                 args.Add($"{local}.GetThisPtrUnsafe()");
                 return null;
@@ -244,7 +244,9 @@ internal sealed partial class Writer
                 return null;
             }
             case PlanKind.Nullable:
-                b.Setup.Add($"using {ObjRefValue} {local} = {plan.Marshaller}.BoxToUnmanaged({name});");
+                b.Setup.Add(plan.Marshaller == Marshalling.ValueTypeMarshaller
+                    ? $"using {ObjRefValue} {local} = {plan.Marshaller}.ConvertToUnmanaged({name});"
+                    : $"using {ObjRefValue} {local} = {plan.Marshaller}.BoxToUnmanaged({name});");
                 fn.Add("void*");
                 args.Add($"{local}.GetThisPtrUnsafe()");
                 return null;
@@ -401,7 +403,7 @@ internal sealed partial class Writer
             case PlanKind.Object:
                 return $"{Marshalling.ObjectMarshaller}.ConvertToManaged({local})";
             case PlanKind.Reference:
-                return $"{plan.Marshaller}.ConvertToManaged({local})";
+                return plan.ToManaged.Replace("{0}", local);
             case PlanKind.Generic:
             {
                 string accessor = GenericAccessor((INamedTypeSymbol)plan.Type, toManaged: true);
