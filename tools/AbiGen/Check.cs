@@ -14,7 +14,7 @@ internal static partial class Check
     [GeneratedRegex(@"^@@ -\S+ \+(\d+)(?:,(\d+))? @@")]
     private static partial Regex Hunk();
 
-    public static void Run(Workspace ws, TextWriter log, bool all)
+    public static void Run(Workspace ws, TextWriter log, bool all, bool list)
     {
         Dictionary<string, HashSet<int>> changed = ChangedLines(ws.Root);
         List<(string File, int Line, string Id, string Message)> errors = [];
@@ -42,7 +42,7 @@ internal static partial class Check
         foreach (var g in errors.GroupBy(e => e.Id + " " + Regex.Replace(e.Message, "'[^']*'", "X")).OrderByDescending(g => g.Count()))
         {
             log.WriteLine($"{g.Count(),6} {g.Key}");
-            foreach (var e in g.Take(3))
+            foreach (var e in list ? g : g.Take(3))
             {
                 log.WriteLine($"         {e.File}({e.Line}): {e.Message}");
             }

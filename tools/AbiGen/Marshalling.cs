@@ -167,6 +167,10 @@ internal sealed class Marshalling
             }
             return Unsupported(type, "struct with references and no ABI marshaller");
         }
+        if (named.ContainingNamespace?.ToDisplayString().StartsWith("WindowsRuntime", StringComparison.Ordinal) == true)
+        {
+            return Unsupported(type, "a type of the runtime itself");
+        }
         if (named.TypeKind is TypeKind.Interface or TypeKind.Class or TypeKind.Delegate)
         {
             if (named.IsGenericType)

@@ -142,7 +142,11 @@ internal static class Methods
         }
         if (marshalling.MissingMarshallers.Count > 0)
         {
-            log.WriteLine("  marshallers the members use that nothing defines yet: " + string.Join(", ", marshalling.MissingMarshallers.Order().Select(m => m.Replace("global::", ""))));
+            log.WriteLine($"  {marshalling.MissingMarshallers.Count} marshallers (or marshaller methods) the members use that nothing defines yet:");
+            foreach (string m in marshalling.MissingMarshallers.Order())
+            {
+                log.WriteLine("    " + m.Replace("global::", ""));
+            }
         }
     }
 

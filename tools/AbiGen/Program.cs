@@ -18,6 +18,7 @@ internal static class Program
         List<string> rest = [.. args];
         bool dryRun = rest.Remove("--dry-run");
         bool allLines = rest.Remove("--all-lines");
+        bool list = rest.Remove("--list");
         string root = Directory.GetCurrentDirectory();
         int rootIndex = rest.IndexOf("--root");
         if (rootIndex >= 0)
@@ -27,7 +28,7 @@ internal static class Program
         }
         if (rest.Count < 2 || rest[0] is not ("accessors" or "vtables" or "activation" or "methods" or "all" or "check"))
         {
-            Console.Error.WriteLine("usage: AbiGen (accessors|vtables|activation|methods|all|check) [--root DIR] [--dry-run] [--all-lines] FOLDER...");
+            Console.Error.WriteLine("usage: AbiGen (accessors|vtables|activation|methods|all|check) [--root DIR] [--dry-run] [--all-lines] [--list] FOLDER...");
             return 2;
         }
         string command = rest[0];
@@ -53,7 +54,7 @@ internal static class Program
                     Methods.Run(ws, edits, Console.Out);
                     break;
                 case "check":
-                    Check.Run(ws, Console.Out, allLines);
+                    Check.Run(ws, Console.Out, allLines, list);
                     continue;
             }
             edits.Write();
