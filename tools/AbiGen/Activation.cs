@@ -375,8 +375,10 @@ internal static class Activation
                 AddAtEnd(code, code);
                 return;
             }
-            int position = _tree.GetText().Lines.GetLineFromPosition(first.GetFirstToken().SpanStart).Start;
-            _edits.Insert(_tree, position, code + _nl);
+            // Before its documentation comment, if it has one.
+            Microsoft.CodeAnalysis.Text.TextLine line = _tree.GetText().Lines.GetLineFromPosition(first.FullSpan.Start);
+            bool afterBlank = line.LineNumber == 0 || string.IsNullOrWhiteSpace(_tree.GetText().Lines[line.LineNumber - 1].ToString());
+            _edits.Insert(_tree, line.Start, (afterBlank ? "" : _nl) + code + _nl);
         }
 
         /// <summary>A parameterless constructor, when the class keeps an activation factory reference that nothing else uses.</summary>
@@ -503,7 +505,7 @@ internal static class Activation
                 return $"in {accessor}(null)";
             }
             // An interface nothing declares (e.g. an internal one): the IID the files name.
-            INamedTypeSymbol projected = _ws.Abi1.GetTypeByMetadataName(mangled.Replace('_', '.'));
+            INamedTypeSymbol projected = _ws.Abi1.GetTypeByMetadataName(mangled.Replace('_', '.')) ?? _ws.Abi2?.GetTypeByMetadataName(mangled.Replace('_', '.'));
             (string t, bool lv) = Iid(projected, mangled);
             return lv ? "in " + t : t;
         }
