@@ -186,7 +186,7 @@ public abstract unsafe class HostObject
     // Keeps the object alive (a strong handle) exactly while native references are held.
     private void UpdateHandle()
     {
-        lock (interfaces)
+        lock (this)
         {
             if (refCount > 0 && !strongHandle.IsAllocated)
             {
