@@ -1,0 +1,157 @@
+// Replacement runtime: type signatures of projected types and the IIDs of parameterized interfaces computed from them.
+using System;
+using System.Collections.Concurrent;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace WindowsRuntime.InteropServices.Marshalling;
+
+/// <summary>
+/// Builds the type signature of a projected type (the string the component runtime uses to name an
+/// instantiation) and computes the IID of a parameterized interface from it: a name-based (version 5,
+/// SHA-1) UUID over the signature in the namespace of parameterized interfaces.
+/// </summary>
+internal static class WindowsRuntimeTypeSignature
+{
+    /// <summary>The IID of the parameterized interface <c>Windows.Foundation.IReference`1</c>.</summary>
+    public static readonly Guid PIID_IReference = new("61c17706-2d65-11e0-9ae8-d48564015472");
+
+    /// <summary>The namespace of the UUIDs of parameterized interface instantiations.</summary>
+    private static readonly Guid ParameterizedInterfaceNamespace = new("11f47ad5-7b73-42c0-abae-878b1e16adee");
+
+    private static readonly ConcurrentDictionary<Type, Guid> ReferenceIids = new();
+
+    /// <summary>Gets the IID of <c>IReference&lt;T&gt;</c> for a value type (or for the ABI struct of one).</summary>
+    public static Guid GetReferenceIID(Type valueType)
+        => ReferenceIids.GetOrAdd(valueType, static t => CreateIID($"pinterface({{{PIID_IReference:D}}};{GetSignature(GetProjectedType(t))})"));
+
+    /// <summary>Computes the IID of the instantiation that a parameterized type signature names.</summary>
+    public static Guid CreateIID(string signature)
+    {
+        byte[] name = Encoding.UTF8.GetBytes(signature);
+        byte[] data = new byte[16 + name.Length];
+        ParameterizedInterfaceNamespace.TryWriteBytes(data, bigEndian: true, out _);
+        name.CopyTo(data, 16);
+
+        Span<byte> hash = stackalloc byte[20];
+        SHA1.HashData(data, hash);
+        hash[6] = (byte)((hash[6] & 0x0F) | 0x50);
+        hash[8] = (byte)((hash[8] & 0x3F) | 0x80);
+        return new Guid(hash[..16], bigEndian: true);
+    }
+
+    /// <summary>Gets the type signature of a projected type.</summary>
+    public static string GetSignature(Type type)
+    {
+        if (type.IsEnum)
+        {
+            return $"enum({type.FullName};{GetSignature(Enum.GetUnderlyingType(type))})";
+        }
+
+        switch (Type.GetTypeCode(type))
+        {
+            case TypeCode.Boolean: return "b1";
+            case TypeCode.Char: return "c2";
+            case TypeCode.SByte: return "i1";
+            case TypeCode.Byte: return "u1";
+            case TypeCode.Int16: return "i2";
+            case TypeCode.UInt16: return "u2";
+            case TypeCode.Int32: return "i4";
+            case TypeCode.UInt32: return "u4";
+            case TypeCode.Int64: return "i8";
+            case TypeCode.UInt64: return "u8";
+            case TypeCode.Single: return "f4";
+            case TypeCode.Double: return "f8";
+            case TypeCode.String: return "string";
+        }
+
+        if (type == typeof(object))
+        {
+            return "cinterface(IInspectable)";
+        }
+
+        if (type == typeof(Guid))
+        {
+            return "g16";
+        }
+
+        if (type == typeof(TimeSpan))
+        {
+            return "struct(Windows.Foundation.TimeSpan;i8)";
+        }
+
+        if (type == typeof(DateTimeOffset))
+        {
+            return "struct(Windows.Foundation.DateTime;i8)";
+        }
+
+        if (type == typeof(Exception))
+        {
+            return "struct(Windows.Foundation.HResult;i4)";
+        }
+
+        if (Nullable.GetUnderlyingType(type) is Type underlying)
+        {
+            return $"pinterface({{{PIID_IReference:D}}};{GetSignature(underlying)})";
+        }
+
+        if (type.Namespace == "System.Numerics" && type.IsValueType)
+        {
+            return GetStructSignature(type, $"Windows.Foundation.Numerics.{type.Name}");
+        }
+
+        if (type.IsValueType)
+        {
+            return GetStructSignature(type, type.FullName);
+        }
+
+        if (type.IsSubclassOf(typeof(Delegate)))
+        {
+            return $"delegate({{{type.GUID:D}}})";
+        }
+
+        if (type.IsInterface)
+        {
+            return $"{{{type.GUID:D}}}";
+        }
+
+        if (type.GetCustomAttribute<WindowsRuntimeClassNameAttribute>(inherit: false) is { } className)
+        {
+            Type defaultInterface = type.GetCustomAttribute<WindowsRuntimeDefaultInterfaceAttribute>(inherit: false)?.InterfaceType;
+            return defaultInterface is null
+                ? $"rc({className.RuntimeClassName};cinterface(IInspectable))"
+                : $"rc({className.RuntimeClassName};{GetSignature(defaultInterface)})";
+        }
+
+        throw new NotSupportedException($"The type '{type}' has no type signature.");
+    }
+
+    /// <summary>Gets the projected type of an ABI struct (same name without the leading <c>ABI.</c>), or the type itself.</summary>
+    private static Type GetProjectedType(Type type)
+    {
+        if (type.FullName is { } name && name.StartsWith("ABI.", StringComparison.Ordinal))
+        {
+            string projectedName = name["ABI.".Length..];
+            Type projected = type.Assembly.GetType(projectedName) ?? ProjectedTypes.FindType(projectedName);
+            if (projected is not null)
+            {
+                return projected;
+            }
+        }
+
+        return type;
+    }
+
+    private static string GetStructSignature(Type type, string name)
+    {
+        StringBuilder builder = new("struct(");
+        builder.Append(name);
+        foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+        {
+            builder.Append(';').Append(GetSignature(field.FieldType));
+        }
+
+        return builder.Append(')').ToString();
+    }
+}

@@ -1,0 +1,77 @@
+// Replacement runtime: boxing of value types as IReference<T> objects and unboxing of them.
+using System;
+using System.Runtime.InteropServices;
+
+namespace WindowsRuntime.InteropServices.Marshalling;
+
+/// <summary>Boxes values to native <c>IReference&lt;T&gt;</c> objects and unboxes native boxes.</summary>
+public static unsafe class WindowsRuntimeValueTypeMarshaller
+{
+    /// <summary>
+    /// Unboxes a native box (borrowed pointer) of a <typeparamref name="T"/>: a managed box passed to native code
+    /// is unwrapped; a native one is queried for <c>IReference&lt;T&gt;</c> and read with <c>get_Value</c> (slot 6).
+    /// <typeparamref name="T"/> is a projected value type or the ABI struct of one (which is then the layout read).
+    /// </summary>
+    public static T? UnboxToManaged<T>(void* value)
+        where T : unmanaged
+    {
+        if (value is null)
+        {
+            return null;
+        }
+
+        if (ComWrappers.TryGetObject((nint)value, out object managed) && managed is T boxed)
+        {
+            return boxed;
+        }
+
+        Guid iid = WindowsRuntimeTypeSignature.GetReferenceIID(typeof(T));
+        int hr = IUnknownVftbl.QueryInterfaceUnsafe(value, in iid, out void* reference);
+        if (hr < 0)
+        {
+            throw new InvalidCastException($"The native object is not a boxed '{typeof(T)}'.", hr);
+        }
+
+        try
+        {
+            T result;
+            hr = ((delegate* unmanaged[MemberFunction]<void*, T*, int>)(*(void***)reference)[6])(reference, &result);
+            RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return result;
+        }
+        finally
+        {
+            IUnknownVftbl.ReleaseUnsafe(reference);
+        }
+    }
+
+    /// <summary>
+    /// Boxes a value to a native <c>IReference&lt;T&gt;</c> (the managed box exposed through the type's marshaller
+    /// attribute), with a reference the caller owns; null boxes to a null pointer.
+    /// </summary>
+    public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged<T>(T? value)
+        where T : struct
+    {
+        if (value is not T boxed)
+        {
+            return default;
+        }
+
+        object box = boxed;
+        void* unknown = WindowsRuntimeObjectMarshaller.GetOrCreateComInterfaceForObject(box);
+        try
+        {
+            Guid iid = WindowsRuntimeTypeSignature.GetReferenceIID(typeof(T));
+            if (IUnknownVftbl.QueryInterfaceUnsafe(unknown, in iid, out void* reference) < 0)
+            {
+                Marshal.ThrowExceptionForHR(IUnknownVftbl.QueryInterfaceUnsafe(unknown, in WellKnownInterfaceIIDs.IID_IInspectable, out reference));
+            }
+
+            return new WindowsRuntimeObjectReferenceValue(reference);
+        }
+        finally
+        {
+            IUnknownVftbl.ReleaseUnsafe(unknown);
+        }
+    }
+}
