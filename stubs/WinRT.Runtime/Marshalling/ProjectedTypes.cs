@@ -3,6 +3,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WindowsRuntime.Host;
 
@@ -46,26 +47,31 @@ internal static unsafe class ProjectedTypes
         ["Single"] = typeof(float),
         ["Double"] = typeof(double),
         ["Guid"] = typeof(Guid),
+        ["String"] = typeof(string),
         ["Windows.Foundation.TimeSpan"] = typeof(TimeSpan),
         ["Windows.Foundation.DateTime"] = typeof(DateTimeOffset),
     };
 
-    private static Dictionary<string, Type> classNameIndex;
+    private static (int AssemblyCount, Dictionary<string, Type> Index)? classNameIndex;
 
-    /// <summary>Finds a type by its full name in the loaded assemblies.</summary>
+    /// <summary>Finds a type by its full name in the loaded assemblies (a miss is not remembered: the type's assembly may load later).</summary>
     public static Type FindType(string fullName)
-        => TypesByFullName.GetOrAdd(fullName, static name =>
+    {
+        if (TypesByFullName.TryGetValue(fullName, out Type cached))
         {
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                if (!assembly.IsDynamic && assembly.GetType(name, throwOnError: false) is Type type)
-                {
-                    return type;
-                }
-            }
+            return cached;
+        }
 
-            return null;
-        });
+        foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+        {
+            if (!assembly.IsDynamic && assembly.GetType(fullName, throwOnError: false) is Type type)
+            {
+                return TypesByFullName.GetOrAdd(fullName, type);
+            }
+        }
+
+        return null;
+    }
 
     /// <summary>Gets the projected type that a marshaller callback stands for, or null if its name names none.</summary>
     public static Type GetTypeOfCallback(Type callbackType)
@@ -97,22 +103,28 @@ internal static unsafe class ProjectedTypes
             return null;
         }
 
-        return TypesByClassName.GetOrAdd(runtimeClassName, static name =>
+        if (TypesByClassName.TryGetValue(runtimeClassName, out Type cached))
         {
-            if (name.StartsWith(ReferencePrefix, StringComparison.Ordinal) && name.EndsWith('>'))
-            {
-                string argument = name[ReferencePrefix.Length..^1];
-                return ReferenceTypeNames.TryGetValue(argument, out Type primitive) ? primitive : FindProjectedValueType(argument);
-            }
+            return cached;
+        }
 
-            // Projected classes carry the runtime class name as their full name; check the attribute to be sure.
-            if (FindType(name) is Type type && HasClassName(type, name))
-            {
-                return type;
-            }
+        Type type;
+        if (runtimeClassName.StartsWith(ReferencePrefix, StringComparison.Ordinal) && runtimeClassName.EndsWith('>'))
+        {
+            string argument = runtimeClassName[ReferencePrefix.Length..^1];
+            type = ReferenceTypeNames.TryGetValue(argument, out Type primitive) ? primitive : FindProjectedValueType(argument);
+        }
+        else if (FindType(runtimeClassName) is Type named && HasClassName(named, runtimeClassName))
+        {
+            // Projected classes carry the runtime class name as their full name; the attribute confirms it.
+            type = named;
+        }
+        else
+        {
+            type = GetClassNameIndex().GetValueOrDefault(runtimeClassName);
+        }
 
-            return GetClassNameIndex().TryGetValue(name, out Type indexed) ? indexed : null;
-        });
+        return type is null ? null : TypesByClassName.GetOrAdd(runtimeClassName, type);
     }
 
     /// <summary>Gets the runtime class name of a native object (IInspectable.GetRuntimeClassName), or null.</summary>
@@ -141,13 +153,23 @@ internal static unsafe class ProjectedTypes
     /// </summary>
     public static object CreateObject(Type type, void* thisPtr)
     {
+        if (type == typeof(string))
+        {
+            void* hstring = (void*)WindowsRuntimeValueTypeMarshaller.GetValue<nint>(thisPtr, WindowsRuntimeTypeSignature.GetReferenceIID(typeof(string)));
+            try
+            {
+                return HStringMarshaller.ConvertToManaged(hstring);
+            }
+            finally
+            {
+                HStringMarshaller.Free(hstring);
+            }
+        }
+
         if (type.IsValueType)
         {
-            return Unboxers.GetOrAdd(type, static t =>
-            {
-                MethodInfo unbox = typeof(WindowsRuntimeValueTypeMarshaller).GetMethod(nameof(WindowsRuntimeValueTypeMarshaller.UnboxToManaged))!.MakeGenericMethod(t);
-                return ptr => unbox.Invoke(null, [Pointer.Box((void*)ptr, typeof(void*))]);
-            })((nint)thisPtr);
+            Func<nint, object> unbox = Unboxers.GetOrAdd(type, CreateUnboxer);
+            return unbox?.Invoke((nint)thisPtr);
         }
 
         Func<WindowsRuntimeObjectReference, object> constructor = Constructors.GetOrAdd(type, CreateConstructor);
@@ -156,10 +178,13 @@ internal static unsafe class ProjectedTypes
             return null;
         }
 
-        Type defaultInterface = type.GetCustomAttribute<WindowsRuntimeDefaultInterfaceAttribute>(inherit: false)?.InterfaceType;
-        Guid iid = defaultInterface?.GUID ?? WellKnownInterfaceIIDs.IID_IInspectable;
+        Guid iid = GetInterfaceId(type);
         return constructor(WindowsRuntimeObjectReference.CreateUnsafe(thisPtr, in iid, queryInterface: true));
     }
+
+    /// <summary>Gets whether a type is a reference or a value type with reference fields (such as strings).</summary>
+    public static bool IsReferenceOrContainsReferences(Type type)
+        => (bool)typeof(RuntimeHelpers).GetMethod(nameof(RuntimeHelpers.IsReferenceOrContainsReferences))!.MakeGenericMethod(type).Invoke(null, null)!;
 
     /// <summary>Gets the IID of a projected delegate type or interface (its [Guid]); a projected class gives its default interface's.</summary>
     public static Guid GetInterfaceId(Type type)
@@ -212,6 +237,19 @@ internal static unsafe class ProjectedTypes
             return index;
         }).GetValueOrDefault(interfaceType);
 
+    /// <summary>
+    /// Gets the function that unboxes a native box of a value type: <see cref="WindowsRuntimeValueTypeMarshaller.UnboxToManaged{T}"/>
+    /// for a type whose layout is its ABI; for one with reference fields, its marshaller's
+    /// <c>ABI.N.XMarshaller.UnboxToManaged(void*)</c>, which converts from the ABI struct.
+    /// </summary>
+    private static Func<nint, object> CreateUnboxer(Type type)
+    {
+        MethodInfo unbox = IsReferenceOrContainsReferences(type)
+            ? type.Assembly.GetType($"ABI.{type.FullName}Marshaller")?.GetMethod("UnboxToManaged", BindingFlags.Static | BindingFlags.Public, [typeof(void*)])
+            : typeof(WindowsRuntimeValueTypeMarshaller).GetMethod(nameof(WindowsRuntimeValueTypeMarshaller.UnboxToManaged))!.MakeGenericMethod(type);
+        return unbox is null ? null : ptr => unbox.Invoke(null, [Pointer.Box((void*)ptr, typeof(void*))]);
+    }
+
     private static Func<WindowsRuntimeObjectReference, object> CreateConstructor(Type type)
     {
         if (!typeof(WindowsRuntimeObject).IsAssignableFrom(type) || type.IsAbstract)
@@ -234,15 +272,17 @@ internal static unsafe class ProjectedTypes
     private static bool HasClassName(Type type, string name)
         => type.GetCustomAttribute<WindowsRuntimeClassNameAttribute>(inherit: false)?.RuntimeClassName == name;
 
+    /// <summary>Gets the index of projected classes by runtime class name, rebuilt when more assemblies have loaded.</summary>
     private static Dictionary<string, Type> GetClassNameIndex()
     {
-        if (classNameIndex is { } index)
+        Assembly[] assemblies = AppDomain.CurrentDomain.GetAssemblies();
+        if (classNameIndex is { } current && current.AssemblyCount == assemblies.Length)
         {
-            return index;
+            return current.Index;
         }
 
-        index = new Dictionary<string, Type>(StringComparer.Ordinal);
-        foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+        Dictionary<string, Type> index = new(StringComparer.Ordinal);
+        foreach (Assembly assembly in assemblies)
         {
             if (assembly.IsDynamic)
             {
@@ -260,7 +300,7 @@ internal static unsafe class ProjectedTypes
             }
         }
 
-        classNameIndex = index;
+        classNameIndex = (assemblies.Length, index);
         return index;
     }
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Reflection;
 using System.Reflection.Emit;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace WindowsRuntime.InteropServices.Marshalling;
@@ -93,8 +92,6 @@ public static unsafe class WindowsRuntimeDelegateMarshaller
 /// </remarks>
 internal sealed unsafe class NativeDelegate
 {
-    private const long FileTimeOffsetTicks = 504911232000000000;
-
     private static readonly ConcurrentDictionary<Type, DynamicMethod> Invokers = new();
 
     private NativeDelegate(WindowsRuntimeObjectReference objectReference)
@@ -141,9 +138,9 @@ internal sealed unsafe class NativeDelegate
 
     private static void FreeString(nint value) => HStringMarshaller.Free((void*)value);
 
-    private static long DateTimeToAbi(DateTimeOffset value) => value.UtcTicks - FileTimeOffsetTicks;
+    private static long DateTimeToAbi(DateTimeOffset value) => WindowsRuntimeValueTypeMarshaller.ToAbiDateTime(value);
 
-    private static DateTimeOffset DateTimeFromAbi(long value) => new(value + FileTimeOffsetTicks, TimeSpan.Zero);
+    private static DateTimeOffset DateTimeFromAbi(long value) => WindowsRuntimeValueTypeMarshaller.FromAbiDateTime(value);
 
     private static nint ObjectToAbi(object value, RuntimeTypeHandle declaredType)
         => (nint)WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(value, ProjectedTypes.GetInterfaceId(Type.GetTypeFromHandle(declaredType))).DetachThisPtrUnsafe();
@@ -218,7 +215,7 @@ internal sealed unsafe class NativeDelegate
 
         if (Nullable.GetUnderlyingType(type) is Type underlying)
         {
-            if (IsReferenceOrContainsReferences(underlying))
+            if (ProjectedTypes.IsReferenceOrContainsReferences(underlying))
             {
                 throw new NotSupportedException($"Native delegates with '{type}' parameters are not supported.");
             }
@@ -228,7 +225,7 @@ internal sealed unsafe class NativeDelegate
 
         if (type.IsValueType)
         {
-            if (IsReferenceOrContainsReferences(type))
+            if (ProjectedTypes.IsReferenceOrContainsReferences(type))
             {
                 throw new NotSupportedException($"Native delegates with '{type}' parameters are not supported.");
             }
@@ -239,9 +236,6 @@ internal sealed unsafe class NativeDelegate
         _ = ProjectedTypes.GetInterfaceId(type);
         return (AbiKind.Object, typeof(nint));
     }
-
-    private static bool IsReferenceOrContainsReferences(Type type)
-        => (bool)typeof(RuntimeHelpers).GetMethod(nameof(RuntimeHelpers.IsReferenceOrContainsReferences))!.MakeGenericMethod(type).Invoke(null, null)!;
 
     private static MethodInfo Helper(string name) => typeof(NativeDelegate).GetMethod(name, BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic)!;
 

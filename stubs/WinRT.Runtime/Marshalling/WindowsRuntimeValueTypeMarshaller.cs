@@ -7,6 +7,8 @@ namespace WindowsRuntime.InteropServices.Marshalling;
 /// <summary>Boxes values to native <c>IReference&lt;T&gt;</c> objects and unboxes native boxes.</summary>
 public static unsafe class WindowsRuntimeValueTypeMarshaller
 {
+    private const long FileTimeOffsetTicks = 504911232000000000;
+
     /// <summary>
     /// Unboxes a native box (borrowed pointer) of a <typeparamref name="T"/>: a managed box passed to native code
     /// is unwrapped; a native one is queried for <c>IReference&lt;T&gt;</c> and read with <c>get_Value</c> (slot 6).
@@ -26,23 +28,15 @@ public static unsafe class WindowsRuntimeValueTypeMarshaller
         }
 
         Guid iid = WindowsRuntimeTypeSignature.GetReferenceIID(typeof(T));
-        int hr = IUnknownVftbl.QueryInterfaceUnsafe(value, in iid, out void* reference);
-        if (hr < 0)
+
+        // The ABI DateTime is a 64-bit count of 100 ns intervals since 1601 (UTC), not the layout of DateTimeOffset.
+        if (typeof(T) == typeof(DateTimeOffset))
         {
-            throw new InvalidCastException($"The native object is not a boxed '{typeof(T)}'.", hr);
+            DateTimeOffset dateTime = FromAbiDateTime(GetValue<long>(value, in iid));
+            return *(T*)&dateTime;
         }
 
-        try
-        {
-            T result;
-            hr = ((delegate* unmanaged[MemberFunction]<void*, T*, int>)(*(void***)reference)[6])(reference, &result);
-            RestrictedErrorInfo.ThrowExceptionForHR(hr);
-            return result;
-        }
-        finally
-        {
-            IUnknownVftbl.ReleaseUnsafe(reference);
-        }
+        return GetValue<T>(value, in iid);
     }
 
     /// <summary>
@@ -72,6 +66,38 @@ public static unsafe class WindowsRuntimeValueTypeMarshaller
         finally
         {
             IUnknownVftbl.ReleaseUnsafe(unknown);
+        }
+    }
+
+    /// <summary>Converts an ABI DateTime (100 ns intervals since 1601, UTC) to a <see cref="DateTimeOffset"/>.</summary>
+    internal static DateTimeOffset FromAbiDateTime(long value) => new(value + FileTimeOffsetTicks, TimeSpan.Zero);
+
+    /// <summary>Converts a <see cref="DateTimeOffset"/> to an ABI DateTime (100 ns intervals since 1601, UTC).</summary>
+    internal static long ToAbiDateTime(DateTimeOffset value) => value.UtcTicks - FileTimeOffsetTicks;
+
+    /// <summary>
+    /// Reads the value of a native box (borrowed pointer) through its <c>IReference&lt;T&gt;</c> interface
+    /// <paramref name="iid"/>: <c>get_Value</c> (slot 6) writes the ABI value.
+    /// </summary>
+    internal static TAbi GetValue<TAbi>(void* value, in Guid iid)
+        where TAbi : unmanaged
+    {
+        int hr = IUnknownVftbl.QueryInterfaceUnsafe(value, in iid, out void* reference);
+        if (hr < 0)
+        {
+            throw new InvalidCastException($"The native object is not a box with interface {iid}.", hr);
+        }
+
+        try
+        {
+            TAbi result;
+            hr = ((delegate* unmanaged[MemberFunction]<void*, TAbi*, int>)(*(void***)reference)[6])(reference, &result);
+            RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return result;
+        }
+        finally
+        {
+            IUnknownVftbl.ReleaseUnsafe(reference);
         }
     }
 }
