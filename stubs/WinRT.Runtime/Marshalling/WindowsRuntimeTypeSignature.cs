@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Reflection;
-using System.Security.Cryptography;
 using System.Text;
 
 namespace WindowsRuntime.InteropServices.Marshalling;
@@ -17,9 +16,6 @@ internal static class WindowsRuntimeTypeSignature
     /// <summary>The IID of the parameterized interface <c>Windows.Foundation.IReference`1</c>.</summary>
     public static readonly Guid PIID_IReference = new("61c17706-2d65-11e0-9ae8-d48564015472");
 
-    /// <summary>The namespace of the UUIDs of parameterized interface instantiations.</summary>
-    private static readonly Guid ParameterizedInterfaceNamespace = new("11f47ad5-7b73-42c0-abae-878b1e16adee");
-
     private static readonly ConcurrentDictionary<Type, Guid> ReferenceIids = new();
 
     /// <summary>Gets the IID of <c>IReference&lt;T&gt;</c> for a value type (or for the ABI struct of one).</summary>
@@ -27,19 +23,7 @@ internal static class WindowsRuntimeTypeSignature
         => ReferenceIids.GetOrAdd(valueType, static t => CreateIID($"pinterface({{{PIID_IReference:D}}};{GetSignature(GetProjectedType(t))})"));
 
     /// <summary>Computes the IID of the instantiation that a parameterized type signature names.</summary>
-    public static Guid CreateIID(string signature)
-    {
-        byte[] name = Encoding.UTF8.GetBytes(signature);
-        byte[] data = new byte[16 + name.Length];
-        ParameterizedInterfaceNamespace.TryWriteBytes(data, bigEndian: true, out _);
-        name.CopyTo(data, 16);
-
-        Span<byte> hash = stackalloc byte[20];
-        SHA1.HashData(data, hash);
-        hash[6] = (byte)((hash[6] & 0x0F) | 0x50);
-        hash[8] = (byte)((hash[8] & 0x3F) | 0x80);
-        return new Guid(hash[..16], bigEndian: true);
-    }
+    public static Guid CreateIID(string signature) => global::WindowsRuntime.Host.ParameterizedInterfaceIds.GetIid(signature);
 
     /// <summary>Gets the type signature of a projected type.</summary>
     public static string GetSignature(Type type)
