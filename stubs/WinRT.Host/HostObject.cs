@@ -19,13 +19,21 @@ public abstract unsafe class HostObject
     public const int E_NOTIMPL = unchecked((int)0x80004001);
     public const int E_NOINTERFACE = unchecked((int)0x80004002);
     public const int E_POINTER = unchecked((int)0x80004003);
+    public const int E_FAIL = unchecked((int)0x80004005);
     public const int E_INVALIDARG = unchecked((int)0x80070057);
     public const int E_BOUNDS = unchecked((int)0x8000000B);
+    public const int E_CHANGED_STATE = unchecked((int)0x8000000C);
+    public const int E_ILLEGAL_STATE_CHANGE = unchecked((int)0x8000000D);
     public const int E_ILLEGAL_METHOD_CALL = unchecked((int)0x8000000E);
+    public const int RO_E_CLOSED = unchecked((int)0x80000013);
+    public const int E_ILLEGAL_DELEGATE_ASSIGNMENT = unchecked((int)0x80000018);
 
     public static readonly Guid IID_IUnknown = new("00000000-0000-0000-C000-000000000046");
     public static readonly Guid IID_IInspectable = new("AF86E2E0-B12D-4C6A-9C5A-D7AA65101E90");
     public static readonly Guid IID_IAgileObject = new("94EA2B94-E9CC-49E0-C0FF-EE64CA8F5B90");
+
+    // Slot 0 of every host vtable: how a pointer a caller passes in is known to be a host object.
+    private static readonly nint QueryInterfaceSlot = (nint)(delegate* unmanaged[MemberFunction]<void*, Guid*, void**, int>)&NativeQueryInterface;
 
     private struct Entry
     {
@@ -64,6 +72,10 @@ public abstract unsafe class HostObject
 
     /// <summary>Gets the host object behind an interface pointer of it.</summary>
     public static T FromThis<T>(void* thisPtr) where T : HostObject => (T)GCHandle.FromIntPtr(((Entry*)thisPtr)->Handle).Target;
+
+    /// <summary>Gets the host object behind an interface pointer that a caller passed in, or null if it is none of the host's objects or no <typeparamref name="T"/>.</summary>
+    public static T FromPointer<T>(void* pointer) where T : HostObject
+        => pointer != null && (*(nint**)pointer)[0] == QueryInterfaceSlot ? FromThis<HostObject>(pointer) as T : null;
 
     /// <summary>Gets an owned pointer to the interface with this IID (IUnknown and IInspectable give the default interface), or 0 if the object has no such interface.</summary>
     public nint GetInterface(in Guid iid)
@@ -105,11 +117,14 @@ public abstract unsafe class HostObject
         return hresult;
     }
 
+    /// <summary>Records the error message of a call that failed with an exception and returns its HRESULT (E_FAIL if it has none).</summary>
+    public static int Fail(Exception exception) => Fail(exception.HResult < 0 ? exception.HResult : E_FAIL, exception.Message);
+
     /// <summary>Makes a vtable: the IUnknown and IInspectable slots of host objects, then the given members from slot 6.</summary>
     public static nint Vtable(params ReadOnlySpan<nint> members)
     {
         nint* vtable = (nint*)NativeMemory.Alloc((nuint)((6 + members.Length) * sizeof(nint)));
-        vtable[0] = (nint)(delegate* unmanaged[MemberFunction]<void*, Guid*, void**, int>)&NativeQueryInterface;
+        vtable[0] = QueryInterfaceSlot;
         vtable[1] = (nint)(delegate* unmanaged[MemberFunction]<void*, uint>)&NativeAddRef;
         vtable[2] = (nint)(delegate* unmanaged[MemberFunction]<void*, uint>)&NativeRelease;
         vtable[3] = (nint)(delegate* unmanaged[MemberFunction]<void*, uint*, Guid**, int>)&GetIids;
@@ -243,6 +258,16 @@ public abstract unsafe class HostObject
     {
         *trustLevel = 0;
         return S_OK;
+    }
+}
+
+/// <summary>A failure of a host call, with its HRESULT: what <see cref="HostObject.Fail(Exception)"/> returns.</summary>
+public sealed class HostException : Exception
+{
+    public HostException(int hresult, string message)
+        : base(message)
+    {
+        HResult = hresult;
     }
 }
 
