@@ -22,6 +22,7 @@ internal sealed class Entry
     public bool HasSetter;
     public int Slot = -1;              // get, add or the method
     public int Slot2 = -1;             // set or remove
+    public int InterfaceSlot = -1;     // the slot the projected interface's declaration order gives
     public string Source;
 
     public int Width => Kind == EntryKind.Method || (Kind == EntryKind.Property && !HasSetter) ? 1 : 2;
@@ -62,9 +63,7 @@ internal static partial class Slots
                 {
                     continue;
                 }
-                e.Slot = slot;
-                e.Slot2 = e.Width == 2 ? slot + 1 : -1;
-                e.Source = "interface order";
+                e.InterfaceSlot = slot;
                 slot += e.Width;
                 entries.Add(e);
             }
@@ -84,7 +83,7 @@ internal static partial class Slots
                 };
                 entries.Add(e);
             }
-            if (site.Shape == Shape.Set && e.Kind == EntryKind.Property && !e.HasSetter && e.Source is null)
+            if (site.Shape == Shape.Set && e.Kind == EntryKind.Property && !e.HasSetter && e.InterfaceSlot < 0)
             {
                 e.HasSetter = true;
             }
@@ -156,14 +155,60 @@ internal static partial class Slots
             }
         }
 
-        // A getter sits just before its setter, an add just before its remove.
+        // The slots the Methods class's members already call (written earlier) stay where they are.
+        if (methodsClass is not null)
+        {
+            foreach (IMethodSymbol member in methodsClass.GetMembers().OfType<IMethodSymbol>().Where(m => m.IsStatic && !m.IsExtern && m.MethodKind == MethodKind.Ordinary))
+            {
+                if (member.Parameters.Length == 0 || member.Parameters[0].Type.Name != "WindowsRuntimeObjectReference" || CalledSlot(member) is not int slot)
+                {
+                    continue;
+                }
+                List<ITypeSymbol> rest = member.Parameters.Skip(1).Select(p => p.Type).ToList();
+                Entry property = entries.FirstOrDefault(e => e.Kind == EntryKind.Property && e.Name == member.Name);
+                if (property is not null && rest.Count == 0 && !member.ReturnsVoid && property.Slot < 0)
+                {
+                    property.Slot = slot;
+                    property.Source = "existing member";
+                }
+                else if (property is not null && rest.Count == 1 && member.ReturnsVoid && property.Slot2 < 0)
+                {
+                    property.Slot2 = slot;
+                    property.HasSetter = true;
+                    property.Source = "existing member";
+                }
+                else if (property is null && entries.FirstOrDefault(e => e.Kind == EntryKind.Method && e.Name == member.Name && e.Slot < 0 && e.Params?.Count == rest.Count && SameTypes(e.Params, rest)) is { } method)
+                {
+                    method.Slot = slot;
+                    method.Source = "existing member";
+                }
+            }
+        }
+
+        // A getter sits just before its setter, an add just before its remove (where that slot is free).
         foreach (Entry e in entries.Where(e => e.Slot < 0 && e.Slot2 >= 0))
         {
-            e.Slot = e.Slot2 - 1;
+            if (!Used(entries).Contains(e.Slot2 - 1))
+            {
+                e.Slot = e.Slot2 - 1;
+            }
         }
         foreach (Entry e in entries.Where(e => e.Slot >= 0 && e.Slot2 < 0 && e.Width == 2))
         {
-            e.Slot2 = e.Slot + 1;
+            if (!Used(entries).Contains(e.Slot + 1))
+            {
+                e.Slot2 = e.Slot + 1;
+            }
+        }
+
+        // The projected interface's order, where it doesn't clash with the slots known so far.
+        foreach (Entry e in entries.Where(e => e.Slot < 0 && e.Slot2 < 0 && e.InterfaceSlot >= 0))
+        {
+            HashSet<int> taken = Used(entries);
+            if (Enumerable.Range(e.InterfaceSlot, e.Width).All(s => !taken.Contains(s)))
+            {
+                Assign(e, e.InterfaceSlot, "interface order");
+            }
         }
 
         // A property just before its change event ("X" then "XChanged"), when the event's slot is known.
@@ -182,6 +227,26 @@ internal static partial class Slots
                 used = Used(entries);
             }
         }
+
+        // A half-known pair whose neighbour slot is taken: its other half goes to a free slot.
+        foreach (Entry e in entries.Where(e => e.Width == 2 && (e.Slot < 0) != (e.Slot2 < 0)))
+        {
+            int s = First;
+            HashSet<int> taken = Used(entries);
+            while (taken.Contains(s))
+            {
+                s++;
+            }
+            if (e.Slot < 0)
+            {
+                e.Slot = s;
+            }
+            else
+            {
+                e.Slot2 = s;
+            }
+        }
+        used = Used(entries);
 
         // Everything else: the free slots, in the callers' order.
         foreach (Entry e in entries.Where(e => e.Slot < 0))
@@ -289,6 +354,23 @@ internal static partial class Slots
                     {
                         return name;
                     }
+                }
+            }
+        }
+        return null;
+    }
+
+    /// <summary>The slot a member calls: the index in "(*(void***)thisPtr)[N]".</summary>
+    private static int? CalledSlot(IMethodSymbol member)
+    {
+        foreach (SyntaxReference r in member.DeclaringSyntaxReferences)
+        {
+            foreach (ElementAccessExpressionSyntax e in r.GetSyntax().DescendantNodes().OfType<ElementAccessExpressionSyntax>())
+            {
+                if (e.Expression.ToString().Replace(" ", "") == "(*(void***)thisPtr)" && e.ArgumentList.Arguments.Count == 1
+                    && e.ArgumentList.Arguments[0].Expression is LiteralExpressionSyntax { Token.Value: int slot })
+                {
+                    return slot;
                 }
             }
         }
