@@ -93,6 +93,7 @@ internal static class Activation
         private readonly string _nl, _unit, _indent;
         private readonly StringBuilder _atEnd = new();
         private readonly HashSet<string> _added = [];
+        private readonly HashSet<int> _insertedBeforeConstructors = [];
 
         public ClassContext(Workspace ws, INamedTypeSymbol type, TypeDeclarationSyntax decl, Marshalling m, InteropNames names, Edits edits)
         {
@@ -172,13 +173,7 @@ internal static class Activation
             {
                 return;
             }
-            int position = _tree.GetText().Lines.GetLineFromPosition(_decl.CloseBraceToken.SpanStart).Start;
-            string text = _atEnd.ToString();
-            if (_decl.Members.Count == 0)
-            {
-                text = text.TrimStart('\r', '\n');
-            }
-            _edits.Insert(_tree, position, text);
+            SyntaxHelpers.InsertBeforeClose(_edits, _decl, _atEnd.ToString());
         }
 
         // ---- callbacks and their constructors ----
@@ -327,8 +322,7 @@ internal static class Activation
             {
                 sb.Insert(0, _nl + accessors.TrimEnd('\r', '\n') + _nl);
             }
-            int position = _tree.GetText().Lines.GetLineFromPosition(cbDecl.CloseBraceToken.SpanStart).Start;
-            _edits.Insert(_tree, position, cbDecl.Members.Count == 0 ? sb.ToString().TrimStart('\r', '\n') : sb.ToString());
+            SyntaxHelpers.InsertBeforeClose(_edits, cbDecl, sb.ToString());
             return true;
         }
 
@@ -378,7 +372,7 @@ internal static class Activation
             // Before its documentation comment, if it has one.
             Microsoft.CodeAnalysis.Text.TextLine line = _tree.GetText().Lines.GetLineFromPosition(first.FullSpan.Start);
             bool afterBlank = line.LineNumber == 0 || string.IsNullOrWhiteSpace(_tree.GetText().Lines[line.LineNumber - 1].ToString());
-            _edits.Insert(_tree, line.Start, (afterBlank ? "" : _nl) + code + _nl);
+            _edits.Insert(_tree, line.Start, (afterBlank || !_insertedBeforeConstructors.Add(line.Start) ? "" : _nl) + code + _nl);
         }
 
         /// <summary>A parameterless constructor, when the class keeps an activation factory reference that nothing else uses.</summary>

@@ -112,13 +112,7 @@ internal static class Methods
             if (declaration is not null)
             {
                 // Append before the closing brace of the class.
-                int position = tree.GetText().Lines.GetLineFromPosition(declaration.CloseBraceToken.SpanStart).Start;
-                string text = (accessors.Length > 0 ? nl + accessors : "") + members;
-                if (declaration.Members.Count == 0)
-                {
-                    text = text.TrimStart('\r', '\n');
-                }
-                edits.Insert(tree, position, text);
+                SyntaxHelpers.InsertBeforeClose(edits, declaration, (accessors.Length > 0 ? nl + accessors.TrimEnd('\r', '\n') + nl : "") + members);
             }
             else
             {
@@ -127,7 +121,7 @@ internal static class Methods
                 StringBuilder file = new();
                 file.Append("namespace ").Append(ns).Append(nl).Append('{').Append(nl);
                 file.Append(unit).Append(isPublic ? "public" : "internal").Append(" static class ").Append(simple).Append(nl).Append(unit).Append('{').Append(nl);
-                string body = (accessors.Length > 0 ? accessors + nl : "") + members.ToString().TrimStart('\r', '\n');
+                string body = (accessors.Length > 0 ? accessors.TrimEnd('\r', '\n') + nl + nl : "") + members.ToString().TrimStart('\r', '\n');
                 file.Append(body);
                 file.Append(unit).Append('}').Append(nl).Append('}').Append(nl);
                 edits.NewFile(newPath, file.ToString());

@@ -287,5 +287,19 @@ internal static class SyntaxHelpers
         return (outer + u, u);
     }
 
+    /// <summary>Inserts members before a type's closing brace, with one blank line between them and what precedes.</summary>
+    public static void InsertBeforeClose(Edits edits, TypeDeclarationSyntax decl, string text)
+    {
+        SyntaxTree tree = decl.SyntaxTree;
+        TextLine line = tree.GetText().Lines.GetLineFromPosition(decl.CloseBraceToken.SpanStart);
+        bool afterBlankOrOpen = line.LineNumber > 0 && (string.IsNullOrWhiteSpace(tree.GetText().Lines[line.LineNumber - 1].ToString())
+            || tree.GetText().Lines[line.LineNumber - 1].ToString().Trim() == "{");
+        if (afterBlankOrOpen)
+        {
+            text = text.TrimStart('\r', '\n');
+        }
+        edits.Insert(tree, line.Start, text);
+    }
+
     public static string NewLine(SyntaxTree tree) => tree.GetText().ToString().Contains("\r\n", StringComparison.Ordinal) ? "\r\n" : "\n";
 }
