@@ -15,7 +15,6 @@ public unsafe class InteropTests
     private static readonly Guid IID_IWwwFormUrlDecoderRuntimeClassFactory = new("5B8C6B3D-24AE-41B5-A1BF-F0C3D544845B");
     private static readonly Guid IID_IDecimalFormatterFactory = new("0D018C9A-187D-4A6D-8B5E-AAE3D2F6B3F6");
     private static readonly Guid IID_INumberFormatterOptions = new("80332D21-AEE1-4A39-BAA2-07ED8C96DAF6");
-    private static readonly Guid IID_IOutputStream = new("905A0FE6-BC53-11DF-8C49-001E4FC686DA");
     private static readonly Guid IID_IPowerManagerStatics = new("1394825D-62CE-4364-98D5-AA28C7FBD15B");
 
     [Fact]
@@ -160,19 +159,6 @@ public unsafe class InteropTests
     }
 
     [Fact]
-    public void CompletedHandlerRunsAndResultsAreRead()
-    {
-        using WindowsRuntimeObjectReference stream = Host.Activate("Windows.Storage.Streams.InMemoryRandomAccessStream", IID_IOutputStream);
-        using WindowsRuntimeObjectReference operation = Host.CallForObject(stream, 7, Accessors.IID_IAsyncOperation_bool(null));
-
-        TaskCompletionSource<AsyncStatus> completed = new(TaskCreationOptions.RunContinuationsAsynchronously);
-        Accessors.SetCompleted(null, operation, (info, status) => completed.SetResult(status));
-        Assert.True(completed.Task.Wait(TimeSpan.FromSeconds(10)));
-        Assert.Equal(AsyncStatus.Completed, completed.Task.Result);
-        Assert.True(Accessors.GetResults(null, operation));
-    }
-
-    [Fact]
     public void EventHandlerEventSourceSubscribesToTheHost()
     {
         using WindowsRuntimeObjectReference statics = WindowsRuntimeObjectReference.GetActivationFactory("Windows.System.Power.PowerManager", in IID_IPowerManagerStatics);
@@ -196,5 +182,23 @@ public unsafe class InteropTests
         Assert.Equal(2u, length);
         Assert.Equal(["p", "q"], Accessors.ConvertStringArrayToManaged(null, length, (void**)data));
         Accessors.FreeStringArray(null, length, (void**)data);
+    }
+}
+
+public class AsyncOperationTests
+{
+    private static readonly Guid IID_IOutputStream = new("905A0FE6-BC53-11DF-8C49-001E4FC686DA");
+
+    [Fact]
+    public async Task CompletedHandlerRunsAndResultsAreRead()
+    {
+        // FlushAsync (IOutputStream, slot 7) of the host's in-memory stream is an IAsyncOperation<bool> that completes on the thread pool.
+        using WindowsRuntimeObjectReference stream = Host.Activate("Windows.Storage.Streams.InMemoryRandomAccessStream", IID_IOutputStream);
+        using WindowsRuntimeObjectReference operation = Host.CallForObject(stream, 7, Accessors.IID_IAsyncOperation_bool(null));
+
+        TaskCompletionSource<AsyncStatus> completed = new(TaskCreationOptions.RunContinuationsAsynchronously);
+        Accessors.SetCompleted(null, operation, (info, status) => completed.SetResult(status));
+        Assert.Equal(AsyncStatus.Completed, await completed.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+        Assert.True(Accessors.GetResults(null, operation));
     }
 }
