@@ -18,9 +18,9 @@ public sealed class WindowsRuntimeClassNameAttribute(string runtimeClassName) : 
 
 /// <summary>Names the default interface of a projected class.</summary>
 [AttributeUsage(AttributeTargets.Class, Inherited = false)]
-public sealed class WindowsRuntimeDefaultInterfaceAttribute(Type interfaceType) : Attribute
+public sealed class WindowsRuntimeDefaultInterfaceAttribute(Type defaultInterface) : Attribute
 {
-    public Type InterfaceType { get; } = interfaceType;
+    public Type InterfaceType { get; } = defaultInterface;
 }
 
 /// <summary>Names the boxed (reference) type of a projected value type.</summary>

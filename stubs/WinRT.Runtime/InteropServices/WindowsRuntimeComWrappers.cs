@@ -42,8 +42,8 @@ internal sealed unsafe class WindowsRuntimeComWrappers : ComWrappers
 public static unsafe class WindowsRuntimeComWrappersMarshal
 {
     /// <summary>Gets (or creates) the native IUnknown of a managed object; the caller owns the reference.</summary>
-    public static void* GetOrCreateComInterfaceForObject(object value, CreateComInterfaceFlags flags)
-        => (void*)WindowsRuntimeComWrappers.Default.GetOrCreateComInterfaceForObject(value, flags);
+    public static void* GetOrCreateComInterfaceForObject(object value, CreateComInterfaceFlags createComInterfaceFlags)
+        => (void*)WindowsRuntimeComWrappers.Default.GetOrCreateComInterfaceForObject(value, createComInterfaceFlags);
 
     /// <summary>Gets the native object reference that a projected object wraps.</summary>
     public static WindowsRuntimeObjectReference UnwrapObjectReferenceUnsafe(WindowsRuntimeObject value)
