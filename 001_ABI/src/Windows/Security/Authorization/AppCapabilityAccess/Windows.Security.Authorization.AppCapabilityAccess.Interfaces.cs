@@ -1,0 +1,9 @@
+namespace Windows.Security.Authorization.AppCapabilityAccess
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 524288u)]
+    internal interface IAppCapabilityAccessChangedEventArgs
+    {
+
+    }
+}
