@@ -1,0 +1,10 @@
+namespace ABI.Windows.Security.Authentication.Identity.Provider
+{
+    internal sealed class SecondaryAuthenticationFactorInfoComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class SecondaryAuthenticationFactorInfoComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
