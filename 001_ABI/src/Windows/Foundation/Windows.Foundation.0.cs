@@ -10,7 +10,7 @@ namespace Windows.Foundation
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.FoundationContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.Deferral")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.FoundationContract), 65536u)]
-    [global::ABI.Windows.Foundation.ObjectComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Foundation.DeferralComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Foundation.IDeferral))]
     public sealed partial class Deferral : global::WindowsRuntime.WindowsRuntimeObject,
         global::System.IDisposable,

@@ -21,7 +21,7 @@ namespace Windows.System
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.System.DispatcherQueueShutdownStartingEventArgs")]
     [ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
-    [ABI.Windows.System.DispatcherQueueShutdownStartingEventArgsProxy]
+    [ABI.Windows.System.DispatcherQueueShutdownStartingEventArgsComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IDispatcherQueueShutdownStartingEventArgs))]
     public sealed class DispatcherQueueShutdownStartingEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

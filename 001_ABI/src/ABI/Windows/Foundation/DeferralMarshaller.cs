@@ -22,6 +22,6 @@ public static class DeferralMarshaller
     /// <inheritdoc cref="WindowsRuntimeObjectMarshaller.ConvertToManaged(void*)"/>
     public static unsafe global::Windows.Foundation.Deferral ConvertToManaged(void* value)
     {
-        return (global::Windows.Foundation.Deferral)WindowsRuntimeObjectMarshaller.ConvertToManaged<ObjectComWrappersCallback>(value);
+        return (global::Windows.Foundation.Deferral)WindowsRuntimeObjectMarshaller.ConvertToManaged<DeferralComWrappersCallback>(value);
     }
 }

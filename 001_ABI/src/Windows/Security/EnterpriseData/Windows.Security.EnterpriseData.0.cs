@@ -30,7 +30,7 @@ namespace Windows.Security.EnterpriseData
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.EnterpriseData.BufferProtectUnprotectResult")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Security.EnterpriseData.EnterpriseDataContract), 65536u)]
     [global::ABI.Windows.Security.EnterpriseData.BufferProtectUnprotectResultComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Security.EnterpriseData.IBufferProtectUnprotectResult))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Security.EnterpriseData.IBufferProtectUnprotectResult))]
     public sealed class BufferProtectUnprotectResult : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_EnterpriseData_IBufferProtectUnprotectResult => this.NativeObjectReference;
@@ -70,7 +70,7 @@ namespace Windows.Security.EnterpriseData
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.EnterpriseData.DataProtectionInfo")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Security.EnterpriseData.EnterpriseDataContract), 65536u)]
     [global::ABI.Windows.Security.EnterpriseData.DataProtectionInfoComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Security.EnterpriseData.IDataProtectionInfo))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Security.EnterpriseData.IDataProtectionInfo))]
     public sealed class DataProtectionInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_EnterpriseData_IDataProtectionInfo => this.NativeObjectReference;
@@ -106,7 +106,7 @@ namespace Windows.Security.EnterpriseData
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.EnterpriseData.FileProtectionInfo")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Security.EnterpriseData.EnterpriseDataContract), 65536u)]
     [global::ABI.Windows.Security.EnterpriseData.FileProtectionInfoComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Security.EnterpriseData.IFileProtectionInfo))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Security.EnterpriseData.IFileProtectionInfo))]
     public sealed partial class FileProtectionInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -220,7 +220,7 @@ namespace Windows.Security.EnterpriseData
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.EnterpriseData.FileUnprotectOptions")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Security.EnterpriseData.EnterpriseDataContract), 262144u)]
     [global::ABI.Windows.Security.EnterpriseData.FileUnprotectOptionsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Security.EnterpriseData.IFileUnprotectOptions))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Security.EnterpriseData.IFileUnprotectOptions))]
     public sealed class FileUnprotectOptions : global::WindowsRuntime.WindowsRuntimeObject
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;

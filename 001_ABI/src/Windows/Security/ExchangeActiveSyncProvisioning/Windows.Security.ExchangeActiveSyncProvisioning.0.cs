@@ -28,7 +28,7 @@ namespace Windows.Security.ExchangeActiveSyncProvisioning
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.ExchangeActiveSyncProvisioning.EasClientSecurityPolicy")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Security.ExchangeActiveSyncProvisioning.EasContract), 65536u)]
     [global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.EasClientSecurityPolicyComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.IEasClientSecurityPolicy))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Security.ExchangeActiveSyncProvisioning.IEasClientSecurityPolicy))]
     public sealed class EasClientSecurityPolicy : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -220,7 +220,7 @@ namespace Windows.Security.ExchangeActiveSyncProvisioning
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.ExchangeActiveSyncProvisioning.EasComplianceResults")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Security.ExchangeActiveSyncProvisioning.EasContract), 65536u)]
     [global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.EasComplianceResultsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.IEasComplianceResults))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Security.ExchangeActiveSyncProvisioning.IEasComplianceResults))]
     public sealed partial class EasComplianceResults : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>

@@ -3,7 +3,7 @@ namespace Windows.Security.Isolation
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Security.Isolation.Isolatedwindowsenvironmentcontract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFileRequestOptions")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Security.Isolation.IsolatedWindowsEnvironmentContract), 196608u)]
-    [ABI.Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFileRequestOptionsMarshaller2]
+    [ABI.Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFileRequestOptionsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IIsolatedWindowsEnvironmentShareFileRequestOptions))]
     public sealed class IsolatedWindowsEnvironmentShareFileRequestOptions : global::WindowsRuntime.WindowsRuntimeObject
     {

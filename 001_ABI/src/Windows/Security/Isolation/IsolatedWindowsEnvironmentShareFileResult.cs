@@ -3,7 +3,7 @@ namespace Windows.Security.Isolation
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Security.Isolation.Isolatedwindowsenvironmentcontract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFileResult")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Security.Isolation.IsolatedWindowsEnvironmentContract), 196608u)]
-    [ABI.Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFileResultMarshallerAttribute]
+    [ABI.Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFileResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IIsolatedWindowsEnvironmentShareFileResult))]
     public sealed class IsolatedWindowsEnvironmentShareFileResult : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -3,7 +3,7 @@ namespace Windows.Security.Isolation
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Security.Isolation.Isolatedwindowsenvironmentcontract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFolderRequestOptions")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Security.Isolation.IsolatedWindowsEnvironmentContract), 65536u)]
-    [ABI.Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFolderRequestOptions]
+    [ABI.Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFolderRequestOptionsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IIsolatedWindowsEnvironmentShareFolderRequestOptions))]
     public sealed class IsolatedWindowsEnvironmentShareFolderRequestOptions : global::WindowsRuntime.WindowsRuntimeObject
     {

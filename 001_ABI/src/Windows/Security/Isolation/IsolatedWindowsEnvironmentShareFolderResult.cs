@@ -3,7 +3,7 @@ namespace Windows.Security.Isolation
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Security.Isolation.Isolatedwindowsenvironmentcontract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFolderResult")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Security.Isolation.IsolatedWindowsEnvironmentContract), 65536u)]
-    [ABI.Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFolderResultMarshaller2]
+    [ABI.Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFolderResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IIsolatedWindowsEnvironmentShareFolderResult))]
     public sealed class IsolatedWindowsEnvironmentShareFolderResult : global::WindowsRuntime.WindowsRuntimeObject
     {

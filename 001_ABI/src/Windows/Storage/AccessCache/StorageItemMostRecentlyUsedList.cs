@@ -11,7 +11,7 @@ namespace Windows.Storage.AccessCache;
 [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Storage.AccessCache.StorageItemMostRecentlyUsedList")]
 [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Storage.AccessCache.StorageItemMostRecentlyUsedListMarshaller2]
+[global::ABI.Windows.Storage.AccessCache.StorageItemMostRecentlyUsedListComWrappersMarshaller]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Storage.AccessCache.IStorageItemMostRecentlyUsedList))]
 public sealed class StorageItemMostRecentlyUsedList : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Storage.AccessCache.IStorageItemAccessList, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.AccessCache.IStorageItemAccessList>
 {

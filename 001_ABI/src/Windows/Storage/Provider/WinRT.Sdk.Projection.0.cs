@@ -493,7 +493,7 @@ namespace Windows.Storage.Search
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), (uint)393216)]
     internal interface IStorageLibraryChangeTrackerTriggerDetails
     {
-        global::Windows.Storage.Search.StorageLibraryChangeTracker ChangeTracker { get; }
+        global::Windows.Storage.StorageLibraryChangeTracker ChangeTracker { get; }
         global::Windows.Storage.StorageFolder Folder { get; }
     }
     /// <summary>

@@ -128,7 +128,7 @@ namespace Windows.Storage.Search
 
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
-        public global::Windows.Storage.Search.StorageLibraryChangeTracker ChangeTracker
+        public global::Windows.Storage.StorageLibraryChangeTracker ChangeTracker
         {
             get => ABI.Windows.Storage.Search.IStorageLibraryChangeTrackerTriggerDetailsMethods.ChangeTracker(_objRef_Windows_Storage_Search_IStorageLibraryChangeTrackerTriggerDetails);
         }

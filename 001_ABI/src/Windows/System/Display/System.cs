@@ -309,7 +309,7 @@ namespace Windows.System.Diagnostics
             return false;
         }
 
-        public global::System.Collections.Generic.IList<global::Windows.System.Diagnostics.AppDiagnosticInfo> GetAppDiagnosticInfos()
+        public global::System.Collections.Generic.IList<global::Windows.System.AppDiagnosticInfo> GetAppDiagnosticInfos()
         {
             return global::ABI.Windows.System.Diagnostics.IProcessDiagnosticInfo2Methods.GetAppDiagnosticInfos(_objRef_Windows_System_Diagnostics_IProcessDiagnosticInfo2);
         }

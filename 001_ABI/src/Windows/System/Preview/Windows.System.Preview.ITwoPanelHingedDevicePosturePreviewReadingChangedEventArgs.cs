@@ -3,7 +3,7 @@ namespace Windows.System.Preview;
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Some WinRT-declared types and members exist for compatibility and are intentionally not used by this implementation.")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752)]
-[global::ABI.Windows.System.Preview.TwoPanelHingedDevicePosturePreviewReadingChangedEventArgsMarshaller2]
+[global::ABI.Windows.System.Preview.TwoPanelHingedDevicePosturePreviewReadingChangedEventArgsComWrappersMarshaller]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ITwoPanelHingedDevicePosturePreviewReadingChangedEventArgs))]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.System.Preview.TwoPanelHingedDevicePosturePreviewReadingChangedEventArgs")]
 public sealed partial class TwoPanelHingedDevicePosturePreviewReadingChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject

@@ -14,7 +14,7 @@ namespace Windows.System.RemoteSystems
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.System.RemoteSystems.RemoteSystemSessionAddedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionAddedEventArgsAbi]
+    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionAddedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionAddedEventArgs))]
     public sealed class RemoteSystemSessionAddedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

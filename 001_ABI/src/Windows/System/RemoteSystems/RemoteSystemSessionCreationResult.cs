@@ -15,7 +15,7 @@ namespace Windows.System.RemoteSystems
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.System.RemoteSystems.RemoteSystemSessionCreationResult")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionCreationResultAbi]
+    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionCreationResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionCreationResult))]
     public sealed class RemoteSystemSessionCreationResult : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -14,7 +14,7 @@ namespace Windows.System.RemoteSystems
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.System.RemoteSystems.RemoteSystemSessionDisconnectedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionDisconnectedEventArgsAbi]
+    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionDisconnectedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionDisconnectedEventArgs))]
     public sealed class RemoteSystemSessionDisconnectedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -12,7 +12,7 @@ namespace Windows.System.RemoteSystems
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.System.RemoteSystems.RemoteSystemSessionInvitationListener")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionInvitationListenerAbi]
+    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionInvitationListenerComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitationListener))]
     public sealed class RemoteSystemSessionInvitationListener : global::WindowsRuntime.WindowsRuntimeObject
     {

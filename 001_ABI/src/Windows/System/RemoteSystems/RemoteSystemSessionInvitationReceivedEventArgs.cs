@@ -13,7 +13,7 @@ namespace Windows.System.RemoteSystems
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.System.RemoteSystems.RemoteSystemSessionInvitationReceivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionInvitationReceivedEventArgsAbi]
+    [global::ABI.Windows.System.RemoteSystems.RemoteSystemSessionInvitationReceivedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitationReceivedEventArgs))]
     public sealed class RemoteSystemSessionInvitationReceivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

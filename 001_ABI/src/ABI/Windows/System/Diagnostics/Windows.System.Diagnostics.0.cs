@@ -24,11 +24,11 @@ namespace Windows.System.Diagnostics
         {
             return global::ABI.Windows.System.Diagnostics.ISystemDiagnosticInfoStaticsMethods.GetForCurrentSystem(_objRef_Windows_System_Diagnostics_ISystemDiagnosticInfoStatics);
         }
-        public static bool IsArchitectureSupported(global::Windows.System.Diagnostics.ProcessorArchitecture type)
+        public static bool IsArchitectureSupported(global::Windows.System.ProcessorArchitecture type)
         {
             return global::ABI.Windows.System.Diagnostics.ISystemDiagnosticInfoStatics2Methods.IsArchitectureSupported(_objRef_Windows_System_Diagnostics_ISystemDiagnosticInfoStatics2, type);
         }
-        public static global::Windows.System.Diagnostics.ProcessorArchitecture PreferredArchitecture
+        public static global::Windows.System.ProcessorArchitecture PreferredArchitecture
         {
             get => global::ABI.Windows.System.Diagnostics.ISystemDiagnosticInfoStatics2Methods.PreferredArchitecture(_objRef_Windows_System_Diagnostics_ISystemDiagnosticInfoStatics2);
         }

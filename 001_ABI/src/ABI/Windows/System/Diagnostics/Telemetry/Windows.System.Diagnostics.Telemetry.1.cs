@@ -12,7 +12,7 @@ namespace Windows.System.Diagnostics.Telemetry
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.System.Diagnostics.Telemetry.PlatformTelemetryRegistrationResult")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 262144)]
-    [global::ABI.Windows.System.Diagnostics.Telemetry.PlatformTelemetryRegistrationResultMarshallerAttribute]
+    [global::ABI.Windows.System.Diagnostics.Telemetry.PlatformTelemetryRegistrationResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.System.Diagnostics.Telemetry.IPlatformTelemetryRegistrationResult))]
     public sealed class PlatformTelemetryRegistrationResult : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -12,7 +12,7 @@ namespace Windows.System.Diagnostics.Telemetry
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.System.Diagnostics.Telemetry.PlatformTelemetryRegistrationSettings")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 262144)]
-    [global::ABI.Windows.System.Diagnostics.Telemetry.PlatformTelemetryRegistrationSettingsMarshallerAttribute]
+    [global::ABI.Windows.System.Diagnostics.Telemetry.PlatformTelemetryRegistrationSettingsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.System.Diagnostics.Telemetry.IPlatformTelemetryRegistrationSettings))]
     public sealed class PlatformTelemetryRegistrationSettings : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -19,7 +19,7 @@ namespace Windows.Security.Authentication.Identity.Core
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorAuthenticationManager")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x30000)]
-    [global::ABI.Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorAuthenticationManagerAbi]
+    [global::ABI.Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorAuthenticationManagerComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(Windows.Security.Authentication.Identity.Core.IMicrosoftAccountMultiFactorAuthenticationManager))]
     public sealed partial class MicrosoftAccountMultiFactorAuthenticationManager : WindowsRuntimeObject
     {
@@ -143,7 +143,7 @@ namespace Windows.Security.Authentication.Identity.Core
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorGetSessionsResult")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 0x30000)]
-    [global::ABI.Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorGetSessionsResultAbi]
+    [global::ABI.Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorGetSessionsResultComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(Windows.Security.Authentication.Identity.Core.IMicrosoftAccountMultiFactorGetSessionsResult))]
     public sealed class MicrosoftAccountMultiFactorGetSessionsResult : WindowsRuntime.WindowsRuntimeObject
     {
@@ -177,7 +177,7 @@ namespace Windows.Security.Authentication.Identity.Core
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorOneTimeCodedInfo")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x30000)]
-    [global::ABI.Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorOneTimeCodedInfoAbi]
+    [global::ABI.Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorOneTimeCodedInfoComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(Windows.Security.Authentication.Identity.Core.IMicrosoftAccountMultiFactorOneTimeCodedInfo))]
     public sealed class MicrosoftAccountMultiFactorOneTimeCodedInfo : WindowsRuntime.WindowsRuntimeObject
     {

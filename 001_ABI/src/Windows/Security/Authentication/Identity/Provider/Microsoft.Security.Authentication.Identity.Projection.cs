@@ -24,7 +24,7 @@ namespace Windows.Security.Authentication.Identity.Provider
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageInfo")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x30000)]
-    [global::ABI.Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageInfoAbi]
+    [global::ABI.Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthenticationStageInfoComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationStageInfo))]
     public sealed class SecondaryAuthenticationFactorAuthenticationStageInfo : WindowsRuntimeObject
     {
@@ -72,7 +72,7 @@ namespace Windows.Security.Authentication.Identity.Provider
 namespace Windows.Security.Authentication.Identity.Provider
 {
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 0x30000)]
-    [global::ABI.Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationAbi]
+    [global::ABI.Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistration))]
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistration")]
@@ -203,7 +203,7 @@ namespace Windows.Security.Authentication.Identity.Provider
     /// Registration giving the object on which registration is finished or aborted.
     /// </summary>
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 0x30000)]
-    [global::ABI.Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationResultAbi]
+    [global::ABI.Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationResultComWrappersMarshaller]
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistrationResult")]
     [WindowsRuntimeDefaultInterface(typeof(Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistrationResult))]

@@ -11,7 +11,7 @@ namespace Windows.Security.Authentication.Web.Provider;
 [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.Authentication.Web.Provider.WebAccountProviderDeleteAccountOperation")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Security.Authentication.Web.Provider.WebAccountProviderDeleteAccountOperation_ComWrappers]
+[global::ABI.Windows.Security.Authentication.Web.Provider.WebAccountProviderDeleteAccountOperationComWrappersMarshaller]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderDeleteAccountOperation))]
 public sealed partial class WebAccountProviderDeleteAccountOperation : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation>, global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderBaseReportOperation, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderBaseReportOperation>
 {

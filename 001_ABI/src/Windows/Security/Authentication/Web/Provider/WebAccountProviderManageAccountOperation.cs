@@ -10,7 +10,7 @@ namespace Windows.Security.Authentication.Web.Provider;
 [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.Authentication.Web.Provider.WebAccountProviderManageAccountOperation")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Security.Authentication.Web.Provider.WebAccountProviderManageAccountOperation_ComWrappers]
+[global::ABI.Windows.Security.Authentication.Web.Provider.WebAccountProviderManageAccountOperationComWrappersMarshaller]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderManageAccountOperation))]
 public sealed partial class WebAccountProviderManageAccountOperation : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation>
 {

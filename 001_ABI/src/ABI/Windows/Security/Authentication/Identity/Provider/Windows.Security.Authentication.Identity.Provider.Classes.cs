@@ -4,7 +4,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
     {
     }
 
-    internal sealed class SecondaryAuthenticationFactorInfoComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SecondaryAuthenticationFactorInfoCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
