@@ -70,11 +70,11 @@ namespace Windows.Foundation.Diagnostics
         {
             add
             {
-                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<Windows.Foundation.Diagnostics.ILoggingChannel, System.Object>>)_eventSource_LoggingEnabled).Subscribe(value);
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<Windows.Foundation.Diagnostics.ILoggingChannel, global::System.Object>>)_eventSource_LoggingEnabled).Subscribe(value);
             }
             remove
             {
-                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<Windows.Foundation.Diagnostics.ILoggingChannel, System.Object>>)_eventSource_LoggingEnabled).Unsubscribe(value);
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<Windows.Foundation.Diagnostics.ILoggingChannel, global::System.Object>>)_eventSource_LoggingEnabled).Unsubscribe(value);
             }
         }
 

@@ -179,7 +179,7 @@ namespace Windows.Security.Credentials
 
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::ABI.Windows.Foundation.Collections.MapChangedEventHandlerEventSource<string, object> Initalize_eventSource_MapChanged()
         {
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_MapChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::ABI.Windows.Foundation.Collections.MapChangedEventHandlerEventSource<string, object>>(GetMapChangedEventSource(_objRef_Windows_Foundation_Collections_IObservableMap_string__object_, 6)), null);

@@ -109,14 +109,14 @@ namespace Windows.Storage.FileProperties
         /// Takes property names and returns a dictionary keyed by those names with values typed as
         /// object, so the caller must cast each value it reads.
         /// </summary>
-        global::Windows.Foundation.IAsyncOperation<System.Collections.Generic.IDictionary<string, object>> RetrievePropertiesAsync(System.Collections.Generic.IEnumerable<string> propertiesToRetrieve);
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IDictionary<string, object>> RetrievePropertiesAsync(global::System.Collections.Generic.IEnumerable<string> propertiesToRetrieve);
         /// <summary>
         /// Both overloads are called SavePropertiesAsync in C#, and the Overload attribute gives
         /// each a distinct runtime name: one writes the given name/value pairs, and the other takes
         /// nothing and commits pending changes.
         /// </summary>
         [Windows.Foundation.Metadata.Overload("SavePropertiesAsync")]
-        global::Windows.Foundation.IAsyncAction SavePropertiesAsync(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, object>> propertiesToSave);
+        global::Windows.Foundation.IAsyncAction SavePropertiesAsync(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>> propertiesToSave);
         [Windows.Foundation.Metadata.Overload("SavePropertiesAsyncOverloadDefault")]
         global::Windows.Foundation.IAsyncAction SavePropertiesAsync();
     }

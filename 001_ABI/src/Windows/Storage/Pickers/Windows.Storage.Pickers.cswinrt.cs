@@ -23,7 +23,7 @@ namespace Windows.Storage.Pickers
         /// FileTypeFilter has no setter, so extensions such as ".txt" are added to the existing
         /// list before picking.
         /// </summary>
-        System.Collections.Generic.IList<string> FileTypeFilter { get; }
+        global::System.Collections.Generic.IList<string> FileTypeFilter { get; }
         /// <summary>
         /// SettingsIdentifier lets separate uses of the picker keep their own remembered state.
         /// </summary>
@@ -49,7 +49,7 @@ namespace Windows.Storage.Pickers
         /// list holding ".txt"; because the dictionary has only a getter, entries are added to it
         /// rather than the dictionary being replaced.
         /// </summary>
-        System.Collections.Generic.IDictionary<string, System.Collections.Generic.IList<string>> FileTypeChoices { get; }
+        global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<string>> FileTypeChoices { get; }
         string SettingsIdentifier { get; set; }
         string SuggestedFileName { get; set; }
         /// <summary>
@@ -75,7 +75,7 @@ namespace Windows.Storage.Pickers
         /// </summary>
         global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> PickSingleFolderAsync();
         string CommitButtonText { get; set; }
-        System.Collections.Generic.IList<string> FileTypeFilter { get; }
+        global::System.Collections.Generic.IList<string> FileTypeFilter { get; }
         string SettingsIdentifier { get; set; }
         global::Windows.Storage.Pickers.PickerLocationId SuggestedStartLocation { get; set; }
         global::Windows.Storage.Pickers.PickerViewMode ViewMode { get; set; }

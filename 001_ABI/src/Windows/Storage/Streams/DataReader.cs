@@ -37,7 +37,7 @@ public sealed unsafe partial class DataReader : global::WindowsRuntime.WindowsRu
     public byte ReadByte() => ABI.Windows.Storage.Streams.IDataReaderMethods.ReadByte(_objRef_Windows_Storage_Streams_IDataReader);
 
     /// <inheritdoc cref="global::Windows.Storage.Streams.IDataReader.ReadBytes"/>
-    public void ReadBytes(System.Span<byte> value) => ABI.Windows.Storage.Streams.IDataReaderMethods.ReadBytes(_objRef_Windows_Storage_Streams_IDataReader, value);
+    public void ReadBytes(global::System.Span<byte> value) => ABI.Windows.Storage.Streams.IDataReaderMethods.ReadBytes(_objRef_Windows_Storage_Streams_IDataReader, value);
 
     /// <inheritdoc cref="global::Windows.Storage.Streams.IDataReader.ReadBuffer"/>
     public global::Windows.Storage.Streams.IBuffer ReadBuffer(uint length) => ABI.Windows.Storage.Streams.IDataReaderMethods.ReadBuffer(_objRef_Windows_Storage_Streams_IDataReader, length);
@@ -46,7 +46,7 @@ public sealed unsafe partial class DataReader : global::WindowsRuntime.WindowsRu
     public bool ReadBoolean() => ABI.Windows.Storage.Streams.IDataReaderMethods.ReadBoolean(_objRef_Windows_Storage_Streams_IDataReader);
 
     /// <inheritdoc cref="global::Windows.Storage.Streams.IDataReader.ReadGuid"/>
-    public System.Guid ReadGuid() => ABI.Windows.Storage.Streams.IDataReaderMethods.ReadGuid(_objRef_Windows_Storage_Streams_IDataReader);
+    public global::System.Guid ReadGuid() => ABI.Windows.Storage.Streams.IDataReaderMethods.ReadGuid(_objRef_Windows_Storage_Streams_IDataReader);
 
     /// <inheritdoc cref="global::Windows.Storage.Streams.IDataReader.ReadInt16"/>
     public short ReadInt16() => ABI.Windows.Storage.Streams.IDataReaderMethods.ReadInt16(_objRef_Windows_Storage_Streams_IDataReader);

@@ -33,13 +33,13 @@ namespace ABI.Windows.Security.EnterpriseData
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return System.Threading.Volatile.Read(ref _ProtectedAccessResumed) ?? CreateProtectedAccessResumedCache();
+                return global::System.Threading.Volatile.Read(ref _ProtectedAccessResumed) ?? CreateProtectedAccessResumedCache();
             }
         }
 
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessResumedEventArgs> ProtectedAccessResumed(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
-            return _ProtectedAccessResumed_Property.GetOrAdd(thisObject, static (_, thisReference) => System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessResumedEventArgs>>(GetProtectedAccessResumedEventSource(thisReference, 15)), thisReference);
+            return _ProtectedAccessResumed_Property.GetOrAdd(thisObject, static (_, thisReference) => global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessResumedEventArgs>>(GetProtectedAccessResumedEventSource(thisReference, 15)), thisReference);
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessSuspendingEventArgs>> _ProtectedAccessSuspending_Property
@@ -47,13 +47,13 @@ namespace ABI.Windows.Security.EnterpriseData
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return System.Threading.Volatile.Read(ref _ProtectedAccessSuspending) ?? CreateProtectedAccessSuspendingCache();
+                return global::System.Threading.Volatile.Read(ref _ProtectedAccessSuspending) ?? CreateProtectedAccessSuspendingCache();
             }
         }
 
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessSuspendingEventArgs> ProtectedAccessSuspending(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
-            return _ProtectedAccessSuspending_Property.GetOrAdd(thisObject, static (_, thisReference) => System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessSuspendingEventArgs>>(GetProtectedAccessSuspendingEventSource(thisReference, 13)), thisReference);
+            return _ProtectedAccessSuspending_Property.GetOrAdd(thisObject, static (_, thisReference) => global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessSuspendingEventArgs>>(GetProtectedAccessSuspendingEventSource(thisReference, 13)), thisReference);
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedContentRevokedEventArgs>> _ProtectedContentRevoked_Property
@@ -61,34 +61,34 @@ namespace ABI.Windows.Security.EnterpriseData
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return System.Threading.Volatile.Read(ref _ProtectedContentRevoked) ?? CreateProtectedContentRevokedCache();
+                return global::System.Threading.Volatile.Read(ref _ProtectedContentRevoked) ?? CreateProtectedContentRevokedCache();
             }
         }
 
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedContentRevokedEventArgs> ProtectedContentRevoked(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
-            return _ProtectedContentRevoked_Property.GetOrAdd(thisObject, static (_, thisReference) => System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedContentRevokedEventArgs>>(GetProtectedContentRevokedEventSource(thisReference, 17)), thisReference);
+            return _ProtectedContentRevoked_Property.GetOrAdd(thisObject, static (_, thisReference) => global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedContentRevokedEventArgs>>(GetProtectedContentRevokedEventSource(thisReference, 17)), thisReference);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessResumedEventArgs>> CreateProtectedAccessResumedCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _ProtectedAccessResumed, new(), null);
-            return System.Threading.Volatile.Read(ref _ProtectedAccessResumed);
+            global::System.Threading.Interlocked.CompareExchange(ref _ProtectedAccessResumed, new(), null);
+            return global::System.Threading.Volatile.Read(ref _ProtectedAccessResumed);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedAccessSuspendingEventArgs>> CreateProtectedAccessSuspendingCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _ProtectedAccessSuspending, new(), null);
-            return System.Threading.Volatile.Read(ref _ProtectedAccessSuspending);
+            global::System.Threading.Interlocked.CompareExchange(ref _ProtectedAccessSuspending, new(), null);
+            return global::System.Threading.Volatile.Read(ref _ProtectedAccessSuspending);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.EnterpriseData.ProtectedContentRevokedEventArgs>> CreateProtectedContentRevokedCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _ProtectedContentRevoked, new(), null);
-            return System.Threading.Volatile.Read(ref _ProtectedContentRevoked);
+            global::System.Threading.Interlocked.CompareExchange(ref _ProtectedContentRevoked, new(), null);
+            return global::System.Threading.Volatile.Read(ref _ProtectedContentRevoked);
         }
     }
     internal static class IProtectionPolicyManagerStatics2Methods
@@ -107,20 +107,20 @@ namespace ABI.Windows.Security.EnterpriseData
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return System.Threading.Volatile.Read(ref _PolicyChanged) ?? CreatePolicyChangedCache();
+                return global::System.Threading.Volatile.Read(ref _PolicyChanged) ?? CreatePolicyChangedCache();
             }
         }
 
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> PolicyChanged(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
-            return _PolicyChanged_Property.GetOrAdd(thisObject, static (_, thisReference) => System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(GetPolicyChangedEventSource(thisReference, 12)), thisReference);
+            return _PolicyChanged_Property.GetOrAdd(thisObject, static (_, thisReference) => global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(GetPolicyChangedEventSource(thisReference, 12)), thisReference);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> CreatePolicyChangedCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _PolicyChanged, new(), null);
-            return System.Threading.Volatile.Read(ref _PolicyChanged);
+            global::System.Threading.Interlocked.CompareExchange(ref _PolicyChanged, new(), null);
+            return global::System.Threading.Volatile.Read(ref _PolicyChanged);
         }
     }
     /// <summary>

@@ -1,9 +1,9 @@
 namespace ABI.Windows.Storage.Streams
 {
     using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
-    using System.Runtime.CompilerServices;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::Windows.Foundation;

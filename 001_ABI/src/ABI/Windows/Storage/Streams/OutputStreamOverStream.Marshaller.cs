@@ -1,7 +1,7 @@
 namespace ABI.Windows.Storage.Streams
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.CompilerServices;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
 

@@ -30,7 +30,7 @@ namespace ABI.Windows.Security.Authentication.Web
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
-        [UnmanagedCallersOnly(CallConvs = [ typeof(System.Runtime.CompilerServices.CallConvMemberFunction) ])]
+        [UnmanagedCallersOnly(CallConvs = [ typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) ])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result is null) { return unchecked((int)0x80004003); }
