@@ -507,19 +507,3 @@ namespace ABI.Windows.System
         }
     }
 }
-namespace ABI.Windows.System
-{
-    using global::System;
-    using global::System.Collections.Generic;
-    using global::System.Text;
-    using global::System.Runtime.InteropServices;
-    using global::System.Runtime.CompilerServices;
-    using global::System.Threading;
-    using global::Windows.Foundation;
-    using global::Windows.Foundation.Collections;
-    using WinRT;
-    public static unsafe class LaunchFileStatusMarshaller
-    {
-        public static unsafe global::System.Nullable<global::Windows.System.LaunchFileStatus> UnboxToManaged(void* value) { return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.LaunchFileStatus>(value); }
-    }
-}

@@ -11,7 +11,7 @@ using Windows.Storage.FileProperties;
 namespace ABI.Windows.Storage.BulkAccess;
 
 [DynamicInterfaceCastableImplementation]
-[Guid("87A5CB8B-8972-4F40-8DE0-D86FB179D8FA")]
+[global::System.Runtime.InteropServices.Guid("87A5CB8B-8972-4F40-8DE0-D86FB179D8FA")]
 internal interface IStorageItemInformationCastable : global::Windows.Storage.BulkAccess.IStorageItemInformation
 {
     global::Windows.Storage.FileProperties.BasicProperties global::Windows.Storage.BulkAccess.IStorageItemInformation.BasicProperties
