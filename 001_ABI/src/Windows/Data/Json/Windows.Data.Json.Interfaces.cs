@@ -5,7 +5,6 @@ namespace Windows.Data.Json
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IJsonArray
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -13,7 +12,6 @@ namespace Windows.Data.Json
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IJsonObject
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

@@ -5,7 +5,6 @@ namespace Windows.Data.Pdf
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IPdfDocument
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -13,7 +12,6 @@ namespace Windows.Data.Pdf
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IPdfPage
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -21,7 +19,6 @@ namespace Windows.Data.Pdf
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IPdfPageDimensions
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -29,6 +26,5 @@ namespace Windows.Data.Pdf
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IPdfPageRenderOptions
     {
-
     }
 }

@@ -5,7 +5,6 @@ namespace Windows.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAlternateWordForm
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -13,7 +12,6 @@ namespace Windows.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface ISelectableWordSegment
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -21,7 +19,6 @@ namespace Windows.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface ISelectableWordsSegmenter
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -29,7 +26,6 @@ namespace Windows.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface ITextConversionGenerator
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -37,7 +33,6 @@ namespace Windows.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     internal interface ITextPhoneme
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -45,6 +40,5 @@ namespace Windows.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IWordsSegmenter
     {
-
     }
 }

@@ -23,7 +23,6 @@ namespace Windows.Foundation.Diagnostics
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface ILoggingFields
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -31,7 +30,6 @@ namespace Windows.Foundation.Diagnostics
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface ILoggingOptions
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -83,6 +81,5 @@ namespace Windows.Foundation.Diagnostics
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface ITracingStatusChangedEventArgs
     {
-
     }
 }

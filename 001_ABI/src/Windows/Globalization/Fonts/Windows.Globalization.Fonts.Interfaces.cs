@@ -5,7 +5,6 @@ namespace Windows.Globalization.Fonts
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface ILanguageFont
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -13,6 +12,5 @@ namespace Windows.Globalization.Fonts
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface ILanguageFontGroup
     {
-
     }
 }

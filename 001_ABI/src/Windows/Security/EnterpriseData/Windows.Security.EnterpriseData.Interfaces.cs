@@ -5,6 +5,5 @@ namespace Windows.Security.EnterpriseData
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Security.EnterpriseData.EnterpriseDataContract), 65536u)]
     internal interface IThreadNetworkContext
     {
-
     }
 }

@@ -5,6 +5,5 @@ namespace Windows.Storage.FileProperties
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     internal interface IImageProperties
     {
-
     }
 }

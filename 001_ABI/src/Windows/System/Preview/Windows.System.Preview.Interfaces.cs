@@ -5,6 +5,5 @@ namespace Windows.System.Preview
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
     internal interface ITwoPanelHingedDevicePosturePreviewReading
     {
-
     }
 }

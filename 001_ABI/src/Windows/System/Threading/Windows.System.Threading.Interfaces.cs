@@ -5,6 +5,5 @@ namespace Windows.System.Threading
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IThreadPoolTimer
     {
-
     }
 }

@@ -5,7 +5,6 @@ namespace Windows.System.Update
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.System.SystemManagementContract), 393216u)]
     internal interface ISystemUpdateItem
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.System.SystemManagementContract")]
@@ -13,6 +12,5 @@ namespace Windows.System.Update
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.System.SystemManagementContract), 393216u)]
     internal interface ISystemUpdateLastErrorInfo
     {
-
     }
 }

@@ -5,7 +5,6 @@ namespace Windows.Data.Xml.Dom
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IXmlAttribute
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -13,7 +12,6 @@ namespace Windows.Data.Xml.Dom
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IXmlCDataSection
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -41,7 +39,6 @@ namespace Windows.Data.Xml.Dom
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IXmlComment
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -49,7 +46,6 @@ namespace Windows.Data.Xml.Dom
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IXmlDocument
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -57,7 +53,6 @@ namespace Windows.Data.Xml.Dom
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IXmlDocumentFragment
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -65,7 +60,6 @@ namespace Windows.Data.Xml.Dom
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IXmlEntityReference
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -73,7 +67,6 @@ namespace Windows.Data.Xml.Dom
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IXmlLoadSettings
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

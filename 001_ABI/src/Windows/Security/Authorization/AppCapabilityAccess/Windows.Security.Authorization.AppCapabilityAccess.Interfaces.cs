@@ -4,6 +4,5 @@ namespace Windows.Security.Authorization.AppCapabilityAccess
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 524288u)]
     internal interface IAppCapabilityAccessChangedEventArgs
     {
-
     }
 }

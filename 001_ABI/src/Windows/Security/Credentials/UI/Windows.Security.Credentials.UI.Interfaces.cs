@@ -5,7 +5,6 @@ namespace Windows.Security.Credentials.UI
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     internal interface ICredentialPickerOptions
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -13,6 +12,5 @@ namespace Windows.Security.Credentials.UI
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     internal interface ICredentialPickerResults
     {
-
     }
 }

@@ -5,13 +5,11 @@ namespace Windows.Storage.Pickers.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
     internal interface IFileOpenPickerUI
     {
-
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
     internal interface IFileSavePickerUI
     {
-
     }
 }

@@ -5,6 +5,5 @@ namespace Windows.System.Diagnostics.TraceReporting
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
     internal interface IPlatformDiagnosticTraceInfo
     {
-
     }
 }

@@ -4,6 +4,5 @@ namespace Windows.System.Power.Thermal
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.System.Power.Thermal.PowerThermalApiContract), 65536u)]
     internal interface IPowerThermalChannelDiagnostics
     {
-
     }
 }

@@ -4,6 +4,5 @@ namespace Windows.Security.Authentication.Identity.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     internal interface IMicrosoftAccountMultiFactorSessionInfo
     {
-
     }
 }

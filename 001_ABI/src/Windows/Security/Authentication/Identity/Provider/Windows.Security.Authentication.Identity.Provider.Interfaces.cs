@@ -5,6 +5,5 @@ namespace Windows.Security.Authentication.Identity.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     internal interface ISecondaryAuthenticationFactorAuthentication
     {
-
     }
 }
