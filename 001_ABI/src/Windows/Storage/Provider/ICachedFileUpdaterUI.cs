@@ -14,7 +14,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("9E6F41E6-BAF2-4A97-B600-9333F5DF80FD")]
+    [global::System.Runtime.InteropServices.Guid("9E6F41E6-BAF2-4A97-B600-9333F5DF80FD")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
     internal interface ICachedFileUpdaterUI
     {

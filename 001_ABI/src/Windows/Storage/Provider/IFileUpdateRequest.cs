@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("40C82536-C1FE-4D93-A792-1E736BC70837")]
+    [global::System.Runtime.InteropServices.Guid("40C82536-C1FE-4D93-A792-1E736BC70837")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
     internal interface IFileUpdateRequest
     {

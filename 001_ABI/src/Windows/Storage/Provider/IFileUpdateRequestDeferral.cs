@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("FFCEDB2B-8ADE-44A5-BB00-164C4E72F13A")]
+    [global::System.Runtime.InteropServices.Guid("FFCEDB2B-8ADE-44A5-BB00-164C4E72F13A")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
     internal interface IFileUpdateRequestDeferral
     {

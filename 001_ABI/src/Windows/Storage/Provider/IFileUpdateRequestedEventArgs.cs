@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("7B0A9342-3905-438D-AAEF-78AE265F8DD2")]
+    [global::System.Runtime.InteropServices.Guid("7B0A9342-3905-438D-AAEF-78AE265F8DD2")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
     internal interface IFileUpdateRequestedEventArgs
     {

@@ -11,7 +11,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("1955B9C1-0184-5A88-87DF-4544F464365D")]
+    [global::System.Runtime.InteropServices.Guid("1955B9C1-0184-5A88-87DF-4544F464365D")]
     [ContractVersion(typeof(CloudFilesContract), 262144u)]
     internal interface IStorageProviderFileTypeInfo
     {

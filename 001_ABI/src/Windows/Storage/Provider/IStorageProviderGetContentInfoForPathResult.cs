@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("2564711D-AA89-4D12-82E3-F72A92E33966")]
+    [global::System.Runtime.InteropServices.Guid("2564711D-AA89-4D12-82E3-F72A92E33966")]
     [ContractVersion(typeof(CloudFilesContract), 131072u)]
     internal interface IStorageProviderGetContentInfoForPathResult
     {

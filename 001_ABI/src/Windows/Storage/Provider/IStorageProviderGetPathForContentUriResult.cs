@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("63711A9D-4118-45A6-ACB6-22C49D019F40")]
+    [global::System.Runtime.InteropServices.Guid("63711A9D-4118-45A6-ACB6-22C49D019F40")]
     [ContractVersion(typeof(CloudFilesContract), 131072u)]
     internal interface IStorageProviderGetPathForContentUriResult
     {

@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("476CB558-730B-4188-B7B5-63B716ED476D")]
+    [global::System.Runtime.InteropServices.Guid("476CB558-730B-4188-B7B5-63B716ED476D")]
     [ContractVersion(typeof(CloudFilesContract), 65536u)]
     internal interface IStorageProviderItemProperty
     {

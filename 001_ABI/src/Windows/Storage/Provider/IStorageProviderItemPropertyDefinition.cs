@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("C5B383BB-FF1F-4298-831E-FF1C08089690")]
+    [global::System.Runtime.InteropServices.Guid("C5B383BB-FF1F-4298-831E-FF1C08089690")]
     [ContractVersion(typeof(CloudFilesContract), 65536u)]
     internal interface IStorageProviderItemPropertyDefinition
     {

@@ -10,7 +10,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("8F6F9C3E-F632-4A9B-8D99-D2D7A11DF56A")]
+    [global::System.Runtime.InteropServices.Guid("8F6F9C3E-F632-4A9B-8D99-D2D7A11DF56A")]
     [ContractVersion(typeof(CloudFilesContract), 65536u)]
     public interface IStorageProviderItemPropertySource
     {

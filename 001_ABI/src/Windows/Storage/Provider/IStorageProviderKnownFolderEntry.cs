@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("EFFA7DB0-1D44-596B-8464-928800C5E2D8")]
+    [global::System.Runtime.InteropServices.Guid("EFFA7DB0-1D44-596B-8464-928800C5E2D8")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderKnownFolderEntry
     {

@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("98B017CE-FFC1-5B11-AE77-CC17AFEC1049")]
+    [global::System.Runtime.InteropServices.Guid("98B017CE-FFC1-5B11-AE77-CC17AFEC1049")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderKnownFolderSyncInfo
     {

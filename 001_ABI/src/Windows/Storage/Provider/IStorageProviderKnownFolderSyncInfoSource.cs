@@ -10,7 +10,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("51359342-F7C0-53D0-BBB6-1CDC098EBDA9")]
+    [global::System.Runtime.InteropServices.Guid("51359342-F7C0-53D0-BBB6-1CDC098EBDA9")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderKnownFolderSyncInfoSource
     {

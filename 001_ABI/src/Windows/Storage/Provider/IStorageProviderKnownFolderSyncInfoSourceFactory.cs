@@ -10,7 +10,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("AAEE03A7-A7F6-50BE-A9B0-8E82D0C81082")]
+    [global::System.Runtime.InteropServices.Guid("AAEE03A7-A7F6-50BE-A9B0-8E82D0C81082")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderKnownFolderSyncInfoSourceFactory
     {

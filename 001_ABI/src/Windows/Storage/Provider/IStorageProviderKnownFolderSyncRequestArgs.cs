@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("EDA6D569-B4E8-542F-AB8D-F3613F250A4A")]
+    [global::System.Runtime.InteropServices.Guid("EDA6D569-B4E8-542F-AB8D-F3613F250A4A")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderKnownFolderSyncRequestArgs
     {

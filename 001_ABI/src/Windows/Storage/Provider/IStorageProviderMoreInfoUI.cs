@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("EF38E591-A7CB-5E7D-9B5E-22749842697C")]
+    [global::System.Runtime.InteropServices.Guid("EF38E591-A7CB-5E7D-9B5E-22749842697C")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderMoreInfoUI
     {

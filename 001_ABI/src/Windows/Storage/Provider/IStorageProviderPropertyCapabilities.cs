@@ -9,7 +9,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("658D2F0E-63B7-4567-ACF9-51ABE301DDA5")]
+    [global::System.Runtime.InteropServices.Guid("658D2F0E-63B7-4567-ACF9-51ABE301DDA5")]
     [ContractVersion(typeof(CloudFilesContract), 65536u)]
     public interface IStorageProviderPropertyCapabilities
     {

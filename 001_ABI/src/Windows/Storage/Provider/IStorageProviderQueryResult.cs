@@ -11,7 +11,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("F1CD00AE-B4A9-5D20-A598-3EB4DD8FF8F4")]
+    [global::System.Runtime.InteropServices.Guid("F1CD00AE-B4A9-5D20-A598-3EB4DD8FF8F4")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderQueryResult
     {

@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("57C28407-7D21-5F98-AC52-0926A97F3259")]
+    [global::System.Runtime.InteropServices.Guid("57C28407-7D21-5F98-AC52-0926A97F3259")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderQueryResultSet
     {

@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("BA6295C3-312E-544F-9FD5-1F81B21F3649")]
+    [global::System.Runtime.InteropServices.Guid("BA6295C3-312E-544F-9FD5-1F81B21F3649")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderQuotaUI
     {

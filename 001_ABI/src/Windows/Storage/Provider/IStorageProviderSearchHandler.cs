@@ -10,7 +10,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("69CC977D-ADAD-59C9-8FD1-F30B6FAE0FD9")]
+    [global::System.Runtime.InteropServices.Guid("69CC977D-ADAD-59C9-8FD1-F30B6FAE0FD9")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderSearchHandler
     {

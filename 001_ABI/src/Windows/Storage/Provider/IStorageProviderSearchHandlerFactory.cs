@@ -9,7 +9,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("B0DCAD80-F3F5-516B-8ACE-4E77022C9598")]
+    [global::System.Runtime.InteropServices.Guid("B0DCAD80-F3F5-516B-8ACE-4E77022C9598")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderSearchHandlerFactory
     {

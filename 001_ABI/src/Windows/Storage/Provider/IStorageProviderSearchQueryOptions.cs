@@ -15,7 +15,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("93D854EB-1007-563C-B213-CC44BD88FEF2")]
+    [global::System.Runtime.InteropServices.Guid("93D854EB-1007-563C-B213-CC44BD88FEF2")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderSearchQueryOptions
     {

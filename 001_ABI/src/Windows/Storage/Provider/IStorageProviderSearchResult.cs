@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("FC161049-0995-535F-99B7-FE292CBABAF5")]
+    [global::System.Runtime.InteropServices.Guid("FC161049-0995-535F-99B7-FE292CBABAF5")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderSearchResult
     {

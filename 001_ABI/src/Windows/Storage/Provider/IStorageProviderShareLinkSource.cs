@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("4C6055E2-029C-5539-8E51-A1AFC838B5CB")]
+    [global::System.Runtime.InteropServices.Guid("4C6055E2-029C-5539-8E51-A1AFC838B5CB")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     [Experimental]
     public interface IStorageProviderShareLinkSource

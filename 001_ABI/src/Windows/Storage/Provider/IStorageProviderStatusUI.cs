@@ -14,7 +14,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("D6B6A758-198D-5B80-977F-5FF73DA33118")]
+    [global::System.Runtime.InteropServices.Guid("D6B6A758-198D-5B80-977F-5FF73DA33118")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderStatusUI
     {

@@ -9,7 +9,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("A306C249-3D66-5E70-9007-E43DF96051FF")]
+    [global::System.Runtime.InteropServices.Guid("A306C249-3D66-5E70-9007-E43DF96051FF")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderStatusUISource
     {

@@ -9,7 +9,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("12E46B74-4E5A-58D1-A62F-0376E8EE7DD8")]
+    [global::System.Runtime.InteropServices.Guid("12E46B74-4E5A-58D1-A62F-0376E8EE7DD8")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderStatusUISourceFactory
     {

@@ -11,7 +11,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("AFF493F6-E1FD-5D03-B480-F1849C83EF4A")]
+    [global::System.Runtime.InteropServices.Guid("AFF493F6-E1FD-5D03-B480-F1849C83EF4A")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderSuggestionsHandler
     {

@@ -9,7 +9,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("DC7B35D8-A25B-58A3-ACE7-B3543106A2AA")]
+    [global::System.Runtime.InteropServices.Guid("DC7B35D8-A25B-58A3-ACE7-B3543106A2AA")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderSuggestionsHandlerFactory
     {

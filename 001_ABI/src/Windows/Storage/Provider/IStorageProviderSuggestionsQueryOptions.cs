@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("EFB8B74D-0D84-579C-B137-EA730635D9BB")]
+    [global::System.Runtime.InteropServices.Guid("EFB8B74D-0D84-579C-B137-EA730635D9BB")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     internal interface IStorageProviderSuggestionsQueryOptions
     {

@@ -15,7 +15,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("7C1305C4-99F9-41AC-8904-AB055D654926")]
+    [global::System.Runtime.InteropServices.Guid("7C1305C4-99F9-41AC-8904-AB055D654926")]
     [ContractVersion(typeof(CloudFilesContract), 65536u)]
     internal interface IStorageProviderSyncRootInfo
     {

@@ -9,7 +9,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("0C3E0760-D846-568F-9484-105CC57B502B")]
+    [global::System.Runtime.InteropServices.Guid("0C3E0760-D846-568F-9484-105CC57B502B")]
     [ContractVersion(typeof(CloudFilesContract), 458752u)]
     public interface IStorageProviderUICommand
     {

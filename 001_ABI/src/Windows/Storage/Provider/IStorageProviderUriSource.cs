@@ -10,7 +10,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Provider
 {
     [WindowsRuntimeMetadata("Windows.Storage.Provider.CloudFilesContract")]
-    [Guid("B29806D1-8BE0-4962-8BB6-0D4C2E14D47A")]
+    [global::System.Runtime.InteropServices.Guid("B29806D1-8BE0-4962-8BB6-0D4C2E14D47A")]
     [ContractVersion(typeof(CloudFilesContract), 131072u)]
     public interface IStorageProviderUriSource
     {

@@ -13,7 +13,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Pickers.Provider
 {
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("42BD3355-7F88-478B-8E81-690B20340678")]
+    [global::System.Runtime.InteropServices.Guid("42BD3355-7F88-478B-8E81-690B20340678")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
     internal interface ITargetFileRequest
     {

@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Pickers.Provider
 {
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("4AEE9D91-BF15-4DA9-95F6-F6B7D558225B")]
+    [global::System.Runtime.InteropServices.Guid("4AEE9D91-BF15-4DA9-95F6-F6B7D558225B")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
     internal interface ITargetFileRequestDeferral
     {

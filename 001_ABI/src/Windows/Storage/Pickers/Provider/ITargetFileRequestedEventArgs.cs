@@ -12,7 +12,7 @@ using WindowsRuntime;
 namespace Windows.Storage.Pickers.Provider
 {
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("B163DBC1-1B51-4C89-A591-0FD40B3C57C9")]
+    [global::System.Runtime.InteropServices.Guid("B163DBC1-1B51-4C89-A591-0FD40B3C57C9")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
     internal interface ITargetFileRequestedEventArgs
     {
