@@ -8,7 +8,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     using static global::System.Runtime.InteropServices.ComWrappers;
     internal static partial class DispatcherQueueHandlerImpl
     {
@@ -46,7 +46,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     using static global::System.Runtime.InteropServices.ComWrappers;
     internal static partial class DispatcherQueueHandlerReferenceImpl
     {
@@ -90,7 +90,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     public sealed class DispatcherQueueHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.System.DispatcherQueueHandler>
     {
         public DispatcherQueueHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index) { }
@@ -126,7 +126,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     public static unsafe class DispatcherQueuePriorityMarshaller
     {
         public static unsafe global::System.Nullable<global::Windows.System.DispatcherQueuePriority> UnboxToManaged(void* value) { return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.DispatcherQueuePriority>(value); }
@@ -156,7 +156,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     using static global::System.Runtime.InteropServices.ComWrappers;
     internal static partial class DispatcherQueuePriorityReferenceImpl
     {
@@ -200,7 +200,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     public static unsafe class DispatcherQueueShutdownStartingEventArgsMarshaller
     {
         public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.DispatcherQueueShutdownStartingEventArgs value) { return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default; }
@@ -225,7 +225,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     public static unsafe class DispatcherQueueTimerMarshaller
     {
         public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.DispatcherQueueTimer value) { return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default; }
@@ -250,7 +250,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     public static unsafe class FolderLauncherOptionsMarshaller
     {
         public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.FolderLauncherOptions value) { return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default; }
@@ -275,7 +275,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     using static global::System.Runtime.InteropServices.ComWrappers;
     public static unsafe partial class ILauncherViewOptionsImpl
     {
@@ -329,7 +329,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     [global::System.Runtime.InteropServices.GuidAttribute("8A9B29F1-7CA7-49DE-9BD3-3C5B7184F616")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface ILauncherViewOptionsDynamicImpl : global::Windows.System.ILauncherViewOptions
@@ -351,7 +351,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     public static unsafe class ILauncherViewOptionsMarshaller
     {
         public static global::Windows.System.ILauncherViewOptions ConvertToManaged(void* value) { return (global::Windows.System.ILauncherViewOptions)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value); }
@@ -367,7 +367,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     internal static class IMemoryManagerStaticsMethods
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> appMemoryUsageDecreasedTable;
@@ -473,7 +473,7 @@ namespace ABI.Windows.System
     using global::System.Threading;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using WinRT;
+    using global::WindowsRuntime;
     internal static class IUserDeviceAssociationStaticsMethods
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.UserDeviceAssociationChangedEventArgs>> userDeviceAssociationChangedTable;

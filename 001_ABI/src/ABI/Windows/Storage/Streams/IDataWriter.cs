@@ -18,7 +18,7 @@ namespace ABI.Windows.Storage.Streams
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
     using static global::System.Runtime.InteropServices.ComWrappers;
-    using WinRT.Interop;
+    using global::WindowsRuntime.InteropServices;
 #pragma warning disable
     public static unsafe partial class IDataWriterImpl
     {

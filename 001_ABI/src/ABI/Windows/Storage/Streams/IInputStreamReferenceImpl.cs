@@ -16,7 +16,7 @@ namespace ABI.Windows.Storage.Streams
     using global::Windows.Foundation.Collections;
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
-    using WinRT.Interop;
+    using global::WindowsRuntime.InteropServices;
 #pragma warning disable
     public static unsafe partial class IInputStreamReferenceImpl
     {
