@@ -90,6 +90,7 @@ internal sealed class Emitter
                 type.Description = family.Description;
                 type.SupportType = family.SupportType;
                 type.BaseType = family.BaseType;
+                type.OverridesDelegateConversion = family.OverridesDelegateConversion;
             }
             catch (Exception e) when (e is UnsupportedException or ArgumentException or TypeLoadException or NotSupportedException)
             {
@@ -100,7 +101,45 @@ internal sealed class Emitter
         bool instantiable = type.BaseType is not null || accessors.Any(a => a.TargetType == name && a.Kind is AccessorKind.Constructor or AccessorKind.Method or AccessorKind.Field);
         TypeAttributes attributes = TypeAttributes.Public | TypeAttributes.BeforeFieldInit | (instantiable ? 0 : TypeAttributes.Abstract | TypeAttributes.Sealed);
         type.Builder = _module.DefineType(name, attributes, type.BaseType ?? _families.Core("System.Object"));
+        if (type.OverridesDelegateConversion)
+        {
+            EmitDelegateConversion(type);
+        }
+
         return type;
+    }
+
+    /// <summary>
+    /// Overrides the abstract <c>ConvertToUnmanaged(TDelegate)</c> of a projected event source base type: the
+    /// delegate goes to native code through the support library's delegate marshaller.
+    /// </summary>
+    private void EmitDelegateConversion(EmittedType type)
+    {
+        MethodInfo abstractMethod = null;
+        for (Type current = type.BaseType; current is not null && abstractMethod is null; current = current.BaseType)
+        {
+            abstractMethod = current.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                .FirstOrDefault(m => m.Name == "ConvertToUnmanaged" && m.IsAbstract && m.GetParameters().Length == 1);
+        }
+
+        if (abstractMethod is null)
+        {
+            type.Problem = $"the base type '{type.BaseType}' has no abstract ConvertToUnmanaged to implement";
+            return;
+        }
+
+        Type delegateType = abstractMethod.GetParameters()[0].ParameterType;
+        MethodBuilder method = type.Builder.DefineMethod(
+            abstractMethod.Name,
+            MethodAttributes.Family | MethodAttributes.Virtual | MethodAttributes.HideBySig,
+            abstractMethod.ReturnType,
+            [delegateType]);
+        ILGenerator il = method.GetILGenerator();
+        il.Emit(OpCodes.Ldarg_1);
+        il.Emit(OpCodes.Call, _families.Support("DelegateMarshaller").GetMethod("ConvertToUnmanaged")!.MakeGenericMethod(delegateType));
+        il.Emit(OpCodes.Ret);
+        MemberCount++;
+        Log.Add($"ok   {type.Name}.ConvertToUnmanaged (override) -> DelegateMarshaller.ConvertToUnmanaged<{delegateType}>");
     }
 
     /// <summary>Emits the members that one accessor binds to.</summary>
@@ -496,6 +535,8 @@ internal sealed class Emitter
         public Type SupportType { get; set; }
 
         public Type BaseType { get; set; }
+
+        public bool OverridesDelegateConversion { get; set; }
 
         public string Problem { get; set; }
 

@@ -13,7 +13,7 @@ internal sealed record Element(Type Type, Type Abi, Type Marshaller)
 }
 
 /// <summary>What an interop type is: the support type its members forward to, and the base type of an event source.</summary>
-internal sealed record Family(string Description, Type SupportType, Type BaseType);
+internal sealed record Family(string Description, Type SupportType, Type BaseType, bool OverridesDelegateConversion = false);
 
 /// <summary>Thrown when a type cannot be handled; the emitted members then throw with the reason.</summary>
 internal sealed class UnsupportedException(string message) : Exception(message);
@@ -91,6 +91,8 @@ internal sealed class Families
             "[]'1|ArrayMarshaller" => new Family("array marshaller", Closed("ArrayMarshaller`3"), null),
             _ when name.Suffix == "Marshaller" && simple.EndsWith("Handler", StringComparison.Ordinal)
                 => new Family("delegate marshaller", Support("DelegateMarshaller"), null),
+            _ when name.Suffix == "" && _names.FindType($"{name.Namespace}.{simple}EventSource", name.Type.Arity, null) is { } source
+                => new Family($"{simple} event source", null, source.MakeGenericType(arguments), OverridesDelegateConversion: true),
             _ => throw new UnsupportedException($"'{name.FullName}' is no kind of generic instantiation that this generator knows ({key})."),
         };
     }

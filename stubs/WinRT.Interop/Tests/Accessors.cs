@@ -146,6 +146,14 @@ internal static unsafe class Accessors
     [return: UnsafeAccessorType(ObjectEventSource)]
     public static extern object CreateEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    // The event source of a generic delegate, derived from the projection's base type.
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
+    [return: UnsafeAccessorType("ABI.WinRT.Interop.Tests.<#Test>MapChangedEventHandler'2<string|string>, WinRT.Interop")]
+    public static extern object CreateMapChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_WinRT_Interop_Tests_IObservableMap_string__string_")]
+    public static extern ref readonly Guid IID_IObservableMap_string_string([UnsafeAccessorType(Iids)] object _);
+
     // Arrays.
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     public static extern void ConvertStringArrayToUnmanaged([UnsafeAccessorType(StringArrayMarshaller)] object _, ReadOnlySpan<string> value, out uint length, out void* data);

@@ -176,6 +176,23 @@ public unsafe class InteropTests
     }
 
     [Fact]
+    public void GenericEventSourceDerivesFromTheProjectionsBase()
+    {
+        using WindowsRuntimeObjectReference map = Host.Activate("Windows.Foundation.Collections.StringMap", Accessors.IID_IDictionary_string_string(null));
+        using WindowsRuntimeObjectReference observable = map.As(Accessors.IID_IObservableMap_string_string(null));
+        var source = (ABI.WinRT.Interop.Tests.MapChangedEventHandlerEventSource<string, string>)Accessors.CreateMapChangedEventSource(observable, 6);
+        int calls = 0;
+        MapChangedEventHandler<string, string> handler = (sender, args) => calls++;
+
+        source.Subscribe(handler);
+        Accessors.Add(null, map, "k", "v");
+        Assert.Equal(1, calls);
+        source.Unsubscribe(handler);
+        Accessors.Remove(null, map, "k");
+        Assert.Equal(1, calls);
+    }
+
+    [Fact]
     public void StringArraysRoundTrip()
     {
         Accessors.ConvertStringArrayToUnmanaged(null, ["p", "q"], out uint length, out void* data);

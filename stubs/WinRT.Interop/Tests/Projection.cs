@@ -117,3 +117,16 @@ internal static unsafe class Host
         }
     }
 }
+
+[Guid("65DF2BF5-BF39-41B5-AEBC-5A9D865E472B")]
+public interface IObservableMap<K, V>
+{
+}
+
+[Guid("9939F4DF-050A-4C0F-AA60-77075F9C4777")]
+public interface IMapChangedEventArgs<K>
+{
+}
+
+[Guid("179517F3-94EE-41F8-BDDC-768A895544F3")]
+public delegate void MapChangedEventHandler<K, V>(IObservableMap<K, V> sender, IMapChangedEventArgs<K> @event);
