@@ -40,6 +40,12 @@ internal static unsafe class Accessors
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#Test>WinRT-Interop-Tests-IAsyncOperation'1<bool>")]
     public static extern ref readonly Guid IID_IAsyncOperation_bool([UnsafeAccessorType(Iids)] object _);
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IDictionary_string__global__System_Collections_Generic_IList_string__")]
+    public static extern ref readonly Guid IID_IDictionary_string_IList_string([UnsafeAccessorType(Iids)] object _);
+
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IReadOnlyDictionary'2<<#corlib>System-Guid|<#corlib>System-Nullable'1<int>>")]
+    public static extern ref readonly Guid IID_IReadOnlyDictionary_Guid_NullableInt([UnsafeAccessorType(Iids)] object _);
+
     // IDictionary<string, string> on a native IMap<String, String>.
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Keys")]
     public static extern ICollection<string> Keys([UnsafeAccessorType(StringMapMethods)] object _, WindowsRuntimeObjectReference objRef);

@@ -25,6 +25,12 @@ public unsafe class InteropTests
         Assert.True(map.TryAs(Accessors.IID_IEnumerable_KeyValuePair_string_string(null), out WindowsRuntimeObjectReference pairs));
         pairs.Dispose();
         Assert.Equal(WindowsRuntime.Host.ParameterizedInterfaceIds.GetIid("pinterface({3c2925fe-8519-45c1-aa79-197b6718c1c1};string;string)"), Accessors.IID_IDictionary_string_string(null));
+        Assert.Equal(
+            WindowsRuntime.Host.ParameterizedInterfaceIds.GetIid("pinterface({3c2925fe-8519-45c1-aa79-197b6718c1c1};string;pinterface({913337e9-11a1-4345-a3a2-4e7f956e222d};string))"),
+            Accessors.IID_IDictionary_string_IList_string(null));
+        Assert.Equal(
+            WindowsRuntime.Host.ParameterizedInterfaceIds.GetIid("pinterface({e480ce40-a338-4ada-adcf-272272e48cb9};g16;pinterface({61c17706-2d65-11e0-9ae8-d48564015472};i4))"),
+            Accessors.IID_IReadOnlyDictionary_Guid_NullableInt(null));
         Assert.Equal(WindowsRuntime.Host.ParameterizedInterfaceIds.GetIid("pinterface({faa585ea-6214-4217-afda-7f46de5869b3};{125e7431-f678-4e8e-b670-20a9b06c512d})"), Accessors.IID_IEnumerable_IWwwFormUrlDecoderEntry(null));
     }
 
