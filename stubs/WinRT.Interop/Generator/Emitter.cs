@@ -69,7 +69,14 @@ internal sealed class Emitter
             {
                 if (name is not null && !_types.ContainsKey(name))
                 {
-                    _types[name] = Declare(name, accessors);
+                    try
+                    {
+                        _types[name] = Declare(name, accessors);
+                    }
+                    catch (Exception e) when (e is ArgumentException or NotSupportedException or InvalidOperationException)
+                    {
+                        Log.Add($"FAIL {name}: type not emitted ({e.Message})");
+                    }
                 }
             }
         }
@@ -144,6 +151,18 @@ internal sealed class Emitter
 
     /// <summary>Emits the members that one accessor binds to.</summary>
     public void EmitMember(Accessor accessor)
+    {
+        try
+        {
+            EmitMemberCore(accessor);
+        }
+        catch (Exception e) when (e is not OutOfMemoryException)
+        {
+            Log.Add($"FAIL {accessor}: not emitted ({e.GetType().Name}: {e.Message})");
+        }
+    }
+
+    private void EmitMemberCore(Accessor accessor)
     {
         string target = accessor.TargetType;
         if (target is null || !_types.TryGetValue(target, out EmittedType type))
@@ -280,7 +299,7 @@ internal sealed class Emitter
 
         if (type.Name == InterfaceIidsName)
         {
-            Type iidType = _names.ResolveIidName(name, accessor.Method.DeclaringType?.Namespace);
+            Type iidType = Try(() => _names.ResolveIidName(name, accessor.Method.DeclaringType?.Namespace));
             if (iidType is null || !returnType.IsByRef || parameters.Length != 0)
             {
                 EmitThrow(il, $"{type.Name}.{name}: the name names no type of the loaded assemblies.", accessor);
@@ -294,7 +313,7 @@ internal sealed class Emitter
             return;
         }
 
-        MethodInfo forward = type.SupportType is null ? null : FindForward(type.SupportType, name, parameters.Select(p => p.Type).ToArray(), accessor.Return.Type);
+        MethodInfo forward = type.SupportType is null ? null : Try(() => FindForward(type.SupportType, name, parameters.Select(p => p.Type).ToArray(), accessor.Return.Type) is { } found ? PlainMethod.For(found) : null);
         if (forward is null)
         {
             EmitThrow(il, type.Problem is not null
@@ -308,9 +327,24 @@ internal sealed class Emitter
             il.Emit(OpCodes.Ldarg, i + first);
         }
 
-        il.Emit(OpCodes.Call, PlainMethod.For(forward));
+        il.Emit(OpCodes.Call, forward);
         il.Emit(OpCodes.Ret);
         Log.Add($"ok   {type.Name}.{name} -> {forward.DeclaringType?.Name}.{forward.Name}");
+    }
+
+    /// <summary>Runs a lookup whose failure (a type the metadata cannot resolve, say) only means that the member will throw.</summary>
+    private T Try<T>(Func<T> lookup)
+        where T : class
+    {
+        try
+        {
+            return lookup();
+        }
+        catch (Exception e) when (e is not OutOfMemoryException)
+        {
+            Log.Add($"FAIL lookup: {e.GetType().Name}: {e.Message}");
+            return null;
+        }
     }
 
     private void EmitField(EmittedType type, Accessor accessor, bool isStatic)
