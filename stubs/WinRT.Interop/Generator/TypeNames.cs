@@ -331,6 +331,10 @@ internal sealed class TypeNames
         {
             start += 8;
         }
+        else if (string.CompareOrdinal(text, start, "global_", 0, 7) == 0)
+        {
+            start += 7;
+        }
 
         List<(string Name, int End)> prefixes = [];
         StringBuilder name = new();
@@ -424,9 +428,11 @@ internal sealed class TypeNames
                 continue;
             }
 
-            if (end + 1 < text.Length && text[end] == '_' && text[end + 1] == '_')
+            // Arguments are separated by "__" (", "); names written with dashes separate them with one.
+            int separator = end + 1 < text.Length && text[end] == '_' && text[end + 1] == '_' ? 2 : end < text.Length && text[end] == '_' ? 1 : 0;
+            if (separator > 0)
             {
-                foreach ((Type[] rest, int restEnd) in ParseArgumentList(text, end + 2, count - 1, contextNamespace))
+                foreach ((Type[] rest, int restEnd) in ParseArgumentList(text, end + separator, count - 1, contextNamespace))
                 {
                     yield return ([type, .. rest], restEnd);
                 }
