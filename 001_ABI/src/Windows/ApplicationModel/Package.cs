@@ -449,5 +449,70 @@ namespace Windows.ApplicationModel
                 return global::ABI.Windows.ApplicationModel.IPackage8Methods.UserExternalPath(_objRef_Windows_ApplicationModel_IPackage8);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackage2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackage2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackage2), null);
+            return _cachedIPackage2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackage3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackage3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackage3), null);
+            return _cachedIPackage3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackageWithMetadataReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackageWithMetadata, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageWithMetadata), null);
+            return _cachedIPackageWithMetadata;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackage4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackage4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackage4), null);
+            return _cachedIPackage4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackage5Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackage5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackage5), null);
+            return _cachedIPackage5;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackage6Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackage6, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackage6), null);
+            return _cachedIPackage6;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackage7Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackage7, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackage7), null);
+            return _cachedIPackage7;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackage8Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackage8, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackage8), null);
+            return _cachedIPackage8;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPackage9Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedIPackage9, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackage9), null);
+            return _cachedIPackage9;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IPackageStatics => _cachedIPackageStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Package", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageStatics);
     }
 }

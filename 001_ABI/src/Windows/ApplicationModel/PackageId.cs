@@ -74,6 +74,13 @@ namespace Windows.ApplicationModel
         {
             get => IPackageIdMethods.Version(_objRef_Windows_ApplicationModel_IPackageId);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_ApplicationModel_IPackageIdWithMetadata()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_IPackageIdWithMetadata, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageIdWithMetadata), null);
+            return __objRef_Windows_ApplicationModel_IPackageIdWithMetadata;
+        }
     }
 }
 #pragma warning restore CA1416

@@ -86,6 +86,13 @@ namespace Windows.ApplicationModel
         {
             get => IPackageStatusMethods.Tampered(_objRef_Windows_ApplicationModel_IPackageStatus);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_ApplicationModel_IPackageStatus2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_IPackageStatus2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageStatus2), null);
+            return __objRef_Windows_ApplicationModel_IPackageStatus2;
+        }
     }
 }
 #pragma warning restore CA1416

@@ -58,6 +58,8 @@ namespace Windows.ApplicationModel
         {
             get => IStartupTaskMethods.TaskId(_objRef_Windows_ApplicationModel_IStartupTask);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IStartupTaskStatics => __objRef_Windows_ApplicationModel_IStartupTaskStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.StartupTask", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IStartupTaskStatics);
     }
 }
 #pragma warning restore CA1416

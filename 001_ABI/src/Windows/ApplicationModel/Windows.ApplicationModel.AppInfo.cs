@@ -111,5 +111,7 @@ namespace Windows.ApplicationModel
         {
             get => global::ABI.Windows.ApplicationModel.IAppInfo4Methods.SupportedFileExtensions(_objRef_Windows_ApplicationModel_IAppInfo4);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IAppInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.AppInfo", typeof(global::Windows.ApplicationModel.IAppInfoStatics).GUID);
     }
 }

@@ -180,6 +180,8 @@ namespace Windows.ApplicationModel
         {
             get => global::ABI.Windows.ApplicationModel.IAppInstanceMethods.Key(_objRef_Windows_ApplicationModel_IAppInstance);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IAppInstanceStatics => __objRef_Windows_ApplicationModel_IAppInstanceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.AppInstance", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IAppInstanceStatics);
     }
 }
 namespace Windows.ApplicationModel
@@ -207,6 +209,10 @@ namespace Windows.ApplicationModel
         {
             get => global::ABI.Windows.ApplicationModel.IDesignModeStaticsMethods.DesignModeEnabled(_objRef_Windows_ApplicationModel_IDesignModeStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IDesignModeStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DesignMode", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IDesignModeStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IDesignModeStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DesignMode", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IDesignModeStatics);
     }
 }
 namespace Windows.ApplicationModel
@@ -263,6 +269,17 @@ namespace Windows.ApplicationModel
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_ApplicationModel_IFindRelatedPackagesOptionsFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IFindRelatedPackagesOptions => this.NativeObjectReference;
 
+        public FindRelatedPackagesOptions(global::Windows.ApplicationModel.PackageRelationship Relationship)
+            : this(new CreateInstance_1Args(Relationship))
+        {
+        }
+
+        private FindRelatedPackagesOptions(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.ApplicationModel.IFindRelatedPackagesOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal FindRelatedPackagesOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -318,7 +335,21 @@ namespace Windows.ApplicationModel
         private sealed class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_1 Instance = new CreateInstance_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.FindRelatedPackagesOptions.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.FindRelatedPackagesOptions.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_IFindRelatedPackagesOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.Relationship, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IFindRelatedPackagesOptionsFactory => __objRef_Windows_ApplicationModel_IFindRelatedPackagesOptionsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.FindRelatedPackagesOptions", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IFindRelatedPackagesOptionsFactory);
     }
 }
 namespace Windows.ApplicationModel
@@ -406,6 +437,10 @@ namespace Windows.ApplicationModel
         {
             return global::ABI.Windows.ApplicationModel.IFullTrustProcessLauncherStatics2Methods.LaunchFullTrustProcessForAppWithArgumentsAsync(_objRef_Windows_ApplicationModel_IFullTrustProcessLauncherStatics2, fullTrustPackageRelativeAppId, commandLine);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IFullTrustProcessLauncherStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.FullTrustProcessLauncher", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IFullTrustProcessLauncherStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IFullTrustProcessLauncherStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.FullTrustProcessLauncher", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IFullTrustProcessLauncherStatics2);
     }
 }
 namespace Windows.ApplicationModel
@@ -508,5 +543,7 @@ namespace Windows.ApplicationModel
         {
             return global::ABI.Windows.ApplicationModel.ILimitedAccessFeaturesStaticsMethods.TryUnlockFeature(_objRef_Windows_ApplicationModel_ILimitedAccessFeaturesStatics, featureId, token, attestation);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_ILimitedAccessFeaturesStatics => __objRef_Windows_ApplicationModel_ILimitedAccessFeaturesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.LimitedAccessFeatures", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_ILimitedAccessFeaturesStatics);
     }
 }

@@ -66,6 +66,7 @@ namespace Windows.ApplicationModel
         public static PackageCatalog OpenForPackage(global::Windows.ApplicationModel.Package package) => global::ABI.Windows.ApplicationModel.IPackageCatalogStatics2Methods.OpenForPackage(_objRef_Windows_ApplicationModel_IPackageCatalogStatics2, package);
 
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageCatalog|<#Windows>Windows-ApplicationModel-PackageInstallingEventArgs>, WinRT.Interop")]
         internal static extern object ReadInstallingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -82,6 +83,7 @@ namespace Windows.ApplicationModel
             get => _packageInstallingEventSource ?? global::System.Threading.Interlocked.CompareExchange(ref _packageInstallingEventSource, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageInstallingEventArgs>>(ReadInstallingEventSource(_objRef_Windows_ApplicationModel_IPackageCatalog, 8)), null) ?? _packageInstallingEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageCatalog|<#Windows>Windows-ApplicationModel-PackageStagingEventArgs>, WinRT.Interop")]
         internal static extern object ReadStagingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -97,6 +99,7 @@ namespace Windows.ApplicationModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => _packageStagingEventSource ?? global::System.Threading.Interlocked.CompareExchange(ref _packageStagingEventSource, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageStagingEventArgs>>(ReadStagingEventSource(_objRef_Windows_ApplicationModel_IPackageCatalog, 6)), null) ?? _packageStagingEventSource;
         }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageCatalog|<#Windows>Windows-ApplicationModel-PackageStatusChangedEventArgs>, WinRT.Interop")]
         internal static extern object ReadStatusChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -113,6 +116,7 @@ namespace Windows.ApplicationModel
             get => _packageStatusChangedEventSource ?? global::System.Threading.Interlocked.CompareExchange(ref _packageStatusChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageStatusChangedEventArgs>>(ReadStatusChangedEventSource(_objRef_Windows_ApplicationModel_IPackageCatalog, 14)), null) ?? _packageStatusChangedEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageCatalog|<#Windows>Windows-ApplicationModel-PackageUninstallingEventArgs>, WinRT.Interop")]
         internal static extern object ReadUninstallingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -129,6 +133,7 @@ namespace Windows.ApplicationModel
             get => _packageUninstallingEventSource ?? global::System.Threading.Interlocked.CompareExchange(ref _packageUninstallingEventSource, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.PackageCatalog, global::Windows.ApplicationModel.PackageUninstallingEventArgs>>(ReadUninstallingEventSource(_objRef_Windows_ApplicationModel_IPackageCatalog, 12)), null) ?? _packageUninstallingEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageCatalog|<#Windows>Windows-ApplicationModel-PackageUpdatingEventArgs>, WinRT.Interop")]
         internal static extern object ReadUpdatingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -147,6 +152,7 @@ namespace Windows.ApplicationModel
         /// <inheritdoc cref="global::ABI.Windows.ApplicationModel.IPackageCatalog2Methods.AddOptionalPackageAsync"/>
         public global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.PackageCatalogAddOptionalPackageResult> AddOptionalPackageAsync(string optionalPackageFamilyName) => global::ABI.Windows.ApplicationModel.IPackageCatalog2Methods.AddOptionalPackageAsync(_objRef_Windows_ApplicationModel_IPackageCatalog2, optionalPackageFamilyName);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageCatalog|<#Windows>Windows-ApplicationModel-PackageContentGroupStagingEventArgs>, WinRT.Interop")]
         internal static extern object ReadContentGroupStagingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -168,6 +174,31 @@ namespace Windows.ApplicationModel
         public global::Windows.Foundation.IAsyncOperationWithProgress<global::Windows.ApplicationModel.PackageCatalogAddResourcePackageResult, global::Windows.ApplicationModel.PackageInstallProgress> AddResourcePackageAsync(string resourcePackageFamilyName, string resourceID, global::Windows.ApplicationModel.AddResourcePackageOptions options) => global::ABI.Windows.ApplicationModel.IPackageCatalog4Methods.AddResourcePackageAsync(_objRef_Windows_ApplicationModel_IPackageCatalog4, resourcePackageFamilyName, resourceID, options);
         /// <inheritdoc cref="global::ABI.Windows.ApplicationModel.IPackageCatalog4Methods.RemoveResourcePackagesAsync"/>
         public global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.PackageCatalogRemoveResourcePackagesResult> RemoveResourcePackagesAsync(global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Package> resourcePackages) => global::ABI.Windows.ApplicationModel.IPackageCatalog4Methods.RemoveResourcePackagesAsync(_objRef_Windows_ApplicationModel_IPackageCatalog4, resourcePackages);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializePackageCatalog2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _packageCatalog2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageCatalog2), null);
+            return _packageCatalog2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializePackageCatalog3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _packageCatalog3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageCatalog3), null);
+            return _packageCatalog3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializePackageCatalog4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _packageCatalog4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageCatalog4), null);
+            return _packageCatalog4Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IPackageCatalogStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.PackageCatalog", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageCatalogStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IPackageCatalogStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.PackageCatalog", typeof(global::Windows.ApplicationModel.IPackageCatalogStatics2).GUID);
     }
 }
 

@@ -57,5 +57,7 @@ namespace Windows.ApplicationModel
 
         /// <inheritdoc cref="global::ABI.Windows.ApplicationModel.IPackageContentGroupMethods.State"/>
         public global::Windows.ApplicationModel.PackageContentGroupState State => global::ABI.Windows.ApplicationModel.IPackageContentGroupMethods.State(_objRef_Windows_ApplicationModel_IPackageContentGroup);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IPackageContentGroupStatics => s_packageContentGroupStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.PackageContentGroup", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IPackageContentGroupStatics);
     }
 }

@@ -4,6 +4,27 @@ namespace ABI.Windows.ApplicationModel
 {
     public static unsafe partial class ISuspendingDeferralImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISuspendingDeferralVftbl Vftbl;
+
+        static unsafe ISuspendingDeferralImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Complete_0 = &Do_Abi_Complete_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISuspendingDeferralVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> Complete_0;
+        }
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

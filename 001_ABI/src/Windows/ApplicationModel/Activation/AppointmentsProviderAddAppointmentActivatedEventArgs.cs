@@ -103,5 +103,26 @@ namespace Windows.ApplicationModel.Activation
         {
             get => global::ABI.Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgsMethods.Verb(_objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRef_IAppointmentsProviderActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs), null);
+            return _cachedObjRef_IAppointmentsProviderActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRef_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _cachedObjRef_IActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRef_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return _cachedObjRef_IActivatedEventArgsWithUser;
+        }
     }
 }

@@ -94,6 +94,20 @@ namespace Windows.ApplicationModel.Activation
         /// resolved through the field or ailu() as described above.
         /// </summary>
         public string Verb => global::ABI.Windows.ApplicationModel.Activation.IContactActivatedEventArgsMethods.Verb(_objRef_Windows_ApplicationModel_Activation_IContactActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ailu()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactActivatedEventArgsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IContactActivatedEventArgs), null);
+            return _contactActivatedEventArgsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ailv()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _activatedEventArgsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _activatedEventArgsObjRef;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -171,5 +185,19 @@ namespace Windows.ApplicationModel.Activation
         /// not implement, so only pairing arguments expose the user.
         /// </summary>
         public global::Windows.System.User User => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference aimg()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _activatedEventArgsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _activatedEventArgsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference aimh()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _activatedEventArgsWithUserObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return _activatedEventArgsWithUserObjRef;
+        }
     }
 }

@@ -80,5 +80,40 @@ namespace Windows.ApplicationModel.Activation
         {
             get => global::ABI.Windows.ApplicationModel.Activation.IViewSwitcherProviderMethods.ViewSwitcher(_objRef_Windows_ApplicationModel_Activation_IViewSwitcherProvider);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IActivatedEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _objRefCache_IActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IApplicationViewActivatedEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IApplicationViewActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs), null);
+            return _objRefCache_IApplicationViewActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_ISearchActivatedEventArgsWithLinguisticDetails()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_ISearchActivatedEventArgsWithLinguisticDetails, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_ISearchActivatedEventArgsWithLinguisticDetails), null);
+            return _objRefCache_ISearchActivatedEventArgsWithLinguisticDetails;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IViewSwitcherProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IViewSwitcherProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IViewSwitcherProvider), null);
+            return _objRefCache_IViewSwitcherProvider;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IActivatedEventArgsWithUser()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return _objRefCache_IActivatedEventArgsWithUser;
+        }
     }
 }

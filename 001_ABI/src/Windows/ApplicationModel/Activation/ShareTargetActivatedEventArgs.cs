@@ -51,5 +51,19 @@ namespace Windows.ApplicationModel.Activation
         {
             get => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IActivatedEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _objRefCache_IActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IActivatedEventArgsWithUser()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return _objRefCache_IActivatedEventArgsWithUser;
+        }
     }
 }

@@ -57,5 +57,19 @@ namespace Windows.ApplicationModel.Activation
         public global::Windows.System.User User => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
         /// <inheritdoc cref="global::Windows.ApplicationModel.Activation.IWebAccountProviderActivatedEventArgs.Operation" />
         public global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation Operation => global::ABI.Windows.ApplicationModel.Activation.IWebAccountProviderActivatedEventArgsMethods.Operation(_objRef_Windows_ApplicationModel_Activation_IWebAccountProviderActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateActivatedEventArgsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _activatedEventArgsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _activatedEventArgsReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateActivatedEventArgsWithUserReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _activatedEventArgsWithUserReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return _activatedEventArgsWithUserReference;
+        }
     }
 }

@@ -36,5 +36,12 @@ namespace Windows.ApplicationModel.Activation
         public object VideoDeviceController => global::ABI.Windows.ApplicationModel.Activation.ICameraSettingsActivatedEventArgsMethods.VideoDeviceController(_objRef_Windows_ApplicationModel_Activation_ICameraSettingsActivatedEventArgs);
         /// <inheritdoc cref="Windows.ApplicationModel.Activation.ICameraSettingsActivatedEventArgs.VideoDeviceExtension"/>
         public object VideoDeviceExtension => global::ABI.Windows.ApplicationModel.Activation.ICameraSettingsActivatedEventArgsMethods.VideoDeviceExtension(_objRef_Windows_ApplicationModel_Activation_ICameraSettingsActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_ApplicationModel_Activation_IActivatedEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return __objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs;
+        }
     }
 }

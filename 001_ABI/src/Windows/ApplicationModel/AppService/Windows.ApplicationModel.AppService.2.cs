@@ -145,6 +145,8 @@ namespace Windows.ApplicationModel.AppService
             global::System.Threading.Interlocked.CompareExchange(ref _serviceClosedSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.AppService.AppServiceConnection, global::Windows.ApplicationModel.AppService.AppServiceClosedEventArgs>>(GetServiceClosedSource(this.__objRef_Windows_ApplicationModel_AppService_IAppServiceConnection, 14)), null);
             return _serviceClosedSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppService_IAppServiceConnectionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.AppService.AppServiceConnection", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppService_IAppServiceConnectionStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

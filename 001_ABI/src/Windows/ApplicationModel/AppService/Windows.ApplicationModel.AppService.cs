@@ -5,6 +5,8 @@ namespace Windows.ApplicationModel.AppService
     public static partial class AppServiceCatalog
     {
         public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.AppService.AppInfo>> FindAppServiceProvidersAsync(string appServiceName) => global::ABI.Windows.ApplicationModel.AppService.IAppServiceCatalogStaticsMethods.FindAppServiceProvidersAsync(_objRef_Windows_ApplicationModel_AppService_IAppServiceCatalogStatics, appServiceName);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppService_IAppServiceCatalogStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.AppService.AppServiceCatalog", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppService_IAppServiceCatalogStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.AppService.AppServiceClosedEventArgs")]

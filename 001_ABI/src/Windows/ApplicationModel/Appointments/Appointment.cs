@@ -25,6 +25,12 @@ namespace Windows.ApplicationModel.Appointments
         {
             get => field ?? Make_objRef_Windows_ApplicationModel_Appointments_IAppointment3();
         }
+
+        public Appointment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Appointments_Appointment, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal Appointment(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_Appointment
         {

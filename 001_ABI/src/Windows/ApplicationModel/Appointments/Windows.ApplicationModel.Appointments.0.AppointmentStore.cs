@@ -213,5 +213,19 @@ namespace Windows.ApplicationModel.Appointments
             // that lost the race, gets the same published instance.
             return _storeChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAppointmentStore2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appointmentStore2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointmentStore2), null);
+            return _appointmentStore2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAppointmentStore3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appointmentStore3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointmentStore3), null);
+            return _appointmentStore3Reference;
+        }
     }
 }

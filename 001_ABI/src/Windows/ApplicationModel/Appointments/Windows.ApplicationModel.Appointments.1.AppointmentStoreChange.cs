@@ -54,5 +54,12 @@ namespace Windows.ApplicationModel.Appointments
         /// Makes a native call on every read, and this wrapper caches nothing.
         /// </summary>
         public global::Windows.ApplicationModel.Appointments.AppointmentStoreChangeType ChangeType => global::ABI.Windows.ApplicationModel.Appointments.IAppointmentStoreChangeMethods.ChangeType(_objRef_Windows_ApplicationModel_Appointments_IAppointmentStoreChange);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAppointmentStoreChange2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appointmentStoreChange2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointmentStoreChange2), null);
+            return _appointmentStoreChange2Reference;
+        }
     }
 }

@@ -51,6 +51,12 @@ namespace Windows.ApplicationModel.Background
         {
             return global::ABI.Windows.ApplicationModel.Background.IBackgroundExecutionManagerStatics3Methods.GetAccessStatusForModernStandby(_objRef_Windows_ApplicationModel_Background_IBackgroundExecutionManagerStatics3, applicationId);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundExecutionManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundExecutionManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundExecutionManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundExecutionManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundExecutionManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundExecutionManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundExecutionManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundExecutionManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundExecutionManagerStatics3);
     }
 }
 namespace Windows.ApplicationModel.Background
@@ -89,6 +95,12 @@ namespace Windows.ApplicationModel.Background
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        public BackgroundTaskBuilder()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_BackgroundTaskBuilder, typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskBuilder).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal BackgroundTaskBuilder(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -154,6 +166,8 @@ namespace Windows.ApplicationModel.Background
             get => global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskBuilder4Methods.TaskGroup(_objRef_Windows_ApplicationModel_Background_IBackgroundTaskBuilder4);
             set => global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskBuilder4Methods.TaskGroup(_objRef_Windows_ApplicationModel_Background_IBackgroundTaskBuilder4, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTaskBuilderStatics => _backgroundTaskBuilderStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundTaskBuilder", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTaskBuilderStatics);
     }
 }
 namespace Windows.ApplicationModel.Background
@@ -342,5 +356,9 @@ namespace Windows.ApplicationModel.Background
             global::System.Threading.Interlocked.CompareExchange(ref _progressEventSource, eventSource, null);
             return _progressEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundTaskRegistration", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundTaskRegistration", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics);
     }
 }

@@ -16,6 +16,12 @@ namespace Windows.ApplicationModel.Background
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Background.IDeviceUseTrigger))]
     public sealed partial class DeviceUseTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
     {
+
+        public DeviceUseTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_DeviceUseTrigger, typeof(global::Windows.ApplicationModel.Background.IDeviceUseTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal DeviceUseTrigger(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IDeviceUseTrigger
@@ -58,6 +64,13 @@ namespace Windows.ApplicationModel.Background
         public global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Background.DeviceTriggerResult> RequestAsync(string deviceId, string arguments)
         {
             return global::ABI.Windows.ApplicationModel.Background.IDeviceUseTriggerMethods.RequestAsync(_objRef_Windows_ApplicationModel_Background_IDeviceUseTrigger, deviceId, arguments);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger;
         }
     }
 }

@@ -71,5 +71,14 @@ namespace Windows.ApplicationModel.Background
                 return global::ABI.Windows.ApplicationModel.Background.IGattServiceProviderTriggerMethods.TriggerId(_objRef_Windows_ApplicationModel_Background_IGattServiceProviderTrigger);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IGattServiceProviderTriggerStatics => __objRef_Windows_ApplicationModel_Background_IGattServiceProviderTriggerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.GattServiceProviderTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IGattServiceProviderTriggerStatics);
     }
 }

@@ -16,6 +16,12 @@ namespace Windows.ApplicationModel.Background
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Background.IGeovisitTrigger))]
     public sealed partial class GeovisitTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
     {
+
+        public GeovisitTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_GeovisitTrigger, typeof(global::Windows.ApplicationModel.Background.IGeovisitTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal GeovisitTrigger(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IGeovisitTrigger
@@ -60,6 +66,13 @@ namespace Windows.ApplicationModel.Background
             {
                 global::ABI.Windows.ApplicationModel.Background.IGeovisitTriggerMethods.MonitoringScope(_objRef_Windows_ApplicationModel_Background_IGeovisitTrigger, value);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger;
         }
     }
 }

@@ -13,6 +13,12 @@ namespace Windows.ApplicationModel.Background
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => _Windows_ApplicationModel_Background_IBackgroundTrigger_objRef ?? MakeBackgroundTriggerObjectReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ICommunicationBlockingAppSetAsActiveTrigger => NativeObjectReference;
 
+        public CommunicationBlockingAppSetAsActiveTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_CommunicationBlockingAppSetAsActiveTrigger, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ICommunicationBlockingAppSetAsActiveTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal CommunicationBlockingAppSetAsActiveTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_CommunicationBlockingAppSetAsActiveTrigger
@@ -29,5 +35,12 @@ namespace Windows.ApplicationModel.Background
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
     global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>.GetInterface() => _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTriggerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_ApplicationModel_Background_IBackgroundTrigger_objRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _Windows_ApplicationModel_Background_IBackgroundTrigger_objRef;
+        }
     }
 }

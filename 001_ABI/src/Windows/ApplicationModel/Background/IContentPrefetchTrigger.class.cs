@@ -14,6 +14,22 @@ namespace Windows.ApplicationModel.Background
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IContentPrefetchTrigger => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => _Windows_ApplicationModel_Background_IBackgroundTrigger_objRef ?? MakeBackgroundTriggerObjectReference();
 
+        public ContentPrefetchTrigger(global::System.TimeSpan waitInterval)
+            : this(new Create_1Args(waitInterval))
+        {
+        }
+
+        private ContentPrefetchTrigger(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.ApplicationModel.Background.IContentPrefetchTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContentPrefetchTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_ContentPrefetchTrigger, typeof(global::Windows.ApplicationModel.Background.IContentPrefetchTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContentPrefetchTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ContentPrefetchTrigger
@@ -41,6 +57,28 @@ namespace Windows.ApplicationModel.Background
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Background.ContentPrefetchTrigger.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Background.ContentPrefetchTrigger.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Background_IContentPrefetchTriggerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                global::ABI.System.TimeSpan __waitInterval = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.waitInterval);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __waitInterval, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IContentPrefetchTriggerFactory => _contentPrefetchTriggerFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.ContentPrefetchTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IContentPrefetchTriggerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTriggerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_ApplicationModel_Background_IBackgroundTrigger_objRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _Windows_ApplicationModel_Background_IBackgroundTrigger_objRef;
         }
     }
 }

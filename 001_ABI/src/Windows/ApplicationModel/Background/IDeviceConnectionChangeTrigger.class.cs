@@ -27,5 +27,14 @@ namespace Windows.ApplicationModel.Background
         public bool CanMaintainConnection => global::ABI.Windows.ApplicationModel.Background.IDeviceConnectionChangeTriggerMethods.CanMaintainConnection(_objRef_Windows_ApplicationModel_Background_IDeviceConnectionChangeTrigger);
         public string DeviceId => global::ABI.Windows.ApplicationModel.Background.IDeviceConnectionChangeTriggerMethods.DeviceId(_objRef_Windows_ApplicationModel_Background_IDeviceConnectionChangeTrigger);
         public bool MaintainConnection { get => global::ABI.Windows.ApplicationModel.Background.IDeviceConnectionChangeTriggerMethods.MaintainConnection(_objRef_Windows_ApplicationModel_Background_IDeviceConnectionChangeTrigger); set => global::ABI.Windows.ApplicationModel.Background.IDeviceConnectionChangeTriggerMethods.MaintainConnection(_objRef_Windows_ApplicationModel_Background_IDeviceConnectionChangeTrigger, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTriggerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_ApplicationModel_Background_IBackgroundTrigger_objRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _Windows_ApplicationModel_Background_IBackgroundTrigger_objRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IDeviceConnectionChangeTriggerStatics => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.DeviceConnectionChangeTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IDeviceConnectionChangeTriggerStatics);
     }
 }

@@ -15,6 +15,17 @@ namespace Windows.ApplicationModel.Background
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Background.ILocationTrigger))]
     public sealed partial class LocationTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
     {
+
+        public LocationTrigger(global::Windows.ApplicationModel.Background.LocationTriggerType triggerType)
+            : this(new LocationFactoryArgs(triggerType))
+        {
+        }
+
+        private LocationTrigger(LocationFactoryArgs args)
+            : base(LocationFactory.Instance, typeof(global::Windows.ApplicationModel.Background.ILocationTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal LocationTrigger(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
 
         private readonly ref struct LocationFactoryArgs (global::Windows.ApplicationModel.Background.LocationTriggerType triggerType)
@@ -25,6 +36,18 @@ namespace Windows.ApplicationModel.Background
         private sealed class LocationFactory : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly LocationFactory Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Background.LocationTrigger.LocationFactoryArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Background.LocationTrigger.LocationFactoryArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Background_ILocationTriggerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.triggerType, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_Background_LocationTrigger;
@@ -55,6 +78,15 @@ namespace Windows.ApplicationModel.Background
             {
                 return global::ABI.Windows.ApplicationModel.Background.ILocationTriggerMethods.TriggerType(_objRef_Windows_ApplicationModel_Background_ILocationTrigger);
             }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ILocationTriggerFactory => __objRef_Windows_ApplicationModel_Background_LocationTrigger ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.LocationTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ILocationTriggerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger;
         }
     }
 }

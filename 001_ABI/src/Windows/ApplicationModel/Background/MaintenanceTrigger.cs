@@ -15,6 +15,17 @@ namespace Windows.ApplicationModel.Background
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Background.IMaintenanceTrigger))]
     public sealed partial class MaintenanceTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
     {
+
+        public MaintenanceTrigger(uint freshnessTime, bool oneShot)
+            : this(new MaintenanceFactoryArgs(freshnessTime, oneShot))
+        {
+        }
+
+        private MaintenanceTrigger(MaintenanceFactoryArgs args)
+            : base(MaintenanceFactory.Instance, typeof(global::Windows.ApplicationModel.Background.IMaintenanceTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MaintenanceTrigger(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
 
         private readonly ref struct MaintenanceFactoryArgs (uint freshnessTime, bool oneShot)
@@ -26,6 +37,18 @@ namespace Windows.ApplicationModel.Background
         private sealed class MaintenanceFactory : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly MaintenanceFactory Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Background.MaintenanceTrigger.MaintenanceFactoryArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Background.MaintenanceTrigger.MaintenanceFactoryArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Background_IMaintenanceTriggerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.freshnessTime, args.oneShot ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_Background_MaintenanceTrigger;
@@ -63,6 +86,15 @@ namespace Windows.ApplicationModel.Background
             {
                 return global::ABI.Windows.ApplicationModel.Background.IMaintenanceTriggerMethods.OneShot(_objRef_Windows_ApplicationModel_Background_IMaintenanceTrigger);
             }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IMaintenanceTriggerFactory => __objRef_Windows_ApplicationModel_Background_MaintenanceTrigger ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.MaintenanceTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IMaintenanceTriggerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return __objRef_Windows_ApplicationModel_Background_IBackgroundTrigger;
         }
     }
 }

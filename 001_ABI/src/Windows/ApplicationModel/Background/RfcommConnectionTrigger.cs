@@ -13,6 +13,12 @@ namespace Windows.ApplicationModel.Background
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _backgroundTriggerReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
+
+        public RfcommConnectionTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_RfcommConnectionTrigger, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IRfcommConnectionTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal RfcommConnectionTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -49,6 +55,13 @@ namespace Windows.ApplicationModel.Background
         {
             get => global::ABI.Windows.ApplicationModel.Background.IRfcommConnectionTriggerMethods.RemoteHostName(_objRef_Windows_ApplicationModel_Background_IRfcommConnectionTrigger);
             set => global::ABI.Windows.ApplicationModel.Background.IRfcommConnectionTriggerMethods.RemoteHostName(_objRef_Windows_ApplicationModel_Background_IRfcommConnectionTrigger, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTriggerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _backgroundTriggerReference;
         }
     }
 }

@@ -13,6 +13,17 @@ namespace Windows.ApplicationModel.Background
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _backgroundTriggerReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
+
+        public SensorDataThresholdTrigger(global::Windows.Devices.Sensors.ISensorDataThreshold threshold)
+            : this(new Create_1Args(threshold))
+        {
+        }
+
+        private SensorDataThresholdTrigger(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ISensorDataThresholdTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal SensorDataThresholdTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -35,6 +46,15 @@ namespace Windows.ApplicationModel.Background
             public Create_1()
             {
             }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ISensorDataThresholdTriggerFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.SensorDataThresholdTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ISensorDataThresholdTriggerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTriggerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _backgroundTriggerReference;
         }
     }
 }

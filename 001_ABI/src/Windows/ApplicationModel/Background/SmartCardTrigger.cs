@@ -13,6 +13,17 @@ namespace Windows.ApplicationModel.Background
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _backgroundTriggerReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
+
+        public SmartCardTrigger(global::Windows.Devices.SmartCards.SmartCardTriggerType triggerType)
+            : this(new Create_1Args(triggerType))
+        {
+        }
+
+        private SmartCardTrigger(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.ApplicationModel.Background.ISmartCardTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal SmartCardTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -36,6 +47,15 @@ namespace Windows.ApplicationModel.Background
             public Create_1()
             {
             }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ISmartCardTriggerFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.SmartCardTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ISmartCardTriggerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTriggerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _backgroundTriggerReference;
         }
     }
 }

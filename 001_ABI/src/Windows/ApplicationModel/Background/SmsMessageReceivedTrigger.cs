@@ -12,6 +12,17 @@ namespace Windows.ApplicationModel.Background
     public sealed partial class SmsMessageReceivedTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
+
+        public SmsMessageReceivedTrigger(global::Windows.Devices.Sms.SmsFilterRules filterRules)
+            : this(new Create_1Args(filterRules))
+        {
+        }
+
+        private SmsMessageReceivedTrigger(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal SmsMessageReceivedTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -33,6 +44,21 @@ namespace Windows.ApplicationModel.Background
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Background.SmsMessageReceivedTrigger.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Background.SmsMessageReceivedTrigger.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Background_ISmsMessageReceivedTriggerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __filterRules = global::ABI.Windows.Devices.Sms.SmsFilterRulesMarshaller.ConvertToUnmanaged(args.filterRules);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __filterRules.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ISmsMessageReceivedTriggerFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.SmsMessageReceivedTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ISmsMessageReceivedTriggerFactory);
     }
 }

@@ -13,6 +13,12 @@ namespace Windows.ApplicationModel.Background
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _socketActivityTriggerReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
+
+        public SocketActivityTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_SocketActivityTrigger, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SocketActivityTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -34,5 +40,12 @@ namespace Windows.ApplicationModel.Background
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ISocketActivityTrigger => _socketActivityTriggerReference ?? CreateSocketActivityTriggerReference();
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>.GetInterface() => _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger.AsValue();
         public bool IsWakeFromLowPowerSupported => global::ABI.Windows.ApplicationModel.Background.ISocketActivityTriggerMethods.IsWakeFromLowPowerSupported(_objRef_Windows_ApplicationModel_Background_ISocketActivityTrigger);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSocketActivityTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _socketActivityTriggerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ISocketActivityTrigger), null);
+            return _socketActivityTriggerReference;
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace Windows.ApplicationModel.Background
     public sealed class BackgroundTaskRegistrationGroup : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup, global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs> _BackgroundActivated;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Background-BackgroundTaskRegistrationGroup|<#Windows>Windows-ApplicationModel-Activation-BackgroundActivatedEventArgs>, WinRT.Interop")]
         internal static extern object ReadEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroup => this.NativeObjectReference;
@@ -21,6 +22,26 @@ namespace Windows.ApplicationModel.Background
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __id, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                }
+            }
         }
         private readonly ref struct CreateWithName_2Args
         {
@@ -31,7 +52,50 @@ namespace Windows.ApplicationModel.Background
         private sealed class CreateWithName_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithName_2 Instance = new CreateWithName_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup.CreateWithName_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup.CreateWithName_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __id, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
+
+        public BackgroundTaskRegistrationGroup(string id)
+            : this(new Create_1Args(id))
+        {
+        }
+
+        private BackgroundTaskRegistrationGroup(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskRegistrationGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public BackgroundTaskRegistrationGroup(string id, string name)
+            : this(new CreateWithName_2Args(id, name))
+        {
+        }
+
+        private BackgroundTaskRegistrationGroup(CreateWithName_2Args args)
+            : base(CreateWithName_2.Instance, typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskRegistrationGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal BackgroundTaskRegistrationGroup(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
@@ -65,6 +129,8 @@ namespace Windows.ApplicationModel.Background
         {
             get => global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskRegistrationGroupMethods.Name(_objRef_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroup);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory => _objRef_Windows_ApplicationModel_Background_BackgroundTaskRegistrationGroup ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory);
     }
 }
 
@@ -92,6 +158,10 @@ namespace Windows.ApplicationModel.Background
         {
             get => global::ABI.Windows.ApplicationModel.Background.IBackgroundWorkCostStaticsMethods.CurrentBackgroundWorkCost(_objRef_Windows_ApplicationModel_Background_IBackgroundWorkCostStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundWorkCostStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundWorkCost", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundWorkCostStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundWorkCostStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.BackgroundWorkCost", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundWorkCostStatics);
     }
 }
 
@@ -112,6 +182,12 @@ namespace Windows.ApplicationModel.Background
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => _backgroundTriggerReference ?? CreateBackgroundTriggerReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementPublisherTrigger2 => _publisherTrigger2Reference ?? CreatePublisherTrigger2Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementPublisherTrigger3 => _publisherTrigger3Reference ?? CreatePublisherTrigger3Reference();
+
+        public BluetoothLEAdvertisementPublisherTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_BluetoothLEAdvertisementPublisherTrigger, typeof(global::Windows.ApplicationModel.Background.IBluetoothLEAdvertisementPublisherTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal BluetoothLEAdvertisementPublisherTrigger(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_BluetoothLEAdvertisementPublisherTrigger
@@ -159,6 +235,27 @@ namespace Windows.ApplicationModel.Background
             get => global::ABI.Windows.ApplicationModel.Background.IBluetoothLEAdvertisementPublisherTrigger2Methods.UseExtendedFormat(_objRef_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementPublisherTrigger2);
             set => global::ABI.Windows.ApplicationModel.Background.IBluetoothLEAdvertisementPublisherTrigger2Methods.UseExtendedFormat(_objRef_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementPublisherTrigger2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTriggerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _backgroundTriggerReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePublisherTrigger2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _publisherTrigger2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementPublisherTrigger2), null);
+            return _publisherTrigger2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePublisherTrigger3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _publisherTrigger3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementPublisherTrigger3), null);
+            return _publisherTrigger3Reference;
+        }
     }
 }
 
@@ -179,6 +276,12 @@ namespace Windows.ApplicationModel.Background
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => _backgroundTriggerReference ?? CreateBackgroundTriggerReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementWatcherTrigger2 => _watcherTrigger2Reference ?? CreateWatcherTrigger2Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementWatcherTrigger3 => _watcherTrigger3Reference ?? CreateWatcherTrigger3Reference();
+
+        public BluetoothLEAdvertisementWatcherTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_BluetoothLEAdvertisementWatcherTrigger, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementWatcherTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal BluetoothLEAdvertisementWatcherTrigger(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_BluetoothLEAdvertisementWatcherTrigger
@@ -238,6 +341,27 @@ namespace Windows.ApplicationModel.Background
             get => global::ABI.Windows.ApplicationModel.Background.IBluetoothLEAdvertisementWatcherTrigger3Methods.UseUncoded1MPhy(_objRef_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementWatcherTrigger3);
             set => global::ABI.Windows.ApplicationModel.Background.IBluetoothLEAdvertisementWatcherTrigger3Methods.UseUncoded1MPhy(_objRef_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementWatcherTrigger3, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTriggerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _backgroundTriggerReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateWatcherTrigger2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _watcherTrigger2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementWatcherTrigger2), null);
+            return _watcherTrigger2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateWatcherTrigger3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _watcherTrigger3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBluetoothLEAdvertisementWatcherTrigger3), null);
+            return _watcherTrigger3Reference;
+        }
     }
 }
 
@@ -255,6 +379,12 @@ namespace Windows.ApplicationModel.Background
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ICachedFileUpdaterTrigger => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => _backgroundTriggerReference ?? CreateBackgroundTriggerReference();
 
+        public CachedFileUpdaterTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Background_CachedFileUpdaterTrigger, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ICachedFileUpdaterTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal CachedFileUpdaterTrigger(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_CachedFileUpdaterTrigger
         {
@@ -267,6 +397,13 @@ namespace Windows.ApplicationModel.Background
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>.GetInterface() => _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTriggerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTriggerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _backgroundTriggerReference;
+        }
     }
 }
 

@@ -14,5 +14,7 @@ namespace Windows.ApplicationModel.Background
         {
             return global::ABI.Windows.ApplicationModel.Background.IAlarmApplicationManagerStaticsMethods.GetAccessStatus(_objRef_Windows_ApplicationModel_Background_IAlarmApplicationManagerStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IAlarmApplicationManagerStatics => _alarmApplicationManagerStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.AlarmApplicationManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IAlarmApplicationManagerStatics);
     }
 }

@@ -13,6 +13,17 @@ namespace Windows.ApplicationModel.Background
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => _backgroundTriggerObjectReference ?? MakeBackgroundTriggerObjectReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IAppBroadcastTrigger => NativeObjectReference;
 
+        public AppBroadcastTrigger(string providerKey)
+            : this(new CreateAppBroadcastTrigger_1Args(providerKey))
+        {
+        }
+
+        private AppBroadcastTrigger(CreateAppBroadcastTrigger_1Args args)
+            : base(CreateAppBroadcastTrigger_1.Instance, typeof(global::Windows.ApplicationModel.Background.IAppBroadcastTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal AppBroadcastTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
 
@@ -41,6 +52,35 @@ namespace Windows.ApplicationModel.Background
         private sealed unsafe partial class CreateAppBroadcastTrigger_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateAppBroadcastTrigger_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Background.AppBroadcastTrigger.CreateAppBroadcastTrigger_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Background.AppBroadcastTrigger.CreateAppBroadcastTrigger_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Background_IAppBroadcastTriggerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __providerKey = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.providerKey);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __providerKey, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__providerKey);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IAppBroadcastTriggerFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.AppBroadcastTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IAppBroadcastTriggerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTriggerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTriggerObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger), null);
+            return _backgroundTriggerObjectReference;
         }
     }
 }

@@ -19,6 +19,22 @@ namespace Windows.ApplicationModel.Calls {
         static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_ApplicationModel_Calls_IIncomingVoipPhoneCallOptionsFactory;
         WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IIncomingVoipPhoneCallOptions => this.NativeObjectReference;
 
+        public IncomingVoipPhoneCallOptions(global::System.Collections.Generic.IEnumerable<string> associatedDeviceIds)
+            : this(new CreateInstance_1Args(associatedDeviceIds))
+        {
+        }
+
+        private IncomingVoipPhoneCallOptions(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.ApplicationModel.Calls.IIncomingVoipPhoneCallOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public IncomingVoipPhoneCallOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Calls_IncomingVoipPhoneCallOptions, typeof(global::Windows.ApplicationModel.Calls.IIncomingVoipPhoneCallOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal IncomingVoipPhoneCallOptions(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IncomingVoipPhoneCallOptions
         {
@@ -46,6 +62,22 @@ namespace Windows.ApplicationModel.Calls {
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertAssociatedDeviceIds([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly global::Windows.ApplicationModel.Calls.IncomingVoipPhoneCallOptions.CreateInstance_1 Instance = new global::Windows.ApplicationModel.Calls.IncomingVoipPhoneCallOptions.CreateInstance_1();
             public CreateInstance_1() {}
+
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+            private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IEnumerable_string([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Calls.IncomingVoipPhoneCallOptions.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Calls.IncomingVoipPhoneCallOptions.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Calls_IIncomingVoipPhoneCallOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __associatedDeviceIds = ConvertToUnmanaged_IEnumerable_string(null, args.associatedDeviceIds);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __associatedDeviceIds.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         public global::System.Collections.Generic.IList<string> AssociatedDeviceIds
@@ -119,5 +151,6 @@ namespace Windows.ApplicationModel.Calls {
             set => global::ABI.Windows.ApplicationModel.Calls.IIncomingVoipPhoneCallOptionsMethods.ServiceName(_objRef_Windows_ApplicationModel_Calls_IIncomingVoipPhoneCallOptions, value);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IIncomingVoipPhoneCallOptionsFactory => __objRef_Windows_ApplicationModel_Calls_IIncomingVoipPhoneCallOptionsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.IncomingVoipPhoneCallOptions", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IIncomingVoipPhoneCallOptionsFactory);
     }
 }

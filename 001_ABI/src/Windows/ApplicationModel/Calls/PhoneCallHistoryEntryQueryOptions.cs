@@ -25,6 +25,12 @@ namespace Windows.ApplicationModel.Calls
 
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryQueryOptions => this.NativeObjectReference;
 
+        public PhoneCallHistoryEntryQueryOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Calls_PhoneCallHistoryEntryQueryOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryQueryOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PhoneCallHistoryEntryQueryOptions(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

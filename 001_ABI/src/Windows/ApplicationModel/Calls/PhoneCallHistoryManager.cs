@@ -28,5 +28,9 @@ namespace Windows.ApplicationModel.Calls
         {
             return IPhoneCallHistoryManagerStatics2Methods.GetForUser(_objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryManagerStatics2, user);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCallHistoryManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCallHistoryManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryManagerStatics2);
     }
 }

@@ -56,5 +56,9 @@ namespace Windows.ApplicationModel.Calls
                 return IPhoneCallManagerStatics2Methods.IsCallIncoming(_objRef_Windows_ApplicationModel_Calls_IPhoneCallManagerStatics2);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCallManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCallManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallManagerStatics2);
     }
 }

@@ -21,5 +21,7 @@ namespace Windows.ApplicationModel.Calls
         {
             return IPhoneCallVideoCapabilitiesManagerStaticsMethods.GetCapabilitiesAsync(_objRef_Windows_ApplicationModel_Calls_IPhoneCallVideoCapabilitiesManagerStatics, phoneNumber);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallVideoCapabilitiesManagerStatics => _staticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCallVideoCapabilitiesManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallVideoCapabilitiesManagerStatics);
     }
 }

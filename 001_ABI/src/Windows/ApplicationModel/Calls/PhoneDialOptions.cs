@@ -24,6 +24,12 @@ namespace Windows.ApplicationModel.Calls
 
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneDialOptions => this.NativeObjectReference;
 
+        public PhoneDialOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Calls_PhoneDialOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneDialOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PhoneDialOptions(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -12,6 +12,7 @@ namespace Windows.ApplicationModel.Calls
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Calls.PhoneLine, object> _lineChangedSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefIPhoneLineStaticsCache;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneLine|object>, WinRT.Interop")]
         internal static extern object GetLineChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -116,5 +117,21 @@ namespace Windows.ApplicationModel.Calls
         public global::Windows.ApplicationModel.Calls.PhoneCallVideoCapabilities VideoCallingCapabilities => global::ABI.Windows.ApplicationModel.Calls.IPhoneLineMethods.VideoCallingCapabilities(_objRef_Windows_ApplicationModel_Calls_IPhoneLine);
 
         public global::Windows.ApplicationModel.Calls.PhoneVoicemail Voicemail => global::ABI.Windows.ApplicationModel.Calls.IPhoneLineMethods.Voicemail(_objRef_Windows_ApplicationModel_Calls_IPhoneLine);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIPhoneLine2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIPhoneLine2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneLine2), null);
+            return _objRefIPhoneLine2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIPhoneLine3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIPhoneLine3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneLine3), null);
+            return _objRefIPhoneLine3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneLineStatics => _objRefIPhoneLineStaticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneLine", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneLineStatics);
 }
 }

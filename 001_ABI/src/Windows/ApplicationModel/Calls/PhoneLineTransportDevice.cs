@@ -12,9 +12,11 @@ namespace Windows.ApplicationModel.Calls
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Calls.PhoneLineTransportDevice, object> _inBandRingingEnabledChangedSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefIPhoneLineTransportDeviceStaticsCache;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneLineTransportDevice|object>, WinRT.Interop")]
         internal static extern object GetAudioRoutingStatusSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneLineTransportDevice|object>, WinRT.Interop")]
         internal static extern object GetInBandRingingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -125,5 +127,14 @@ namespace Windows.ApplicationModel.Calls
         public bool InBandRingingEnabled => global::ABI.Windows.ApplicationModel.Calls.IPhoneLineTransportDevice2Methods.InBandRingingEnabled(_objRef_Windows_ApplicationModel_Calls_IPhoneLineTransportDevice2);
 
         public global::Windows.ApplicationModel.Calls.PhoneLineTransport Transport => global::ABI.Windows.ApplicationModel.Calls.IPhoneLineTransportDeviceMethods.Transport(_objRef_Windows_ApplicationModel_Calls_IPhoneLineTransportDevice);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIPhoneLineTransportDevice2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIPhoneLineTransportDevice2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneLineTransportDevice2), null);
+            return _objRefIPhoneLineTransportDevice2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneLineTransportDeviceStatics => _objRefIPhoneLineTransportDeviceStaticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneLineTransportDevice", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneLineTransportDeviceStatics);
 }
 }

@@ -127,5 +127,37 @@ namespace Windows.ApplicationModel.Calls
         internal static extern object GetMuteStateChangedSource(
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 #endregion
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IVoipCallCoordinator2), null);
+            return __objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IVoipCallCoordinator3), null);
+            return __objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IVoipCallCoordinator4), null);
+            return __objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IVoipCallCoordinator5), null);
+            return __objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinator5;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinatorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.VoipCallCoordinator", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IVoipCallCoordinatorStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IVoipCallCoordinatorStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.VoipCallCoordinator", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IVoipCallCoordinatorStatics2);
     }
 }

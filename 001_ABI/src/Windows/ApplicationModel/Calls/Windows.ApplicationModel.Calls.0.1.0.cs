@@ -8,6 +8,7 @@ namespace Windows.ApplicationModel.Calls
     public sealed partial class PhoneCall : global::WindowsRuntime.WindowsRuntimeObject
     {
         // UnsafeAccessor used to downcast to concrete and access the event source directly
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Calls-PhoneCall|object>, WinRT.Interop")]
         internal static extern object UnsafeAccessorWindows_ApplicationModel_Calls_PhoneCall_Object(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
@@ -244,6 +245,8 @@ namespace Windows.ApplicationModel.Calls
                 global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Calls.PhoneCall, object>>(UnsafeAccessorWindows_ApplicationModel_Calls_PhoneCall_Object(_objRef_Windows_ApplicationModel_Calls_IPhoneCall, 6)), null);
             return _StatusChanged;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallStatics => _phoneCallStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCall", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallStatics);
     }
 }
 namespace Windows.ApplicationModel.Calls
@@ -284,6 +287,8 @@ namespace Windows.ApplicationModel.Calls
                 global::ABI.Windows.ApplicationModel.Calls.IPhoneCallBlockingStaticsMethods.BlockUnknownNumbers(_objRef_Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics => _phoneCallBlockingStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCallBlocking", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics);
     }
 }
 namespace Windows.ApplicationModel.Calls
@@ -296,6 +301,12 @@ namespace Windows.ApplicationModel.Calls
     public sealed class PhoneCallHistoryEntry : global::WindowsRuntime.WindowsRuntimeObject
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
+
+        public PhoneCallHistoryEntry()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Calls_PhoneCallHistoryEntry, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntry, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal PhoneCallHistoryEntry(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntry => NativeObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_PhoneCallHistoryEntry
@@ -542,6 +553,22 @@ namespace Windows.ApplicationModel.Calls
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _addressFactory;
+
+        public PhoneCallHistoryEntryAddress(string rawAddress, global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryRawAddressKind rawAddressKind)
+            : this(new Create_2Args(rawAddress, rawAddressKind))
+        {
+        }
+
+        private PhoneCallHistoryEntryAddress(Create_2Args args)
+            : base(Create_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryAddress, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PhoneCallHistoryEntryAddress()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Calls_PhoneCallHistoryEntryAddress, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryAddress, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal PhoneCallHistoryEntryAddress(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryAddress => NativeObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_PhoneCallHistoryEntryAddress
@@ -620,5 +647,7 @@ namespace Windows.ApplicationModel.Calls
         {
             public static readonly global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress.Create_2 Instance = new Create_2();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryAddressFactory => _addressFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryAddressFactory);
     }
 }

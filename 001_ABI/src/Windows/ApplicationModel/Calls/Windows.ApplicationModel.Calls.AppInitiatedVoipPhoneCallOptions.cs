@@ -43,6 +43,22 @@ namespace Windows.ApplicationModel.Calls
         /// construction.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IAppInitiatedVoipPhoneCallOptions => NativeObjectReference;
+
+        public AppInitiatedVoipPhoneCallOptions(global::System.Collections.Generic.IEnumerable<string> associatedDeviceIds)
+            : this(new CreateInstance_1Args(associatedDeviceIds))
+        {
+        }
+
+        private AppInitiatedVoipPhoneCallOptions(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.ApplicationModel.Calls.IAppInitiatedVoipPhoneCallOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AppInitiatedVoipPhoneCallOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Calls_AppInitiatedVoipPhoneCallOptions, typeof(global::Windows.ApplicationModel.Calls.IAppInitiatedVoipPhoneCallOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AppInitiatedVoipPhoneCallOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid)
@@ -166,6 +182,21 @@ namespace Windows.ApplicationModel.Calls
             /// state, so one instance serves every call.
             /// </summary>
             public static readonly global::Windows.ApplicationModel.Calls.AppInitiatedVoipPhoneCallOptions.CreateInstance_1 Instance = new global::Windows.ApplicationModel.Calls.AppInitiatedVoipPhoneCallOptions.CreateInstance_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Calls.AppInitiatedVoipPhoneCallOptions.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Calls.AppInitiatedVoipPhoneCallOptions.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Calls_IAppInitiatedVoipPhoneCallOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __associatedDeviceIds = MarshalAssociatedDeviceIds(null, args.associatedDeviceIds);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __associatedDeviceIds.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IAppInitiatedVoipPhoneCallOptionsFactory => _factoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.AppInitiatedVoipPhoneCallOptions", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IAppInitiatedVoipPhoneCallOptionsFactory);
     }
 }

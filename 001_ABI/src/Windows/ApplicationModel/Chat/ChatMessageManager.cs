@@ -42,5 +42,9 @@ namespace Windows.ApplicationModel.Chat
         {
             return global::ABI.Windows.ApplicationModel.Chat.IChatMessageManagerStatics3Methods.RequestSyncManagerAsync(_objRef_Windows_ApplicationModel_Chat_IChatMessageManagerStatics3);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageManager2Statics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessageManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageManager2Statics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessageManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageManagerStatics3);
     }
 }

@@ -49,5 +49,12 @@ namespace Windows.ApplicationModel.Chat
         {
             get => global::ABI.Windows.ApplicationModel.Chat.IChatMessageNotificationTriggerDetails2Methods.ShouldUpdateDetailText(_objRef_Windows_ApplicationModel_Chat_IChatMessageNotificationTriggerDetails2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTriggerDetails2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _triggerDetails2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageNotificationTriggerDetails2), null);
+            return _triggerDetails2ObjRef;
+        }
     }
 }

@@ -34,5 +34,12 @@ namespace Windows.ApplicationModel.Chat
         {
             return global::ABI.Windows.ApplicationModel.Chat.IChatMessageReader2Methods.ReadBatchAsync(_objRef_Windows_ApplicationModel_Chat_IChatMessageReader2, count);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateReader2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _reader2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageReader2), null);
+            return _reader2ObjRef;
+        }
     }
 }

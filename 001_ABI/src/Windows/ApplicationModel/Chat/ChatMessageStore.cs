@@ -203,5 +203,19 @@ namespace Windows.ApplicationModel.Chat
                 null);
             return _storeChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStore2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _store2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageStore2), null);
+            return _store2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStore3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _store3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageStore3), null);
+            return _store3ObjRef;
+        }
     }
 }

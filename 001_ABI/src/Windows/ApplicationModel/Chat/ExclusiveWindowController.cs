@@ -90,6 +90,10 @@ namespace Windows.ApplicationModel.Chat
         /// Network counterpart of the transport-aware cached lookup, also routed through Statics2.
         /// </summary>
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Chat.ChatCapabilities> GetCapabilitiesFromNetworkAsync(string address, string transportId) => global::ABI.Windows.ApplicationModel.Chat.IChatCapabilitiesManagerStatics2Methods.GetCapabilitiesFromNetworkAsync(_objRef_Windows_ApplicationModel_Chat_IChatCapabilitiesManagerStatics2, address, transportId);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatCapabilitiesManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatCapabilitiesManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatCapabilitiesManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatCapabilitiesManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatCapabilitiesManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatCapabilitiesManagerStatics2);
     }
 }
 namespace Windows.ApplicationModel.Chat
@@ -140,6 +144,7 @@ namespace Windows.ApplicationModel.Chat
         /// object. The caller casts that object with Unsafe.As, which does no runtime type check,
         /// so it must really be the EventHandlerEventSource type named in the attribute.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Chat-ChatConversation|<#Windows>Windows-ApplicationModel-Chat-RemoteParticipantComposingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetComposingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -265,6 +270,20 @@ namespace Windows.ApplicationModel.Chat
             // Reads the field again instead of returning the local candidate, so every racing
             // caller gets the one source that won the exchange.
             return _remoteParticipantComposingChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ahsi()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _chatConversation2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatConversation2), null);
+            return _chatConversation2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ahsj()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _chatItemObjRef, NativeObjectReference.As(typeof(global::Windows.ApplicationModel.Chat.IChatItem).GUID), null);
+            return _chatItemObjRef;
         }
     }
 }

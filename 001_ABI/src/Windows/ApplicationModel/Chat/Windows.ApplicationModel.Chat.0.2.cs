@@ -93,6 +93,13 @@ namespace Windows.ApplicationModel.Chat
             // default one used by the other members.
             get => global::ABI.Windows.ApplicationModel.Chat.IChatMessageTransport2Methods.TransportKind(_objRef_Windows_ApplicationModel_Chat_IChatMessageTransport2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IChatMessageTransport2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageTransport2), null);
+            return __IChatMessageTransport2;
+        }
     }
     /// <summary>
     /// Holds a transport's limits for outgoing messages; it has only getters, so nothing here
@@ -231,6 +238,12 @@ namespace Windows.ApplicationModel.Chat
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatQueryOptions => NativeObjectReference;
 
+        public ChatQueryOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Chat_ChatQueryOptions, typeof(global::Windows.ApplicationModel.Chat.IChatQueryOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ChatQueryOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -276,6 +289,12 @@ namespace Windows.ApplicationModel.Chat
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatRecipientDeliveryInfo => NativeObjectReference;
+
+        public ChatRecipientDeliveryInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Chat_ChatRecipientDeliveryInfo, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatRecipientDeliveryInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal ChatRecipientDeliveryInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

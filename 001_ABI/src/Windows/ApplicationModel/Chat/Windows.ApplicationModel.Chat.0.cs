@@ -34,6 +34,12 @@ namespace Windows.ApplicationModel.Chat
                 return _objRefCache_ChatConversationThreadingInfo = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatConversationThreadingInfo");
             }
         }
+
+        public ChatConversationThreadingInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Chat_ChatConversationThreadingInfo, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatConversationThreadingInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ChatConversationThreadingInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatConversationThreadingInfo => NativeObjectReference;
         protected override bool HasUnwrappableNativeObjectReference => true;
@@ -89,6 +95,12 @@ namespace Windows.ApplicationModel.Chat
                 return _objRefCache_ChatMessage = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessage");
             }
         }
+
+        public ChatMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Chat_ChatMessage, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ChatMessage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -202,6 +214,34 @@ namespace Windows.ApplicationModel.Chat
             get => global::ABI.Windows.ApplicationModel.Chat.IChatMessageMethods.TransportId(_objRef_Windows_ApplicationModel_Chat_IChatMessage);
             set => global::ABI.Windows.ApplicationModel.Chat.IChatMessageMethods.TransportId(_objRef_Windows_ApplicationModel_Chat_IChatMessage, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Chat_IChatMessage2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IChatMessage2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessage2), null);
+            return _objRefCache_IChatMessage2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Chat_IChatMessage3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IChatMessage3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessage3), null);
+            return _objRefCache_IChatMessage3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Chat_IChatMessage4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IChatMessage4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessage4), null);
+            return _objRefCache_IChatMessage4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Chat_IChatItem()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IChatItem, NativeObjectReference.As(typeof(global::Windows.ApplicationModel.Chat.IChatItem).GUID), null);
+            return _objRefCache_IChatItem;
+        }
     }
 }
 namespace Windows.ApplicationModel.Chat
@@ -217,6 +257,17 @@ namespace Windows.ApplicationModel.Chat
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_ChatMessageAttachment;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageAttachment => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageAttachment2 => _objRefCache_IChatMessageAttachment2 ?? Make_objRef_Windows_ApplicationModel_Chat_IChatMessageAttachment2();
+
+        public ChatMessageAttachment(string mimeType, global::Windows.Storage.Streams.IRandomAccessStreamReference dataStreamReference)
+            : this(new CreateChatMessageAttachment_2Args(mimeType, dataStreamReference))
+        {
+        }
+
+        private ChatMessageAttachment(CreateChatMessageAttachment_2Args args)
+            : base(CreateChatMessageAttachment_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageAttachment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal ChatMessageAttachment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -268,6 +319,36 @@ namespace Windows.ApplicationModel.Chat
         private sealed class CreateChatMessageAttachment_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateChatMessageAttachment_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Chat.ChatMessageAttachment.CreateChatMessageAttachment_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Chat.ChatMessageAttachment.CreateChatMessageAttachment_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Chat_IChatMessageAttachmentFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __mimeType = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.mimeType);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __dataStreamReference = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IRandomAccessStreamReference>.ConvertToUnmanaged(args.dataStreamReference);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __mimeType, __dataStreamReference.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__mimeType);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageAttachmentFactory => _objRefCache_ChatMessageAttachment ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessageAttachment", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageAttachmentFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Chat_IChatMessageAttachment2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IChatMessageAttachment2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageAttachment2), null);
+            return _objRefCache_IChatMessageAttachment2;
         }
     }
 }

@@ -34,6 +34,7 @@ namespace Windows.ApplicationModel.Chat
         /// Returns the source untyped. The caller reinterprets it with Unsafe.As, which does no
         /// type check, so the object must really be the typed event source.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Chat-RcsEndUserMessageManager|<#Windows>Windows-ApplicationModel-Chat-RcsEndUserMessageAvailableEventArgs>, WinRT.Interop")]
         internal static extern object GetMessageAvailableEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Chat.RcsEndUserMessageManager, global::Windows.ApplicationModel.Chat.RcsEndUserMessageAvailableEventArgs> _eventSource_MessageAvailableChanged

@@ -55,5 +55,9 @@ namespace Windows.ApplicationModel.Chat
             add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.ApplicationModel.Chat.IRcsManagerStatics2Methods.TransportListChanged(_objRef_Windows_ApplicationModel_Chat_IRcsManagerStatics2, _objRef_Windows_ApplicationModel_Chat_IRcsManagerStatics2)).Subscribe(value);
             remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.ApplicationModel.Chat.IRcsManagerStatics2Methods.TransportListChanged(_objRef_Windows_ApplicationModel_Chat_IRcsManagerStatics2, _objRef_Windows_ApplicationModel_Chat_IRcsManagerStatics2)).Unsubscribe(value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IRcsManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.RcsManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IRcsManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IRcsManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.RcsManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IRcsManagerStatics2);
     }
 }

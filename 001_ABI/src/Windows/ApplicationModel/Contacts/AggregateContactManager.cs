@@ -82,6 +82,13 @@ namespace Windows.ApplicationModel.Contacts
             // to the helper in the order contactListId, remoteSourceId, accountId.
             return global::ABI.Windows.ApplicationModel.Contacts.IAggregateContactManager2Methods.SetRemoteIdentificationInformationAsync(_objRef_Windows_ApplicationModel_Contacts_IAggregateContactManager2, contactListId, remoteSourceId, accountId);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Contacts_IAggregateContactManager2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ____Windows__CApplicationModel__CContacts__CIAggregateContactManager2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IAggregateContactManager2), null);
+            return ____Windows__CApplicationModel__CContacts__CIAggregateContactManager2;
+        }
     }
 }
 #pragma warning restore CS0169, CS0657, IDE0008, IDE0055, IDE0060, CA1834

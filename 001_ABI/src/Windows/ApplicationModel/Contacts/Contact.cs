@@ -25,6 +25,12 @@ namespace Windows.ApplicationModel.Contacts
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactName => _iContactNameReference ?? MakeIContactNameReference();
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContact3 => _iContact3Reference ?? MakeIContact3Reference();
 
+        public Contact()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_Contact, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContact, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Contact(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_Contact
@@ -221,6 +227,27 @@ namespace Windows.ApplicationModel.Contacts
         {
             get => global::ABI.Windows.ApplicationModel.Contacts.IContactNameMethods.YomiGivenName(_objRef_Windows_ApplicationModel_Contacts_IContactName);
             set => global::ABI.Windows.ApplicationModel.Contacts.IContactNameMethods.YomiGivenName(_objRef_Windows_ApplicationModel_Contacts_IContactName, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIContact2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iContact2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContact2), null);
+            return _iContact2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIContactNameReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iContactNameReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactName), null);
+            return _iContactNameReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIContact3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iContact3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContact3), null);
+            return _iContact3Reference;
         }
     }
 }

@@ -15,6 +15,12 @@ namespace Windows.ApplicationModel.Contacts
 
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactAddress => this.NativeObjectReference;
 
+        public ContactAddress()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactAddress, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactAddress, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContactAddress(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_ContactAddress

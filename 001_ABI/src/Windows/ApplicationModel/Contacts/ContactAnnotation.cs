@@ -20,6 +20,12 @@ namespace Windows.ApplicationModel.Contacts
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactAnnotation => this.NativeObjectReference;
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactAnnotation2 => _iContactAnnotation2Reference ?? MakeIContactAnnotation2Reference();
 
+        public ContactAnnotation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactAnnotation, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactAnnotation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContactAnnotation(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_ContactAnnotation
@@ -74,6 +80,13 @@ namespace Windows.ApplicationModel.Contacts
         {
             get => global::ABI.Windows.ApplicationModel.Contacts.IContactAnnotationMethods.SupportedOperations(_objRef_Windows_ApplicationModel_Contacts_IContactAnnotation);
             set => global::ABI.Windows.ApplicationModel.Contacts.IContactAnnotationMethods.SupportedOperations(_objRef_Windows_ApplicationModel_Contacts_IContactAnnotation, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIContactAnnotation2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iContactAnnotation2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactAnnotation2), null);
+            return _iContactAnnotation2Reference;
         }
     }
 }

@@ -26,6 +26,37 @@ namespace Windows.ApplicationModel.Contacts
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_ContactField;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactField => NativeObjectReference;
+
+        public ContactField(string value, global::Windows.ApplicationModel.Contacts.ContactFieldType type)
+            : this(new CreateField_2Args(value, type))
+        {
+        }
+
+        private ContactField(CreateField_2Args args)
+            : base(CreateField_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContactField(string value, global::Windows.ApplicationModel.Contacts.ContactFieldType type, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category)
+            : this(new CreateField_3Args(value, type, category))
+        {
+        }
+
+        private ContactField(CreateField_3Args args)
+            : base(CreateField_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContactField(string name, string value, global::Windows.ApplicationModel.Contacts.ContactFieldType type, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category)
+            : this(new CreateField_4Args(name, value, type, category))
+        {
+        }
+
+        private ContactField(CreateField_4Args args)
+            : base(CreateField_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal ContactField(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -106,5 +137,7 @@ namespace Windows.ApplicationModel.Contacts
         {
             public static readonly CreateField_4 Instance = new CreateField_4();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactFieldFactory => _objRef_Windows_ApplicationModel_Contacts_ContactField ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactField", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactFieldFactory);
     }
 }

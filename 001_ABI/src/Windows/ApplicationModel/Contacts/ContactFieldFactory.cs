@@ -110,5 +110,19 @@ namespace Windows.ApplicationModel.Contacts
         {
             return global::ABI.Windows.ApplicationModel.Contacts.IContactInstantMessageFieldFactoryMethods.CreateInstantMessage(_objRef_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory, userName, category, service, displayText, verb);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateContactLocationFieldFactoryReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactLocationFieldFactoryReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactLocationFieldFactory), null);
+            return _contactLocationFieldFactoryReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateContactInstantMessageFieldFactoryReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactInstantMessageFieldFactoryReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory), null);
+            return _contactInstantMessageFieldFactoryReference;
+        }
     }
 }

@@ -33,6 +33,37 @@ namespace Windows.ApplicationModel.Contacts
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_ContactInstantMessageField;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactInstantMessageField => NativeObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactField => _contactFieldReference ?? CreateContactFieldReference();
+
+        public ContactInstantMessageField(string userName)
+            : this(new CreateInstantMessage_1Args(userName))
+        {
+        }
+
+        private ContactInstantMessageField(CreateInstantMessage_1Args args)
+            : base(CreateInstantMessage_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactInstantMessageField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContactInstantMessageField(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category)
+            : this(new CreateInstantMessage_2Args(userName, category))
+        {
+        }
+
+        private ContactInstantMessageField(CreateInstantMessage_2Args args)
+            : base(CreateInstantMessage_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactInstantMessageField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContactInstantMessageField(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, string service, string displayText, global::System.Uri verb)
+            : this(new CreateInstantMessage_5Args(userName, category, service, displayText, verb))
+        {
+        }
+
+        private ContactInstantMessageField(CreateInstantMessage_5Args args)
+            : base(CreateInstantMessage_5.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactInstantMessageField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal ContactInstantMessageField(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -92,6 +123,26 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateInstantMessage_1 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstantMessage_1 Instance = new CreateInstantMessage_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactInstantMessageField.CreateInstantMessage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactInstantMessageField.CreateInstantMessage_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __userName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.userName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __userName, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__userName);
+                }
+            }
         }
         private readonly ref struct CreateInstantMessage_2Args
         {
@@ -126,6 +177,15 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateInstantMessage_5 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstantMessage_5 Instance = new CreateInstantMessage_5();
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory => _objRef_Windows_ApplicationModel_Contacts_ContactInstantMessageField ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactInstantMessageField", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateContactFieldReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactFieldReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactField), null);
+            return _contactFieldReference;
         }
     }
 }

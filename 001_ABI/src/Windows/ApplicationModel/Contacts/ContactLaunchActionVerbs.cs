@@ -36,5 +36,7 @@ namespace Windows.ApplicationModel.Contacts
         {
             get => global::ABI.Windows.ApplicationModel.Contacts.IContactLaunchActionVerbsStaticsMethods.VideoCall(_objRef_Windows_ApplicationModel_Contacts_IContactLaunchActionVerbsStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactLaunchActionVerbsStatics => _objRef_Windows_ApplicationModel_Contacts_ContactLaunchActionVerbs ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactLaunchActionVerbs", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactLaunchActionVerbsStatics);
     }
 }

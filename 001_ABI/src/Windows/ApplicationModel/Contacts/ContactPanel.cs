@@ -21,9 +21,11 @@ namespace Windows.ApplicationModel.Contacts
         {
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Contacts-ContactPanel|<#Windows>Windows-ApplicationModel-Contacts-ContactPanelClosingEventArgs>, WinRT.Interop")]
         internal static extern object GetClosingEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Contacts-ContactPanel|<#Windows>Windows-ApplicationModel-Contacts-ContactPanelLaunchFullAppRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetLaunchFullAppRequestedEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

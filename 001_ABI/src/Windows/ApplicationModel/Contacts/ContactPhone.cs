@@ -18,6 +18,12 @@ namespace Windows.ApplicationModel.Contacts
     public sealed class ContactPhone: global::WindowsRuntime.WindowsRuntimeObject
     {
 
+        public ContactPhone()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactPhone, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactPhone, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContactPhone(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -22,6 +22,12 @@ namespace Windows.ApplicationModel.Contacts
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? s_objRef_Windows_ApplicationModel_Contacts_ContactPicker;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? s_objRef_Windows_ApplicationModel_Contacts_IContactPickerStatics;
 
+        public ContactPicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactPicker, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactPicker, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContactPicker(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -127,5 +133,21 @@ namespace Windows.ApplicationModel.Contacts
         /// Gets an object that represents the user with whom the ContactPicker object is associated.
         /// </summary>
         public global::Windows.System.User User => global::ABI.Windows.ApplicationModel.Contacts.IContactPicker3Methods.User(_objRef_Windows_ApplicationModel_Contacts_IContactPicker3);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_ApplicationModel_Contacts_IContactPicker2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Contacts_IContactPicker2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactPicker2), null);
+            return __objRef_Windows_ApplicationModel_Contacts_IContactPicker2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_ApplicationModel_Contacts_IContactPicker3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Contacts_IContactPicker3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactPicker3), null);
+            return __objRef_Windows_ApplicationModel_Contacts_IContactPicker3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactPickerStatics => s_objRef_Windows_ApplicationModel_Contacts_IContactPickerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactPicker", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactPickerStatics);
     }
 }

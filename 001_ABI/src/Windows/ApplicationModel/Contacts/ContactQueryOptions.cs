@@ -20,6 +20,32 @@ namespace Windows.ApplicationModel.Contacts
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? s_objRef_Windows_ApplicationModel_Contacts_ContactQueryOptions;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? s_objRef_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory;
 
+        public ContactQueryOptions(string text)
+            : this(new CreateWithText_1Args(text))
+        {
+        }
+
+        private ContactQueryOptions(CreateWithText_1Args args)
+            : base(CreateWithText_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactQueryOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContactQueryOptions(string text, global::Windows.ApplicationModel.Contacts.ContactQuerySearchFields fields)
+            : this(new CreateWithTextAndFields_2Args(text, fields))
+        {
+        }
+
+        private ContactQueryOptions(CreateWithTextAndFields_2Args args)
+            : base(CreateWithTextAndFields_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactQueryOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContactQueryOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactQueryOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactQueryOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContactQueryOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -118,6 +144,26 @@ namespace Windows.ApplicationModel.Contacts
             }
 
             public static readonly global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithText_1 Instance = new global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithText_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithText_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithText_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __text = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.text);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __text, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__text);
+                }
+            }
         }
 
         /// <summary>
@@ -146,5 +192,7 @@ namespace Windows.ApplicationModel.Contacts
 
             public static readonly global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithTextAndFields_2 Instance = new global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithTextAndFields_2();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory => s_objRef_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactQueryOptions", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory);
     }
 }

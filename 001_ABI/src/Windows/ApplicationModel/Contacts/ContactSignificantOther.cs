@@ -32,6 +32,12 @@ namespace Windows.ApplicationModel.Contacts
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactSignificantOther => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactSignificantOther2 => _contactSignificantOther2Reference ?? InitializeContactSignificantOther2Reference();
 
+        public ContactSignificantOther()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactSignificantOther, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactSignificantOther, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContactSignificantOther(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -72,6 +78,13 @@ namespace Windows.ApplicationModel.Contacts
         {
             get => ABI.Windows.ApplicationModel.Contacts.IContactSignificantOther2Methods.Relationship(_objRef_Windows_ApplicationModel_Contacts_IContactSignificantOther2);
             set => ABI.Windows.ApplicationModel.Contacts.IContactSignificantOther2Methods.Relationship(_objRef_Windows_ApplicationModel_Contacts_IContactSignificantOther2, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeContactSignificantOther2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactSignificantOther2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactSignificantOther2), null);
+            return _contactSignificantOther2Reference;
         }
     }
 }

@@ -30,6 +30,7 @@ namespace Windows.ApplicationModel.Contacts
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _contactStore2Reference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _contactStore3Reference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Contacts.ContactStore, global::Windows.ApplicationModel.Contacts.ContactChangedEventArgs> _ContactChanged;
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Contacts-ContactStore|<#Windows>Windows-ApplicationModel-Contacts-ContactChangedEventArgs>, WinRT.Interop")]
         internal static extern object ReadEventSourceAt(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactStore => NativeObjectReference;
@@ -124,6 +125,20 @@ namespace Windows.ApplicationModel.Contacts
 
         internal ContactStore(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeContactStore2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactStore2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactStore2), null);
+            return _contactStore2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeContactStore3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactStore3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactStore3), null);
+            return _contactStore3Reference;
         }
     }
 }

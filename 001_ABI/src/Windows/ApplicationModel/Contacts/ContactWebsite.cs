@@ -69,8 +69,21 @@ namespace Windows.ApplicationModel.Contacts
             return false;
         }
 
+        public ContactWebsite()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactWebsite, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactWebsite, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ContactWebsite(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeContactWebsite2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactWebsite2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactWebsite2), null);
+            return _contactWebsite2Reference;
         }
     }
 }

@@ -55,6 +55,12 @@ namespace Windows.ApplicationModel.Contacts
             return false;
         }
 
+        public FullContactCardOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_FullContactCardOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IFullContactCardOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal FullContactCardOptions(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -52,5 +52,7 @@ namespace Windows.ApplicationModel.Contacts
         {
             get => ABI.Windows.ApplicationModel.Contacts.IKnownContactFieldStaticsMethods.PhoneNumber(_objRef_Windows_ApplicationModel_Contacts_IKnownContactFieldStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IKnownContactFieldStatics => _knownContactFieldStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.KnownContactField", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IKnownContactFieldStatics);
     }
 }

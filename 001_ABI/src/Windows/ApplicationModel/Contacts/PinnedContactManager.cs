@@ -96,5 +96,7 @@ namespace Windows.ApplicationModel.Contacts
         internal PinnedContactManager(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics => _pinnedContactManagerStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.PinnedContactManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics);
     }
 }

@@ -11,6 +11,7 @@ namespace Windows.ApplicationModel.Contacts
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefContactList3;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Contacts.ContactList, global::Windows.ApplicationModel.Contacts.ContactChangedEventArgs> _contactChangedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Contacts-ContactList|<#Windows>Windows-ApplicationModel-Contacts-ContactChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateContactChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -196,6 +197,20 @@ namespace Windows.ApplicationModel.Contacts
                 global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Contacts.ContactList, global::Windows.ApplicationModel.Contacts.ContactChangedEventArgs>>(CreateContactChangedEventSource(_objRef_Windows_ApplicationModel_Contacts_IContactList, 20)),
                 null);
             return _contactChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefContactList2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefContactList2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactList2), null);
+            return _objRefContactList2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefContactList3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefContactList3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactList3), null);
+            return _objRefContactList3;
         }
     }
 }

@@ -37,6 +37,7 @@ namespace Windows.ApplicationModel.Contacts
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Contacts.ContactListSyncManager, object> _eventSource_SyncStatusChanged => _syncStatusChangedEventSource ?? _get_eventSource_SyncStatusChanged();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Contacts-ContactListSyncManager|object>, WinRT.Interop")]
         internal static extern object CreateSyncStatusEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -96,6 +97,13 @@ namespace Windows.ApplicationModel.Contacts
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _syncStatusChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Contacts.ContactListSyncManager, object>>(CreateSyncStatusEventSource(_objRef_Windows_ApplicationModel_Contacts_IContactListSyncManager, 10)), null);
             return _syncStatusChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeContactListSyncManager2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactListSyncManager2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactListSyncManager2), null);
+            return _contactListSyncManager2ObjRef;
         }
     }
 }

@@ -20,6 +20,37 @@ namespace Windows.ApplicationModel.Contacts
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactField => _contactFieldObjRef ?? MakeContactFieldObjRef();
 
+        public ContactLocationField(string unstructuredAddress)
+            : this(new CreateLocation_1Args(unstructuredAddress))
+        {
+        }
+
+        private ContactLocationField(CreateLocation_1Args args)
+            : base(CreateLocation_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactLocationField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContactLocationField(string unstructuredAddress, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category)
+            : this(new CreateLocation_2Args(unstructuredAddress, category))
+        {
+        }
+
+        private ContactLocationField(CreateLocation_2Args args)
+            : base(CreateLocation_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactLocationField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ContactLocationField(string unstructuredAddress, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, string street, string city, string region, string country, string postalCode)
+            : this(new CreateLocation_7Args(unstructuredAddress, category, street, city, region, country, postalCode))
+        {
+        }
+
+        private ContactLocationField(CreateLocation_7Args args)
+            : base(CreateLocation_7.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactLocationField, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="global::Windows.ApplicationModel.Contacts.ContactLocationField"/> class from an existing native object reference.
         /// </summary>
@@ -123,6 +154,26 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateLocation_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_1 Instance = new global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactLocationFieldFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __unstructuredAddress = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.unstructuredAddress);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __unstructuredAddress, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__unstructuredAddress);
+                }
+            }
         }
 
         private readonly ref struct CreateLocation_2Args
@@ -167,6 +218,15 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateLocation_7 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_7 Instance = new global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_7();
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactLocationFieldFactory => _activationFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactLocationField", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactLocationFieldFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeContactFieldObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactFieldObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactField), null);
+            return _contactFieldObjRef;
         }
     }
 }

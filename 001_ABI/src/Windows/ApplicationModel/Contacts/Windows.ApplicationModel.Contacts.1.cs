@@ -51,5 +51,12 @@ namespace Windows.ApplicationModel.Contacts
             // wrapper as disposed, so later SetData calls are not blocked on the managed side.
             global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSystemIDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __sys_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __sys_IDisposable;
+        }
     }
 }

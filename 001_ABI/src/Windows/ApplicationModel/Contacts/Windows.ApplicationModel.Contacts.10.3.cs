@@ -125,5 +125,15 @@ namespace Windows.ApplicationModel.Contacts
             get => global::ABI.Windows.ApplicationModel.Contacts.IContactManagerStatics3Methods.SystemSortOrder(_objRef_Windows_ApplicationModel_Contacts_IContactManagerStatics3);
             set => global::ABI.Windows.ApplicationModel.Contacts.IContactManagerStatics3Methods.SystemSortOrder(_objRef_Windows_ApplicationModel_Contacts_IContactManagerStatics3, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactManagerStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactManagerStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactManagerStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactManagerStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactManagerStatics5);
     }
 }

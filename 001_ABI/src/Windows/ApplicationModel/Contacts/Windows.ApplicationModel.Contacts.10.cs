@@ -15,6 +15,12 @@ namespace Windows.ApplicationModel.Contacts
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactEmail => NativeObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __Windows_ApplicationModel_Contacts_ContactEmail;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_ContactEmail => __Windows_ApplicationModel_Contacts_ContactEmail is { IsInCurrentContext: true } _objRef ? _objRef : __Windows_ApplicationModel_Contacts_ContactEmail = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactEmail");
+
+        public ContactEmail()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactEmail, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactEmail, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>
         /// Internal, so instances come only from the interop layer wrapping an existing native

@@ -107,5 +107,12 @@ namespace Windows.ApplicationModel.Contacts
         /// A <c>User</c> object.
         /// </value>
         public global::Windows.System.User User => global::ABI.Windows.ApplicationModel.Contacts.IContactManagerForUserMethods.User(_objRef_Windows_ApplicationModel_Contacts_IContactManagerForUser);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeContactManagerForUser2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactManagerForUser2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactManagerForUser2), null);
+            return _contactManagerForUser2ObjRef;
+        }
     }
 }

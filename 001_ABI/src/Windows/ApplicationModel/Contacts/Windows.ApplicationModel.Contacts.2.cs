@@ -24,6 +24,12 @@ namespace Windows.ApplicationModel.Contacts
         /// context is not reused in another.
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_ContactCardOptions => __Windows_ApplicationModel_Contacts_ContactCardOptions is { IsInCurrentContext: true } _objRef ? _objRef : __Windows_ApplicationModel_Contacts_ContactCardOptions = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactCardOptions");
+
+        public ContactCardOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactCardOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactCardOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         internal ContactCardOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -52,6 +58,13 @@ namespace Windows.ApplicationModel.Contacts
             // interface, so it is the one that falls back to MakeContactCardOptions2Reference
             // while the field is null.
             get => global::ABI.Windows.ApplicationModel.Contacts.IContactCardOptions2Methods.ServerSearchContactListIds(_objRef_Windows_ApplicationModel_Contacts_IContactCardOptions2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeContactCardOptions2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_ApplicationModel_Contacts_IContactCardOptions2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactCardOptions2), null);
+            return __Windows_ApplicationModel_Contacts_IContactCardOptions2;
         }
     }
 }

@@ -46,5 +46,12 @@ namespace Windows.ApplicationModel.Contacts
             // while the field is null.
             get => global::ABI.Windows.ApplicationModel.Contacts.IContactChangeTracker2Methods.IsTracking(_objRef_Windows_ApplicationModel_Contacts_IContactChangeTracker2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeContactChangeTracker2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_ApplicationModel_Contacts_IContactChangeTracker2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactChangeTracker2), null);
+            return __Windows_ApplicationModel_Contacts_IContactChangeTracker2;
+        }
     }
 }

@@ -14,6 +14,12 @@ namespace Windows.ApplicationModel.Contacts
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactConnectedServiceAccount => NativeObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __Windows_ApplicationModel_Contacts_ContactConnectedServiceAccount;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_ContactConnectedServiceAccount => __Windows_ApplicationModel_Contacts_ContactConnectedServiceAccount is { IsInCurrentContext: true } _objRef ? _objRef : __Windows_ApplicationModel_Contacts_ContactConnectedServiceAccount = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactConnectedServiceAccount");
+
+        public ContactConnectedServiceAccount()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Contacts_ContactConnectedServiceAccount, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactConnectedServiceAccount, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>
         /// Internal, so app code gets instances only from the interop layer wrapping an existing

@@ -37,5 +37,26 @@ namespace Windows.ApplicationModel.Core
         {
             get => global::ABI.Windows.ApplicationModel.Core.IAppListEntryMethods.DisplayInfo(_objRef_Windows_ApplicationModel_Core_IAppListEntry);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeAppListEntry2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appListEntry2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_IAppListEntry2), null);
+            return _appListEntry2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeAppListEntry3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appListEntry3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_IAppListEntry3), null);
+            return _appListEntry3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeAppListEntry4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appListEntry4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_IAppListEntry4), null);
+            return _appListEntry4ObjRef;
+        }
     }
 }

@@ -51,5 +51,11 @@ namespace Windows.ApplicationModel.DataTransfer
         {
             get => global::ABI.Windows.ApplicationModel.DataTransfer.IStandardDataFormatsStatics2Methods.WebLink(_objRef_Windows_ApplicationModel_DataTransfer_IStandardDataFormatsStatics2);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IStandardDataFormatsStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.StandardDataFormats", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IStandardDataFormatsStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IStandardDataFormatsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.StandardDataFormats", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IStandardDataFormatsStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IStandardDataFormatsStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.StandardDataFormats", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IStandardDataFormatsStatics3);
     }
 }

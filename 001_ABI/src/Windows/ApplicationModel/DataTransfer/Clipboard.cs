@@ -114,5 +114,9 @@ namespace Windows.ApplicationModel.DataTransfer
             add => global::ABI.Windows.ApplicationModel.DataTransfer.IClipboardStatics2Methods.RoamingEnabledChanged(_objRef_Windows_ApplicationModel_DataTransfer_IClipboardStatics2, _objRef_Windows_ApplicationModel_DataTransfer_IClipboardStatics2).Subscribe(value);
             remove => global::ABI.Windows.ApplicationModel.DataTransfer.IClipboardStatics2Methods.RoamingEnabledChanged(_objRef_Windows_ApplicationModel_DataTransfer_IClipboardStatics2, _objRef_Windows_ApplicationModel_DataTransfer_IClipboardStatics2).Unsubscribe(value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IClipboardStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.Clipboard", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IClipboardStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IClipboardStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.Clipboard", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IClipboardStatics2);
     }
 }

@@ -62,6 +62,12 @@ namespace Windows.ApplicationModel.DataTransfer
             get => NativeObjectReference;
         }
 
+        public ClipboardContentOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_DataTransfer_ClipboardContentOptions, typeof(global::Windows.ApplicationModel.DataTransfer.IClipboardContentOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <inheritdoc cref="WindowsRuntimeObject.WindowsRuntimeObject(WindowsRuntimeObjectReference)" />
         internal ClipboardContentOptions(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -168,6 +168,12 @@ namespace Windows.ApplicationModel.DataTransfer
             }
         }
 
+        public DataPackage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_DataTransfer_DataPackage, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <inheritdoc cref="WindowsRuntimeObject.WindowsRuntimeObject(WindowsRuntimeObjectReference)" />
         internal DataPackage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -301,15 +307,19 @@ namespace Windows.ApplicationModel.DataTransfer
             get => ABI.Windows.ApplicationModel.DataTransfer.IDataPackageMethods.ResourceMap(_objRef_Windows_ApplicationModel_DataTransfer_IDataPackage);
         }
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-DataTransfer-DataPackage|object>, WinRT.Interop")]
         internal static extern object GetDestroyedEventSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-DataTransfer-DataPackage|<#Windows>Windows-ApplicationModel-DataTransfer-OperationCompletedEventArgs>, WinRT.Interop")]
         internal static extern object GetOperationCompletedEventSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-DataTransfer-DataPackage|<#Windows>Windows-ApplicationModel-DataTransfer-ShareCompletedEventArgs>, WinRT.Interop")]
         internal static extern object GetShareCompletedEventSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-DataTransfer-DataPackage|object>, WinRT.Interop")]
         internal static extern object GetShareCanceledEventSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, int index);
     }

@@ -17,12 +17,15 @@ namespace Windows.ApplicationModel.DataTransfer
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _dataTransferManagerStatics2ObjRef;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _dataTransferManagerStatics3ObjRef;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-DataTransfer-DataTransferManager|<#Windows>Windows-ApplicationModel-DataTransfer-DataRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetDataRequestedEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-DataTransfer-DataTransferManager|<#Windows>Windows-ApplicationModel-DataTransfer-TargetApplicationChosenEventArgs>, WinRT.Interop")]
         internal static extern object GetTargetApplicationChosenEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-DataTransfer-DataTransferManager|<#Windows>Windows-ApplicationModel-DataTransfer-ShareProvidersRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetShareProvidersRequestedEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -108,5 +111,18 @@ namespace Windows.ApplicationModel.DataTransfer
                 (global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.DataTransfer.DataTransferManager, global::Windows.ApplicationModel.DataTransfer.ShareProvidersRequestedEventArgs>)GetShareProvidersRequestedEventSourceObject(_objRef_Windows_ApplicationModel_DataTransfer_IDataTransferManager2, 6), null);
             return _shareProvidersRequestedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_DataTransfer_IDataTransferManager2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _dataTransferManager2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataTransferManager2), null);
+            return _dataTransferManager2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataTransferManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.DataTransferManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataTransferManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataTransferManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.DataTransferManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataTransferManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataTransferManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.DataTransferManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataTransferManagerStatics3);
     }
 }

@@ -25,5 +25,7 @@ namespace Windows.ApplicationModel.DataTransfer
         {
             return global::ABI.Windows.ApplicationModel.DataTransfer.IHtmlFormatHelperStaticsMethods.CreateHtmlFormat(_objRef_Windows_ApplicationModel_DataTransfer_IHtmlFormatHelperStatics, htmlFragment);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IHtmlFormatHelperStatics => _htmlFormatHelperStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.HtmlFormatHelper", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IHtmlFormatHelperStatics);
     }
 }

@@ -47,5 +47,12 @@ namespace Windows.ApplicationModel.DataTransfer
                 return global::ABI.Windows.ApplicationModel.DataTransfer.IOperationCompletedEventArgsMethods.Operation(_objRef_Windows_ApplicationModel_DataTransfer_IOperationCompletedEventArgs);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_DataTransfer_IOperationCompletedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _operationCompletedEventArgs2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IOperationCompletedEventArgs2), null);
+            return _operationCompletedEventArgs2ObjRef;
+        }
     }
 }

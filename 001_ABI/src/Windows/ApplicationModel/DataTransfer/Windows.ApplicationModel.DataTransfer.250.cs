@@ -13,6 +13,17 @@ namespace Windows.ApplicationModel.DataTransfer
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IShareProvider => NativeObjectReference;
 
+        public ShareProvider(string title, global::Windows.Storage.Streams.RandomAccessStreamReference displayIcon, global::Windows.UI.Color backgroundColor, global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler handler)
+            : this(new ShareProviderFactoryCallbackArgs(title, displayIcon, backgroundColor, handler))
+        {
+        }
+
+        private ShareProvider(ShareProviderFactoryCallbackArgs args)
+            : base(ShareProviderFactoryCallback.Instance, typeof(global::Windows.ApplicationModel.DataTransfer.IShareProvider).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal ShareProvider(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -43,6 +54,28 @@ namespace Windows.ApplicationModel.DataTransfer
         private sealed class ShareProviderFactoryCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly ShareProviderFactoryCallback Instance = new ShareProviderFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.DataTransfer.ShareProvider.ShareProviderFactoryCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.DataTransfer.ShareProvider.ShareProviderFactoryCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_DataTransfer_IShareProviderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __title = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.title);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __displayIcon = global::ABI.Windows.Storage.Streams.RandomAccessStreamReferenceMarshaller.ConvertToUnmanaged(args.displayIcon);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __handler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.handler, global::ABI.Windows.ApplicationModel.DataTransfer.ShareProviderHandlerImpl.Vtable);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, global::Windows.UI.Color, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __title, __displayIcon.GetThisPtrUnsafe(), args.backgroundColor, __handler.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__title);
+                }
+            }
         }
 
         /// <summary>
@@ -92,5 +125,7 @@ namespace Windows.ApplicationModel.DataTransfer
                 return global::ABI.Windows.ApplicationModel.DataTransfer.IShareProviderMethods.Title(_objRef_Windows_ApplicationModel_DataTransfer_IShareProvider);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IShareProviderFactory => _shareProviderFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.ShareProvider", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IShareProviderFactory);
     }
 }

@@ -34,5 +34,7 @@ namespace Windows.ApplicationModel.DataTransfer
         {
             global::ABI.Windows.ApplicationModel.DataTransfer.ISharedStorageAccessManagerStaticsMethods.RemoveFile(_objRef_Windows_ApplicationModel_DataTransfer_ISharedStorageAccessManagerStatics, token);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_ISharedStorageAccessManagerStatics => _sharedStorageAccessManagerStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.SharedStorageAccessManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_ISharedStorageAccessManagerStatics);
     }
 }

@@ -50,5 +50,7 @@ namespace Windows.ApplicationModel.DataTransfer
         {
             get => global::ABI.Windows.ApplicationModel.DataTransfer.ITransferTargetMethods.Label(_objRef_Windows_ApplicationModel_DataTransfer_ITransferTarget);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_ITransferTargetStatics => _transferTargetStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.TransferTarget", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_ITransferTargetStatics);
     }
 }

@@ -15,6 +15,17 @@ namespace Windows.ApplicationModel.DataTransfer
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _transferTargetDiscoveryOptionsFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_ITransferTargetDiscoveryOptions => NativeObjectReference;
 
+        public TransferTargetDiscoveryOptions(global::Windows.ApplicationModel.DataTransfer.DataPackageView dataPackage)
+            : this(new CreateInstance_1Args(dataPackage))
+        {
+        }
+
+        private TransferTargetDiscoveryOptions(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.ApplicationModel.DataTransfer.ITransferTargetDiscoveryOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal TransferTargetDiscoveryOptions(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -59,6 +70,21 @@ namespace Windows.ApplicationModel.DataTransfer
             }
 
             public static readonly global::Windows.ApplicationModel.DataTransfer.TransferTargetDiscoveryOptions.CreateInstance_1 Instance = new global::Windows.ApplicationModel.DataTransfer.TransferTargetDiscoveryOptions.CreateInstance_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.DataTransfer.TransferTargetDiscoveryOptions.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.DataTransfer.TransferTargetDiscoveryOptions.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_DataTransfer_ITransferTargetDiscoveryOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __dataPackage = global::ABI.Windows.ApplicationModel.DataTransfer.DataPackageViewMarshaller.ConvertToUnmanaged(args.dataPackage);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __dataPackage.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_ITransferTargetDiscoveryOptionsFactory => _transferTargetDiscoveryOptionsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.TransferTargetDiscoveryOptions", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_ITransferTargetDiscoveryOptionsFactory);
     }
 }

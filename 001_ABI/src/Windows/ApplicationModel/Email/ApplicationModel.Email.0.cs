@@ -19,6 +19,12 @@ namespace Windows.ApplicationModel.Email
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Windows_ApplicationModel_Email_IEmailManagerStatics;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Windows_ApplicationModel_Email_IEmailManagerStatics2;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Windows_ApplicationModel_Email_IEmailManagerStatics3;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Email.EmailManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Email.EmailManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Email.EmailManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailManagerStatics3);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Email.EmailManagerForUser")]
@@ -56,6 +62,12 @@ namespace Windows.ApplicationModel.Email
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iEmailMeetingInfo2ObjRef;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailMeetingInfo => base.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailMeetingInfo2 => _iEmailMeetingInfo2ObjRef ?? InitIEmailMeetingInfo2ObjRef();
+
+        public EmailMeetingInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Email_EmailMeetingInfo, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMeetingInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EmailMeetingInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -141,6 +153,13 @@ namespace Windows.ApplicationModel.Email
                 return _Windows_ApplicationModel_Email_EmailMeetingInfo_Statics_IActivationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Email.EmailMeetingInfo");
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitIEmailMeetingInfo2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iEmailMeetingInfo2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMeetingInfo2), null);
+            return _iEmailMeetingInfo2ObjRef;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Email.EmailMessage")]
@@ -157,6 +176,12 @@ namespace Windows.ApplicationModel.Email
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailMessage2 => _iEmailMessage2ObjRef ?? InitIEmailMessage2ObjRef();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailMessage3 => _iEmailMessage3ObjRef ?? InitIEmailMessage3ObjRef();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailMessage4 => _iEmailMessage4ObjRef ?? InitIEmailMessage4ObjRef();
+
+        public EmailMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Email_EmailMessage, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMessage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EmailMessage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -349,6 +374,27 @@ namespace Windows.ApplicationModel.Email
                 }
                 return _Windows_ApplicationModel_Email_EmailMessage_Statics_IActivationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Email.EmailMessage");
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitIEmailMessage2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iEmailMessage2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMessage2), null);
+            return _iEmailMessage2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitIEmailMessage3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iEmailMessage3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMessage3), null);
+            return _iEmailMessage3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitIEmailMessage4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iEmailMessage4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMessage4), null);
+            return _iEmailMessage4ObjRef;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

@@ -15,6 +15,32 @@ namespace Windows.ApplicationModel.Email
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailQueryOptions => NativeObjectReference;
 
+        public EmailQueryOptions(string text)
+            : this(new CreateWithText_1Args(text))
+        {
+        }
+
+        private EmailQueryOptions(CreateWithText_1Args args)
+            : base(CreateWithText_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailQueryOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public EmailQueryOptions(string text, global::Windows.ApplicationModel.Email.EmailQuerySearchFields fields)
+            : this(new CreateWithTextAndFields_2Args(text, fields))
+        {
+        }
+
+        private EmailQueryOptions(CreateWithTextAndFields_2Args args)
+            : base(CreateWithTextAndFields_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailQueryOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public EmailQueryOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Email_EmailQueryOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailQueryOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal EmailQueryOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {
@@ -80,6 +106,26 @@ namespace Windows.ApplicationModel.Email
         private sealed class CreateWithText_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithText_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Email.EmailQueryOptions.CreateWithText_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Email.EmailQueryOptions.CreateWithText_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Email_IEmailQueryOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __text = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.text);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __text, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__text);
+                }
+            }
         }
 
         private readonly ref struct CreateWithTextAndFields_2Args
@@ -98,5 +144,7 @@ namespace Windows.ApplicationModel.Email
         {
             public static readonly CreateWithTextAndFields_2 Instance = new();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailQueryOptionsFactory => _cachedFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Email.EmailQueryOptions", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailQueryOptionsFactory);
     }
 }

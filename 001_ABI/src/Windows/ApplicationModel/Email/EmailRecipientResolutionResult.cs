@@ -16,6 +16,12 @@ namespace Windows.ApplicationModel.Email
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult2 => _objRef_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult2__ ?? MakeObjectReferenceForIEmailRecipientResolutionResult2();
 
+        public EmailRecipientResolutionResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Email_EmailRecipientResolutionResult, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal EmailRecipientResolutionResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {
@@ -52,6 +58,13 @@ namespace Windows.ApplicationModel.Email
         {
             get => global::ABI.Windows.ApplicationModel.Email.IEmailRecipientResolutionResultMethods.Status(_objRef_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult);
             set => global::ABI.Windows.ApplicationModel.Email.IEmailRecipientResolutionResult2Methods.Status(_objRef_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult2, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReferenceForIEmailRecipientResolutionResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult2__, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult2), null);
+            return _objRef_Windows_ApplicationModel_Email_IEmailRecipientResolutionResult2__;
         }
     }
 }

@@ -152,6 +152,34 @@ namespace Windows.ApplicationModel.Email
             _ = global::System.Threading.Interlocked.CompareExchange(ref _eventSourceMailboxChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Email.EmailMailbox, global::Windows.ApplicationModel.Email.EmailMailboxChangedEventArgs>>(GetEventSourceObject(_objRef_Windows_ApplicationModel_Email_IEmailMailbox, 51)), null);
             return _eventSourceMailboxChanged!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_ApplicationModel_Email_IEmailMailbox2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIEmailMailbox2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailbox2), null);
+            return _objRefIEmailMailbox2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_ApplicationModel_Email_IEmailMailbox3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIEmailMailbox3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailbox3), null);
+            return _objRefIEmailMailbox3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_ApplicationModel_Email_IEmailMailbox4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIEmailMailbox4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailbox4), null);
+            return _objRefIEmailMailbox4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_ApplicationModel_Email_IEmailMailbox5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIEmailMailbox5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailbox5), null);
+            return _objRefIEmailMailbox5;
+        }
     }
 }
 #pragma warning restore 0169

@@ -19,6 +19,12 @@ namespace Windows.ApplicationModel.Email
                 return NativeObjectReference;
             }
         }
+
+        public EmailIrmInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Email_EmailIrmInfo, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailIrmInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EmailIrmInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -19,6 +19,12 @@ namespace Windows.ApplicationModel.Email
                 return NativeObjectReference;
             }
         }
+
+        public EmailIrmTemplate()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Email_EmailIrmTemplate, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailIrmTemplate, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EmailIrmTemplate(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

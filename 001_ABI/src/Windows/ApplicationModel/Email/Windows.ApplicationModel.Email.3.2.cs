@@ -23,6 +23,12 @@ namespace Windows.ApplicationModel.Email
             }
         }
 
+        public EmailMailboxAutoReplySettings()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Email_EmailMailboxAutoReplySettings, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailboxAutoReplySettings, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal EmailMailboxAutoReplySettings(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

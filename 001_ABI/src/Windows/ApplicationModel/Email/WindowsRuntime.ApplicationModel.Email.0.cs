@@ -126,6 +126,20 @@ namespace Windows.ApplicationModel.Email
             get => global::ABI.Windows.ApplicationModel.Email.IEmailMailboxCapabilities2Methods.CanValidateCertificates(_objRef_Windows_ApplicationModel_Email_IEmailMailboxCapabilities2);
             set => global::ABI.Windows.ApplicationModel.Email.IEmailMailboxCapabilities3Methods.CanValidateCertificates(_objRef_Windows_ApplicationModel_Email_IEmailMailboxCapabilities3, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCapabilities2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _capabilities2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailboxCapabilities2), null);
+            return _capabilities2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCapabilities3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _capabilities3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailboxCapabilities3), null);
+            return _capabilities3ObjRef;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Email.EmailMailboxChange")]
@@ -339,6 +353,20 @@ namespace Windows.ApplicationModel.Email
             get => global::ABI.Windows.ApplicationModel.Email.IEmailMailboxPoliciesMethods.RequiredSmimeSigningAlgorithm(_objRef_Windows_ApplicationModel_Email_IEmailMailboxPolicies);
             set => global::ABI.Windows.ApplicationModel.Email.IEmailMailboxPolicies3Methods.RequiredSmimeSigningAlgorithm(_objRef_Windows_ApplicationModel_Email_IEmailMailboxPolicies3, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePolicies2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _policies2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailboxPolicies2), null);
+            return _policies2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePolicies3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _policies3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailboxPolicies3), null);
+            return _policies3ObjRef;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Email.EmailMailboxSyncManager")]
@@ -394,6 +422,13 @@ namespace Windows.ApplicationModel.Email
         {
             global::System.Threading.Interlocked.CompareExchange(ref _syncStatusChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Email.EmailMailboxSyncManager, global::System.Object>>(ReadSyncStatusEventSource(_objRef_Windows_ApplicationModel_Email_IEmailMailboxSyncManager, 10)), null);
             return _syncStatusChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSyncManager2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _syncManager2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Email_IEmailMailboxSyncManager2), null);
+            return _syncManager2ObjRef;
         }
     }
 }

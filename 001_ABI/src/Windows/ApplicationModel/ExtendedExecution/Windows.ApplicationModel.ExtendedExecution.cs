@@ -50,6 +50,12 @@ namespace Windows.ApplicationModel.ExtendedExecution
         _cachedObjRef_System_IDisposable ?? Make_objRef_System_IDisposable();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.ApplicationModel.ExtendedExecution.ExtendedExecutionRevokedEventArgs> _eventSource_Revoked =>
         _cachedEventSource_Revoked ?? Make_eventSource_Revoked();
+
+        public ExtendedExecutionSession()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_ExtendedExecution_ExtendedExecutionSession, typeof(global::Windows.ApplicationModel.ExtendedExecution.IExtendedExecutionSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// The constructor is internal, so user code cannot call new; instances come only from this
         /// assembly, wrapping a native reference it already holds.
@@ -155,6 +161,13 @@ namespace Windows.ApplicationModel.ExtendedExecution
             // The field is read back instead of the local result, so a thread that lost the race
             // returns the winner's source.
             return _cachedEventSource_Revoked;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _cachedObjRef_System_IDisposable;
         }
     }
 }

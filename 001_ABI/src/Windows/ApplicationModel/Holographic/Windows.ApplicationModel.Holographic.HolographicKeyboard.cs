@@ -41,6 +41,7 @@ namespace Windows.ApplicationModel.Holographic
             global::ABI.Windows.ApplicationModel.Holographic.IHolographicKeyboardMethods.ResetPlacementOverride(_objRef_Windows_ApplicationModel_Holographic_IHolographicKeyboard);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Holographic_IHolographicKeyboardStatics => _Windows_ApplicationModel_Holographic_IHolographicKeyboardStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Holographic.HolographicKeyboard", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Holographic_IHolographicKeyboardStatics);
     }
 }
 #pragma warning restore CA1416

@@ -13,6 +13,7 @@ namespace Windows.ApplicationModel.LockScreen
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.LockScreen.LockApplicationHost, global::Windows.ApplicationModel.LockScreen.LockScreenUnlockingEventArgs> _eventSource_Unlocking;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Windows_ApplicationModel_LockScreen_ILockApplicationHostStatics;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-LockScreen-LockApplicationHost|<#Windows>Windows-ApplicationModel-LockScreen-LockScreenUnlockingEventArgs>, WinRT.Interop")]
         internal static extern object GetUnlockingEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_LockScreen_ILockApplicationHost => base.NativeObjectReference;
@@ -48,6 +49,8 @@ namespace Windows.ApplicationModel.LockScreen
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_Unlocking, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.LockScreen.LockApplicationHost, global::Windows.ApplicationModel.LockScreen.LockScreenUnlockingEventArgs>>(GetUnlockingEventSourceAccessor(_objRef_Windows_ApplicationModel_LockScreen_ILockApplicationHost, 7)), null);
             return _eventSource_Unlocking;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_LockScreen_ILockApplicationHostStatics => _Windows_ApplicationModel_LockScreen_ILockApplicationHostStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.LockScreen.LockApplicationHost", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_LockScreen_ILockApplicationHostStatics);
     }
 }
 #pragma warning restore CA1416

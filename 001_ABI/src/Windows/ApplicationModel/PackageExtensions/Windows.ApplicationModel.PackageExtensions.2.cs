@@ -32,18 +32,23 @@ namespace Windows.ApplicationModel.PackageExtensions
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.PackageExtensions.PackageExtensionCatalog, global::Windows.ApplicationModel.PackageExtensions.PackageExtensionPackageUpdatingEventArgs> _PackageUpdating;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_PackageExtensions_IPackageExtensionCatalogStatics;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionCatalog|<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionPackageInstalledEventArgs>, WinRT.Interop")]
         internal static extern object GetPackageInstalledEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionCatalog|<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionPackageStatusChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetPackageStatusChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionCatalog|<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionPackageUninstallingEventArgs>, WinRT.Interop")]
         internal static extern object GetPackageUninstallingEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionCatalog|<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionPackageUpdatedEventArgs>, WinRT.Interop")]
         internal static extern object GetPackageUpdatedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionCatalog|<#Windows>Windows-ApplicationModel-PackageExtensions-PackageExtensionPackageUpdatingEventArgs>, WinRT.Interop")]
         internal static extern object GetPackageUpdatingEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -151,6 +156,8 @@ namespace Windows.ApplicationModel.PackageExtensions
             add => _eventSource_PackageUpdating.Subscribe(value);
             remove => _eventSource_PackageUpdating.Unsubscribe(value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_PackageExtensions_IPackageExtensionCatalogStatics => __objRef_Windows_ApplicationModel_PackageExtensions_IPackageExtensionCatalogStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.PackageExtensions.PackageExtensionCatalog", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_PackageExtensions_IPackageExtensionCatalogStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

@@ -31,6 +31,12 @@ namespace Windows.ApplicationModel.Payments
             }
         }
 
+        public PaymentMediator()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Payments_PaymentMediator, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentMediator, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PaymentMediator(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -55,6 +61,13 @@ namespace Windows.ApplicationModel.Payments
         public Windows.Foundation.IAsyncOperation<Windows.ApplicationModel.Payments.PaymentCanMakePaymentResult> CanMakePaymentAsync(Windows.ApplicationModel.Payments.PaymentRequest paymentRequest)
         {
             return ABI.Windows.ApplicationModel.Payments.IPaymentMediator2Methods.CanMakePaymentAsync(_objRef_Windows_ApplicationModel_Payments_IPaymentMediator2, paymentRequest);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_ApplicationModel_Payments_IPaymentMediator2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Payments_IPaymentMediator2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentMediator2), null);
+            return __objRef_Windows_ApplicationModel_Payments_IPaymentMediator2;
         }
     }
 }

@@ -29,6 +29,12 @@ namespace Windows.ApplicationModel.Payments
             }
         }
 
+        public PaymentOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Payments_PaymentOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PaymentOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -11,6 +11,27 @@ namespace Windows.ApplicationModel.Payments
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentRequestChangedResult => NativeObjectReference;
 
+        public PaymentRequestChangedResult(bool changeAcceptedByMerchant)
+            : this(new Create_1Args(changeAcceptedByMerchant))
+        {
+        }
+
+        private PaymentRequestChangedResult(Create_1Args args)
+            : base(ChangeAcceptedCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentRequestChangedResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentRequestChangedResult(bool changeAcceptedByMerchant, global::Windows.ApplicationModel.Payments.PaymentDetails updatedPaymentDetails)
+            : this(new CreateWithPaymentDetails_2Args(changeAcceptedByMerchant, updatedPaymentDetails))
+        {
+        }
+
+        private PaymentRequestChangedResult(CreateWithPaymentDetails_2Args args)
+            : base(ChangeWithDetailsCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentRequestChangedResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal PaymentRequestChangedResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -19,6 +40,8 @@ namespace Windows.ApplicationModel.Payments
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentRequestChangedResultFactory => activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.PaymentRequestChangedResult", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentRequestChangedResultFactory);
     }
     public sealed partial class PaymentRequestChangedResult
     {
@@ -52,6 +75,18 @@ namespace Windows.ApplicationModel.Payments
         private sealed class ChangeAcceptedCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly ChangeAcceptedCallback Instance = new ChangeAcceptedCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentRequestChangedResult.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentRequestChangedResult.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentRequestChangedResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.changeAcceptedByMerchant ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateWithPaymentDetails_2Args
         {
@@ -67,6 +102,19 @@ namespace Windows.ApplicationModel.Payments
         private sealed class ChangeWithDetailsCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly ChangeWithDetailsCallback Instance = new ChangeWithDetailsCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentRequestChangedResult.CreateWithPaymentDetails_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentRequestChangedResult.CreateWithPaymentDetails_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentRequestChangedResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __updatedPaymentDetails = global::ABI.Windows.ApplicationModel.Payments.PaymentDetailsMarshaller.ConvertToUnmanaged(args.updatedPaymentDetails);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.changeAcceptedByMerchant ? (byte)1 : (byte)0, __updatedPaymentDetails.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
     }
 }
@@ -166,6 +214,37 @@ namespace Windows.ApplicationModel.Payments
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentShippingOption => NativeObjectReference;
 
+        public PaymentShippingOption(string label, global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount amount)
+            : this(new Create_2Args(label, amount))
+        {
+        }
+
+        private PaymentShippingOption(Create_2Args args)
+            : base(ShippingOptionCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentShippingOption, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentShippingOption(string label, global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount amount, bool selected)
+            : this(new CreateWithSelected_3Args(label, amount, selected))
+        {
+        }
+
+        private PaymentShippingOption(CreateWithSelected_3Args args)
+            : base(SelectedOptionCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentShippingOption, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentShippingOption(string label, global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount amount, bool selected, string tag)
+            : this(new CreateWithSelectedAndTag_4Args(label, amount, selected, tag))
+        {
+        }
+
+        private PaymentShippingOption(CreateWithSelectedAndTag_4Args args)
+            : base(TaggedOptionCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentShippingOption, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal PaymentShippingOption(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -174,6 +253,8 @@ namespace Windows.ApplicationModel.Payments
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentShippingOptionFactory => activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.PaymentShippingOption", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentShippingOptionFactory);
     }
     public sealed partial class PaymentShippingOption
     {
@@ -215,6 +296,27 @@ namespace Windows.ApplicationModel.Payments
         private sealed class ShippingOptionCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly ShippingOptionCallback Instance = new ShippingOptionCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentShippingOption.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentShippingOption.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentShippingOptionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __label = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.label);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __amount = global::ABI.Windows.ApplicationModel.Payments.PaymentCurrencyAmountMarshaller.ConvertToUnmanaged(args.amount);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __label, __amount.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__label);
+                }
+            }
         }
         private readonly ref struct CreateWithSelected_3Args
         {
@@ -232,6 +334,27 @@ namespace Windows.ApplicationModel.Payments
         private sealed class SelectedOptionCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly SelectedOptionCallback Instance = new SelectedOptionCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentShippingOption.CreateWithSelected_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentShippingOption.CreateWithSelected_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentShippingOptionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __label = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.label);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __amount = global::ABI.Windows.ApplicationModel.Payments.PaymentCurrencyAmountMarshaller.ConvertToUnmanaged(args.amount);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, byte, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __label, __amount.GetThisPtrUnsafe(), args.selected ? (byte)1 : (byte)0, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__label);
+                }
+            }
         }
         private readonly ref struct CreateWithSelectedAndTag_4Args
         {
@@ -251,6 +374,29 @@ namespace Windows.ApplicationModel.Payments
         private sealed class TaggedOptionCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly TaggedOptionCallback Instance = new TaggedOptionCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentShippingOption.CreateWithSelectedAndTag_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentShippingOption.CreateWithSelectedAndTag_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentShippingOptionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __label = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.label);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __amount = global::ABI.Windows.ApplicationModel.Payments.PaymentCurrencyAmountMarshaller.ConvertToUnmanaged(args.amount);
+                void* __tag = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.tag);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, byte, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __label, __amount.GetThisPtrUnsafe(), args.selected ? (byte)1 : (byte)0, __tag, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__label);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__tag);
+                }
+            }
         }
     }
 }
@@ -267,6 +413,27 @@ namespace Windows.ApplicationModel.Payments
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentToken => NativeObjectReference;
 
+        public PaymentToken(string paymentMethodId)
+            : this(new Create_1Args(paymentMethodId))
+        {
+        }
+
+        private PaymentToken(Create_1Args args)
+            : base(TokenCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentToken, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentToken(string paymentMethodId, string jsonDetails)
+            : this(new CreateWithJsonDetails_2Args(paymentMethodId, jsonDetails))
+        {
+        }
+
+        private PaymentToken(CreateWithJsonDetails_2Args args)
+            : base(JsonTokenCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentToken, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal PaymentToken(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -275,6 +442,8 @@ namespace Windows.ApplicationModel.Payments
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentTokenFactory => activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.PaymentToken", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentTokenFactory);
     }
     public sealed partial class PaymentToken
     {
@@ -303,6 +472,26 @@ namespace Windows.ApplicationModel.Payments
         private sealed class TokenCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly TokenCallback Instance = new TokenCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentToken.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentToken.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentTokenFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __paymentMethodId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.paymentMethodId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __paymentMethodId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__paymentMethodId);
+                }
+            }
         }
         private readonly ref struct CreateWithJsonDetails_2Args
         {
@@ -318,6 +507,28 @@ namespace Windows.ApplicationModel.Payments
         private sealed class JsonTokenCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly JsonTokenCallback Instance = new JsonTokenCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentToken.CreateWithJsonDetails_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentToken.CreateWithJsonDetails_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentTokenFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __paymentMethodId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.paymentMethodId);
+                void* __jsonDetails = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.jsonDetails);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __paymentMethodId, __jsonDetails, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__paymentMethodId);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__jsonDetails);
+                }
+            }
         }
     }
 }

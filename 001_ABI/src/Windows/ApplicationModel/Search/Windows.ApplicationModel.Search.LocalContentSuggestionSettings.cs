@@ -8,6 +8,12 @@ namespace Windows.ApplicationModel.Search
     public sealed class LocalContentSuggestionSettings : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Search_ILocalContentSuggestionSettings => NativeObjectReference;
+
+        public LocalContentSuggestionSettings()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Search_LocalContentSuggestionSettings, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Search_ILocalContentSuggestionSettings, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal LocalContentSuggestionSettings(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Search_LocalContentSuggestionSettings
         {

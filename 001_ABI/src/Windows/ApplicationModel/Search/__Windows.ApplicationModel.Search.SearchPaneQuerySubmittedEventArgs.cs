@@ -35,5 +35,12 @@ namespace Windows.ApplicationModel.Search
         public global::Windows.ApplicationModel.Search.SearchPaneQueryLinguisticDetails LinguisticDetails => global::ABI.Windows.ApplicationModel.Search.ISearchPaneQuerySubmittedEventArgsWithLinguisticDetailsMethods.LinguisticDetails(_objRef_Windows_ApplicationModel_Search_ISearchPaneQuerySubmittedEventArgsWithLinguisticDetails);
 
         public string QueryText => global::ABI.Windows.ApplicationModel.Search.ISearchPaneQuerySubmittedEventArgsMethods.QueryText(_objRef_Windows_ApplicationModel_Search_ISearchPaneQuerySubmittedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLinguisticDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _linguisticDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Search_ISearchPaneQuerySubmittedEventArgsWithLinguisticDetails), null);
+            return _linguisticDetailsReference;
+        }
     }
 }

@@ -42,5 +42,12 @@ namespace Windows.ApplicationModel.Search
         public string QueryText => global::ABI.Windows.ApplicationModel.Search.ISearchPaneQueryChangedEventArgsMethods.QueryText(_objRef_Windows_ApplicationModel_Search_ISearchPaneQueryChangedEventArgs);
 
         public global::Windows.ApplicationModel.Search.SearchPaneSuggestionsRequest Request => global::ABI.Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequestedEventArgsMethods.Request(_objRef_Windows_ApplicationModel_Search_ISearchPaneSuggestionsRequestedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateQueryChangedReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryChangedReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Search_ISearchPaneQueryChangedEventArgs), null);
+            return _queryChangedReference;
+        }
     }
 }

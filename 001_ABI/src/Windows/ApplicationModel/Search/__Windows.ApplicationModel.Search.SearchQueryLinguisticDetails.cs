@@ -22,6 +22,17 @@ namespace Windows.ApplicationModel.Search
 
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Search_ISearchQueryLinguisticDetails => base.NativeObjectReference;
 
+        public SearchQueryLinguisticDetails(global::System.Collections.Generic.IEnumerable<string> queryTextAlternatives, uint queryTextCompositionStart, uint queryTextCompositionLength)
+            : this(new CreateInstance_3Args(queryTextAlternatives, queryTextCompositionStart, queryTextCompositionLength))
+        {
+        }
+
+        private SearchQueryLinguisticDetails(CreateInstance_3Args args)
+            : base(LinguisticDetailsActivationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Search_ISearchQueryLinguisticDetails, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal SearchQueryLinguisticDetails(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -52,6 +63,7 @@ namespace Windows.ApplicationModel.Search
 
         private sealed class LinguisticDetailsActivationCallback : WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern WindowsRuntimeObjectReferenceValue CreateStringEnumerableMarshaler(
                 [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object marshaller,
                 IEnumerable<string> value);
@@ -61,6 +73,21 @@ namespace Windows.ApplicationModel.Search
             }
 
             public static readonly LinguisticDetailsActivationCallback Instance = new LinguisticDetailsActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Search_ISearchQueryLinguisticDetailsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __queryTextAlternatives = CreateStringEnumerableMarshaler(null, args.queryTextAlternatives);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __queryTextAlternatives.GetThisPtrUnsafe(), args.queryTextCompositionStart, args.queryTextCompositionLength, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Search_ISearchQueryLinguisticDetailsFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Search.SearchQueryLinguisticDetails", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Search_ISearchQueryLinguisticDetailsFactory);
     }
 }

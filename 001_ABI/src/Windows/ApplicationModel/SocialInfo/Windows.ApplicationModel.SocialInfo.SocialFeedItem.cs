@@ -21,6 +21,12 @@ namespace Windows.ApplicationModel.SocialInfo
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_SocialInfo_ISocialFeedItem => this.NativeObjectReference;
+
+        public SocialFeedItem()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_SocialInfo_SocialFeedItem, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_SocialInfo_ISocialFeedItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SocialFeedItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         /// <summary>
         /// Returns the cached factory only when it exists and belongs to the current context.

@@ -20,6 +20,12 @@ namespace Windows.ApplicationModel.SocialInfo
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_SocialInfo_ISocialFeedSharedItem => this.NativeObjectReference;
+
+        public SocialFeedSharedItem()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_SocialInfo_SocialFeedSharedItem, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_SocialInfo_ISocialFeedSharedItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SocialFeedSharedItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         /// <summary>
         /// A cache that is null, or that belongs to a different context, fails the pattern check.

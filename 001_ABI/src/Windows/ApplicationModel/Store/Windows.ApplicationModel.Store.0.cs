@@ -200,6 +200,8 @@ namespace Windows.ApplicationModel.Store
                 return global::ABI.Windows.ApplicationModel.Store.ICurrentAppMethods.LinkUri(_objRef_Windows_ApplicationModel_Store_ICurrentApp);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentApp2Statics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentApp", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentApp2Statics);
     }
 }
 #pragma warning restore CA1416
@@ -517,6 +519,13 @@ namespace Windows.ApplicationModel.Store
                 return global::ABI.Windows.ApplicationModel.Store.IProductLicenseMethods.ProductId(_objRef_Windows_ApplicationModel_Store_IProductLicense);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeProductLicenseWithFulfillmentReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _productLicenseWithFulfillmentReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_IProductLicenseWithFulfillment), null);
+            return _productLicenseWithFulfillmentReference;
+        }
     }
 }
 #pragma warning restore CA1416
@@ -695,6 +704,20 @@ namespace Windows.ApplicationModel.Store
             {
                 return global::ABI.Windows.ApplicationModel.Store.IProductListingWithMetadataMethods.Tag(_objRef_Windows_ApplicationModel_Store_IProductListingWithMetadata);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeProductListingWithMetadataReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _productListingWithMetadataReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_IProductListingWithMetadata), null);
+            return _productListingWithMetadataReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeProductListing2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _productListing2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_IProductListing2), null);
+            return _productListing2Reference;
         }
     }
 }

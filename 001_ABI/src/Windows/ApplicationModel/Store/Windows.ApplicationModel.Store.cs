@@ -36,6 +36,22 @@ namespace Windows.ApplicationModel.Store
         /// <param name="iid">The IID to check.</param>
         /// <returns><see langword="true"/> if the specified IID represents a runtime class or an interface that the current type overrides; otherwise, <see langword="false"/>.</returns>
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        public ProductPurchaseDisplayProperties(string name)
+            : this(new CreateProductPurchaseDisplayProperties_1Args(name))
+        {
+        }
+
+        private ProductPurchaseDisplayProperties(CreateProductPurchaseDisplayProperties_1Args args)
+            : base(CreateProductPurchaseDisplayProperties_1.Instance, typeof(global::Windows.ApplicationModel.Store.IProductPurchaseDisplayProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ProductPurchaseDisplayProperties()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Store_ProductPurchaseDisplayProperties, typeof(global::Windows.ApplicationModel.Store.IProductPurchaseDisplayProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Only code in this assembly can build an instance, from a native reference it already
         /// holds. The base constructor stores that reference as NativeObjectReference, and every
@@ -121,7 +137,29 @@ namespace Windows.ApplicationModel.Store
             /// allocation happens per activation.
             /// </summary>
             public static readonly CreateProductPurchaseDisplayProperties_1 Instance = new CreateProductPurchaseDisplayProperties_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties.CreateProductPurchaseDisplayProperties_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties.CreateProductPurchaseDisplayProperties_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Store_IProductPurchaseDisplayPropertiesFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_IProductPurchaseDisplayPropertiesFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_IProductPurchaseDisplayPropertiesFactory);
     }
     /// <summary>
     /// A read-only view of one purchase outcome: offer id, receipt XML, status and transaction id.
@@ -266,6 +304,8 @@ namespace Windows.ApplicationModel.Store.Preview
         {
             get => global::ABI.Windows.ApplicationModel.Store.Preview.IDeliveryOptimizationSettingsMethods.DownloadModeSource(_objRef_Windows_ApplicationModel_Store_Preview_IDeliveryOptimizationSettings);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_Preview_IDeliveryOptimizationSettingsStatics => _objRef_Windows_ApplicationModel_Store_Preview_DeliveryOptimizationSettings ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.Preview.DeliveryOptimizationSettings", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_IDeliveryOptimizationSettingsStatics);
     }
 }
 namespace Windows.ApplicationModel.Store.Preview

@@ -16,6 +16,22 @@ namespace Windows.ApplicationModel.UserActivities
     public sealed class UserActivityAttribution : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserActivities_IUserActivityAttribution => this.NativeObjectReference;
+
+        public UserActivityAttribution(global::System.Uri iconUri)
+            : this(new CreateWithUri_1Args(iconUri))
+        {
+        }
+
+        private UserActivityAttribution(CreateWithUri_1Args args)
+            : base(CreateWithUri_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserActivities_IUserActivityAttribution, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public UserActivityAttribution()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_UserActivities_UserActivityAttribution, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserActivities_IUserActivityAttribution, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal UserActivityAttribution(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -74,6 +90,21 @@ namespace Windows.ApplicationModel.UserActivities
             public CreateWithUri_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.UserActivities.UserActivityAttribution.CreateWithUri_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.UserActivities.UserActivityAttribution.CreateWithUri_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_UserActivities_IUserActivityAttributionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __iconUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.iconUri);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __iconUri.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserActivities_IUserActivityAttributionFactory => _factoryInterfaceReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.UserActivities.UserActivityAttribution", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserActivities_IUserActivityAttributionFactory);
     }
 }

@@ -39,6 +39,10 @@ namespace Windows.ApplicationModel.UserDataAccounts
         {
             return global::ABI.Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerStatics2Methods.GetForUser(_objRef_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountManagerStatics2, user);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.UserDataAccounts.UserDataAccountManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.UserDataAccounts.UserDataAccountManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountManagerStatics2);
     }
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::ABI.Windows.ApplicationModel.UserDataAccounts.UserDataAccountManagerForUserComWrappersMarshaller]
@@ -110,6 +114,20 @@ namespace Windows.ApplicationModel.UserDataAccounts
         {
             Interlocked.CompareExchange(ref _storeChanged, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStore, global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountStoreChangedEventArgs>>(GetEventSourceObject(_objRef_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountStore2, 7)), null);
             return _storeChanged;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountStore2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iUserDataAccountStore2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountStore2), null);
+            return _iUserDataAccountStore2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountStore3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iUserDataAccountStore3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountStore3), null);
+            return _iUserDataAccountStore3;
         }
     }
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]

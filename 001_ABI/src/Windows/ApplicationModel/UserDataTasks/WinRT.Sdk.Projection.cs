@@ -13,6 +13,12 @@ namespace Windows.ApplicationModel.UserDataTasks
     public sealed class UserDataTaskRegenerationProperties : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataTasks_IUserDataTaskRegenerationProperties => NativeObjectReference;
+
+        public UserDataTaskRegenerationProperties()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_UserDataTasks_UserDataTaskRegenerationProperties, typeof(global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRegenerationProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <inheritdoc cref="WindowsRuntimeObject(WindowsRuntimeObjectReference)"/>
         internal UserDataTaskRegenerationProperties(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 

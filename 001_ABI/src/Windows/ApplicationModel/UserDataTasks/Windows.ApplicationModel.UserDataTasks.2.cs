@@ -238,6 +238,8 @@ namespace Windows.ApplicationModel.UserDataTasks
         public global::Windows.System.User User
         {
             get => global::ABI.Windows.ApplicationModel.UserDataTasks.IUserDataTaskManagerMethods.User(_objRef_Windows_ApplicationModel_UserDataTasks_IUserDataTaskManager);        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataTasks_IUserDataTaskManagerStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.UserDataTasks.UserDataTaskManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataTasks_IUserDataTaskManagerStatics);
     }
 }
 
@@ -251,6 +253,12 @@ namespace Windows.ApplicationModel.UserDataTasks
     public sealed class UserDataTaskQueryOptions : WindowsRuntime.WindowsRuntimeObject
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryCache;
+
+        public UserDataTaskQueryOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_UserDataTasks_UserDataTaskQueryOptions, typeof(global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskQueryOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal UserDataTaskQueryOptions(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataTasks_IUserDataTaskQueryOptions => NativeObjectReference;        protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -311,6 +319,12 @@ namespace Windows.ApplicationModel.UserDataTasks
     public sealed class UserDataTaskRecurrenceProperties : WindowsRuntime.WindowsRuntimeObject
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryCache;
+
+        public UserDataTaskRecurrenceProperties()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_UserDataTasks_UserDataTaskRecurrenceProperties, typeof(global::Windows.ApplicationModel.UserDataTasks.IUserDataTaskRecurrenceProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal UserDataTaskRecurrenceProperties(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataTasks_IUserDataTaskRecurrenceProperties => NativeObjectReference;        protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;

@@ -14,6 +14,12 @@ namespace Windows.ApplicationModel.UserDataTasks
                 return NativeObjectReference;
             }
         }
+
+        public UserDataTask()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_UserDataTasks_UserDataTask, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataTasks_IUserDataTask, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal UserDataTask(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {

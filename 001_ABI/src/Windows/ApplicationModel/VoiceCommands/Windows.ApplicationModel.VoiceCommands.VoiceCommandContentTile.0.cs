@@ -14,6 +14,12 @@ namespace Windows.ApplicationModel.VoiceCommands
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_VoiceCommands_IVoiceCommandContentTile => NativeObjectReference;
+
+        public VoiceCommandContentTile()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_VoiceCommands_VoiceCommandContentTile, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_VoiceCommands_IVoiceCommandContentTile, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VoiceCommandContentTile(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_VoiceCommands_VoiceCommandContentTile
         {

@@ -21,5 +21,7 @@ namespace Windows.ApplicationModel.VoiceCommands
         /// Gets the dictionary of installed command definitions by command definition name.
         /// </summary>
         public static global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.VoiceCommands.VoiceCommandDefinition> InstalledCommandDefinitions => global::ABI.Windows.ApplicationModel.VoiceCommands.IVoiceCommandDefinitionManagerStaticsMethods.InstalledCommandDefinitions(_objRef_Windows_ApplicationModel_VoiceCommands_IVoiceCommandDefinitionManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_VoiceCommands_IVoiceCommandDefinitionManagerStatics => _statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.VoiceCommands.VoiceCommandDefinitionManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_VoiceCommands_IVoiceCommandDefinitionManagerStatics);
     }
 }

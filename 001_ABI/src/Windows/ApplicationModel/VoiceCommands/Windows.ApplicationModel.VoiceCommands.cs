@@ -178,6 +178,8 @@ namespace Windows.ApplicationModel.VoiceCommands
                 return global::ABI.Windows.ApplicationModel.VoiceCommands.IVoiceCommandResponseMethods.VoiceCommandContentTiles(_objRef_Windows_ApplicationModel_VoiceCommands_IVoiceCommandResponse);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_VoiceCommands_IVoiceCommandResponseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.VoiceCommands.VoiceCommandResponse", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_VoiceCommands_IVoiceCommandResponseStatics);
     }
 }
 namespace Windows.ApplicationModel.VoiceCommands
@@ -337,6 +339,8 @@ namespace Windows.ApplicationModel.VoiceCommands
                     CreateEventSource(_objRef_Windows_ApplicationModel_VoiceCommands_IVoiceCommandServiceConnection, 14)), null);
             return _voiceCommandCompletedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_VoiceCommands_IVoiceCommandServiceConnectionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.VoiceCommands.VoiceCommandServiceConnection", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_VoiceCommands_IVoiceCommandServiceConnectionStatics);
     }
 }
 namespace Windows.ApplicationModel.VoiceCommands
@@ -355,6 +359,12 @@ namespace Windows.ApplicationModel.VoiceCommands
                 return NativeObjectReference;
             }
         }
+
+        public VoiceCommandUserMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_VoiceCommands_VoiceCommandUserMessage, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_VoiceCommands_IVoiceCommandUserMessage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VoiceCommandUserMessage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {

@@ -13,6 +13,27 @@ namespace Windows.ApplicationModel.Wallet
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletBarcode => this.NativeObjectReference;
 
+        public WalletBarcode(global::Windows.ApplicationModel.Wallet.WalletBarcodeSymbology symbology, string value)
+            : this(new CreateWalletBarcode_2Args(symbology, value))
+        {
+        }
+
+        private WalletBarcode(CreateWalletBarcode_2Args args)
+            : base(CreateWalletBarcode_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletBarcode, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WalletBarcode(global::Windows.Storage.Streams.IRandomAccessStreamReference streamToBarcodeImage)
+            : this(new CreateCustomWalletBarcode_1Args(streamToBarcodeImage))
+        {
+        }
+
+        private WalletBarcode(CreateCustomWalletBarcode_1Args args)
+            : base(CreateCustomWalletBarcode_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletBarcode, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WalletBarcode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -68,6 +89,21 @@ namespace Windows.ApplicationModel.Wallet
             }
 
             public static readonly global::Windows.ApplicationModel.Wallet.WalletBarcode.CreateCustomWalletBarcode_1 Instance = new global::Windows.ApplicationModel.Wallet.WalletBarcode.CreateCustomWalletBarcode_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Wallet.WalletBarcode.CreateCustomWalletBarcode_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Wallet.WalletBarcode.CreateCustomWalletBarcode_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Wallet_IWalletBarcodeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __streamToBarcodeImage = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IRandomAccessStreamReference>.ConvertToUnmanaged(args.streamToBarcodeImage);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __streamToBarcodeImage.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletBarcodeFactory => _walletBarcodeFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Wallet.WalletBarcode", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletBarcodeFactory);
     }
 }

@@ -13,6 +13,17 @@ namespace Windows.ApplicationModel.Wallet
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletItem => this.NativeObjectReference;
 
+        public WalletItem(global::Windows.ApplicationModel.Wallet.WalletItemKind kind, string displayName)
+            : this(new CreateWalletItem_2Args(kind, displayName))
+        {
+        }
+
+        private WalletItem(CreateWalletItem_2Args args)
+            : base(CreateWalletItem_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WalletItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -178,5 +189,7 @@ namespace Windows.ApplicationModel.Wallet
 
             public static readonly global::Windows.ApplicationModel.Wallet.WalletItem.CreateWalletItem_2 Instance = new global::Windows.ApplicationModel.Wallet.WalletItem.CreateWalletItem_2();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletItemFactory => _walletItemFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Wallet.WalletItem", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletItemFactory);
     }
 }

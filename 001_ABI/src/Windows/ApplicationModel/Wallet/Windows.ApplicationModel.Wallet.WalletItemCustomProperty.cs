@@ -13,6 +13,17 @@ namespace Windows.ApplicationModel.Wallet
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletItemCustomProperty => this.NativeObjectReference;
 
+        public WalletItemCustomProperty(string name, string value)
+            : this(new CreateWalletItemCustomProperty_2Args(name, value))
+        {
+        }
+
+        private WalletItemCustomProperty(CreateWalletItemCustomProperty_2Args args)
+            : base(CreateWalletItemCustomProperty_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletItemCustomProperty, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WalletItemCustomProperty(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -63,6 +74,30 @@ namespace Windows.ApplicationModel.Wallet
             }
 
             public static readonly global::Windows.ApplicationModel.Wallet.WalletItemCustomProperty.CreateWalletItemCustomProperty_2 Instance = new global::Windows.ApplicationModel.Wallet.WalletItemCustomProperty.CreateWalletItemCustomProperty_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Wallet.WalletItemCustomProperty.CreateWalletItemCustomProperty_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Wallet.WalletItemCustomProperty.CreateWalletItemCustomProperty_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Wallet_IWalletItemCustomPropertyFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.value);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, __value, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletItemCustomPropertyFactory => _walletItemCustomPropertyFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Wallet.WalletItemCustomProperty", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletItemCustomPropertyFactory);
     }
 }

@@ -11,5 +11,7 @@ namespace Windows.ApplicationModel.Wallet
         {
             return global::ABI.Windows.ApplicationModel.Wallet.IWalletManagerStaticsMethods.RequestStoreAsync(_objRef_Windows_ApplicationModel_Wallet_IWalletManagerStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletManagerStatics => _walletManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Wallet.WalletManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletManagerStatics);
     }
 }

@@ -14,6 +14,12 @@ namespace Windows.ApplicationModel.Wallet
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletRelevantLocation => NativeObjectReference;
+
+        public WalletRelevantLocation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Wallet_WalletRelevantLocation, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletRelevantLocation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal WalletRelevantLocation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_WalletRelevantLocation
         {

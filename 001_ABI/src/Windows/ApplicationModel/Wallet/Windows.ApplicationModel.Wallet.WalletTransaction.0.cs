@@ -14,6 +14,12 @@ namespace Windows.ApplicationModel.Wallet
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_IWalletTransaction => NativeObjectReference;
+
+        public WalletTransaction()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Wallet_WalletTransaction, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_IWalletTransaction, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal WalletTransaction(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Wallet_WalletTransaction
         {

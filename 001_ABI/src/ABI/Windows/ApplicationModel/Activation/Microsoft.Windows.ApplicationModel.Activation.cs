@@ -23,6 +23,15 @@ namespace ABI.Windows.ApplicationModel.Activation
     }
     internal unsafe static partial class ActivationKindVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ActivationKindVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -79,6 +88,15 @@ namespace ABI.Windows.ApplicationModel.Activation
     }
     internal unsafe static partial class ApplicationExecutionStateVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ApplicationExecutionStateVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

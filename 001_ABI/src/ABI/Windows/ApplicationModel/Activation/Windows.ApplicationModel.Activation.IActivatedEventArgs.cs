@@ -13,6 +13,29 @@ namespace ABI.Windows.ApplicationModel.Activation
     // (Because we cannot add static members on interfaces.)
     public static partial class IActivatedEventArgsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IActivatedEventArgsVftbl Vftbl;
+
+        static unsafe IActivatedEventArgsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Kind_0 = &Do_Abi_get_Kind_0;
+            Vftbl.get_PreviousExecutionState_1 = &Do_Abi_get_PreviousExecutionState_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IActivatedEventArgsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.ApplicationModel.Activation.ActivationKind*, int> get_Kind_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.ApplicationModel.Activation.ApplicationExecutionState*, int> get_PreviousExecutionState_1;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -32,6 +32,15 @@ namespace ABI.Windows.ApplicationModel.Appointments
     }
     internal static unsafe partial class AppointmentParticipantRoleVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe AppointmentParticipantRoleVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

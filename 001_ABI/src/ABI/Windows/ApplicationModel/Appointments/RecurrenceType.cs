@@ -36,6 +36,15 @@ internal sealed class RecurrenceTypeComWrappersMarshallerAttribute : WindowsRunt
 }
 internal static partial class RecurrenceTypeVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe RecurrenceTypeVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -64,6 +64,15 @@ internal sealed unsafe class ApplicationTriggerResultComWrappersMarshallerAttrib
 }
 internal static partial class ApplicationTriggerResultImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ApplicationTriggerResultImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -147,6 +156,24 @@ internal sealed unsafe class BackgroundTaskCanceledEventHandlerComWrappersMarsha
 }
 internal static unsafe partial class BackgroundTaskCanceledEventHandlerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static BackgroundTaskCanceledEventHandlerVftbl Vftbl;
+
+    static unsafe BackgroundTaskCanceledEventHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct BackgroundTaskCanceledEventHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason, int> Invoke;
+    }
+
     public static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -169,6 +196,15 @@ internal static unsafe partial class BackgroundTaskCanceledEventHandlerImpl
 }
 internal static partial class BackgroundTaskCanceledEventHandlerReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe BackgroundTaskCanceledEventHandlerReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

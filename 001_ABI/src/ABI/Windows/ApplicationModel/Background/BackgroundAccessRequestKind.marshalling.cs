@@ -27,6 +27,15 @@ internal sealed unsafe class BackgroundAccessRequestKindComWrappersMarshallerAtt
 }
 internal static partial class BackgroundAccessRequestKindImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe BackgroundAccessRequestKindImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

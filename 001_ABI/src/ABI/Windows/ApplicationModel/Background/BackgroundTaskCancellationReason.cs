@@ -16,6 +16,15 @@ namespace ABI.Windows.ApplicationModel.Background
     }
     internal static partial class CancellationReasonReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe CancellationReasonReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -83,6 +92,24 @@ internal sealed class BackgroundTaskCompletedEventArgsComCallback : global::Wind
     }
     internal static partial class BackgroundTaskCompletedEventHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static BackgroundTaskCompletedEventHandlerVftbl Vftbl;
+
+        static unsafe BackgroundTaskCompletedEventHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct BackgroundTaskCompletedEventHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -105,6 +132,15 @@ internal sealed class BackgroundTaskCompletedEventArgsComCallback : global::Wind
     }
     internal static partial class BackgroundTaskCompletedEventHandlerReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe BackgroundTaskCompletedEventHandlerReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -208,6 +244,24 @@ internal sealed class BackgroundTaskProgressEventArgsComCallback : global::Windo
     }
     internal static partial class BackgroundTaskProgressEventHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static BackgroundTaskProgressEventHandlerVftbl Vftbl;
+
+        static unsafe BackgroundTaskProgressEventHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct BackgroundTaskProgressEventHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -230,6 +284,15 @@ internal sealed class BackgroundTaskProgressEventArgsComCallback : global::Windo
     }
     internal static partial class BackgroundTaskProgressEventHandlerReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe BackgroundTaskProgressEventHandlerReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

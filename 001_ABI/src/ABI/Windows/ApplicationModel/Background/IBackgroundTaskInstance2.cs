@@ -16,6 +16,27 @@ namespace ABI.Windows.ApplicationModel.Background;
 /// </summary>
 public static unsafe partial class IBackgroundTaskInstance2Impl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IBackgroundTaskInstance2Vftbl Vftbl;
+
+    static unsafe IBackgroundTaskInstance2Impl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.GetThrottleCount_0 = &Do_Abi_GetThrottleCount_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IBackgroundTaskInstance2Vftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.ApplicationModel.Background.BackgroundTaskThrottleCounter, uint*, int> GetThrottleCount_0;
+    }
+
     /// <summary>
     /// The vtable for <see cref="IBackgroundTaskInstance2"/>.
     /// </summary>

@@ -49,4 +49,39 @@ public static class IBackgroundTaskRegistrationMethods
         _ = global::System.Threading.Interlocked.CompareExchange(ref progressEventSources, [], null);
         return global::System.Threading.Volatile.Read(ref progressEventSources)!;
     }
+
+    public static unsafe void Unregister(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, bool cancelTask)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, int>)(*(void***)thisPtr)[12])(thisPtr, cancelTask ? (byte)1 : (byte)0);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+    }
+
+    public static unsafe string Name(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(__retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__retval);
+        }
+    }
+
+    public static unsafe global::System.Guid TaskId(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        global::System.Guid __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        return __retval;
+    }
 }

@@ -12,6 +12,15 @@ namespace ABI.Windows.ApplicationModel.Background;
 /// </summary>
 internal static unsafe partial class MediaProcessingTriggerResultVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe MediaProcessingTriggerResultVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The shared vtable (see <see cref="Vftbl"/>) for the managed 'Windows.ApplicationModel.Background.MediaProcessingTriggerResult' instance.
     /// </summary>

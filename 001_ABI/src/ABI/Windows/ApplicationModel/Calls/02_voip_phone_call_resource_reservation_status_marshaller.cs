@@ -35,6 +35,15 @@ namespace ABI.Windows.ApplicationModel.Calls
     static partial class VoipPhoneCallResourceReservationStatusReferenceVtable
     {
         private const int E_POINTER = unchecked((int)0x80004003);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe VoipPhoneCallResourceReservationStatusReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
 
         public static unsafe nint Vtable
         {

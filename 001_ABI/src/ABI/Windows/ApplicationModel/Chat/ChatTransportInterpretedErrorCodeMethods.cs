@@ -11,6 +11,15 @@ namespace ABI.Windows.ApplicationModel.Chat;
 /// </summary>
 internal static unsafe partial class ChatTransportInterpretedErrorCodeMethods
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ChatTransportInterpretedErrorCodeMethods()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets a pointer to the vtable for the managed <see cref="global::Windows.ApplicationModel.Chat.ChatTransportInterpretedErrorCode"/> value.
     /// </summary>

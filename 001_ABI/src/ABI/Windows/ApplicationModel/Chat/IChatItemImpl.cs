@@ -11,6 +11,27 @@ namespace ABI.Windows.ApplicationModel.Chat;
 /// </summary>
 public static unsafe partial class IChatItemImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IChatItemVftbl Vftbl;
+
+    static unsafe IChatItemImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_ItemKind_0 = &Do_Abi_get_ItemKind_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IChatItemVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.ApplicationModel.Chat.ChatItemKind*, int> get_ItemKind_0;
+    }
+
     /// <summary>
     /// Gets the <see cref="IChatItemVftbl"/> value for this interface.
     /// </summary>

@@ -124,6 +124,15 @@ namespace ABI.Windows.ApplicationModel.Contacts
     /// </summary>
     internal static partial class ContactChangeTypeVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ContactChangeTypeVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable.
         /// </summary>
@@ -341,6 +350,15 @@ namespace ABI.Windows.ApplicationModel.Contacts
     /// </summary>
     internal static partial class ContactDateKindVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ContactDateKindVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable.
         /// </summary>
@@ -453,6 +471,15 @@ namespace ABI.Windows.ApplicationModel.Contacts
     /// </summary>
     internal static partial class ContactEmailKindVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ContactEmailKindVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable.
         /// </summary>
@@ -565,6 +592,15 @@ namespace ABI.Windows.ApplicationModel.Contacts
     /// </summary>
     internal static partial class ContactFieldCategoryVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ContactFieldCategoryVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable.
         /// </summary>

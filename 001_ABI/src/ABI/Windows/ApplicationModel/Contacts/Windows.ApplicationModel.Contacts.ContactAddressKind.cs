@@ -29,6 +29,15 @@ internal sealed unsafe class ContactAddressKindComWrappersMarshallerAttribute : 
 
 internal static unsafe partial class ContactAddressKindVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ContactAddressKindVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

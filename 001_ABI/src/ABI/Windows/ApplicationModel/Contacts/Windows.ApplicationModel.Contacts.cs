@@ -38,6 +38,15 @@ namespace ABI.Windows.ApplicationModel.Contacts
 
     internal static unsafe partial class ContactStoreAccessTypeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ContactStoreAccessTypeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -203,6 +212,29 @@ namespace ABI.Windows.ApplicationModel.Contacts
 {
     public static unsafe partial class IContactFieldImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IContactFieldVftbl Vftbl;
+
+        static unsafe IContactFieldImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Type_0 = &Do_Abi_get_Type_0;
+            Vftbl.get_Category_1 = &Do_Abi_get_Category_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IContactFieldVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.ApplicationModel.Contacts.ContactFieldType*, int> get_Type_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.ApplicationModel.Contacts.ContactFieldCategory*, int> get_Category_1;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -487,6 +519,15 @@ namespace ABI.Windows.ApplicationModel.Contacts
 
     internal static unsafe partial class PinnedContactSurfaceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PinnedContactSurfaceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -43,6 +43,15 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
 
     internal static unsafe partial class StateVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StateVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]

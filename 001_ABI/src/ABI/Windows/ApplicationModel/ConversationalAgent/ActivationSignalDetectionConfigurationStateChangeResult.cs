@@ -32,6 +32,15 @@ internal sealed class ActivationSignalDetectionConfigurationStateChangeResultCom
 /// </summary>
 internal static partial class ActivationSignalDetectionConfigurationStateChangeResultVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ActivationSignalDetectionConfigurationStateChangeResultVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Get the <c>IReference`1</c> vtable for <c>ActivationSignalDetectionConfigurationStateChangeResult</c>.
     /// </summary>

@@ -45,6 +45,15 @@ internal sealed class ActivationSignalDetectionTrainingDataFormatComWrappersMars
 /// </summary>
 internal static partial class ActivationSignalDetectionTrainingDataFormatVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ActivationSignalDetectionTrainingDataFormatVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Get the <c>IReference`1</c> vtable for <c>ActivationSignalDetectionTrainingDataFormat</c>.
     /// </summary>

@@ -45,6 +45,15 @@ internal sealed class ActivationSignalDetectorPowerStateComWrappersMarshallerAtt
 /// </summary>
 internal static partial class ActivationSignalDetectorPowerStateVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ActivationSignalDetectorPowerStateVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Get the <c>IReference`1</c> vtable for <c>ActivationSignalDetectorPowerState</c>.
     /// </summary>

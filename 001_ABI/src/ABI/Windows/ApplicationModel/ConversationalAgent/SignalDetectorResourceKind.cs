@@ -29,6 +29,15 @@ internal sealed unsafe class SignalDetectorResourceKindComWrappersMarshallerAttr
 
 internal static unsafe partial class SignalDetectorResourceKindVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe SignalDetectorResourceKindVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -2,6 +2,35 @@ namespace ABI.Windows.ApplicationModel.Core
 {
     public static partial class IFrameworkViewImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IFrameworkViewVftbl Vftbl;
+
+        static unsafe IFrameworkViewImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Initialize_0 = &Do_Abi_Initialize_0;
+            Vftbl.SetWindow_1 = &Do_Abi_SetWindow_1;
+            Vftbl.Load_2 = &Do_Abi_Load_2;
+            Vftbl.Run_3 = &Do_Abi_Run_3;
+            Vftbl.Uninitialize_4 = &Do_Abi_Uninitialize_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IFrameworkViewVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> Initialize_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> SetWindow_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> Load_2;
+            public delegate* unmanaged[MemberFunction]<void*, int> Run_3;
+            public delegate* unmanaged[MemberFunction]<void*, int> Uninitialize_4;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -59,5 +59,13 @@ namespace ABI.Windows.ApplicationModel.Core
             _ = Interlocked.CompareExchange(ref leavingBackgroundTable, new(), null);
             return Volatile.Read(ref leavingBackgroundTable);
         }
+
+        public static unsafe void EnablePrelaunch(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, bool value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, int>)(*(void***)thisPtr)[12])(thisPtr, value ? (byte)1 : (byte)0);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }

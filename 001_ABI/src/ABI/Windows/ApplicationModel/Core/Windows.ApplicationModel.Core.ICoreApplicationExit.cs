@@ -25,5 +25,13 @@ namespace ABI.Windows.ApplicationModel.Core
             _ = Interlocked.CompareExchange(ref exitingTable, new(), null);
             return Volatile.Read(ref exitingTable);
         }
+
+        public static unsafe void Exit(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[6])(thisPtr);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }

@@ -45,4 +45,46 @@ internal static class IClipboardStaticsMethods
 
         return Volatile.Read(ref _contentChangedEventSources);
     }
+
+    public static unsafe global::Windows.ApplicationModel.DataTransfer.DataPackageView GetContent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return global::ABI.Windows.ApplicationModel.DataTransfer.DataPackageViewMarshaller.ConvertToManaged(__retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
+    }
+
+    public static unsafe void SetContent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.DataTransfer.DataPackage content)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __content = global::ABI.Windows.ApplicationModel.DataTransfer.DataPackageMarshaller.ConvertToUnmanaged(content);
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __content.GetThisPtrUnsafe());
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+    }
+
+    public static unsafe void Flush(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[8])(thisPtr);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+    }
+
+    public static unsafe void Clear(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[9])(thisPtr);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+    }
 }

@@ -24,6 +24,15 @@ internal sealed class ClipboardHistoryItemsResultStatusComWrappersMarshallerAttr
 
 internal static unsafe partial class ClipboardHistoryItemsResultStatusVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ClipboardHistoryItemsResultStatusVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -24,6 +24,15 @@ internal sealed class DataPackageOperationComWrappersMarshallerAttribute : globa
 
 internal static unsafe partial class DataPackageOperationVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe DataPackageOperationVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

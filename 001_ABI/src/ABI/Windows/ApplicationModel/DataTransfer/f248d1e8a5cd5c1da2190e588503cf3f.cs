@@ -34,6 +34,24 @@ internal sealed class DataProviderHandlerComWrappersMarshallerAttribute : global
 }
 internal static partial class DataProviderHandlerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static DataProviderHandlerVftbl Vftbl;
+
+    static unsafe DataProviderHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct DataProviderHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> Invoke;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -56,6 +74,15 @@ internal static partial class DataProviderHandlerImpl
 }
 internal static partial class DataProviderHandlerReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe DataProviderHandlerReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the IReference vtable.
     /// </summary>

@@ -6,4 +6,24 @@ internal static class IStartupAppsManagerPreviewMethods
 {
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "FromAbi")]
     internal static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Preview.StartupAppInfoPreview>? FromNativeStartupAppInfoList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Preview-StartupAppInfoPreview>Marshaller, WinRT.Interop")] object? _, void* value);
+
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+    private static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Preview.StartupAppInfoPreview> ConvertToManaged_IReadOnlyList_StartupAppInfoPreview([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Preview-StartupAppInfoPreview>Marshaller, WinRT.Interop")] object _, void* value);
+
+    public static unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Preview.StartupAppInfoPreview> GetStartupAppInfos(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return ConvertToManaged_IReadOnlyList_StartupAppInfoPreview(null, __retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
+    }
 }

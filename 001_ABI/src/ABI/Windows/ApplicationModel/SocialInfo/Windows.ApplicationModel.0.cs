@@ -39,6 +39,15 @@ namespace ABI.Windows.ApplicationModel.SocialInfo
     /// </summary>
     internal static partial class SocialFeedKindVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SocialFeedKindVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the IReferenceVtable instance.
         /// </summary>
@@ -263,6 +272,15 @@ namespace ABI.Windows.ApplicationModel.SocialInfo
     /// </summary>
     internal static partial class SocialFeedItemStyleVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SocialFeedItemStyleVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the IReferenceVtable instance.
         /// </summary>
@@ -385,6 +403,15 @@ namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
     /// </summary>
     internal static partial class GetEntitlementStatusVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GetEntitlementStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the IReferenceVtable instance.
         /// </summary>
@@ -456,6 +483,15 @@ namespace ABI.Windows.ApplicationModel.Store.LicenseManagement
     /// </summary>
     internal static partial class LicenseRefreshOptionVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe LicenseRefreshOptionVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the IReferenceVtable instance.
         /// </summary>

@@ -29,6 +29,7 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         /// UserActivity element name, written with hyphens in place of namespace dots. Moving the
         /// element type to another namespace means editing this string too.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserActivities.UserActivity> AccessUserActivityOperation([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-UserActivities-UserActivity>Marshaller, WinRT.Interop")] object _, void* value);
     }
 }

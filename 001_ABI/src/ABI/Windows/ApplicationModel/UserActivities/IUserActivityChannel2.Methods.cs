@@ -30,11 +30,13 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         /// IList'1 to match. The two must agree, because the marshaller found by name has to
         /// produce the declared return type.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IList<global::Windows.ApplicationModel.UserActivities.UserActivitySessionHistoryItem>> AccessSessionHistoryListOperationA([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IList'1<<#Windows>Windows-ApplicationModel-UserActivities-UserActivitySessionHistoryItem>>Marshaller, WinRT.Interop")] object _, void* value);
 
         /// <summary>
         /// Same signature and IList'1 marshaller string as AccessSessionHistoryListOperationA.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IList<global::Windows.ApplicationModel.UserActivities.UserActivitySessionHistoryItem>> AccessSessionHistoryListOperationB([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#corlib>System-Collections-Generic-IList'1<<#Windows>Windows-ApplicationModel-UserActivities-UserActivitySessionHistoryItem>>Marshaller, WinRT.Interop")] object _, void* value);
     }
 }

@@ -29,12 +29,14 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         /// Native-to-managed direction: it needs unsafe for the void* parameter and names the
         /// IList'1 marshaller to match the IList return type.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.ApplicationModel.UserActivities.UserActivity> AccessUserActivityListMarshaller([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-ApplicationModel-UserActivities-UserActivity>Marshaller, WinRT.Interop")] object _, void* value);
 
         /// <summary>
         /// Managed-to-native direction: it takes no pointer, so it is not marked unsafe. It names
         /// the IEnumerable'1 marshaller, not IList'1, because its input is typed as IEnumerable.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue MarshalUserActivityEnumerable([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-ApplicationModel-UserActivities-UserActivity>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.UserActivities.UserActivity> value);
     }
 }

@@ -28,6 +28,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
         /// mirroring IList&lt;string&gt; in the return type. The result is the mutable IList
         /// interface, not IReadOnlyList.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<string> AccessStringListMarshaller([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<string>Marshaller, WinRT.Interop")] object _, void* value);
     }
 }

@@ -263,6 +263,8 @@ namespace Windows.ApplicationModel.AppExtensions
             global::System.Threading.Interlocked.CompareExchange(ref _packageUpdatingEventSource, eventSource, null);
             return _packageUpdatingEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtensionCatalogStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.AppExtensions.AppExtensionCatalog", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppExtensions_IAppExtensionCatalogStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.AppExtensions.AppExtensionPackageInstalledEventArgs")]

@@ -44,6 +44,12 @@ namespace Windows.ApplicationModel.Calls.Provider
         /// and the query method is called when it is not.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_Provider_IPhoneCallOrigin3 => ____objRef_IPhoneCallOrigin3_noinherit ?? __query___objRef_IPhoneCallOrigin3_noinherit();
+
+        public PhoneCallOrigin()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Calls_Provider_PhoneCallOrigin, typeof(global::Windows.ApplicationModel.Calls.Provider.IPhoneCallOrigin).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.WindowsRuntimeObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         internal PhoneCallOrigin(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <summary>
@@ -98,6 +104,20 @@ namespace Windows.ApplicationModel.Calls.Provider
             // query.
             get => global::ABI.Windows.ApplicationModel.Calls.Provider.IPhoneCallOriginMethods.Location(_objRef_Windows_ApplicationModel_Calls_Provider_IPhoneCallOrigin);
             set => global::ABI.Windows.ApplicationModel.Calls.Provider.IPhoneCallOriginMethods.Location(_objRef_Windows_ApplicationModel_Calls_Provider_IPhoneCallOrigin, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __query___objRef_IPhoneCallOrigin2_noinherit()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ____objRef_IPhoneCallOrigin2_noinherit, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_Provider_IPhoneCallOrigin2), null);
+            return ____objRef_IPhoneCallOrigin2_noinherit;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __query___objRef_IPhoneCallOrigin3_noinherit()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ____objRef_IPhoneCallOrigin3_noinherit, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_Provider_IPhoneCallOrigin3), null);
+            return ____objRef_IPhoneCallOrigin3_noinherit;
         }
     }
 }

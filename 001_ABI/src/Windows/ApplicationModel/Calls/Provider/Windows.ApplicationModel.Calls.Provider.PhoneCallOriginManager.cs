@@ -76,5 +76,11 @@ namespace Windows.ApplicationModel.Calls.Provider
             // from the one used by the other members.
             get => global::ABI.Windows.ApplicationModel.Calls.Provider.IPhoneCallOriginManagerStatics3Methods.IsSupported(_objRef_Windows_ApplicationModel_Calls_Provider_IPhoneCallOriginManagerStatics3);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_Provider_IPhoneCallOriginManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.Provider.PhoneCallOriginManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_Provider_IPhoneCallOriginManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_Provider_IPhoneCallOriginManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.Provider.PhoneCallOriginManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_Provider_IPhoneCallOriginManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_Provider_IPhoneCallOriginManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.Provider.PhoneCallOriginManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_Provider_IPhoneCallOriginManagerStatics3);
     }
 }

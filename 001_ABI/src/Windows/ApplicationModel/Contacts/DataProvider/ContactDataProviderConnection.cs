@@ -160,5 +160,12 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
             global::System.Threading.Interlocked.CompareExchange(ref eventSource, createEventSource(_objRef_Windows_ApplicationModel_Contacts_DataProvider_IContactDataProviderConnection2), null);
             return eventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeContactDataProviderConnection2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactDataProviderConnection2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_DataProvider_IContactDataProviderConnection2), null);
+            return _contactDataProviderConnection2ObjectReference;
+        }
     }
 }

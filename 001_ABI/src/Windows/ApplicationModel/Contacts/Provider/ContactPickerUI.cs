@@ -107,5 +107,12 @@ namespace Windows.ApplicationModel.Contacts.Provider
                 return global::ABI.Windows.ApplicationModel.Contacts.Provider.IContactPickerUIMethods.SelectionMode(_objRef_Windows_ApplicationModel_Contacts_Provider_IContactPickerUI);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeContactPickerUI2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactPickerUI2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_Provider_IContactPickerUI2), null);
+            return _contactPickerUI2ObjectReference;
+        }
     }
 }

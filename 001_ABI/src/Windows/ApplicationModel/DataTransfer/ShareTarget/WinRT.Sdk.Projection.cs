@@ -19,6 +19,12 @@ namespace Windows.ApplicationModel.DataTransfer.ShareTarget
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_ShareTarget_IQuickLink => NativeObjectReference;
+
+        public QuickLink()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_DataTransfer_ShareTarget_QuickLink, typeof(global::Windows.ApplicationModel.DataTransfer.ShareTarget.IQuickLink).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal QuickLink(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         protected override bool HasUnwrappableNativeObjectReference
@@ -143,6 +149,20 @@ namespace Windows.ApplicationModel.DataTransfer.ShareTarget
         public global::Windows.ApplicationModel.DataTransfer.DataPackageView Data => global::ABI.Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperationMethods.Data(_objRef_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation);
         /// <inheritdoc cref="global::Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation.QuickLinkId"/>
         public string QuickLinkId => global::ABI.Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperationMethods.QuickLinkId(_objRef_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeShareOperation2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2), null);
+            return _objRef_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2__field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeShareOperation3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3), null);
+            return _objRef_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3__field;
+        }
     }
 }
 
@@ -203,6 +223,8 @@ namespace Windows.ApplicationModel.DataTransfer.DragDrop.Core
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_TargetRequested__field, eventSource, null);
             return _eventSource_TargetRequested__field;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics => _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics__field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics);
     }
 }
 
@@ -245,6 +267,13 @@ namespace Windows.ApplicationModel.DataTransfer.DragDrop.Core
         public global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers Modifiers => global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfoMethods.Modifiers(_objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo);
         /// <inheritdoc cref="global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo.Position"/>
         public global::Windows.Foundation.Point Position => global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfoMethods.Position(_objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeCoreDragInfo2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2), null);
+            return _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2__field;
+        }
     }
 }
 
@@ -271,6 +300,12 @@ namespace Windows.ApplicationModel.DataTransfer.DragDrop.Core
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation2 => _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation2__field ?? InitializeCoreDragOperation2ObjectReference();
+
+        public CoreDragOperation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_CoreDragOperation, typeof(global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal CoreDragOperation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         protected override bool HasUnwrappableNativeObjectReference
@@ -317,6 +352,13 @@ namespace Windows.ApplicationModel.DataTransfer.DragDrop.Core
         public global::Windows.ApplicationModel.DataTransfer.DataPackage Data => global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperationMethods.Data(_objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation);
         /// <inheritdoc cref="global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperation.DragUIContentMode"/>
         public global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIContentMode DragUIContentMode { get => global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperationMethods.DragUIContentMode(_objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation); set => global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragOperationMethods.DragUIContentMode(_objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeCoreDragOperation2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation2), null);
+            return _objRef_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragOperation2__field;
+        }
     }
 }
 
@@ -438,6 +480,24 @@ namespace ABI.Windows.AI.Actions
 
         [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "DisposeMarshalerArray")]
         internal static extern void ReleaseNativeActionEntities([System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
+
+        public static unsafe global::Windows.AI.Actions.UriActionEntity CreateUriEntity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Uri Uri)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __Uri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(Uri);
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __Uri.GetThisPtrUnsafe(), &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.AI.Actions.UriActionEntityMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 }
 
@@ -450,5 +510,23 @@ namespace ABI.Windows.AI.Actions
 
         [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "DisposeMarshalerArray")]
         internal static extern void ReleaseNativeContactActionEntities([System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
+
+        public static unsafe global::Windows.AI.Actions.DateTimeActionEntity CreateDateTimeEntity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.DateTimeOffset dateTime)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            global::ABI.System.DateTimeOffset __dateTime = global::ABI.System.DateTimeOffsetMarshaller.ConvertToUnmanaged(dateTime);
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::ABI.System.DateTimeOffset, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __dateTime, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.AI.Actions.DateTimeActionEntityMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 }

@@ -89,6 +89,12 @@ namespace Windows.ApplicationModel.ExtendedExecution.Foreground
         _cachedObjRef_System_IDisposable ?? Make_objRef_System_IDisposable();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.ApplicationModel.ExtendedExecution.Foreground.ExtendedExecutionForegroundRevokedEventArgs> _eventSource_Revoked =>
         _cachedEventSource_Revoked ?? Make_eventSource_Revoked();
+
+        public ExtendedExecutionForegroundSession()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_ExtendedExecution_Foreground_ExtendedExecutionForegroundSession, typeof(global::Windows.ApplicationModel.ExtendedExecution.Foreground.IExtendedExecutionForegroundSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// The constructor is internal, so callers get sessions only from this assembly, never by
         /// new.
@@ -182,6 +188,13 @@ namespace Windows.ApplicationModel.ExtendedExecution.Foreground
             // The field is read back, not the local result, so a thread that lost the race still
             // returns the stored winner.
             return _cachedEventSource_Revoked;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _cachedObjRef_System_IDisposable;
         }
     }
 }

@@ -52,6 +52,8 @@ namespace Windows.ApplicationModel.Payments.Provider
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_Provider_IPaymentAppManagerStatics => staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.Provider.PaymentAppManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_Provider_IPaymentAppManagerStatics);
     }
     public sealed partial class PaymentAppManager
     {
@@ -81,6 +83,8 @@ namespace Windows.ApplicationModel.Payments.Provider
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_Provider_IPaymentTransactionStatics => staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.Provider.PaymentTransaction", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_Provider_IPaymentTransactionStatics);
     }
     public sealed partial class PaymentTransaction
     {

@@ -53,6 +53,8 @@ namespace Windows.ApplicationModel.Preview.Holographic
         {
             global::ABI.Windows.ApplicationModel.Preview.Holographic.IHolographicKeyboardPlacementOverridePreviewMethods.ResetPlacementOverride(_objRef_Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreview);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics => Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Preview.Holographic.HolographicKeyboardPlacementOverridePreview", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics);
     }
 }
 namespace Windows.ApplicationModel.Payments
@@ -67,6 +69,12 @@ namespace Windows.ApplicationModel.Payments
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Windows_ApplicationModel_Payments_PaymentAddress;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentAddress => base.NativeObjectReference;
+
+        public PaymentAddress()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Payments_PaymentAddress, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentAddress, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal PaymentAddress(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -233,6 +241,17 @@ namespace Windows.ApplicationModel.Payments
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResult => base.NativeObjectReference;
 
+        public PaymentCanMakePaymentResult(global::Windows.ApplicationModel.Payments.PaymentCanMakePaymentResultStatus value)
+            : this(new CreateStatusArgs(value))
+        {
+        }
+
+        private PaymentCanMakePaymentResult(CreateStatusArgs args)
+            : base(CreateStatusCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal PaymentCanMakePaymentResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -271,6 +290,8 @@ namespace Windows.ApplicationModel.Payments
             {
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory => Windows_ApplicationModel_Payments_PaymentCanMakePaymentResult ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.PaymentCanMakePaymentResult", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Payments.PaymentCurrencyAmount")]
@@ -282,6 +303,27 @@ namespace Windows.ApplicationModel.Payments
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Windows_ApplicationModel_Payments_PaymentCurrencyAmount;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentCurrencyAmount => base.NativeObjectReference;
+
+        public PaymentCurrencyAmount(string value, string currency)
+            : this(new CreateCurrencyArgs(value, currency))
+        {
+        }
+
+        private PaymentCurrencyAmount(CreateCurrencyArgs args)
+            : base(CreateCurrencyCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentCurrencyAmount, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentCurrencyAmount(string value, string currency, string currencySystem)
+            : this(new CreateWithCurrencySystemArgs(value, currency, currencySystem))
+        {
+        }
+
+        private PaymentCurrencyAmount(CreateWithCurrencySystemArgs args)
+            : base(CreateWithCurrencySystemCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentCurrencyAmount, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal PaymentCurrencyAmount(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -348,6 +390,28 @@ namespace Windows.ApplicationModel.Payments
             public CreateCurrencyCallback()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount.CreateCurrencyArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount.CreateCurrencyArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentCurrencyAmountFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.value);
+                void* __currency = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.currency);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __value, __currency, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__currency);
+                }
+            }
         }
 
         private readonly ref struct CreateWithCurrencySystemArgs
@@ -371,7 +435,33 @@ namespace Windows.ApplicationModel.Payments
             public CreateWithCurrencySystemCallback()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount.CreateWithCurrencySystemArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentCurrencyAmount.CreateWithCurrencySystemArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentCurrencyAmountFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.value);
+                void* __currency = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.currency);
+                void* __currencySystem = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.currencySystem);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __value, __currency, __currencySystem, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__currency);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__currencySystem);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentCurrencyAmountFactory => Windows_ApplicationModel_Payments_PaymentCurrencyAmount ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.PaymentCurrencyAmount", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentCurrencyAmountFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Payments.PaymentDetails")]
@@ -384,6 +474,32 @@ namespace Windows.ApplicationModel.Payments
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Windows_ApplicationModel_Payments_IPaymentDetailsFactory;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentDetails => base.NativeObjectReference;
+
+        public PaymentDetails(global::Windows.ApplicationModel.Payments.PaymentItem total)
+            : this(new CreateTotalArgs(total))
+        {
+        }
+
+        private PaymentDetails(CreateTotalArgs args)
+            : base(CreateTotalCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentDetails, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentDetails(global::Windows.ApplicationModel.Payments.PaymentItem total, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> displayItems)
+            : this(new CreateWithDisplayItemsArgs(total, displayItems))
+        {
+        }
+
+        private PaymentDetails(CreateWithDisplayItemsArgs args)
+            : base(CreateWithDisplayItemsCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentDetails, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentDetails()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Payments_PaymentDetails, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentDetails, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal PaymentDetails(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -472,6 +588,19 @@ namespace Windows.ApplicationModel.Payments
             public CreateTotalCallback()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentDetails.CreateTotalArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentDetails.CreateTotalArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentDetailsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __total = global::ABI.Windows.ApplicationModel.Payments.PaymentItemMarshaller.ConvertToUnmanaged(args.total);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __total.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateWithDisplayItemsArgs
@@ -490,12 +619,29 @@ namespace Windows.ApplicationModel.Payments
         {
             public static readonly CreateWithDisplayItemsCallback Instance = new CreateWithDisplayItemsCallback();
 
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertDisplayItems([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-ApplicationModel-Payments-PaymentItem>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> value);
 
             public CreateWithDisplayItemsCallback()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentDetails.CreateWithDisplayItemsArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentDetails.CreateWithDisplayItemsArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentDetailsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __total = global::ABI.Windows.ApplicationModel.Payments.PaymentItemMarshaller.ConvertToUnmanaged(args.total);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __displayItems = ConvertDisplayItems(null, args.displayItems);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __total.GetThisPtrUnsafe(), __displayItems.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentDetailsFactory => Windows_ApplicationModel_Payments_IPaymentDetailsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.PaymentDetails", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentDetailsFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Payments.PaymentDetailsModifier")]
@@ -507,6 +653,37 @@ namespace Windows.ApplicationModel.Payments
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Windows_ApplicationModel_Payments_PaymentDetailsModifier;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentDetailsModifier => base.NativeObjectReference;
+
+        public PaymentDetailsModifier(global::System.Collections.Generic.IEnumerable<string> supportedMethodIds, global::Windows.ApplicationModel.Payments.PaymentItem total)
+            : this(new CreateSupportedArgs(supportedMethodIds, total))
+        {
+        }
+
+        private PaymentDetailsModifier(CreateSupportedArgs args)
+            : base(CreateSupportedCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentDetailsModifier, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentDetailsModifier(global::System.Collections.Generic.IEnumerable<string> supportedMethodIds, global::Windows.ApplicationModel.Payments.PaymentItem total, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> additionalDisplayItems)
+            : this(new CreateWithAdditionalItemsArgs(supportedMethodIds, total, additionalDisplayItems))
+        {
+        }
+
+        private PaymentDetailsModifier(CreateWithAdditionalItemsArgs args)
+            : base(CreateWithAdditionalItemsCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentDetailsModifier, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PaymentDetailsModifier(global::System.Collections.Generic.IEnumerable<string> supportedMethodIds, global::Windows.ApplicationModel.Payments.PaymentItem total, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> additionalDisplayItems, string jsonData)
+            : this(new CreateWithJsonArgs(supportedMethodIds, total, additionalDisplayItems, jsonData))
+        {
+        }
+
+        private PaymentDetailsModifier(CreateWithJsonArgs args)
+            : base(CreateWithJsonCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentDetailsModifier, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal PaymentDetailsModifier(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -566,10 +743,25 @@ namespace Windows.ApplicationModel.Payments
         {
             public static readonly CreateSupportedCallback Instance = new CreateSupportedCallback();
 
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertSupportedMethodIds([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IEnumerable<string> value);
 
             public CreateSupportedCallback()
             {
+            }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentDetailsModifier.CreateSupportedArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentDetailsModifier.CreateSupportedArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentDetailsModifierFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __supportedMethodIds = ConvertSupportedMethodIds(null, args.supportedMethodIds);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __total = global::ABI.Windows.ApplicationModel.Payments.PaymentItemMarshaller.ConvertToUnmanaged(args.total);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __supportedMethodIds.GetThisPtrUnsafe(), __total.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
             }
         }
 
@@ -591,12 +783,29 @@ namespace Windows.ApplicationModel.Payments
         {
             public static readonly CreateWithAdditionalItemsCallback Instance = new CreateWithAdditionalItemsCallback();
 
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertMethodIds([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IEnumerable<string> value);
 
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertAdditionalItems([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-ApplicationModel-Payments-PaymentItem>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> value);
 
             public CreateWithAdditionalItemsCallback()
             {
+            }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentDetailsModifier.CreateWithAdditionalItemsArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentDetailsModifier.CreateWithAdditionalItemsArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentDetailsModifierFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __supportedMethodIds = ConvertMethodIds(null, args.supportedMethodIds);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __total = global::ABI.Windows.ApplicationModel.Payments.PaymentItemMarshaller.ConvertToUnmanaged(args.total);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __additionalDisplayItems = ConvertAdditionalItems(null, args.additionalDisplayItems);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __supportedMethodIds.GetThisPtrUnsafe(), __total.GetThisPtrUnsafe(), __additionalDisplayItems.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
             }
         }
 
@@ -620,13 +829,40 @@ namespace Windows.ApplicationModel.Payments
         {
             public static readonly CreateWithJsonCallback Instance = new CreateWithJsonCallback();
 
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertMethodIds([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IEnumerable<string> value);
 
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertAdditionalItems([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-ApplicationModel-Payments-PaymentItem>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Payments.PaymentItem> value);
 
             public CreateWithJsonCallback()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Payments.PaymentDetailsModifier.CreateWithJsonArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Payments.PaymentDetailsModifier.CreateWithJsonArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Payments_IPaymentDetailsModifierFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __supportedMethodIds = ConvertMethodIds(null, args.supportedMethodIds);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __total = global::ABI.Windows.ApplicationModel.Payments.PaymentItemMarshaller.ConvertToUnmanaged(args.total);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __additionalDisplayItems = ConvertAdditionalItems(null, args.additionalDisplayItems);
+                void* __jsonData = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.jsonData);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __supportedMethodIds.GetThisPtrUnsafe(), __total.GetThisPtrUnsafe(), __additionalDisplayItems.GetThisPtrUnsafe(), __jsonData, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__jsonData);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Payments_IPaymentDetailsModifierFactory => Windows_ApplicationModel_Payments_PaymentDetailsModifier ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Payments.PaymentDetailsModifier", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Payments_IPaymentDetailsModifierFactory);
     }
 }

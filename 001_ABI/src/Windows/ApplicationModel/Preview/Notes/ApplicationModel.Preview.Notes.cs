@@ -221,6 +221,12 @@ namespace Windows.ApplicationModel.Preview.Notes
                     "Windows.ApplicationModel.Preview.Notes.NotesWindowManagerPreviewShowNoteOptions");
             }
         }
+
+        public NotesWindowManagerPreviewShowNoteOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Preview_Notes_NotesWindowManagerPreviewShowNoteOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreviewShowNoteOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal NotesWindowManagerPreviewShowNoteOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

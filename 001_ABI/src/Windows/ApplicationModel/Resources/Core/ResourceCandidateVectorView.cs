@@ -107,5 +107,15 @@ namespace Windows.ApplicationModel.Resources.Core
                 return value;
             }
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_ApplicationModel_Resources_Core_ResourceCandidate_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_ApplicationModel_Resources_Core_ResourceCandidate_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IEnumerable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_System_Collections_Generic_IEnumerable_Windows_ApplicationModel_Resources_Core_ResourceCandidate_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_ApplicationModel_Resources_Core_ResourceCandidate_(null)), null);
+            return _lazy_objRef_System_Collections_Generic_IEnumerable_Windows_ApplicationModel_Resources_Core_ResourceCandidate_;
+        }
     }
 }

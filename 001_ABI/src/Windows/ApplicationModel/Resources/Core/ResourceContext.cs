@@ -17,6 +17,12 @@ namespace Windows.ApplicationModel.Resources.Core
     public sealed partial class ResourceContext : 
         global::WindowsRuntime.WindowsRuntimeObject
     {
+
+        public ResourceContext()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Resources_Core_ResourceContext, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Core_IResourceContext, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ResourceContext(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -171,5 +177,13 @@ namespace Windows.ApplicationModel.Resources.Core
                 return value;
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Resources_Core_IResourceContextStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Resources.Core.ResourceContext", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Core_IResourceContextStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Resources_Core_IResourceContextStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Resources.Core.ResourceContext", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Core_IResourceContextStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Resources_Core_IResourceContextStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Resources.Core.ResourceContext", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Core_IResourceContextStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Resources_Core_IResourceContextStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Resources.Core.ResourceContext", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Core_IResourceContextStatics4);
     }
 }

@@ -95,5 +95,12 @@ namespace Windows.ApplicationModel.Resources.Core
                 return value;
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IEnumerable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_System_Collections_Generic_IEnumerable_string_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_string_(null)), null);
+            return _lazy_objRef_System_Collections_Generic_IEnumerable_string_;
+        }
     }
 }

@@ -123,5 +123,14 @@ namespace Windows.ApplicationModel.Resources.Core
                 return value;
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IResourceManager2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_ApplicationModel_Resources_Core_IResourceManager2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Core_IResourceManager2), null);
+            return _lazy_objRef_Windows_ApplicationModel_Resources_Core_IResourceManager2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Resources_Core_IResourceManagerStatics => _lazy_objRef_Windows_ApplicationModel_Resources_Core_IResourceManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Resources.Core.ResourceManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Core_IResourceManagerStatics);
     }
 }

@@ -144,5 +144,19 @@ namespace Windows.ApplicationModel.Resources.Core
             global::System.Threading.Interlocked.CompareExchange(ref _MapChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::ABI.Windows.Foundation.Collections.MapChangedEventHandlerEventSource<string, string>>(CreateMapChangedEventSource(_objRef_Windows_Foundation_Collections_IObservableMap_string__string_, 6)), null);
             return _MapChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDictionaryObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IDictionary_string_string_, NativeObjectReference.As(in IID_System_Collections_Generic_IDictionary_string__string_(null)), null);
+            return __objRef_System_Collections_Generic_IDictionary_string_string_;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_IEnumerable_KeyValuePair_string_string_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__(null)), null);
+            return _objRef_IEnumerable_KeyValuePair_string_string_;
+        }
     }
 }

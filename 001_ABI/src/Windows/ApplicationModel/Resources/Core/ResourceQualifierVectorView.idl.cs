@@ -50,5 +50,12 @@ namespace Windows.ApplicationModel.Resources.Core
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         ResourceQualifier global::System.Collections.Generic.IReadOnlyList<ResourceQualifier>.this[int index] => this[index];
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_IEnumerable_ResourceQualifier_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_ResourceQualifier_(null)), null);
+            return _objRef_IEnumerable_ResourceQualifier_;
+        }
     }
 }

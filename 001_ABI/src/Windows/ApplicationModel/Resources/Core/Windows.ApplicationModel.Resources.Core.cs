@@ -10,14 +10,23 @@ namespace Windows.ApplicationModel.Resources.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _readOnlyDictionaryObjRef;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _enumerableObjRef;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyDictionary_string__NamedResource_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyDictionary_string__NamedResource_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object target);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__NamedResource__")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__NamedResource__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object target);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Keys")]
         private static extern global::System.Collections.Generic.ICollection<global::System.String> IReadOnlyDictionaryMethods_string_NamedResource_Keys([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Values")]
         private static extern global::System.Collections.Generic.ICollection<global::Windows.ApplicationModel.Resources.Core.NamedResource> IReadOnlyDictionaryMethods_string_NamedResource_Values([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
         private static extern global::System.Int32 IReadOnlyDictionaryMethods_string_NamedResource_Count([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
         private static extern global::Windows.ApplicationModel.Resources.Core.NamedResource IReadOnlyDictionaryMethods_string_NamedResource_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.String key);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ContainsKey")]
         private static extern global::System.Boolean IReadOnlyDictionaryMethods_string_NamedResource_ContainsKey([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.String key);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "TryGetValue")]
         private static extern global::System.Boolean IReadOnlyDictionaryMethods_string_NamedResource_TryGetValue([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.String key, out global::Windows.ApplicationModel.Resources.Core.NamedResource value);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.NamedResource>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__NamedResource__GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Resources_Core_IResourceMap => NativeObjectReference;
@@ -73,6 +82,20 @@ namespace Windows.ApplicationModel.Resources.Core
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         public global::System.Uri Uri => global::ABI.Windows.ApplicationModel.Resources.Core.IResourceMapMethods.Uri(_objRef_Windows_ApplicationModel_Resources_Core_IResourceMap);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_Collections_Generic_IReadOnlyDictionary_string__NamedResource_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _readOnlyDictionaryObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IReadOnlyDictionary_string__NamedResource_(null)), null);
+            return _readOnlyDictionaryObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__NamedResource__()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__NamedResource__(null)), null);
+            return _enumerableObjRef;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -82,8 +105,11 @@ namespace Windows.ApplicationModel.Resources.Core
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.NamedResource>>))]
     public sealed class ResourceMapIterator : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.NamedResource>>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.NamedResource>>>
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__NamedResource__")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__NamedResource__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object target);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "MoveNext")]
         private static extern global::System.Boolean IEnumeratorMethods_System_Collections_Generic_KeyValuePair_string__NamedResource__MoveNext([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerator'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Current")]
         private static extern global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.NamedResource> IEnumeratorMethods_System_Collections_Generic_KeyValuePair_string__NamedResource__Current([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerator'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-NamedResource>>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__NamedResource__ => NativeObjectReference;
@@ -121,14 +147,23 @@ namespace Windows.ApplicationModel.Resources.Core
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _enumerableObjRef;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyDictionary_string__ResourceMap_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyDictionary_string__ResourceMap_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object target);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__ResourceMap__")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__ResourceMap__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object target);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Keys")]
         private static extern global::System.Collections.Generic.ICollection<global::System.String> IReadOnlyDictionaryMethods_string_ResourceMap_Keys([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Values")]
         private static extern global::System.Collections.Generic.ICollection<global::Windows.ApplicationModel.Resources.Core.ResourceMap> IReadOnlyDictionaryMethods_string_ResourceMap_Values([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
         private static extern global::System.Int32 IReadOnlyDictionaryMethods_string_ResourceMap_Count([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
         private static extern global::Windows.ApplicationModel.Resources.Core.ResourceMap IReadOnlyDictionaryMethods_string_ResourceMap_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.String key);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ContainsKey")]
         private static extern global::System.Boolean IReadOnlyDictionaryMethods_string_ResourceMap_ContainsKey([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.String key);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "TryGetValue")]
         private static extern global::System.Boolean IReadOnlyDictionaryMethods_string_ResourceMap_TryGetValue([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.String key, out global::Windows.ApplicationModel.Resources.Core.ResourceMap value);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.ResourceMap>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__ResourceMap__GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IReadOnlyDictionary_string__ResourceMap_ => NativeObjectReference;
@@ -166,6 +201,13 @@ namespace Windows.ApplicationModel.Resources.Core
         }
 
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__ResourceMap__()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__ResourceMap__(null)), null);
+            return _enumerableObjRef;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -175,8 +217,11 @@ namespace Windows.ApplicationModel.Resources.Core
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>))]
     public sealed class ResourceMapMapViewIterator : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>>
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__ResourceMap__")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__ResourceMap__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object target);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "MoveNext")]
         private static extern global::System.Boolean IEnumeratorMethods_System_Collections_Generic_KeyValuePair_string__ResourceMap__MoveNext([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerator'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Current")]
         private static extern global::System.Collections.Generic.KeyValuePair<global::System.String, global::Windows.ApplicationModel.Resources.Core.ResourceMap> IEnumeratorMethods_System_Collections_Generic_KeyValuePair_string__ResourceMap__Current([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerator'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|<#Windows>Windows-ApplicationModel-Resources-Core-ResourceMap>>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__ResourceMap__ => NativeObjectReference;

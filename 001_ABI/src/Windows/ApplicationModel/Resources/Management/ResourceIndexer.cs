@@ -75,6 +75,19 @@ namespace Windows.ApplicationModel.Resources.Management
             /// One shared instance serves every call, which works because the class has no fields.
             /// </summary>
             public static readonly CreateResourceIndexer_1 Instance = new CreateResourceIndexer_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Resources.Management.ResourceIndexer.CreateResourceIndexer_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Resources.Management.ResourceIndexer.CreateResourceIndexer_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Resources_Management_IResourceIndexerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __projectRoot = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.projectRoot);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __projectRoot.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -108,7 +121,42 @@ namespace Windows.ApplicationModel.Resources.Management
             }
 
             public static readonly CreateResourceIndexerWithExtension_2 Instance = new CreateResourceIndexerWithExtension_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Resources.Management.ResourceIndexer.CreateResourceIndexerWithExtension_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Resources.Management.ResourceIndexer.CreateResourceIndexerWithExtension_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Resources_Management_IResourceIndexerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __projectRoot = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.projectRoot);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __extensionDllPath = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.extensionDllPath);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __projectRoot.GetThisPtrUnsafe(), __extensionDllPath.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        public ResourceIndexer(global::System.Uri projectRoot)
+            : this(new CreateResourceIndexer_1Args(projectRoot))
+        {
+        }
+
+        private ResourceIndexer(CreateResourceIndexer_1Args args)
+            : base(CreateResourceIndexer_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Management_IResourceIndexer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ResourceIndexer(global::System.Uri projectRoot, global::System.Uri extensionDllPath)
+            : this(new CreateResourceIndexerWithExtension_2Args(projectRoot, extensionDllPath))
+        {
+        }
+
+        private ResourceIndexer(CreateResourceIndexerWithExtension_2Args args)
+            : base(CreateResourceIndexerWithExtension_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Management_IResourceIndexer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>
         /// Used to wrap a native indexer that already exists; fresh indexers come from the Create
@@ -145,5 +193,7 @@ namespace Windows.ApplicationModel.Resources.Management
         {
             return global::ABI.Windows.ApplicationModel.Resources.Management.IResourceIndexerMethods.IndexFileContentsAsync(_objRef_Windows_ApplicationModel_Resources_Management_IResourceIndexer, file);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Resources_Management_IResourceIndexerFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Resources.Management.ResourceIndexer", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Resources_Management_IResourceIndexerFactory);
     }
 }

@@ -43,6 +43,12 @@ namespace Windows.ApplicationModel.Search.Core
         /// </summary>
         private EventHandlerEventSource<global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager, global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs> _suggestionsRequestedEventSource;
 
+        public SearchSuggestionManager()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Search_Core_SearchSuggestionManager, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Search_Core_ISearchSuggestionManager, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal SearchSuggestionManager(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -33,5 +33,7 @@ namespace Windows.ApplicationModel.SocialInfo.Provider
         {
             return global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.DeprovisionAsync(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.SocialInfo.Provider.SocialInfoProviderManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics);
     }
 }

@@ -24,5 +24,9 @@ namespace Windows.ApplicationModel.Store.LicenseManagement
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Store.LicenseManagement.LicenseSatisfactionResult> GetSatisfactionInfosAsync(global::System.Collections.Generic.IEnumerable<global::System.String> contentIds, global::System.Collections.Generic.IEnumerable<global::System.String> keyIds) => ILicenseManagerStaticsMethods.GetSatisfactionInfosAsync(_objRef_Windows_ApplicationModel_Store_LicenseManagement_ILicenseManagerStatics, contentIds, keyIds);
         // Static functions for factory interface: LicenseManagerStatics2
         public static global::Windows.Foundation.IAsyncAction RefreshLicensesAsync(global::Windows.ApplicationModel.Store.LicenseManagement.LicenseRefreshOption refreshOption) => ILicenseManagerStatics2Methods.RefreshLicensesAsync(_objRef_Windows_ApplicationModel_Store_LicenseManagement_ILicenseManagerStatics2, refreshOption);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_LicenseManagement_ILicenseManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.LicenseManagement.LicenseManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_LicenseManagement_ILicenseManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_LicenseManagement_ILicenseManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.LicenseManagement.LicenseManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_LicenseManagement_ILicenseManagerStatics2);
     }
 }

@@ -54,5 +54,12 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
         {
             get => global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderSettingsOperationMethods.UserDataAccountId(_objRef_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderSettingsOperation);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateOperationReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _operationReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderOperation), null);
+            return _operationReference;
+        }
     }
 }

@@ -32,6 +32,12 @@ namespace Windows.ApplicationModel.UserDataAccounts.SystemAccess
             => _deviceAccountConfiguration2ObjectReference ?? CreateDeviceAccountConfiguration2ObjectReference();
         private static WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataAccounts_SystemAccess_DeviceAccountConfiguration
             => field?.IsInCurrentContext is true ? field : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.UserDataAccounts.SystemAccess.DeviceAccountConfiguration");
+
+        public DeviceAccountConfiguration()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_UserDataAccounts_SystemAccess_DeviceAccountConfiguration, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataAccounts_SystemAccess_IDeviceAccountConfiguration, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal DeviceAccountConfiguration(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
@@ -389,6 +395,13 @@ namespace Windows.ApplicationModel.UserDataAccounts.SystemAccess
         {
             get => IDeviceAccountConfiguration2Methods.WasOutgoingServerCertificateHashConfirmed(_objRef_Windows_ApplicationModel_UserDataAccounts_SystemAccess_IDeviceAccountConfiguration2);
             set => IDeviceAccountConfiguration2Methods.WasOutgoingServerCertificateHashConfirmed(_objRef_Windows_ApplicationModel_UserDataAccounts_SystemAccess_IDeviceAccountConfiguration2, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDeviceAccountConfiguration2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _deviceAccountConfiguration2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_UserDataAccounts_SystemAccess_IDeviceAccountConfiguration2), null);
+            return _deviceAccountConfiguration2ObjectReference;
         }
     }
 }

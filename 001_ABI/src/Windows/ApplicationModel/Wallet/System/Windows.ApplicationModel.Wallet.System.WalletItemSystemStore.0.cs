@@ -14,6 +14,7 @@ namespace Windows.ApplicationModel.Wallet.System
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iWalletItemSystemStore2;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore, object> _itemsChangedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-Wallet-System-WalletItemSystemStore|object>, WinRT.Interop")]
         internal static extern object GetEventSourceByIndex(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -87,6 +88,13 @@ namespace Windows.ApplicationModel.Wallet.System
                 global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Wallet.System.WalletItemSystemStore, object>>(GetEventSourceByIndex(_objRef_Windows_ApplicationModel_Wallet_System_IWalletItemSystemStore2, 6)),
                 null);
             return _itemsChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agve()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iWalletItemSystemStore2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Wallet_System_IWalletItemSystemStore2), null);
+            return _iWalletItemSystemStore2;
         }
     }
 }

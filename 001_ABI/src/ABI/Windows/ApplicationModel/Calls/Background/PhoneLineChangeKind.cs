@@ -32,6 +32,15 @@ static unsafe partial class PhoneLineChangeKindVtable
             return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PhoneLineChangeKindVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
 
     public static nint Vtable
     {

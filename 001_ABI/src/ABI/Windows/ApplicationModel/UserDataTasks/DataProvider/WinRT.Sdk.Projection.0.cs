@@ -140,6 +140,15 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
     }
     internal static partial class UserDataAccountContentKindsVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UserDataAccountContentKindsVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -213,6 +222,15 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
     }
     internal static partial class UserDataAccountOtherAppReadAccessVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UserDataAccountOtherAppReadAccessVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -286,6 +304,15 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts
     }
     internal static partial class UserDataAccountStoreAccessTypeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UserDataAccountStoreAccessTypeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -359,6 +386,15 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts.SystemAccess
     }
     internal static partial class DeviceAccountAuthenticationTypeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DeviceAccountAuthenticationTypeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -37,6 +37,12 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
             }
         }
 
+        public AppInstallOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Store_Preview_InstallControl_AppInstallOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <inheritdoc cref="global::WindowsRuntime.WindowsRuntimeObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         internal AppInstallOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -151,6 +157,13 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         {
             get => IAppInstallOptionsMethods.TargetVolume(_objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallOptions);
             set => IAppInstallOptionsMethods.TargetVolume(_objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallOptions, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallOptions2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallOptions2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallOptions2), null);
+            return __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallOptions2;
         }
     }
 }

@@ -60,5 +60,19 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
 
         // Object reference for interface: AppInstallStatus2
         public global::Windows.System.User User => IAppInstallStatus2Methods.User(_objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus2), null);
+            return __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus3), null);
+            return __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus3;
+        }
     }
 }

@@ -36,6 +36,12 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
             }
         }
 
+        public AppUpdateOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Store_Preview_InstallControl_AppUpdateOptions, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppUpdateOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <inheritdoc cref="global::WindowsRuntime.WindowsRuntimeObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         internal AppUpdateOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -66,6 +72,13 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         {
             get => IAppUpdateOptionsMethods.CatalogId(_objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppUpdateOptions);
             set => IAppUpdateOptionsMethods.CatalogId(_objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppUpdateOptions, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppUpdateOptions2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppUpdateOptions2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppUpdateOptions2), null);
+            return __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppUpdateOptions2;
         }
     }
 }

@@ -48,5 +48,12 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
 
         // Object reference for interface: GetEntitlementResult
         public global::Windows.ApplicationModel.Store.Preview.InstallControl.GetEntitlementStatus Status => IGetEntitlementResultMethods.Status(_objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IGetEntitlementResult);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IGetEntitlementResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IGetEntitlementResult2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IGetEntitlementResult2), null);
+            return __objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IGetEntitlementResult2;
+        }
     }
 }

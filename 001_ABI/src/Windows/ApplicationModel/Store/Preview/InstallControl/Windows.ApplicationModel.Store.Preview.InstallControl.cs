@@ -55,6 +55,12 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager, global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManagerItemEventArgs> _eventSource_ItemCompleted => _itemCompletedEventSource ?? InitializeItemCompletedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager, global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManagerItemEventArgs> _eventSource_ItemStatusChanged => _itemStatusChangedEventSource ?? InitializeItemStatusChangedEventSource();
 
+        public AppInstallManager()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_ApplicationModel_Store_Preview_InstallControl_AppInstallManager, in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal AppInstallManager(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_Preview_InstallControl_AppInstallManager
@@ -316,6 +322,48 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         {
             Interlocked.CompareExchange(ref _itemStatusChangedEventSource, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager, global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManagerItemEventArgs>>(CreateItemStatusChangedSource(_objRef_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager, 12)), null);
             return _itemStatusChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIAppInstallManager2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iAppInstallManager2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager2), null);
+            return _iAppInstallManager2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIAppInstallManager3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iAppInstallManager3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3), null);
+            return _iAppInstallManager3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIAppInstallManager4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iAppInstallManager4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4), null);
+            return _iAppInstallManager4ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIAppInstallManager5ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iAppInstallManager5ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5), null);
+            return _iAppInstallManager5ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIAppInstallManager6ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iAppInstallManager6ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6), null);
+            return _iAppInstallManager6ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIAppInstallManager7ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iAppInstallManager7ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager7), null);
+            return _iAppInstallManager7ObjRef;
         }
     }
 }

@@ -29,6 +29,7 @@ namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
         /// matching the synchronous return type. If the return type changes, for example to IList,
         /// the string must change with it, or the name lookup will not find a matching type.
         /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem> AccessAppInstallItemListMarshaller([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Store-Preview-InstallControl-AppInstallItem>Marshaller, WinRT.Interop")] object _, void* value);
     }
 }

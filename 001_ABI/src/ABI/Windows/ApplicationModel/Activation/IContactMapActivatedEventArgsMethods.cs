@@ -1,0 +1,39 @@
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    internal static class IContactMapActivatedEventArgsMethods
+    {
+        public static unsafe global::Windows.ApplicationModel.Contacts.ContactAddress Address(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Contacts.ContactAddressMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Contacts.Contact Contact(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Contacts.ContactMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+    }
+}

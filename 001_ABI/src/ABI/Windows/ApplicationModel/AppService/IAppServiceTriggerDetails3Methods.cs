@@ -1,0 +1,34 @@
+namespace ABI.Windows.ApplicationModel.AppService
+{
+    internal static class IAppServiceTriggerDetails3Methods
+    {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<bool> ConvertToManaged_IAsyncOperation_bool([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _, void* value);
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> CheckCallerForCapabilityAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string capabilityName)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __capabilityName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(capabilityName);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __capabilityName, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__capabilityName);
+            }
+
+            try
+            {
+                return ConvertToManaged_IAsyncOperation_bool(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+    }
+}

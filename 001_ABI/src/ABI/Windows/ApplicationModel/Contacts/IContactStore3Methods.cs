@@ -1,0 +1,31 @@
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal static class IContactStore3Methods
+    {
+        public static unsafe global::Windows.ApplicationModel.Contacts.ContactChangeTracker GetChangeTracker(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string identity)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __identity = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(identity);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __identity, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__identity);
+            }
+
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Contacts.ContactChangeTrackerMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+    }
+}
