@@ -4,7 +4,6 @@ namespace ABI.WindowsRuntime.Internal
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
 
     internal static class IPrintManagerInteropMethods
     {

@@ -5,7 +5,6 @@ namespace ABI.WindowsRuntime.Internal
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.InteropServices.Marshalling;
     using global::Windows.Security.Credentials.UI;
-    using global::WindowsRuntime.Internal;
 
     internal static class IUserConsentVerifierInteropMethods
     {
