@@ -81,9 +81,9 @@ namespace ABI.Windows.ApplicationModel.Activation
     [Guid("CF651713-CD08-4FD8-B697-A281B6544E2E")]
     unsafe internal interface IActivatedEventArgsDynamicImpl : global::Windows.ApplicationModel.Activation.IActivatedEventArgs
     {
-        global::Windows.ApplicationModel.Activation.ActivationKind global::Windows.ApplicationModel.Activation.IActivatedEventArgs.Kind => IActivatedEventArgsMethods.Kind(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs).TypeHandle));
-        global::Windows.ApplicationModel.Activation.ApplicationExecutionState global::Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState => IActivatedEventArgsMethods.PreviousExecutionState(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs).TypeHandle));
-        global::Windows.ApplicationModel.Activation.SplashScreen global::Windows.ApplicationModel.Activation.IActivatedEventArgs.SplashScreen => IActivatedEventArgsMethods.SplashScreen(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs).TypeHandle));
+        global::Windows.ApplicationModel.Activation.ActivationKind global::Windows.ApplicationModel.Activation.IActivatedEventArgs.Kind => IActivatedEventArgsMethods.Kind(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs).TypeHandle));
+        global::Windows.ApplicationModel.Activation.ApplicationExecutionState global::Windows.ApplicationModel.Activation.IActivatedEventArgs.PreviousExecutionState => IActivatedEventArgsMethods.PreviousExecutionState(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs).TypeHandle));
+        global::Windows.ApplicationModel.Activation.SplashScreen global::Windows.ApplicationModel.Activation.IActivatedEventArgs.SplashScreen => IActivatedEventArgsMethods.SplashScreen(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Activation.IActivatedEventArgs).TypeHandle));
     }
 
     public static class IActivatedEventArgsMarshaller

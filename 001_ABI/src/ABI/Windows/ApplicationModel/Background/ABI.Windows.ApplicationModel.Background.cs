@@ -24,8 +24,8 @@ namespace ABI.Windows.ApplicationModel.Background
 #endif
     static partial class IBackgroundTaskRegistrationImpl
     {
-        private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>> _completedTokenTables;
-        private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>> _progressTokenTables;
+        private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>> _completedTokenTables;
+        private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>> _progressTokenTables;
 
         public static unsafe nint Vtable
         {
@@ -46,7 +46,7 @@ namespace ABI.Windows.ApplicationModel.Background
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
-        private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration,WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>> _Completed
+        private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration,global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>> _Completed
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref _completedTokenTables) ?? CreateCompletedTokenTables();
@@ -67,7 +67,7 @@ namespace ABI.Windows.ApplicationModel.Background
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
-        private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration,WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>> _Progress
+        private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration,global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>> _Progress
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref _progressTokenTables) ?? CreateProgressTokenTables();
@@ -95,9 +95,9 @@ namespace ABI.Windows.ApplicationModel.Background
         /// </summary>
         /// <returns>The resulting <see cref="ConditionalWeakTable{TKey,TValue}"/> instance.</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration,WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>> CreateCompletedTokenTables()
+        internal static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration,global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>> CreateCompletedTokenTables()
         {
-            _ = Interlocked.CompareExchange(ref _completedTokenTables, new ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>>(), null);
+            _ = Interlocked.CompareExchange(ref _completedTokenTables, new ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>>(), null);
 
             return Volatile.Read(ref _completedTokenTables);
         }
@@ -108,9 +108,9 @@ namespace ABI.Windows.ApplicationModel.Background
         /// </summary>
         /// <returns>The resulting <see cref="ConditionalWeakTable{TKey,TValue}"/> instance.</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration,WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>> CreateProgressTokenTables()
+        internal static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration,global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>> CreateProgressTokenTables()
         {
-            _ = Interlocked.CompareExchange(ref _progressTokenTables, new ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>>(), null);
+            _ = Interlocked.CompareExchange(ref _progressTokenTables, new ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>>(), null);
 
             return Volatile.Read(ref _progressTokenTables);
         }

@@ -1,11 +1,11 @@
 namespace ABI.Windows.ApplicationModel.Background;
 #pragma warning disable
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
 using WindowsRuntime;
-using WindowsRuntime.InteropServices;
-using WindowsRuntime.InteropServices.Marshalling;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
 
 public static class ApplicationTriggerMarshaller
 {

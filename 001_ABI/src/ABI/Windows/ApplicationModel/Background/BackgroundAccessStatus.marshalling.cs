@@ -1,10 +1,10 @@
 namespace ABI.Windows.ApplicationModel.Background;
 #pragma warning disable
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using WindowsRuntime.InteropServices;
-using WindowsRuntime.InteropServices.Marshalling;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
 
 public static class BackgroundAccessStatusMarshaller
 {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background;
 #pragma warning disable
-using WindowsRuntime.InteropServices.Marshalling;
+using global::WindowsRuntime.InteropServices.Marshalling;
 
 public static class BackgroundTaskCancellationReasonMarshaller
 {

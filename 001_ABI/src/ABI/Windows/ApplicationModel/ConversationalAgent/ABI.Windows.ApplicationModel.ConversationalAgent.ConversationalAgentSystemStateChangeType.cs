@@ -69,7 +69,7 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
                 *(int*)result = (int)unboxedValue;
                 return 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }

@@ -8,19 +8,19 @@ namespace ABI.Windows.ApplicationModel.Core
 {
     internal static class ICoreApplicationExitMethods
     {
-        private static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> exitingTable;
+        private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> exitingTable;
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSource")]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
-        internal static extern object GetExitingSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        private static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> _Exiting => global::System.Threading.Volatile.Read(ref exitingTable) ?? CreateExitingTable();
-        public static WindowsRuntime.InteropServices.EventHandlerEventSource<object?> Exiting(object thisObject, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        internal static extern object GetExitingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> _Exiting => global::System.Threading.Volatile.Read(ref exitingTable) ?? CreateExitingTable();
+        public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object?> Exiting(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
 #pragma warning disable IL3050
             return _Exiting.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<object?>>(GetExitingSource(thisReference, 7)), thisReference);
 #pragma warning restore IL3050
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> CreateExitingTable()
+        internal static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object?>> CreateExitingTable()
         {
             _ = Interlocked.CompareExchange(ref exitingTable, new(), null);
             return Volatile.Read(ref exitingTable);

@@ -50,19 +50,19 @@ namespace ABI.Windows.ApplicationModel.Core
 {
     public static class ICoreApplicationUnhandledErrorMethods
     {
-        private static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>> unhandledErrorDetectedTable;
+        private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>> unhandledErrorDetectedTable;
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSource")]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-ApplicationModel-Core-UnhandledErrorDetectedEventArgs>, WinRT.Interop")]
-        internal static extern object GetUnhandledErrorDetectedSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        private static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>> _UnhandledErrorDetected => global::System.Threading.Volatile.Read(ref unhandledErrorDetectedTable) ?? CreateUnhandledErrorDetectedTable();
-        public static WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs> UnhandledErrorDetected(object thisObject, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        internal static extern object GetUnhandledErrorDetectedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>> _UnhandledErrorDetected => global::System.Threading.Volatile.Read(ref unhandledErrorDetectedTable) ?? CreateUnhandledErrorDetectedTable();
+        public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs> UnhandledErrorDetected(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
 #pragma warning disable IL3050
             return _UnhandledErrorDetected.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>(GetUnhandledErrorDetectedSource(thisReference, 6)), thisReference);
 #pragma warning restore IL3050
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>> CreateUnhandledErrorDetectedTable()
+        internal static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>> CreateUnhandledErrorDetectedTable()
         {
             _ = Interlocked.CompareExchange(ref unhandledErrorDetectedTable, new(), null);
             return Volatile.Read(ref unhandledErrorDetectedTable);
@@ -81,13 +81,13 @@ namespace ABI.Windows.ApplicationModel.Core
             {
                 var __this = (global::WindowsRuntime.WindowsRuntimeObject)(object)this;
                 var ___thisRef = __this.GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError).TypeHandle);
-                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>)ICoreApplicationUnhandledErrorMethods.UnhandledErrorDetected(__this, ___thisRef)).Subscribe(value);
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>)ICoreApplicationUnhandledErrorMethods.UnhandledErrorDetected(__this, ___thisRef)).Subscribe(value);
             }
             remove
             {
                 var __this = (global::WindowsRuntime.WindowsRuntimeObject)(object)this;
                 var ___thisRef = __this.GetObjectReferenceForInterface(typeof(global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError).TypeHandle);
-                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>)ICoreApplicationUnhandledErrorMethods.UnhandledErrorDetected(__this, ___thisRef)).Unsubscribe(value);
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>)ICoreApplicationUnhandledErrorMethods.UnhandledErrorDetected(__this, ___thisRef)).Unsubscribe(value);
             }
         }
     }

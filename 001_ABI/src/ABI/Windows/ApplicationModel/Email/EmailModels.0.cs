@@ -12,7 +12,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 {
     public static unsafe class EmailDataProviderConnectionMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailDataProviderConnection value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailDataProviderConnection value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -33,7 +33,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailDataProviderTriggerDetailsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailDataProviderTriggerDetails value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailDataProviderTriggerDetails value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -54,7 +54,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxCreateFolderRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxCreateFolderRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxCreateFolderRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -75,7 +75,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxCreateFolderRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxCreateFolderRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxCreateFolderRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -96,7 +96,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxDeleteFolderRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDeleteFolderRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDeleteFolderRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -117,7 +117,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxDeleteFolderRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDeleteFolderRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDeleteFolderRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -138,7 +138,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxDownloadAttachmentRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDownloadAttachmentRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDownloadAttachmentRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -159,7 +159,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxDownloadAttachmentRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDownloadAttachmentRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDownloadAttachmentRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -180,7 +180,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxDownloadMessageRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDownloadMessageRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDownloadMessageRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -201,7 +201,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxDownloadMessageRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDownloadMessageRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDownloadMessageRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -222,7 +222,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxEmptyFolderRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxEmptyFolderRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxEmptyFolderRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -243,7 +243,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxEmptyFolderRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxEmptyFolderRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxEmptyFolderRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -264,7 +264,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxForwardMeetingRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxForwardMeetingRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxForwardMeetingRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -285,7 +285,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxForwardMeetingRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxForwardMeetingRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxForwardMeetingRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -306,7 +306,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxGetAutoReplySettingsRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxGetAutoReplySettingsRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxGetAutoReplySettingsRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -327,7 +327,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxGetAutoReplySettingsRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxGetAutoReplySettingsRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxGetAutoReplySettingsRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -348,7 +348,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxMoveFolderRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxMoveFolderRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxMoveFolderRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -369,7 +369,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxMoveFolderRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxMoveFolderRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxMoveFolderRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -390,7 +390,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxProposeNewTimeForMeetingRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxProposeNewTimeForMeetingRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxProposeNewTimeForMeetingRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -411,7 +411,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxProposeNewTimeForMeetingRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxProposeNewTimeForMeetingRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxProposeNewTimeForMeetingRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -432,7 +432,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxResolveRecipientsRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxResolveRecipientsRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxResolveRecipientsRequest value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
@@ -453,7 +453,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 
     public static unsafe class EmailMailboxResolveRecipientsRequestEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxResolveRecipientsRequestEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxResolveRecipientsRequestEventArgs value)
         {
             return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }

@@ -6,28 +6,28 @@ namespace ABI.Windows.ApplicationModel.Search
 {
     public static unsafe class SearchQueryLinguisticDetailsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchQueryLinguisticDetailsCallback>(value);
+            return (global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchQueryLinguisticDetailsCallback>(value);
         }
 
-        internal sealed class SearchQueryLinguisticDetailsComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+        internal sealed class SearchQueryLinguisticDetailsComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
         {
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search
 {
-    internal sealed class SearchQueryLinguisticDetailsCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SearchQueryLinguisticDetailsCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -35,30 +35,30 @@ namespace ABI.Windows.ApplicationModel.Search
 {
     public static unsafe class SearchSuggestionCollectionMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionCollection value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionCollection value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Search.SearchSuggestionCollection ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Search.SearchSuggestionCollection)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionCollectionCallback>(value);
+            return (global::Windows.ApplicationModel.Search.SearchSuggestionCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionCollectionCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search
 {
-    internal sealed class SearchSuggestionCollectionComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class SearchSuggestionCollectionComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Search
 {
-    internal sealed class SearchSuggestionCollectionCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SearchSuggestionCollectionCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -66,30 +66,30 @@ namespace ABI.Windows.ApplicationModel.Search
 {
     public static unsafe class SearchSuggestionsRequestMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionsRequest value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionsRequest value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Search.SearchSuggestionsRequest ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Search.SearchSuggestionsRequest)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionsRequestCallback>(value);
+            return (global::Windows.ApplicationModel.Search.SearchSuggestionsRequest)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionsRequestCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search
 {
-    internal sealed class SearchSuggestionsRequestComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class SearchSuggestionsRequestComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Search
 {
-    internal sealed class SearchSuggestionsRequestCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SearchSuggestionsRequestCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -97,30 +97,30 @@ namespace ABI.Windows.ApplicationModel.Search
 {
     public static unsafe class SearchSuggestionsRequestDeferralMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferralCallback>(value);
+            return (global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferralCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search
 {
-    internal sealed class SearchSuggestionsRequestDeferralComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class SearchSuggestionsRequestDeferralComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Search
 {
-    internal sealed class SearchSuggestionsRequestDeferralCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SearchSuggestionsRequestDeferralCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -128,30 +128,30 @@ namespace ABI.Windows.ApplicationModel.Search.Core
 {
     public static unsafe class RequestingFocusOnKeyboardInputEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgs value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgsCallback>(value);
+            return (global::Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.RequestingFocusOnKeyboardInputEventArgsCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed class RequestingFocusOnKeyboardInputEventArgsComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class RequestingFocusOnKeyboardInputEventArgsComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed class RequestingFocusOnKeyboardInputEventArgsCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RequestingFocusOnKeyboardInputEventArgsCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -159,30 +159,30 @@ namespace ABI.Windows.ApplicationModel.Search.Core
 {
     public static unsafe class SearchSuggestionMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestion value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestion value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Search.Core.SearchSuggestion ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestion)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionCallback>(value);
+            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestion)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed class SearchSuggestionComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class SearchSuggestionComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed class SearchSuggestionCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SearchSuggestionCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -192,22 +192,22 @@ namespace ABI.Windows.ApplicationModel.Search.Core
     {
         public static global::System.Nullable<global::Windows.ApplicationModel.Search.Core.SearchSuggestionKind> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Search.Core.SearchSuggestionKind>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Search.Core.SearchSuggestionKind>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed unsafe class SearchSuggestionKindComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed unsafe class SearchSuggestionKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         public override void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
         }
 
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
 
             return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionKindEntries.Entries);
         }
@@ -258,30 +258,30 @@ namespace ABI.Windows.ApplicationModel.Search.Core
 {
     public static unsafe class SearchSuggestionManagerMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionManagerCallback>(value);
+            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestionManager)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionManagerCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed class SearchSuggestionManagerComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class SearchSuggestionManagerComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed class SearchSuggestionManagerCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SearchSuggestionManagerCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -289,30 +289,30 @@ namespace ABI.Windows.ApplicationModel.Search.Core
 {
     public static unsafe class SearchSuggestionsRequestedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgsCallback>(value);
+            return (global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Search.Core.SearchSuggestionsRequestedEventArgsCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed class SearchSuggestionsRequestedEventArgsComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class SearchSuggestionsRequestedEventArgsComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Search.Core
 {
-    internal sealed class SearchSuggestionsRequestedEventArgsCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class SearchSuggestionsRequestedEventArgsCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -320,30 +320,30 @@ namespace ABI.Windows.ApplicationModel.Resources
 {
     public static unsafe class ResourceLoaderMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.ResourceLoader value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.ResourceLoader value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Resources.ResourceLoader ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Resources.ResourceLoader)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.ResourceLoaderCallback>(value);
+            return (global::Windows.ApplicationModel.Resources.ResourceLoader)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.ResourceLoaderCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources
 {
-    internal sealed class ResourceLoaderComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class ResourceLoaderComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources
 {
-    internal sealed class ResourceLoaderCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class ResourceLoaderCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -351,30 +351,30 @@ namespace ABI.Windows.ApplicationModel.Resources.Management
 {
     public static unsafe class IndexedResourceCandidateMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.IndexedResourceCandidate value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.IndexedResourceCandidate value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Resources.Management.IndexedResourceCandidate ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Resources.Management.IndexedResourceCandidate)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.IndexedResourceCandidateCallback>(value);
+            return (global::Windows.ApplicationModel.Resources.Management.IndexedResourceCandidate)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.IndexedResourceCandidateCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Management
 {
-    internal sealed class IndexedResourceCandidateComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class IndexedResourceCandidateComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Management
 {
-    internal sealed class IndexedResourceCandidateCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class IndexedResourceCandidateCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -382,30 +382,30 @@ namespace ABI.Windows.ApplicationModel.Resources.Management
 {
     public static unsafe class IndexedResourceQualifierMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.IndexedResourceQualifier value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.IndexedResourceQualifier value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Resources.Management.IndexedResourceQualifier ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Resources.Management.IndexedResourceQualifier)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.IndexedResourceQualifierCallback>(value);
+            return (global::Windows.ApplicationModel.Resources.Management.IndexedResourceQualifier)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.IndexedResourceQualifierCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Management
 {
-    internal sealed class IndexedResourceQualifierComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class IndexedResourceQualifierComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Management
 {
-    internal sealed class IndexedResourceQualifierCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class IndexedResourceQualifierCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -415,22 +415,22 @@ namespace ABI.Windows.ApplicationModel.Resources.Management
     {
         public static global::System.Nullable<global::Windows.ApplicationModel.Resources.Management.IndexedResourceType> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Resources.Management.IndexedResourceType>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Resources.Management.IndexedResourceType>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Management
 {
-    internal sealed unsafe class IndexedResourceTypeComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed unsafe class IndexedResourceTypeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         public override void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
         }
 
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
 
             return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::ABI.Windows.ApplicationModel.Resources.Management.IndexedResourceTypeEntries.Entries);
         }
@@ -481,30 +481,30 @@ namespace ABI.Windows.ApplicationModel.Resources.Management
 {
     public static unsafe class ResourceIndexerMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.ResourceIndexer value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Management.ResourceIndexer value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Resources.Management.ResourceIndexer ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Resources.Management.ResourceIndexer)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.ResourceIndexerCallback>(value);
+            return (global::Windows.ApplicationModel.Resources.Management.ResourceIndexer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Management.ResourceIndexerCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Management
 {
-    internal sealed class ResourceIndexerComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class ResourceIndexerComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Management
 {
-    internal sealed class ResourceIndexerCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class ResourceIndexerCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -512,30 +512,30 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
 {
     public static unsafe class NamedResourceMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Core.NamedResource value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Core.NamedResource value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Resources.Core.NamedResource ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Resources.Core.NamedResource)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Core.NamedResourceCallback>(value);
+            return (global::Windows.ApplicationModel.Resources.Core.NamedResource)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Core.NamedResourceCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Core
 {
-    internal sealed class NamedResourceComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class NamedResourceComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Core
 {
-    internal sealed class NamedResourceCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class NamedResourceCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -543,30 +543,30 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
 {
     public static unsafe class ResourceCandidateMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Core.ResourceCandidate value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Resources.Core.ResourceCandidate value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static global::Windows.ApplicationModel.Resources.Core.ResourceCandidate ConvertToManaged(void* value)
         {
-            return (global::Windows.ApplicationModel.Resources.Core.ResourceCandidate)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Core.ResourceCandidateCallback>(value);
+            return (global::Windows.ApplicationModel.Resources.Core.ResourceCandidate)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Resources.Core.ResourceCandidateCallback>(value);
         }
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Core
 {
-    internal sealed class ResourceCandidateComWrappersAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class ResourceCandidateComWrappersAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
 namespace ABI.Windows.ApplicationModel.Resources.Core
 {
-    internal sealed class ResourceCandidateCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class ResourceCandidateCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -576,7 +576,7 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
     {
         public static global::System.Nullable<global::Windows.ApplicationModel.Resources.Core.ResourceCandidateKind> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Resources.Core.ResourceCandidateKind>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Resources.Core.ResourceCandidateKind>(value);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
     }
 
@@ -191,7 +191,7 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserActivityStateInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserActivityStateInterfaceEntries.Entries);
         }
     }
 
@@ -209,7 +209,7 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
 

@@ -91,15 +91,15 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
             Vftbl.Value = &get_Value;
         }
 
-        public static System.IntPtr Vtable
+        public static global::System.IntPtr Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return (System.IntPtr)Unsafe.AsPointer(ref Vftbl);
+                return (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -199,15 +199,15 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
             Vftbl.Value = &get_Value;
         }
 
-        public static System.IntPtr Vtable
+        public static global::System.IntPtr Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return (System.IntPtr)Unsafe.AsPointer(ref Vftbl);
+                return (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)

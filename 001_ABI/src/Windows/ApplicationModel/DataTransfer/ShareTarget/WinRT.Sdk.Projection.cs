@@ -475,11 +475,11 @@ namespace ABI.Windows.AI.Actions
 {
     internal static unsafe class IActionEntityFactory5Methods
     {
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        internal static extern void MarshalActionEntitiesToNative([System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, global::System.ReadOnlySpan<global::Windows.AI.Actions.ActionEntity> span, uint length, void** data);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        internal static extern void MarshalActionEntitiesToNative([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, global::System.ReadOnlySpan<global::Windows.AI.Actions.ActionEntity> span, uint length, void** data);
 
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "DisposeMarshalerArray")]
-        internal static extern void ReleaseNativeActionEntities([System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "DisposeMarshalerArray")]
+        internal static extern void ReleaseNativeActionEntities([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
 
         public static unsafe global::Windows.AI.Actions.UriActionEntity CreateUriEntity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Uri Uri)
         {
@@ -505,11 +505,11 @@ namespace ABI.Windows.AI.Actions
 {
     internal static unsafe class IActionEntityFactory6Methods
     {
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        internal static extern void MarshalContactActionEntitiesToNative([System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, global::System.ReadOnlySpan<global::Windows.AI.Actions.ContactActionEntity> span, uint length, void** data);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        internal static extern void MarshalContactActionEntitiesToNative([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, global::System.ReadOnlySpan<global::Windows.AI.Actions.ContactActionEntity> span, uint length, void** data);
 
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "DisposeMarshalerArray")]
-        internal static extern void ReleaseNativeContactActionEntities([System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "DisposeMarshalerArray")]
+        internal static extern void ReleaseNativeContactActionEntities([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
 
         public static unsafe global::Windows.AI.Actions.DateTimeActionEntity CreateDateTimeEntity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.DateTimeOffset dateTime)
         {

@@ -16,7 +16,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts.Provider
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataAccountProviderOperationKindInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataAccountProviderOperationKindInterfaceEntries.Entries);
         }
     }
 
@@ -34,7 +34,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts.Provider
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
 
@@ -75,7 +75,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts.Provider
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataAccountProviderPartnerAccountKindInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataAccountProviderPartnerAccountKindInterfaceEntries.Entries);
         }
     }
 
@@ -93,7 +93,7 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts.Provider
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
 
