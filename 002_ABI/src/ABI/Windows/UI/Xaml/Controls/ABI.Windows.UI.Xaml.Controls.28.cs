@@ -4,8 +4,8 @@ namespace ABI.Windows.UI.Xaml.Controls
     using global::System.Collections.Generic;
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Runtime.InteropServices;
-    using WindowsRuntime.InteropServices;
-    using WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime;
 
     internal static class IHandwritingView2Methods
     {

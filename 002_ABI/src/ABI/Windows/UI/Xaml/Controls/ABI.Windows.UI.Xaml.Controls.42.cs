@@ -7,8 +7,8 @@ namespace ABI.Windows.UI.Xaml.Controls
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     using global::System.Threading;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
 
     internal static class IItemsPickedEventArgsMethods
     {
