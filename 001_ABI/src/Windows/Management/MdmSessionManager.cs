@@ -57,5 +57,7 @@ namespace Windows.Management
                 return global::ABI.Windows.Management.IMdmSessionManagerStaticsMethods.SessionIds(_objRef_Windows_Management_IMdmSessionManagerStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_IMdmSessionManagerStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.MdmSessionManager", in global::ABI.InterfaceIIDs.IID_Windows_Management_IMdmSessionManagerStatics);
     }
 }

@@ -10,6 +10,12 @@ namespace Windows.Management
     public sealed class MdmAlert : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_IMdmAlert => NativeObjectReference;
+
+        public MdmAlert()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_MdmAlert, in global::ABI.InterfaceIIDs.IID_Windows_Management_IMdmAlert, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MdmAlert(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

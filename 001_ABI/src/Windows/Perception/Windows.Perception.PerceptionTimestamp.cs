@@ -84,5 +84,12 @@ namespace Windows.Perception
             // SystemRelativeTargetTime gives a TimeSpan through the second interface instead.
             get => ABI.Windows.Perception.IPerceptionTimestampMethods.TargetTime(_objRef_Windows_Perception_IPerceptionTimestamp);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePerceptionTimestamp2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref perceptionTimestamp2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Perception_IPerceptionTimestamp2), null);
+            return perceptionTimestamp2ObjectReference;
+        }
     }
 }

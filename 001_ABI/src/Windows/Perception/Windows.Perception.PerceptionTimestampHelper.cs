@@ -60,5 +60,9 @@ namespace Windows.Perception
             // and the result is the same wrapper type that FromHistoricalTargetTime returns.
             return ABI.Windows.Perception.IPerceptionTimestampHelperStatics2Methods.FromSystemRelativeTargetTime(_objRef_Windows_Perception_IPerceptionTimestampHelperStatics2, targetTime);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_IPerceptionTimestampHelperStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.PerceptionTimestampHelper", in global::ABI.InterfaceIIDs.IID_Windows_Perception_IPerceptionTimestampHelperStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_IPerceptionTimestampHelperStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.PerceptionTimestampHelper", in global::ABI.InterfaceIIDs.IID_Windows_Perception_IPerceptionTimestampHelperStatics2);
     }
 }

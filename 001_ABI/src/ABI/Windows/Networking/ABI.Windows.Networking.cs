@@ -38,6 +38,15 @@ namespace ABI.Windows.Networking
     /// </summary>
     internal static partial class DomainNameTypeReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DomainNameTypeReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference&lt;global::Windows.Networking.DomainNameType&gt;</c> implementation pointer for <see cref="Vftbl"/>.
         /// </summary>
@@ -180,6 +189,15 @@ namespace ABI.Windows.Networking
     /// </summary>
     internal static partial class HostNameSortOptionsReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HostNameSortOptionsReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference&lt;global::Windows.Networking.HostNameSortOptions&gt;</c> implementation pointer for <see cref="Vftbl"/>.
         /// </summary>
@@ -248,6 +266,15 @@ namespace ABI.Windows.Networking
     /// </summary>
     internal static partial class HostNameTypeReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HostNameTypeReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference&lt;global::Windows.Networking.HostNameType&gt;</c> implementation pointer for <see cref="Vftbl"/>.
         /// </summary>

@@ -205,6 +205,55 @@ namespace Windows.AI.Actions
         /// <inheritdoc cref="global::ABI.System.IDisposableMethods.Dispose"/>.<para>To see the API reference for this method, go to <see href="https://learn.microsoft.com/dotnet/api/system.idisposable.dispose"/>.</para>
         public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
         #endregion
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeActionEntityFactory2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _actionEntityFactory2Reference, NativeObjectReference.As(typeof(global::Windows.AI.Actions.IActionEntityFactory2).GUID), null);
+            return _actionEntityFactory2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeActionEntityFactory3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _actionEntityFactory3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionEntityFactory3), null);
+            return _actionEntityFactory3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeActionEntityFactory4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _actionEntityFactory4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionEntityFactory4), null);
+            return _actionEntityFactory4Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeActionEntityFactory5Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _actionEntityFactory5Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionEntityFactory5), null);
+            return _actionEntityFactory5Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeActionEntityFactory6Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _actionEntityFactory6Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionEntityFactory6), null);
+            return _actionEntityFactory6Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeActionEntityFactory7Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _actionEntityFactory7Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionEntityFactory7), null);
+            return _actionEntityFactory7Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
     }
 }
 namespace Windows.AI.Actions
@@ -250,6 +299,13 @@ namespace Windows.AI.Actions
         /// <returns><see href="https://learn.microsoft.com/windows/win32/api/Windows.AI.Actions/ne-windows-ai-actions-actionfeedbackkind">ActionFeedbackKind</see></returns>
         public global::Windows.AI.Actions.ActionFeedbackKind FeedbackKind => global::ABI.Windows.AI.Actions.IActionFeedbackMethods.FeedbackKind(_objRef_Windows_AI_Actions_IActionFeedback);
         #endregion
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
     }
 }
 namespace Windows.AI.Actions
@@ -347,6 +403,20 @@ namespace Windows.AI.Actions
         /// <returns><see cref="global::Windows.AI.Actions.ActionInvocationResult" /></returns>
         public global::Windows.AI.Actions.ActionInvocationResult Result { get => global::ABI.Windows.AI.Actions.IActionInvocationContextMethods.Result(_objRef_Windows_AI_Actions_IActionInvocationContext); set => global::ABI.Windows.AI.Actions.IActionInvocationContextMethods.Result(_objRef_Windows_AI_Actions_IActionInvocationContext, value); }
         #endregion
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeActionInvocationContext2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _actionInvocationContext2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionInvocationContext2), null);
+            return _actionInvocationContext2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
     }
 }
 namespace Windows.AI.Actions
@@ -362,6 +432,7 @@ namespace Windows.AI.Actions
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _disposableReference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.AI.Actions.ActionInvocationHelpDetails, object> _changedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-AI-Actions-ActionInvocationHelpDetails|object>, WinRT.Interop")]
         internal static extern object ReadEventSourceHandle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -437,6 +508,20 @@ namespace Windows.AI.Actions
         {
             global::System.Threading.Interlocked.CompareExchange(ref _changedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.AI.Actions.ActionInvocationHelpDetails, object>>(ReadEventSourceHandle(_objRef_Windows_AI_Actions_IActionInvocationHelpDetails2, 6)), null);
             return _changedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeActionInvocationHelpDetails2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _actionInvocationHelpDetails2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionInvocationHelpDetails2), null);
+            return _actionInvocationHelpDetails2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
         }
     }
 }

@@ -131,6 +131,13 @@ namespace Windows.AI.Actions
                 return global::ABI.Windows.AI.Actions.IRemoteFileActionEntityMethods.SourceUri(_objRef_Windows_AI_Actions_IRemoteFileActionEntity);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_AI_Actions_IRemoteFileActionEntity2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_AI_Actions_IRemoteFileActionEntity2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IRemoteFileActionEntity2), null);
+            return __objRef_Windows_AI_Actions_IRemoteFileActionEntity2;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.Actions.ActionsContract")]
@@ -144,6 +151,7 @@ namespace Windows.AI.Actions
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.AI.Actions.StreamingTextActionEntity, global::Windows.AI.Actions.StreamingTextActionEntityTextChangedArgs> __eventSource_TextChanged;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.AI.Actions.StreamingTextActionEntity, global::Windows.AI.Actions.StreamingTextActionEntityTextChangedArgs> _eventSource_TextChanged => __eventSource_TextChanged ?? MakeTextChangedEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-AI-Actions-StreamingTextActionEntity|<#Windows>Windows-AI-Actions-StreamingTextActionEntityTextChangedArgs>, WinRT.Interop")]
         internal static extern object GetTextChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -276,6 +284,13 @@ namespace Windows.AI.Actions
                 return global::ABI.Windows.AI.Actions.IStreamingTextActionEntityWriterMethods.TextFormat(_objRef_Windows_AI_Actions_IStreamingTextActionEntityWriter);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.Actions.ActionsContract")]
@@ -356,6 +371,13 @@ namespace Windows.AI.Actions
             {
                 return global::ABI.Windows.AI.Actions.ITextActionEntity2Methods.TextFormat(_objRef_Windows_AI_Actions_ITextActionEntity2);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_AI_Actions_ITextActionEntity2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_AI_Actions_ITextActionEntity2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_ITextActionEntity2), null);
+            return __objRef_Windows_AI_Actions_ITextActionEntity2;
         }
     }
 

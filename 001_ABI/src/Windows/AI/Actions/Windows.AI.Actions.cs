@@ -132,6 +132,50 @@ namespace Windows.AI.Actions
         /// <summary>Calls the property getter on the underlying COM object.</summary>
         /// <returns>The value of the <c>LatestSupportedSchemaVersion</c> property.</returns>
         public unsafe uint LatestSupportedSchemaVersion => global::ABI.Windows.AI.Actions.IActionRuntime3Methods.LatestSupportedSchemaVersion(_objRef_Windows_AI_Actions_IActionRuntime3);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IActionRuntime()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_AI_Actions_IActionRuntime, NativeObjectReference.As(typeof(global::Windows.AI.Actions.IActionRuntime).GUID), null);
+            return _Windows_AI_Actions_IActionRuntime;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IActionRuntime2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_AI_Actions_IActionRuntime2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionRuntime2), null);
+            return _Windows_AI_Actions_IActionRuntime2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IActionRuntime3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_AI_Actions_IActionRuntime3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionRuntime3), null);
+            return _Windows_AI_Actions_IActionRuntime3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IActionRuntime4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_AI_Actions_IActionRuntime4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionRuntime4), null);
+            return _Windows_AI_Actions_IActionRuntime4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IActionRuntime5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_AI_Actions_IActionRuntime5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionRuntime5), null);
+            return _Windows_AI_Actions_IActionRuntime5;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _System_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_Actions_IActionRuntimeStatics => _Windows_AI_Actions_IActionRuntimeStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.Actions.ActionRuntime", in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IActionRuntimeStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.AI.Actions.ActionsContract")]
@@ -230,6 +274,13 @@ namespace Windows.AI.Actions
         /// <summary>Calls the property getter on the underlying COM object.</summary>
         /// <returns>The value of the <c>Windows.AI.Actions.ActionEntityKind</c> property.</returns>
         public unsafe global::Windows.AI.Actions.ActionEntityKind ElementKind => global::ABI.Windows.AI.Actions.IArrayActionEntityMethods.ElementKind(_objRef_Windows_AI_Actions_IArrayActionEntity);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IArrayActionEntity2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_AI_Actions_IArrayActionEntity2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_IArrayActionEntity2), null);
+            return _Windows_AI_Actions_IArrayActionEntity2;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.AI.Actions.ActionsContract")]
@@ -338,6 +389,20 @@ namespace Windows.AI.Actions
         public unsafe void Dispose()
         {
             global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICustomActionEntityStore()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_AI_Actions_ICustomActionEntityStore, NativeObjectReference.As(typeof(global::Windows.AI.Actions.ICustomActionEntityStore).GUID), null);
+            return _Windows_AI_Actions_ICustomActionEntityStore;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _System_IDisposable;
         }
     }
 
@@ -496,6 +561,13 @@ namespace Windows.AI.Actions
         {
             get => global::ABI.Windows.AI.Actions.INamedActionEntityMethods.Name(_objRef_Windows_AI_Actions_INamedActionEntity);
             set => global::ABI.Windows.AI.Actions.INamedActionEntityMethods.Name(_objRef_Windows_AI_Actions_INamedActionEntity, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _System_IDisposable;
         }
     }
 

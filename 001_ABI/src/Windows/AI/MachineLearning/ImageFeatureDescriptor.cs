@@ -49,5 +49,19 @@ namespace Windows.AI.MachineLearning
         public string Name => ABI.Windows.AI.MachineLearning.ILearningModelFeatureDescriptorMethods.Name(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureDescriptor);
         public LearningModelPixelRange PixelRange => ABI.Windows.AI.MachineLearning.IImageFeatureDescriptor2Methods.PixelRange(_objRef_Windows_AI_MachineLearning_IImageFeatureDescriptor2);
         public uint Width => ABI.Windows.AI.MachineLearning.IImageFeatureDescriptorMethods.Width(_objRef_Windows_AI_MachineLearning_IImageFeatureDescriptor);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeImageFeatureDescriptor2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _imageFeatureDescriptor2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_IImageFeatureDescriptor2), null);
+            return _imageFeatureDescriptor2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeLearningModelFeatureDescriptorObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _learningModelFeatureDescriptorObjRef, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureDescriptor).GUID), null);
+            return _learningModelFeatureDescriptorObjRef;
+        }
     }
 }

@@ -45,5 +45,14 @@ namespace Windows.AI.MachineLearning
 
         public global::Windows.AI.MachineLearning.LearningModelFeatureKind Kind => ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.Kind(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureValue);
         public global::Windows.Media.VideoFrame VideoFrame => ABI.Windows.AI.MachineLearning.IImageFeatureValueMethods.VideoFrame(_objRef_Windows_AI_MachineLearning_IImageFeatureValue);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeLearningModelFeatureValueObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _learningModelFeatureValueObjRef, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureValue).GUID), null);
+            return _learningModelFeatureValueObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_IImageFeatureValueStatics => _imageFeatureValueStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.ImageFeatureValue", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_IImageFeatureValueStatics);
     }
 }

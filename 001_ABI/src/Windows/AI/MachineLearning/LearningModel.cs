@@ -95,5 +95,14 @@ namespace Windows.AI.MachineLearning
         public string Name => ABI.Windows.AI.MachineLearning.ILearningModelMethods.Name(_objRef_Windows_AI_MachineLearning_ILearningModel);
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.AI.MachineLearning.ILearningModelFeatureDescriptor> OutputFeatures => ABI.Windows.AI.MachineLearning.ILearningModelMethods.OutputFeatures(_objRef_Windows_AI_MachineLearning_ILearningModel);
         public long Version => ABI.Windows.AI.MachineLearning.ILearningModelMethods.Version(_objRef_Windows_AI_MachineLearning_ILearningModel);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelStatics => _learningModelStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.LearningModel", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ILearningModelStatics);
     }
 }

@@ -51,6 +51,17 @@ namespace Windows.AI.MachineLearning
 
         private WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__ => _enumerableObjRef ?? MakeEnumerableObjRef();
 
+        public LearningModelBinding(global::Windows.AI.MachineLearning.LearningModelSession session)
+            : this(new CreateFromSession_1Args(session))
+        {
+        }
+
+        private LearningModelBinding(CreateFromSession_1Args args)
+            : base(CreateFromSession_1.Instance, typeof(global::Windows.AI.MachineLearning.ILearningModelBinding).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal LearningModelBinding(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -103,6 +114,35 @@ namespace Windows.AI.MachineLearning
             {
             }
             public static readonly CreateFromSession_1 Instance = new CreateFromSession_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.AI.MachineLearning.LearningModelBinding.CreateFromSession_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.AI.MachineLearning.LearningModelBinding.CreateFromSession_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_AI_MachineLearning_ILearningModelBindingFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __session = global::ABI.Windows.AI.MachineLearning.LearningModelSessionMarshaller.ConvertToUnmanaged(args.session);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __session.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelBindingFactory => _learningModelBindingFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.LearningModelBinding", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ILearningModelBindingFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeReadOnlyDictionaryObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _readOnlyDictionaryObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IReadOnlyDictionary_string__object_(null)), null);
+            return _readOnlyDictionaryObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__(null)), null);
+            return _enumerableObjRef;
         }
     }
 }

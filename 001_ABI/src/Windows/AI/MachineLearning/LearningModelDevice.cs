@@ -27,6 +27,17 @@ namespace Windows.AI.MachineLearning
 
         private WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelDevice => base.NativeObjectReference;
 
+        public LearningModelDevice(global::Windows.AI.MachineLearning.LearningModelDeviceKind deviceKind)
+            : this(new Create_1Args(deviceKind))
+        {
+        }
+
+        private LearningModelDevice(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.AI.MachineLearning.ILearningModelDevice).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal LearningModelDevice(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -57,6 +68,22 @@ namespace Windows.AI.MachineLearning
             {
             }
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.AI.MachineLearning.LearningModelDevice.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.AI.MachineLearning.LearningModelDevice.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_AI_MachineLearning_ILearningModelDeviceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.deviceKind, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelDeviceFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.LearningModelDevice", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ILearningModelDeviceFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.LearningModelDevice", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ILearningModelDeviceStatics);
     }
 }

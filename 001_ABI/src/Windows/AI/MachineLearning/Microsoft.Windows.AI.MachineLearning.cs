@@ -18,6 +18,37 @@ namespace Windows.AI.MachineLearning
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __Windows_AI_MachineLearning_ILearningModelSessionFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __System_IDisposable;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => __System_IDisposable ?? MakeSystemIDisposableObjectReference();
+
+        public LearningModelSession(global::Windows.AI.MachineLearning.LearningModel model)
+            : this(new CreateFromModel_1Args(model))
+        {
+        }
+
+        private LearningModelSession(CreateFromModel_1Args args)
+            : base(CreateFromModel_1.Instance, typeof(global::Windows.AI.MachineLearning.ILearningModelSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LearningModelSession(global::Windows.AI.MachineLearning.LearningModel model, global::Windows.AI.MachineLearning.LearningModelDevice deviceToRunOn)
+            : this(new CreateFromModelOnDevice_2Args(model, deviceToRunOn))
+        {
+        }
+
+        private LearningModelSession(CreateFromModelOnDevice_2Args args)
+            : base(CreateFromModelOnDevice_2.Instance, typeof(global::Windows.AI.MachineLearning.ILearningModelSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LearningModelSession(global::Windows.AI.MachineLearning.LearningModel model, global::Windows.AI.MachineLearning.LearningModelDevice deviceToRunOn, global::Windows.AI.MachineLearning.LearningModelSessionOptions learningModelSessionOptions)
+            : this(new CreateFromModelOnDeviceWithSessionOptions_3Args(model, deviceToRunOn, learningModelSessionOptions))
+        {
+        }
+
+        private LearningModelSession(CreateFromModelOnDeviceWithSessionOptions_3Args args)
+            : base(CreateFromModelOnDeviceWithSessionOptions_3.Instance, typeof(global::Windows.AI.MachineLearning.ILearningModelSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal LearningModelSession(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -69,6 +100,19 @@ namespace Windows.AI.MachineLearning
         {
             public static readonly CreateFromModel_1 Instance = new();
             public CreateFromModel_1() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.AI.MachineLearning.LearningModelSession.CreateFromModel_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.AI.MachineLearning.LearningModelSession.CreateFromModel_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __model = global::ABI.Windows.AI.MachineLearning.LearningModelMarshaller.ConvertToUnmanaged(args.model);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __model.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateFromModelOnDevice_2Args
         {
@@ -84,6 +128,20 @@ namespace Windows.AI.MachineLearning
         {
             public static readonly CreateFromModelOnDevice_2 Instance = new();
             public CreateFromModelOnDevice_2() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.AI.MachineLearning.LearningModelSession.CreateFromModelOnDevice_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.AI.MachineLearning.LearningModelSession.CreateFromModelOnDevice_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __model = global::ABI.Windows.AI.MachineLearning.LearningModelMarshaller.ConvertToUnmanaged(args.model);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __deviceToRunOn = global::ABI.Windows.AI.MachineLearning.LearningModelDeviceMarshaller.ConvertToUnmanaged(args.deviceToRunOn);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __model.GetThisPtrUnsafe(), __deviceToRunOn.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateFromModelOnDeviceWithSessionOptions_3Args
         {
@@ -101,6 +159,30 @@ namespace Windows.AI.MachineLearning
         {
             public static readonly CreateFromModelOnDeviceWithSessionOptions_3 Instance = new();
             public CreateFromModelOnDeviceWithSessionOptions_3() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.AI.MachineLearning.LearningModelSession.CreateFromModelOnDeviceWithSessionOptions_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.AI.MachineLearning.LearningModelSession.CreateFromModelOnDeviceWithSessionOptions_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __model = global::ABI.Windows.AI.MachineLearning.LearningModelMarshaller.ConvertToUnmanaged(args.model);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __deviceToRunOn = global::ABI.Windows.AI.MachineLearning.LearningModelDeviceMarshaller.ConvertToUnmanaged(args.deviceToRunOn);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __learningModelSessionOptions = global::ABI.Windows.AI.MachineLearning.LearningModelSessionOptionsMarshaller.ConvertToUnmanaged(args.learningModelSessionOptions);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __model.GetThisPtrUnsafe(), __deviceToRunOn.GetThisPtrUnsafe(), __learningModelSessionOptions.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.LearningModelSession", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ILearningModelSessionFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSystemIDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __System_IDisposable;
         }
     }
 
@@ -121,6 +203,12 @@ namespace Windows.AI.MachineLearning
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __Windows_AI_MachineLearning_ILearningModelSessionOptions3;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelSessionOptions3 => __Windows_AI_MachineLearning_ILearningModelSessionOptions3 ?? MakeILearningModelSessionOptions3ObjectReference();
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __Windows_AI_MachineLearning_LearningModelSessionOptions;
+
+        public LearningModelSessionOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_AI_MachineLearning_LearningModelSessionOptions, typeof(global::Windows.AI.MachineLearning.ILearningModelSessionOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal LearningModelSessionOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -159,6 +247,20 @@ namespace Windows.AI.MachineLearning
             get => global::ABI.Windows.AI.MachineLearning.ILearningModelSessionOptions2Methods.CloseModelOnSessionCreation(_objRef_Windows_AI_MachineLearning_ILearningModelSessionOptions2);
             set => global::ABI.Windows.AI.MachineLearning.ILearningModelSessionOptions2Methods.CloseModelOnSessionCreation(_objRef_Windows_AI_MachineLearning_ILearningModelSessionOptions2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeILearningModelSessionOptions2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_AI_MachineLearning_ILearningModelSessionOptions2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ILearningModelSessionOptions2), null);
+            return __Windows_AI_MachineLearning_ILearningModelSessionOptions2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeILearningModelSessionOptions3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_AI_MachineLearning_ILearningModelSessionOptions3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ILearningModelSessionOptions3), null);
+            return __Windows_AI_MachineLearning_ILearningModelSessionOptions3;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.MachineLearning.MachineLearningContract")]
@@ -194,6 +296,13 @@ namespace Windows.AI.MachineLearning
         public global::Windows.AI.MachineLearning.LearningModelFeatureKind Kind => global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureDescriptorMethods.Kind(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureDescriptor);
         public string Name => global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureDescriptorMethods.Name(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureDescriptor);
         public global::Windows.AI.MachineLearning.ILearningModelFeatureDescriptor ValueDescriptor => global::ABI.Windows.AI.MachineLearning.IMapFeatureDescriptorMethods.ValueDescriptor(_objRef_Windows_AI_MachineLearning_IMapFeatureDescriptor);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeILearningModelFeatureDescriptorObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_AI_MachineLearning_ILearningModelFeatureDescriptor, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureDescriptor).GUID), null);
+            return __Windows_AI_MachineLearning_ILearningModelFeatureDescriptor;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.MachineLearning.MachineLearningContract")]
@@ -228,6 +337,13 @@ namespace Windows.AI.MachineLearning
         public bool IsRequired => global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureDescriptorMethods.IsRequired(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureDescriptor);
         public global::Windows.AI.MachineLearning.LearningModelFeatureKind Kind => global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureDescriptorMethods.Kind(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureDescriptor);
         public string Name => global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureDescriptorMethods.Name(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureDescriptor);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeILearningModelFeatureDescriptorObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_AI_MachineLearning_ILearningModelFeatureDescriptor, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureDescriptor).GUID), null);
+            return __Windows_AI_MachineLearning_ILearningModelFeatureDescriptor;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.MachineLearning.MachineLearningContract")]
@@ -322,5 +438,37 @@ namespace Windows.AI.MachineLearning
         public global::Windows.AI.MachineLearning.LearningModelFeatureKind Kind => global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.Kind(_objRef_Windows_AI_MachineLearning_ILearningModelFeatureValue);
         public global::System.Collections.Generic.IReadOnlyList<long> Shape => global::ABI.Windows.AI.MachineLearning.ITensorMethods.Shape(_objRef_Windows_AI_MachineLearning_ITensor);
         public global::Windows.AI.MachineLearning.TensorKind TensorKind => global::ABI.Windows.AI.MachineLearning.ITensorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensor);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeITensorObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_AI_MachineLearning_ITensor, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ITensor).GUID), null);
+            return __Windows_AI_MachineLearning_ITensor;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeILearningModelFeatureValueObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_AI_MachineLearning_ILearningModelFeatureValue, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureValue).GUID), null);
+            return __Windows_AI_MachineLearning_ILearningModelFeatureValue;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIMemoryBufferObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_Foundation_IMemoryBuffer, NativeObjectReference.As(typeof(global::Windows.Foundation.IMemoryBuffer).GUID), null);
+            return __Windows_Foundation_IMemoryBuffer;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSystemIDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __System_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorBooleanStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorBoolean", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorBooleanStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorBooleanStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorBoolean", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorBooleanStatics2);
     }
 }

@@ -116,5 +116,37 @@ namespace Windows.AI.MachineLearning
         {
             get => global::ABI.Windows.AI.MachineLearning.ITensorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensor);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_AI_MachineLearning_ITensor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_AI_MachineLearning_ITensor_field, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ITensor).GUID), null);
+            return _objRef_Windows_AI_MachineLearning_ITensor_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_AI_MachineLearning_ILearningModelFeatureValue()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_AI_MachineLearning_ILearningModelFeatureValue_field, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureValue).GUID), null);
+            return _objRef_Windows_AI_MachineLearning_ILearningModelFeatureValue_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_Foundation_IMemoryBuffer()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Foundation_IMemoryBuffer_field, NativeObjectReference.As(typeof(global::Windows.Foundation.IMemoryBuffer).GUID), null);
+            return _objRef_Windows_Foundation_IMemoryBuffer_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRef_System_IDisposable_field;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorInt64BitStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorInt64Bit", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorInt64BitStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorInt64BitStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorInt64Bit", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorInt64BitStatics2);
     }
 }

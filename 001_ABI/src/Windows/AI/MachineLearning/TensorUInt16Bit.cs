@@ -69,5 +69,37 @@ namespace Windows.AI.MachineLearning
         public global::System.Collections.Generic.IReadOnlyList<long> Shape => global::ABI.Windows.AI.MachineLearning.ITensorMethods.Shape(_objRef_Windows_AI_MachineLearning_ITensor);
         /// <summary>Gets the kind of tensor.</summary>
         public global::Windows.AI.MachineLearning.TensorKind TensorKind => global::ABI.Windows.AI.MachineLearning.ITensorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensor);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTensorObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _tensorObjRef, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ITensor).GUID), null);
+            return _tensorObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeLearningModelFeatureValueObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _learningModelFeatureValueObjRef, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureValue).GUID), null);
+            return _learningModelFeatureValueObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMemoryBufferObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _memoryBufferObjRef, NativeObjectReference.As(typeof(global::Windows.Foundation.IMemoryBuffer).GUID), null);
+            return _memoryBufferObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorUInt16BitStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorUInt16Bit", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorUInt16BitStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorUInt16BitStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorUInt16Bit", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorUInt16BitStatics2);
     }
 }

@@ -80,6 +80,38 @@ namespace Windows.AI.MachineLearning
         {
             get => global::ABI.Windows.AI.MachineLearning.ITensorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensor);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_1()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _tensorObjRef, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ITensor).GUID), null);
+            return _tensorObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _featureValueObjRef, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureValue).GUID), null);
+            return _featureValueObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _memoryBufferObjRef, NativeObjectReference.As(typeof(global::Windows.Foundation.IMemoryBuffer).GUID), null);
+            return _memoryBufferObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorUInt8BitStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorUInt8Bit", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorUInt8BitStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorUInt8BitStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorUInt8Bit", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorUInt8BitStatics2);
     }
 }
 #pragma warning restore 0169

@@ -61,6 +61,38 @@ namespace Windows.AI.MachineLearning
         {
             get => global::ABI.Windows.AI.MachineLearning.ITensorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensor);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTensorReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _tensorReference, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ITensor).GUID), null);
+            return _tensorReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLearningModelFeatureValueReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _learningModelFeatureValueReference, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureValue).GUID), null);
+            return _learningModelFeatureValueReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMemoryBufferReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _memoryBufferReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IMemoryBuffer).GUID), null);
+            return _memoryBufferReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorDoubleStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorDouble", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorDoubleStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorDoubleStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorDouble", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorDoubleStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.MachineLearning.MachineLearningContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.AI.MachineLearning.TensorFeatureDescriptor")]
@@ -102,6 +134,13 @@ namespace Windows.AI.MachineLearning
         public global::Windows.AI.MachineLearning.TensorKind TensorKind
         {
             get => global::ABI.Windows.AI.MachineLearning.ITensorFeatureDescriptorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensorFeatureDescriptor);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLearningModelFeatureDescriptorReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _learningModelFeatureDescriptorReference, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureDescriptor).GUID), null);
+            return _learningModelFeatureDescriptorReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.MachineLearning.MachineLearningContract")]
@@ -165,6 +204,38 @@ namespace Windows.AI.MachineLearning
         {
             get => global::ABI.Windows.AI.MachineLearning.ITensorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensor);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTensorReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _tensorReference, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ITensor).GUID), null);
+            return _tensorReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLearningModelFeatureValueReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _learningModelFeatureValueReference, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureValue).GUID), null);
+            return _learningModelFeatureValueReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMemoryBufferReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _memoryBufferReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IMemoryBuffer).GUID), null);
+            return _memoryBufferReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorFloatStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorFloat", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorFloatStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorFloatStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorFloat", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorFloatStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.AI.MachineLearning.MachineLearningContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.AI.MachineLearning.TensorFloat16Bit")]
@@ -227,5 +298,37 @@ namespace Windows.AI.MachineLearning
         {
             get => global::ABI.Windows.AI.MachineLearning.ITensorMethods.TensorKind(_objRef_Windows_AI_MachineLearning_ITensor);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTensorReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _tensorReference, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ITensor).GUID), null);
+            return _tensorReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLearningModelFeatureValueReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _learningModelFeatureValueReference, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.ILearningModelFeatureValue).GUID), null);
+            return _learningModelFeatureValueReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMemoryBufferReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _memoryBufferReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IMemoryBuffer).GUID), null);
+            return _memoryBufferReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorFloat16BitStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorFloat16Bit", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorFloat16BitStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_ITensorFloat16BitStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.TensorFloat16Bit", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_ITensorFloat16BitStatics2);
     }
 }

@@ -76,6 +76,13 @@ namespace Windows.Gaming.Input
         public global::Windows.Devices.Power.BatteryReport TryGetBatteryReport() => global::ABI.Windows.Gaming.Input.IGameControllerBatteryInfoMethods.TryGetBatteryReport(_objRef_Windows_Gaming_Input_IGameControllerBatteryInfo);
         public string CaptureDeviceId => global::ABI.Windows.Gaming.Input.IHeadsetMethods.CaptureDeviceId(_objRef_Windows_Gaming_Input_IHeadset);
         public string RenderDeviceId => global::ABI.Windows.Gaming.Input.IHeadsetMethods.RenderDeviceId(_objRef_Windows_Gaming_Input_IHeadset);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGameControllerBatteryInfoReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gameControllerBatteryInfoReference, NativeObjectReference.As(typeof(global::Windows.Gaming.Input.IGameControllerBatteryInfo).GUID), null);
+            return _gameControllerBatteryInfoReference;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.Input.RacingWheel")]
@@ -164,6 +171,20 @@ namespace Windows.Gaming.Input
             var source = global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Gaming.Input.IGameController, global::Windows.System.UserChangedEventArgs>>(ReadUserChangedSource(_objRef_Windows_Gaming_Input_IGameController, 10));
             global::System.Threading.Interlocked.CompareExchange(ref _userChangedEventSource, source, null);
             return _userChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGameControllerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gameControllerReference, NativeObjectReference.As(typeof(global::Windows.Gaming.Input.IGameController).GUID), null);
+            return _gameControllerReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGameControllerBatteryInfoReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gameControllerBatteryInfoReference, NativeObjectReference.As(typeof(global::Windows.Gaming.Input.IGameControllerBatteryInfo).GUID), null);
+            return _gameControllerBatteryInfoReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

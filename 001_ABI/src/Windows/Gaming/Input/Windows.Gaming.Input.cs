@@ -16,10 +16,13 @@ namespace Windows.Gaming.Input
             get => NativeObjectReference;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Gaming-Input-IGameController|<#Windows>Windows-Gaming-Input-Headset>, WinRT.Interop")]
         internal static extern object GetHeadsetConnectedEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Gaming-Input-IGameController|<#Windows>Windows-Gaming-Input-Headset>, WinRT.Interop")]
         internal static extern object GetHeadsetDisconnectedEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Gaming-Input-IGameController|<#Windows>Windows-System-UserChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetUserChangedEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRefCache_Windows_Gaming_Input_IGameController;
@@ -128,6 +131,24 @@ namespace Windows.Gaming.Input
                 null);
             return _eventSourceCache_UserChanged!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Gaming_Input_IGameController()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_Windows_Gaming_Input_IGameController, NativeObjectReference.As(typeof(global::Windows.Gaming.Input.IGameController).GUID), null);
+            return _objRefCache_Windows_Gaming_Input_IGameController;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Gaming_Input_IGameControllerBatteryInfo()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_Windows_Gaming_Input_IGameControllerBatteryInfo, NativeObjectReference.As(typeof(global::Windows.Gaming.Input.IGameControllerBatteryInfo).GUID), null);
+            return _objRefCache_Windows_Gaming_Input_IGameControllerBatteryInfo;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_IArcadeStickStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.Input.ArcadeStick", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_IArcadeStickStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_IArcadeStickStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.Input.ArcadeStick", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_IArcadeStickStatics2);
     }
 }
 namespace Windows.Gaming.Input

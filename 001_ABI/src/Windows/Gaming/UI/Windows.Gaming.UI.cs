@@ -37,6 +37,8 @@ namespace Windows.Gaming.UI
         /// </summary>
         public static bool IsInputRedirected => global::ABI.Windows.Gaming.UI.IGameBarStaticsMethods.IsInputRedirected(_objRef_Windows_Gaming_UI_IGameBarStatics);
         public static bool Visible => global::ABI.Windows.Gaming.UI.IGameBarStaticsMethods.Visible(_objRef_Windows_Gaming_UI_IGameBarStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_UI_IGameBarStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.UI.GameBar", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_UI_IGameBarStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Gaming.UI.GameChatOverlayContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatMessageReceivedEventArgs")]
@@ -105,6 +107,8 @@ namespace Windows.Gaming.UI
             get => global::ABI.Windows.Gaming.UI.IGameChatOverlayMethods.DesiredPosition(_objRef_Windows_Gaming_UI_IGameChatOverlay);
             set => global::ABI.Windows.Gaming.UI.IGameChatOverlayMethods.DesiredPosition(_objRef_Windows_Gaming_UI_IGameChatOverlay, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_UI_IGameChatOverlayStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.UI.GameChatOverlay", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_UI_IGameChatOverlayStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Gaming.UI.GameChatOverlayContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayMessageSource")]
@@ -137,6 +141,12 @@ namespace Windows.Gaming.UI
         /// through to MessageReceivedRaiseEvent.
         /// </summary>
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Gaming.UI.GameChatOverlayMessageSource, global::Windows.Gaming.UI.GameChatMessageReceivedEventArgs> _eventSource_MessageReceived => _MessageReceived ?? MessageReceivedRaiseEvent();
+
+        public GameChatOverlayMessageSource()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Gaming_UI_GameChatOverlayMessageSource, in global::ABI.InterfaceIIDs.IID_Windows_Gaming_UI_IGameChatOverlayMessageSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal GameChatOverlayMessageSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -236,5 +246,12 @@ namespace Windows.Gaming.UI
         /// hands over the activated-args reference as a value instead of the default interface.
         /// </summary>
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>.GetInterface() => _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateActivatedEventArgsObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _activatedEventArgsObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _activatedEventArgsObjectReference;
+        }
     }
 }

@@ -17,6 +17,12 @@ namespace Windows.Graphics.Capture
             }
         }
 
+        public GraphicsCapturePicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Capture_GraphicsCapturePicker, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IGraphicsCapturePicker, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal GraphicsCapturePicker(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -222,6 +228,50 @@ namespace Windows.Graphics.Capture
                 ABI.Windows.Graphics.Capture.IGraphicsCaptureSession5Methods.MinUpdateInterval(_objRef_Windows_Graphics_Capture_IGraphicsCaptureSession5, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitSession2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _session2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IGraphicsCaptureSession2), null);
+            return _session2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitSession3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _session3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IGraphicsCaptureSession3), null);
+            return _session3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitSession4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _session4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IGraphicsCaptureSession4), null);
+            return _session4ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitSession5ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _session5ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IGraphicsCaptureSession5), null);
+            return _session5ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitSession6ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _session6ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IGraphicsCaptureSession6), null);
+            return _session6ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Capture_IGraphicsCaptureSessionStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Capture.GraphicsCaptureSession", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IGraphicsCaptureSessionStatics);
     }
 }
 namespace Windows.Graphics.Display
@@ -545,6 +595,8 @@ namespace Windows.Graphics.Display
                 null);
             return _isSupportedChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_IBrightnessOverrideStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Display.BrightnessOverride", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IBrightnessOverrideStatics);
     }
 
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -612,6 +664,8 @@ namespace Windows.Graphics.Display
                 return ABI.Windows.Graphics.Display.IBrightnessOverrideSettingsMethods.DesiredNits(_objRef_Windows_Graphics_Display_IBrightnessOverrideSettings);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_IBrightnessOverrideSettingsStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Display.BrightnessOverrideSettings", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IBrightnessOverrideSettingsStatics);
     }
 
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -661,5 +715,7 @@ namespace Windows.Graphics.Display
                 return ABI.Windows.Graphics.Display.IColorOverrideSettingsMethods.DesiredDisplayColorOverrideScenario(_objRef_Windows_Graphics_Display_IColorOverrideSettings);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_IColorOverrideSettingsStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Display.ColorOverrideSettings", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IColorOverrideSettingsStatics);
     }
 }

@@ -94,5 +94,19 @@ namespace Windows.Graphics.Capture
         {
             get => global::ABI.Windows.Graphics.Capture.IDirect3D11CaptureFrameMethods.SystemRelativeTime(_objRef_Windows_Graphics_Capture_IDirect3D11CaptureFrame);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Graphics_Capture_IDirect3D11CaptureFrame2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Graphics_Capture_IDirect3D11CaptureFrame2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IDirect3D11CaptureFrame2), null);
+            return __objRef_Windows_Graphics_Capture_IDirect3D11CaptureFrame2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 }

@@ -151,5 +151,16 @@ namespace Windows.Graphics.Capture
             // source.
             return __eventSource_FrameArrived;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Capture.Direct3D11CaptureFramePool", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Capture.Direct3D11CaptureFramePool", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics2);
     }
 }

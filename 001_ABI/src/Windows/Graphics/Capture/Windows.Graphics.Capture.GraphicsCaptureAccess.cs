@@ -30,5 +30,7 @@ namespace Windows.Graphics.Capture
             // or observed to learn the status; nothing is decided or cached on the managed side.
             return global::ABI.Windows.Graphics.Capture.IGraphicsCaptureAccessStaticsMethods.RequestAccessAsync(_objRef_Windows_Graphics_Capture_IGraphicsCaptureAccessStatics, request);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Capture_IGraphicsCaptureAccessStatics => __objRef_Windows_Graphics_Capture_IGraphicsCaptureAccessStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Capture.GraphicsCaptureAccess", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Capture_IGraphicsCaptureAccessStatics);
     }
 }

@@ -533,5 +533,34 @@ namespace Windows.Graphics.Display
             return _eventSourceCache_AdvancedColorInfoChanged;
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_IDisplayInformation2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IDisplayInformation2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IDisplayInformation2), null);
+            return _objRefCache_IDisplayInformation2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_IDisplayInformation3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IDisplayInformation3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IDisplayInformation3), null);
+            return _objRefCache_IDisplayInformation3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_IDisplayInformation4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IDisplayInformation4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IDisplayInformation4), null);
+            return _objRefCache_IDisplayInformation4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_IDisplayInformation5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IDisplayInformation5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IDisplayInformation5), null);
+            return _objRefCache_IDisplayInformation5;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_IDisplayInformationStatics => _objRefCache_IDisplayInformationStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Display.DisplayInformation", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IDisplayInformationStatics);
     }
 }

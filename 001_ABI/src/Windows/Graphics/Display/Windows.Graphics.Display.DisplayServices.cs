@@ -67,5 +67,7 @@ namespace Windows.Graphics.Display
             // False for every iid, so none of this object's interfaces is treated as overridable.
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_IDisplayServicesStatics => _objRefCache_IDisplayServicesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Display.DisplayServices", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_IDisplayServicesStatics);
     }
 }

@@ -124,6 +124,13 @@ namespace Windows.Graphics.Holographic
         /// </summary>
         public void Dispose()
             => ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 }
 namespace Windows.Graphics.Holographic
@@ -200,6 +207,27 @@ namespace Windows.Graphics.Holographic
         /// never trigger a lazy lookup.
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicQuadLayer => NativeObjectReference;
+
+        public HolographicQuadLayer(global::Windows.Foundation.Size size)
+            : this(new Create_1Args(size))
+        {
+        }
+
+        private HolographicQuadLayer(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Graphics.Holographic.IHolographicQuadLayer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HolographicQuadLayer(global::Windows.Foundation.Size size, global::Windows.Graphics.DirectX.DirectXPixelFormat pixelFormat)
+            : this(new CreateWithPixelFormat_2Args(size, pixelFormat))
+        {
+        }
+
+        private HolographicQuadLayer(CreateWithPixelFormat_2Args args)
+            : base(CreateWithPixelFormat_2.Instance, typeof(global::Windows.Graphics.Holographic.IHolographicQuadLayer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal HolographicQuadLayer(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid)
@@ -245,6 +273,18 @@ namespace Windows.Graphics.Holographic
         {
             public static readonly HolographicQuadLayer.Create_1 Instance = new();
             public Create_1() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Holographic.HolographicQuadLayer.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Holographic.HolographicQuadLayer.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Holographic_IHolographicQuadLayerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Size, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.size, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         /// <summary>
@@ -268,6 +308,15 @@ namespace Windows.Graphics.Holographic
         {
             public static readonly HolographicQuadLayer.CreateWithPixelFormat_2 Instance = new();
             public CreateWithPixelFormat_2() { }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicQuadLayerFactory => __objRef_Windows_Graphics_Holographic_IHolographicQuadLayerFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Holographic.HolographicQuadLayer", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicQuadLayerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
         }
     }
 }
@@ -302,10 +351,13 @@ namespace Windows.Graphics.Holographic
         /// concrete event-source type it carries. Callers reinterpret the result with Unsafe.As,
         /// which performs no type check.
         /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Holographic-HolographicSpace|<#Windows>Windows-Graphics-Holographic-HolographicSpaceCameraAddedEventArgs>, WinRT.Interop")]
         internal static extern object AccessCameraAddedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Holographic-HolographicSpace|<#Windows>Windows-Graphics-Holographic-HolographicSpaceCameraRemovedEventArgs>, WinRT.Interop")]
         internal static extern object AccessCameraRemovedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Holographic-HolographicSpace|object>, WinRT.Interop")]
         internal static extern object AccessUserPresenceChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -490,5 +542,24 @@ namespace Windows.Graphics.Holographic
             return __eventSource_UserPresenceChanged;
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Graphics_Holographic_IHolographicSpace2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Graphics_Holographic_IHolographicSpace2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicSpace2), null);
+            return __objRef_Windows_Graphics_Holographic_IHolographicSpace2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Graphics_Holographic_IHolographicSpace3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Graphics_Holographic_IHolographicSpace3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicSpace3), null);
+            return __objRef_Windows_Graphics_Holographic_IHolographicSpace3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicSpaceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Holographic.HolographicSpace", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicSpaceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicSpaceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Holographic.HolographicSpace", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicSpaceStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicSpaceStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Holographic.HolographicSpace", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicSpaceStatics3);
     }
 }

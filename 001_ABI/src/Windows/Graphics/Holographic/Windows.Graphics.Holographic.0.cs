@@ -329,6 +329,8 @@ namespace Windows.Graphics.Holographic
                 return ABI.Windows.Graphics.Holographic.IHolographicDisplayMethods.SpatialLocator(_objRef_Windows_Graphics_Holographic_IHolographicDisplay);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicDisplayStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Holographic.HolographicDisplay", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicDisplayStatics);
     }
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Graphics.Holographic.HolographicFrame")]

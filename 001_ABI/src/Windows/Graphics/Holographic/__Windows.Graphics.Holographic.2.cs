@@ -112,5 +112,12 @@ namespace Windows.Graphics.Holographic
             // does not track later native changes made through other reads.
             get => global::ABI.Windows.Graphics.Holographic.IHolographicViewConfigurationMethods.SupportedPixelFormats(_objRef_Windows_Graphics_Holographic_IHolographicViewConfiguration);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Graphics_Holographic_IHolographicViewConfiguration2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Graphics_Holographic_IHolographicViewConfiguration2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicViewConfiguration2), null);
+            return __objRef_Windows_Graphics_Holographic_IHolographicViewConfiguration2;
+        }
     }
 }

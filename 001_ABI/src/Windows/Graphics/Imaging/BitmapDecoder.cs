@@ -108,5 +108,23 @@ namespace Windows.Graphics.Imaging
         public uint PixelHeight => global::ABI.Windows.Graphics.Imaging.IBitmapFrameMethods.PixelHeight(_objRef_Windows_Graphics_Imaging_IBitmapFrame);
         /// <inheritdoc cref="global::Windows.Graphics.Imaging.IBitmapFrame.PixelWidth"/>
         public uint PixelWidth => global::ABI.Windows.Graphics.Imaging.IBitmapFrameMethods.PixelWidth(_objRef_Windows_Graphics_Imaging_IBitmapFrame);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBitmapFrameReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _bitmapFrameReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapFrame), null);
+            return _bitmapFrameReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBitmapFrameWithSoftwareBitmapReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _bitmapFrameWithSoftwareBitmapReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapFrameWithSoftwareBitmap), null);
+            return _bitmapFrameWithSoftwareBitmapReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_IBitmapDecoderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Imaging.BitmapDecoder", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapDecoderStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_IBitmapDecoderStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Imaging.BitmapDecoder", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapDecoderStatics2);
     }
 }

@@ -69,5 +69,16 @@ sealed partial class BitmapEncoder : global::WindowsRuntime.WindowsRuntimeObject
         public global::System.UInt32 GeneratedThumbnailHeight { get => ABI.Windows.Graphics.Imaging.IBitmapEncoderMethods.GeneratedThumbnailHeight(_objRef_Windows_Graphics_Imaging_IBitmapEncoder); set => ABI.Windows.Graphics.Imaging.IBitmapEncoderMethods.GeneratedThumbnailHeight(_objRef_Windows_Graphics_Imaging_IBitmapEncoder, value); }
         public global::System.UInt32 GeneratedThumbnailWidth { get => ABI.Windows.Graphics.Imaging.IBitmapEncoderMethods.GeneratedThumbnailWidth(_objRef_Windows_Graphics_Imaging_IBitmapEncoder); set => ABI.Windows.Graphics.Imaging.IBitmapEncoderMethods.GeneratedThumbnailWidth(_objRef_Windows_Graphics_Imaging_IBitmapEncoder, value); }
         public global::System.Boolean IsThumbnailGenerated { get => ABI.Windows.Graphics.Imaging.IBitmapEncoderMethods.IsThumbnailGenerated(_objRef_Windows_Graphics_Imaging_IBitmapEncoder); set => ABI.Windows.Graphics.Imaging.IBitmapEncoderMethods.IsThumbnailGenerated(_objRef_Windows_Graphics_Imaging_IBitmapEncoder, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBitmapEncoderWithSoftwareBitmapReference()
+        {
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _bitmapEncoderWithSoftwareBitmapReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapEncoderWithSoftwareBitmap), null);
+                return _bitmapEncoderWithSoftwareBitmapReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_IBitmapEncoderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Imaging.BitmapEncoder", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapEncoderStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_IBitmapEncoderStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Imaging.BitmapEncoder", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapEncoderStatics2);
     }
 }

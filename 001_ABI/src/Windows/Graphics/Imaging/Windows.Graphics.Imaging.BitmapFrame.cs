@@ -61,5 +61,12 @@ sealed partial class BitmapFrame : global::WindowsRuntime.WindowsRuntimeObject,
         public global::System.UInt32 OrientedPixelWidth => ABI.Windows.Graphics.Imaging.IBitmapFrameMethods.OrientedPixelWidth(_objRef_Windows_Graphics_Imaging_IBitmapFrame);
         public global::System.UInt32 PixelHeight => ABI.Windows.Graphics.Imaging.IBitmapFrameMethods.PixelHeight(_objRef_Windows_Graphics_Imaging_IBitmapFrame);
         public global::System.UInt32 PixelWidth => ABI.Windows.Graphics.Imaging.IBitmapFrameMethods.PixelWidth(_objRef_Windows_Graphics_Imaging_IBitmapFrame);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBitmapFrameWithSoftwareBitmapReference()
+        {
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _bitmapFrameWithSoftwareBitmapReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapFrameWithSoftwareBitmap), null);
+                return _bitmapFrameWithSoftwareBitmapReference;
+        }
     }
 }

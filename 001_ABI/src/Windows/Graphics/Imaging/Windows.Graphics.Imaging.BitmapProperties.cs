@@ -47,5 +47,12 @@ sealed partial class BitmapProperties : global::WindowsRuntime.WindowsRuntimeObj
         public global::Windows.Foundation.IAsyncAction SetPropertiesAsync(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.Graphics.Imaging.BitmapTypedValue>> propertiesToSet) => ABI.Windows.Graphics.Imaging.IBitmapPropertiesMethods.SetPropertiesAsync(_objRef_Windows_Graphics_Imaging_IBitmapProperties, propertiesToSet);
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Imaging.IBitmapPropertiesView>.GetInterface() => _objRef_Windows_Graphics_Imaging_IBitmapPropertiesView.AsValue();
         public global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.BitmapPropertySet> GetPropertiesAsync(global::System.Collections.Generic.IEnumerable<global::System.String> propertiesToRetrieve) => ABI.Windows.Graphics.Imaging.IBitmapPropertiesViewMethods.GetPropertiesAsync(_objRef_Windows_Graphics_Imaging_IBitmapPropertiesView, propertiesToRetrieve);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBitmapPropertiesViewReference()
+        {
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _bitmapPropertiesViewReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapPropertiesView), null);
+                return _bitmapPropertiesViewReference;
+        }
     }
 }

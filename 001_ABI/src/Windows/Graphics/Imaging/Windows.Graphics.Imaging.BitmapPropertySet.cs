@@ -24,6 +24,12 @@ namespace Windows.Graphics.Imaging
     {
         private WindowsRuntimeObjectReference _enumerableObjectReference;
 
+        public BitmapPropertySet()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Imaging_BitmapPropertySet, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IDictionary<string, Windows_Graphics_Imaging_BitmapTypedValue>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BitmapPropertySet(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -153,6 +159,13 @@ namespace Windows.Graphics.Imaging
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__BitmapTypedValue__(null)), null);
+            return _enumerableObjectReference;
         }
     }
 }

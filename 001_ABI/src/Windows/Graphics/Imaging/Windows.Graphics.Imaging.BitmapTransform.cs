@@ -19,6 +19,12 @@ namespace Windows.Graphics.Imaging
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public sealed class BitmapTransform : global::WindowsRuntime.WindowsRuntimeObject
     {
+
+        public BitmapTransform()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Imaging_BitmapTransform, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapTransform, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal BitmapTransform(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -19,6 +19,22 @@ namespace Windows.Graphics.Imaging
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public sealed class BitmapTypedValue : global::WindowsRuntime.WindowsRuntimeObject
     {
+
+        public BitmapTypedValue(object value, global::Windows.Foundation.PropertyType type)
+            : this(new CreateTypedValueArgs(value, type))
+        {
+        }
+
+        private BitmapTypedValue(CreateTypedValueArgs args)
+            : base(CreateTypedValueCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapTypedValue, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public BitmapTypedValue()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Imaging_BitmapTypedValue, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapTypedValue, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal BitmapTypedValue(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -61,6 +77,21 @@ namespace Windows.Graphics.Imaging
         {
             public CreateTypedValueCallback() {}
             public static readonly CreateTypedValueCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Imaging.BitmapTypedValue.CreateTypedValueArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Imaging.BitmapTypedValue.CreateTypedValueArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Imaging_IBitmapTypedValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __value = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(args.value);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __value.GetThisPtrUnsafe(), (int)args.type, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_IBitmapTypedValueFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Imaging.BitmapTypedValue", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_IBitmapTypedValueFactory);
     }
 }

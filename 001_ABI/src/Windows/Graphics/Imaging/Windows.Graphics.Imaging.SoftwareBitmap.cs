@@ -10,6 +10,27 @@ namespace Windows.Graphics.Imaging
         global::System.IDisposable,
         global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
+
+        public SoftwareBitmap(global::Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height)
+            : this(new Create_3Args(format, width, height))
+        {
+        }
+
+        private SoftwareBitmap(Create_3Args args)
+            : base(CreateFactoryCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_ISoftwareBitmap, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SoftwareBitmap(global::Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, global::Windows.Graphics.Imaging.BitmapAlphaMode alpha)
+            : this(new CreateWithAlpha_4Args(format, width, height, alpha))
+        {
+        }
+
+        private SoftwareBitmap(CreateWithAlpha_4Args args)
+            : base(CreateWithAlphaFactoryCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_ISoftwareBitmap, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal SoftwareBitmap(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             global::System.GC.AddMemoryPressure(1200000L);
@@ -122,5 +143,9 @@ namespace Windows.Graphics.Imaging
         {
             public static readonly CreateWithAlphaFactoryCallback Instance = new();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_ISoftwareBitmapFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Imaging.SoftwareBitmap", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_ISoftwareBitmapFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_ISoftwareBitmapStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Imaging.SoftwareBitmap", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_ISoftwareBitmapStatics);
     }
 }

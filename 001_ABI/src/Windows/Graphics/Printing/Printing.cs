@@ -353,6 +353,7 @@ namespace Windows.Graphics.Printing.Workflow
         /// with Unsafe.As instead of a checked cast. The index is forwarded unchanged; this session
         /// passes 6 for this event.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowBackgroundSession|<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowBackgroundSetupRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetSetupRequestedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -360,6 +361,7 @@ namespace Windows.Graphics.Printing.Workflow
         /// Same shape for Submitted; its caller passes 8, so the two events differ in both accessor
         /// and index.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowBackgroundSession|<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowSubmittedEventArgs>, WinRT.Interop")]
         internal static extern object GetSubmittedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -556,6 +558,7 @@ namespace Windows.Graphics.Printing.Workflow
         /// background one in its sender type, so each session class gets sources typed for its own
         /// sender.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowForegroundSession|<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowForegroundSetupRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetSetupRequestedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -563,6 +566,7 @@ namespace Windows.Graphics.Printing.Workflow
         /// Accessor for XpsDataAvailable; its caller passes index 8, the same value the background
         /// session passes for Submitted.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowForegroundSession|<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowXpsDataAvailableEventArgs>, WinRT.Interop")]
         internal static extern object GetXpsDataAvailableEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -65,6 +65,7 @@ namespace Windows.Graphics.Printing
             get => _PrintTaskRequested ?? System.Threading.Interlocked.CompareExchange(ref _PrintTaskRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.PrintManager, global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs>>(GetPrintTaskRequestedSource(_objRef_Windows_Graphics_Printing_IPrintManager, 6)), null) ?? _PrintTaskRequested!;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-PrintManager|<#Windows>Windows-Graphics-Printing-PrintTaskRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetPrintTaskRequestedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

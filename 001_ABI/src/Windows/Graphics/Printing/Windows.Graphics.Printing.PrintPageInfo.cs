@@ -19,6 +19,12 @@ namespace Windows.Graphics.Printing
             get => NativeObjectReference!;
         }
 
+        public PrintPageInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing_PrintPageInfo, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintPageInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="global::Windows.Graphics.Printing.PrintPageInfo"/>.
         /// </summary>

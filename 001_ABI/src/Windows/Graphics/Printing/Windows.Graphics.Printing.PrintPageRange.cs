@@ -19,6 +19,27 @@ namespace Windows.Graphics.Printing
             get => NativeObjectReference!;
         }
 
+        public PrintPageRange(int firstPage, int lastPage)
+            : this(new Create_2Args(firstPage, lastPage))
+        {
+        }
+
+        private PrintPageRange(Create_2Args args)
+            : base(Create_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintPageRange, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PrintPageRange(int page)
+            : this(new CreateWithSinglePage_1Args(page))
+        {
+        }
+
+        private PrintPageRange(CreateWithSinglePage_1Args args)
+            : base(CreateWithSinglePage_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintPageRange, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="global::Windows.Graphics.Printing.PrintPageRange"/>.
         /// </summary>
@@ -67,6 +88,18 @@ namespace Windows.Graphics.Printing
         private sealed unsafe class Create_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Printing.PrintPageRange.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Printing.PrintPageRange.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Printing_IPrintPageRangeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.firstPage, args.lastPage, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly  ref struct CreateWithSinglePage_1Args
@@ -82,6 +115,20 @@ namespace Windows.Graphics.Printing
         private sealed unsafe class CreateWithSinglePage_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithSinglePage_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Printing.PrintPageRange.CreateWithSinglePage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Printing.PrintPageRange.CreateWithSinglePage_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Printing_IPrintPageRangeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.page, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IPrintPageRangeFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.PrintPageRange", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintPageRangeFactory);
     }
 }

@@ -266,6 +266,34 @@ namespace Windows.Graphics.Printing
             get => global::ABI.Windows.Graphics.Printing.IPrintTaskOptionsCorePropertiesMethods.Staple(_objRef_Windows_Graphics_Printing_IPrintTaskOptionsCoreProperties);
             set => global::ABI.Windows.Graphics.Printing.IPrintTaskOptionsCorePropertiesMethods.Staple(_objRef_Windows_Graphics_Printing_IPrintTaskOptionsCoreProperties, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agkv()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref agkr, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintTaskOptionsCoreProperties), null);
+            return agkr;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agkw()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref agks, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintTaskOptionsCoreUIConfiguration), null);
+            return agks;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agkx()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref agkt, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintTaskOptions), null);
+            return agkt;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agky()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref agku, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintTaskOptions2), null);
+            return agku;
+        }
     }
 }
 namespace Windows.Graphics.Printing

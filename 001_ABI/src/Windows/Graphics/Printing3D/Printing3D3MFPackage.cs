@@ -22,6 +22,12 @@ namespace Windows.Graphics.Printing3D
         static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_Printing3D3MFPackage_field;
         static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3D3MFPackageStatics_field;
 
+        public Printing3D3MFPackage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3D3MFPackage, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3D3MFPackage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Printing3D3MFPackage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -94,5 +100,14 @@ namespace Windows.Graphics.Printing3D
             get => global::ABI.Windows.Graphics.Printing3D.IPrinting3D3MFPackageMethods.Thumbnail(_objRef_Windows_Graphics_Printing3D_IPrinting3D3MFPackage);
             set => global::ABI.Windows.Graphics.Printing3D.IPrinting3D3MFPackageMethods.Thumbnail(_objRef_Windows_Graphics_Printing3D_IPrinting3D3MFPackage, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Create_objRef_Windows_Graphics_Printing3D_IPrinting3D3MFPackage2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IPrinting3D3MFPackage2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3D3MFPackage2), null);
+            return __IPrinting3D3MFPackage2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3D3MFPackageStatics => _objRef_Windows_Graphics_Printing3D_IPrinting3D3MFPackageStatics_field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing3D.Printing3D3MFPackage", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3D3MFPackageStatics);
     }
 }

@@ -21,6 +21,12 @@ namespace Windows.Graphics.Printing3D
         static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_Printing3DBaseMaterial_field;
         static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DBaseMaterialStatics_field;
 
+        public Printing3DBaseMaterial()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DBaseMaterial, typeof(global::Windows.Graphics.Printing3D.IPrinting3DBaseMaterial).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Printing3DBaseMaterial(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -65,5 +71,7 @@ namespace Windows.Graphics.Printing3D
             get => global::ABI.Windows.Graphics.Printing3D.IPrinting3DBaseMaterialMethods.Name(_objRef_Windows_Graphics_Printing3D_IPrinting3DBaseMaterial);
             set => global::ABI.Windows.Graphics.Printing3D.IPrinting3DBaseMaterialMethods.Name(_objRef_Windows_Graphics_Printing3D_IPrinting3DBaseMaterial, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DBaseMaterialStatics => _objRef_Windows_Graphics_Printing3D_IPrinting3DBaseMaterialStatics_field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing3D.Printing3DBaseMaterial", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DBaseMaterialStatics);
     }
 }

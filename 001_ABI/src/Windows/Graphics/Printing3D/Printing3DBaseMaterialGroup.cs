@@ -20,6 +20,17 @@ namespace Windows.Graphics.Printing3D
     {
         static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_Printing3DBaseMaterialGroup_field;
 
+        public Printing3DBaseMaterialGroup(uint MaterialGroupId)
+            : this(new Create_1Args(MaterialGroupId))
+        {
+        }
+
+        private Printing3DBaseMaterialGroup(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Graphics.Printing3D.IPrinting3DBaseMaterialGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal Printing3DBaseMaterialGroup(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -54,6 +65,20 @@ namespace Windows.Graphics.Printing3D
         sealed class Create_1 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Printing3D.Printing3DBaseMaterialGroup.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Printing3D.Printing3DBaseMaterialGroup.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Printing3D_IPrinting3DBaseMaterialGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.MaterialGroupId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DBaseMaterialGroupFactory => _objRef_Windows_Graphics_Printing3D_Printing3DBaseMaterialGroup_field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing3D.Printing3DBaseMaterialGroup", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DBaseMaterialGroupFactory);
     }
 }

@@ -42,6 +42,12 @@ namespace Windows.Graphics.Printing3D
             }
         }
 
+        public Printing3DColorMaterial()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DColorMaterial, typeof(global::Windows.Graphics.Printing3D.IPrinting3DColorMaterial).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// The constructor is internal, so only this assembly can build the wrapper, and always
         /// around a native reference that already exists.

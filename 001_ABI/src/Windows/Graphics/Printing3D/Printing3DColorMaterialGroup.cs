@@ -28,6 +28,17 @@ namespace Windows.Graphics.Printing3D
             }
         }
 
+        public Printing3DColorMaterialGroup(uint MaterialGroupId)
+            : this(new Create_1Args(MaterialGroupId))
+        {
+        }
+
+        private Printing3DColorMaterialGroup(Create_1Args args)
+            : base(MaterialGroupCreateCallback.Instance, typeof(global::Windows.Graphics.Printing3D.IPrinting3DColorMaterialGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal Printing3DColorMaterialGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -77,7 +88,21 @@ this.MaterialGroupId = MaterialGroupId;
             /// nested type is used. The nested class declares no other members.
             /// </summary>
             public static readonly global::Windows.Graphics.Printing3D.Printing3DColorMaterialGroup.MaterialGroupCreateCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Printing3D.Printing3DColorMaterialGroup.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Printing3D.Printing3DColorMaterialGroup.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Printing3D_IPrinting3DColorMaterialGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.MaterialGroupId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DColorMaterialGroupFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing3D.Printing3DColorMaterialGroup", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DColorMaterialGroupFactory);
     }
 }
 #pragma warning restore 0169

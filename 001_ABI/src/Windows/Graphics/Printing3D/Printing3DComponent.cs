@@ -30,6 +30,12 @@ namespace Windows.Graphics.Printing3D
             }
         }
 
+        public Printing3DComponent()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DComponent, typeof(global::Windows.Graphics.Printing3D.IPrinting3DComponent).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Printing3DComponent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

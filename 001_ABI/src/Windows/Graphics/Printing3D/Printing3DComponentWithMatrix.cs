@@ -29,6 +29,12 @@ namespace Windows.Graphics.Printing3D
             }
         }
 
+        public Printing3DComponentWithMatrix()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DComponentWithMatrix, typeof(global::Windows.Graphics.Printing3D.IPrinting3DComponentWithMatrix).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Printing3DComponentWithMatrix(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

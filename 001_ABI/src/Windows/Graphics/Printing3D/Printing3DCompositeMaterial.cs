@@ -27,6 +27,12 @@ namespace Windows.Graphics.Printing3D
             }
         }
 
+        public Printing3DCompositeMaterial()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DCompositeMaterial, typeof(global::Windows.Graphics.Printing3D.IPrinting3DCompositeMaterial).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Printing3DCompositeMaterial(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

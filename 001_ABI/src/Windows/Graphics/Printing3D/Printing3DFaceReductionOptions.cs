@@ -29,6 +29,12 @@ namespace Windows.Graphics.Printing3D
             }
         }
 
+        public Printing3DFaceReductionOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DFaceReductionOptions, typeof(global::Windows.Graphics.Printing3D.IPrinting3DFaceReductionOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Printing3DFaceReductionOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

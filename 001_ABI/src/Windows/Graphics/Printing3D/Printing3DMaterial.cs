@@ -30,6 +30,12 @@ namespace Windows.Graphics.Printing3D
             }
         }
 
+        public Printing3DMaterial()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DMaterial, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DMaterial, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Printing3DMaterial(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

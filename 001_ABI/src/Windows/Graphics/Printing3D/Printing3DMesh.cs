@@ -14,6 +14,12 @@ namespace Windows.Graphics.Printing3D
         /// class on each use and is not stored in a field of this class.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DMesh => base.NativeObjectReference;
+
+        public Printing3DMesh()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DMesh, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DMesh, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// The reference goes to the base class as it is, with no check here, so the wrapper is
         /// only as usable as the native object behind it.

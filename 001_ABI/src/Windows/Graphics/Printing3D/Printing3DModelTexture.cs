@@ -18,6 +18,12 @@ namespace Windows.Graphics.Printing3D
     public sealed class Printing3DModelTexture : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DModelTexture => base.NativeObjectReference;
+
+        public Printing3DModelTexture()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DModelTexture, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DModelTexture, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal Printing3DModelTexture(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -17,6 +17,12 @@ namespace Windows.Graphics.Printing3D
     public sealed class Printing3DMultiplePropertyMaterial : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DMultiplePropertyMaterial => base.NativeObjectReference;
+
+        public Printing3DMultiplePropertyMaterial()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DMultiplePropertyMaterial, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DMultiplePropertyMaterial, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal Printing3DMultiplePropertyMaterial(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

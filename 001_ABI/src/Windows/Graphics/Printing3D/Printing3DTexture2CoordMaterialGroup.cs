@@ -14,6 +14,17 @@ namespace Windows.Graphics.Printing3D
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DTexture2CoordMaterialGroup => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DTexture2CoordMaterialGroup2 => _materialGroup2Reference ?? CreateMaterialGroup2Reference();
+
+        public Printing3DTexture2CoordMaterialGroup(uint MaterialGroupId)
+            : this(new Create_1Args(MaterialGroupId))
+        {
+        }
+
+        private Printing3DTexture2CoordMaterialGroup(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DTexture2CoordMaterialGroup, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal Printing3DTexture2CoordMaterialGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -48,6 +59,27 @@ namespace Windows.Graphics.Printing3D
         {
             public static readonly global::Windows.Graphics.Printing3D.Printing3DTexture2CoordMaterialGroup.Create_1 Instance = new global::Windows.Graphics.Printing3D.Printing3DTexture2CoordMaterialGroup.Create_1();
             public Create_1() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Printing3D.Printing3DTexture2CoordMaterialGroup.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Printing3D.Printing3DTexture2CoordMaterialGroup.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Printing3D_IPrinting3DTexture2CoordMaterialGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.MaterialGroupId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DTexture2CoordMaterialGroupFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing3D.Printing3DTexture2CoordMaterialGroup", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DTexture2CoordMaterialGroupFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMaterialGroup2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _materialGroup2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DTexture2CoordMaterialGroup2), null);
+            return _materialGroup2Reference;
         }
     }
 }

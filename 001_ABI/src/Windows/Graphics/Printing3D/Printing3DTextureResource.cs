@@ -12,6 +12,12 @@ namespace Windows.Graphics.Printing3D
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing3D_IPrinting3DTextureResource => NativeObjectReference;
+
+        public Printing3DTextureResource()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Printing3D_Printing3DTextureResource, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DTextureResource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal Printing3DTextureResource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -15,5 +15,7 @@ namespace Windows.Management.Core
         public static global::Windows.Storage.ApplicationData CreateForPackageFamily(string packageFamilyName) => ABI.Windows.Management.Core.IApplicationDataManagerStaticsMethods.CreateForPackageFamily(_objRef_Windows_Management_Core_IApplicationDataManagerStatics, packageFamilyName);
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Core_IApplicationDataManagerStatics => applicationDataManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Core.ApplicationDataManager", in global::ABI.InterfaceIIDs.IID_Windows_Management_Core_IApplicationDataManagerStatics);
     }
 }

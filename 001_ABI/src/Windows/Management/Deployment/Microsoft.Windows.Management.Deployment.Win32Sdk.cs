@@ -66,6 +66,13 @@ namespace Windows.Management.Deployment
         public bool SupportsHardLinks { get { return ABI.Windows.Management.Deployment.IPackageVolumeMethods.SupportsHardLinks(_objRef_Windows_Management_Deployment_IPackageVolume); } }
         public bool IsAppxInstallSupported { get { return ABI.Windows.Management.Deployment.IPackageVolume2Methods.IsAppxInstallSupported(_objRef_Windows_Management_Deployment_IPackageVolume2); } }
         public bool IsFullTrustPackageSupported { get { return ABI.Windows.Management.Deployment.IPackageVolume2Methods.IsFullTrustPackageSupported(_objRef_Windows_Management_Deployment_IPackageVolume2); } }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePackageVolume2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _packageVolume2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IPackageVolume2), null);
+            return _packageVolume2Reference;
+        }
     }
 
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -79,6 +86,12 @@ namespace Windows.Management.Deployment
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_IRegisterPackageOptions { get { return base.NativeObjectReference; } }
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_IRegisterPackageOptions2 { get { return _registerPackageOptions2Reference ?? CreateRegisterPackageOptions2Reference(); } }
+
+        public RegisterPackageOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_RegisterPackageOptions, in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IRegisterPackageOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal RegisterPackageOptions(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_RegisterPackageOptions
         {
@@ -107,6 +120,13 @@ namespace Windows.Management.Deployment
         public global::System.Collections.Generic.IList<global::System.Uri> DependencyPackageUris { get { return ABI.Windows.Management.Deployment.IRegisterPackageOptionsMethods.DependencyPackageUris(_objRef_Windows_Management_Deployment_IRegisterPackageOptions); } }
         public global::System.Collections.Generic.IList<string> OptionalPackageFamilyNames { get { return ABI.Windows.Management.Deployment.IRegisterPackageOptionsMethods.OptionalPackageFamilyNames(_objRef_Windows_Management_Deployment_IRegisterPackageOptions); } }
         public global::System.Collections.Generic.IDictionary<global::System.Uri, string> ExpectedDigests { get { return ABI.Windows.Management.Deployment.IRegisterPackageOptions2Methods.ExpectedDigests(_objRef_Windows_Management_Deployment_IRegisterPackageOptions2); } }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRegisterPackageOptions2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _registerPackageOptions2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IRegisterPackageOptions2), null);
+            return _registerPackageOptions2Reference;
+        }
     }
 
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -120,6 +140,12 @@ namespace Windows.Management.Deployment
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_IRemovePackageOptions { get { return base.NativeObjectReference; } }
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_IRemovePackageOptions2 { get { return _removePackageOptions2Reference ?? CreateRemovePackageOptions2Reference(); } }
+
+        public RemovePackageOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_RemovePackageOptions, typeof(global::Windows.Management.Deployment.IRemovePackageOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal RemovePackageOptions(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_RemovePackageOptions
         {
@@ -139,6 +165,13 @@ namespace Windows.Management.Deployment
         public bool PreserveApplicationData { get { return ABI.Windows.Management.Deployment.IRemovePackageOptionsMethods.PreserveApplicationData(_objRef_Windows_Management_Deployment_IRemovePackageOptions); } set { ABI.Windows.Management.Deployment.IRemovePackageOptionsMethods.PreserveApplicationData(_objRef_Windows_Management_Deployment_IRemovePackageOptions, value); } }
         public bool PreserveRoamableApplicationData { get { return ABI.Windows.Management.Deployment.IRemovePackageOptionsMethods.PreserveRoamableApplicationData(_objRef_Windows_Management_Deployment_IRemovePackageOptions); } set { ABI.Windows.Management.Deployment.IRemovePackageOptionsMethods.PreserveRoamableApplicationData(_objRef_Windows_Management_Deployment_IRemovePackageOptions, value); } }
         public bool DeferRemovalWhenPackagesAreInUse { get { return ABI.Windows.Management.Deployment.IRemovePackageOptions2Methods.DeferRemovalWhenPackagesAreInUse(_objRef_Windows_Management_Deployment_IRemovePackageOptions2); } set { ABI.Windows.Management.Deployment.IRemovePackageOptions2Methods.DeferRemovalWhenPackagesAreInUse(_objRef_Windows_Management_Deployment_IRemovePackageOptions2, value); } }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRemovePackageOptions2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _removePackageOptions2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IRemovePackageOptions2), null);
+            return _removePackageOptions2Reference;
+        }
     }
 
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Deployment.SharedPackageContainerContract")]
@@ -179,5 +212,7 @@ namespace Windows.Management.Deployment
         public Windows.Management.Deployment.SharedPackageContainer GetContainer(string id) { return ABI.Windows.Management.Deployment.ISharedPackageContainerManagerMethods.GetContainer(_objRef_Windows_Management_Deployment_ISharedPackageContainerManager, id); }
         public global::System.Collections.Generic.IList<Windows.Management.Deployment.SharedPackageContainer> FindContainers() { return ABI.Windows.Management.Deployment.ISharedPackageContainerManagerMethods.FindContainers(_objRef_Windows_Management_Deployment_ISharedPackageContainerManager); }
         public global::System.Collections.Generic.IList<Windows.Management.Deployment.SharedPackageContainer> FindContainers(Windows.Management.Deployment.FindSharedPackageContainerOptions options) { return ABI.Windows.Management.Deployment.ISharedPackageContainerManagerMethods.FindContainers(_objRef_Windows_Management_Deployment_ISharedPackageContainerManager, options); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_ISharedPackageContainerManagerStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Deployment.SharedPackageContainerManager", in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_ISharedPackageContainerManagerStatics);
     }
 }

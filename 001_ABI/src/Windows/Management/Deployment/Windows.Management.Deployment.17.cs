@@ -51,6 +51,12 @@ namespace Windows.Management.Deployment
                     return _activationFactoryObjRef = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Deployment.CreateSharedPackageContainerOptions");
                 }
             }
+
+            public CreateSharedPackageContainerOptions()
+                    : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_CreateSharedPackageContainerOptions, in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_ICreateSharedPackageContainerOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            {
+            }
+
             /// <summary>
             /// Internal, so code outside this assembly cannot wrap an arbitrary reference. The
             /// reference passed here becomes NativeObjectReference, which every property reads and

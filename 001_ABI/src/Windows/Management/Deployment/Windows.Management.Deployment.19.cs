@@ -48,6 +48,12 @@ namespace Windows.Management.Deployment
                     return _activationFactoryObjRef = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Deployment.DeleteSharedPackageContainerOptions");
                 }
             }
+
+            public DeleteSharedPackageContainerOptions()
+                    : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_DeleteSharedPackageContainerOptions, in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IDeleteSharedPackageContainerOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            {
+            }
+
             /// <summary>
             /// Only code in this assembly can construct a wrapper. AllUsers and ForceAppShutdown
             /// act on the reference given here.

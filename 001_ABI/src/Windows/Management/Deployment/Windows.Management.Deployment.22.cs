@@ -55,5 +55,12 @@ namespace Windows.Management.Deployment
             /// Indicates whether the package has been registered for the current user.
             /// </summary>
             public bool IsRegistered => global::ABI.Windows.Management.Deployment.IDeploymentResult2Methods.IsRegistered(_objRef_Windows_Management_Deployment_IDeploymentResult2);
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitDeploymentResult2ObjRef()
+            {
+                    _ = global::System.Threading.Interlocked.CompareExchange(ref _deploymentResult2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IDeploymentResult2), null);
+                    return _deploymentResult2ObjRef;
+            }
     }
 }

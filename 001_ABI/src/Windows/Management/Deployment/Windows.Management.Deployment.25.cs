@@ -48,6 +48,12 @@ namespace Windows.Management.Deployment
                     return _activationFactoryObjRef = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Deployment.FindSharedPackageContainerOptions");
                 }
             }
+
+            public FindSharedPackageContainerOptions()
+                    : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_FindSharedPackageContainerOptions, in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IFindSharedPackageContainerOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            {
+            }
+
             /// <summary>
             /// Internal, so wrappers are created only within this assembly. Name and
             /// PackageFamilyName forward to this reference.

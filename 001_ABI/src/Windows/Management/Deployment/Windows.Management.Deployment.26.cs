@@ -56,6 +56,12 @@ namespace Windows.Management.Deployment
                     return _activationFactoryObjRef = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Deployment.PackageAllUserProvisioningOptions");
                 }
             }
+
+            public PackageAllUserProvisioningOptions()
+                    : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_PackageAllUserProvisioningOptions, in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IPackageAllUserProvisioningOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            {
+            }
+
             /// <summary>
             /// Internal, so only this assembly wraps a reference. The two list properties read
             /// through it directly.
@@ -84,5 +90,12 @@ namespace Windows.Management.Deployment
             /// package projections.
             /// </summary>
             public global::System.Collections.Generic.IList<string> ProjectionOrderPackageFamilyNames => global::ABI.Windows.Management.Deployment.IPackageAllUserProvisioningOptionsMethods.ProjectionOrderPackageFamilyNames(_objRef_Windows_Management_Deployment_IPackageAllUserProvisioningOptions);
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitProvisioningOptions2ObjRef()
+            {
+                    _ = global::System.Threading.Interlocked.CompareExchange(ref _provisioningOptions2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IPackageAllUserProvisioningOptions2), null);
+                    return _provisioningOptions2ObjRef;
+            }
     }
 }

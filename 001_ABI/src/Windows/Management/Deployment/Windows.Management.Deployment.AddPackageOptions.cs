@@ -66,6 +66,12 @@ namespace Windows.Management.Deployment
         /// </summary>
         static WindowsRuntimeObjectReference _AddPackageOptions;
 
+        public AddPackageOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_AddPackageOptions, in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IAddPackageOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         /// <summary>
         /// Creates an instance of 'AddPackageOptions'.
@@ -300,5 +306,18 @@ namespace Windows.Management.Deployment
             set => IAddPackageOptionsMethods.TargetVolume(_objRef_Windows_Management_Deployment_IAddPackageOptions, value);
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_IAddPackageOptions2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IAddPackageOptions2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IAddPackageOptions2), null);
+            return _IAddPackageOptions2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_IAddPackageOptions3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IAddPackageOptions3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IAddPackageOptions3), null);
+            return _IAddPackageOptions3;
+        }
     }
 }

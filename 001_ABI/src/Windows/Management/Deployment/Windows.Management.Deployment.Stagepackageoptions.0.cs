@@ -16,6 +16,12 @@ namespace Windows.Management.Deployment
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_IStagePackageOptions3 => stagePackageOptions3Reference ?? MakeStagePackageOptions3Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference stagePackageOptions3Reference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactory;
+
+        public StagePackageOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_StagePackageOptions, in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IStagePackageOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal StagePackageOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_StagePackageOptions
@@ -102,6 +108,20 @@ namespace Windows.Management.Deployment
         {
             get => ABI.Windows.Management.Deployment.IStagePackageOptionsMethods.TargetVolume(_objRef_Windows_Management_Deployment_IStagePackageOptions);
             set => ABI.Windows.Management.Deployment.IStagePackageOptionsMethods.TargetVolume(_objRef_Windows_Management_Deployment_IStagePackageOptions, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeStagePackageOptions2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref stagePackageOptions2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IStagePackageOptions2), null);
+            return stagePackageOptions2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeStagePackageOptions3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref stagePackageOptions3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Deployment_IStagePackageOptions3), null);
+            return stagePackageOptions3Reference;
         }
     }
 }

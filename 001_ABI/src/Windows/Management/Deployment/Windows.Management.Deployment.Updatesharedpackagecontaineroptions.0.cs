@@ -11,6 +11,12 @@ namespace Windows.Management.Deployment
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactory;
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_IUpdateSharedPackageContainerOptions { get => NativeObjectReference; }
+
+        public UpdateSharedPackageContainerOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Deployment_UpdateSharedPackageContainerOptions, typeof(global::Windows.Management.Deployment.IUpdateSharedPackageContainerOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal UpdateSharedPackageContainerOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Deployment_UpdateSharedPackageContainerOptions

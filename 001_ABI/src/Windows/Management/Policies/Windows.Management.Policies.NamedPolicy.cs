@@ -41,5 +41,6 @@ namespace Windows.Management.Policies
             return INamedPolicyStaticsMethods.GetPolicyFromPathForUser(_objRef_Windows_Management_Policies_INamedPolicyStatics, user, area, name);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Policies_INamedPolicyStatics => _INamedPolicyStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Policies.NamedPolicy", in global::ABI.InterfaceIIDs.IID_Windows_Management_Policies_INamedPolicyStatics);
     }
 }

@@ -26,6 +26,12 @@ namespace Windows.Management.Setup
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Setup_IAgentProvisioningProgressReport => NativeObjectReference;
+
+        public AgentProvisioningProgressReport()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Setup_AgentProvisioningProgressReport, in global::ABI.InterfaceIIDs.IID_Windows_Management_Setup_IAgentProvisioningProgressReport, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <inheritdoc cref="WindowsRuntimeObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         internal AgentProvisioningProgressReport(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

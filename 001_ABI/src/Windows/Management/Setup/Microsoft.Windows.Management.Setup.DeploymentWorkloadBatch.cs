@@ -26,6 +26,22 @@ namespace Windows.Management.Setup
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Setup_IDeploymentWorkloadBatch => NativeObjectReference;
+
+        public DeploymentWorkloadBatch(uint id)
+            : this(new CreateInstance_1Args(id))
+        {
+        }
+
+        private DeploymentWorkloadBatch(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Setup_IDeploymentWorkloadBatch, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DeploymentWorkloadBatch()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Setup_DeploymentWorkloadBatch, in global::ABI.InterfaceIIDs.IID_Windows_Management_Setup_IDeploymentWorkloadBatch, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <inheritdoc cref="WindowsRuntimeObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         internal DeploymentWorkloadBatch(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -79,6 +95,20 @@ namespace Windows.Management.Setup
             public CreateInstance_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Setup.DeploymentWorkloadBatch.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Setup.DeploymentWorkloadBatch.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Setup_IDeploymentWorkloadBatchFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.id, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Setup_IDeploymentWorkloadBatchFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Setup.DeploymentWorkloadBatch", in global::ABI.InterfaceIIDs.IID_Windows_Management_Setup_IDeploymentWorkloadBatchFactory);
     }
 }

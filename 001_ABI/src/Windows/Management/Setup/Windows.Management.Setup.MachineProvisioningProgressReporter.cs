@@ -189,5 +189,6 @@ namespace Windows.Management.Setup
         /// </summary>
         public global::Windows.Management.Setup.DeploymentSessionStateChange SessionState => IMachineProvisioningProgressReporterMethods.SessionState(_objRef_Windows_Management_Setup_IMachineProvisioningProgressReporter);
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Setup_IMachineProvisioningProgressReporterStatics => _IMachineProvisioningProgressReporterStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Setup.MachineProvisioningProgressReporter", in global::ABI.InterfaceIIDs.IID_Windows_Management_Setup_IMachineProvisioningProgressReporterStatics);
     }
 }

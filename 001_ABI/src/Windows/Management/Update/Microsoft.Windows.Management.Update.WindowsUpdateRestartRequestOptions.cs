@@ -27,6 +27,22 @@ namespace Windows.Management.Update
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsUpdateRestartRequestOptions => NativeObjectReference;
+
+        public WindowsUpdateRestartRequestOptions(string title, string description, global::System.Uri moreInfoUrl, int complianceDeadlineInDays, int complianceGracePeriodInDays)
+            : this(new CreateInstance_5Args(title, description, moreInfoUrl, complianceDeadlineInDays, complianceGracePeriodInDays))
+        {
+        }
+
+        private WindowsUpdateRestartRequestOptions(CreateInstance_5Args args)
+            : base(CreateInstance_5.Instance, typeof(global::Windows.Management.Update.IWindowsUpdateRestartRequestOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WindowsUpdateRestartRequestOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Update_WindowsUpdateRestartRequestOptions, typeof(global::Windows.Management.Update.IWindowsUpdateRestartRequestOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <inheritdoc cref="WindowsRuntimeObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         internal WindowsUpdateRestartRequestOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -118,6 +134,31 @@ namespace Windows.Management.Update
             public CreateInstance_5()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsUpdateRestartRequestOptions.CreateInstance_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsUpdateRestartRequestOptions.CreateInstance_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsUpdateRestartRequestOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __title = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.title);
+                void* __description = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.description);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __moreInfoUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.moreInfoUrl);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __title, __description, __moreInfoUrl.GetThisPtrUnsafe(), args.complianceDeadlineInDays, args.complianceGracePeriodInDays, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__title);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__description);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsUpdateRestartRequestOptionsFactory => _secondaryActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsUpdateRestartRequestOptions", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsUpdateRestartRequestOptionsFactory);
     }
 }

@@ -85,5 +85,7 @@ namespace Windows.Management.Update
                 global::ABI.Windows.Management.Update.IPreviewBuildsManagerMethods.ArePreviewBuildsAllowed(_objRef_Windows_Management_Update_IPreviewBuildsManager, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IPreviewBuildsManagerStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.PreviewBuildsManager", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IPreviewBuildsManagerStatics);
     }
 }

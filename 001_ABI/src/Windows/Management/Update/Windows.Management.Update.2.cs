@@ -237,6 +237,8 @@ namespace Windows.Management.Update
         {
             return global::ABI.Windows.Management.Update.IWindowsUpdateAdministratorMethods.GetUpdates(_objRef_Windows_Management_Update_IWindowsUpdateAdministrator);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsUpdateAdministratorStatics => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsUpdateAdministrator", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsUpdateAdministratorStatics);
     }
 
     /// <summary>
@@ -251,6 +253,12 @@ namespace Windows.Management.Update
         global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsUpdateApprovalData => this.NativeObjectReference;
+
+        public WindowsUpdateApprovalData()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Management_Update_WindowsUpdateApprovalData, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsUpdateApprovalData, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal WindowsUpdateApprovalData(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 

@@ -44,6 +44,17 @@ namespace Windows.Management.Update
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateProviderActionResult => NativeObjectReference!;
 
+        public WindowsSoftwareUpdateProviderActionResult(global::Windows.Management.Update.WindowsSoftwareUpdateActionResult actionResult, global::Windows.Management.Update.WindowsSoftwareUpdateRestartReason restartReason, uint resultCode, ulong extendedError)
+            : this(new CreateInstance_4Args(actionResult, restartReason, resultCode, extendedError))
+        {
+        }
+
+        private WindowsSoftwareUpdateProviderActionResult(CreateInstance_4Args args)
+            : base(ActionResultActivationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateProviderActionResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WindowsSoftwareUpdateProviderActionResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -71,6 +82,18 @@ namespace Windows.Management.Update
         private sealed class ActionResultActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Management.Update.WindowsSoftwareUpdateProviderActionResult.ActionResultActivationCallback Instance = new global::Windows.Management.Update.WindowsSoftwareUpdateProviderActionResult.ActionResultActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateProviderActionResult.CreateInstance_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateProviderActionResult.CreateInstance_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateProviderActionResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, uint, ulong, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.actionResult, (int)args.restartReason, args.resultCode, args.extendedError, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateProviderActionResult.ExtendedError"/>
@@ -108,5 +131,7 @@ namespace Windows.Management.Update
                 return global::ABI.Windows.Management.Update.IWindowsSoftwareUpdateProviderActionResultMethods.ResultCode(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateProviderActionResult);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateProviderActionResultFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateProviderActionResult", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateProviderActionResultFactory);
     }
 }

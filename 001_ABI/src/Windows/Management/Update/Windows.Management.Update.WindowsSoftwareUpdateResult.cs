@@ -44,6 +44,37 @@ namespace Windows.Management.Update
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateResult => NativeObjectReference!;
 
+        public WindowsSoftwareUpdateResult(bool succeeded, uint resultCode)
+            : this(new CreateInstance_2Args(succeeded, resultCode))
+        {
+        }
+
+        private WindowsSoftwareUpdateResult(CreateInstance_2Args args)
+            : base(SoftwareUpdateResultActivationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WindowsSoftwareUpdateResult(bool succeeded, uint resultCode, ulong extendedError)
+            : this(new CreateInstance2_3Args(succeeded, resultCode, extendedError))
+        {
+        }
+
+        private WindowsSoftwareUpdateResult(CreateInstance2_3Args args)
+            : base(CreateInstance2_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WindowsSoftwareUpdateResult(bool succeeded, bool cancelRequested, uint resultCode, ulong extendedError)
+            : this(new CreateInstance3_4Args(succeeded, cancelRequested, resultCode, extendedError))
+        {
+        }
+
+        private WindowsSoftwareUpdateResult(CreateInstance3_4Args args)
+            : base(CreateInstance3_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WindowsSoftwareUpdateResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -67,6 +98,18 @@ namespace Windows.Management.Update
         private sealed class SoftwareUpdateResultActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Management.Update.WindowsSoftwareUpdateResult.SoftwareUpdateResultActivationCallback Instance = new global::Windows.Management.Update.WindowsSoftwareUpdateResult.SoftwareUpdateResultActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.succeeded ? (byte)1 : (byte)0, args.resultCode, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateInstance2_3Args
@@ -86,6 +129,18 @@ namespace Windows.Management.Update
         private sealed class CreateInstance2_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance2_3 Instance = new global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance2_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance2_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance2_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, uint, ulong, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.succeeded ? (byte)1 : (byte)0, args.resultCode, args.extendedError, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateInstance3_4Args
@@ -107,6 +162,18 @@ namespace Windows.Management.Update
         private sealed class CreateInstance3_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance3_4 Instance = new global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance3_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance3_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateResult.CreateInstance3_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, byte, uint, ulong, void**, int>)(*(void***)thisPtr)[8])(thisPtr, args.succeeded ? (byte)1 : (byte)0, args.cancelRequested ? (byte)1 : (byte)0, args.resultCode, args.extendedError, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateResult.CancelRequested"/>
@@ -144,5 +211,7 @@ namespace Windows.Management.Update
                 return global::ABI.Windows.Management.Update.IWindowsSoftwareUpdateResultMethods.Succeeded(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateResult);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateResultFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateResult", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateResultFactory);
     }
 }

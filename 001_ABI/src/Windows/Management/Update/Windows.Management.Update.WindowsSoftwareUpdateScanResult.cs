@@ -44,6 +44,27 @@ namespace Windows.Management.Update
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateScanResult => NativeObjectReference!;
 
+        public WindowsSoftwareUpdateScanResult(bool succeeded, uint resultCode, global::System.Collections.Generic.IEnumerable<global::Windows.Management.Update.WindowsSoftwareUpdate> updates)
+            : this(new CreateInstance_3Args(succeeded, resultCode, updates))
+        {
+        }
+
+        private WindowsSoftwareUpdateScanResult(CreateInstance_3Args args)
+            : base(ScanResultActivationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateScanResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WindowsSoftwareUpdateScanResult(bool succeeded, uint resultCode, ulong extendedError, global::System.Collections.Generic.IEnumerable<global::Windows.Management.Update.WindowsSoftwareUpdate> updates)
+            : this(new CreateInstance2_4Args(succeeded, resultCode, extendedError, updates))
+        {
+        }
+
+        private WindowsSoftwareUpdateScanResult(CreateInstance2_4Args args)
+            : base(CreateInstance2_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateScanResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WindowsSoftwareUpdateScanResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -71,6 +92,19 @@ namespace Windows.Management.Update
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertUpdatesToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Management-Update-WindowsSoftwareUpdate>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::Windows.Management.Update.WindowsSoftwareUpdate> value);
             public static readonly global::Windows.Management.Update.WindowsSoftwareUpdateScanResult.ScanResultActivationCallback Instance = new global::Windows.Management.Update.WindowsSoftwareUpdateScanResult.ScanResultActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateScanResult.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateScanResult.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateScanResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __updates = ConvertUpdatesToUnmanaged(null, args.updates);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, uint, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.succeeded ? (byte)1 : (byte)0, args.resultCode, __updates.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateInstance2_4Args
@@ -94,6 +128,19 @@ namespace Windows.Management.Update
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertUpdatesToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Management-Update-WindowsSoftwareUpdate>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::Windows.Management.Update.WindowsSoftwareUpdate> value);
             public static readonly global::Windows.Management.Update.WindowsSoftwareUpdateScanResult.CreateInstance2_4 Instance = new global::Windows.Management.Update.WindowsSoftwareUpdateScanResult.CreateInstance2_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateScanResult.CreateInstance2_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateScanResult.CreateInstance2_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateScanResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __updates = ConvertUpdatesToUnmanaged(null, args.updates);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, uint, ulong, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.succeeded ? (byte)1 : (byte)0, args.resultCode, args.extendedError, __updates.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateScanResult.ExtendedError"/>
@@ -131,5 +178,7 @@ namespace Windows.Management.Update
                 return global::ABI.Windows.Management.Update.IWindowsSoftwareUpdateScanResultMethods.Updates(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateScanResult);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateScanResultFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateScanResult", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateScanResultFactory);
     }
 }

@@ -44,6 +44,17 @@ namespace Windows.Management.Update
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateVersion => NativeObjectReference!;
 
+        public WindowsSoftwareUpdateVersion(uint major, uint minor, uint revisionMajor, uint revisionMinor)
+            : this(new CreateInstance_4Args(major, minor, revisionMajor, revisionMinor))
+        {
+        }
+
+        private WindowsSoftwareUpdateVersion(CreateInstance_4Args args)
+            : base(SoftwareUpdateVersionActivationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateVersion, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WindowsSoftwareUpdateVersion(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -71,6 +82,18 @@ namespace Windows.Management.Update
         private sealed class SoftwareUpdateVersionActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Management.Update.WindowsSoftwareUpdateVersion.SoftwareUpdateVersionActivationCallback Instance = new global::Windows.Management.Update.WindowsSoftwareUpdateVersion.SoftwareUpdateVersionActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateVersion.CreateInstance_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateVersion.CreateInstance_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateVersionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, uint, uint, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.major, args.minor, args.revisionMajor, args.revisionMinor, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateVersion.Major"/>
@@ -108,5 +131,7 @@ namespace Windows.Management.Update
                 return global::ABI.Windows.Management.Update.IWindowsSoftwareUpdateVersionMethods.RevisionMinor(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateVersion);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateVersionFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateVersion", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateVersionFactory);
     }
 }

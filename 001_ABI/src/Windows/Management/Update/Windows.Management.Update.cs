@@ -9,6 +9,17 @@ namespace Windows.Management.Update
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateAppPackageInfo {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]get => NativeObjectReference; }
+
+        public WindowsSoftwareUpdateAppPackageInfo(string packageFamilyName, global::Windows.Management.Update.WindowsSoftwareUpdateArchitecture packageArchitecture, global::System.Uri installUri)
+            : this(new CreateInstance_3Args(packageFamilyName, packageArchitecture, installUri))
+        {
+        }
+
+        private WindowsSoftwareUpdateAppPackageInfo(CreateInstance_3Args args)
+            : base(CreateInstance_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateAppPackageInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WindowsSoftwareUpdateAppPackageInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateAppPackageInfo.InstallUri" />
         public global::System.Uri InstallUri => ABI.Windows.Management.Update.IWindowsSoftwareUpdateAppPackageInfoMethods.InstallUri(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateAppPackageInfo);
@@ -37,7 +48,30 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfo.CreateInstance_3 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfo.CreateInstance_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfo.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfo.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateAppPackageInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __packageFamilyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.packageFamilyName);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __installUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.installUri);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __packageFamilyName, (int)args.packageArchitecture, __installUri.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__packageFamilyName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateAppPackageInfoFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfo", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateAppPackageInfoFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Update.WindowsUpdateContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Management.Update.WindowsSoftwareUpdateApprovalInfo")]
@@ -48,6 +82,17 @@ namespace Windows.Management.Update
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateApprovalInfo {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]get => NativeObjectReference; }
+
+        public WindowsSoftwareUpdateApprovalInfo(bool userInitiated, bool appClosure, bool meteredNetwork, bool seeker)
+            : this(new CreateInstance_4Args(userInitiated, appClosure, meteredNetwork, seeker))
+        {
+        }
+
+        private WindowsSoftwareUpdateApprovalInfo(CreateInstance_4Args args)
+            : base(CreateInstance_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateApprovalInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WindowsSoftwareUpdateApprovalInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateApprovalInfo.AppClosure" />
         public bool AppClosure => ABI.Windows.Management.Update.IWindowsSoftwareUpdateApprovalInfoMethods.AppClosure(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateApprovalInfo);
@@ -80,7 +125,21 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateApprovalInfo.CreateInstance_4 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateApprovalInfo.CreateInstance_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateApprovalInfo.CreateInstance_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateApprovalInfo.CreateInstance_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateApprovalInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, byte, byte, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.userInitiated ? (byte)1 : (byte)0, args.appClosure ? (byte)1 : (byte)0, args.meteredNetwork ? (byte)1 : (byte)0, args.seeker ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateApprovalInfoFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateApprovalInfo", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateApprovalInfoFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Update.WindowsUpdateContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo")]
@@ -91,6 +150,27 @@ namespace Windows.Management.Update
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateExecutionInfo {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]get => NativeObjectReference; }
+
+        public WindowsSoftwareUpdateExecutionInfo(global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo downloadInfo, global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo installInfo, global::Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfo actions)
+            : this(new CreateInstance_3Args(downloadInfo, installInfo, actions))
+        {
+        }
+
+        private WindowsSoftwareUpdateExecutionInfo(CreateInstance_3Args args)
+            : base(CreateInstance_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateExecutionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WindowsSoftwareUpdateExecutionInfo(global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo deployInfo, global::Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfo actions)
+            : this(new CreateInstance2_2Args(deployInfo, actions))
+        {
+        }
+
+        private WindowsSoftwareUpdateExecutionInfo(CreateInstance2_2Args args)
+            : base(CreateInstance2_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateExecutionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WindowsSoftwareUpdateExecutionInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateExecutionInfo.DeployInfo" />
         public global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo DeployInfo => ABI.Windows.Management.Update.IWindowsSoftwareUpdateExecutionInfoMethods.DeployInfo(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateExecutionInfo);
@@ -121,6 +201,21 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo.CreateInstance_3 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo.CreateInstance_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateExecutionInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __downloadInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionInfoMarshaller.ConvertToUnmanaged(args.downloadInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __installInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionInfoMarshaller.ConvertToUnmanaged(args.installInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __actions = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfoMarshaller.ConvertToUnmanaged(args.actions);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __downloadInfo.GetThisPtrUnsafe(), __installInfo.GetThisPtrUnsafe(), __actions.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateInstance2_2Args
         {
@@ -139,7 +234,23 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo.CreateInstance2_2 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo.CreateInstance2_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo.CreateInstance2_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo.CreateInstance2_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateExecutionInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __deployInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionInfoMarshaller.ConvertToUnmanaged(args.deployInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __actions = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfoMarshaller.ConvertToUnmanaged(args.actions);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __deployInfo.GetThisPtrUnsafe(), __actions.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateExecutionInfoFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateExecutionInfoFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Update.WindowsUpdateContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Management.Update.WindowsSoftwareUpdateLocalizationInfo")]
@@ -150,6 +261,17 @@ namespace Windows.Management.Update
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateLocalizationInfo {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]get => NativeObjectReference; }
+
+        public WindowsSoftwareUpdateLocalizationInfo(uint languageId, string title, string description, global::System.Uri moreInfoUrl)
+            : this(new CreateInstance_4Args(languageId, title, description, moreInfoUrl))
+        {
+        }
+
+        private WindowsSoftwareUpdateLocalizationInfo(CreateInstance_4Args args)
+            : base(CreateInstance_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateLocalizationInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WindowsSoftwareUpdateLocalizationInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateLocalizationInfo.Description" />
         public string Description => ABI.Windows.Management.Update.IWindowsSoftwareUpdateLocalizationInfoMethods.Description(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateLocalizationInfo);
@@ -182,7 +304,32 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateLocalizationInfo.CreateInstance_4 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateLocalizationInfo.CreateInstance_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateLocalizationInfo.CreateInstance_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateLocalizationInfo.CreateInstance_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateLocalizationInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __title = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.title);
+                void* __description = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.description);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __moreInfoUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.moreInfoUrl);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.languageId, __title, __description, __moreInfoUrl.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__title);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__description);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateLocalizationInfoFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateLocalizationInfo", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateLocalizationInfoFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Update.WindowsUpdateContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfo")]
@@ -193,6 +340,17 @@ namespace Windows.Management.Update
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalActionInfo {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]get => NativeObjectReference; }
+
+        public WindowsSoftwareUpdateOptionalActionInfo(global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo closeAndDeployInfo, global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo closeAndInstallInfo, global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo closeAndRestartInfo)
+            : this(new CreateInstance_3Args(closeAndDeployInfo, closeAndInstallInfo, closeAndRestartInfo))
+        {
+        }
+
+        private WindowsSoftwareUpdateOptionalActionInfo(CreateInstance_3Args args)
+            : base(CreateInstance_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateOptionalActionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WindowsSoftwareUpdateOptionalActionInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateOptionalActionInfo.CloseAndDeployInfo" />
         public global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo CloseAndDeployInfo => ABI.Windows.Management.Update.IWindowsSoftwareUpdateOptionalActionInfoMethods.CloseAndDeployInfo(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalActionInfo);
@@ -221,7 +379,24 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfo.CreateInstance_3 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfo.CreateInstance_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfo.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfo.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalActionInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __closeAndDeployInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionInfoMarshaller.ConvertToUnmanaged(args.closeAndDeployInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __closeAndInstallInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionInfoMarshaller.ConvertToUnmanaged(args.closeAndInstallInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __closeAndRestartInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionInfoMarshaller.ConvertToUnmanaged(args.closeAndRestartInfo);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __closeAndDeployInfo.GetThisPtrUnsafe(), __closeAndInstallInfo.GetThisPtrUnsafe(), __closeAndRestartInfo.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalActionInfoFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateOptionalActionInfo", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateOptionalActionInfoFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Update.WindowsUpdateContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo")]
@@ -232,6 +407,27 @@ namespace Windows.Management.Update
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalInfo {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]get => NativeObjectReference; }
+
+        public WindowsSoftwareUpdateOptionalInfo(int? complianceDeadlineInDays, int? complianceGracePeriodInDays)
+            : this(new CreateInstance_2Args(complianceDeadlineInDays, complianceGracePeriodInDays))
+        {
+        }
+
+        private WindowsSoftwareUpdateOptionalInfo(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateOptionalInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WindowsSoftwareUpdateOptionalInfo(global::System.Collections.Generic.IEnumerable<global::Windows.Management.Update.WindowsSoftwareUpdateLocalizationInfo> localizationInfo, int? complianceDeadlineInDays, int? complianceGracePeriodInDays)
+            : this(new CreateInstance2_3Args(localizationInfo, complianceDeadlineInDays, complianceGracePeriodInDays))
+        {
+        }
+
+        private WindowsSoftwareUpdateOptionalInfo(CreateInstance2_3Args args)
+            : base(CreateInstance2_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateOptionalInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WindowsSoftwareUpdateOptionalInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateOptionalInfo.ComplianceDeadlineInDays" />
         public int? ComplianceDeadlineInDays => ABI.Windows.Management.Update.IWindowsSoftwareUpdateOptionalInfoMethods.ComplianceDeadlineInDays(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalInfo);
@@ -258,6 +454,20 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo.CreateInstance_2 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo.CreateInstance_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __complianceDeadlineInDays = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(args.complianceDeadlineInDays);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __complianceGracePeriodInDays = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(args.complianceGracePeriodInDays);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __complianceDeadlineInDays.GetThisPtrUnsafe(), __complianceGracePeriodInDays.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateInstance2_3Args
         {
@@ -280,7 +490,27 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo.CreateInstance2_3 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo.CreateInstance2_3();
+
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+            private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IEnumerable_WindowsSoftwareUpdateLocalizationInfo([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Management-Update-WindowsSoftwareUpdateLocalizationInfo>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::Windows.Management.Update.WindowsSoftwareUpdateLocalizationInfo> value);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo.CreateInstance2_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo.CreateInstance2_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __localizationInfo = ConvertToUnmanaged_IEnumerable_WindowsSoftwareUpdateLocalizationInfo(null, args.localizationInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __complianceDeadlineInDays = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(args.complianceDeadlineInDays);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __complianceGracePeriodInDays = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(args.complianceGracePeriodInDays);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __localizationInfo.GetThisPtrUnsafe(), __complianceDeadlineInDays.GetThisPtrUnsafe(), __complianceGracePeriodInDays.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateOptionalInfoFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateOptionalInfoFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Update.WindowsUpdateContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Management.Update.WindowsSoftwareUpdateProvider")]
@@ -291,6 +521,17 @@ namespace Windows.Management.Update
     {
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateProvider {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]get => NativeObjectReference; }
+
+        public WindowsSoftwareUpdateProvider(string folderPath)
+            : this(new CreateInstance_1Args(folderPath))
+        {
+        }
+
+        private WindowsSoftwareUpdateProvider(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateProvider, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WindowsSoftwareUpdateProvider(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <inheritdoc cref="global::Windows.Management.Update.IWindowsSoftwareUpdateProvider.Register()" />
         public global::Windows.Management.Update.WindowsSoftwareUpdateResult Register() => ABI.Windows.Management.Update.IWindowsSoftwareUpdateProviderMethods.Register(_objRef_Windows_Management_Update_IWindowsSoftwareUpdateProvider);
@@ -339,6 +580,28 @@ namespace Windows.Management.Update
             }
 
             public static global::Windows.Management.Update.WindowsSoftwareUpdateProvider.CreateInstance_1 Instance { get; } = new global::Windows.Management.Update.WindowsSoftwareUpdateProvider.CreateInstance_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateProvider.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateProvider.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateProviderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __folderPath = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.folderPath);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __folderPath, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__folderPath);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateProviderFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateProvider", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateProviderFactory);
     }
 }

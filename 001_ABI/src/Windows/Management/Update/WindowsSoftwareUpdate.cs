@@ -41,6 +41,27 @@ namespace Windows.Management.Update
         /// static ABI helper.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdate => this.NativeObjectReference;
+
+        public WindowsSoftwareUpdate(string providerId, global::Windows.Management.Update.WindowsSoftwareUpdateInstallationType installationType, string updateId, string title, string description, global::System.Uri moreInfoUrl, ulong downloadSizeInBytes, ulong installSizeInBytes, global::Windows.Management.Update.WindowsSoftwareUpdateVersion sourceVersion, global::Windows.Management.Update.WindowsSoftwareUpdateVersion targetVersion, global::Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfo appPackageInfo, global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo executionInfo, global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo optionalInfo)
+            : this(new SoftwareUpdateFactoryArgs(providerId, installationType, updateId, title, description, moreInfoUrl, downloadSizeInBytes, installSizeInBytes, sourceVersion, targetVersion, appPackageInfo, executionInfo, optionalInfo))
+        {
+        }
+
+        private WindowsSoftwareUpdate(SoftwareUpdateFactoryArgs args)
+            : base(SoftwareUpdateFactoryCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdate, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WindowsSoftwareUpdate(string providerId, global::Windows.Management.Update.WindowsSoftwareUpdateInstallationType installationType, string updateId, string title, string description, global::System.Uri moreInfoUrl, ulong downloadSizeInBytes, ulong installSizeInBytes, global::System.Guid? productCode, string packageFamilyName, global::Windows.Management.Update.WindowsSoftwareUpdateVersion sourceVersion, global::Windows.Management.Update.WindowsSoftwareUpdateVersion targetVersion, global::Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfo appPackageInfo, global::Windows.Management.Update.WindowsSoftwareUpdateExecutionInfo executionInfo, global::Windows.Management.Update.WindowsSoftwareUpdateOptionalInfo optionalInfo)
+            : this(new SoftwareUpdateFactory2Args(providerId, installationType, updateId, title, description, moreInfoUrl, downloadSizeInBytes, installSizeInBytes, productCode, packageFamilyName, sourceVersion, targetVersion, appPackageInfo, executionInfo, optionalInfo))
+        {
+        }
+
+        private WindowsSoftwareUpdate(SoftwareUpdateFactory2Args args)
+            : base(SoftwareUpdateFactory2Callback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdate, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Wraps a native update that the projection has already obtained; callers do not call this
         /// directly.
@@ -313,6 +334,38 @@ namespace Windows.Management.Update
         private sealed class SoftwareUpdateFactoryCallback : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly SoftwareUpdateFactoryCallback Instance = new SoftwareUpdateFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdate.SoftwareUpdateFactoryArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdate.SoftwareUpdateFactoryArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __providerId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.providerId);
+                void* __updateId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.updateId);
+                void* __title = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.title);
+                void* __description = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.description);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __moreInfoUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.moreInfoUrl);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __sourceVersion = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateVersionMarshaller.ConvertToUnmanaged(args.sourceVersion);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __targetVersion = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateVersionMarshaller.ConvertToUnmanaged(args.targetVersion);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __appPackageInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfoMarshaller.ConvertToUnmanaged(args.appPackageInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __executionInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateExecutionInfoMarshaller.ConvertToUnmanaged(args.executionInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __optionalInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateOptionalInfoMarshaller.ConvertToUnmanaged(args.optionalInfo);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void*, void*, void*, void*, ulong, ulong, void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __providerId, (int)args.installationType, __updateId, __title, __description, __moreInfoUrl.GetThisPtrUnsafe(), args.downloadSizeInBytes, args.installSizeInBytes, __sourceVersion.GetThisPtrUnsafe(), __targetVersion.GetThisPtrUnsafe(), __appPackageInfo.GetThisPtrUnsafe(), __executionInfo.GetThisPtrUnsafe(), __optionalInfo.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__providerId);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__updateId);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__title);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__description);
+                }
+            }
         }
         /// <summary>
         /// Second constructor shape with fifteen values: everything in the first shape plus
@@ -369,6 +422,43 @@ namespace Windows.Management.Update
         private sealed class SoftwareUpdateFactory2Callback : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly SoftwareUpdateFactory2Callback Instance = new SoftwareUpdateFactory2Callback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdate.SoftwareUpdateFactory2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdate.SoftwareUpdateFactory2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __providerId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.providerId);
+                void* __updateId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.updateId);
+                void* __title = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.title);
+                void* __description = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.description);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __moreInfoUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.moreInfoUrl);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __productCode = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(args.productCode);
+                void* __packageFamilyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.packageFamilyName);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __sourceVersion = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateVersionMarshaller.ConvertToUnmanaged(args.sourceVersion);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __targetVersion = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateVersionMarshaller.ConvertToUnmanaged(args.targetVersion);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __appPackageInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateAppPackageInfoMarshaller.ConvertToUnmanaged(args.appPackageInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __executionInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateExecutionInfoMarshaller.ConvertToUnmanaged(args.executionInfo);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __optionalInfo = global::ABI.Windows.Management.Update.WindowsSoftwareUpdateOptionalInfoMarshaller.ConvertToUnmanaged(args.optionalInfo);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void*, void*, void*, void*, ulong, ulong, void*, void*, void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __providerId, (int)args.installationType, __updateId, __title, __description, __moreInfoUrl.GetThisPtrUnsafe(), args.downloadSizeInBytes, args.installSizeInBytes, __productCode.GetThisPtrUnsafe(), __packageFamilyName, __sourceVersion.GetThisPtrUnsafe(), __targetVersion.GetThisPtrUnsafe(), __appPackageInfo.GetThisPtrUnsafe(), __executionInfo.GetThisPtrUnsafe(), __optionalInfo.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__providerId);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__updateId);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__title);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__description);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__packageFamilyName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateFactory => factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdate", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateFactory);
     }
 }

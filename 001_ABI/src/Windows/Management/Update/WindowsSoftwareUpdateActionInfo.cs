@@ -31,6 +31,17 @@ namespace Windows.Management.Update
         /// </summary>
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference factoryObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateActionInfo => this.NativeObjectReference;
+
+        public WindowsSoftwareUpdateActionInfo(string fileName, string fileArguments, global::Windows.Management.Update.WindowsSoftwareUpdateActionType actionType)
+            : this(new ActionInfoFactoryArgs(fileName, fileArguments, actionType))
+        {
+        }
+
+        private WindowsSoftwareUpdateActionInfo(ActionInfoFactoryArgs args)
+            : base(ActionInfoFactoryCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateActionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Internal, so instances come only from the projection wrapping an existing native object.
         /// </summary>
@@ -94,6 +105,30 @@ namespace Windows.Management.Update
         private sealed class ActionInfoFactoryCallback : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly ActionInfoFactoryCallback Instance = new ActionInfoFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo.ActionInfoFactoryArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo.ActionInfoFactoryArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Management_Update_IWindowsSoftwareUpdateActionInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __fileName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.fileName);
+                void* __fileArguments = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.fileArguments);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __fileName, __fileArguments, (int)args.actionType, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__fileName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__fileArguments);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateActionInfoFactory => factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateActionInfo", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateActionInfoFactory);
     }
 }

@@ -30,5 +30,7 @@ namespace Windows.Management.Workplace
                 return global::ABI.Windows.Management.Workplace.IWorkplaceSettingsStaticsMethods.IsMicrosoftAccountOptional(_objRef_Windows_Management_Workplace_IWorkplaceSettingsStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Workplace_IWorkplaceSettingsStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Workplace.WorkplaceSettings", in global::ABI.InterfaceIIDs.IID_Windows_Management_Workplace_IWorkplaceSettingsStatics);
     }
 }

@@ -24,6 +24,22 @@ namespace Windows.Networking.BackgroundTransfer
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundDownloader2 => _backgroundDownloader2 ?? CreateBackgroundDownloader2Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundDownloader3 => _backgroundDownloader3 ?? CreateBackgroundDownloader3Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundDownloader => base.NativeObjectReference;
+
+        public BackgroundDownloader(global::Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroup completionGroup)
+            : this(new CreateWithCompletionGroup_1Args(completionGroup))
+        {
+        }
+
+        private BackgroundDownloader(CreateWithCompletionGroup_1Args args)
+            : base(CreateWithCompletionGroup_1.Instance, typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public BackgroundDownloader()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_BackgroundTransfer_BackgroundDownloader, typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal BackgroundDownloader(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeRef) : base(nativeRef) {}
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_BackgroundDownloader
@@ -125,6 +141,42 @@ namespace Windows.Networking.BackgroundTransfer
         {
             public static readonly CreateWithCompletionGroup_1 Instance = new();
             public CreateWithCompletionGroup_1() {}
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.BackgroundTransfer.BackgroundDownloader.CreateWithCompletionGroup_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.BackgroundTransfer.BackgroundDownloader.CreateWithCompletionGroup_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __completionGroup = global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroupMarshaller.ConvertToUnmanaged(args.completionGroup);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __completionGroup.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundDownloader", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundTransferBaseReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTransferBase, NativeObjectReference.As(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase).GUID), null);
+            return _backgroundTransferBase;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundDownloader2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundDownloader2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloader2), null);
+            return _backgroundDownloader2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundDownloader3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundDownloader3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloader3), null);
+            return _backgroundDownloader3;
         }
     }
 }

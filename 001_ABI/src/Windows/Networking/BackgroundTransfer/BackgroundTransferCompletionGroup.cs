@@ -14,6 +14,12 @@ namespace Windows.Networking.BackgroundTransfer
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _backgroundTransferCompletionGroupFactory;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferCompletionGroup => base.NativeObjectReference;
+
+        public BackgroundTransferCompletionGroup()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_BackgroundTransfer_BackgroundTransferCompletionGroup, typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferCompletionGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal BackgroundTransferCompletionGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeRef) : base(nativeRef) {}
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_BackgroundTransferCompletionGroup

@@ -15,6 +15,32 @@ namespace Windows.Networking.BackgroundTransfer
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _backgroundTransferContentPartFactoryInterface;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPart => base.NativeObjectReference;
+
+        public BackgroundTransferContentPart(string name)
+            : this(new CreateWithName_1Args(name))
+        {
+        }
+
+        private BackgroundTransferContentPart(CreateWithName_1Args args)
+            : base(CreateWithName_1.Instance, typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPart).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public BackgroundTransferContentPart(string name, string fileName)
+            : this(new CreateWithNameAndFileName_2Args(name, fileName))
+        {
+        }
+
+        private BackgroundTransferContentPart(CreateWithNameAndFileName_2Args args)
+            : base(CreateWithNameAndFileName_2.Instance, typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPart).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public BackgroundTransferContentPart()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart, typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPart).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal BackgroundTransferContentPart(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeRef) : base(nativeRef) {}
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart
@@ -49,6 +75,26 @@ namespace Windows.Networking.BackgroundTransfer
         {
             public static readonly CreateWithName_1 Instance = new();
             public CreateWithName_1() {}
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart.CreateWithName_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart.CreateWithName_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
         private readonly ref struct CreateWithNameAndFileName_2Args(string name, string fileName)
         {
@@ -60,7 +106,31 @@ namespace Windows.Networking.BackgroundTransfer
         {
             public static readonly CreateWithNameAndFileName_2 Instance = new();
             public CreateWithNameAndFileName_2() {}
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart.CreateWithNameAndFileName_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart.CreateWithNameAndFileName_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __fileName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.fileName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __name, __fileName, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__fileName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory => _backgroundTransferContentPartFactoryInterface ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart", typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPartFactory).GUID);
     }
 }
 #pragma warning restore 0108

@@ -29,6 +29,8 @@ namespace Windows.Networking.BackgroundTransfer
             get => global::ABI.Windows.Networking.BackgroundTransfer.IBackgroundTransferGroupMethods.TransferBehavior(_objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferGroup);
             set => global::ABI.Windows.Networking.BackgroundTransfer.IBackgroundTransferGroupMethods.TransferBehavior(_objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferGroup, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics => _backgroundTransferGroupStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundTransferGroup", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics);
     }
 }
 #pragma warning restore 0108

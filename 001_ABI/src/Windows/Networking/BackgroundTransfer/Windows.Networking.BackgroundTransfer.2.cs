@@ -16,6 +16,7 @@ namespace Windows.Networking.BackgroundTransfer
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _downloadOperation4Reference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _downloadOperation5Reference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.BackgroundTransfer.DownloadOperation, global::Windows.Networking.BackgroundTransfer.BackgroundTransferRangesDownloadedEventArgs> _rangesDownloadedEventSource;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-BackgroundTransfer-DownloadOperation|<#Windows>Windows-Networking-BackgroundTransfer-BackgroundTransferRangesDownloadedEventArgs>, WinRT.Interop")]
         internal extern static object GetRangesDownloadedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IDownloadOperation => NativeObjectReference;
@@ -153,6 +154,48 @@ namespace Windows.Networking.BackgroundTransfer
         {
             global::System.Threading.Interlocked.CompareExchange(ref _rangesDownloadedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.BackgroundTransfer.DownloadOperation, global::Windows.Networking.BackgroundTransfer.BackgroundTransferRangesDownloadedEventArgs>>(GetRangesDownloadedEventSource(_objRef_Windows_Networking_BackgroundTransfer_IDownloadOperation3, 10)), null);
             return _rangesDownloadedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTransferOperationReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTransferOperationReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundTransferOperation), null);
+            return _backgroundTransferOperationReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTransferOperationPriorityReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTransferOperationPriorityReference, NativeObjectReference.As(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority).GUID), null);
+            return _backgroundTransferOperationPriorityReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDownloadOperation2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _downloadOperation2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IDownloadOperation2), null);
+            return _downloadOperation2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDownloadOperation3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _downloadOperation3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IDownloadOperation3), null);
+            return _downloadOperation3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDownloadOperation4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _downloadOperation4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IDownloadOperation4), null);
+            return _downloadOperation4Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDownloadOperation5Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _downloadOperation5Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IDownloadOperation5), null);
+            return _downloadOperation5Reference;
         }
     }
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
@@ -314,6 +357,41 @@ namespace Windows.Networking.BackgroundTransfer
         public global::Windows.Networking.BackgroundTransfer.BackgroundTransferGroup TransferGroup
         {
             get => global::ABI.Windows.Networking.BackgroundTransfer.IUploadOperation2Methods.TransferGroup(_objRef_Windows_Networking_BackgroundTransfer_IUploadOperation2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTransferOperationReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTransferOperationReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundTransferOperation), null);
+            return _backgroundTransferOperationReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTransferOperationPriorityReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundTransferOperationPriorityReference, NativeObjectReference.As(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority).GUID), null);
+            return _backgroundTransferOperationPriorityReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeUploadOperation2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _uploadOperation2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IUploadOperation2), null);
+            return _uploadOperation2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeUploadOperation3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _uploadOperation3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IUploadOperation3), null);
+            return _uploadOperation3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeUploadOperation4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _uploadOperation4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IUploadOperation4), null);
+            return _uploadOperation4Reference;
         }
     }
 }

@@ -94,6 +94,22 @@ namespace Windows.Networking.BackgroundTransfer
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? backgroundUploader2Reference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundUploader3 => backgroundUploader3Reference ?? MakeBackgroundUploader3Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? backgroundUploader3Reference;
+
+        public BackgroundUploader(global::Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroup completionGroup)
+            : this(new CreateWithCompletionGroup_1Args(completionGroup))
+        {
+        }
+
+        private BackgroundUploader(CreateWithCompletionGroup_1Args args)
+            : base(CreateWithCompletionGroup_1.Instance, typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundUploader).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public BackgroundUploader()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_BackgroundTransfer_BackgroundUploader, typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundUploader).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref="BackgroundUploader"/> class.</summary>
         /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
         internal BackgroundUploader(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -204,6 +220,42 @@ namespace Windows.Networking.BackgroundTransfer
             public CreateWithCompletionGroup_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.BackgroundTransfer.BackgroundUploader.CreateWithCompletionGroup_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.BackgroundTransfer.BackgroundUploader.CreateWithCompletionGroup_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_BackgroundTransfer_IBackgroundUploaderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __completionGroup = global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroupMarshaller.ConvertToUnmanaged(args.completionGroup);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __completionGroup.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundUploaderFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundUploader", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundUploaderFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundTransferBaseReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref backgroundTransferBaseReference, NativeObjectReference.As(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase).GUID), null);
+            return backgroundTransferBaseReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundUploader2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref backgroundUploader2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundUploader2), null);
+            return backgroundUploader2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBackgroundUploader3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref backgroundUploader3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundUploader3), null);
+            return backgroundUploader3Reference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

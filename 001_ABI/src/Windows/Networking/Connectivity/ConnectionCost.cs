@@ -118,5 +118,11 @@ namespace Windows.Networking.Connectivity
             }
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateConnectionCost2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _connectionCost2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionCost2), null);
+            return _connectionCost2ObjectReference;
+        }
     }
 }

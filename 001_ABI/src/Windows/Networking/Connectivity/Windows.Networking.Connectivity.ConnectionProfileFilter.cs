@@ -26,6 +26,12 @@ namespace Windows.Networking.Connectivity
             }
         }
 
+        public ConnectionProfileFilter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Connectivity_ConnectionProfileFilter, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionProfileFilter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// Initializes a new instance of the <see cref="ConnectionProfileFilter"/> class.
         internal ConnectionProfileFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -21,5 +21,7 @@ namespace Windows.Networking.Connectivity
         {
             global::ABI.Windows.Networking.Connectivity.IConnectivityManagerStaticsMethods.RemoveHttpRoutePolicy(_objRef_Windows_Networking_Connectivity_IConnectivityManagerStatics, routePolicy);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Connectivity_IConnectivityManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Connectivity.ConnectivityManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectivityManagerStatics);
     }
 }

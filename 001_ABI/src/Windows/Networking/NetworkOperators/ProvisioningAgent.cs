@@ -36,6 +36,12 @@ namespace Windows.Networking.NetworkOperators
 
         private static WindowsRuntimeObjectReference _provisioningAgentStaticMethods;
 
+        public ProvisioningAgent()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_NetworkOperators_ProvisioningAgent, typeof(global::Windows.Networking.NetworkOperators.IProvisioningAgent).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Wraps an existing native reference, which the base WindowsRuntimeObject keeps as
         /// NativeObjectReference; the property below returns that same reference.

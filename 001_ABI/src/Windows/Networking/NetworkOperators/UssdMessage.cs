@@ -26,6 +26,17 @@ namespace Windows.Networking.NetworkOperators
     {
         private static WindowsRuntimeObjectReference _ussdMessageFactory;
 
+        public UssdMessage(string messageText)
+            : this(new CreateMessage_1Args(messageText))
+        {
+        }
+
+        private UssdMessage(CreateMessage_1Args args)
+            : base(CreateMessage_1.Instance, typeof(global::Windows.Networking.NetworkOperators.IUssdMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         /// Wraps an existing native reference, which the base class stores as
         /// NativeObjectReference.
@@ -122,6 +133,28 @@ namespace Windows.Networking.NetworkOperators
         private sealed class CreateMessage_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateMessage_1 Instance = new CreateMessage_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.NetworkOperators.UssdMessage.CreateMessage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.NetworkOperators.UssdMessage.CreateMessage_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_NetworkOperators_IUssdMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __messageText = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.messageText);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __messageText, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__messageText);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IUssdMessageFactory => _ussdMessageFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.UssdMessage", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IUssdMessageFactory);
     }
 }

@@ -87,5 +87,6 @@ namespace Windows.Networking.NetworkOperators
             global::ABI.Windows.Networking.NetworkOperators.IUssdSessionMethods.Close(_objRef_Windows_Networking_NetworkOperators_IUssdSession);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IUssdSessionStatics => _ussdSessionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.UssdSession", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IUssdSessionStatics);
     }
 }

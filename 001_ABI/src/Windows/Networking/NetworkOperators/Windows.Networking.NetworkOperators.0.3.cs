@@ -81,6 +81,13 @@ namespace Windows.Networking.NetworkOperators
             // interface; this class neither keeps nor reuses the returned object itself.
             get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandModemConfigurationMethods.Uicc(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandModemConfiguration);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeModemConfiguration2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _modemConfiguration2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandModemConfiguration2), null);
+            return _modemConfiguration2ObjRef;
+        }
     }
 }
 namespace Windows.Networking.NetworkOperators
@@ -108,6 +115,17 @@ namespace Windows.Networking.NetworkOperators
         /// resolved second interface.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandModemIsolation => NativeObjectReference;
+
+        public MobileBroadbandModemIsolation(string modemDeviceId, string ruleGroupId)
+            : this(new Create_2Args(modemDeviceId, ruleGroupId))
+        {
+        }
+
+        private MobileBroadbandModemIsolation(Create_2Args args)
+            : base(Create_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandModemIsolation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>Creates a <see cref="MobileBroadbandModemIsolation"/> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object reference to wrap in a <see cref="MobileBroadbandModemIsolation"/> instance.</param>
         internal MobileBroadbandModemIsolation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -185,7 +203,31 @@ namespace Windows.Networking.NetworkOperators
             /// instance for the life of the process.
             /// </summary>
             public static readonly Create_2 Instance = new Create_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.NetworkOperators.MobileBroadbandModemIsolation.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.NetworkOperators.MobileBroadbandModemIsolation.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandModemIsolationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __modemDeviceId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.modemDeviceId);
+                void* __ruleGroupId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.ruleGroupId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __modemDeviceId, __ruleGroupId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__modemDeviceId);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__ruleGroupId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandModemIsolationFactory => _activationFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.MobileBroadbandModemIsolation", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandModemIsolationFactory);
     }
 }
 namespace Windows.Networking.NetworkOperators
@@ -339,6 +381,20 @@ namespace Windows.Networking.NetworkOperators
             // callers can enumerate the MobileBroadbandUiccApp items but cannot change the list
             // through this type.
             get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandNetwork2Methods.RegistrationUiccApps(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandNetwork2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeNetwork2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _network2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandNetwork2), null);
+            return _network2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeNetwork3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _network3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandNetwork3), null);
+            return _network3ObjRef;
         }
     }
 }

@@ -12,6 +12,7 @@ namespace Windows.Networking.NetworkOperators
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iesim3ObjectReference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.NetworkOperators.ESim, object> _profileChangedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-NetworkOperators-ESim|object>, WinRT.Interop")]
         internal static extern object AccessEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -122,6 +123,20 @@ namespace Windows.Networking.NetworkOperators
                 global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.NetworkOperators.ESim, object>>(
                     AccessEventSource(_objRef_Windows_Networking_NetworkOperators_IESim, 16)), null);
             return _profileChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIESim2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iesim2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IESim2), null);
+            return _iesim2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIESim3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iesim3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IESim3), null);
+            return _iesim3ObjectReference;
         }
     }
 
@@ -254,6 +269,8 @@ namespace Windows.Networking.NetworkOperators
         {
             get => global::ABI.Windows.Networking.NetworkOperators.IESimManagerStaticsMethods.ServiceInfo(_objRef_Windows_Networking_NetworkOperators_IESimManagerStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IESimManagerStatics => _iesimManagerStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.ESimManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IESimManagerStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

@@ -108,6 +108,13 @@ namespace Windows.Networking.NetworkOperators
             Interlocked.CompareExchange(ref _eventSource_CommandReceived__PlaceHolder, Unsafe.As<EventHandlerEventSource<MobileBroadbandDeviceServiceCommandSession, MobileBroadbandDeviceServiceCommandEventArgs>>(GetCommandReceivedSourceAccessor(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2, 6)), default);
             return _eventSource_CommandReceived__PlaceHolder;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get__objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2__PlaceHolder, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2), null);
+            return _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2__PlaceHolder;
+        }
     }
 }
 namespace Windows.Networking.NetworkOperators
@@ -231,6 +238,13 @@ namespace Windows.Networking.NetworkOperators
         public global::Windows.Storage.Streams.IBuffer ReceivedData
         {
             get => IMobileBroadbandDeviceServiceTriggerDetailsMethods.ReceivedData(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get__objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails2_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails2__PlaceHolder, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails2), null);
+            return _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails2__PlaceHolder;
         }
     }
 }

@@ -38,6 +38,12 @@ namespace Windows.Networking.NetworkOperators
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration3 => _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration3_Cache ?? _QueryInterfaceForINetworkOperatorTetheringAccessPointConfiguration3();
 
+        public NetworkOperatorTetheringAccessPointConfiguration()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_NetworkOperators_NetworkOperatorTetheringAccessPointConfiguration, typeof(global::Windows.Networking.NetworkOperators.INetworkOperatorTetheringAccessPointConfiguration).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="NetworkOperatorTetheringAccessPointConfiguration"/> class.
         /// </summary>
@@ -96,6 +102,20 @@ namespace Windows.Networking.NetworkOperators
         {
             get => global::ABI.Windows.Networking.NetworkOperators.INetworkOperatorTetheringAccessPointConfigurationMethods.Ssid(_objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration);
             set => global::ABI.Windows.Networking.NetworkOperators.INetworkOperatorTetheringAccessPointConfigurationMethods.Ssid(_objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _QueryInterfaceForINetworkOperatorTetheringAccessPointConfiguration2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration2_Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration2), null);
+            return _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration2_Cache;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _QueryInterfaceForINetworkOperatorTetheringAccessPointConfiguration3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration3_Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration3), null);
+            return _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringAccessPointConfiguration3_Cache;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -209,6 +229,28 @@ namespace Windows.Networking.NetworkOperators
         public uint MaxClientCount => global::ABI.Windows.Networking.NetworkOperators.INetworkOperatorTetheringManagerMethods.MaxClientCount(_objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManager);
 
         public Windows.Networking.NetworkOperators.TetheringOperationalState TetheringOperationalState => global::ABI.Windows.Networking.NetworkOperators.INetworkOperatorTetheringManagerMethods.TetheringOperationalState(_objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManager);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _QueryInterfaceForINetworkOperatorTetheringClientManager()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringClientManager_Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_INetworkOperatorTetheringClientManager), null);
+            return _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringClientManager_Cache;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _QueryInterfaceForINetworkOperatorTetheringManager2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManager2_Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManager2), null);
+            return _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManager2_Cache;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.NetworkOperatorTetheringManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.NetworkOperatorTetheringManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.NetworkOperatorTetheringManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManagerStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManagerStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.NetworkOperatorTetheringManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_INetworkOperatorTetheringManagerStatics4);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.NetworkOperators.NetworkOperatorTetheringOperationResult")]
@@ -251,6 +293,12 @@ namespace Windows.Networking.NetworkOperators
         /// Gets the <see cref="WindowsRuntimeObjectReference"/> for this instance as <c>Windows.Networking.NetworkOperators.INetworkOperatorTetheringSessionAccessPointConfiguration</c>.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringSessionAccessPointConfiguration => base.NativeObjectReference;
+
+        public NetworkOperatorTetheringSessionAccessPointConfiguration()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_NetworkOperators_NetworkOperatorTetheringSessionAccessPointConfiguration, typeof(global::Windows.Networking.NetworkOperators.INetworkOperatorTetheringSessionAccessPointConfiguration).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Initializes a new instance of the <see cref="NetworkOperatorTetheringSessionAccessPointConfiguration"/> class.

@@ -87,5 +87,14 @@ namespace Windows.Networking.NetworkOperators
                 return global::ABI.Windows.Networking.NetworkOperators.IHotspotAuthenticationContextMethods.WirelessNetworkId(_objRef_Windows_Networking_NetworkOperators_IHotspotAuthenticationContext);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeHotspotAuthenticationContext2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iHotspotAuthenticationContext2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IHotspotAuthenticationContext2), null);
+            return _iHotspotAuthenticationContext2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IHotspotAuthenticationContextStatics => _iHotspotAuthenticationContextStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.HotspotAuthenticationContext", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IHotspotAuthenticationContextStatics);
     }
 }

@@ -29,5 +29,7 @@ namespace Windows.Networking.NetworkOperators
                 return global::ABI.Windows.Networking.NetworkOperators.IKnownCSimFilePathsStaticsMethods.Gid2(_objRef_Windows_Networking_NetworkOperators_IKnownCSimFilePathsStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IKnownCSimFilePathsStatics => _iKnownCSimFilePathsStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.KnownCSimFilePaths", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IKnownCSimFilePathsStatics);
     }
 }

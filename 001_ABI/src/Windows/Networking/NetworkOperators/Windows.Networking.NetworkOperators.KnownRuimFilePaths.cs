@@ -29,5 +29,7 @@ namespace Windows.Networking.NetworkOperators
                 return global::ABI.Windows.Networking.NetworkOperators.IKnownRuimFilePathsStaticsMethods.Gid2(_objRef_Windows_Networking_NetworkOperators_IKnownRuimFilePathsStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IKnownRuimFilePathsStatics => _iKnownRuimFilePathsStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.KnownRuimFilePaths", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IKnownRuimFilePathsStatics);
     }
 }

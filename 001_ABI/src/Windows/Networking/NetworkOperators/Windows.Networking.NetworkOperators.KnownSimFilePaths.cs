@@ -37,5 +37,7 @@ namespace Windows.Networking.NetworkOperators
                 return global::ABI.Windows.Networking.NetworkOperators.IKnownSimFilePathsStaticsMethods.Gid2(_objRef_Windows_Networking_NetworkOperators_IKnownSimFilePathsStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IKnownSimFilePathsStatics => _iKnownSimFilePathsStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.KnownSimFilePaths", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IKnownSimFilePathsStatics);
     }
 }

@@ -45,5 +45,7 @@ namespace Windows.Networking.NetworkOperators
                 return global::ABI.Windows.Networking.NetworkOperators.IKnownUSimFilePathsStaticsMethods.Gid2(_objRef_Windows_Networking_NetworkOperators_IKnownUSimFilePathsStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IKnownUSimFilePathsStatics => _iKnownUSimFilePathsStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.KnownUSimFilePaths", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IKnownUSimFilePathsStatics);
     }
 }

@@ -85,5 +85,21 @@ namespace Windows.Networking.NetworkOperators
                 return global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandAccountMethods.ServiceProviderName(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandAccount);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMobileBroadbandAccount2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMobileBroadbandAccount2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandAccount2), null);
+            return _iMobileBroadbandAccount2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMobileBroadbandAccount3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMobileBroadbandAccount3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandAccount3), null);
+            return _iMobileBroadbandAccount3Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandAccountStatics => _iMobileBroadbandAccountStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.MobileBroadbandAccount", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandAccountStatics);
     }
 }

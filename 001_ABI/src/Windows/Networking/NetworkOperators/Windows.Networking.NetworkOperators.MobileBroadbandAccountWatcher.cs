@@ -56,6 +56,12 @@ namespace Windows.Networking.NetworkOperators
         {
             get => _stoppedEventSource ?? InitializeStoppedEventSource();
         }
+
+        public MobileBroadbandAccountWatcher()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_NetworkOperators_MobileBroadbandAccountWatcher, in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandAccountWatcher, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MobileBroadbandAccountWatcher(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

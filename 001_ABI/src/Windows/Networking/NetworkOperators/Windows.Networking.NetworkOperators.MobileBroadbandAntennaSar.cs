@@ -14,6 +14,17 @@ namespace Windows.Networking.NetworkOperators
         {
             get => NativeObjectReference;
         }
+
+        public MobileBroadbandAntennaSar(int antennaIndex, int sarBackoffIndex)
+            : this(new CreateWithIndex_2Args(antennaIndex, sarBackoffIndex))
+        {
+        }
+
+        private MobileBroadbandAntennaSar(CreateWithIndex_2Args args)
+            : base(CreateWithIndex_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandAntennaSar, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MobileBroadbandAntennaSar(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -51,7 +62,21 @@ namespace Windows.Networking.NetworkOperators
             {
             }
             public readonly static CreateWithIndex_2 Instance = new CreateWithIndex_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.NetworkOperators.MobileBroadbandAntennaSar.CreateWithIndex_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.NetworkOperators.MobileBroadbandAntennaSar.CreateWithIndex_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandAntennaSarFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.antennaIndex, args.sarBackoffIndex, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandAntennaSarFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.MobileBroadbandAntennaSar", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandAntennaSarFactory);
     }
 }
 #pragma warning restore 0108

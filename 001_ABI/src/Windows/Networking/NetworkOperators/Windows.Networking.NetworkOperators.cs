@@ -343,6 +343,26 @@ namespace Windows.Networking.NetworkOperators
         /// </summary>
         public global::System.Collections.Generic.IReadOnlyList<string> TelephoneNumbers { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandDeviceInformationMethods.TelephoneNumbers(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceInformation); }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDeviceInformation2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _deviceInformation2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceInformation2), null);
+            return _deviceInformation2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDeviceInformation3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _deviceInformation3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceInformation3), null);
+            return _deviceInformation3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDeviceInformation4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _deviceInformation4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceInformation4), null);
+            return _deviceInformation4Reference;
+        }
     }
 
     /// <summary>

@@ -421,6 +421,13 @@ namespace Windows.Networking.NetworkOperators
                 return global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandSlotInfoMethods.State(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandSlotInfo);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _ObtainQueryInterfaceTargetIMobileBroadbandSlotInfo2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IMobileBroadbandSlotInfo2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandSlotInfo2), null);
+            return _IMobileBroadbandSlotInfo2;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.NetworkOperators.MobileBroadbandSlotInfoChangedEventArgs")]

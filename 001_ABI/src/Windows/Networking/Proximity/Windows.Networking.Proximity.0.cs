@@ -64,6 +64,10 @@ namespace Windows.Networking.Proximity
         }
         public static global::Windows.Networking.Proximity.PeerDiscoveryTypes SupportedDiscoveryTypes
             => global::ABI.Windows.Networking.Proximity.IPeerFinderStaticsMethods.SupportedDiscoveryTypes(_objRef_Windows_Networking_Proximity_IPeerFinderStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Proximity_IPeerFinderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Proximity.PeerFinder", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Proximity_IPeerFinderStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Proximity_IPeerFinderStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Proximity.PeerFinder", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Proximity_IPeerFinderStatics2);
     }
 }
 namespace Windows.Networking.Proximity
@@ -97,6 +101,20 @@ namespace Windows.Networking.Proximity
             => global::ABI.Windows.Networking.Proximity.IPeerInformation3Methods.Id(_objRef_Windows_Networking_Proximity_IPeerInformation3);
         public string ServiceName
             => global::ABI.Windows.Networking.Proximity.IPeerInformationWithHostAndServiceMethods.ServiceName(_objRef_Windows_Networking_Proximity_IPeerInformationWithHostAndService);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIPeerInformation3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_Networking_Proximity_IPeerInformation3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Proximity_IPeerInformation3), null);
+            return _Windows_Networking_Proximity_IPeerInformation3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIPeerInformationWithHostAndServiceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_Networking_Proximity_IPeerInformationWithHostAndService, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Proximity_IPeerInformationWithHostAndService), null);
+            return _Windows_Networking_Proximity_IPeerInformationWithHostAndService;
+        }
     }
 }
 namespace Windows.Networking.Proximity
@@ -239,5 +257,7 @@ namespace Windows.Networking.Proximity
             => global::ABI.Windows.Networking.Proximity.IProximityDeviceMethods.DeviceId(_objRef_Windows_Networking_Proximity_IProximityDevice);
         public uint MaxMessageBytes
             => global::ABI.Windows.Networking.Proximity.IProximityDeviceMethods.MaxMessageBytes(_objRef_Windows_Networking_Proximity_IProximityDevice);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Proximity_IProximityDeviceStatics => _Windows_Networking_Proximity_IProximityDeviceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Proximity.ProximityDevice", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Proximity_IProximityDeviceStatics);
     }
 }

@@ -14,6 +14,7 @@ namespace Windows.Networking.PushNotifications
     {
         private EventHandlerEventSource<PushNotificationChannel, PushNotificationReceivedEventArgs> _pushNotificationReceivedEventSource;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-PushNotifications-PushNotificationChannel|<#Windows>Windows-Networking-PushNotifications-PushNotificationReceivedEventArgs>, WinRT.Interop")]
         internal static extern object GetPushNotificationReceivedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -96,6 +97,14 @@ namespace Windows.Networking.PushNotifications
             add => ((EventSource<global::System.EventHandler<PushNotificationChannelsRevokedEventArgs>>)global::ABI.Windows.Networking.PushNotifications.IPushNotificationChannelManagerStatics4Methods.ChannelsRevoked(_objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics4, _objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics4)).Subscribe(value);
             remove => ((EventSource<global::System.EventHandler<PushNotificationChannelsRevokedEventArgs>>)global::ABI.Windows.Networking.PushNotifications.IPushNotificationChannelManagerStatics4Methods.ChannelsRevoked(_objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics4, _objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics4)).Unsubscribe(value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.PushNotifications.PushNotificationChannelManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.PushNotifications.PushNotificationChannelManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.PushNotifications.PushNotificationChannelManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.PushNotifications.PushNotificationChannelManager", in global::ABI.InterfaceIIDs.IID_Windows_Networking_PushNotifications_IPushNotificationChannelManagerStatics4);
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -149,6 +158,13 @@ namespace Windows.Networking.PushNotifications
         }
 
         public Windows.System.User User => global::ABI.Windows.Networking.PushNotifications.IPushNotificationChannelManagerForUserMethods.User(_objRef_Windows_Networking_PushNotifications_IPushNotificationChannelManagerForUser);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateForUser2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _forUser2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_PushNotifications_IPushNotificationChannelManagerForUser2), null);
+            return _forUser2Reference;
+        }
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -246,5 +262,19 @@ namespace Windows.Networking.PushNotifications
         public Windows.Storage.Streams.IBuffer ContentBytes => global::ABI.Windows.Networking.PushNotifications.IRawNotification3Methods.ContentBytes(_objRef_Windows_Networking_PushNotifications_IRawNotification3);
 
         public global::System.Collections.Generic.IReadOnlyDictionary<string, string> Headers => global::ABI.Windows.Networking.PushNotifications.IRawNotification2Methods.Headers(_objRef_Windows_Networking_PushNotifications_IRawNotification2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRawNotification2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _rawNotification2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_PushNotifications_IRawNotification2), null);
+            return _rawNotification2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRawNotification3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _rawNotification3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_PushNotifications_IRawNotification3), null);
+            return _rawNotification3Reference;
+        }
     }
 }

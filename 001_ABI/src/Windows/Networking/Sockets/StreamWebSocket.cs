@@ -22,12 +22,14 @@ namespace Windows.Networking.Sockets
         /// the concrete event source type in WinRT.Interop, while the signature returns object,
         /// which the Create methods below recast. The index argument is passed through unchanged.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-Sockets-IWebSocket|<#Windows>Windows-Networking-Sockets-WebSocketClosedEventArgs>, WinRT.Interop")]
         internal static extern object GetClosedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
         /// Follows the same pattern for the server-validation event, naming an event source whose
         /// sender type is StreamWebSocket rather than IWebSocket.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-Sockets-StreamWebSocket|<#Windows>Windows-Networking-Sockets-WebSocketServerCustomValidationRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetServerValidationEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -95,6 +97,12 @@ namespace Windows.Networking.Sockets
                 return this._serverCustomValidationRequestedEventSource ?? this.CreateServerCustomValidationRequestedEventSource();
             }
         }
+
+        public StreamWebSocket()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Sockets_StreamWebSocket, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamWebSocket, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal StreamWebSocket(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -13,5 +13,7 @@ namespace Windows.Networking.Sockets
         {
             return global::ABI.Windows.Networking.Sockets.IWebSocketErrorStaticsMethods.GetStatus(_objRef_Windows_Networking_Sockets_IWebSocketErrorStatics, hresult);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IWebSocketErrorStatics => _webSocketErrorStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Sockets.WebSocketError", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IWebSocketErrorStatics);
     }
 }

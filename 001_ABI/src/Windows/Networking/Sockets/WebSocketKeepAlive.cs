@@ -14,6 +14,12 @@ namespace Windows.Networking.Sockets
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTask => NativeObjectReference;
+
+        public WebSocketKeepAlive()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Sockets_WebSocketKeepAlive, typeof(global::Windows.ApplicationModel.Background.IBackgroundTask).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="WebSocketKeepAlive" /> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object reference.</param>
         internal WebSocketKeepAlive(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

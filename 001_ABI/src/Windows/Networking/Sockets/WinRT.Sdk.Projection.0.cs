@@ -102,6 +102,7 @@ namespace Windows.Networking.Sockets
             return __Closed;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-Sockets-ServerMessageWebSocket|<#Windows>Windows-Networking-Sockets-WebSocketClosedEventArgs>, WinRT.Interop")]
         internal static extern object GetClosedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -112,8 +113,16 @@ namespace Windows.Networking.Sockets
             return __MessageReceived;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-Sockets-ServerMessageWebSocket|<#Windows>Windows-Networking-Sockets-MessageWebSocketMessageReceivedEventArgs>, WinRT.Interop")]
         internal static extern object GetMessageReceivedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make___IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __IDisposable;
+        }
     }
 
     /// <summary>
@@ -297,8 +306,16 @@ namespace Windows.Networking.Sockets
             return __Closed;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-Sockets-ServerStreamWebSocket|<#Windows>Windows-Networking-Sockets-WebSocketClosedEventArgs>, WinRT.Interop")]
         internal static extern object GetClosedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make___IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __IDisposable;
+        }
     }
 
     /// <summary>
@@ -370,6 +387,17 @@ namespace Windows.Networking.Sockets
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_ISocketActivityContext => NativeObjectReference;
 
+        public SocketActivityContext(global::Windows.Storage.Streams.IBuffer data)
+            : this(new Create_1Args(data))
+        {
+        }
+
+        private SocketActivityContext(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_ISocketActivityContext, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal SocketActivityContext(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -402,7 +430,22 @@ namespace Windows.Networking.Sockets
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.Sockets.SocketActivityContext.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.Sockets.SocketActivityContext.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_Sockets_ISocketActivityContextFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __data = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.data);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __data.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_ISocketActivityContextFactory => __ISocketActivityContextFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Sockets.SocketActivityContext", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_ISocketActivityContextFactory);
     }
 
     /// <summary>
@@ -512,6 +555,8 @@ namespace Windows.Networking.Sockets
                 return ABI.Windows.Networking.Sockets.ISocketActivityInformationMethods.TaskId(_objRef_Windows_Networking_Sockets_ISocketActivityInformation);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_ISocketActivityInformationStatics => __ISocketActivityInformationStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Sockets.SocketActivityInformation", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_ISocketActivityInformationStatics);
     }
 
     /// <summary>
@@ -575,5 +620,7 @@ namespace Windows.Networking.Sockets
         {
             return ABI.Windows.Networking.Sockets.ISocketErrorStaticsMethods.GetStatus(_objRef_Windows_Networking_Sockets_ISocketErrorStatics, hresult);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_ISocketErrorStatics => __ISocketErrorStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Sockets.SocketError", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_ISocketErrorStatics);
     }
 }

@@ -220,6 +220,8 @@ namespace Windows.Networking.Sockets
         {
             get => global::ABI.Windows.Networking.Sockets.IStreamSocketMethods.OutputStream(_objRef_Windows_Networking_Sockets_IStreamSocket);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IStreamSocketStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Sockets.StreamSocket", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketStatics);
     }
 
     /// <summary>
@@ -432,6 +434,7 @@ namespace Windows.Networking.Sockets
             }
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-Sockets-StreamSocketListener|<#Windows>Windows-Networking-Sockets-StreamSocketListenerConnectionReceivedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSourceObjRefValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -24,6 +24,27 @@ namespace Windows.Networking.Sockets
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => _systemIDisposableReference ?? Make_System_IDisposable();
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IControlChannelTrigger2 => _controlChannelTrigger2Reference ?? Make_Windows_Networking_Sockets_IControlChannelTrigger2();
 
+        public ControlChannelTrigger(string channelId, uint serverKeepAliveIntervalInMinutes)
+            : this(new CreateControlChannelTrigger_2Args(channelId, serverKeepAliveIntervalInMinutes))
+        {
+        }
+
+        private ControlChannelTrigger(CreateControlChannelTrigger_2Args args)
+            : base(CreateControlChannelTrigger_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IControlChannelTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ControlChannelTrigger(string channelId, uint serverKeepAliveIntervalInMinutes, global::Windows.Networking.Sockets.ControlChannelTriggerResourceType resourceRequestType)
+            : this(new CreateControlChannelTriggerEx_3Args(channelId, serverKeepAliveIntervalInMinutes, resourceRequestType))
+        {
+        }
+
+        private ControlChannelTrigger(CreateControlChannelTriggerEx_3Args args)
+            : base(CreateControlChannelTriggerEx_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IControlChannelTrigger, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal ControlChannelTrigger(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -174,6 +195,25 @@ namespace Windows.Networking.Sockets
         {
             public static readonly CreateControlChannelTrigger_2 Instance = new();
 
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.Sockets.ControlChannelTrigger.CreateControlChannelTrigger_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.Sockets.ControlChannelTrigger.CreateControlChannelTrigger_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_Sockets_IControlChannelTriggerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __channelId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.channelId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __channelId, args.serverKeepAliveIntervalInMinutes, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__channelId);
+                }
+            }
         }
 
         private readonly ref struct CreateControlChannelTriggerEx_3Args(
@@ -190,6 +230,41 @@ namespace Windows.Networking.Sockets
         {
             public static readonly CreateControlChannelTriggerEx_3 Instance = new();
 
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.Sockets.ControlChannelTrigger.CreateControlChannelTriggerEx_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.Sockets.ControlChannelTrigger.CreateControlChannelTriggerEx_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_Sockets_IControlChannelTriggerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __channelId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.channelId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __channelId, args.serverKeepAliveIntervalInMinutes, (int)args.resourceRequestType, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__channelId);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IControlChannelTriggerFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Sockets.ControlChannelTrigger", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IControlChannelTriggerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _systemIDisposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _systemIDisposableReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Networking_Sockets_IControlChannelTrigger2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _controlChannelTrigger2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IControlChannelTrigger2), null);
+            return _controlChannelTrigger2Reference;
         }
     }
 }

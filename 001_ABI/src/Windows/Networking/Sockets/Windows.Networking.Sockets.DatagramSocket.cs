@@ -48,6 +48,12 @@ namespace Windows.Networking.Sockets
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-Sockets-DatagramSocket|<#Windows>Windows-Networking-Sockets-DatagramSocketMessageReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource_MessageReceived(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        public DatagramSocket()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Sockets_DatagramSocket, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IDatagramSocket, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DatagramSocket(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -360,5 +366,28 @@ namespace Windows.Networking.Sockets
             _ = Interlocked.CompareExchange(ref _messageReceivedEventSource, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.Sockets.DatagramSocket, global::Windows.Networking.Sockets.DatagramSocketMessageReceivedEventArgs>>(CreateEventSource_MessageReceived(_objRef_Windows_Networking_Sockets_IDatagramSocket, 16)), null);
             return _messageReceivedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _systemIDisposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _systemIDisposableReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Networking_Sockets_IDatagramSocket2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _datagramSocket2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IDatagramSocket2), null);
+            return _datagramSocket2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Networking_Sockets_IDatagramSocket3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _datagramSocket3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IDatagramSocket3), null);
+            return _datagramSocket3Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IDatagramSocketStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Sockets.DatagramSocket", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IDatagramSocketStatics);
     }
 }

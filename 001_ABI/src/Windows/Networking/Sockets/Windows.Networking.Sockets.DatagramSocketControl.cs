@@ -108,5 +108,19 @@ namespace Windows.Networking.Sockets
                 global::ABI.Windows.Networking.Sockets.IDatagramSocketControlMethods.QualityOfService(_objRef_Windows_Networking_Sockets_IDatagramSocketControl, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Networking_Sockets_IDatagramSocketControl2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _datagramSocketControl2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IDatagramSocketControl2), null);
+            return _datagramSocketControl2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Networking_Sockets_IDatagramSocketControl3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _datagramSocketControl3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IDatagramSocketControl3), null);
+            return _datagramSocketControl3Reference;
+        }
     }
 }

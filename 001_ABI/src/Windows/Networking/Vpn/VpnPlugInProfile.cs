@@ -32,6 +32,12 @@ namespace Windows.Networking.Vpn
                 return _objRef_Windows_Networking_Vpn_VpnPlugInProfile__field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnPlugInProfile");
             }
         }
+
+        public VpnPlugInProfile()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnPlugInProfile, typeof(global::Windows.Networking.Vpn.IVpnPlugInProfile).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VpnPlugInProfile(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;

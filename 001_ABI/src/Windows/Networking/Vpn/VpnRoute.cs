@@ -31,6 +31,22 @@ namespace Windows.Networking.Vpn
                     => _objRef_Windows_Networking_Vpn_VpnRoute__field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnRoute");
             }
         }
+
+        public VpnRoute(global::Windows.Networking.HostName address, byte prefixSize)
+            : this(new CreateVpnRoute_2Args(address, prefixSize))
+        {
+        }
+
+        private VpnRoute(CreateVpnRoute_2Args args)
+            : base(CreateVpnRoute_2.Instance, typeof(global::Windows.Networking.Vpn.IVpnRoute).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public VpnRoute()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnRoute, typeof(global::Windows.Networking.Vpn.IVpnRoute).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VpnRoute(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -70,6 +86,21 @@ namespace Windows.Networking.Vpn
             }
 
             public static readonly CreateVpnRoute_2 Instance = new CreateVpnRoute_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.Vpn.VpnRoute.CreateVpnRoute_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.Vpn.VpnRoute.CreateVpnRoute_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_Vpn_IVpnRouteFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __address = global::ABI.Windows.Networking.HostNameMarshaller.ConvertToUnmanaged(args.address);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __address.GetThisPtrUnsafe(), args.prefixSize, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnRouteFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnRoute", typeof(global::Windows.Networking.Vpn.IVpnRouteFactory).GUID);
     }
 }

@@ -31,6 +31,12 @@ namespace Windows.Networking.Vpn
                     => _objRef_Windows_Networking_Vpn_VpnRouteAssignment__field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnRouteAssignment");
             }
         }
+
+        public VpnRouteAssignment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnRouteAssignment, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnRouteAssignment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VpnRouteAssignment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;

@@ -31,6 +31,22 @@ namespace Windows.Networking.Vpn
                     => _objRef_Windows_Networking_Vpn_VpnTrafficFilter__field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnTrafficFilter");
             }
         }
+
+        public VpnTrafficFilter(global::Windows.Networking.Vpn.VpnAppId appId)
+            : this(new Create_1Args(appId))
+        {
+        }
+
+        private VpnTrafficFilter(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnTrafficFilter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public VpnTrafficFilter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnTrafficFilter, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnTrafficFilter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VpnTrafficFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -111,6 +127,21 @@ namespace Windows.Networking.Vpn
             }
 
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.Vpn.VpnTrafficFilter.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.Vpn.VpnTrafficFilter.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_Vpn_IVpnTrafficFilterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __appId = global::ABI.Windows.Networking.Vpn.VpnAppIdMarshaller.ConvertToUnmanaged(args.appId);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __appId.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnTrafficFilterFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnTrafficFilter", in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnTrafficFilterFactory);
     }
 }

@@ -31,6 +31,12 @@ namespace Windows.Networking.Vpn
                     => _objRef_Windows_Networking_Vpn_VpnTrafficFilterAssignment__field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnTrafficFilterAssignment");
             }
         }
+
+        public VpnTrafficFilterAssignment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnTrafficFilterAssignment, typeof(global::Windows.Networking.Vpn.IVpnTrafficFilterAssignment).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VpnTrafficFilterAssignment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;

@@ -12,6 +12,12 @@ namespace Windows.Networking.Vpn
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _iVpnCustomPromptElementReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnCustomPromptElement => _iVpnCustomPromptElementReference ??
             MakeIVpnCustomPromptElementReference();
+
+        public VpnCustomPromptTextInput()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnCustomPromptTextInput, typeof(global::Windows.Networking.Vpn.IVpnCustomPromptTextInput).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VpnCustomPromptTextInput(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -69,6 +75,13 @@ namespace Windows.Networking.Vpn
         public string Text
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptTextInputMethods.Text(_objRef_Windows_Networking_Vpn_IVpnCustomPromptTextInput);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIVpnCustomPromptElementReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iVpnCustomPromptElementReference, NativeObjectReference.As(typeof(global::Windows.Networking.Vpn.IVpnCustomPromptElement).GUID), null);
+            return _iVpnCustomPromptElementReference;
         }
     }
 }

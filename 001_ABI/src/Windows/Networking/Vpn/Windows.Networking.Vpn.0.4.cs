@@ -47,6 +47,12 @@ namespace Windows.Networking.Vpn
 
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnNamespaceAssignment => this.NativeObjectReference;
 
+        public VpnNamespaceAssignment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnNamespaceAssignment, typeof(global::Windows.Networking.Vpn.IVpnNamespaceAssignment).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal VpnNamespaceAssignment(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
 #if !EMBED
@@ -113,6 +119,17 @@ namespace Windows.Networking.Vpn
 
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnNamespaceInfo => this.NativeObjectReference;
 
+        public VpnNamespaceInfo(string name, global::System.Collections.Generic.IList<global::Windows.Networking.HostName> dnsServerList, global::System.Collections.Generic.IList<global::Windows.Networking.HostName> proxyServerList)
+            : this(new CreateVpnNamespaceInfo_3Args(name, dnsServerList, proxyServerList))
+        {
+        }
+
+        private VpnNamespaceInfo(CreateVpnNamespaceInfo_3Args args)
+            : base(CreateVpnNamespaceInfo_3.Instance, typeof(global::Windows.Networking.Vpn.IVpnNamespaceInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal VpnNamespaceInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         /// <inheritdoc />
@@ -173,7 +190,9 @@ namespace Windows.Networking.Vpn
 
         private sealed class CreateVpnNamespaceInfo_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertDnsServerListToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Networking-HostName>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IList<global::Windows.Networking.HostName> value);
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertProxyServerListToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Networking-HostName>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IList<global::Windows.Networking.HostName> value);
 
             public CreateVpnNamespaceInfo_3()
@@ -181,7 +200,31 @@ namespace Windows.Networking.Vpn
             }
 
             public static readonly CreateVpnNamespaceInfo_3 Instance = new CreateVpnNamespaceInfo_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.Vpn.VpnNamespaceInfo.CreateVpnNamespaceInfo_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.Vpn.VpnNamespaceInfo.CreateVpnNamespaceInfo_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_Vpn_IVpnNamespaceInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __dnsServerList = ConvertDnsServerListToUnmanaged(null, args.dnsServerList);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __proxyServerList = ConvertDnsServerListToUnmanaged(null, args.proxyServerList);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, __dnsServerList.GetThisPtrUnsafe(), __proxyServerList.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnNamespaceInfoFactory => __objRef_Windows_Networking_Vpn_VpnNamespaceInfo ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnNamespaceInfo", typeof(global::Windows.Networking.Vpn.IVpnNamespaceInfoFactory).GUID);
     }
 }
 namespace Windows.Networking.Vpn
@@ -203,6 +246,12 @@ namespace Windows.Networking.Vpn
 
 #if !EMBED
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Vpn_VpnNativeProfile;
+
+        public VpnNativeProfile()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnNativeProfile, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnNativeProfile, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 #endif
 
         internal VpnNativeProfile(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
@@ -411,6 +460,20 @@ namespace Windows.Networking.Vpn
             get => global::ABI.Windows.Networking.Vpn.IVpnNativeProfileMethods.UserAuthenticationMethod(_objRef_Windows_Networking_Vpn_IVpnNativeProfile);
             set => global::ABI.Windows.Networking.Vpn.IVpnNativeProfileMethods.UserAuthenticationMethod(_objRef_Windows_Networking_Vpn_IVpnNativeProfile, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIVpnProfileReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IVpnProfile, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnProfile), null);
+            return __IVpnProfile;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIVpnNativeProfile2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IVpnNativeProfile2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnNativeProfile2), null);
+            return __IVpnNativeProfile2;
+        }
     }
 }
 namespace Windows.Networking.Vpn
@@ -432,6 +495,17 @@ namespace Windows.Networking.Vpn
 
 #if !EMBED
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Vpn_VpnPacketBuffer;
+
+        public VpnPacketBuffer(global::Windows.Networking.Vpn.VpnPacketBuffer parentBuffer, uint offset, uint length)
+            : this(new CreateVpnPacketBuffer_3Args(parentBuffer, offset, length))
+        {
+        }
+
+        private VpnPacketBuffer(CreateVpnPacketBuffer_3Args args)
+            : base(CreateVpnPacketBuffer_3.Instance, typeof(global::Windows.Networking.Vpn.IVpnPacketBuffer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 #endif
 
         internal VpnPacketBuffer(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
@@ -520,6 +594,35 @@ namespace Windows.Networking.Vpn
             }
 
             public static readonly CreateVpnPacketBuffer_3 Instance = new CreateVpnPacketBuffer_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.Vpn.VpnPacketBuffer.CreateVpnPacketBuffer_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.Vpn.VpnPacketBuffer.CreateVpnPacketBuffer_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_Vpn_IVpnPacketBufferFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __parentBuffer = global::ABI.Windows.Networking.Vpn.VpnPacketBufferMarshaller.ConvertToUnmanaged(args.parentBuffer);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __parentBuffer.GetThisPtrUnsafe(), args.offset, args.length, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnPacketBufferFactory => __objRef_Windows_Networking_Vpn_VpnPacketBuffer ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnPacketBuffer", typeof(global::Windows.Networking.Vpn.IVpnPacketBufferFactory).GUID);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIVpnPacketBuffer2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IVpnPacketBuffer2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnPacketBuffer2), null);
+            return __IVpnPacketBuffer2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIVpnPacketBuffer3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IVpnPacketBuffer3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnPacketBuffer3), null);
+            return __IVpnPacketBuffer3;
         }
     }
 }
@@ -616,7 +719,9 @@ namespace Windows.Networking.Vpn
             return IEnumerableMethods_VpnPacketBuffer_GetEnumerator(null, _objRef_System_Collections_Generic_IEnumerable_VpnPacketBuffer_);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_VpnPacketBuffer_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_VpnPacketBuffer_([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<Windows.Networking.Vpn.VpnPacketBuffer> IEnumerableMethods_VpnPacketBuffer_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Networking-Vpn-VpnPacketBuffer>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         // Explicit interface implementation for interface global::System.Collections.IEnumerable
@@ -646,6 +751,13 @@ namespace Windows.Networking.Vpn
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnPacketBufferListMethods.Status(_objRef_Windows_Networking_Vpn_IVpnPacketBufferList);
             set => global::ABI.Windows.Networking.Vpn.IVpnPacketBufferListMethods.Status(_objRef_Windows_Networking_Vpn_IVpnPacketBufferList, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIEnumerableVpnPacketBufferReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IEnumerable_VpnPacketBuffer_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_VpnPacketBuffer_(null)), null);
+            return __IEnumerable_VpnPacketBuffer_;
         }
     }
 }

@@ -22,6 +22,12 @@ namespace Windows.Networking.Vpn
                 return _IActivationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnCustomComboBox");
             }
         }
+
+        public VpnCustomComboBox()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnCustomComboBox, typeof(global::Windows.Networking.Vpn.IVpnCustomComboBox).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="VpnCustomComboBox" /> instance from a native COM object pointer.</summary>
         /// <param name="nativeObjectReference">A reference to the native COM object.</param>
         internal VpnCustomComboBox(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -64,6 +70,13 @@ namespace Windows.Networking.Vpn
         public uint Selected
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnCustomComboBoxMethods.Selected(_objRef_Windows_Networking_Vpn_IVpnCustomComboBox);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIVpnCustomPromptReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IVpnCustomPrompt, NativeObjectReference.As(typeof(global::Windows.Networking.Vpn.IVpnCustomPrompt).GUID), null);
+            return _IVpnCustomPrompt;
         }
     }
 }

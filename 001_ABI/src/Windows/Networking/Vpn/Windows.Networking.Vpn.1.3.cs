@@ -12,6 +12,12 @@ namespace Windows.Networking.Vpn
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _iVpnCustomPromptReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnCustomPrompt => _iVpnCustomPromptReference ??
             MakeIVpnCustomPromptReference();
+
+        public VpnCustomTextBox()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnCustomTextBox, typeof(global::Windows.Networking.Vpn.IVpnCustomTextBox).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VpnCustomTextBox(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -56,6 +62,13 @@ namespace Windows.Networking.Vpn
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptMethods.Label(_objRef_Windows_Networking_Vpn_IVpnCustomPrompt);
             set => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptMethods.Label(_objRef_Windows_Networking_Vpn_IVpnCustomPrompt, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIVpnCustomPromptReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iVpnCustomPromptReference, NativeObjectReference.As(typeof(global::Windows.Networking.Vpn.IVpnCustomPrompt).GUID), null);
+            return _iVpnCustomPromptReference;
         }
     }
 }

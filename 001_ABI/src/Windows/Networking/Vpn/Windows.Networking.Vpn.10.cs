@@ -22,6 +22,12 @@ namespace Windows.Networking.Vpn
                 return _IActivationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnCustomPromptText");
             }
         }
+
+        public VpnCustomPromptText()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnCustomPromptText, typeof(global::Windows.Networking.Vpn.IVpnCustomPromptText).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="VpnCustomPromptText" /> instance from a native COM object pointer.</summary>
         /// <param name="nativeObjectReference">A reference to the native COM object.</param>
         internal VpnCustomPromptText(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -59,6 +65,13 @@ namespace Windows.Networking.Vpn
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptTextMethods.Text(_objRef_Windows_Networking_Vpn_IVpnCustomPromptText);
             set => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptTextMethods.Text(_objRef_Windows_Networking_Vpn_IVpnCustomPromptText, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIVpnCustomPromptElementReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IVpnCustomPromptElement, NativeObjectReference.As(typeof(global::Windows.Networking.Vpn.IVpnCustomPromptElement).GUID), null);
+            return _IVpnCustomPromptElement;
         }
     }
 }

@@ -22,6 +22,12 @@ namespace Windows.Networking.Vpn
                 return _IActivationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnCustomPromptBooleanInput");
             }
         }
+
+        public VpnCustomPromptBooleanInput()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnCustomPromptBooleanInput, typeof(global::Windows.Networking.Vpn.IVpnCustomPromptBooleanInput).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="VpnCustomPromptBooleanInput" /> instance from a native COM object pointer.</summary>
         /// <param name="nativeObjectReference">A reference to the native COM object.</param>
         internal VpnCustomPromptBooleanInput(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -64,6 +70,13 @@ namespace Windows.Networking.Vpn
         public bool Value
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptBooleanInputMethods.Value(_objRef_Windows_Networking_Vpn_IVpnCustomPromptBooleanInput);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIVpnCustomPromptElementReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IVpnCustomPromptElement, NativeObjectReference.As(typeof(global::Windows.Networking.Vpn.IVpnCustomPromptElement).GUID), null);
+            return _IVpnCustomPromptElement;
         }
     }
 }

@@ -22,6 +22,12 @@ namespace Windows.Networking.Vpn
                 return _IActivationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnCustomPromptOptionSelector");
             }
         }
+
+        public VpnCustomPromptOptionSelector()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnCustomPromptOptionSelector, typeof(global::Windows.Networking.Vpn.IVpnCustomPromptOptionSelector).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="VpnCustomPromptOptionSelector" /> instance from a native COM object pointer.</summary>
         /// <param name="nativeObjectReference">A reference to the native COM object.</param>
         internal VpnCustomPromptOptionSelector(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -63,6 +69,13 @@ namespace Windows.Networking.Vpn
         public uint SelectedIndex
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptOptionSelectorMethods.SelectedIndex(_objRef_Windows_Networking_Vpn_IVpnCustomPromptOptionSelector);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIVpnCustomPromptElementReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IVpnCustomPromptElement, NativeObjectReference.As(typeof(global::Windows.Networking.Vpn.IVpnCustomPromptElement).GUID), null);
+            return _IVpnCustomPromptElement;
         }
     }
 }

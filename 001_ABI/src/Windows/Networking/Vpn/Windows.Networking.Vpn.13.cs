@@ -22,6 +22,12 @@ namespace Windows.Networking.Vpn
                 return _IActivationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnCustomEditBox");
             }
         }
+
+        public VpnCustomEditBox()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnCustomEditBox, typeof(global::Windows.Networking.Vpn.IVpnCustomEditBox).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="VpnCustomEditBox" /> instance from a native COM object pointer.</summary>
         /// <param name="nativeObjectReference">A reference to the native COM object.</param>
         internal VpnCustomEditBox(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -70,6 +76,13 @@ namespace Windows.Networking.Vpn
         public string Text
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnCustomEditBoxMethods.Text(_objRef_Windows_Networking_Vpn_IVpnCustomEditBox);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIVpnCustomPromptReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IVpnCustomPrompt, NativeObjectReference.As(typeof(global::Windows.Networking.Vpn.IVpnCustomPrompt).GUID), null);
+            return _IVpnCustomPrompt;
         }
     }
 }

@@ -22,6 +22,12 @@ namespace Windows.Networking.Vpn
                 return _IActivationFactory = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnCustomErrorBox");
             }
         }
+
+        public VpnCustomErrorBox()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnCustomErrorBox, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnCustomErrorBox, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="VpnCustomErrorBox" /> instance from a native COM object pointer.</summary>
         /// <param name="nativeObjectReference">A reference to the native COM object.</param>
         internal VpnCustomErrorBox(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -53,6 +59,13 @@ namespace Windows.Networking.Vpn
         {
             get => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptMethods.Label(_objRef_Windows_Networking_Vpn_IVpnCustomPrompt);
             set => global::ABI.Windows.Networking.Vpn.IVpnCustomPromptMethods.Label(_objRef_Windows_Networking_Vpn_IVpnCustomPrompt, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIVpnCustomPromptReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IVpnCustomPrompt, NativeObjectReference.As(typeof(global::Windows.Networking.Vpn.IVpnCustomPrompt).GUID), null);
+            return _IVpnCustomPrompt;
         }
     }
 }

@@ -9,6 +9,12 @@ namespace Windows.Networking.Vpn
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnDomainNameAssignment => NativeObjectReference;
 
+        public VpnDomainNameAssignment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnDomainNameAssignment, typeof(global::Windows.Networking.Vpn.IVpnDomainNameAssignment).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal VpnDomainNameAssignment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

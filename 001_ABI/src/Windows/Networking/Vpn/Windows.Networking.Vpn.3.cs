@@ -43,5 +43,12 @@ namespace Windows.Networking.Vpn
         public string ServerServiceName => global::ABI.Windows.Networking.Vpn.IVpnChannelConfigurationMethods.ServerServiceName(_objRef_Windows_Networking_Vpn_IVpnChannelConfiguration);
 
         public global::System.Collections.Generic.IReadOnlyList<global::System.Uri> ServerUris => global::ABI.Windows.Networking.Vpn.IVpnChannelConfiguration2Methods.ServerUris(_objRef_Windows_Networking_Vpn_IVpnChannelConfiguration2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjectReferenceForIVpnChannelConfiguration2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iVpnChannelConfiguration2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnChannelConfiguration2), null);
+            return _iVpnChannelConfiguration2ObjRef;
+        }
     }
 }

@@ -11,6 +11,17 @@ namespace Windows.Networking.Vpn
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnInterfaceId => NativeObjectReference;
 
+        public VpnInterfaceId(global::System.ReadOnlySpan<byte> address)
+            : this(new CreateVpnInterfaceId_1Args(address))
+        {
+        }
+
+        private VpnInterfaceId(CreateVpnInterfaceId_1Args args)
+            : base(CreateVpnInterfaceId_1.Instance, typeof(global::Windows.Networking.Vpn.IVpnInterfaceId).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal VpnInterfaceId(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -46,6 +57,23 @@ namespace Windows.Networking.Vpn
             }
 
             public static readonly CreateVpnInterfaceId_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.Vpn.VpnInterfaceId.CreateVpnInterfaceId_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.Vpn.VpnInterfaceId.CreateVpnInterfaceId_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_Vpn_IVpnInterfaceIdFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                fixed (byte* __address = args.address)
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, byte*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (uint)args.address.Length, __address, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnInterfaceIdFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.Vpn.VpnInterfaceId", typeof(global::Windows.Networking.Vpn.IVpnInterfaceIdFactory).GUID);
     }
 }

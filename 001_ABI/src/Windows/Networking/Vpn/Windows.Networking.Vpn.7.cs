@@ -9,6 +9,12 @@ namespace Windows.Networking.Vpn
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnManagementAgent => NativeObjectReference;
 
+        public VpnManagementAgent()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_Vpn_VpnManagementAgent, in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnManagementAgent, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal VpnManagementAgent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -108,6 +108,8 @@ namespace Windows.Networking.XboxLive
             global::System.Threading.Interlocked.CompareExchange(ref _snapshotChangedSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.XboxLive.XboxLiveDeviceAddress, object>>(CreateSnapshotChangedSource(_objRef_Windows_Networking_XboxLive_IXboxLiveDeviceAddress, 6)), null);
             return _snapshotChangedSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_XboxLive_IXboxLiveDeviceAddressStatics => _deviceAddressStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.XboxLive.XboxLiveDeviceAddress", in global::ABI.InterfaceIIDs.IID_Windows_Networking_XboxLive_IXboxLiveDeviceAddressStatics);
     }
 }
 
@@ -215,5 +217,7 @@ namespace Windows.Networking.XboxLive
             global::System.Threading.Interlocked.CompareExchange(ref _stateChangedSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.XboxLive.XboxLiveEndpointPair, global::Windows.Networking.XboxLive.XboxLiveEndpointPairStateChangedEventArgs>>(CreateStateChangedSource(_objRef_Windows_Networking_XboxLive_IXboxLiveEndpointPair, 6)), null);
             return _stateChangedSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_XboxLive_IXboxLiveEndpointPairStatics => _endpointPairStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.XboxLive.XboxLiveEndpointPair", in global::ABI.InterfaceIIDs.IID_Windows_Networking_XboxLive_IXboxLiveEndpointPairStatics);
     }
 }

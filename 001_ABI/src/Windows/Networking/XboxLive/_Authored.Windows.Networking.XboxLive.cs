@@ -27,6 +27,12 @@ namespace Windows.Networking.XboxLive
         {
             get => NativeObjectReference;
         }
+
+        public XboxLiveQualityOfServiceMeasurement()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_XboxLive_XboxLiveQualityOfServiceMeasurement, typeof(global::Windows.Networking.XboxLive.IXboxLiveQualityOfServiceMeasurement).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal XboxLiveQualityOfServiceMeasurement(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_XboxLive_XboxLiveQualityOfServiceMeasurement
         {
@@ -241,6 +247,8 @@ namespace Windows.Networking.XboxLive
         {
             return global::ABI.Windows.Networking.XboxLive.IXboxLiveQualityOfServiceMeasurementMethods.GetPrivatePayloadResult(_objRef_Windows_Networking_XboxLive_IXboxLiveQualityOfServiceMeasurement, deviceAddress);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_XboxLive_IXboxLiveQualityOfServiceMeasurementStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.XboxLive.XboxLiveQualityOfServiceMeasurement", in global::ABI.InterfaceIIDs.IID_Windows_Networking_XboxLive_IXboxLiveQualityOfServiceMeasurementStatics);
     }
 }
 
@@ -471,6 +479,7 @@ namespace Windows.Networking.XboxLive
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.XboxLive.XboxLiveEndpointPairTemplate, global::Windows.Networking.XboxLive.XboxLiveInboundEndpointPairCreatedEventArgs> _InboundEndpointPairCreated;
         private static WindowsRuntimeObjectReference _staticsObjectReference;
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-XboxLive-XboxLiveEndpointPairTemplate|<#Windows>Windows-Networking-XboxLive-XboxLiveInboundEndpointPairCreatedEventArgs>, WinRT.Interop")]
         internal static extern object GetInboundEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplate
@@ -623,6 +632,8 @@ namespace Windows.Networking.XboxLive
         {
             get => global::ABI.Windows.Networking.XboxLive.IXboxLiveEndpointPairTemplateMethods.SocketKind(_objRef_Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplate);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.XboxLive.XboxLiveEndpointPairTemplate", in global::ABI.InterfaceIIDs.IID_Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics);
     }
 }
 

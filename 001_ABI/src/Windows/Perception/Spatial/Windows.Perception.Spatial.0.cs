@@ -276,6 +276,8 @@ namespace Windows.Perception.Spatial
         {
             get => global::ABI.Windows.Perception.Spatial.ISpatialStageFrameOfReferenceMethods.MovementRange(_objRef_Windows_Perception_Spatial_ISpatialStageFrameOfReference);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_ISpatialStageFrameOfReferenceStatics => activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.SpatialStageFrameOfReference", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_ISpatialStageFrameOfReferenceStatics);
     }
 
     /// <summary>

@@ -62,6 +62,7 @@ namespace Windows.Perception.Spatial
         /// Unsafe.As and does no type check, so the object it yields must really be the
         /// EventHandlerEventSource type named in the field.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Perception-Spatial-SpatialAnchor|<#Windows>Windows-Perception-Spatial-SpatialAnchorRawCoordinateSystemAdjustedEventArgs>, WinRT.Interop")]
         internal static extern object GetRawCoordinateSystemAdjustedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -169,6 +170,15 @@ namespace Windows.Perception.Spatial
         public global::Windows.Perception.Spatial.SpatialCoordinateSystem RawCoordinateSystem => ABI.Windows.Perception.Spatial.ISpatialAnchorMethods.RawCoordinateSystem(_objRef_Windows_Perception_Spatial_ISpatialAnchor);
         // Indicates whether this anchor has been removed by the user.
         public bool RemovedByUser => ABI.Windows.Perception.Spatial.ISpatialAnchor2Methods.RemovedByUser(_objRef_Windows_Perception_Spatial_ISpatialAnchor2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeSpatialAnchor2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _spatialAnchor2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_ISpatialAnchor2), null);
+            return _spatialAnchor2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_ISpatialAnchorStatics => _spatialAnchorStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.SpatialAnchor", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_ISpatialAnchorStatics);
     }
 }
 namespace Windows.Perception.Spatial
@@ -268,6 +278,8 @@ namespace Windows.Perception.Spatial
             // operation completes.
             return ABI.Windows.Perception.Spatial.ISpatialAnchorExporterMethods.TryExportAnchorAsync(_objRef_Windows_Perception_Spatial_ISpatialAnchorExporter, anchor, purpose, stream);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_ISpatialAnchorExporterStatics => _spatialAnchorExporterStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.SpatialAnchorExporter", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_ISpatialAnchorExporterStatics);
     }
 }
 namespace Windows.Perception.Spatial
@@ -298,6 +310,8 @@ namespace Windows.Perception.Spatial
         /// Static, so one slot is shared by the whole process for this static class.
         /// </summary>
         private static WindowsRuntimeObjectReference _spatialAnchorManagerStaticsObjectReference;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_ISpatialAnchorManagerStatics => _spatialAnchorManagerStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.SpatialAnchorManager", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_ISpatialAnchorManagerStatics);
     }
 }
 namespace Windows.Perception.Spatial
@@ -484,6 +498,8 @@ namespace Windows.Perception.Spatial
         /// Static slot shared by every caller of the three methods above.
         /// </summary>
         private static WindowsRuntimeObjectReference _spatialAnchorTransferManagerStaticsObjectReference;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_ISpatialAnchorTransferManagerStatics => _spatialAnchorTransferManagerStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.SpatialAnchorTransferManager", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_ISpatialAnchorTransferManagerStatics);
     }
 }
 namespace Windows.Perception.Spatial
@@ -829,6 +845,8 @@ namespace Windows.Perception.Spatial
         /// No interface of the volume counts as overridable.
         /// </summary>
         protected override bool IsOverridableInterface(in Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_ISpatialBoundingVolumeStatics => _spatialBoundingVolumeStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.SpatialBoundingVolume", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_ISpatialBoundingVolumeStatics);
     }
 }
 namespace Windows.Perception.Spatial

@@ -201,5 +201,7 @@ namespace Windows.Services.Cortana
             // cannot be changed through this wrapper.
             get => ICortanaActionableInsightsMethods.User(_objRef_Windows_Services_Cortana_ICortanaActionableInsights);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Cortana_ICortanaActionableInsightsStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Cortana.CortanaActionableInsights", in global::ABI.InterfaceIIDs.IID_Windows_Services_Cortana_ICortanaActionableInsightsStatics);
     }
 }

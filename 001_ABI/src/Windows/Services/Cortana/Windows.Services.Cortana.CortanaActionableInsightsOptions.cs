@@ -31,6 +31,12 @@ namespace Windows.Services.Cortana
         private static WindowsRuntimeObjectReference activationFactoryObjectReference;
         private WindowsRuntimeObjectReference _objRef_Windows_Services_Cortana_ICortanaActionableInsightsOptions => this.NativeObjectReference;
 
+        public CortanaActionableInsightsOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Services_Cortana_CortanaActionableInsightsOptions, typeof(global::Windows.Services.Cortana.ICortanaActionableInsightsOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal CortanaActionableInsightsOptions(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
 
         /// <summary>

@@ -106,5 +106,7 @@ namespace Windows.Services.Cortana
             // Same shape as GrantPermissionsAsync, with the same handling of the sequence.
             return ICortanaPermissionsManagerMethods.RevokePermissionsAsync(_objRef_Windows_Services_Cortana_ICortanaPermissionsManager, permissions);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Cortana_ICortanaPermissionsManagerStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Cortana.CortanaPermissionsManager", in global::ABI.InterfaceIIDs.IID_Windows_Services_Cortana_ICortanaPermissionsManagerStatics);
     }
 }

@@ -93,5 +93,7 @@ namespace Windows.Services.Cortana
             // from the same native object each time.
             set => ICortanaSettingsMethods.IsVoiceActivationEnabled(_objRef_Windows_Services_Cortana_ICortanaSettings, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Cortana_ICortanaSettingsStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Cortana.CortanaSettings", in global::ABI.InterfaceIIDs.IID_Windows_Services_Cortana_ICortanaSettingsStatics);
     }
 }

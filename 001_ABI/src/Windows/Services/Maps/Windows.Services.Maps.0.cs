@@ -93,6 +93,13 @@ namespace Windows.Services.Maps
         {
             get => IMapRouteLeg2Methods.TrafficCongestion(_objRef_Windows_Services_Maps_IMapRouteLeg2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMapRouteLeg2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mapRouteLeg2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapRouteLeg2), null);
+            return _mapRouteLeg2Reference;
+        }
     }
 }
 
@@ -159,6 +166,20 @@ namespace Windows.Services.Maps
         public global::System.Collections.Generic.IReadOnlyList<Windows.Services.Maps.ManeuverWarning> Warnings
         {
             get => IMapRouteManeuver3Methods.Warnings(_objRef_Windows_Services_Maps_IMapRouteManeuver3);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMapRouteManeuver2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mapRouteManeuver2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapRouteManeuver2), null);
+            return _mapRouteManeuver2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMapRouteManeuver3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mapRouteManeuver3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapRouteManeuver3), null);
+            return _mapRouteManeuver3Reference;
         }
     }
 }
@@ -262,5 +283,9 @@ namespace Windows.Services.Maps
         {
             get => IPlaceInfoMethods.Identifier(_objRef_Windows_Services_Maps_IPlaceInfo);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IPlaceInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.PlaceInfo", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IPlaceInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IPlaceInfoStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.PlaceInfo", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IPlaceInfoStatics2);
     }
 }

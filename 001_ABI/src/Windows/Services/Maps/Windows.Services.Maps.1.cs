@@ -39,6 +39,12 @@ namespace Windows.Services.Maps
     public sealed class PlaceInfoCreateOptions : WindowsRuntimeObject
     {
         private WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IPlaceInfoCreateOptions => NativeObjectReference;
+
+        public PlaceInfoCreateOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Services_Maps_PlaceInfoCreateOptions, typeof(global::Windows.Services.Maps.IPlaceInfoCreateOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal PlaceInfoCreateOptions(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         /// <summary>
         /// Keeps the activation factory in the property's backing field and reuses it only while
@@ -85,6 +91,7 @@ namespace Windows.Services.Maps.OfflineMaps
         /// OfflineMapPackage and object. The method itself returns a plain object that the caller
         /// must cast.
         /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Services-Maps-OfflineMaps-OfflineMapPackage|object>, WinRT.Interop")]
         internal static extern object GetStatusChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_OfflineMaps_IOfflineMapPackage => NativeObjectReference;
@@ -164,5 +171,7 @@ namespace Windows.Services.Maps.OfflineMaps
             // thread that lost the race, gets the one stored source.
             return _statusChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_OfflineMaps_IOfflineMapPackageStatics => _offlineMapPackageStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.OfflineMaps.OfflineMapPackage", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_OfflineMaps_IOfflineMapPackageStatics);
     }
 }

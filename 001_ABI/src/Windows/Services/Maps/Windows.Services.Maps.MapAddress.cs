@@ -176,5 +176,12 @@ namespace Windows.Services.Maps
                 return ABI.Windows.Services.Maps.IMapAddressMethods.Town(_objRef_Windows_Services_Maps_IMapAddress);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetMapAddress2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __iMapAddress2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapAddress2), null);
+            return __iMapAddress2;
+        }
     }
 }

@@ -44,5 +44,9 @@ namespace Windows.Services.Maps
         {
             return ABI.Windows.Services.Maps.IMapLocationFinderStatics2Methods.FindLocationsAtAsync(_objRef_Windows_Services_Maps_IMapLocationFinderStatics2, queryPoint, accuracy);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IMapLocationFinderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.MapLocationFinder", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapLocationFinderStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IMapLocationFinderStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.MapLocationFinder", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapLocationFinderStatics2);
     }
 }

@@ -27,5 +27,7 @@ namespace Windows.Services.Maps
         {
             ABI.Windows.Services.Maps.IMapManagerStaticsMethods.ShowMapsUpdateUI(_objRef_Windows_Services_Maps_IMapManagerStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IMapManagerStatics => _MapManager ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.MapManager", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapManagerStatics);
     }
 }

@@ -149,5 +149,26 @@ namespace Windows.Services.Maps
                 return ABI.Windows.Services.Maps.IMapRoute2Methods.ViolatedRestrictions(_objRef_Windows_Services_Maps_IMapRoute2);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetMapRoute2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __iMapRoute2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapRoute2), null);
+            return __iMapRoute2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetMapRoute3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __iMapRoute3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapRoute3), null);
+            return __iMapRoute3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetMapRoute4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __iMapRoute4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapRoute4), null);
+            return __iMapRoute4;
+        }
     }
 }

@@ -37,6 +37,12 @@ namespace Windows.Services.Maps
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IMapRouteDrivingOptions => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IMapRouteDrivingOptions2 => __iMapRouteDrivingOptions2 ?? GetMapRouteDrivingOptions2ObjRef();
 
+        public MapRouteDrivingOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Services_Maps_MapRouteDrivingOptions, typeof(global::Windows.Services.Maps.IMapRouteDrivingOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="MapRouteDrivingOptions"/> instance from a WinRT reference.
         /// </summary>
@@ -131,6 +137,13 @@ namespace Windows.Services.Maps
             {
                 ABI.Windows.Services.Maps.IMapRouteDrivingOptionsMethods.RouteRestrictions(_objRef_Windows_Services_Maps_IMapRouteDrivingOptions, value);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetMapRouteDrivingOptions2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __iMapRouteDrivingOptions2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapRouteDrivingOptions2), null);
+            return __iMapRouteDrivingOptions2;
         }
     }
 }

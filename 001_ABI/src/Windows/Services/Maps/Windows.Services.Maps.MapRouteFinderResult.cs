@@ -71,5 +71,12 @@ namespace Windows.Services.Maps
                 return ABI.Windows.Services.Maps.IMapRouteFinderResultMethods.Status(_objRef_Windows_Services_Maps_IMapRouteFinderResult);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetMapRouteFinderResult2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __iMapRouteFinderResult2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IMapRouteFinderResult2), null);
+            return __iMapRouteFinderResult2;
+        }
     }
 }

@@ -20,6 +20,17 @@ namespace Windows.Services.Maps
         /// Only the default interface is used, so this one reference serves both Kind and Point.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Services_Maps_IEnhancedWaypoint => base.NativeObjectReference;
+
+        public EnhancedWaypoint(global::Windows.Devices.Geolocation.Geopoint point, global::Windows.Services.Maps.WaypointKind kind)
+            : this(new Create_2Args(point, kind))
+        {
+        }
+
+        private EnhancedWaypoint(Create_2Args args)
+            : base(Create_2.Instance, typeof(global::Windows.Services.Maps.IEnhancedWaypoint).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="EnhancedWaypoint"/> class.
         /// </summary>
@@ -75,11 +86,26 @@ namespace Windows.Services.Maps
         {
             public Create_2() { }
             public static readonly Create_2 Instance = new Create_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Services.Maps.EnhancedWaypoint.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Services.Maps.EnhancedWaypoint.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Services_Maps_IEnhancedWaypointFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __point = global::ABI.Windows.Devices.Geolocation.GeopointMarshaller.ConvertToUnmanaged(args.point);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __point.GetThisPtrUnsafe(), (int)args.kind, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         /// <summary>
         /// Static slot for the IEnhancedWaypointFactory object reference. It starts out null and is
         /// shared across all instances.
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IEnhancedWaypointFactory;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_IEnhancedWaypointFactory => _IEnhancedWaypointFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.EnhancedWaypoint", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_IEnhancedWaypointFactory);
     }
 }

@@ -161,5 +161,12 @@ namespace Windows.Services.Store
                 return ABI.Windows.Services.Store.IStoreAppLicenseMethods.TrialUniqueId(_objRef_Windows_Services_Store_IStoreAppLicense);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStoreAppLicense2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storeAppLicense2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreAppLicense2), null);
+            return _storeAppLicense2ObjRef;
+        }
     }
 }

@@ -115,6 +115,13 @@ namespace Windows.Services.Store
         /// there comes out of this getter, not out of the constructor.
         /// </summary>
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.Services.Store.StoreQueueItem> StoreQueueItems => global::ABI.Windows.Services.Store.IStorePackageUpdateResult2Methods.StoreQueueItems(_objRef_Windows_Services_Store_IStorePackageUpdateResult2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorePackageUpdateResult2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storePackageUpdateResult2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStorePackageUpdateResult2), null);
+            return _storePackageUpdateResult2Reference;
+        }
     }
 }
 #pragma warning restore
@@ -201,6 +208,13 @@ namespace Windows.Services.Store
         public string UnformattedBasePrice => global::ABI.Windows.Services.Store.IStorePrice2Methods.UnformattedBasePrice(_objRef_Windows_Services_Store_IStorePrice2);
         public string UnformattedPrice => global::ABI.Windows.Services.Store.IStorePrice2Methods.UnformattedPrice(_objRef_Windows_Services_Store_IStorePrice2);
         public string UnformattedRecurrencePrice => global::ABI.Windows.Services.Store.IStorePrice2Methods.UnformattedRecurrencePrice(_objRef_Windows_Services_Store_IStorePrice2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorePrice2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storePrice2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStorePrice2), null);
+            return _storePrice2Reference;
+        }
     }
 }
 #pragma warning restore
@@ -229,6 +243,12 @@ namespace Windows.Services.Store
         private WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreProductOptions => NativeObjectReference;
 
         private static WindowsRuntimeObjectReference _objRef_Windows_Services_Store_StoreProductOptions => _storeProductOptionsFactory is { IsInCurrentContext: true } factory ? factory : _storeProductOptionsFactory = WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Store.StoreProductOptions");
+
+        public StoreProductOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Services_Store_StoreProductOptions, typeof(global::Windows.Services.Store.IStoreProductOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>Creates a <see cref="StoreProductOptions" /> instance representing an existing WinRT object.</summary>
         /// <param name="nativeObjectReference">The object reference to the existing WinRT object.</param>
@@ -425,6 +445,22 @@ namespace Windows.Services.Store
         private WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStorePurchaseProperties => NativeObjectReference;
 
         private static WindowsRuntimeObjectReference _objRef_Windows_Services_Store_StorePurchaseProperties => _storePurchasePropertiesFactory is { IsInCurrentContext: true } factory ? factory : _storePurchasePropertiesFactory = WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Store.StorePurchaseProperties");
+
+        public StorePurchaseProperties(string name)
+            : this(new Create_1Args(name))
+        {
+        }
+
+        private StorePurchaseProperties(Create_1Args args)
+            : base(CreateOneCallback.Instance, typeof(global::Windows.Services.Store.IStorePurchaseProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public StorePurchaseProperties()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Services_Store_StorePurchaseProperties, typeof(global::Windows.Services.Store.IStorePurchaseProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>Creates a <see cref="StorePurchaseProperties" /> instance representing an existing WinRT object.</summary>
         /// <param name="nativeObjectReference">The object reference to the existing WinRT object.</param>
@@ -475,7 +511,29 @@ namespace Windows.Services.Store
             public CreateOneCallback() { }
         
             public static readonly global::Windows.Services.Store.StorePurchaseProperties.CreateOneCallback Instance = new global::Windows.Services.Store.StorePurchaseProperties.CreateOneCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Services.Store.StorePurchaseProperties.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Services.Store.StorePurchaseProperties.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Services_Store_IStorePurchasePropertiesFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStorePurchasePropertiesFactory => _storePurchasePropertiesFactoryInterface ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Store.StorePurchaseProperties", in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStorePurchasePropertiesFactory);
     }
 }
 #pragma warning restore

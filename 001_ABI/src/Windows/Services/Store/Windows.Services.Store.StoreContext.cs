@@ -476,5 +476,7 @@ namespace Windows.Services.Store
                 null);
             return _offlineLicensesChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContextStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Store.StoreContext", in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreContextStatics);
     }
 }

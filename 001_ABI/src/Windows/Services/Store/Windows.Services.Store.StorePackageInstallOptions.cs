@@ -21,6 +21,12 @@ namespace Windows.Services.Store
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStorePackageInstallOptions => NativeObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_StorePackageInstallOptions => field is {} __objRef_Windows_Services_Store_StorePackageInstallOptions && __objRef_Windows_Services_Store_StorePackageInstallOptions.IsInCurrentContext ? __objRef_Windows_Services_Store_StorePackageInstallOptions : (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Store.StorePackageInstallOptions"));
 
+        public StorePackageInstallOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Services_Store_StorePackageInstallOptions, typeof(global::Windows.Services.Store.IStorePackageInstallOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal StorePackageInstallOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -458,6 +458,8 @@ namespace Windows.Services.Store
         /// is shared by every caller in the process.
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IStoreRequestHelperStatics;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreRequestHelperStatics => _IStoreRequestHelperStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Store.StoreRequestHelper", in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreRequestHelperStatics);
     }
 }
 namespace Windows.Services.Store

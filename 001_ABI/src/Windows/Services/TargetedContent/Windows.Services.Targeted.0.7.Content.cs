@@ -92,6 +92,8 @@ namespace Windows.Services.TargetedContent
         {
             get => global::ABI.Windows.Services.TargetedContent.ITargetedContentContainerMethods.Timestamp(_objRef_Windows_Services_TargetedContent_ITargetedContentContainer);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_TargetedContent_ITargetedContentContainerStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.TargetedContent.TargetedContentContainer", in global::ABI.InterfaceIIDs.IID_Windows_Services_TargetedContent_ITargetedContentContainerStatics);
     }
 }
 namespace Windows.Services.TargetedContent

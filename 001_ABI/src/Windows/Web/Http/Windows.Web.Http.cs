@@ -90,5 +90,19 @@ namespace Windows.Web.Http
         public global::Windows.Web.Http.HttpRequestMessage RequestMessage => ABI.Windows.Web.Http.IHttpRequestResultMethods.RequestMessage(_objRef_Windows_Web_Http_IHttpRequestResult);
         public global::Windows.Web.Http.HttpResponseMessage ResponseMessage => ABI.Windows.Web.Http.IHttpRequestResultMethods.ResponseMessage(_objRef_Windows_Web_Http_IHttpRequestResult);
         public bool Succeeded => ABI.Windows.Web.Http.IHttpRequestResultMethods.Succeeded(_objRef_Windows_Web_Http_IHttpRequestResult);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeStringableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableObjectReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableObjectReference;
+        }
     }
 }

@@ -2,6 +2,22 @@ namespace Windows.Web.Syndication
 {
     partial class SyndicationItem
     {
+
+        public SyndicationItem(string title, global::Windows.Web.Syndication.SyndicationContent content, global::Windows.System.Uri uri)
+            : this(new CreateSyndicationItem_3Args(title, content, uri))
+        {
+        }
+
+        private SyndicationItem(CreateSyndicationItem_3Args args)
+            : base(CreateSyndicationItem_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationItem()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationItem, in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SyndicationItem(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -112,5 +128,14 @@ namespace Windows.Web.Syndication
         public unsafe Windows.Web.Syndication.ISyndicationText Summary { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Summary(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Summary(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
 
         public unsafe Windows.Web.Syndication.ISyndicationText Title { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Title(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Title(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_ISyndicationItemFactory => _staticObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationItem", in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationItemFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSyndicationNodeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _syndicationNodeObjectReference, NativeObjectReference.As(typeof(global::Windows.Web.Syndication.ISyndicationNode).GUID), null);
+            return _syndicationNodeObjectReference;
+        }
     }
 }

@@ -19,6 +19,22 @@ namespace Windows.Web.Syndication
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         protected unsafe override bool IsOverridableInterface(in Guid iid) => false;
+
+        public SyndicationNode(string nodeName_, string nodeNamespace_, string nodeValue_)
+            : this(new CreateSyndicationNode_3Args(nodeName_, nodeNamespace_, nodeValue_))
+        {
+        }
+
+        private SyndicationNode(CreateSyndicationNode_3Args args)
+            : base(CreateSyndicationNode_3.Instance, typeof(global::Windows.Web.Syndication.ISyndicationNode).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationNode()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationNode, typeof(global::Windows.Web.Syndication.ISyndicationNode).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SyndicationNode(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -51,6 +67,30 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationNode_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationNode_3 Instance = new CreateSyndicationNode_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationNode.CreateSyndicationNode_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationNode.CreateSyndicationNode_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationNodeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __nodeName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.nodeName);
+                void* __nodeNamespace = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.nodeNamespace);
+                void* __nodeValue = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.nodeValue);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __nodeName, __nodeNamespace, __nodeValue, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__nodeName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__nodeNamespace);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__nodeValue);
+                }
+            }
         }
 
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_SyndicationNode

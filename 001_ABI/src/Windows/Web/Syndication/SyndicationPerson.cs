@@ -19,6 +19,32 @@ namespace Windows.Web.Syndication
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         protected unsafe override bool IsOverridableInterface(in Guid iid) => false;
+
+        public SyndicationPerson(string name_)
+            : this(new CreateSyndicationPerson_1Args(name_))
+        {
+        }
+
+        private SyndicationPerson(CreateSyndicationPerson_1Args args)
+            : base(CreateSyndicationPerson_1.Instance, typeof(global::Windows.Web.Syndication.ISyndicationPerson).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationPerson(string name_, string email_, global::System.Uri uri_)
+            : this(new CreateSyndicationPersonEx_3Args(name_, email_, uri_))
+        {
+        }
+
+        private SyndicationPerson(CreateSyndicationPersonEx_3Args args)
+            : base(CreateSyndicationPersonEx_3.Instance, typeof(global::Windows.Web.Syndication.ISyndicationPerson).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationPerson()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationPerson, typeof(global::Windows.Web.Syndication.ISyndicationPerson).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SyndicationPerson(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -52,6 +78,26 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationPerson_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationPerson_1 Instance = new CreateSyndicationPerson_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationPerson.CreateSyndicationPerson_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationPerson.CreateSyndicationPerson_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationPersonFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
 
         private readonly ref struct CreateSyndicationPersonEx_3Args
@@ -70,6 +116,29 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationPersonEx_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationPersonEx_3 Instance = new CreateSyndicationPersonEx_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationPerson.CreateSyndicationPersonEx_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationPerson.CreateSyndicationPersonEx_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationPersonFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __email = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.email);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __uri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.uri);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __name, __email, __uri.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__email);
+                }
+            }
         }
 
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_SyndicationPerson
@@ -83,6 +152,13 @@ namespace Windows.Web.Syndication
 
                 return _activationFactory = WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationPerson");
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Web_Syndication_ISyndicationNode_TypeAligned, NativeObjectReference.As(typeof(global::Windows.Web.Syndication.ISyndicationNode).GUID), null);
+            return _objRef_Windows_Web_Syndication_ISyndicationNode_TypeAligned;
         }
     }
 }

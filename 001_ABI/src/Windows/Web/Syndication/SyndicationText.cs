@@ -21,6 +21,32 @@ namespace Windows.Web.Syndication
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         protected unsafe override bool IsOverridableInterface(in Guid iid) => false;
+
+        public SyndicationText(string text_)
+            : this(new CreateSyndicationText_1Args(text_))
+        {
+        }
+
+        private SyndicationText(CreateSyndicationText_1Args args)
+            : base(CreateSyndicationText_1.Instance, typeof(global::Windows.Web.Syndication.ISyndicationText).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationText(string text_, global::Windows.Web.Syndication.SyndicationTextType type_)
+            : this(new CreateSyndicationTextEx_2Args(text_, type_))
+        {
+        }
+
+        private SyndicationText(CreateSyndicationTextEx_2Args args)
+            : base(CreateSyndicationTextEx_2.Instance, typeof(global::Windows.Web.Syndication.ISyndicationText).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationText()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationText, typeof(global::Windows.Web.Syndication.ISyndicationText).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SyndicationText(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -55,6 +81,26 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationText_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationText_1 Instance = new CreateSyndicationText_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationText.CreateSyndicationText_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationText.CreateSyndicationText_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationTextFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __text = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.text);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __text, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__text);
+                }
+            }
         }
 
         private readonly ref struct CreateSyndicationTextEx_2Args
@@ -71,6 +117,26 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationTextEx_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationTextEx_2 Instance = new CreateSyndicationTextEx_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationText.CreateSyndicationTextEx_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationText.CreateSyndicationTextEx_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationTextFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __text = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.text);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __text, (int)args.type, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__text);
+                }
+            }
         }
 
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_SyndicationText
@@ -84,6 +150,13 @@ namespace Windows.Web.Syndication
 
                 return _activationFactory = WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationText");
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Web_Syndication_ISyndicationNode_TypeAligned, NativeObjectReference.As(typeof(global::Windows.Web.Syndication.ISyndicationNode).GUID), null);
+            return _objRef_Windows_Web_Syndication_ISyndicationNode_TypeAligned;
         }
     }
 }

@@ -58,6 +58,22 @@ namespace Windows.Web.Syndication
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_ISyndicationAttribute => NativeObjectReference;
 
+        public SyndicationAttribute(string attributeName, string attributeNamespace, string attributeValue)
+            : this(new CreateSyndicationAttribute_3Args(attributeName, attributeNamespace, attributeValue))
+        {
+        }
+
+        private SyndicationAttribute(CreateSyndicationAttribute_3Args args)
+            : base(CreateSyndicationAttribute_3.Instance, typeof(global::Windows.Web.Syndication.ISyndicationAttribute).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationAttribute()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationAttribute, typeof(global::Windows.Web.Syndication.ISyndicationAttribute).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal SyndicationAttribute(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -79,6 +95,30 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationAttribute_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.Syndication.SyndicationAttribute.CreateSyndicationAttribute_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationAttribute.CreateSyndicationAttribute_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationAttribute.CreateSyndicationAttribute_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationAttributeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __attributeName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.attributeName);
+                void* __attributeNamespace = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.attributeNamespace);
+                void* __attributeValue = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.attributeValue);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __attributeName, __attributeNamespace, __attributeValue, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__attributeName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__attributeNamespace);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__attributeValue);
+                }
+            }
         }
         private readonly ref struct CreateSyndicationAttribute_3Args
         {
@@ -126,6 +166,8 @@ namespace Windows.Web.Syndication
             get => ABI.Windows.Web.Syndication.ISyndicationAttributeMethods.Value(_objRef_Windows_Web_Syndication_ISyndicationAttribute);
             set => ABI.Windows.Web.Syndication.ISyndicationAttributeMethods.Value(_objRef_Windows_Web_Syndication_ISyndicationAttribute, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_ISyndicationAttributeFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationAttribute", in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationAttributeFactory);
     }
 }
 #pragma warning restore 0169
@@ -148,6 +190,32 @@ namespace Windows.Web.Syndication
             => __objRef_Windows_Web_Syndication_ISyndicationNode ?? Make__objRef_Windows_Web_Syndication_ISyndicationNode();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Web_Syndication_ISyndicationNode;
 
+        public SyndicationCategory(string term)
+            : this(new CreateSyndicationCategory_1Args(term))
+        {
+        }
+
+        private SyndicationCategory(CreateSyndicationCategory_1Args args)
+            : base(CreateSyndicationCategory_1.Instance, typeof(global::Windows.Web.Syndication.ISyndicationCategory).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationCategory(string term, string scheme, string label)
+            : this(new CreateSyndicationCategoryEx_3Args(term, scheme, label))
+        {
+        }
+
+        private SyndicationCategory(CreateSyndicationCategoryEx_3Args args)
+            : base(CreateSyndicationCategoryEx_3.Instance, typeof(global::Windows.Web.Syndication.ISyndicationCategory).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationCategory()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationCategory, typeof(global::Windows.Web.Syndication.ISyndicationCategory).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal SyndicationCategory(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -169,6 +237,26 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationCategory_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.Syndication.SyndicationCategory.CreateSyndicationCategory_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationCategory.CreateSyndicationCategory_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationCategory.CreateSyndicationCategory_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationCategoryFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __term = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.term);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __term, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__term);
+                }
+            }
         }
         private readonly ref struct CreateSyndicationCategory_1Args
         {
@@ -182,6 +270,30 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationCategoryEx_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.Syndication.SyndicationCategory.CreateSyndicationCategoryEx_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationCategory.CreateSyndicationCategoryEx_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationCategory.CreateSyndicationCategoryEx_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationCategoryFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __term = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.term);
+                void* __scheme = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.scheme);
+                void* __label = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.label);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __term, __scheme, __label, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__term);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__scheme);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__label);
+                }
+            }
         }
         private readonly ref struct CreateSyndicationCategoryEx_3Args
         {
@@ -292,6 +404,15 @@ namespace Windows.Web.Syndication
         {
             get => ABI.Windows.Web.Syndication.ISyndicationCategoryMethods.Term(_objRef_Windows_Web_Syndication_ISyndicationCategory);
             set => ABI.Windows.Web.Syndication.ISyndicationCategoryMethods.Term(_objRef_Windows_Web_Syndication_ISyndicationCategory, value);
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_ISyndicationCategoryFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationCategory", in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationCategoryFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Web_Syndication_ISyndicationNode()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Web_Syndication_ISyndicationNode, NativeObjectReference.As(typeof(global::Windows.Web.Syndication.ISyndicationNode).GUID), null);
+            return __objRef_Windows_Web_Syndication_ISyndicationNode;
         }
     }
 }

@@ -24,6 +24,22 @@ namespace Windows.Web.Syndication
             }
         }
 
+        public SyndicationClient(global::Windows.Security.Credentials.PasswordCredential serverCredential)
+            : this(new CreateSyndicationClient_1Args(serverCredential))
+        {
+        }
+
+        private SyndicationClient(CreateSyndicationClient_1Args args)
+            : base(CreateSyndicationClient_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationClient, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationClient()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationClient, in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationClient, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal SyndicationClient(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -116,6 +132,21 @@ namespace Windows.Web.Syndication
         private sealed unsafe class CreateSyndicationClient_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationClient_1 Instance = new CreateSyndicationClient_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationClient.CreateSyndicationClient_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationClient.CreateSyndicationClient_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationClientFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __serverCredential = global::ABI.Windows.Security.Credentials.PasswordCredentialMarshaller.ConvertToUnmanaged(args.serverCredential);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __serverCredential.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_ISyndicationClientFactory => __objRef_Windows_Web_Syndication_ISyndicationClientFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationClient", in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationClientFactory);
     }
 }

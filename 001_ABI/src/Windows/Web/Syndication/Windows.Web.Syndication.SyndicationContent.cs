@@ -28,6 +28,32 @@ namespace Windows.Web.Syndication
             }
         }
 
+        public SyndicationContent(string text, global::Windows.Web.Syndication.SyndicationTextType type)
+            : this(new CreateSyndicationContent_2Args(text, type))
+        {
+        }
+
+        private SyndicationContent(CreateSyndicationContent_2Args args)
+            : base(CreateSyndicationContent_2.Instance, typeof(global::Windows.Web.Syndication.ISyndicationContent).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationContent(global::System.Uri sourceUri)
+            : this(new CreateSyndicationContentWithSourceUri_1Args(sourceUri))
+        {
+        }
+
+        private SyndicationContent(CreateSyndicationContentWithSourceUri_1Args args)
+            : base(CreateSyndicationContentWithSourceUri_1.Instance, typeof(global::Windows.Web.Syndication.ISyndicationContent).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SyndicationContent()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationContent, typeof(global::Windows.Web.Syndication.ISyndicationContent).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal SyndicationContent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -182,6 +208,26 @@ namespace Windows.Web.Syndication
         private sealed unsafe class CreateSyndicationContent_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationContent_2 Instance = new CreateSyndicationContent_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationContent.CreateSyndicationContent_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationContent.CreateSyndicationContent_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationContentFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __text = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.text);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __text, (int)args.type, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__text);
+                }
+            }
         }
 
         private readonly unsafe ref struct CreateSyndicationContentWithSourceUri_1Args
@@ -197,6 +243,35 @@ namespace Windows.Web.Syndication
         private sealed unsafe class CreateSyndicationContentWithSourceUri_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationContentWithSourceUri_1 Instance = new CreateSyndicationContentWithSourceUri_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationContent.CreateSyndicationContentWithSourceUri_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationContent.CreateSyndicationContentWithSourceUri_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationContentFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __sourceUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.sourceUri);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __sourceUri.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_ISyndicationContentFactory => __objRef_Windows_Web_Syndication_ISyndicationContentFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationContent", in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationContentFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Web_Syndication_ISyndicationText()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Web_Syndication_ISyndicationText, NativeObjectReference.As(typeof(global::Windows.Web.Syndication.ISyndicationText).GUID), null);
+            return __objRef_Windows_Web_Syndication_ISyndicationText;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Web_Syndication_ISyndicationNode()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Web_Syndication_ISyndicationNode, NativeObjectReference.As(typeof(global::Windows.Web.Syndication.ISyndicationNode).GUID), null);
+            return __objRef_Windows_Web_Syndication_ISyndicationNode;
         }
     }
 }

@@ -10,5 +10,7 @@ namespace Windows.Web.Syndication
         {
             return global::ABI.Windows.Web.Syndication.ISyndicationErrorStaticsMethods.GetStatus(_objRef_Windows_Web_Syndication_ISyndicationErrorStatics, hresult);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_ISyndicationErrorStatics => __objRef_Windows_Web_Syndication_ISyndicationErrorStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationError", in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationErrorStatics);
     }
 }

@@ -37,6 +37,15 @@ namespace ABI.Windows.AI.Actions
     static unsafe partial class RemoteFileKindVtable
     {
         private const int E_POINTER = unchecked((int)0x80004003);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe RemoteFileKindVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
 
         public static nint Vtable
         {

@@ -33,6 +33,15 @@ namespace ABI.Windows.AI.Actions
 {
     internal static partial class ActionEntityKindVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ActionEntityKindVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -107,6 +116,15 @@ namespace ABI.Windows.AI.Actions
 {
     internal static partial class ActionEntityTextFormatVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ActionEntityTextFormatVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -231,6 +249,15 @@ namespace ABI.Windows.AI.Actions
 {
     internal static partial class ActionFeedbackKindVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ActionFeedbackKindVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -405,6 +432,15 @@ namespace ABI.Windows.AI.Actions
 {
     internal static partial class ActionInvocationHelpKindVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ActionInvocationHelpKindVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -479,6 +515,15 @@ namespace ABI.Windows.AI.Actions
 {
     internal static partial class ActionInvocationResultVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ActionInvocationResultVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

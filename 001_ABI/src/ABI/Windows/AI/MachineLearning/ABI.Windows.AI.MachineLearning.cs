@@ -183,6 +183,15 @@ namespace ABI.Windows.AI.MachineLearning.Preview
 
     internal static partial class FeatureElementKindPreviewVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe FeatureElementKindPreviewVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -509,6 +518,15 @@ namespace ABI.Windows.AI.MachineLearning.Preview
 
     internal static partial class LearningModelDeviceKindPreviewVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe LearningModelDeviceKindPreviewVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -621,6 +639,15 @@ namespace ABI.Windows.AI.MachineLearning.Preview
 
     internal static partial class LearningModelFeatureKindPreviewVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe LearningModelFeatureKindPreviewVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -38,6 +38,27 @@ namespace ABI.Windows.AI.MachineLearning
     /// </summary>
     public static unsafe partial class ILearningModelFeatureValueImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ILearningModelFeatureValueVftbl Vftbl;
+
+        static unsafe ILearningModelFeatureValueImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Kind_0 = &Do_Abi_get_Kind_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ILearningModelFeatureValueVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.AI.MachineLearning.LearningModelFeatureKind*, int> get_Kind_0;
+        }
+
         /// <summary>
         /// Get the current implementation type for <see cref="IDynamicLearningModelFeatureValue"/>.
         /// </summary>

@@ -50,6 +50,15 @@ namespace ABI.Windows.AI.MachineLearning
     /// </summary>
     internal static unsafe partial class ReferenceLearningModelDeviceKindImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ReferenceLearningModelDeviceKindImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Get the current implementation for the IReference vtable.
         /// </summary>

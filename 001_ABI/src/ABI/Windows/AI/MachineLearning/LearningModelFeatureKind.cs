@@ -22,6 +22,15 @@ internal sealed unsafe class LearningModelFeatureKindComWrappersMarshallerAttrib
 
 internal static partial class LearningModelFeatureKindVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe LearningModelFeatureKindVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the <c>IReference`1</c> handle for the current type.
     /// </summary>

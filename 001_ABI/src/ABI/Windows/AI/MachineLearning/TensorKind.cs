@@ -40,6 +40,15 @@ internal sealed unsafe class TensorKindComWrappersMarshallerAttribute : global::
 
 internal static partial class TensorKindVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe TensorKindVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the <c>IReference`1</c> handle for the current type.
     /// </summary>

@@ -69,4 +69,21 @@ internal static class IArcadeStickStaticsMethods
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static ConditionalWeakTable<object, EventHandlerEventSource<global::Windows.Gaming.Input.ArcadeStick>> CreateArcadeStickRemovedTable() =>
         Interlocked.CompareExchange(ref _arcadeStickRemovedTable, [], null) ?? _arcadeStickRemovedTable;
+
+    public static unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Gaming.Input.ArcadeStick> ArcadeSticks(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[10])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return GetArcadeStickList(null, __retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
+    }
 }

@@ -41,6 +41,15 @@ namespace ABI.Windows.Gaming.UI
 
     internal static partial class GameChatOverlayPositionVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GameChatOverlayPositionVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006", Justification = "Reflected name used for init.")]
         public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref ABI.Windows.Gaming.UI.GameChatOverlayPositionVtable.Vftbl);
 

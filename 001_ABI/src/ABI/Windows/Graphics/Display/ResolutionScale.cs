@@ -32,6 +32,15 @@ namespace ABI.Windows.Graphics.Display
 {
     internal static partial class ResolutionScaleVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ResolutionScaleVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -88,6 +97,15 @@ namespace ABI.Windows.Graphics.Display.Core
 {
     internal static partial class HdmiDisplayColorSpaceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HdmiDisplayColorSpaceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -144,6 +162,15 @@ namespace ABI.Windows.Graphics.Display.Core
 {
     internal static partial class HdmiDisplayHdr2086MetadataVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HdmiDisplayHdr2086MetadataVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -200,6 +227,15 @@ namespace ABI.Windows.Graphics.Display.Core
 {
     internal static partial class HdmiDisplayHdrOptionVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HdmiDisplayHdrOptionVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -306,6 +342,15 @@ namespace ABI.Windows.Graphics.Display.Core
 {
     internal static partial class HdmiDisplayPixelEncodingVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HdmiDisplayPixelEncodingVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

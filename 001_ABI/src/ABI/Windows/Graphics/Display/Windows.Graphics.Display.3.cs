@@ -14,6 +14,7 @@ namespace ABI.Windows.Graphics.Display
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, DisplayPropertiesEventHandlerEventSource> _orientationChangedTable;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, DisplayPropertiesEventHandlerEventSource> _stereoEnabledChangedTable;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> MarshalRandomAccessStreamOperation(
             [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#CsWinRT>Windows-Storage-Streams-IRandomAccessStream>Marshaller, WinRT.Interop")]
             object _,

@@ -21,6 +21,15 @@ namespace ABI.Windows.Graphics.Holographic
 
     internal static partial class HolographicAdapterIdVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HolographicAdapterIdVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable for the implementation type of the <see cref="global::Windows.Graphics.Holographic.HolographicAdapterId"/> reference type.
         /// </summary>
@@ -269,6 +278,15 @@ namespace ABI.Windows.Graphics.Holographic
 
     internal static partial class HolographicDepthReprojectionMethodVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HolographicDepthReprojectionMethodVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable for the implementation type of the <see cref="global::Windows.Graphics.Holographic.HolographicDepthReprojectionMethod"/> reference type.
         /// </summary>
@@ -427,6 +445,15 @@ namespace ABI.Windows.Graphics.Holographic
 
     internal static partial class HolographicFrameIdVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HolographicFrameIdVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable for the implementation type of the <see cref="global::Windows.Graphics.Holographic.HolographicFrameId"/> reference type.
         /// </summary>
@@ -540,6 +567,15 @@ namespace ABI.Windows.Graphics.Holographic
 
     internal static partial class HolographicFramePresentResultVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HolographicFramePresentResultVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable for the implementation type of the <see cref="global::Windows.Graphics.Holographic.HolographicFramePresentResult"/> reference type.
         /// </summary>

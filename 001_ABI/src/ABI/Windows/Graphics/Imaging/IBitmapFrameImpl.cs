@@ -16,16 +16,19 @@ public static unsafe partial class IBitmapFrameImpl
     /// <summary>
     /// Converts an image stream async operation to its native object reference.
     /// </summary>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue CreateImageStreamAsyncOperationRef([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Imaging-ImageStream>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.ImageStream> value);
 
     /// <summary>
     /// Converts a pixel data provider async operation to its native object reference.
     /// </summary>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue CreatePixelDataProviderOperationRef([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Imaging-PixelDataProvider>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider> value);
 
     /// <summary>
     /// Converts a pixel data provider async operation to its native object reference.
     /// </summary>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue CreateAlternatePixelDataProviderOperationRef([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Imaging-PixelDataProvider>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.PixelDataProvider> value);
 
     /// <summary>

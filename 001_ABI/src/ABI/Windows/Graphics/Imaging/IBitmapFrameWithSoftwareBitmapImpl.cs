@@ -15,16 +15,19 @@ public static unsafe partial class IBitmapFrameWithSoftwareBitmapImpl
     /// <summary>
     /// Converts a software bitmap async operation to its native object reference.
     /// </summary>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue CreateSoftwareBitmapAsyncOperationRef([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Imaging-SoftwareBitmap>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> value);
 
     /// <summary>
     /// Converts a software bitmap async operation to its native object reference.
     /// </summary>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue CreateSoftwareBitmapAsyncResultRef([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Imaging-SoftwareBitmap>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> value);
 
     /// <summary>
     /// Converts a software bitmap async operation to its native object reference.
     /// </summary>
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue CreateSoftwareBitmapAsyncHandleRef([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Imaging-SoftwareBitmap>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> value);
 
     /// <summary>

@@ -40,6 +40,24 @@ internal sealed unsafe class PrintTaskSourceRequestedHandlerComWrappersMarshalle
 /// </remarks>
 internal static partial class PrintTaskSourceRequestedHandlerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static PrintTaskSourceRequestedHandlerVftbl Vftbl;
+
+    static unsafe PrintTaskSourceRequestedHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct PrintTaskSourceRequestedHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> Invoke;
+    }
+
     /// <summary>
     /// Gets the implementation of the <c>PrintTaskSourceRequestedHandler.Vtable</c> property.
     /// </summary>
@@ -77,6 +95,15 @@ Invoke(void* thisPtr, void* args)
 /// </summary>
 internal static unsafe partial class PrintTaskSourceRequestedHandlerReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PrintTaskSourceRequestedHandlerReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The <c>ReferenceImpl&lt;PrintTaskSourceRequestedHandler&gt;.Vtable</c> value.
     /// </summary>

@@ -5,6 +5,15 @@ namespace ABI.Windows.Graphics.Printing
     /// </summary>
     internal static partial class PrintMediaTypeVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PrintMediaTypeVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the address of the vtable for <c>IReference&lt;Windows.Graphics.Printing.PrintMediaType&gt;</c>.
         /// </summary>

@@ -10,6 +10,15 @@ using System.Runtime.InteropServices;
 
 internal static unsafe partial class Printing3DTextureEdgeBehaviorImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe Printing3DTextureEdgeBehaviorImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the pointer to the vtable for the 'IReference`1&lt;Printing3DTextureEdgeBehavior&gt;' interface.
     /// </summary>

@@ -106,6 +106,15 @@ namespace ABI.Windows.Graphics.Printing3D
 
     internal static partial class Print3DTaskCompletionReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe Print3DTaskCompletionReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -156,6 +165,15 @@ namespace ABI.Windows.Graphics.Printing3D
 
     internal static partial class Print3DTaskDetailReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe Print3DTaskDetailReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

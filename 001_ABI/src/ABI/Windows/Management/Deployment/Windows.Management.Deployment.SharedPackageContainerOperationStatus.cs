@@ -36,6 +36,15 @@ namespace ABI.Windows.Management.Deployment
     /// </summary>
     internal static unsafe partial class SharedPackageContainerOperationStatusVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SharedPackageContainerOperationStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="IReferenceImpl.Vtable"/>
         public static nint Vtable
         {

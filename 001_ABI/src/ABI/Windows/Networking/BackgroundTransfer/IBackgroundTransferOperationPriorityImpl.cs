@@ -6,6 +6,29 @@ namespace ABI.Windows.Networking.BackgroundTransfer
     /// <inheritdoc cref="global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority"/>
     public static partial class IBackgroundTransferOperationPriorityImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IBackgroundTransferOperationPriorityVftbl Vftbl;
+
+        static unsafe IBackgroundTransferOperationPriorityImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Priority_0 = &Do_Abi_get_Priority_0;
+            Vftbl.put_Priority_1 = &Do_Abi_put_Priority_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IBackgroundTransferOperationPriorityVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Networking.BackgroundTransfer.BackgroundTransferPriority*, int> get_Priority_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Networking.BackgroundTransfer.BackgroundTransferPriority, int> put_Priority_1;
+        }
+
         /// <summary>
         /// Gets the vtable for the current type.
         /// </summary>

@@ -264,6 +264,15 @@ namespace ABI.Windows.Networking.Connectivity
     /// </remarks>
     internal static partial class DataUsageGranularityVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DataUsageGranularityVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for the 'IReference`1&lt;Windows.Networking.Connectivity.DataUsageGranularity&gt;' interface.
         /// </summary>
@@ -343,6 +352,15 @@ namespace ABI.Windows.Networking.Connectivity
     /// </remarks>
     internal static partial class DomainAuthenticationKindVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DomainAuthenticationKindVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for the 'IReference`1&lt;Windows.Networking.Connectivity.DomainAuthenticationKind&gt;' interface.
         /// </summary>
@@ -422,6 +440,15 @@ namespace ABI.Windows.Networking.Connectivity
     /// </remarks>
     internal static partial class DomainConnectivityLevelVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DomainConnectivityLevelVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for the 'IReference`1&lt;Windows.Networking.Connectivity.DomainConnectivityLevel&gt;' interface.
         /// </summary>

@@ -45,6 +45,15 @@ namespace ABI.Windows.Networking.NetworkOperators
     internal static partial class ESimProfileStateVtable
     {
         private const int E_POINTER = unchecked((int)0x80004003);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ESimProfileStateVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
 
         /// <summary>
         /// Gets the pointer to the vtable for the implementation of IReference for <see cref="global::Windows.Networking.NetworkOperators.ESimProfileState"/>.

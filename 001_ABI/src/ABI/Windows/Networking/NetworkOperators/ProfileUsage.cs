@@ -8,6 +8,15 @@ namespace ABI.Windows.Networking.NetworkOperators
 
     internal static partial class ProfileUsageVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ProfileUsageVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the VTable for the IReference`1&lt;Windows.Networking.NetworkOperators.ProfileUsage&gt; implementation.
         /// </summary>

@@ -45,6 +45,24 @@ namespace ABI.Windows.Networking.Proximity
     /// </summary>
     internal static unsafe partial class MessageTransmittedHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static MessageTransmittedHandlerVftbl Vftbl;
+
+        static unsafe MessageTransmittedHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct MessageTransmittedHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, long, int> Invoke;
+        }
+
         /// <summary>
         /// Gets the <see cref="MessageTransmittedHandlerVftbl"/> value for the managed <see cref="global::Windows.Networking.Proximity.MessageTransmittedHandler"/> type.
         /// </summary>
@@ -81,6 +99,15 @@ namespace ABI.Windows.Networking.Proximity
     /// </summary>
     internal static unsafe partial class MessageTransmittedHandlerReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe MessageTransmittedHandlerReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeComWrappersValueMarshaller.Vtable"/>
         public static nint Vtable
         {
@@ -210,6 +237,15 @@ namespace ABI.Windows.Networking.Proximity
     /// </summary>
     internal static unsafe partial class PeerDiscoveryTypesReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PeerDiscoveryTypesReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeComWrappersValueMarshaller.Vtable"/>
         public static nint Vtable
         {
@@ -339,6 +375,15 @@ namespace ABI.Windows.Networking.Proximity
     /// </summary>
     internal static unsafe partial class PeerRoleReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PeerRoleReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeComWrappersValueMarshaller.Vtable"/>
         public static nint Vtable
         {
@@ -468,6 +513,15 @@ namespace ABI.Windows.Networking.Proximity
     /// </summary>
     internal static unsafe partial class PeerWatcherStatusReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PeerWatcherStatusReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeComWrappersValueMarshaller.Vtable"/>
         public static nint Vtable
         {
@@ -651,6 +705,15 @@ namespace ABI.Windows.Networking.Proximity
     /// </summary>
     internal static unsafe partial class TriggeredConnectStateReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TriggeredConnectStateReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeComWrappersValueMarshaller.Vtable"/>
         public static nint Vtable
         {

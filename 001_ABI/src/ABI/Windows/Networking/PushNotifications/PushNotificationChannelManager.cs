@@ -11,6 +11,7 @@ namespace ABI.Windows.Networking.PushNotifications;
 
 internal static class IPushNotificationChannelManagerStatics4Methods
 {
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-Networking-PushNotifications-PushNotificationChannelsRevokedEventArgs>, WinRT.Interop")]
     internal static extern object GetChannelsRevokedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -29,6 +29,31 @@ namespace ABI.Windows.Networking.Sockets
 
     public static partial class IControlChannelTriggerResetEventDetailsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IControlChannelTriggerResetEventDetailsVftbl Vftbl;
+
+        static unsafe IControlChannelTriggerResetEventDetailsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ResetReason_0 = &Do_Abi_get_ResetReason_0;
+            Vftbl.get_HardwareSlotReset_1 = &Do_Abi_get_HardwareSlotReset_1;
+            Vftbl.get_SoftwareSlotReset_2 = &Do_Abi_get_SoftwareSlotReset_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IControlChannelTriggerResetEventDetailsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Networking.Sockets.ControlChannelTriggerResetReason*, int> get_ResetReason_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_HardwareSlotReset_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_SoftwareSlotReset_2;
+        }
+
         unsafe public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -49,6 +49,15 @@ namespace ABI.Windows.Networking.XboxLive
 #pragma warning disable CA1416
         internal static partial class EndpointPairStateVtable
         {
+            [global::System.Runtime.CompilerServices.FixedAddressValueType]
+            private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+            static unsafe EndpointPairStateVtable()
+            {
+                *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+                Vftbl.Value = &get_Value;
+            }
+
             public static unsafe nint Vtable
             {
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]

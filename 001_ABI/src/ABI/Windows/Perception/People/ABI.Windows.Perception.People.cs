@@ -38,6 +38,15 @@ namespace ABI.Windows.Perception.People
     /// </summary>
     internal static partial class JointPoseReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe JointPoseReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference&lt;global::Windows.Perception.People.JointPose&gt;</c> implementation pointer for <see cref="Vftbl"/>.
         /// </summary>
@@ -106,6 +115,15 @@ namespace ABI.Windows.Perception.People
     /// </summary>
     internal static partial class JointPoseAccuracyReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe JointPoseAccuracyReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference&lt;global::Windows.Perception.People.JointPoseAccuracy&gt;</c> implementation pointer for <see cref="Vftbl"/>.
         /// </summary>

@@ -13,6 +13,15 @@ using global::WindowsRuntime.InteropServices.Marshalling;
 
 internal static partial class StoreUninstallStorePackageStatusVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe StoreUninstallStorePackageStatusVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets a pointer to the vtable for <see cref="global::Windows.Services.Store.StoreUninstallStorePackageStatus"/> references.
     /// </summary>

@@ -13,8 +13,10 @@ namespace ABI.Windows.Web.Syndication
 {
     public static unsafe partial class ISyndicationNodeImpl
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue GetSyndicationAttributeListMarshaller(
         [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-SyndicationAttribute>Marshaller, WinRT.Interop")] object _, IList<global::Windows.Web.Syndication.SyndicationAttribute> value);
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue GetSyndicationNodeListMarshaller(
         [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-ISyndicationNode>Marshaller, WinRT.Interop")] object _, IList<global::Windows.Web.Syndication.ISyndicationNode> value);
         public static unsafe nint Vtable

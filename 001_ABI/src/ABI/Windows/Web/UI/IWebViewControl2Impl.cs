@@ -11,6 +11,27 @@ namespace ABI.Windows.Web.UI;
 /// </summary>
 public static unsafe partial class IWebViewControl2Impl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IWebViewControl2Vftbl Vftbl;
+
+    static unsafe IWebViewControl2Impl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.AddInitializeScript_0 = &Do_Abi_AddInitializeScript_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IWebViewControl2Vftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> AddInitializeScript_0;
+    }
+
     /// <summary>
     /// Gets the vtable pointer for <see cref="global::Windows.Web.UI.IWebViewControl2"/>.
     /// </summary>

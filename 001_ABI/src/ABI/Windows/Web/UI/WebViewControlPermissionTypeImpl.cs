@@ -11,6 +11,15 @@ namespace ABI.Windows.Web.UI;
 /// </summary>
 internal static partial class WebViewControlPermissionTypeImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe WebViewControlPermissionTypeImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the vtable pointer for <see cref="global::Windows.Web.UI.WebViewControlPermissionType"/>.
     /// </summary>

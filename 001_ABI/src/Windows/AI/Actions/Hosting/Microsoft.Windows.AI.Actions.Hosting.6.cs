@@ -59,5 +59,19 @@ namespace Windows.AI.Actions.Hosting
     {
       get => ABI.Windows.AI.Actions.Hosting.IActionOverloadMethods.DescriptionTemplate(_objRef_Windows_AI_Actions_Hosting_IActionOverload);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_IActionOverload2()
+    {
+      _ = global::System.Threading.Interlocked.CompareExchange(ref _IActionOverload2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_Hosting_IActionOverload2), null);
+      return _IActionOverload2;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_IDisposable()
+    {
+      _ = global::System.Threading.Interlocked.CompareExchange(ref _IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+      return _IDisposable;
+    }
   }
 }

@@ -48,5 +48,12 @@ namespace Windows.AI.Actions.Hosting
       get => ABI.Windows.AI.Actions.Hosting.IActionEntityRegistrationInfoMethods.Name(_objRef_Windows_AI_Actions_Hosting_IActionEntityRegistrationInfo);
       set => ABI.Windows.AI.Actions.Hosting.IActionEntityRegistrationInfoMethods.Name(_objRef_Windows_AI_Actions_Hosting_IActionEntityRegistrationInfo, value);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_IDisposable()
+    {
+      _ = global::System.Threading.Interlocked.CompareExchange(ref _IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+      return _IDisposable;
+    }
   }
 }

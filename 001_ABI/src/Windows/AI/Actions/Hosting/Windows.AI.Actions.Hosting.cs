@@ -17,6 +17,7 @@ namespace Windows.AI.Actions.Hosting
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.AI.Actions.Hosting.ActionCatalog, object> __eventSource_Changed;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.AI.Actions.Hosting.ActionCatalog, object> _eventSource_Changed => __eventSource_Changed ?? MakeChangedEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-AI-Actions-Hosting-ActionCatalog|object>, WinRT.Interop")]
         internal static extern object GetChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -68,6 +69,27 @@ namespace Windows.AI.Actions.Hosting
             var eventSource = global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.AI.Actions.Hosting.ActionCatalog, object>>(GetChangedEventSource(_objRef_Windows_AI_Actions_Hosting_IActionCatalog, 7));
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_Changed, eventSource, null);
             return __eventSource_Changed;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_AI_Actions_Hosting_IActionCatalog2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_AI_Actions_Hosting_IActionCatalog2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_Hosting_IActionCatalog2), null);
+            return __objRef_Windows_AI_Actions_Hosting_IActionCatalog2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_AI_Actions_Hosting_IActionCatalog3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_AI_Actions_Hosting_IActionCatalog3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_Hosting_IActionCatalog3), null);
+            return __objRef_Windows_AI_Actions_Hosting_IActionCatalog3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
         }
     }
 
@@ -195,6 +217,41 @@ namespace Windows.AI.Actions.Hosting
             {
                 return global::ABI.Windows.AI.Actions.Hosting.IActionDefinition2Methods.UsesGenerativeAI(_objRef_Windows_AI_Actions_Hosting_IActionDefinition2);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_AI_Actions_Hosting_IActionDefinition2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_AI_Actions_Hosting_IActionDefinition2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_Hosting_IActionDefinition2), null);
+            return __objRef_Windows_AI_Actions_Hosting_IActionDefinition2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_AI_Actions_Hosting_IActionDefinition3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_AI_Actions_Hosting_IActionDefinition3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_Hosting_IActionDefinition3), null);
+            return __objRef_Windows_AI_Actions_Hosting_IActionDefinition3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_AI_Actions_Hosting_IActionDefinition4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_AI_Actions_Hosting_IActionDefinition4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_Hosting_IActionDefinition4), null);
+            return __objRef_Windows_AI_Actions_Hosting_IActionDefinition4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_AI_Actions_Hosting_IActionDefinition5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_AI_Actions_Hosting_IActionDefinition5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_AI_Actions_Hosting_IActionDefinition5), null);
+            return __objRef_Windows_AI_Actions_Hosting_IActionDefinition5;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
         }
     }
 }

@@ -68,6 +68,13 @@ namespace Windows.AI.MachineLearning.Preview
         {
             get => global::ABI.Windows.AI.MachineLearning.Preview.IImageVariableDescriptorPreviewMethods.Width(_objRef_Windows_AI_MachineLearning_Preview_IImageVariableDescriptorPreview);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_1()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _variableDescriptorObjRef, NativeObjectReference.As(typeof(global::Windows.AI.MachineLearning.Preview.ILearningModelVariableDescriptorPreview).GUID), null);
+            return _variableDescriptorObjRef;
+        }
     }
 }
 #pragma warning restore 0169

@@ -38,6 +38,17 @@ namespace Windows.AI.MachineLearning.Preview
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, object>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__object__GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|object>>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _default_System_Collections_Generic_IReadOnlyDictionary_string__object_;
+
+        public LearningModelBindingPreview(global::Windows.AI.MachineLearning.Preview.LearningModelPreview model)
+            : this(new CreateFromModel_1Args(model))
+        {
+        }
+
+        private LearningModelBindingPreview(CreateFromModel_1Args args)
+            : base(CreateFromModel_1.Instance, typeof(global::Windows.AI.MachineLearning.Preview.ILearningModelBindingPreview).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal LearningModelBindingPreview(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -121,6 +132,35 @@ namespace Windows.AI.MachineLearning.Preview
         private sealed partial class CreateFromModel_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.AI.MachineLearning.Preview.LearningModelBindingPreview.CreateFromModel_1 Instance = new global::Windows.AI.MachineLearning.Preview.LearningModelBindingPreview.CreateFromModel_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.AI.MachineLearning.Preview.LearningModelBindingPreview.CreateFromModel_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.AI.MachineLearning.Preview.LearningModelBindingPreview.CreateFromModel_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_AI_MachineLearning_Preview_ILearningModelBindingPreviewFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __model = global::ABI.Windows.AI.MachineLearning.Preview.LearningModelPreviewMarshaller.ConvertToUnmanaged(args.model);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __model.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_Preview_ILearningModelBindingPreviewFactory => _default_System_Collections_Generic_IReadOnlyDictionary_string__object_ ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.Preview.LearningModelBindingPreview", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_Preview_ILearningModelBindingPreviewFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_1()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _dictionaryObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IReadOnlyDictionary_string__object_(null)), null);
+            return _dictionaryObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init_2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__(null)), null);
+            return _enumerableObjRef;
         }
     }
 }

@@ -46,5 +46,7 @@ namespace Windows.AI.MachineLearning.Preview
                 global::ABI.Windows.AI.MachineLearning.Preview.ILearningModelPreviewMethods.InferencingOptions(_objRef_Windows_AI_MachineLearning_Preview_ILearningModelPreview, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_Preview_ILearningModelPreviewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.AI.MachineLearning.Preview.LearningModelPreview", in global::ABI.InterfaceIIDs.IID_Windows_AI_MachineLearning_Preview_ILearningModelPreviewStatics);
     }
 }

@@ -117,6 +117,13 @@ namespace Windows.Gaming.Input.Custom
                 return global::ABI.Windows.Gaming.Input.Custom.IGameControllerProviderMethods.IsConnected(_objRef_Windows_Gaming_Input_Custom_IGameControllerProvider);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGameControllerProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gameControllerProviderReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_Custom_IGameControllerProvider), null);
+            return _gameControllerProviderReference;
+        }
     }
 }
 
@@ -235,6 +242,13 @@ namespace Windows.Gaming.Input.Custom
             {
                 return global::ABI.Windows.Gaming.Input.Custom.IHidGameControllerProviderMethods.UsagePage(_objRef_Windows_Gaming_Input_Custom_IHidGameControllerProvider);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGameControllerProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gameControllerProviderReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_Custom_IGameControllerProvider), null);
+            return _gameControllerProviderReference;
         }
     }
 }

@@ -31,6 +31,12 @@ namespace Windows.Gaming.Input.ForceFeedback
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IRampForceEffect => _rampForceEffectReference ?? CreateRampForceEffectReference();
 
+        public RampForceEffect()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Gaming_Input_ForceFeedback_RampForceEffect, in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal RampForceEffect(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -118,6 +124,13 @@ namespace Windows.Gaming.Input.ForceFeedback
                 // reading again.
                 return global::ABI.Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffectMethods.State(_objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRampForceEffectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _rampForceEffectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IRampForceEffect), null);
+            return _rampForceEffectReference;
         }
     }
 }

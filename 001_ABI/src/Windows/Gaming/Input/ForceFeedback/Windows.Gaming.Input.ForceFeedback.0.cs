@@ -11,6 +11,17 @@ namespace Windows.Gaming.Input.ForceFeedback
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IConditionForceEffect => _inboxIface ?? Make_objRef_Windows_Gaming_Input_ForceFeedback_IConditionForceEffect();
+
+        public ConditionForceEffect(global::Windows.Gaming.Input.ForceFeedback.ConditionForceEffectKind effectKind)
+            : this(new CreateInstance_1Args(effectKind))
+        {
+        }
+
+        private ConditionForceEffect(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal ConditionForceEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -25,6 +36,18 @@ namespace Windows.Gaming.Input.ForceFeedback
         private sealed partial class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Gaming.Input.ForceFeedback.ConditionForceEffect.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Gaming.Input.ForceFeedback.ConditionForceEffect.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Gaming_Input_ForceFeedback_IConditionForceEffectFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.effectKind, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect>.GetInterface() => _objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect.AsValue();
         public void Start()
@@ -46,6 +69,15 @@ namespace Windows.Gaming.Input.ForceFeedback
         }
         public global::Windows.Gaming.Input.ForceFeedback.ConditionForceEffectKind Kind => global::ABI.Windows.Gaming.Input.ForceFeedback.IConditionForceEffectMethods.Kind(_objRef_Windows_Gaming_Input_ForceFeedback_IConditionForceEffect);
         public global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackEffectState State => global::ABI.Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffectMethods.State(_objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IConditionForceEffectFactory => _factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.Input.ForceFeedback.ConditionForceEffect", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IConditionForceEffectFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Gaming_Input_ForceFeedback_IConditionForceEffect()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inboxIface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IConditionForceEffect), null);
+            return _inboxIface;
+        }
     }
 }
 namespace Windows.Gaming.Input.ForceFeedback
@@ -61,6 +93,12 @@ namespace Windows.Gaming.Input.ForceFeedback
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IConstantForceEffect => _inboxIface ?? Make_objRef_Windows_Gaming_Input_ForceFeedback_IConstantForceEffect();
+
+        public ConstantForceEffect()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Gaming_Input_ForceFeedback_ConstantForceEffect, in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ConstantForceEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -99,6 +137,13 @@ namespace Windows.Gaming.Input.ForceFeedback
             set => global::ABI.Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffectMethods.Gain(_objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect, value);
         }
         public global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackEffectState State => global::ABI.Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffectMethods.State(_objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Gaming_Input_ForceFeedback_IConstantForceEffect()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inboxIface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IConstantForceEffect), null);
+            return _inboxIface;
+        }
     }
 }
 namespace Windows.Gaming.Input.ForceFeedback
@@ -169,6 +214,17 @@ namespace Windows.Gaming.Input.ForceFeedback
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IPeriodicForceEffect => _inboxIface ?? Make_objRef_Windows_Gaming_Input_ForceFeedback_IPeriodicForceEffect();
+
+        public PeriodicForceEffect(global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffectKind effectKind)
+            : this(new CreateInstance_1Args(effectKind))
+        {
+        }
+
+        private PeriodicForceEffect(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal PeriodicForceEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -208,5 +264,14 @@ namespace Windows.Gaming.Input.ForceFeedback
         }
         public global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffectKind Kind => global::ABI.Windows.Gaming.Input.ForceFeedback.IPeriodicForceEffectMethods.Kind(_objRef_Windows_Gaming_Input_ForceFeedback_IPeriodicForceEffect);
         public global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackEffectState State => global::ABI.Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffectMethods.State(_objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_ForceFeedback_IPeriodicForceEffectFactory => _factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.Input.ForceFeedback.PeriodicForceEffect", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IPeriodicForceEffectFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Gaming_Input_ForceFeedback_IPeriodicForceEffect()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inboxIface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_ForceFeedback_IPeriodicForceEffect), null);
+            return _inboxIface;
+        }
     }
 }

@@ -13,6 +13,8 @@ namespace Windows.Gaming.Input.Preview
         {
             return global::ABI.Windows.Gaming.Input.Preview.IGameControllerProviderInfoStaticsMethods.GetProviderId(_objRef_Windows_Gaming_Input_Preview_IGameControllerProviderInfoStatics, provider);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_Preview_IGameControllerProviderInfoStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.Input.Preview.GameControllerProviderInfo", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_Preview_IGameControllerProviderInfoStatics);
     }
 }
 namespace Windows.Gaming.Input.Preview
@@ -124,5 +126,7 @@ namespace Windows.Gaming.Input.Preview
         public bool IsFirmwareCorrupted => global::ABI.Windows.Gaming.Input.Preview.ILegacyGipGameControllerProviderMethods.IsFirmwareCorrupted(_objRef_Windows_Gaming_Input_Preview_ILegacyGipGameControllerProvider);
         public bool IsSyntheticDevice => global::ABI.Windows.Gaming.Input.Preview.ILegacyGipGameControllerProviderMethods.IsSyntheticDevice(_objRef_Windows_Gaming_Input_Preview_ILegacyGipGameControllerProvider);
         public global::System.Collections.Generic.IReadOnlyList<string> PreferredTypes => global::ABI.Windows.Gaming.Input.Preview.ILegacyGipGameControllerProviderMethods.PreferredTypes(_objRef_Windows_Gaming_Input_Preview_ILegacyGipGameControllerProvider);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Input_Preview_ILegacyGipGameControllerProviderStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.Input.Preview.LegacyGipGameControllerProvider", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Input_Preview_ILegacyGipGameControllerProviderStatics);
     }
 }

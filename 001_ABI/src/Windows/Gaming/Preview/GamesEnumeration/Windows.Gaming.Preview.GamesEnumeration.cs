@@ -42,6 +42,13 @@ namespace Windows.Gaming.Preview.GamesEnumeration
         public global::Windows.Storage.IStorageFile LauncherExecutable => ABI.Windows.Gaming.Preview.GamesEnumeration.IGameListEntry2Methods.LauncherExecutable(_objRef_Windows_Gaming_Preview_GamesEnumeration_IGameListEntry2);
         public global::System.Collections.Generic.IReadOnlyDictionary<string, object> Properties => ABI.Windows.Gaming.Preview.GamesEnumeration.IGameListEntryMethods.Properties(_objRef_Windows_Gaming_Preview_GamesEnumeration_IGameListEntry);
         public string TitleId => ABI.Windows.Gaming.Preview.GamesEnumeration.IGameListEntry2Methods.TitleId(_objRef_Windows_Gaming_Preview_GamesEnumeration_IGameListEntry2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Gaming_Preview_GamesEnumeration_IGameListEntry2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_Windows_Gaming_Preview_GamesEnumeration_IGameListEntry2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Preview_GamesEnumeration_IGameListEntry2), null);
+            return _objRefCache_Windows_Gaming_Preview_GamesEnumeration_IGameListEntry2;
+        }
     }
 }
 namespace Windows.Gaming.Preview.GamesEnumeration
@@ -132,5 +139,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         public global::Windows.Foundation.IAsyncAction SaveAsync() => ABI.Windows.Gaming.Preview.GamesEnumeration.IGameModeUserConfigurationMethods.SaveAsync(_objRef_Windows_Gaming_Preview_GamesEnumeration_IGameModeUserConfiguration);
         public global::System.Collections.Generic.IList<string> GamingRelatedProcessNames => ABI.Windows.Gaming.Preview.GamesEnumeration.IGameModeUserConfigurationMethods.GamingRelatedProcessNames(_objRef_Windows_Gaming_Preview_GamesEnumeration_IGameModeUserConfiguration);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_Preview_GamesEnumeration_IGameModeUserConfigurationStatics => _objRefCache_Windows_Gaming_Preview_GamesEnumeration_IGameModeUserConfigurationStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.Preview.GamesEnumeration.GameModeUserConfiguration", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_Preview_GamesEnumeration_IGameModeUserConfigurationStatics);
     }
 }

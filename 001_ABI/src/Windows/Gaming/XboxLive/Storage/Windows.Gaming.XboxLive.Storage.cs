@@ -91,6 +91,8 @@ namespace Windows.Gaming.XboxLive.Storage
         /// </summary>
         public global::System.Collections.Generic.IReadOnlyList<string> ContainersChangedSinceLastSync => global::ABI.Windows.Gaming.XboxLive.Storage.IGameSaveProviderMethods.ContainersChangedSinceLastSync(_objRef_Windows_Gaming_XboxLive_Storage_IGameSaveProvider);
         public global::Windows.System.User User => global::ABI.Windows.Gaming.XboxLive.Storage.IGameSaveProviderMethods.User(_objRef_Windows_Gaming_XboxLive_Storage_IGameSaveProvider);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Gaming_XboxLive_Storage_IGameSaveProviderStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Gaming.XboxLive.Storage.GameSaveProvider", in global::ABI.InterfaceIIDs.IID_Windows_Gaming_XboxLive_Storage_IGameSaveProviderStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Gaming.XboxLive.StorageApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProviderGetResult")]

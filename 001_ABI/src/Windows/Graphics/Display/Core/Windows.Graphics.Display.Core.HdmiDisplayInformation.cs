@@ -89,10 +89,13 @@ namespace Windows.Graphics.Display.Core
             get => _DisplayModesChanged ?? System.Threading.Interlocked.CompareExchange(ref _DisplayModesChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Display.Core.HdmiDisplayInformation, object>>(GetDisplayModesChangedSource(_objRef_Windows_Graphics_Display_Core_IHdmiDisplayInformation, 12)), null) ?? _DisplayModesChanged!;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Display-Core-HdmiDisplayInformation|object>, WinRT.Interop")]
         internal static extern object GetDisplayModesChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         /// <inheritdoc cref="global::Windows.Graphics.Display.Core.IHdmiDisplayInformation.DisplayModesChanged"/>
         public event global::System.EventHandler<global::Windows.Graphics.Display.Core.HdmiDisplayInformation, object> DisplayModesChanged { add => _eventSource_DisplayModesChanged.Subscribe(value); remove => _eventSource_DisplayModesChanged.Unsubscribe(value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Display.Core.HdmiDisplayInformation", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics);
     }
 }

@@ -92,5 +92,40 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => IPrintCustomItemListOptionDetails3Methods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintCustomItemListOptionDetails3);
             set => IPrintCustomItemListOptionDetails3Methods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintCustomItemListOptionDetails3, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomOptionDetails), null);
+            return _printCustomOptionDetailsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintItemListOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printItemListOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _printItemListOptionDetailsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomItemListOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomItemListOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomItemListOptionDetails), null);
+            return _printCustomItemListOptionDetailsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomItemListOptionDetails2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomItemListOptionDetails2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomItemListOptionDetails2), null);
+            return _printCustomItemListOptionDetails2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomItemListOptionDetails3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomItemListOptionDetails3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomItemListOptionDetails3), null);
+            return _printCustomItemListOptionDetails3ObjRef;
+        }
     }
 }

@@ -78,5 +78,26 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => IPrintCustomTextOptionDetails2Methods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintCustomTextOptionDetails2);
             set => IPrintCustomTextOptionDetails2Methods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintCustomTextOptionDetails2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomOptionDetails), null);
+            return _printCustomOptionDetailsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomTextOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomTextOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomTextOptionDetails), null);
+            return _printCustomTextOptionDetailsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomTextOptionDetails2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomTextOptionDetails2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomTextOptionDetails2), null);
+            return _printCustomTextOptionDetails2ObjRef;
+        }
     }
 }

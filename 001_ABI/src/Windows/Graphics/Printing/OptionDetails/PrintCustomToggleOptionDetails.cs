@@ -71,5 +71,19 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => IPrintCustomToggleOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintCustomToggleOptionDetails);
             set => IPrintCustomToggleOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintCustomToggleOptionDetails, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomOptionDetails), null);
+            return _printCustomOptionDetailsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintCustomToggleOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printCustomToggleOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCustomToggleOptionDetails), null);
+            return _printCustomToggleOptionDetailsObjRef;
+        }
     }
 }

@@ -69,5 +69,19 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => IPrintDuplexOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintDuplexOptionDetails);
             set => IPrintDuplexOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintDuplexOptionDetails, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintItemListOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printItemListOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _printItemListOptionDetailsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePrintDuplexOptionDetailsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printDuplexOptionDetailsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintDuplexOptionDetails), null);
+            return _printDuplexOptionDetailsObjRef;
+        }
     }
 }

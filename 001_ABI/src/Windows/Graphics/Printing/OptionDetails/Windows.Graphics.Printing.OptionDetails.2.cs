@@ -65,6 +65,20 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintHolePunchOptionDetails);
             set => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintHolePunchOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintHolePunchOptionDetails, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agqv()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemListObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _itemListObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agqw()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _holePunchObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintHolePunchOptionDetails), null);
+            return _holePunchObjectReference;
+        }
     }
 }
 namespace Windows.Graphics.Printing.OptionDetails
@@ -127,6 +141,20 @@ namespace Windows.Graphics.Printing.OptionDetails
         {
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintMediaSizeOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintMediaSizeOptionDetails);
             set => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintMediaSizeOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintMediaSizeOptionDetails, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agqz()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemListObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _itemListObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agra()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaSizeObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintMediaSizeOptionDetails), null);
+            return _mediaSizeObjectReference;
         }
     }
 }
@@ -191,6 +219,20 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintMediaTypeOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintMediaTypeOptionDetails);
             set => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintMediaTypeOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintMediaTypeOptionDetails, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agrd()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemListObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _itemListObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agre()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaTypeObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintMediaTypeOptionDetails), null);
+            return _mediaTypeObjectReference;
+        }
     }
 }
 namespace Windows.Graphics.Printing.OptionDetails
@@ -254,6 +296,20 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOrientationOptionDetails);
             set => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOrientationOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOrientationOptionDetails, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agrh()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemListObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _itemListObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agri()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _orientationObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintOrientationOptionDetails), null);
+            return _orientationObjectReference;
+        }
     }
 }
 namespace Windows.Graphics.Printing.OptionDetails
@@ -309,6 +365,13 @@ namespace Windows.Graphics.Printing.OptionDetails
         {
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintPageRangeOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintPageRangeOptionDetails);
             set => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintPageRangeOptionDetailsMethods.WarningText(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintPageRangeOptionDetails, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference agrk()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pageRangeObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintPageRangeOptionDetails), null);
+            return _pageRangeObjectReference;
         }
     }
 }

@@ -79,6 +79,20 @@ namespace Windows.Graphics.Printing.OptionDetails
             return global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.TrySetValue(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails, value);
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>.GetInterface() => _objRef_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateItemListOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemListOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _itemListOptionDetailsReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBindingOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _bindingOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintBindingOptionDetails), null);
+            return _bindingOptionDetailsReference;
+        }
     }
 
     /// <summary>
@@ -160,6 +174,20 @@ namespace Windows.Graphics.Printing.OptionDetails
             return global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.TrySetValue(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails, value);
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>.GetInterface() => _objRef_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateItemListOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemListOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _itemListOptionDetailsReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBorderingOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _borderingOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintBorderingOptionDetails), null);
+            return _borderingOptionDetailsReference;
+        }
     }
 
     /// <summary>
@@ -241,6 +269,20 @@ namespace Windows.Graphics.Printing.OptionDetails
             return global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.TrySetValue(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails, value);
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>.GetInterface() => _objRef_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateItemListOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemListOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _itemListOptionDetailsReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCollationOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _collationOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCollationOptionDetails), null);
+            return _collationOptionDetailsReference;
+        }
     }
 
     /// <summary>
@@ -322,6 +364,20 @@ namespace Windows.Graphics.Printing.OptionDetails
             return global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.TrySetValue(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails, value);
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails>.GetInterface() => _objRef_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateItemListOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemListOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails), null);
+            return _itemListOptionDetailsReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateColorModeOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _colorModeOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintColorModeOptionDetails), null);
+            return _colorModeOptionDetailsReference;
+        }
     }
 
     /// <summary>
@@ -405,5 +461,19 @@ namespace Windows.Graphics.Printing.OptionDetails
             return global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.TrySetValue(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails, value);
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.OptionDetails.IPrintNumberOptionDetails>.GetInterface() => _objRef_Windows_Graphics_Printing_OptionDetails_IPrintNumberOptionDetails.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateNumberOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _numberOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintNumberOptionDetails), null);
+            return _numberOptionDetailsReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCopiesOptionDetailsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _copiesOptionDetailsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintCopiesOptionDetails), null);
+            return _copiesOptionDetailsReference;
+        }
     }
 }

@@ -43,5 +43,7 @@ namespace Windows.Graphics.Printing.PrintSupport
         /// See the <see href="https://learn.microsoft.com/uwp/api/windows.graphics.printing.printsupport.printsupportappinfo"><c>IPrintSupportAppInfo</c> interface documentation</see>.
         /// </summary>
         public global::Windows.Graphics.Printing.PrintSupport.PrintSupportAppContracts SupportedContracts => global::ABI.Windows.Graphics.Printing.PrintSupport.IPrintSupportAppInfoMethods.SupportedContracts(_objRef_Windows_Graphics_Printing_PrintSupport_IPrintSupportAppInfo);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_PrintSupport_IPrintSupportAppInfoStatics => __objRef_Windows_Graphics_Printing_PrintSupport_IPrintSupportAppInfoStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.PrintSupport.PrintSupportAppInfo", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_PrintSupport_IPrintSupportAppInfoStatics);
     }
 }

@@ -14,6 +14,17 @@ namespace Windows.Graphics.Printing.PrintTicket
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Graphics_Printing_PrintTicket_WorkflowPrintTicketFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_PrintTicket_IWorkflowPrintTicket => this.NativeObjectReference;
 
+        public WorkflowPrintTicket(string printerName, global::Windows.Storage.Streams.IInputStream printTicketStream)
+            : this(new CreateInstance_2Args(printerName, printTicketStream))
+        {
+        }
+
+        private WorkflowPrintTicket(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_PrintTicket_IWorkflowPrintTicket, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WorkflowPrintTicket(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -187,6 +198,29 @@ namespace Windows.Graphics.Printing.PrintTicket
         private sealed class CreateInstance_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket.CreateInstance_2 Instance = new global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket.CreateInstance_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Printing_PrintTicket_IWorkflowPrintTicketFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __printerName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.printerName);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __printTicketStream = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IInputStream>.ConvertToUnmanaged(args.printTicketStream);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __printerName, __printTicketStream.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__printerName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_PrintTicket_IWorkflowPrintTicketFactory => __objRef_Windows_Graphics_Printing_PrintTicket_WorkflowPrintTicketFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_PrintTicket_IWorkflowPrintTicketFactory);
     }
 }

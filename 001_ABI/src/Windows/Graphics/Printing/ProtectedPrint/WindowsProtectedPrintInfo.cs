@@ -11,5 +11,7 @@ namespace Windows.Graphics.Printing.ProtectedPrint
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _IWindowsProtectedPrintInfoStatics;
 
         public static bool IsProtectedPrintEnabled => global::ABI.Windows.Graphics.Printing.ProtectedPrint.IWindowsProtectedPrintInfoStaticsMethods.IsProtectedPrintEnabled(_objRef_Windows_Graphics_Printing_ProtectedPrint_IWindowsProtectedPrintInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_ProtectedPrint_IWindowsProtectedPrintInfoStatics => _IWindowsProtectedPrintInfoStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.ProtectedPrint.WindowsProtectedPrintInfo", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_ProtectedPrint_IWindowsProtectedPrintInfoStatics);
     }
 }

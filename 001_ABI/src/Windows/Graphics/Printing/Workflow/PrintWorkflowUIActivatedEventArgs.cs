@@ -83,5 +83,19 @@ namespace Windows.Graphics.Printing.Workflow
                 return global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_global__Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_global__Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_global__Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_global__Windows_ApplicationModel_Activation_IActivatedEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_global__Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgs;
+        }
     }
 }

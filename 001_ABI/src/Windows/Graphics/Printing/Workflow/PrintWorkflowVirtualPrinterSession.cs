@@ -17,6 +17,7 @@ namespace Windows.Graphics.Printing.Workflow
     public sealed class PrintWorkflowVirtualPrinterSession : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterSession, global::Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterDataAvailableEventArgs> _event1;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowVirtualPrinterSession|<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowVirtualPrinterDataAvailableEventArgs>, WinRT.Interop")]
         internal static extern object ReadDataAvailableEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_global__Windows_Graphics_Printing_Workflow_IPrintWorkflowVirtualPrinterSession

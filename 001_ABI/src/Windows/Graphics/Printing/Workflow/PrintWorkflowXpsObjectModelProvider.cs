@@ -52,5 +52,12 @@ namespace Windows.Graphics.Printing.Workflow
             return false;
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.Workflow.IPrintWorkflowObjectModelProvider>.GetInterface() => _objRef_global__Windows_Graphics_Printing_Workflow_IPrintWorkflowObjectModelProvider.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_global__Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_global__Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider), null);
+            return _windowsRuntime_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider;
+        }
     }
 }

@@ -123,6 +123,20 @@ namespace Windows.Graphics.Printing.Workflow
                 return global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlModificationRequestedEventArgsMethods.UILauncher(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowPdlModificationRequestedEventArgs);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePdlModificationRequestedEventArgs2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pdlModificationRequestedEventArgs2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowPdlModificationRequestedEventArgs2), null);
+            return _pdlModificationRequestedEventArgs2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePdlModificationRequestedEventArgs3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pdlModificationRequestedEventArgs3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowPdlModificationRequestedEventArgs3), null);
+            return _pdlModificationRequestedEventArgs3Reference;
+        }
     }
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowPdlSourceContent")]
@@ -313,6 +327,13 @@ namespace Windows.Graphics.Printing.Workflow
             {
                 return global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowPrinterJobMethods.Printer(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowPrinterJob);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePrinterJob2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printerJob2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowPrinterJob2), null);
+            return _printerJob2Reference;
         }
     }
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

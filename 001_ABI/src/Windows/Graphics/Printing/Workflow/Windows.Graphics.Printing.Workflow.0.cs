@@ -80,10 +80,13 @@ namespace Windows.Graphics.Printing.Workflow
         {
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowJobUISession|<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowJobNotificationEventArgs>, WinRT.Interop")]
         internal static extern object GetJobNotificationSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowJobUISession|<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowPdlDataAvailableEventArgs>, WinRT.Interop")]
         internal static extern object GetPdlDataAvailableSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowJobUISession|<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowVirtualPrinterUIEventArgs>, WinRT.Interop")]
         internal static extern object GetVirtualPrinterUIDataAvailableSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -197,6 +200,17 @@ namespace Windows.Graphics.Printing.Workflow
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
 
+        public PrintWorkflowObjectModelSourceFileContent(global::Windows.Storage.Streams.IInputStream xpsStream)
+            : this(new CreateInstance_1Args(xpsStream))
+        {
+        }
+
+        private PrintWorkflowObjectModelSourceFileContent(CreateInstance_1Args args)
+            : base(CreateFromXpsStreamCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowObjectModelSourceFileContent, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal PrintWorkflowObjectModelSourceFileContent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -222,7 +236,22 @@ namespace Windows.Graphics.Printing.Workflow
             }
 
             public static readonly global::Windows.Graphics.Printing.Workflow.PrintWorkflowObjectModelSourceFileContent.CreateFromXpsStreamCallback Instance = new global::Windows.Graphics.Printing.Workflow.PrintWorkflowObjectModelSourceFileContent.CreateFromXpsStreamCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Printing.Workflow.PrintWorkflowObjectModelSourceFileContent.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Printing.Workflow.PrintWorkflowObjectModelSourceFileContent.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowObjectModelSourceFileContentFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __xpsStream = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IInputStream>.ConvertToUnmanaged(args.xpsStream);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __xpsStream.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowObjectModelSourceFileContentFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.Workflow.PrintWorkflowObjectModelSourceFileContent", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowObjectModelSourceFileContentFactory);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

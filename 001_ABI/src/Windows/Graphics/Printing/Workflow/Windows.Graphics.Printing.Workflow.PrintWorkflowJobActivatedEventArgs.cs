@@ -91,5 +91,19 @@ namespace Windows.Graphics.Printing.Workflow
         /// field is null.
         /// </summary>
         public global::Windows.System.User User => ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__Windows_ApplicationModel_Activation_IActivatedEventArgsNoRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_ApplicationModel_Activation_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return __Windows_ApplicationModel_Activation_IActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__Windows_ApplicationModel_Activation_IActivatedEventArgsWithUserNoRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return __Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser;
+        }
     }
 }

@@ -16,6 +16,12 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdRegistrationResult => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => _Windows_Foundation_IStringable ?? Createglobal_Windows_Foundation_IStringable();
+
+        public DnssdRegistrationResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Networking_ServiceDiscovery_Dnssd_DnssdRegistrationResult, typeof(global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdRegistrationResult).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="DnssdRegistrationResult" /> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object reference.</param>
         internal DnssdRegistrationResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -61,6 +67,13 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
         public global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationStatus Status
         {
             get => global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.IDnssdRegistrationResultMethods.Status(_objRef_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdRegistrationResult);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Createglobal_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_Foundation_IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _Windows_Foundation_IStringable;
         }
     }
 }

@@ -16,6 +16,17 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdServiceInstance => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => _Windows_Foundation_IStringable ?? Createglobal_Windows_Foundation_IStringable();
+
+        public DnssdServiceInstance(string dnssdServiceInstanceName, global::Windows.Networking.HostName hostName, ushort port)
+            : this(new Create_3Args(dnssdServiceInstanceName, hostName, port))
+        {
+        }
+
+        private DnssdServiceInstance(Create_3Args args)
+            : base(CreateCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdServiceInstance, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>Creates a <see cref="DnssdServiceInstance" /> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object reference.</param>
         internal DnssdServiceInstance(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -40,6 +51,27 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
             {
             }
             public static readonly CreateCallback Instance = new CreateCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdServiceInstanceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __dnssdServiceInstanceName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.dnssdServiceInstanceName);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __hostName = global::ABI.Windows.Networking.HostNameMarshaller.ConvertToUnmanaged(args.hostName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, ushort, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __dnssdServiceInstanceName, __hostName.GetThisPtrUnsafe(), args.port, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__dnssdServiceInstanceName);
+                }
+            }
         }
 
         /// <summary>Gets whether the object has any unwrappable native object references.</summary>
@@ -125,6 +157,15 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
         {
             get => global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceInstanceMethods.Weight(_objRef_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdServiceInstance);
             set => global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.IDnssdServiceInstanceMethods.Weight(_objRef_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdServiceInstance, value);
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdServiceInstanceFactory => _factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance", in global::ABI.InterfaceIIDs.IID_Windows_Networking_ServiceDiscovery_Dnssd_IDnssdServiceInstanceFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Createglobal_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_Foundation_IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _Windows_Foundation_IStringable;
         }
     }
 }

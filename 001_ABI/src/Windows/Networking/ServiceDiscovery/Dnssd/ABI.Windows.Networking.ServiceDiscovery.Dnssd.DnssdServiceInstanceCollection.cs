@@ -55,5 +55,15 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
         public global::System.Collections.Generic.IEnumerator<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance> GetEnumerator() => IEnumerableMethods_DnssdServiceInstance_GetEnumerator(null, _objRef_System_Collections_Generic_IEnumerable_Windows_Networking_ServiceDiscovery_Dnssd_DnssdServiceInstance_);
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdServiceInstance>.this[int index] => this[index];
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_Networking_ServiceDiscovery_Dnssd_DnssdServiceInstance_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_Networking_ServiceDiscovery_Dnssd_DnssdServiceInstance_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Createglobal_System_Collections_Generic_IEnumerable_Windows_Networking_ServiceDiscovery_Dnssd_DnssdServiceInstance_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _System_Collections_Generic_IEnumerable_Windows_Networking_ServiceDiscovery_Dnssd_DnssdServiceInstance_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_Networking_ServiceDiscovery_Dnssd_DnssdServiceInstance_(null)), null);
+            return _System_Collections_Generic_IEnumerable_Windows_Networking_ServiceDiscovery_Dnssd_DnssdServiceInstance_;
+        }
     }
 }

@@ -16,12 +16,15 @@ namespace Windows.Networking.ServiceDiscovery.Dnssd
         private EventHandlerEventSource<DnssdServiceWatcher, object> _enumerationCompletedEventSource;
         private EventHandlerEventSource<DnssdServiceWatcher, object> _stoppedEventSource;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-ServiceDiscovery-Dnssd-DnssdServiceWatcher|<#Windows>Windows-Networking-ServiceDiscovery-Dnssd-DnssdServiceInstance>, WinRT.Interop")]
         internal static extern object GetAddedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-ServiceDiscovery-Dnssd-DnssdServiceWatcher|object>, WinRT.Interop")]
         internal static extern object GetEnumerationCompletedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-ServiceDiscovery-Dnssd-DnssdServiceWatcher|object>, WinRT.Interop")]
         internal static extern object GetStoppedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 

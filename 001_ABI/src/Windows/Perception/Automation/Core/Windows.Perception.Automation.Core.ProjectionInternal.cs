@@ -24,5 +24,7 @@ namespace Windows.Perception.Automation.Core
         {
             global::ABI.Windows.Perception.Automation.Core.ICorePerceptionAutomationStaticsMethods.SetActivationFactoryProvider(_objRef_Windows_Perception_Automation_Core_ICorePerceptionAutomationStatics, provider);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Automation_Core_ICorePerceptionAutomationStatics => _corePerceptionAutomationStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Automation.Core.CorePerceptionAutomation", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Automation_Core_ICorePerceptionAutomationStatics);
     }
 }

@@ -102,6 +102,12 @@ namespace Windows.Perception.Spatial.Surfaces
         /// object.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef__Windows_Perception_Spatial_Surfaces_ISpatialSurfaceMeshOptions => NativeObjectReference;
+
+        public SpatialSurfaceMeshOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Perception_Spatial_Surfaces_SpatialSurfaceMeshOptions, in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceMeshOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SpatialSurfaceMeshOptions(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -160,6 +166,8 @@ namespace Windows.Perception.Spatial.Surfaces
         {
             get => global::ABI.Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshOptionsStaticsMethods.SupportedVertexPositionFormats(_objRef_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceMeshOptionsStatics!);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceMeshOptionsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.Surfaces.SpatialSurfaceMeshOptions", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceMeshOptionsStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Perception.Spatial.Surfaces.SpatialSurfaceObserver")]
@@ -196,6 +204,12 @@ namespace Windows.Perception.Spatial.Surfaces
         /// is cached here.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceObserver => NativeObjectReference;
+
+        public SpatialSurfaceObserver()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Perception_Spatial_Surfaces_SpatialSurfaceObserver, in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceObserver, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SpatialSurfaceObserver(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -257,6 +271,7 @@ namespace Windows.Perception.Spatial.Surfaces
         /// The method is extern, and the return attribute names the concrete event-source type by
         /// an accessor string. That is why the result is typed as object and the caller casts it.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Perception-Spatial-Surfaces-SpatialSurfaceObserver|object>, WinRT.Interop")]
         internal extern static object ReadEventSourceHandle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -272,5 +287,9 @@ namespace Windows.Perception.Spatial.Surfaces
         {
             return global::ABI.Windows.Perception.Spatial.Surfaces.ISpatialSurfaceObserverStatics2Methods.IsSupported(_objRef_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceObserverStatics2!);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceObserverStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.Surfaces.SpatialSurfaceObserver", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceObserverStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceObserverStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Perception.Spatial.Surfaces.SpatialSurfaceObserver", in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceObserverStatics2);
     }
 }

@@ -18,4 +18,6 @@ public static partial class LocalLocationFinder
     {
         return global::ABI.Windows.Services.Maps.LocalSearch.ILocalLocationFinderStaticsMethods.FindLocalLocationsAsync(_objRef_Windows_Services_Maps_LocalSearch_ILocalLocationFinderStatics, searchTerm, searchArea, localCategory, maxResults);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_LocalSearch_ILocalLocationFinderStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.LocalSearch.LocalLocationFinder", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_LocalSearch_ILocalLocationFinderStatics);
 }

@@ -13,4 +13,6 @@ public static partial class PlaceInfoHelper
     {
         return global::ABI.Windows.Services.Maps.LocalSearch.IPlaceInfoHelperStaticsMethods.CreateFromLocalLocation(_objRef_Windows_Services_Maps_LocalSearch_IPlaceInfoHelperStatics, location);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_LocalSearch_IPlaceInfoHelperStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Services.Maps.LocalSearch.PlaceInfoHelper", in global::ABI.InterfaceIIDs.IID_Windows_Services_Maps_LocalSearch_IPlaceInfoHelperStatics);
 }

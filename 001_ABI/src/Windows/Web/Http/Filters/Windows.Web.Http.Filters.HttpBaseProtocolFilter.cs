@@ -46,6 +46,12 @@ public sealed partial class HttpBaseProtocolFilter :
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Web.Http.Filters.HttpBaseProtocolFilter, global::Windows.Web.Http.Filters.HttpServerCustomValidationRequestedEventArgs> _eventSource_ServerCustomValidationRequested
         => _serverCustomValidationRequestedEventSource ?? Make_eventSource_ServerCustomValidationRequested();
 
+    public HttpBaseProtocolFilter()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Http_Filters_HttpBaseProtocolFilter, in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Filters_IHttpBaseProtocolFilter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>Creates a <see cref="HttpBaseProtocolFilter"/> instance from a native object reference.</summary>
     /// <param name="nativeObjectReference">The native object reference to wrap.</param>
     internal HttpBaseProtocolFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -202,4 +208,6 @@ public sealed partial class HttpBaseProtocolFilter :
         global::System.Threading.Interlocked.CompareExchange(ref _serverCustomValidationRequestedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Web.Http.Filters.HttpBaseProtocolFilter, global::Windows.Web.Http.Filters.HttpServerCustomValidationRequestedEventArgs>>(GetEventSourceByIndex(_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter4, 6)), null);
         return _serverCustomValidationRequestedEventSource;
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Filters.HttpBaseProtocolFilter", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Filters_IHttpBaseProtocolFilterStatics);
 }

@@ -32,6 +32,27 @@ namespace Windows.Web.Http.Headers
                 }
             }
         }
+
+        public HttpChallengeHeaderValue(string scheme)
+            : this(new CreateFromScheme_1Args(scheme))
+        {
+        }
+
+        private HttpChallengeHeaderValue(CreateFromScheme_1Args args)
+            : base(CreateFromScheme_1.Instance, typeof(global::Windows.Web.Http.Headers.IHttpChallengeHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HttpChallengeHeaderValue(string scheme, string token)
+            : this(new CreateFromSchemeWithToken_2Args(scheme, token))
+        {
+        }
+
+        private HttpChallengeHeaderValue(CreateFromSchemeWithToken_2Args args)
+            : base(CreateFromSchemeWithToken_2.Instance, typeof(global::Windows.Web.Http.Headers.IHttpChallengeHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal HttpChallengeHeaderValue(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -46,6 +67,26 @@ namespace Windows.Web.Http.Headers
         private sealed class CreateFromScheme_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateFromScheme_1 Instance = new CreateFromScheme_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpChallengeHeaderValue.CreateFromScheme_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue.CreateFromScheme_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __scheme = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.scheme);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __scheme, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__scheme);
+                }
+            }
         }
         private readonly ref struct CreateFromSchemeWithToken_2Args
         {
@@ -60,6 +101,28 @@ namespace Windows.Web.Http.Headers
         private sealed class CreateFromSchemeWithToken_2 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateFromSchemeWithToken_2 Instance = new CreateFromSchemeWithToken_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpChallengeHeaderValue.CreateFromSchemeWithToken_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue.CreateFromSchemeWithToken_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __scheme = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.scheme);
+                void* __token = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.token);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __scheme, __token, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__scheme);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__token);
+                }
+            }
         }
         public static global::Windows.Web.Http.Headers.HttpChallengeHeaderValue Parse(string input)
         {
@@ -105,5 +168,9 @@ namespace Windows.Web.Http.Headers
                 return __return_value__;
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpChallengeHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpChallengeHeaderValueFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpChallengeHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpChallengeHeaderValueStatics);
     }
 }

@@ -183,6 +183,27 @@ namespace Windows.Web.Http.Headers
             get => this[index];
             set => this[index] = value;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IList_global__Windows_Web_Http_HttpMethod_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _listObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IList_global__Windows_Web_Http_HttpMethod_(null)), null);
+            return _listObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IEnumerable_global__Windows_Web_Http_HttpMethod_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__Windows_Web_Http_HttpMethod_(null)), null);
+            return _enumerableObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableObjRef, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableObjRef;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -193,6 +214,27 @@ namespace Windows.Web.Http.Headers
     public sealed partial class HttpNameValueHeaderValue : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
     {
         private WindowsRuntimeObjectReference? _stringableObjRef;
+
+        public HttpNameValueHeaderValue(string name)
+            : this(new CreateFromName_1Args(name))
+        {
+        }
+
+        private HttpNameValueHeaderValue(CreateFromName_1Args args)
+            : base(CreateFromName_1.Instance, typeof(global::Windows.Web.Http.Headers.IHttpNameValueHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HttpNameValueHeaderValue(string name, string value)
+            : this(new CreateFromNameWithValue_2Args(name, value))
+        {
+        }
+
+        private HttpNameValueHeaderValue(CreateFromNameWithValue_2Args args)
+            : base(CreateFromNameWithValue_2.Instance, typeof(global::Windows.Web.Http.Headers.IHttpNameValueHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal HttpNameValueHeaderValue(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -223,6 +265,26 @@ namespace Windows.Web.Http.Headers
         {
             public CreateFromName_1() { }
             public static readonly CreateFromName_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpNameValueHeaderValue.CreateFromName_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpNameValueHeaderValue.CreateFromName_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpNameValueHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
 
         private readonly ref struct CreateFromNameWithValue_2Args
@@ -240,6 +302,28 @@ namespace Windows.Web.Http.Headers
         {
             public CreateFromNameWithValue_2() { }
             public static readonly CreateFromNameWithValue_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpNameValueHeaderValue.CreateFromNameWithValue_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpNameValueHeaderValue.CreateFromNameWithValue_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpNameValueHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.value);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __name, __value, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
+                }
+            }
         }
 
         private WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpNameValueHeaderValue => NativeObjectReference;
@@ -283,6 +367,15 @@ namespace Windows.Web.Http.Headers
 
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpNameValueHeaderValueStatics;
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_HttpNameValueHeaderValue_IActivationFactory;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpNameValueHeaderValueFactory => _objRef_Windows_Web_Http_Headers_HttpNameValueHeaderValue_IActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpNameValueHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpNameValueHeaderValueFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableObjRef, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableObjRef;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -293,6 +386,27 @@ namespace Windows.Web.Http.Headers
     public sealed partial class HttpProductHeaderValue : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
     {
         private WindowsRuntimeObjectReference? _stringableObjRef;
+
+        public HttpProductHeaderValue(string productName)
+            : this(new CreateFromName_1Args(productName))
+        {
+        }
+
+        private HttpProductHeaderValue(CreateFromName_1Args args)
+            : base(CreateFromName_1.Instance, typeof(global::Windows.Web.Http.Headers.IHttpProductHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HttpProductHeaderValue(string productName, string productVersion)
+            : this(new CreateFromNameWithVersion_2Args(productName, productVersion))
+        {
+        }
+
+        private HttpProductHeaderValue(CreateFromNameWithVersion_2Args args)
+            : base(CreateFromNameWithVersion_2.Instance, typeof(global::Windows.Web.Http.Headers.IHttpProductHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal HttpProductHeaderValue(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -323,6 +437,26 @@ namespace Windows.Web.Http.Headers
         {
             public CreateFromName_1() { }
             public static readonly CreateFromName_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpProductHeaderValue.CreateFromName_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpProductHeaderValue.CreateFromName_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpProductHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __productName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.productName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __productName, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__productName);
+                }
+            }
         }
 
         private readonly ref struct CreateFromNameWithVersion_2Args
@@ -340,6 +474,28 @@ namespace Windows.Web.Http.Headers
         {
             public CreateFromNameWithVersion_2() { }
             public static readonly CreateFromNameWithVersion_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpProductHeaderValue.CreateFromNameWithVersion_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpProductHeaderValue.CreateFromNameWithVersion_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpProductHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __productName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.productName);
+                void* __productVersion = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.productVersion);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __productName, __productVersion, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__productName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__productVersion);
+                }
+            }
         }
 
         private WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpProductHeaderValue => NativeObjectReference;
@@ -378,6 +534,15 @@ namespace Windows.Web.Http.Headers
 
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpProductHeaderValueStatics;
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_HttpProductHeaderValue_IActivationFactory;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpProductHeaderValueFactory => _objRef_Windows_Web_Http_Headers_HttpProductHeaderValue_IActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpProductHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpProductHeaderValueFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableObjRef, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableObjRef;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -388,6 +553,27 @@ namespace Windows.Web.Http.Headers
     public sealed partial class HttpProductInfoHeaderValue : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
     {
         private WindowsRuntimeObjectReference? _stringableObjRef;
+
+        public HttpProductInfoHeaderValue(string productComment)
+            : this(new CreateFromComment_1Args(productComment))
+        {
+        }
+
+        private HttpProductInfoHeaderValue(CreateFromComment_1Args args)
+            : base(CreateFromComment_1.Instance, typeof(global::Windows.Web.Http.Headers.IHttpProductInfoHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HttpProductInfoHeaderValue(string productName, string productVersion)
+            : this(new CreateFromNameWithVersion_2Args(productName, productVersion))
+        {
+        }
+
+        private HttpProductInfoHeaderValue(CreateFromNameWithVersion_2Args args)
+            : base(CreateFromNameWithVersion_2.Instance, typeof(global::Windows.Web.Http.Headers.IHttpProductInfoHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal HttpProductInfoHeaderValue(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -418,6 +604,26 @@ namespace Windows.Web.Http.Headers
         {
             public CreateFromComment_1() { }
             public static readonly CreateFromComment_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpProductInfoHeaderValue.CreateFromComment_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpProductInfoHeaderValue.CreateFromComment_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __productComment = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.productComment);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __productComment, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__productComment);
+                }
+            }
         }
 
         private readonly ref struct CreateFromNameWithVersion_2Args
@@ -435,6 +641,28 @@ namespace Windows.Web.Http.Headers
         {
             public CreateFromNameWithVersion_2() { }
             public static readonly CreateFromNameWithVersion_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpProductInfoHeaderValue.CreateFromNameWithVersion_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpProductInfoHeaderValue.CreateFromNameWithVersion_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __productName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.productName);
+                void* __productVersion = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.productVersion);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __productName, __productVersion, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__productName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__productVersion);
+                }
+            }
         }
 
         private WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValue => NativeObjectReference;
@@ -473,6 +701,15 @@ namespace Windows.Web.Http.Headers
 
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueStatics;
         private static WindowsRuntimeObjectReference? _objRef_Windows_Web_Http_Headers_HttpProductInfoHeaderValue_IActivationFactory;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueFactory => _objRef_Windows_Web_Http_Headers_HttpProductInfoHeaderValue_IActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpProductInfoHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableObjRef, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableObjRef;
+        }
     }
 }
 #pragma warning restore

@@ -143,5 +143,26 @@ namespace Windows.Web.Http.Headers
         }
         public global::Windows.Web.Http.Headers.HttpTransferCodingHeaderValueCollection TransferEncoding { get => global::ABI.Windows.Web.Http.Headers.IHttpRequestHeaderCollectionMethods.TransferEncoding(_objRef_Windows_Web_Http_Headers_IHttpRequestHeaderCollection); }
         public global::Windows.Web.Http.Headers.HttpProductInfoHeaderValueCollection UserAgent { get => global::ABI.Windows.Web.Http.Headers.IHttpRequestHeaderCollectionMethods.UserAgent(_objRef_Windows_Web_Http_Headers_IHttpRequestHeaderCollection); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDictionaryObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _dictionaryObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IDictionary_string__string_(null)), null);
+            return _dictionaryObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__(null)), null);
+            return _enumerableObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeStringableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableObjectReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableObjectReference;
+        }
     }
 }

@@ -157,7 +157,9 @@ namespace Windows.Web.Http.Headers
         public global::System.Collections.Generic.IEnumerator<global::Windows.Web.Http.Headers.HttpExpectationHeaderValue> GetEnumerator() =>
             IEnumerableMethods_Windows_Web_Http_Headers_HttpExpectationHeaderValue_GetEnumerator(default, _objRef_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpExpectationHeaderValue_);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_HttpExpectationHeaderValue_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_HttpExpectationHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_HttpExpectationHeaderValue_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_HttpExpectationHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() =>
             _objRef_Windows_Foundation_IStringable.AsValue();

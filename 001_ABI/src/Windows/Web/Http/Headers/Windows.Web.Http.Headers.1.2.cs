@@ -157,7 +157,9 @@ namespace Windows.Web.Http.Headers
         public global::System.Collections.Generic.IEnumerator<global::Windows.Globalization.Language> GetEnumerator() =>
             IEnumerableMethods_Windows_Globalization_Language_GetEnumerator(default, _objRef_System_Collections_Generic_IEnumerable_Windows_Globalization_Language_);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_global__Windows_Globalization_Language_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_global__Windows_Globalization_Language_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_global__Windows_Globalization_Language_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__Windows_Globalization_Language_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() =>
             _objRef_Windows_Foundation_IStringable.AsValue();

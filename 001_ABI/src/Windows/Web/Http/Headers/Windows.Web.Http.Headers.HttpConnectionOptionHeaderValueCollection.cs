@@ -132,5 +132,26 @@ namespace Windows.Web.Http.Headers
             get => this[index];
             set => this[index] = value;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIList_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IList_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue, NativeObjectReference.As(in IID_System_Collections_Generic_IList_HttpConnectionOptionHeaderValue_(null)), null);
+            return _IList_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIEnumerable_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IEnumerable_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_HttpConnectionOptionHeaderValue_(null)), null);
+            return _IEnumerable_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _IStringable;
+        }
     }
 }

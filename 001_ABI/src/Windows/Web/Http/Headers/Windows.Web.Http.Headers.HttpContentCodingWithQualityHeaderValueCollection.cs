@@ -126,5 +126,26 @@ namespace Windows.Web.Http.Headers
             get => this[index];
             set => this[index] = value;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_System_Collections_Generic_IList_HttpContentCodingWithQualityHeaderValue_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IList_HttpContentCodingWithQualityHeaderValue_, NativeObjectReference.As(in IID_System_Collections_Generic_IList_HttpContentCodingWithQualityHeaderValue_(null)), null);
+            return __objRef_System_Collections_Generic_IList_HttpContentCodingWithQualityHeaderValue_;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_System_Collections_Generic_IEnumerable_HttpContentCodingWithQualityHeaderValue_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_HttpContentCodingWithQualityHeaderValue_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_HttpContentCodingWithQualityHeaderValue_(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_HttpContentCodingWithQualityHeaderValue_;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Foundation_IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return __objRef_Windows_Foundation_IStringable;
+        }
     }
 }

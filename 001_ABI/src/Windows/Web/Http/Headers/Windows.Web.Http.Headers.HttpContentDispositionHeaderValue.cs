@@ -15,6 +15,17 @@ namespace Windows.Web.Http.Headers
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable
             => __objRef_Windows_Foundation_IStringable ?? InitializeObjRef_Windows_Foundation_IStringable();
 
+        public HttpContentDispositionHeaderValue(string dispositionType)
+            : this(new Create_1Args(dispositionType))
+        {
+        }
+
+        private HttpContentDispositionHeaderValue(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Web.Http.Headers.IHttpContentDispositionHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal HttpContentDispositionHeaderValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -38,6 +49,26 @@ namespace Windows.Web.Http.Headers
             }
 
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpContentDispositionHeaderValue.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpContentDispositionHeaderValue.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpContentDispositionHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __dispositionType = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.dispositionType);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __dispositionType, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__dispositionType);
+                }
+            }
         }
         public static global::Windows.Web.Http.Headers.HttpContentDispositionHeaderValue Parse(string input)
         {
@@ -92,5 +123,16 @@ namespace Windows.Web.Http.Headers
             get => ABI.Windows.Web.Http.Headers.IHttpContentDispositionHeaderValueMethods.Size(_objRef_Windows_Web_Http_Headers_IHttpContentDispositionHeaderValue);
             set => ABI.Windows.Web.Http.Headers.IHttpContentDispositionHeaderValueMethods.Size(_objRef_Windows_Web_Http_Headers_IHttpContentDispositionHeaderValue, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpContentDispositionHeaderValueFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpContentDispositionHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpContentDispositionHeaderValueFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Foundation_IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return __objRef_Windows_Foundation_IStringable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpContentDispositionHeaderValueStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpContentDispositionHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpContentDispositionHeaderValueStatics);
     }
 }

@@ -12,6 +12,27 @@ namespace Windows.Web.Http.Headers
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue => NativeObjectReference;
         // Static Methods
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.Get(InternalClassName, global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics));
+
+        public HttpMediaTypeWithQualityHeaderValue(string mediaType)
+            : this(new CreateFromMediaType_1Args(mediaType))
+        {
+        }
+
+        private HttpMediaTypeWithQualityHeaderValue(CreateFromMediaType_1Args args)
+            : base(CreateFromMediaType_1.Instance, typeof(global::Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HttpMediaTypeWithQualityHeaderValue(string mediaType, double quality)
+            : this(new CreateFromMediaTypeWithQuality_2Args(mediaType, quality))
+        {
+        }
+
+        private HttpMediaTypeWithQualityHeaderValue(CreateFromMediaTypeWithQuality_2Args args)
+            : base(CreateFromMediaTypeWithQuality_2.Instance, typeof(global::Windows.Web.Http.Headers.IHttpMediaTypeWithQualityHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 		internal HttpMediaTypeWithQualityHeaderValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
 		{
 		}
@@ -70,6 +91,26 @@ public override string ToString()
             public CreateFromMediaType_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue.CreateFromMediaType_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue.CreateFromMediaType_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __mediaType = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.mediaType);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __mediaType, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__mediaType);
+                }
+            }
         }
         private readonly ref struct CreateFromMediaTypeWithQuality_2Args
         {
@@ -87,6 +128,28 @@ public override string ToString()
             public CreateFromMediaTypeWithQuality_2()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue.CreateFromMediaTypeWithQuality_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue.CreateFromMediaTypeWithQuality_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __mediaType = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.mediaType);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, double, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __mediaType, args.quality, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__mediaType);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueFactory);
     }
 }

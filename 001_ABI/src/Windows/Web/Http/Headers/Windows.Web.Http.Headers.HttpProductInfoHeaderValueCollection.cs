@@ -210,5 +210,25 @@ namespace Windows.Web.Http.Headers
             return ABI.Windows.Web.Http.Headers.IHttpProductInfoHeaderValueCollectionMethods.TryParseAdd(_objRef_Windows_Web_Http_Headers_IHttpProductInfoHeaderValueCollection, input);
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStringableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateListReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _listReference, NativeObjectReference.As(in IID_System_Collections_Generic_IList_HttpProductInfoHeaderValue_(null)), null);
+            return _listReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_HttpProductInfoHeaderValue_(null)), null);
+            return _enumerableReference;
+        }
     }
 }

@@ -49,6 +49,12 @@ namespace Windows.Web.Http.Headers
         private static extern bool IDictionaryMethods_string_string_Remove([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.Collections.Generic.KeyValuePair<string, string> item);
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__string__GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|string>>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+
+        public HttpContentHeaderCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Http_Headers_HttpContentHeaderCollection, in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpContentHeaderCollection, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal HttpContentHeaderCollection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -143,6 +149,27 @@ namespace Windows.Web.Http.Headers
         public global::Windows.Web.Http.Headers.HttpMediaTypeHeaderValue ContentType { get => ABI.Windows.Web.Http.Headers.IHttpContentHeaderCollectionMethods.ContentType(_objRef_Windows_Web_Http_Headers_IHttpContentHeaderCollection); set => ABI.Windows.Web.Http.Headers.IHttpContentHeaderCollectionMethods.ContentType(_objRef_Windows_Web_Http_Headers_IHttpContentHeaderCollection, value); }
         public global::System.DateTimeOffset? Expires { get => ABI.Windows.Web.Http.Headers.IHttpContentHeaderCollectionMethods.Expires(_objRef_Windows_Web_Http_Headers_IHttpContentHeaderCollection); set => ABI.Windows.Web.Http.Headers.IHttpContentHeaderCollectionMethods.Expires(_objRef_Windows_Web_Http_Headers_IHttpContentHeaderCollection, value); }
         public global::System.DateTimeOffset? LastModified { get => ABI.Windows.Web.Http.Headers.IHttpContentHeaderCollectionMethods.LastModified(_objRef_Windows_Web_Http_Headers_IHttpContentHeaderCollection); set => ABI.Windows.Web.Http.Headers.IHttpContentHeaderCollectionMethods.LastModified(_objRef_Windows_Web_Http_Headers_IHttpContentHeaderCollection, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_System_Collections_Generic_IDictionary_string__string_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IDictionary_string__string_, NativeObjectReference.As(in IID_System_Collections_Generic_IDictionary_string__string_(null)), null);
+            return __objRef_System_Collections_Generic_IDictionary_string__string_;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Foundation_IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return __objRef_Windows_Foundation_IStringable;
+        }
     }
 }
 namespace Windows.Web.Http.Headers
@@ -159,6 +186,37 @@ namespace Windows.Web.Http.Headers
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Web_Http_Headers_HttpContentRangeHeaderValue;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Web_Http_Headers_IHttpContentRangeHeaderValueStatics;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => __objRef_Windows_Foundation_IStringable ?? Get_objRef_Windows_Foundation_IStringable();
+
+        public HttpContentRangeHeaderValue(ulong length)
+            : this(new CreateFromLength_1Args(length))
+        {
+        }
+
+        private HttpContentRangeHeaderValue(CreateFromLength_1Args args)
+            : base(CreateFromLength_1.Instance, typeof(global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HttpContentRangeHeaderValue(ulong from, ulong to)
+            : this(new CreateFromRange_2Args(from, to))
+        {
+        }
+
+        private HttpContentRangeHeaderValue(CreateFromRange_2Args args)
+            : base(CreateFromRange_2.Instance, typeof(global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HttpContentRangeHeaderValue(ulong from, ulong to, ulong length)
+            : this(new CreateFromRangeWithLength_3Args(from, to, length))
+        {
+        }
+
+        private HttpContentRangeHeaderValue(CreateFromRangeWithLength_3Args args)
+            : base(CreateFromRangeWithLength_3.Instance, typeof(global::Windows.Web.Http.Headers.IHttpContentRangeHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal HttpContentRangeHeaderValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -195,6 +253,18 @@ namespace Windows.Web.Http.Headers
         private sealed unsafe class CreateFromLength_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromLength_1 Instance = new global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromLength_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromLength_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromLength_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpContentRangeHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, ulong, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.length, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateFromRange_2Args
         {
@@ -209,6 +279,18 @@ namespace Windows.Web.Http.Headers
         private sealed unsafe class CreateFromRange_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromRange_2 Instance = new global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromRange_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromRange_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromRange_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpContentRangeHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, ulong, ulong, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.from, args.to, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateFromRangeWithLength_3Args
         {
@@ -225,7 +307,30 @@ namespace Windows.Web.Http.Headers
         private sealed unsafe class CreateFromRangeWithLength_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromRangeWithLength_3 Instance = new global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromRangeWithLength_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromRangeWithLength_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpContentRangeHeaderValue.CreateFromRangeWithLength_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpContentRangeHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, ulong, ulong, ulong, void**, int>)(*(void***)thisPtr)[8])(thisPtr, args.from, args.to, args.length, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpContentRangeHeaderValueFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpContentRangeHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpContentRangeHeaderValueFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Foundation_IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return __objRef_Windows_Foundation_IStringable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpContentRangeHeaderValueStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpContentRangeHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpContentRangeHeaderValueStatics);
     }
 }
 namespace Windows.Web.Http.Headers
@@ -242,6 +347,27 @@ namespace Windows.Web.Http.Headers
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Web_Http_Headers_HttpCookiePairHeaderValue;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Web_Http_Headers_IHttpCookiePairHeaderValueStatics;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => __objRef_Windows_Foundation_IStringable ?? Get_objRef_Windows_Foundation_IStringable();
+
+        public HttpCookiePairHeaderValue(string name)
+            : this(new CreateFromName_1Args(name))
+        {
+        }
+
+        private HttpCookiePairHeaderValue(CreateFromName_1Args args)
+            : base(CreateFromName_1.Instance, typeof(global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public HttpCookiePairHeaderValue(string name, string value)
+            : this(new CreateFromNameWithValue_2Args(name, value))
+        {
+        }
+
+        private HttpCookiePairHeaderValue(CreateFromNameWithValue_2Args args)
+            : base(CreateFromNameWithValue_2.Instance, typeof(global::Windows.Web.Http.Headers.IHttpCookiePairHeaderValue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal HttpCookiePairHeaderValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -276,6 +402,26 @@ namespace Windows.Web.Http.Headers
         private sealed unsafe class CreateFromName_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue.CreateFromName_1 Instance = new global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue.CreateFromName_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue.CreateFromName_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue.CreateFromName_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpCookiePairHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
         private readonly ref struct CreateFromNameWithValue_2Args
         {
@@ -290,6 +436,39 @@ namespace Windows.Web.Http.Headers
         private sealed unsafe class CreateFromNameWithValue_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue.CreateFromNameWithValue_2 Instance = new global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue.CreateFromNameWithValue_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue.CreateFromNameWithValue_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Http.Headers.HttpCookiePairHeaderValue.CreateFromNameWithValue_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Http_Headers_IHttpCookiePairHeaderValueFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.value);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __name, __value, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpCookiePairHeaderValueFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpCookiePairHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpCookiePairHeaderValueFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_Windows_Foundation_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Foundation_IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return __objRef_Windows_Foundation_IStringable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpCookiePairHeaderValueStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpCookiePairHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpCookiePairHeaderValueStatics);
     }
 }

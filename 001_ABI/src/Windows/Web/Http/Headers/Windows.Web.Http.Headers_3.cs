@@ -50,5 +50,14 @@ namespace Windows.Web.Http.Headers {
         {
             get => global::ABI.Windows.Web.Http.Headers.IHttpDateOrDeltaHeaderValueMethods.Delta(_objRef_Windows_Web_Http_Headers_IHttpDateOrDeltaHeaderValue);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStringableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRef__Windows_Foundation_IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return objRef__Windows_Foundation_IStringable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpDateOrDeltaHeaderValueStatics => objRef__Windows_Web_Http_Headers_IHttpDateOrDeltaHeaderValueStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpDateOrDeltaHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpDateOrDeltaHeaderValueStatics);
     }
 }

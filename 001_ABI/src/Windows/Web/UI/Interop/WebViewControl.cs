@@ -502,5 +502,26 @@ namespace Windows.Web.UI.Interop
             global::System.Threading.Interlocked.CompareExchange(ref _LostFocus, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Web.UI.Interop.WebViewControl, object>>(LostFocusSourceAccessor(_objRef_Windows_Web_UI_Interop_IWebViewControlSite2, 8)), null);
             return _LostFocus;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Web_UI_Interop_IWebViewControlSite()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRef_Windows_Web_UI_Interop_IWebViewControlSite, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_Interop_IWebViewControlSite), null);
+            return objRef_Windows_Web_UI_Interop_IWebViewControlSite;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Web_UI_IWebViewControl2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRef_Windows_Web_UI_IWebViewControl2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_IWebViewControl2), null);
+            return objRef_Windows_Web_UI_IWebViewControl2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Web_UI_Interop_IWebViewControlSite2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRef_Windows_Web_UI_Interop_IWebViewControlSite2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_Interop_IWebViewControlSite2), null);
+            return objRef_Windows_Web_UI_Interop_IWebViewControlSite2;
+        }
     }
 }

@@ -111,6 +111,22 @@ namespace Windows.Web.UI.Interop
 
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Web.UI.Interop.WebViewControlProcess, object>? __eventSource_ProcessExited;
+
+        public WebViewControlProcess(global::Windows.Web.UI.Interop.WebViewControlProcessOptions processOptions)
+            : this(new CreateWithOptions_1Args(processOptions))
+        {
+        }
+
+        private WebViewControlProcess(CreateWithOptions_1Args args)
+            : base(CreateWithOptions_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_Interop_IWebViewControlProcess, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebViewControlProcess()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_UI_Interop_WebViewControlProcess, in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_Interop_IWebViewControlProcess, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal WebViewControlProcess(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -131,6 +147,19 @@ namespace Windows.Web.UI.Interop
         private sealed class CreateWithOptions_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Web.UI.Interop.WebViewControlProcess.CreateWithOptions_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.UI.Interop.WebViewControlProcess.CreateWithOptions_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.UI.Interop.WebViewControlProcess.CreateWithOptions_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_UI_Interop_IWebViewControlProcessFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __processOptions = global::ABI.Windows.Web.UI.Interop.WebViewControlProcessOptionsMarshaller.ConvertToUnmanaged(args.processOptions);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __processOptions.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateWithOptions_1Args
         {
@@ -200,6 +229,8 @@ namespace Windows.Web.UI.Interop
         /// Gets the process id.
         /// </summary>
         public uint ProcessId => ABI.Windows.Web.UI.Interop.IWebViewControlProcessMethods.ProcessId(_objRef_Windows_Web_UI_Interop_IWebViewControlProcess);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_UI_Interop_IWebViewControlProcessFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.UI.Interop.WebViewControlProcess", in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_Interop_IWebViewControlProcessFactory);
     }
 }
 #pragma warning restore 0169

@@ -14,6 +14,12 @@ namespace Windows.Web.UI.Interop
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_UI_Interop_IWebViewControlProcessOptions => NativeObjectReference;
 
+        public WebViewControlProcessOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_UI_Interop_WebViewControlProcessOptions, in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_Interop_IWebViewControlProcessOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal WebViewControlProcessOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -125,6 +125,8 @@ namespace Windows.Web
         {
             return global::ABI.Windows.Web.IWebErrorStaticsMethods.GetStatus(_objRef_Windows_Web_IWebErrorStatics, hresult);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_IWebErrorStatics => _cachedObjRef_Windows_Web_IWebErrorStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.WebError", in global::ABI.InterfaceIIDs.IID_Windows_Web_IWebErrorStatics);
     }
 }
 #nullable restore
@@ -321,6 +323,13 @@ namespace Windows.Web.UI
         public global::Windows.Web.UI.IWebViewControl NewWindow { get => global::ABI.Windows.Web.UI.IWebViewControlNewWindowRequestedEventArgs2Methods.NewWindow(_objRef_Windows_Web_UI_IWebViewControlNewWindowRequestedEventArgs2); set => global::ABI.Windows.Web.UI.IWebViewControlNewWindowRequestedEventArgs2Methods.NewWindow(_objRef_Windows_Web_UI_IWebViewControlNewWindowRequestedEventArgs2, value); }
         public global::System.Uri Referrer => global::ABI.Windows.Web.UI.IWebViewControlNewWindowRequestedEventArgsMethods.Referrer(_objRef_Windows_Web_UI_IWebViewControlNewWindowRequestedEventArgs);
         public global::System.Uri Uri => global::ABI.Windows.Web.UI.IWebViewControlNewWindowRequestedEventArgsMethods.Uri(_objRef_Windows_Web_UI_IWebViewControlNewWindowRequestedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Web_UI_IWebViewControlNewWindowRequestedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRef_Windows_Web_UI_IWebViewControlNewWindowRequestedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_IWebViewControlNewWindowRequestedEventArgs2), null);
+            return _cachedObjRef_Windows_Web_UI_IWebViewControlNewWindowRequestedEventArgs2;
+        }
     }
 }
 #nullable restore

@@ -114,6 +114,15 @@ namespace ABI.Windows.Gaming.Input.Custom
     }
     internal static unsafe partial class GameControllerVersionInfoImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GameControllerVersionInfoImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.GameControllerVersionInfo"/>.
         /// </summary>
@@ -171,6 +180,15 @@ namespace ABI.Windows.Gaming.Input.Custom
     }
     internal static unsafe partial class GipFirmwareUpdateProgressImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GipFirmwareUpdateProgressImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.GipFirmwareUpdateProgress"/>.
         /// </summary>
@@ -255,6 +273,15 @@ namespace ABI.Windows.Gaming.Input.Custom
     }
     internal static unsafe partial class GipFirmwareUpdateStatusImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GipFirmwareUpdateStatusImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus"/>.
         /// </summary>
@@ -319,6 +346,29 @@ namespace ABI.Windows.Gaming.Input.Custom
 {
     public static unsafe partial class IGameControllerInputSinkImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IGameControllerInputSinkVftbl Vftbl;
+
+        static unsafe IGameControllerInputSinkImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnInputResumed_0 = &Do_Abi_OnInputResumed_0;
+            Vftbl.OnInputSuspended_1 = &Do_Abi_OnInputSuspended_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IGameControllerInputSinkVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, ulong, int> OnInputResumed_0;
+            public delegate* unmanaged[MemberFunction]<void*, ulong, int> OnInputSuspended_1;
+        }
+
         /// <summary>
         /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.IGameControllerInputSink"/>.
         /// </summary>
@@ -388,6 +438,15 @@ namespace ABI.Windows.Gaming.Input.Custom
     }
     internal static unsafe partial class GipMessageClassImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GipMessageClassImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.GipMessageClass"/>.
         /// </summary>

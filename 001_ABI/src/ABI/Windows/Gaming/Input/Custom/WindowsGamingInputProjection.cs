@@ -181,6 +181,29 @@ public static class IGameControllerProviderMarshaller
 /// </summary>
 public static partial class IGipGameControllerInputSinkImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IGipGameControllerInputSinkVftbl Vftbl;
+
+    static unsafe IGipGameControllerInputSinkImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.OnKeyReceived_0 = &Do_Abi_OnKeyReceived_0;
+        Vftbl.OnMessageReceived_1 = &Do_Abi_OnMessageReceived_1;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IGipGameControllerInputSinkVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, ulong, byte, bool, int> OnKeyReceived_0;
+        public delegate* unmanaged[MemberFunction]<void*, ulong, global::Windows.Gaming.Input.Custom.GipMessageClass, byte, byte, uint, void*, int> OnMessageReceived_1;
+    }
+
     /// <summary>
     /// Gets a pointer to the managed <c>Do_Abi_*</c> methods.
     /// </summary>
@@ -277,6 +300,27 @@ public static class IGipGameControllerInputSinkMarshaller
 /// </summary>
 public static partial class IHidGameControllerInputSinkImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IHidGameControllerInputSinkVftbl Vftbl;
+
+    static unsafe IHidGameControllerInputSinkImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.OnInputReportReceived_0 = &Do_Abi_OnInputReportReceived_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IHidGameControllerInputSinkVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, ulong, byte, uint, void*, int> OnInputReportReceived_0;
+    }
+
     /// <summary>
     /// Gets a pointer to the managed <c>Do_Abi_*</c> methods.
     /// </summary>
@@ -349,6 +393,27 @@ public static class IHidGameControllerInputSinkMarshaller
 /// </summary>
 public static partial class IXusbGameControllerInputSinkImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IXusbGameControllerInputSinkVftbl Vftbl;
+
+    static unsafe IXusbGameControllerInputSinkImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.OnInputReceived_0 = &Do_Abi_OnInputReceived_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IXusbGameControllerInputSinkVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, ulong, byte, uint, void*, int> OnInputReceived_0;
+    }
+
     /// <summary>
     /// Gets a pointer to the managed <c>Do_Abi_*</c> methods.
     /// </summary>
@@ -451,6 +516,15 @@ internal sealed unsafe class XusbDeviceSubtypeComWrappersMarshallerAttribute : W
 /// <summary>The default <see cref="IReferenceImpl" /> type for <see cref="global::Windows.Gaming.Input.Custom.XusbDeviceSubtype"/> boxed values.</summary>
 internal static partial class XusbDeviceSubtypeBoxVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe XusbDeviceSubtypeBoxVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>Gets a pointer to the managed <c>Do_Abi_*</c> methods.</summary>
     public static unsafe nint Vtable
     {
@@ -516,6 +590,15 @@ internal sealed unsafe class XusbDeviceTypeComWrappersMarshallerAttribute : Wind
 /// <summary>The default <see cref="IReferenceImpl" /> type for <see cref="global::Windows.Gaming.Input.Custom.XusbDeviceType"/> boxed values.</summary>
 internal static partial class XusbDeviceTypeBoxVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe XusbDeviceTypeBoxVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>Gets a pointer to the managed <c>Do_Abi_*</c> methods.</summary>
     public static unsafe nint Vtable
     {

@@ -50,6 +50,35 @@ namespace ABI.Windows.Gaming.Input.ForceFeedback
 
     public static partial class IForceFeedbackEffectImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IForceFeedbackEffectVftbl Vftbl;
+
+        static unsafe IForceFeedbackEffectImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Gain_0 = &Do_Abi_get_Gain_0;
+            Vftbl.put_Gain_1 = &Do_Abi_put_Gain_1;
+            Vftbl.get_State_2 = &Do_Abi_get_State_2;
+            Vftbl.Start_3 = &Do_Abi_Start_3;
+            Vftbl.Stop_4 = &Do_Abi_Stop_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IForceFeedbackEffectVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_Gain_0;
+            public delegate* unmanaged[MemberFunction]<void*, double, int> put_Gain_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackEffectState*, int> get_State_2;
+            public delegate* unmanaged[MemberFunction]<void*, int> Start_3;
+            public delegate* unmanaged[MemberFunction]<void*, int> Stop_4;
+        }
+
         /// <summary>
         /// Gets the <see cref="IForceFeedbackEffectVftbl"/> value for the native interface.
         /// </summary>

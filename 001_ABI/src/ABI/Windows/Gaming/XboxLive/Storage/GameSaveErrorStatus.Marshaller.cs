@@ -31,6 +31,15 @@ namespace ABI.Windows.Gaming.XboxLive.Storage
 
     internal static partial class GameSaveErrorStatusVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GameSaveErrorStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006", Justification = "Reflected name used for init.")]
         public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref ABI.Windows.Gaming.XboxLive.Storage.GameSaveErrorStatusVtable.Vftbl);
 

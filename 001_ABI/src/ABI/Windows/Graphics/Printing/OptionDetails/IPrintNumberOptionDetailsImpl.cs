@@ -41,6 +41,29 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
     }
     public static unsafe partial class IPrintNumberOptionDetailsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPrintNumberOptionDetailsVftbl Vftbl;
+
+        static unsafe IPrintNumberOptionDetailsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_MinValue_0 = &Do_Abi_get_MinValue_0;
+            Vftbl.get_MaxValue_1 = &Do_Abi_get_MaxValue_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPrintNumberOptionDetailsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_MinValue_0;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_MaxValue_1;
+        }
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -40,6 +40,27 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
     }
     public static unsafe partial class IPrintTextOptionDetailsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPrintTextOptionDetailsVftbl Vftbl;
+
+        static unsafe IPrintTextOptionDetailsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_MaxCharacters_0 = &Do_Abi_get_MaxCharacters_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPrintTextOptionDetailsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_MaxCharacters_0;
+        }
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -13,6 +13,15 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport;
 /// </summary>
 internal static partial class PrintSupportAppContractsVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PrintSupportAppContractsVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the <c>IReference&lt;PrintSupportAppContracts&gt;</c> vtable for the current type.
     /// </summary>

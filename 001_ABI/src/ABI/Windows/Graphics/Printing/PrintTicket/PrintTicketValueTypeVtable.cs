@@ -13,6 +13,15 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket;
 /// </summary>
 internal static partial class PrintTicketValueTypeVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PrintTicketValueTypeVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the <c>IReference&lt;PrintTicketValueType&gt;</c> vtable for the current type.
     /// </summary>

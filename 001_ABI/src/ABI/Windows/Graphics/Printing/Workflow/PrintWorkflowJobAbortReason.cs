@@ -37,6 +37,15 @@ internal sealed unsafe class PrintWorkflowJobAbortReasonComWrappersMarshallerAtt
 /// </summary>
 internal static partial class PrintWorkflowJobAbortReasonVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PrintWorkflowJobAbortReasonVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the IReference`1 CCW vtable for <see cref="WGPWPJAR"/>.
     /// </summary>

@@ -53,6 +53,15 @@ internal sealed unsafe class PrintWorkflowJobIssueKindComWrappersMarshallerAttri
 /// </summary>
 internal static partial class PrintWorkflowJobIssueKindVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PrintWorkflowJobIssueKindVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the IReference`1 CCW vtable for <see cref="WGPWPJIK"/>.
     /// </summary>

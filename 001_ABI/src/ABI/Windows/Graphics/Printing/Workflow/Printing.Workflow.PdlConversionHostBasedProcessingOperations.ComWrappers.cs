@@ -61,6 +61,15 @@ internal static unsafe partial class PdlConversionHostBasedProcessingOperationsR
             return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
         }
     }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PdlConversionHostBasedProcessingOperationsReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
 
     /// <summary>
     /// The <c>ReferenceImpl&lt;PdlConversionHostBasedProcessingOperations&gt;.Vtable</c> value.

@@ -32,5 +32,34 @@ namespace ABI.Windows.Services.Maps.LocalSearch
             [UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Services-Maps-LocalSearch-LocalLocationFinderResult>Marshaller, WinRT.Interop")] object _,
             void* value
         );
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Services.Maps.LocalSearch.LocalLocationFinderResult> FindLocalLocationsAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string searchTerm, global::Windows.Devices.Geolocation.Geocircle searchArea, string localCategory, uint maxResults)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __searchTerm = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(searchTerm);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __searchArea = global::ABI.Windows.Devices.Geolocation.GeocircleMarshaller.ConvertToUnmanaged(searchArea);
+            void* __localCategory = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(localCategory);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __searchTerm, __searchArea.GetThisPtrUnsafe(), __localCategory, maxResults, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__searchTerm);
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__localCategory);
+            }
+
+            try
+            {
+                return FindLocalLocationsAsync(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 }

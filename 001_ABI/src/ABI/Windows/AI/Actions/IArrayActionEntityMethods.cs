@@ -1,0 +1,15 @@
+namespace ABI.Windows.AI.Actions
+{
+    internal static class IArrayActionEntityMethods
+    {
+        public static unsafe global::Windows.AI.Actions.ActionEntityKind ElementKind(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.AI.Actions.ActionEntityKind)__retval;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+namespace ABI.Windows.AI.MachineLearning.Preview
+{
+    internal static class ILearningModelPreviewMethods
+    {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.AI.MachineLearning.Preview.LearningModelEvaluationResultPreview> ConvertToManaged_IAsyncOperation_LearningModelEvaluationResultPreview([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-AI-MachineLearning-Preview-LearningModelEvaluationResultPreview>Marshaller, WinRT.Interop")] object _, void* value);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IDictionary_string_object([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IDictionary<string, object> value);
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.AI.MachineLearning.Preview.LearningModelEvaluationResultPreview> EvaluateAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.AI.MachineLearning.Preview.LearningModelBindingPreview binding, string correlationId)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __binding = global::ABI.Windows.AI.MachineLearning.Preview.LearningModelBindingPreviewMarshaller.ConvertToUnmanaged(binding);
+            void* __correlationId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(correlationId);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __binding.GetThisPtrUnsafe(), __correlationId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__correlationId);
+            }
+
+            try
+            {
+                return ConvertToManaged_IAsyncOperation_LearningModelEvaluationResultPreview(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.AI.MachineLearning.Preview.LearningModelEvaluationResultPreview> EvaluateFeaturesAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Collections.Generic.IDictionary<string, object> features, string correlationId)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __features = ConvertToUnmanaged_IDictionary_string_object(null, features);
+            void* __correlationId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(correlationId);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __features.GetThisPtrUnsafe(), __correlationId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__correlationId);
+            }
+
+            try
+            {
+                return ConvertToManaged_IAsyncOperation_LearningModelEvaluationResultPreview(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.AI.MachineLearning.Preview.LearningModelDescriptionPreview Description(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.AI.MachineLearning.Preview.LearningModelDescriptionPreviewMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.AI.MachineLearning.Preview.InferencingOptionsPreview InferencingOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[9])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.AI.MachineLearning.Preview.InferencingOptionsPreviewMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe void InferencingOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.AI.MachineLearning.Preview.InferencingOptionsPreview value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __value = global::ABI.Windows.AI.MachineLearning.Preview.InferencingOptionsPreviewMarshaller.ConvertToUnmanaged(value);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[10])(thisPtr, __value.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
+}
