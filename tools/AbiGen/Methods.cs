@@ -196,6 +196,10 @@ internal static class Methods
                     {
                         (ITypeSymbol type, RefKind kind) = first.Args[i];
                         string name = method?.Parameters[i].Name ?? ArgumentName(first, i) ?? "arg" + i;
+                        if (SyntaxFacts.GetKeywordKind(name) != SyntaxKind.None)
+                        {
+                            name = "@" + name;
+                        }
                         r.Params.Add((method?.Parameters[i].Type ?? type, kind, name));
                     }
                     if (g.All(s => !s.ExpectedKnown))
