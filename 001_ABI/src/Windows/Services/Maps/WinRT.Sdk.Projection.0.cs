@@ -381,7 +381,7 @@ namespace Windows.Services.Maps.LocalSearch
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Services.Maps.LocalSearchContract")]
     [global::System.Runtime.InteropServices.GuidAttribute("BB0FE9AB-4502-4F2C-94A9-0D60DE0E2163")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 65536U)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 65536U)]
     internal interface ILocalLocation
     {
         global::Windows.Services.Maps.MapAddress Address
@@ -415,7 +415,7 @@ namespace Windows.Services.Maps.LocalSearch
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Services.Maps.LocalSearchContract")]
     [global::System.Runtime.InteropServices.GuidAttribute("D09B6CC6-F338-4191-9FD8-5440B9A68F52")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 65536U)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 65536U)]
     internal interface ILocalLocationFinderResult
     {
         /// <summary>
@@ -438,7 +438,7 @@ namespace Windows.Services.Maps.LocalSearch
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Services.Maps.LocalSearchContract")]
     [global::System.Runtime.InteropServices.GuidAttribute("23548C72-A1C7-43F1-A4F0-1091C39EC640")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 196608U)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 196608U)]
     internal interface ILocalLocationHoursOfOperationItem
     {
         global::Windows.Globalization.DayOfWeek Day
@@ -456,7 +456,7 @@ namespace Windows.Services.Maps.LocalSearch
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Services.Maps.LocalSearchContract")]
     [global::System.Runtime.InteropServices.GuidAttribute("CB1DAB56-3354-4311-8BC0-A2D4D5EB806E")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 196608U)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 196608U)]
     internal interface ILocalLocationRatingInfo
     {
         /// <summary>

@@ -6,7 +6,7 @@
 namespace Windows.Services.Maps.LocalSearch;
 
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.Maps.LocalSearchContract")]
-[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 65536u)]
+[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 65536u)]
 public static partial class LocalLocationFinder
 {
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;

@@ -7,7 +7,7 @@ namespace Windows.Services.Maps.LocalSearch;
 
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.Maps.LocalSearchContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.Maps.LocalSearch.LocalLocationFinderResult")]
-[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 65536u)]
+[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 65536u)]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ILocalLocationFinderResult))]
 [global::ABI.Windows.Services.Maps.LocalSearch.LocalLocationFinderResultComWrappersMarshallerAttribute]
 public sealed class LocalLocationFinderResult : global::WindowsRuntime.WindowsRuntimeObject

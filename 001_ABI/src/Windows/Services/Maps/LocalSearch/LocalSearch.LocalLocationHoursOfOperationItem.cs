@@ -7,7 +7,7 @@ namespace Windows.Services.Maps.LocalSearch;
 
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.Maps.LocalSearchContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.Maps.LocalSearch.LocalLocationHoursOfOperationItem")]
-[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 196608u)]
+[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 196608u)]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ILocalLocationHoursOfOperationItem))]
 [global::ABI.Windows.Services.Maps.LocalSearch.LocalLocationHoursOfOperationItemAbiAttribute]
 public sealed class LocalLocationHoursOfOperationItem : global::WindowsRuntime.WindowsRuntimeObject

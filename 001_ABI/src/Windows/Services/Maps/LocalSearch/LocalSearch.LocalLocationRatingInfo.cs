@@ -7,7 +7,7 @@ namespace Windows.Services.Maps.LocalSearch;
 
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.Maps.LocalSearchContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.Maps.LocalSearch.LocalLocationRatingInfo")]
-[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 196608u)]
+[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 196608u)]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ILocalLocationRatingInfo))]
 [global::ABI.Windows.Services.Maps.LocalSearch.LocalLocationRatingInfoComWrappersMarshallerAttribute]
 public sealed class LocalLocationRatingInfo : global::WindowsRuntime.WindowsRuntimeObject

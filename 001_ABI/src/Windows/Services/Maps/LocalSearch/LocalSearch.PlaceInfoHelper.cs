@@ -5,7 +5,7 @@
 namespace Windows.Services.Maps.LocalSearch;
 
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.Maps.LocalSearchContract")]
-[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearch.LocalSearchContract), 262144u)]
+[Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 262144u)]
 public static partial class PlaceInfoHelper
 {
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;
