@@ -11,7 +11,7 @@ using Microsoft.UI.Xaml.Data;
 using Windows.UI.Xaml.Interop;
 using WindowsRuntime;
 namespace ABI.Windows.Gaming.Input;
-[global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.Input.Headset")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.Input.Headset")]
 [Guid("90568157-45A7-520C-B1E8-9B32E62C1ABE")]
 internal sealed class HeadsetComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {

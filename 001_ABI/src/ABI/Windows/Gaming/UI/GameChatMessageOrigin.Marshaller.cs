@@ -11,8 +11,7 @@ using global::Windows.Gaming.UI;
 
 namespace ABI.Windows.Gaming.UI
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatMessageOrigin")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatMessageOrigin")]
     public static class GameChatMessageOriginMarshaller
     {
         public static unsafe global::System.Nullable<global::Windows.Gaming.UI.GameChatMessageOrigin> UnboxToManaged(void* value)
@@ -24,7 +23,7 @@ namespace ABI.Windows.Gaming.UI
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatMessageOrigin")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatMessageOrigin")]
     internal sealed class GameChatMessageOriginComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
         public unsafe override void* GetOrCreateComInterfaceForObject(object value)

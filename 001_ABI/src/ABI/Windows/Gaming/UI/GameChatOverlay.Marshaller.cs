@@ -11,8 +11,7 @@ using global::Windows.Gaming.UI;
 
 namespace ABI.Windows.Gaming.UI
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlay")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlay")]
     public static class GameChatOverlayMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.UI.GameChatOverlay value)
@@ -35,14 +34,14 @@ namespace ABI.Windows.Gaming.UI
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlay")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlay")]
     internal sealed class GameChatOverlayComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlay")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlay")]
     internal sealed class GameChatOverlayComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }

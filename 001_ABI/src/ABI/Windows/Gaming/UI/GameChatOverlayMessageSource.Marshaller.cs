@@ -11,8 +11,7 @@ using global::Windows.Gaming.UI;
 
 namespace ABI.Windows.Gaming.UI
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayMessageSource")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayMessageSource")]
     public static class GameChatOverlayMessageSourceMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.UI.GameChatOverlayMessageSource value)
@@ -35,14 +34,14 @@ namespace ABI.Windows.Gaming.UI
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayMessageSource")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayMessageSource")]
     internal sealed class GameChatOverlayMessageSourceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayMessageSource")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayMessageSource")]
     internal sealed class GameChatOverlayMessageSourceComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }

@@ -11,8 +11,7 @@ using global::Windows.Gaming.UI;
 
 namespace ABI.Windows.Gaming.UI
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayPosition")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayPosition")]
     public static class GameChatOverlayPositionMarshaller
     {
         public static unsafe global::System.Nullable<global::Windows.Gaming.UI.GameChatOverlayPosition> UnboxToManaged(void* value)
@@ -24,7 +23,7 @@ namespace ABI.Windows.Gaming.UI
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayPosition")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayPosition")]
     internal sealed class GameChatOverlayPositionComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
         public unsafe override void* GetOrCreateComInterfaceForObject(object value)

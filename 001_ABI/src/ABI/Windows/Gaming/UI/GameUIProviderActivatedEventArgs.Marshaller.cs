@@ -11,8 +11,7 @@ using global::Windows.Gaming.UI;
 
 namespace ABI.Windows.Gaming.UI
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameUIProviderActivatedEventArgs")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameUIProviderActivatedEventArgs")]
     public static class GameUIProviderActivatedEventArgsMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.UI.GameUIProviderActivatedEventArgs value)
@@ -35,14 +34,14 @@ namespace ABI.Windows.Gaming.UI
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameUIProviderActivatedEventArgs")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameUIProviderActivatedEventArgs")]
     internal sealed class GameUIProviderActivatedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameUIProviderActivatedEventArgs")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameUIProviderActivatedEventArgs")]
     internal sealed class GameUIProviderActivatedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }

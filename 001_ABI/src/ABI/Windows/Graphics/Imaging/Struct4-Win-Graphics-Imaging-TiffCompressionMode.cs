@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
-using static WindowsRuntime.InteropServices.WindowsRuntimeDelegateMarshaller;
+using static WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller;
 using static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue;
 using Windows.Foundation;
 

@@ -10,7 +10,6 @@ using global::System;
 using global::System.Runtime.InteropServices;
 using global::System.Runtime.CompilerServices;
 using WindowsRuntime;
-using WindowsRuntime.Interop;
 using WindowsRuntimeObjectReference = WindowsRuntime.InteropServices.WindowsRuntimeObjectReference;
 using WindowsRuntimeObjectReferenceValue = WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue;
 using ABI.System;

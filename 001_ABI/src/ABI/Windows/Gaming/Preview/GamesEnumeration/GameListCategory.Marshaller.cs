@@ -11,8 +11,7 @@ namespace ABI.Windows.Gaming.Preview.GamesEnumeration
     using global::WindowsRuntime.InteropServices.Marshalling;
     using global::Windows.Gaming.Preview.GamesEnumeration;
 
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.Preview.GamesEnumeration.GameListCategory")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.Preview.GamesEnumeration.GameListCategory")]
     public static class GameListCategoryMarshaller
     {
         public static unsafe global::System.Nullable<global::Windows.Gaming.Preview.GamesEnumeration.GameListCategory> UnboxToManaged(void* value)

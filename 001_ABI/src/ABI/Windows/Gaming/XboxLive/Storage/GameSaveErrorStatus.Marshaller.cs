@@ -14,7 +14,7 @@ namespace ABI.Windows.Gaming.XboxLive.Storage
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveErrorStatus")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveErrorStatus")]
     internal sealed class GameSaveErrorStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
         public unsafe override void* GetOrCreateComInterfaceForObject(object value)
@@ -67,8 +67,7 @@ namespace ABI.Windows.Gaming.XboxLive.Storage
 }
 namespace ABI.Windows.Gaming.XboxLive.Storage
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveOperationResult")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveOperationResult")]
     public static class GameSaveOperationResultMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.XboxLive.Storage.GameSaveOperationResult value)
@@ -90,22 +89,21 @@ namespace ABI.Windows.Gaming.XboxLive.Storage
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveOperationResult")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveOperationResult")]
     internal sealed class GameSaveOperationResultComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveOperationResult")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveOperationResult")]
     internal sealed class GameSaveOperationResultComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
 namespace ABI.Windows.Gaming.XboxLive.Storage
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProvider")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProvider")]
     public static class GameSaveProviderMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.XboxLive.Storage.GameSaveProvider value)
@@ -127,22 +125,21 @@ namespace ABI.Windows.Gaming.XboxLive.Storage
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProvider")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProvider")]
     internal sealed class GameSaveProviderComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProvider")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProvider")]
     internal sealed class GameSaveProviderComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
 namespace ABI.Windows.Gaming.XboxLive.Storage
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProviderGetResult")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProviderGetResult")]
     public static class GameSaveProviderGetResultMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Gaming.XboxLive.Storage.GameSaveProviderGetResult value)
@@ -164,14 +161,14 @@ namespace ABI.Windows.Gaming.XboxLive.Storage
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProviderGetResult")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProviderGetResult")]
     internal sealed class GameSaveProviderGetResultComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProviderGetResult")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.XboxLive.Storage.GameSaveProviderGetResult")]
     internal sealed class GameSaveProviderGetResultComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
     {
     }
