@@ -315,7 +315,7 @@ namespace Windows.Management.Update
         /// Gets an array of available update provider IDs.
         /// </summary>
         /// <remarks>
-        /// Use this property to determine which provider IDs you can use in order to call <see cref="global::Windows.Management.Update.WindowsUpdateManager.GetProvider(System.String)"/>.
+        /// Use this property to determine which provider IDs you can use in order to call <see cref="global::Windows.Management.Update.WindowsUpdateManager.GetProvider(global::System.String)"/>.
         /// </remarks>
         public string[] ProviderIds
         {

@@ -56,28 +56,28 @@ namespace Windows.Networking.NetworkOperators
         /// null Nullable throws InvalidOperationException, so check HasValue first or use
         /// GetValueOrDefault.
         /// </summary>
-        public global::System.Nullable<System.Int64> CellId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.CellId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
-        public global::System.Nullable<System.Int32> ChannelNumber { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.ChannelNumber(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
-        public global::System.Nullable<System.Int32> PhysicalCellId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.PhysicalCellId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
+        public global::System.Nullable<global::System.Int64> CellId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.CellId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
+        public global::System.Nullable<global::System.Int32> ChannelNumber { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.ChannelNumber(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
+        public global::System.Nullable<global::System.Int32> PhysicalCellId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.PhysicalCellId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
         public string ProviderId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.ProviderId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
         /// <summary>
         /// The Double comes back from the helper with no scaling, rounding or unit conversion in
         /// this class. The same holds for the other Double readings.
         /// </summary>
-        public global::System.Nullable<System.Double> ReferenceSignalReceivedPowerInDBm { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.ReferenceSignalReceivedPowerInDBm(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
-        public global::System.Nullable<System.Double> ReferenceSignalReceivedQualityInDBm { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.ReferenceSignalReceivedQualityInDBm(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
-        public global::System.Nullable<System.Double> SignalToNoiseRatioInDB { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.SignalToNoiseRatioInDB(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
+        public global::System.Nullable<global::System.Double> ReferenceSignalReceivedPowerInDBm { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.ReferenceSignalReceivedPowerInDBm(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
+        public global::System.Nullable<global::System.Double> ReferenceSignalReceivedQualityInDBm { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.ReferenceSignalReceivedQualityInDBm(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
+        public global::System.Nullable<global::System.Double> SignalToNoiseRatioInDB { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.SignalToNoiseRatioInDB(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
         /// <summary>
         /// Measured in nanoseconds here but in bit periods on MobileBroadbandCellTdscdma. The two
         /// values are not comparable, and this code does no conversion between them.
         /// </summary>
-        public global::System.Nullable<System.Int32> TimingAdvanceInNanoseconds { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.TimingAdvanceInNanoseconds(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
+        public global::System.Nullable<global::System.Int32> TimingAdvanceInNanoseconds { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.TimingAdvanceInNanoseconds(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
         /// <summary>
         /// NR reports a tracking-area code, while the TD-SCDMA and UMTS classes report
         /// LocationAreaCode instead. Code grouping cells by area must map between these differently
         /// named properties.
         /// </summary>
-        public global::System.Nullable<System.Int32> TrackingAreaCode { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.TrackingAreaCode(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
+        public global::System.Nullable<global::System.Int32> TrackingAreaCode { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellNRMethods.TrackingAreaCode(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellNR); }
 
     }
 
@@ -123,23 +123,23 @@ namespace Windows.Networking.NetworkOperators
         /// Int32 here. Widening to Int64 lets it sit beside MobileBroadbandCellNR.CellId values
         /// without loss. Narrowing an NR id into this width would need a range check.
         /// </summary>
-        public global::System.Nullable<System.Int32> CellId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.CellId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
-        public global::System.Nullable<System.Int32> CellParameterId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.CellParameterId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
-        public global::System.Nullable<System.Int32> ChannelNumber { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.ChannelNumber(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
-        public global::System.Nullable<System.Int32> LocationAreaCode { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.LocationAreaCode(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
-        public global::System.Nullable<System.Double> PathLossInDB { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.PathLossInDB(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
+        public global::System.Nullable<global::System.Int32> CellId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.CellId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
+        public global::System.Nullable<global::System.Int32> CellParameterId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.CellParameterId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
+        public global::System.Nullable<global::System.Int32> ChannelNumber { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.ChannelNumber(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
+        public global::System.Nullable<global::System.Int32> LocationAreaCode { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.LocationAreaCode(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
+        public global::System.Nullable<global::System.Double> PathLossInDB { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.PathLossInDB(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
         /// <summary>
         /// ProviderId is the only reference-typed reading in each cell class. Its absence is not
         /// expressed through Nullable like the numeric readings.
         /// </summary>
         public string ProviderId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.ProviderId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
-        public global::System.Nullable<System.Double> ReceivedSignalCodePowerInDBm { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.ReceivedSignalCodePowerInDBm(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
+        public global::System.Nullable<global::System.Double> ReceivedSignalCodePowerInDBm { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.ReceivedSignalCodePowerInDBm(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
         /// <summary>
         /// Measured in bit periods, not the nanoseconds used by
         /// MobileBroadbandCellNR.TimingAdvanceInNanoseconds. Do not mix the two without an explicit
         /// conversion.
         /// </summary>
-        public global::System.Nullable<System.Int32> TimingAdvanceInBitPeriods { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.TimingAdvanceInBitPeriods(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
+        public global::System.Nullable<global::System.Int32> TimingAdvanceInBitPeriods { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellTdscdmaMethods.TimingAdvanceInBitPeriods(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellTdscdma); }
 
     }
 
@@ -181,22 +181,22 @@ namespace Windows.Networking.NetworkOperators
         /// </summary>
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
-        public global::System.Nullable<System.Int32> CellId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.CellId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
-        public global::System.Nullable<System.Int32> ChannelNumber { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.ChannelNumber(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
-        public global::System.Nullable<System.Int32> LocationAreaCode { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.LocationAreaCode(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
-        public global::System.Nullable<System.Double> PathLossInDB { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.PathLossInDB(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
+        public global::System.Nullable<global::System.Int32> CellId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.CellId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
+        public global::System.Nullable<global::System.Int32> ChannelNumber { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.ChannelNumber(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
+        public global::System.Nullable<global::System.Int32> LocationAreaCode { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.LocationAreaCode(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
+        public global::System.Nullable<global::System.Double> PathLossInDB { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.PathLossInDB(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
         /// <summary>
         /// Like the other numeric readings it is nullable, so a missing code is null rather than a
         /// sentinel number such as zero.
         /// </summary>
-        public global::System.Nullable<System.Int32> PrimaryScramblingCode { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.PrimaryScramblingCode(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
+        public global::System.Nullable<global::System.Int32> PrimaryScramblingCode { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.PrimaryScramblingCode(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
         public string ProviderId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.ProviderId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
-        public global::System.Nullable<System.Double> ReceivedSignalCodePowerInDBm { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.ReceivedSignalCodePowerInDBm(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
+        public global::System.Nullable<global::System.Double> ReceivedSignalCodePowerInDBm { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.ReceivedSignalCodePowerInDBm(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
         /// <summary>
         /// Present on UMTS and NR but not on TD-SCDMA, so code that reads SNR generically must
         /// handle that class separately.
         /// </summary>
-        public global::System.Nullable<System.Double> SignalToNoiseRatioInDB { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.SignalToNoiseRatioInDB(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
+        public global::System.Nullable<global::System.Double> SignalToNoiseRatioInDB { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandCellUmtsMethods.SignalToNoiseRatioInDB(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandCellUmts); }
 
     }
 
@@ -413,7 +413,7 @@ namespace Windows.Networking.NetworkOperators
         /// <summary>
         /// A Guid read fresh on every access; nothing caches it in this wrapper.
         /// </summary>
-        public System.Guid DeviceServiceId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandDeviceServiceMethods.DeviceServiceId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceService); }
+        public global::System.Guid DeviceServiceId { get => global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandDeviceServiceMethods.DeviceServiceId(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceService); }
         /// <summary>
         /// Command ids are unsigned 32-bit values. To check whether a command is available, search
         /// this list, for example with Contains.

@@ -22,7 +22,7 @@ namespace Windows.Networking.XboxLive
     public sealed partial class XboxLiveDeviceAddress : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
-        /// IEventSource`1&lt;Windows.Foundation.TypedEventHandler`2&lt;Windows.Networking.XboxLive.XboxLiveDeviceAddress, System.Object&gt;&gt;
+        /// IEventSource`1&lt;Windows.Foundation.TypedEventHandler`2&lt;Windows.Networking.XboxLive.XboxLiveDeviceAddress, global::System.Object&gt;&gt;
         /// </summary>
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.XboxLive.XboxLiveDeviceAddress, object> _snapshotChangedSource;
         /// <summary>

@@ -12,7 +12,7 @@ namespace Windows.Services.Maps
 {
     /// <summary>
     /// The attribute set repeats on every enum below: the class name string is the boxed
-    /// IReference`1 form, and the reference type maps that boxed form back to a System.Nullable of
+    /// IReference`1 form, and the reference type maps that boxed form back to a global::System.Nullable of
     /// the enum, so a null box comes back as a nullable with no value.
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

@@ -26,7 +26,7 @@ namespace Windows.Web.Syndication
         
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
 
-        protected override bool IsOverridableInterface(in System.Guid iid)
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
         {
             return false;
         }
@@ -106,7 +106,7 @@ namespace Windows.Web.Syndication
 
         public unsafe string Language { get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.Language(this._objRef_Windows_Web_Syndication_ISyndicationNode); set => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.Language(this._objRef_Windows_Web_Syndication_ISyndicationNode, value); }
 
-        public unsafe System.DateTimeOffset LastUpdatedTime { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.LastUpdatedTime(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.LastUpdatedTime(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
+        public unsafe global::System.DateTimeOffset LastUpdatedTime { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.LastUpdatedTime(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.LastUpdatedTime(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
 
         public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationLink> Links
         {
@@ -119,7 +119,7 @@ namespace Windows.Web.Syndication
 
         public unsafe string NodeValue { get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.NodeValue(this._objRef_Windows_Web_Syndication_ISyndicationNode); set => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.NodeValue(this._objRef_Windows_Web_Syndication_ISyndicationNode, value); }
 
-        public unsafe System.DateTimeOffset PublishedDate { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.PublishedDate(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.PublishedDate(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
+        public unsafe global::System.DateTimeOffset PublishedDate { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.PublishedDate(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.PublishedDate(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
 
         public unsafe Windows.Web.Syndication.ISyndicationText Rights { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Rights(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Rights(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
 

@@ -22,7 +22,7 @@ namespace Windows.Web.Syndication
         
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
 
-        protected override bool IsOverridableInterface(in System.Guid iid)
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
         {
             return false;
         }

@@ -50,7 +50,7 @@ namespace ABI.Windows.Networking.Vpn
     /// </summary>
     public static unsafe class VpnPacketBufferStatusMarshaller
     {
-        public static System.Nullable<global::Windows.Networking.Vpn.VpnPacketBufferStatus> UnboxToManaged(void* value)
+        public static global::System.Nullable<global::Windows.Networking.Vpn.VpnPacketBufferStatus> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Vpn.VpnPacketBufferStatus>(value);
         }
@@ -218,7 +218,7 @@ namespace ABI.Windows.Networking.Vpn
     /// </summary>
     public static unsafe class VpnRoutingPolicyTypeMarshaller
     {
-        public static System.Nullable<global::Windows.Networking.Vpn.VpnRoutingPolicyType> UnboxToManaged(void* value)
+        public static global::System.Nullable<global::Windows.Networking.Vpn.VpnRoutingPolicyType> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Vpn.VpnRoutingPolicyType>(value);
         }
@@ -362,7 +362,7 @@ namespace ABI.Windows.Networking.Sockets
     /// </summary>
     public static unsafe class BandwidthStatisticsMarshaller
     {
-        public static System.Nullable<global::Windows.Networking.Sockets.BandwidthStatistics> UnboxToManaged(void* value)
+        public static global::System.Nullable<global::Windows.Networking.Sockets.BandwidthStatistics> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Sockets.BandwidthStatistics>(value);
         }
@@ -452,7 +452,7 @@ namespace ABI.Windows.Networking.Sockets
     /// </summary>
     public static unsafe class ControlChannelTriggerResetReasonMarshaller
     {
-        public static System.Nullable<global::Windows.Networking.Sockets.ControlChannelTriggerResetReason> UnboxToManaged(void* value)
+        public static global::System.Nullable<global::Windows.Networking.Sockets.ControlChannelTriggerResetReason> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Sockets.ControlChannelTriggerResetReason>(value);
         }
