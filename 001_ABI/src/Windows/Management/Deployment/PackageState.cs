@@ -4,7 +4,6 @@
  */
 using ABI.Windows.Foundation;
 using System.Runtime.CompilerServices;
-using WinRT;
 
 #pragma warning disable CA1416 // Validate platform compatibility
 #pragma warning disable CS0169

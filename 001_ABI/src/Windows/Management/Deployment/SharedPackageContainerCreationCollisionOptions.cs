@@ -6,7 +6,6 @@
 using ABI.Windows.Foundation;
 using System.Runtime.CompilerServices;
 using Windows.Foundation.Metadata;
-using WinRT;
 
 #pragma warning disable CA1416 // Validate platform compatibility
 #pragma warning disable CS0169

@@ -11,7 +11,6 @@ using System;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using WinRT;
 using WinRT.Interop;
 
 namespace Windows.Services.TargetedContent

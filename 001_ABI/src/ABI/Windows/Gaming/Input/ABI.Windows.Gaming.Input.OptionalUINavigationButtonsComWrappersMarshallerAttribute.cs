@@ -2,14 +2,14 @@
 
 namespace ABI.Windows.Gaming.Input
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.Marshalling;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
-    using WindowsRuntime.InteropServices.Marshalling;
-    using static System.Runtime.InteropServices.ComWrappers;
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using static global::System.Runtime.InteropServices.ComWrappers;
 
     /// <summary>
     /// Marshaller type for <see cref="global::Windows.Gaming.Input.OptionalUINavigationButtons" />.

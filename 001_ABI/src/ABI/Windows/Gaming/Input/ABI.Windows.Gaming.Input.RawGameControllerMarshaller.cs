@@ -2,11 +2,11 @@
 
 namespace ABI.Windows.Gaming.Input
 {
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices.Marshalling;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
-    using WindowsRuntime.InteropServices.Marshalling;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
 
 #nullable enable
     /// <summary>
