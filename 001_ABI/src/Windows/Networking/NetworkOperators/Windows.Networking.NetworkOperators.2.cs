@@ -72,7 +72,7 @@ namespace Windows.Networking.NetworkOperators
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceCommandSession, global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceCommandEventArgs> _eventSource_CommandReceived__PlaceHolder;
         [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-NetworkOperators-MobileBroadbandDeviceServiceCommandSession|<#Windows>Windows-Networking-NetworkOperators-MobileBroadbandDeviceServiceCommandEventArgs>, WinRT.Interop")]
-        internal static extern object GetCommandReceivedSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, System.Int32 index);
+        internal static extern object GetCommandReceivedSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, global::System.Int32 index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2 => _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2__PlaceHolder ?? get__objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2_();
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceCommandSession, global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceCommandEventArgs> _eventSource_CommandReceived => _eventSource_CommandReceived__PlaceHolder ?? get__eventSource_CommandReceived_();
@@ -108,6 +108,13 @@ namespace Windows.Networking.NetworkOperators
             Interlocked.CompareExchange(ref _eventSource_CommandReceived__PlaceHolder, Unsafe.As<EventHandlerEventSource<MobileBroadbandDeviceServiceCommandSession, MobileBroadbandDeviceServiceCommandEventArgs>>(GetCommandReceivedSourceAccessor(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2, 6)), default);
             return _eventSource_CommandReceived__PlaceHolder;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get__objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2__PlaceHolder, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2), null);
+            return _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceCommandSession2__PlaceHolder;
+        }
     }
 }
 namespace Windows.Networking.NetworkOperators
@@ -141,7 +148,7 @@ namespace Windows.Networking.NetworkOperators
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataSession, global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataReceivedEventArgs> _eventSource_DataReceived__PlaceHolder;
         [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Networking-NetworkOperators-MobileBroadbandDeviceServiceDataSession|<#Windows>Windows-Networking-NetworkOperators-MobileBroadbandDeviceServiceDataReceivedEventArgs>, WinRT.Interop")]
-        internal static extern object GetDataReceivedSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, System.Int32 index);
+        internal static extern object GetDataReceivedSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, global::System.Int32 index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceDataSession => NativeObjectReference;
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataSession, global::Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataReceivedEventArgs> _eventSource_DataReceived => _eventSource_DataReceived__PlaceHolder ?? get__eventSource_DataReceived_();
         internal MobileBroadbandDeviceServiceDataSession(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
@@ -231,6 +238,13 @@ namespace Windows.Networking.NetworkOperators
         public global::Windows.Storage.Streams.IBuffer ReceivedData
         {
             get => IMobileBroadbandDeviceServiceTriggerDetailsMethods.ReceivedData(_objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get__objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails2_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails2__PlaceHolder, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails2), null);
+            return _objRef_Windows_Networking_NetworkOperators_IMobileBroadbandDeviceServiceTriggerDetails2__PlaceHolder;
         }
     }
 }

@@ -11,8 +11,7 @@ using global::Windows.Gaming.UI;
 
 namespace ABI.Windows.Gaming.UI
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayPosition")]
-    [global::WindowsRuntime.InteropServices.GeneratedWindowsRuntimeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayPosition")]
     public static class GameChatOverlayPositionMarshaller
     {
         public static unsafe global::System.Nullable<global::Windows.Gaming.UI.GameChatOverlayPosition> UnboxToManaged(void* value)
@@ -24,7 +23,7 @@ namespace ABI.Windows.Gaming.UI
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "0.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayPosition")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatOverlayPosition")]
     internal sealed class GameChatOverlayPositionComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
         public unsafe override void* GetOrCreateComInterfaceForObject(object value)
@@ -41,6 +40,15 @@ namespace ABI.Windows.Gaming.UI
 
     internal static partial class GameChatOverlayPositionVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GameChatOverlayPositionVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006", Justification = "Reflected name used for init.")]
         public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref ABI.Windows.Gaming.UI.GameChatOverlayPositionVtable.Vftbl);
 

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
-using static WindowsRuntime.InteropServices.WindowsRuntimeDelegateMarshaller;
+using static WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller;
 using static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue;
 using Windows.Foundation;
 
@@ -34,6 +34,15 @@ namespace ABI.Windows.Graphics.Imaging
                 return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TiffCompressionModeReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
 
         public static unsafe nint Vtable
         {

@@ -50,7 +50,7 @@ namespace ABI.Windows.Networking.Vpn
     /// </summary>
     public static unsafe class VpnPacketBufferStatusMarshaller
     {
-        public static System.Nullable<global::Windows.Networking.Vpn.VpnPacketBufferStatus> UnboxToManaged(void* value)
+        public static global::System.Nullable<global::Windows.Networking.Vpn.VpnPacketBufferStatus> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Vpn.VpnPacketBufferStatus>(value);
         }
@@ -70,6 +70,15 @@ namespace ABI.Windows.Networking.Vpn
     }
     internal static partial class VpnPacketBufferStatusVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe VpnPacketBufferStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -209,7 +218,7 @@ namespace ABI.Windows.Networking.Vpn
     /// </summary>
     public static unsafe class VpnRoutingPolicyTypeMarshaller
     {
-        public static System.Nullable<global::Windows.Networking.Vpn.VpnRoutingPolicyType> UnboxToManaged(void* value)
+        public static global::System.Nullable<global::Windows.Networking.Vpn.VpnRoutingPolicyType> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Vpn.VpnRoutingPolicyType>(value);
         }
@@ -229,6 +238,15 @@ namespace ABI.Windows.Networking.Vpn
     }
     internal static partial class VpnRoutingPolicyTypeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe VpnRoutingPolicyTypeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -344,7 +362,7 @@ namespace ABI.Windows.Networking.Sockets
     /// </summary>
     public static unsafe class BandwidthStatisticsMarshaller
     {
-        public static System.Nullable<global::Windows.Networking.Sockets.BandwidthStatistics> UnboxToManaged(void* value)
+        public static global::System.Nullable<global::Windows.Networking.Sockets.BandwidthStatistics> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Sockets.BandwidthStatistics>(value);
         }
@@ -364,6 +382,15 @@ namespace ABI.Windows.Networking.Sockets
     }
     internal static partial class BandwidthStatisticsVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe BandwidthStatisticsVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -425,7 +452,7 @@ namespace ABI.Windows.Networking.Sockets
     /// </summary>
     public static unsafe class ControlChannelTriggerResetReasonMarshaller
     {
-        public static System.Nullable<global::Windows.Networking.Sockets.ControlChannelTriggerResetReason> UnboxToManaged(void* value)
+        public static global::System.Nullable<global::Windows.Networking.Sockets.ControlChannelTriggerResetReason> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Sockets.ControlChannelTriggerResetReason>(value);
         }
