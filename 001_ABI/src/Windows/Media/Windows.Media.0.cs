@@ -240,6 +240,15 @@ namespace Windows.Media
 
             return _eventSourceCache_ShuffleEnabledChangeRequested;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Media_ISystemMediaTransportControls2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_Windows_Media_ISystemMediaTransportControls2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_ISystemMediaTransportControls2), null);
+            return _objRefCache_Windows_Media_ISystemMediaTransportControls2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_ISystemMediaTransportControlsStatics => _objRefCache_Windows_Media_ISystemMediaTransportControlsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.SystemMediaTransportControls", in global::ABI.InterfaceIIDs.IID_Windows_Media_ISystemMediaTransportControlsStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

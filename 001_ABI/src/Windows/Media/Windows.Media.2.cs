@@ -145,6 +145,19 @@ namespace Windows.Media
             set => global::ABI.Windows.Media.IMusicDisplayProperties2Methods.TrackNumber(_objRef_Windows_Media_IMusicDisplayProperties2, value);
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_IMusicDisplayProperties2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_IMusicDisplayProperties2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_IMusicDisplayProperties2), null);
+            return __objRef_Windows_Media_IMusicDisplayProperties2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_IMusicDisplayProperties3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_IMusicDisplayProperties3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_IMusicDisplayProperties3), null);
+            return __objRef_Windows_Media_IMusicDisplayProperties3;
+        }
     }
 
     /// <summary>

@@ -26,6 +26,12 @@ namespace Windows.Media
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IMediaExtensionManager => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IMediaExtensionManager2 => _mediaExtensionManager2Reference ?? InitializeMediaExtensionManager2Reference();
+
+        public MediaExtensionManager()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_MediaExtensionManager, in global::ABI.InterfaceIIDs.IID_Windows_Media_IMediaExtensionManager, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Only wraps an existing native reference; the body is empty and all state lives in the
         /// base class.
@@ -140,6 +146,13 @@ namespace Windows.Media
         public void RegisterMediaExtensionForAppService(global::Windows.Media.IMediaExtension extension, global::Windows.ApplicationModel.AppService.AppServiceConnection connection)
         {
             global::ABI.Windows.Media.IMediaExtensionManager2Methods.RegisterMediaExtensionForAppService(_objRef_Windows_Media_IMediaExtensionManager2, extension, connection);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeMediaExtensionManager2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaExtensionManager2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_IMediaExtensionManager2), null);
+            return _mediaExtensionManager2Reference;
         }
     }
 }

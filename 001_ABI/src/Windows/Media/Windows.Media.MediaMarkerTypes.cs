@@ -11,5 +11,7 @@ namespace Windows.Media
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _mediaMarkerTypesStaticsReference;
 
         public static string Bookmark { get => global::ABI.Windows.Media.IMediaMarkerTypesStaticsMethods.Bookmark(_objRef_Windows_Media_IMediaMarkerTypesStatics); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IMediaMarkerTypesStatics => _mediaMarkerTypesStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaMarkerTypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_IMediaMarkerTypesStatics);
     }
 }

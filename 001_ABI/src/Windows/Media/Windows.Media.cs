@@ -80,6 +80,20 @@ namespace Windows.Media
             get => ABI.Windows.Media.IAudioBufferMethods.Length(_objRef_Windows_Media_IAudioBuffer);
             set => ABI.Windows.Media.IAudioBufferMethods.Length(_objRef_Windows_Media_IAudioBuffer, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference BindObjRef_Windows_Foundation_IMemoryBuffer()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Foundation_IMemoryBuffer, NativeObjectReference.As(typeof(global::Windows.Foundation.IMemoryBuffer).GUID), null);
+            return __objRef_Windows_Foundation_IMemoryBuffer;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference BindObjRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 }
 namespace Windows.Media
@@ -95,6 +109,17 @@ namespace Windows.Media
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Media_IMediaFrame;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_System_IDisposable;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IAudioFrame => this.NativeObjectReference;
+
+        public AudioFrame(uint capacity)
+            : this(new Create_1Args(capacity))
+        {
+        }
+
+        private AudioFrame(Create_1Args args)
+            : base(CreateAudioFrameCallback.Instance, typeof(global::Windows.Media.IAudioFrame).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="AudioFrame"/> from a <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/>.
@@ -133,6 +158,18 @@ namespace Windows.Media
         {
              public CreateAudioFrameCallback() {}
              public static readonly CreateAudioFrameCallback Instance = new CreateAudioFrameCallback();
+
+             public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+             {
+                  retval = null;
+                  ref global::Windows.Media.AudioFrame.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.AudioFrame.Create_1Args>();
+                  using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_IAudioFrameFactory.AsValue();
+                  void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                  void* __retval = null;
+                  int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.capacity, &__retval);
+                  global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                  retval = __retval;
+             }
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IMediaFrame => __objRef_Windows_Media_IMediaFrame ?? BindObjRef_Windows_Media_IMediaFrame();
@@ -202,6 +239,22 @@ namespace Windows.Media
 
         /// <inheritdoc cref="IMediaFrame.Type"/>
         public string Type => ABI.Windows.Media.IMediaFrameMethods.Type(_objRef_Windows_Media_IMediaFrame);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IAudioFrameFactory => _factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.AudioFrame", in global::ABI.InterfaceIIDs.IID_Windows_Media_IAudioFrameFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference BindObjRef_Windows_Media_IMediaFrame()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_IMediaFrame, NativeObjectReference.As(typeof(global::Windows.Media.IMediaFrame).GUID), null);
+            return __objRef_Windows_Media_IMediaFrame;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference BindObjRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 }
 namespace Windows.Media

@@ -25,6 +25,12 @@ namespace Windows.Media
     public sealed class SystemMediaTransportControlsTimelineProperties : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_ISystemMediaTransportControlsTimelineProperties => NativeObjectReference;
+
+        public SystemMediaTransportControlsTimelineProperties()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_SystemMediaTransportControlsTimelineProperties, typeof(global::Windows.Media.ISystemMediaTransportControlsTimelineProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SystemMediaTransportControlsTimelineProperties(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Media_SystemMediaTransportControlsTimelineProperties;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SystemMediaTransportControlsTimelineProperties
@@ -102,6 +108,13 @@ namespace Windows.Media
             get => global::ABI.Windows.Media.IVideoDisplayPropertiesMethods.Title(_objRef_Windows_Media_IVideoDisplayProperties);
             set => global::ABI.Windows.Media.IVideoDisplayPropertiesMethods.Title(_objRef_Windows_Media_IVideoDisplayProperties, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitOverridableInterface1_Inner()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_IVideoDisplayProperties2), null);
+            return _inner;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000)]
@@ -113,6 +126,8 @@ namespace Windows.Media
         {
             get => global::ABI.Windows.Media.IVideoEffectsStaticsMethods.VideoStabilization(_objRef_Windows_Media_IVideoEffectsStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IVideoEffectsStatics => __objRef_Windows_Media_VideoEffects ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.VideoEffects", in global::ABI.InterfaceIIDs.IID_Windows_Media_IVideoEffectsStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.VideoFrame")]
@@ -130,6 +145,27 @@ namespace Windows.Media
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IVideoFrame2 => _inner_Windows_Media_IVideoFrame2 ?? InitOverridableInterface3_Inner();
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Media_VideoFrame;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Media_IVideoFrameStatics;
+
+        public VideoFrame(global::Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height)
+            : this(new Create_3Args(format, width, height))
+        {
+        }
+
+        private VideoFrame(Create_3Args args)
+            : base(Create_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_IVideoFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public VideoFrame(global::Windows.Graphics.Imaging.BitmapPixelFormat format, int width, int height, global::Windows.Graphics.Imaging.BitmapAlphaMode alpha)
+            : this(new CreateWithAlpha_4Args(format, width, height, alpha))
+        {
+        }
+
+        private VideoFrame(CreateWithAlpha_4Args args)
+            : base(CreateWithAlpha_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_IVideoFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal VideoFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { global::System.GC.AddMemoryPressure(1200000); }
         /// <summary>Create a *Windows.Media.VideoFrame* instance from the DirectX compatibility pixel format and a size.</summary>
         public static global::Windows.Media.VideoFrame CreateAsDirect3D11SurfaceBacked(global::Windows.Graphics.DirectX.DirectXPixelFormat format, int width, int height)
@@ -269,6 +305,31 @@ namespace Windows.Media
             public static readonly CreateWithAlpha_4 Instance = new();
             public CreateWithAlpha_4() { }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IVideoFrameFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.VideoFrame", in global::ABI.InterfaceIIDs.IID_Windows_Media_IVideoFrameFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitOverridableInterface1_Inner()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_Windows_Media_IMediaFrame, NativeObjectReference.As(typeof(global::Windows.Media.IMediaFrame).GUID), null);
+            return _inner_Windows_Media_IMediaFrame;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitOverridableInterface2_Inner()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _inner_System_IDisposable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitOverridableInterface3_Inner()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_Windows_Media_IVideoFrame2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_IVideoFrame2), null);
+            return _inner_Windows_Media_IVideoFrame2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IVideoFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.VideoFrame", in global::ABI.InterfaceIIDs.IID_Windows_Media_IVideoFrameStatics);
     }
 }
 namespace Windows.Media.Transcoding
@@ -283,6 +344,12 @@ namespace Windows.Media.Transcoding
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Transcoding_IMediaTranscoder => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _inner;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Transcoding_IMediaTranscoder2 => _inner ?? InitOverridableInterface1_Inner();
+
+        public MediaTranscoder()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Transcoding_MediaTranscoder, in global::ABI.InterfaceIIDs.IID_Windows_Media_Transcoding_IMediaTranscoder, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MediaTranscoder(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Media_Transcoding_MediaTranscoder;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Transcoding_MediaTranscoder
@@ -369,6 +436,13 @@ namespace Windows.Media.Transcoding
         {
             get => global::ABI.Windows.Media.Transcoding.IMediaTranscoder2Methods.VideoProcessingAlgorithm(_objRef_Windows_Media_Transcoding_IMediaTranscoder2);
             set => global::ABI.Windows.Media.Transcoding.IMediaTranscoder2Methods.VideoProcessingAlgorithm(_objRef_Windows_Media_Transcoding_IMediaTranscoder2, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitOverridableInterface1_Inner()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Transcoding_IMediaTranscoder2), null);
+            return _inner;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

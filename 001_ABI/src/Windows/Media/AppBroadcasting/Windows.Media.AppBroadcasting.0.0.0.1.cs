@@ -22,6 +22,7 @@ namespace Windows.Media.AppBroadcasting
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.AppBroadcasting.AppBroadcastingMonitor, object> _isCurrentAppBroadcastingChangedEventSource;
         private static WindowsRuntimeObjectReference _activationFactory;
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-AppBroadcasting-AppBroadcastingMonitor|object>, WinRT.Interop")]
         internal static extern object GetEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         WindowsRuntimeObjectReference _objRef_Windows_Media_AppBroadcasting_IAppBroadcastingMonitor => NativeObjectReference;
@@ -38,6 +39,12 @@ namespace Windows.Media.AppBroadcasting
             }
         }
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.AppBroadcasting.AppBroadcastingMonitor, object> _eventSource_IsCurrentAppBroadcastingChanged => _isCurrentAppBroadcastingChangedEventSource ?? MakeEventSource_IsCurrentAppBroadcastingChanged();
+
+        public AppBroadcastingMonitor()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_AppBroadcasting_AppBroadcastingMonitor, in global::ABI.InterfaceIIDs.IID_Windows_Media_AppBroadcasting_IAppBroadcastingMonitor, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AppBroadcastingMonitor(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid) => false;
@@ -109,5 +116,7 @@ namespace Windows.Media.AppBroadcasting
         public static global::Windows.Media.AppBroadcasting.AppBroadcastingUI GetForUser(global::Windows.System.User user) => global::ABI.Windows.Media.AppBroadcasting.IAppBroadcastingUIStaticsMethods.GetForUser(_objRef_Windows_Media_AppBroadcasting_IAppBroadcastingUIStatics, user);
         public global::Windows.Media.AppBroadcasting.AppBroadcastingStatus GetStatus() => global::ABI.Windows.Media.AppBroadcasting.IAppBroadcastingUIMethods.GetStatus(_objRef_Windows_Media_AppBroadcasting_IAppBroadcastingUI);
         public void ShowBroadcastUI() => global::ABI.Windows.Media.AppBroadcasting.IAppBroadcastingUIMethods.ShowBroadcastUI(_objRef_Windows_Media_AppBroadcasting_IAppBroadcastingUI);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_AppBroadcasting_IAppBroadcastingUIStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.AppBroadcasting.AppBroadcastingUI", in global::ABI.InterfaceIIDs.IID_Windows_Media_AppBroadcasting_IAppBroadcastingUIStatics);
     }
 }

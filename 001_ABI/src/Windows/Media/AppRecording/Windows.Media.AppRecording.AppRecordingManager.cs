@@ -71,5 +71,7 @@ namespace Windows.Media.AppRecording
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => global::ABI.Windows.Media.AppRecording.IAppRecordingManagerMethods.SupportedScreenshotMediaEncodingSubtypes(_objRef_Windows_Media_AppRecording_IAppRecordingManager);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_AppRecording_IAppRecordingManagerStatics => _appRecordingManagerStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.AppRecording.AppRecordingManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_AppRecording_IAppRecordingManagerStatics);
     }
 }

@@ -16,6 +16,22 @@ public sealed partial class AudioNodeEmitter : global::WindowsRuntime.WindowsRun
     /// <summary>The global reference to the "Windows.Media.Audio.AudioNodeEmitter" activation factory.</summary>
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_AudioNodeEmitter { get => field is { IsInCurrentContext: true } activationFactory ? activationFactory : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioNodeEmitter"); }
 
+    public AudioNodeEmitter(global::Windows.Media.Audio.AudioNodeEmitterShape shape, global::Windows.Media.Audio.AudioNodeEmitterDecayModel decayModel, global::Windows.Media.Audio.AudioNodeEmitterSettings settings)
+        : this(new CreateAudioNodeEmitter_3Args(shape, decayModel, settings))
+    {
+    }
+
+    private AudioNodeEmitter(CreateAudioNodeEmitter_3Args args)
+        : base(AudioNodeEmitterCreateCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNodeEmitter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+    public AudioNodeEmitter()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Audio_AudioNodeEmitter, in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNodeEmitter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>Creates a <see cref="global::Windows.Media.Audio.AudioNodeEmitter"/> instance representing an existing COM interface pointer.</summary>
     /// <param name="nativeObjectReference">The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance to represent.</param>
     internal AudioNodeEmitter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
@@ -193,5 +209,14 @@ public sealed partial class AudioNodeEmitter : global::WindowsRuntime.WindowsRun
     private sealed partial class AudioNodeEmitterCreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly global::Windows.Media.Audio.AudioNodeEmitter.AudioNodeEmitterCreateCallback Instance = new global::Windows.Media.Audio.AudioNodeEmitter.AudioNodeEmitterCreateCallback();
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioNodeEmitterFactory => _iAudioNodeEmitterFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioNodeEmitter", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNodeEmitterFactory);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIAudioNodeEmitter2ObjRef()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iAudioNodeEmitter2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNodeEmitter2), null);
+        return _iAudioNodeEmitter2ObjRef;
     }
 }

@@ -101,4 +101,6 @@ public sealed partial class AudioNodeEmitterDecayModel : global::WindowsRuntime.
     {
         get => global::ABI.Windows.Media.Audio.IAudioNodeEmitterDecayModelMethods.NaturalProperties(_objRef_Windows_Media_Audio_IAudioNodeEmitterDecayModel);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioNodeEmitterDecayModelStatics => _iAudioNodeEmitterDecayModelStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioNodeEmitterDecayModel", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNodeEmitterDecayModelStatics);
 }

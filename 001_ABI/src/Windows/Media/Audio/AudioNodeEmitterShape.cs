@@ -70,4 +70,6 @@ public sealed partial class AudioNodeEmitterShape : global::WindowsRuntime.Windo
     {
         get => global::ABI.Windows.Media.Audio.IAudioNodeEmitterShapeMethods.Kind(_objRef_Windows_Media_Audio_IAudioNodeEmitterShape);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioNodeEmitterShapeStatics => _iAudioNodeEmitterShapeStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioNodeEmitterShape", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNodeEmitterShapeStatics);
 }

@@ -11,6 +11,12 @@ public sealed class AudioNodeListener : global::WindowsRuntime.WindowsRuntimeObj
     /// <summary>The global reference to the "Windows.Media.Audio.AudioNodeListener" activation factory.</summary>
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_AudioNodeListener { get => field is { IsInCurrentContext: true } activationFactory ? activationFactory : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioNodeListener"); }
 
+    public AudioNodeListener()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Audio_AudioNodeListener, typeof(global::Windows.Media.Audio.IAudioNodeListener).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>Creates a <see cref="global::Windows.Media.Audio.AudioNodeListener"/> instance representing an existing COM interface pointer.</summary>
     /// <param name="nativeObjectReference">The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance to represent.</param>
     internal AudioNodeListener(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }

@@ -134,4 +134,13 @@ public sealed partial class AudioPlaybackConnection : global::WindowsRuntime.Win
         _ = global::System.Threading.Interlocked.CompareExchange(ref _stateChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Audio.AudioPlaybackConnection, object>>(ReadEventSource(_objRef_Windows_Media_Audio_IAudioPlaybackConnection, 12)), null);
         return _stateChangedEventSource;
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSystemIDisposableObjRef()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _systemIDisposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+        return _systemIDisposableObjRef;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioPlaybackConnectionStatics => _iAudioPlaybackConnectionStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioPlaybackConnection", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioPlaybackConnectionStatics);
 }

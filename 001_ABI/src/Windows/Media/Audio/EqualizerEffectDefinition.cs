@@ -41,6 +41,17 @@ namespace Windows.Media.Audio
         /// over the effect-definition interface pointer instead of the default equalizer one.
         /// </summary>
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Effects.IAudioEffectDefinition>.GetInterface() => _objRef_Windows_Media_Effects_IAudioEffectDefinition.AsValue();
+
+        public EqualizerEffectDefinition(global::Windows.Media.Audio.AudioGraph audioGraph)
+            : this(new Create_1Args(audioGraph))
+        {
+        }
+
+        private EqualizerEffectDefinition(Create_1Args args)
+            : base(CreateCallback.Instance, typeof(global::Windows.Media.Audio.IEqualizerEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal EqualizerEffectDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -85,6 +96,21 @@ namespace Windows.Media.Audio
             /// A single shared instance, so no callback object is allocated for each creation.
             /// </summary>
             public static readonly global::Windows.Media.Audio.EqualizerEffectDefinition.CreateCallback Instance = new global::Windows.Media.Audio.EqualizerEffectDefinition.CreateCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Audio.EqualizerEffectDefinition.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Audio.EqualizerEffectDefinition.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Audio_IEqualizerEffectDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __audioGraph = global::ABI.Windows.Media.Audio.AudioGraphMarshaller.ConvertToUnmanaged(args.audioGraph);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __audioGraph.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IEqualizerEffectDefinitionFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.EqualizerEffectDefinition", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IEqualizerEffectDefinitionFactory);
     }
 }

@@ -42,6 +42,17 @@ namespace Windows.Media.Audio
         /// one.
         /// </summary>
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Effects.IAudioEffectDefinition>.GetInterface() => _objRef_Windows_Media_Effects_IAudioEffectDefinition.AsValue();
+
+        public LimiterEffectDefinition(global::Windows.Media.Audio.AudioGraph audioGraph)
+            : this(new Create_1Args(audioGraph))
+        {
+        }
+
+        private LimiterEffectDefinition(Create_1Args args)
+            : base(CreateCallback.Instance, typeof(global::Windows.Media.Audio.ILimiterEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal LimiterEffectDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -102,6 +113,21 @@ namespace Windows.Media.Audio
         private sealed class CreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Audio.LimiterEffectDefinition.CreateCallback Instance = new global::Windows.Media.Audio.LimiterEffectDefinition.CreateCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Audio.LimiterEffectDefinition.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Audio.LimiterEffectDefinition.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Audio_ILimiterEffectDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __audioGraph = global::ABI.Windows.Media.Audio.AudioGraphMarshaller.ConvertToUnmanaged(args.audioGraph);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __audioGraph.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_ILimiterEffectDefinitionFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.LimiterEffectDefinition", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ILimiterEffectDefinitionFactory);
     }
 }

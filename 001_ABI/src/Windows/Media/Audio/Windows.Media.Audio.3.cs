@@ -97,6 +97,8 @@ namespace Windows.Media.Audio
             _ = global::System.Threading.Interlocked.CompareExchange(ref _eventSource_SoundLevelChanged_backing, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Audio.AudioStateMonitor, object>>(eventSource), null);
             return _eventSource_SoundLevelChanged_backing;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioStateMonitorStatics => _objRef_Windows_Media_Audio_IAudioStateMonitorStatics_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioStateMonitor", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioStateMonitorStatics);
     }
 
     /// <summary><c>[default_interface] runtimeclass AudioSubmixNode : Windows.Media.Audio.IAudioInputNode</c></summary>
@@ -218,6 +220,27 @@ namespace Windows.Media.Audio
         {
             get => global::ABI.Windows.Media.Audio.IAudioInputNode2Methods.Emitter(_objRef_Windows_Media_Audio_IAudioInputNode2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_Windows_Media_Audio_IAudioNode()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_IAudioNode_backing, NativeObjectReference.As(typeof(global::Windows.Media.Audio.IAudioNode).GUID), null);
+            return _objRef_Windows_Media_Audio_IAudioNode_backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRef_System_IDisposable_backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_Windows_Media_Audio_IAudioInputNode2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_IAudioInputNode2_backing, NativeObjectReference.As(typeof(global::Windows.Media.Audio.IAudioInputNode2).GUID), null);
+            return _objRef_Windows_Media_Audio_IAudioInputNode2_backing;
+        }
     }
 
     /// <summary><c>[default_interface] runtimeclass CreateAudioDeviceInputNodeResult</c></summary>
@@ -257,6 +280,13 @@ namespace Windows.Media.Audio
         public global::System.Exception ExtendedError
         {
             get => global::ABI.Windows.Media.Audio.ICreateAudioDeviceInputNodeResult2Methods.ExtendedError(_objRef_Windows_Media_Audio_ICreateAudioDeviceInputNodeResult2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_Windows_Media_Audio_ICreateAudioDeviceInputNodeResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_ICreateAudioDeviceInputNodeResult2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ICreateAudioDeviceInputNodeResult2), null);
+            return _objRef_Windows_Media_Audio_ICreateAudioDeviceInputNodeResult2_backing;
         }
     }
 
@@ -298,6 +328,13 @@ namespace Windows.Media.Audio
         {
             get => global::ABI.Windows.Media.Audio.ICreateAudioDeviceOutputNodeResult2Methods.ExtendedError(_objRef_Windows_Media_Audio_ICreateAudioDeviceOutputNodeResult2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_Windows_Media_Audio_ICreateAudioDeviceOutputNodeResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_ICreateAudioDeviceOutputNodeResult2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ICreateAudioDeviceOutputNodeResult2), null);
+            return _objRef_Windows_Media_Audio_ICreateAudioDeviceOutputNodeResult2_backing;
+        }
     }
 
     /// <summary><c>[default_interface] runtimeclass CreateAudioFileInputNodeResult</c></summary>
@@ -337,6 +374,13 @@ namespace Windows.Media.Audio
         public global::System.Exception ExtendedError
         {
             get => global::ABI.Windows.Media.Audio.ICreateAudioFileInputNodeResult2Methods.ExtendedError(_objRef_Windows_Media_Audio_ICreateAudioFileInputNodeResult2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_Windows_Media_Audio_ICreateAudioFileInputNodeResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_ICreateAudioFileInputNodeResult2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ICreateAudioFileInputNodeResult2), null);
+            return _objRef_Windows_Media_Audio_ICreateAudioFileInputNodeResult2_backing;
         }
     }
 
@@ -378,6 +422,13 @@ namespace Windows.Media.Audio
         {
             get => global::ABI.Windows.Media.Audio.ICreateAudioFileOutputNodeResult2Methods.ExtendedError(_objRef_Windows_Media_Audio_ICreateAudioFileOutputNodeResult2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_Windows_Media_Audio_ICreateAudioFileOutputNodeResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_ICreateAudioFileOutputNodeResult2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ICreateAudioFileOutputNodeResult2), null);
+            return _objRef_Windows_Media_Audio_ICreateAudioFileOutputNodeResult2_backing;
+        }
     }
 
     /// <summary><c>[default_interface] runtimeclass CreateAudioGraphResult</c></summary>
@@ -418,6 +469,13 @@ namespace Windows.Media.Audio
         {
             get => global::ABI.Windows.Media.Audio.ICreateAudioGraphResult2Methods.ExtendedError(_objRef_Windows_Media_Audio_ICreateAudioGraphResult2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_Windows_Media_Audio_ICreateAudioGraphResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_ICreateAudioGraphResult2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ICreateAudioGraphResult2), null);
+            return _objRef_Windows_Media_Audio_ICreateAudioGraphResult2_backing;
+        }
     }
 
     /// <summary><c>[default_interface] runtimeclass CreateMediaSourceAudioInputNodeResult</c></summary>
@@ -457,6 +515,13 @@ namespace Windows.Media.Audio
         public global::System.Exception ExtendedError
         {
             get => global::ABI.Windows.Media.Audio.ICreateMediaSourceAudioInputNodeResult2Methods.ExtendedError(_objRef_Windows_Media_Audio_ICreateMediaSourceAudioInputNodeResult2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterface_Windows_Media_Audio_ICreateMediaSourceAudioInputNodeResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_ICreateMediaSourceAudioInputNodeResult2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ICreateMediaSourceAudioInputNodeResult2), null);
+            return _objRef_Windows_Media_Audio_ICreateMediaSourceAudioInputNodeResult2_backing;
         }
     }
 }

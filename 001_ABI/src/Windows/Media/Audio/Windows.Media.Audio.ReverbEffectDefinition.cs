@@ -20,6 +20,17 @@ namespace Windows.Media.Audio
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioEffectDefinition => _audioEffectDefinitionObjRef ?? Windows_Media_Effects_IAudioEffectDefinition();
 
+        public ReverbEffectDefinition(global::Windows.Media.Audio.AudioGraph audioGraph)
+            : this(new Create_1Args(audioGraph))
+        {
+        }
+
+        private ReverbEffectDefinition(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IReverbEffectDefinition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ReverbEffectDefinition"/> class.
         /// </summary>
@@ -249,6 +260,28 @@ namespace Windows.Media.Audio
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Audio.ReverbEffectDefinition.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Audio.ReverbEffectDefinition.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Audio_IReverbEffectDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __audioGraph = global::ABI.Windows.Media.Audio.AudioGraphMarshaller.ConvertToUnmanaged(args.audioGraph);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __audioGraph.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IReverbEffectDefinitionFactory => _activationFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.ReverbEffectDefinition", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IReverbEffectDefinitionFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Windows_Media_Effects_IAudioEffectDefinition()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _audioEffectDefinitionObjRef, NativeObjectReference.As(typeof(global::Windows.Media.Effects.IAudioEffectDefinition).GUID), null);
+            return _audioEffectDefinitionObjRef;
         }
     }
 }

@@ -10,6 +10,7 @@ namespace Windows.Media.Audio
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Media.Audio.SpatialAudioDeviceConfiguration, object> _configurationChangedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _spatialAudioDeviceConfigurationStaticsObjRef;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Audio-SpatialAudioDeviceConfiguration|object>, WinRT.Interop")]
         internal static extern object GetConfigurationChangedEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -93,5 +94,7 @@ namespace Windows.Media.Audio
             global::System.Threading.Interlocked.CompareExchange(ref _configurationChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Media.Audio.SpatialAudioDeviceConfiguration, object>>(GetConfigurationChangedEventSource(_objRef_Windows_Media_Audio_ISpatialAudioDeviceConfiguration, 12)), null);
             return _configurationChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_ISpatialAudioDeviceConfigurationStatics => _spatialAudioDeviceConfigurationStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.SpatialAudioDeviceConfiguration", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ISpatialAudioDeviceConfigurationStatics);
     }
 }

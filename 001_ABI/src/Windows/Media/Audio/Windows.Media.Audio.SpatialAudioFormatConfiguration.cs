@@ -59,5 +59,7 @@ namespace Windows.Media.Audio
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             set => global::ABI.Windows.Media.Audio.ISpatialAudioFormatConfigurationMethods.MixedRealityExclusiveModePolicy(_objRef_Windows_Media_Audio_ISpatialAudioFormatConfiguration, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_ISpatialAudioFormatConfigurationStatics => _spatialAudioFormatConfigurationStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.SpatialAudioFormatConfiguration", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ISpatialAudioFormatConfigurationStatics);
     }
 }

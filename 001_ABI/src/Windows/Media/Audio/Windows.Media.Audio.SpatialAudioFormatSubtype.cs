@@ -51,5 +51,9 @@ namespace Windows.Media.Audio
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => global::ABI.Windows.Media.Audio.ISpatialAudioFormatSubtypeStaticsMethods.WindowsSonic(_objRef_Windows_Media_Audio_ISpatialAudioFormatSubtypeStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_ISpatialAudioFormatSubtypeStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.SpatialAudioFormatSubtype", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ISpatialAudioFormatSubtypeStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_ISpatialAudioFormatSubtypeStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.SpatialAudioFormatSubtype", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_ISpatialAudioFormatSubtypeStatics2);
     }
 }

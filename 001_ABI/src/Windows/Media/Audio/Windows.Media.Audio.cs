@@ -168,6 +168,34 @@ namespace Windows.Media.Audio
     /// range check in this wrapper.
     /// </summary>
     public double OutgoingGain { get => global::ABI.Windows.Media.Audio.IAudioNodeMethods.OutgoingGain(_objRef_Windows_Media_Audio_IAudioNode); set => global::ABI.Windows.Media.Audio.IAudioNodeMethods.OutgoingGain(_objRef_Windows_Media_Audio_IAudioNode, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference afuh()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _audioInputNodeReference, NativeObjectReference.As(typeof(global::Windows.Media.Audio.IAudioInputNode).GUID), null);
+            return _audioInputNodeReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference afui()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _audioNodeReference, NativeObjectReference.As(typeof(global::Windows.Media.Audio.IAudioNode).GUID), null);
+            return _audioNodeReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference afuj()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference afuk()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _audioInputNode2Reference, NativeObjectReference.As(typeof(global::Windows.Media.Audio.IAudioInputNode2).GUID), null);
+            return _audioInputNode2Reference;
+        }
     }
 
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1048576u)]
@@ -244,6 +272,7 @@ namespace Windows.Media.Audio
     /// The method is typed as object; the return attribute names the actual event-source type and
     /// the WinRT.Interop assembly that holds it.
     /// </summary>
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Audio-AudioEffectsPackConfiguration|object>, WinRT.Interop")]
     internal static extern object GetStatusChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

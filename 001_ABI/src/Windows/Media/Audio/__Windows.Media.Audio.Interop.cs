@@ -225,6 +225,29 @@ namespace Windows.Media.Audio
             Interlocked.CompareExchange(ref _unrecoverableErrorSource, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<AudioGraph, AudioGraphUnrecoverableErrorOccurredEventArgs>>(ReadUnrecoverableErrorSource(_objRef_Windows_Media_Audio_IAudioGraph, 26)), null);
             return _unrecoverableErrorSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAudioGraph2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _audioGraph2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioGraph2), null);
+            return _audioGraph2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAudioGraph3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _audioGraph3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioGraph3), null);
+            return _audioGraph3Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioGraphStatics => _audioGraphStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioGraph", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioGraphStatics);
     }
 }
 namespace Windows.Media.Audio
@@ -297,6 +320,17 @@ namespace Windows.Media.Audio
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioGraphSettings => base.NativeObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioGraphSettings2 => _audioGraphSettings2Reference ?? InitializeAudioGraphSettings2Reference();
+
+        public AudioGraphSettings(global::Windows.Media.Render.AudioRenderCategory audioRenderCategory)
+            : this(new Create_1Args(audioRenderCategory))
+        {
+        }
+
+        private AudioGraphSettings(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioGraphSettings, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal AudioGraphSettings(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -354,6 +388,27 @@ namespace Windows.Media.Audio
             {
             }
             public static readonly AudioGraphSettings.Create_1 Instance = new AudioGraphSettings.Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Audio.AudioGraphSettings.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Audio.AudioGraphSettings.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Audio_IAudioGraphSettingsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.audioRenderCategory, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioGraphSettingsFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioGraphSettings", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioGraphSettingsFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAudioGraphSettings2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _audioGraphSettings2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioGraphSettings2), null);
+            return _audioGraphSettings2Reference;
         }
     }
 }

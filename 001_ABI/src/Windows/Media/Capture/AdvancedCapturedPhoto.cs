@@ -40,5 +40,11 @@ namespace Windows.Media.Capture
 
         public global::Windows.Media.Devices.AdvancedPhotoMode Mode => global::ABI.Windows.Media.Capture.IAdvancedCapturedPhotoMethods.Mode(_objRef_Windows_Media_Capture_IAdvancedCapturedPhoto);
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIAdvancedCapturedPhoto2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Capture_IAdvancedCapturedPhoto2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAdvancedCapturedPhoto2), null);
+            return __objRef_Windows_Media_Capture_IAdvancedCapturedPhoto2;
+        }
     }
 }

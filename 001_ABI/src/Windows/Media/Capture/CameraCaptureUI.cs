@@ -11,6 +11,12 @@ public sealed class CameraCaptureUI : global::WindowsRuntime.WindowsRuntimeObjec
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_ICameraCaptureUI => base.NativeObjectReference;
 
+    public CameraCaptureUI()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Capture_CameraCaptureUI, typeof(global::Windows.Media.Capture.ICameraCaptureUI).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     internal CameraCaptureUI(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }

@@ -95,5 +95,12 @@ namespace Windows.Media.Capture
         {
             get => global::ABI.Windows.Media.Capture.ICapturedFrameControlValuesMethods.ZoomFactor(_objRef_Windows_Media_Capture_ICapturedFrameControlValues);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICapturedFrameControlValues2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Capture_ICapturedFrameControlValues2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_ICapturedFrameControlValues2), null);
+            return __objRef_Windows_Media_Capture_ICapturedFrameControlValues2;
+        }
     }
 }

@@ -7,6 +7,7 @@ namespace Windows.Media.Capture
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Capture.IGameBarServices))]
     public sealed class GameBarServices : global::WindowsRuntime.WindowsRuntimeObject
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-GameBarServices|<#Windows>Windows-Media-Capture-GameBarServicesCommandEventArgs>, WinRT.Interop")]
         internal static extern object GetCommandReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -7,6 +7,7 @@ namespace Windows.Media.Capture
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Capture.IGameBarServicesManager))]
     public sealed partial class GameBarServicesManager : global::WindowsRuntime.WindowsRuntimeObject
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-GameBarServicesManager|<#Windows>Windows-Media-Capture-GameBarServicesManagerGameBarServicesCreatedEventArgs>, WinRT.Interop")]
         internal static extern object GetGameBarServicesCreatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -48,5 +49,7 @@ namespace Windows.Media.Capture
             remove => _eventSource_GameBarServicesCreated.Unsubscribe(value);
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __IGameBarServicesManagerStatics;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IGameBarServicesManagerStatics => __IGameBarServicesManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.GameBarServicesManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IGameBarServicesManagerStatics);
     }
 }

@@ -66,5 +66,19 @@ namespace Windows.Media.Capture
         {
              return global::ABI.Windows.Media.Capture.ILowLagMediaRecording3Methods.StopWithResultAsync(_objRef_Windows_Media_Capture_ILowLagMediaRecording3);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ILowLagMediaRecording2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Capture_ILowLagMediaRecording2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_ILowLagMediaRecording2), null);
+            return __objRef_Windows_Media_Capture_ILowLagMediaRecording2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ILowLagMediaRecording3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Capture_ILowLagMediaRecording3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_ILowLagMediaRecording3), null);
+            return __objRef_Windows_Media_Capture_ILowLagMediaRecording3;
+        }
     }
 }

@@ -73,6 +73,12 @@ namespace Windows.Media.Capture
         private EventHandlerEventSource<global::Windows.Media.Capture.MediaCapture, object> _eventSource_ThermalStatusChanged => _thermalStatusChangedEventSource ?? ThermalStatusChangedEventHandlerEventSource();
         private EventHandlerEventSource<global::Windows.Media.Capture.MediaCapture, global::Windows.Media.Capture.MediaCaptureDeviceExclusiveControlStatusChangedEventArgs> _eventSource_CaptureDeviceExclusiveControlStatusChanged => _captureDeviceExclusiveControlStatusChangedEventSource ?? MediaCaptureDeviceExclusiveControlStatusChangedEventHandlerEventSource();
 
+        public MediaCapture()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Capture_MediaCapture, in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCapture, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MediaCapture(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -268,5 +274,63 @@ namespace Windows.Media.Capture
                 null);
             return _captureDeviceExclusiveControlStatusChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMediaCaptureVideoPreview()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _videoPreviewObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureVideoPreview), null);
+            return _videoPreviewObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMediaCapture2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaCapture2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCapture2), null);
+            return _mediaCapture2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMediaCapture3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaCapture3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCapture3), null);
+            return _mediaCapture3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMediaCapture4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaCapture4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCapture4), null);
+            return _mediaCapture4ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMediaCapture5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaCapture5ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCapture5), null);
+            return _mediaCapture5ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMediaCapture6()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaCapture6ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCapture6), null);
+            return _mediaCapture6ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMediaCapture7()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaCapture7ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCapture7), null);
+            return _mediaCapture7ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IMediaCaptureStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.MediaCapture", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureStatics);
     }
 }

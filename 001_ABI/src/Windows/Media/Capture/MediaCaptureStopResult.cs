@@ -45,5 +45,12 @@ namespace Windows.Media.Capture
         public global::Windows.Media.VideoFrame LastFrame => global::ABI.Windows.Media.Capture.IMediaCaptureStopResultMethods.LastFrame(_objRef_Windows_Media_Capture_IMediaCaptureStopResult);
         
 		/// <inheritdoc cref="global::Windows.Media.Capture.IMediaCaptureStopResult.RecordDuration"/>
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefSystemIDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposableCache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRef_System_IDisposableCache;
+        }
         public global::System.TimeSpan RecordDuration => global::ABI.Windows.Media.Capture.IMediaCaptureStopResultMethods.RecordDuration(_objRef_Windows_Media_Capture_IMediaCaptureStopResult);}
 }

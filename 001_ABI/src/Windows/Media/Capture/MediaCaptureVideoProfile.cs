@@ -45,5 +45,12 @@ namespace Windows.Media.Capture
         /// <inheritdoc cref="global::Windows.Media.Capture.IMediaCaptureVideoProfile.SupportedRecordMediaDescription"/>
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Capture.MediaCaptureVideoProfileMediaDescription> SupportedRecordMediaDescription => global::ABI.Windows.Media.Capture.IMediaCaptureVideoProfileMethods.SupportedRecordMediaDescription(_objRef_Windows_Media_Capture_IMediaCaptureVideoProfile);
         /// <inheritdoc cref="global::Windows.Media.Capture.IMediaCaptureVideoProfile.VideoDeviceId"/>
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMediaCaptureVideoProfile2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Capture_IMediaCaptureVideoProfile2Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureVideoProfile2), null);
+            return _objRef_Windows_Media_Capture_IMediaCaptureVideoProfile2Cache;
+        }
         public string VideoDeviceId => global::ABI.Windows.Media.Capture.IMediaCaptureVideoProfileMethods.VideoDeviceId(_objRef_Windows_Media_Capture_IMediaCaptureVideoProfile);}
 }

@@ -39,5 +39,12 @@ namespace Windows.Media.Capture
         /// <inheritdoc cref="global::Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescription2.Subtype"/>
         public string Subtype => global::ABI.Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescription2Methods.Subtype(_objRef_Windows_Media_Capture_IMediaCaptureVideoProfileMediaDescription2);
         /// <inheritdoc cref="global::Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescription.Width"/>
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMediaCaptureVideoProfileMediaDescription2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Capture_IMediaCaptureVideoProfileMediaDescription2Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureVideoProfileMediaDescription2), null);
+            return _objRef_Windows_Media_Capture_IMediaCaptureVideoProfileMediaDescription2Cache;
+        }
         public uint Width => global::ABI.Windows.Media.Capture.IMediaCaptureVideoProfileMediaDescriptionMethods.Width(_objRef_Windows_Media_Capture_IMediaCaptureVideoProfileMediaDescription);}
 }

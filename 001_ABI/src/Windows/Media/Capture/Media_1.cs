@@ -10,6 +10,8 @@ public static partial class CameraOptionsUI
     {
         global::ABI.Windows.Media.Capture.ICameraOptionsUIStaticsMethods.Show(_objRef_Windows_Media_Capture_ICameraOptionsUIStatics, mediaCapture);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_ICameraOptionsUIStatics => _optionsUIStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.CameraOptionsUI", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_ICameraOptionsUIStatics);
 }
 
 [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -151,4 +153,60 @@ public sealed partial class CapturedFrame : global::WindowsRuntime.WindowsRuntim
     public global::Windows.Graphics.Imaging.SoftwareBitmap SoftwareBitmap => global::ABI.Windows.Media.Capture.ICapturedFrameWithSoftwareBitmapMethods.SoftwareBitmap(_objRef_Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap);
 
     public uint Width => global::ABI.Windows.Media.Capture.ICapturedFrameMethods.Width(_objRef_Windows_Media_Capture_ICapturedFrame);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRandomAccessStreamWithContentTypeReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _randomAccessStreamWithContentTypeReference, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IRandomAccessStreamWithContentType).GUID), null);
+        return _randomAccessStreamWithContentTypeReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateContentTypeProviderReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _contentTypeProviderReference, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IContentTypeProvider).GUID), null);
+        return _contentTypeProviderReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRandomAccessStreamReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _randomAccessStreamReference, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IRandomAccessStream).GUID), null);
+        return _randomAccessStreamReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateOutputStreamReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _outputStreamReference, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IOutputStream).GUID), null);
+        return _outputStreamReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+        return _disposableReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateInputStreamReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _inputStreamReference, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IInputStream).GUID), null);
+        return _inputStreamReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCapturedFrameWithSoftwareBitmapReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _capturedFrameWithSoftwareBitmapReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap), null);
+        return _capturedFrameWithSoftwareBitmapReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCapturedFrame2Reference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _capturedFrame2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_ICapturedFrame2), null);
+        return _capturedFrame2Reference;
+    }
 }

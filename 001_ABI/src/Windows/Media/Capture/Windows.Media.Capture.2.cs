@@ -29,10 +29,13 @@ namespace Windows.Media.Capture
         {
             get => _streamInfo2ObjectReference ?? InitializeStreamInfo2ObjectReference();
         }
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppBroadcastBackgroundServiceStreamInfo|<#Windows>Windows-Media-Capture-AppBroadcastStreamStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateStreamStateChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppBroadcastBackgroundServiceStreamInfo|object>, WinRT.Interop")]
         internal static extern object CreateVideoBitrateChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppBroadcastBackgroundServiceStreamInfo|object>, WinRT.Interop")]
         internal static extern object CreateVideoResolutionChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private EventHandlerEventSource<Windows.Media.Capture.AppBroadcastBackgroundServiceStreamInfo, Windows.Media.Capture.AppBroadcastStreamStateChangedEventArgs> _eventSource_StreamStateChanged
@@ -138,6 +141,13 @@ namespace Windows.Media.Capture
             var source = Unsafe.As<EventHandlerEventSource<Windows.Media.Capture.AppBroadcastBackgroundServiceStreamInfo, object>>(CreateVideoResolutionChangedEventSource(_objRef_Windows_Media_Capture_IAppBroadcastBackgroundServiceStreamInfo, 16));
             Interlocked.CompareExchange(ref _videoEncodingResolutionChangedEventSource, source, null);
             return _videoEncodingResolutionChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeStreamInfo2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _streamInfo2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppBroadcastBackgroundServiceStreamInfo2), null);
+            return _streamInfo2ObjectReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Media.Capture.AppBroadcastContract")]
@@ -375,6 +385,8 @@ namespace Windows.Media.Capture
         {
             global::ABI.Windows.Media.Capture.IAppBroadcastManagerStaticsMethods.ApplyProviderSettings(_objRef_Windows_Media_Capture_IAppBroadcastManagerStatics, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppBroadcastManagerStatics => _managerStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.AppBroadcastManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppBroadcastManagerStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Media.Capture.AppBroadcastContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Capture.AppBroadcastMicrophoneCaptureStateChangedEventArgs")]

@@ -22,5 +22,7 @@ namespace Windows.Media.Capture
         {
             global::ABI.Windows.Media.Capture.IAppCaptureManagerStaticsMethods.ApplySettings(_objRef_Windows_Media_Capture_IAppCaptureManagerStatics, appCaptureSettings);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureManagerStatics => _appCaptureManagerStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.AppCaptureManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureManagerStatics);
     }
 }

@@ -379,5 +379,9 @@ namespace Windows.Media.Capture
             global::System.Threading.Interlocked.CompareExchange(ref _CapturingChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Capture.AppCapture, object>>(CreateCapturingChangedSource(_objRef_Windows_Media_Capture_IAppCapture, 8)), null);
             return _CapturingChanged;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.AppCapture", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.AppCapture", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureStatics2);
     }
 }

@@ -18,10 +18,17 @@ namespace Windows.Media.Capture
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Capture.IAppCaptureMetadataWriter))]
     public sealed class AppCaptureMetadataWriter : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppCaptureMetadataWriter|object>, WinRT.Interop")]
         internal static extern object GetEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureMetadataWriter => NativeObjectReference;
         private WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As<global::ABI.System.IDisposable.Vftbl>();
+
+        public AppCaptureMetadataWriter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Capture_AppCaptureMetadataWriter, typeof(global::Windows.Media.Capture.IAppCaptureMetadataWriter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AppCaptureMetadataWriter(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -84,6 +84,12 @@ namespace Windows.Media.Capture{
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IMediaCaptureInitializationSettings5 => _settings5Reference ?? CreateSettings5Reference();
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IMediaCaptureInitializationSettings6 => _settings6Reference ?? CreateSettings6Reference();
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IMediaCaptureInitializationSettings7 => _settings7Reference ?? CreateSettings7Reference();
+
+        public MediaCaptureInitializationSettings()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Capture_MediaCaptureInitializationSettings, typeof(global::Windows.Media.Capture.IMediaCaptureInitializationSettings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MediaCaptureInitializationSettings(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_MediaCaptureInitializationSettings
         {
@@ -190,6 +196,48 @@ namespace Windows.Media.Capture{
             get => global::ABI.Windows.Media.Capture.IMediaCaptureInitializationSettings3Methods.VideoSource(_objRef_Windows_Media_Capture_IMediaCaptureInitializationSettings3);
             set => global::ABI.Windows.Media.Capture.IMediaCaptureInitializationSettings3Methods.VideoSource(_objRef_Windows_Media_Capture_IMediaCaptureInitializationSettings3, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSettings2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _settings2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureInitializationSettings2), null);
+            return _settings2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSettings3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _settings3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureInitializationSettings3), null);
+            return _settings3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSettings4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _settings4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureInitializationSettings4), null);
+            return _settings4Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSettings5Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _settings5Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureInitializationSettings5), null);
+            return _settings5Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSettings6Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _settings6Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureInitializationSettings6), null);
+            return _settings6Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSettings7Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _settings7Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureInitializationSettings7), null);
+            return _settings7Reference;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Capture.MediaCapturePauseResult")]
@@ -219,6 +267,13 @@ namespace Windows.Media.Capture{
         public global::System.TimeSpan RecordDuration
         {
             get => global::ABI.Windows.Media.Capture.IMediaCapturePauseResultMethods.RecordDuration(_objRef_Windows_Media_Capture_IMediaCapturePauseResult);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
         }
     }
 
@@ -268,6 +323,13 @@ namespace Windows.Media.Capture{
         {
             global::System.Threading.Interlocked.CompareExchange(ref _changedEventSource, Unsafe.As<EventHandlerEventSource<Windows.Media.Capture.MediaCaptureRelativePanelWatcher, object>>(ReadEventSource(_objRef_Windows_Media_Capture_IMediaCaptureRelativePanelWatcher, 7)), null);
             return _changedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -341,6 +403,20 @@ namespace Windows.Media.Capture{
         public string VideoDeviceId
         {
             get => global::ABI.Windows.Media.Capture.IMediaCaptureSettingsMethods.VideoDeviceId(_objRef_Windows_Media_Capture_IMediaCaptureSettings);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSettings2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _settings2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureSettings2), null);
+            return _settings2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSettings3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _settings3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IMediaCaptureSettings3), null);
+            return _settings3Reference;
         }
     }
 #pragma warning restore CA2252

@@ -7,6 +7,7 @@ namespace Windows.Media.Capture
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Capture.ILowLagPhotoSequenceCapture))]
     public sealed class LowLagPhotoSequenceCapture : global::WindowsRuntime.WindowsRuntimeObject
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<<#Windows>Windows-Media-Capture-LowLagPhotoSequenceCapture|<#Windows>Windows-Media-Capture-PhotoCapturedEventArgs>, WinRT.Interop")]
         internal extern static object GetPhotoCapturedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

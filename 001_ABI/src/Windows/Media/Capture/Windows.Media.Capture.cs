@@ -124,6 +124,12 @@ namespace Windows.Media.Capture
             return _broadcastTitleChangedEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateBackgroundService2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _backgroundService2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppBroadcastBackgroundService2), null);
+            return _backgroundService2ObjectReference;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Media.Capture.AppBroadcastContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Capture.AppBroadcastBackgroundServiceSignInInfo")]
@@ -197,5 +203,11 @@ namespace Windows.Media.Capture
             return _userNameChangedEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSignInInfo2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _signInInfo2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppBroadcastBackgroundServiceSignInInfo2), null);
+            return _signInInfo2ObjectReference;
+        }
     }
 }

@@ -39,6 +39,8 @@ namespace Windows.Media.Capture
         public bool IsBroadcastProviderAvailable => global::ABI.Windows.Media.Capture.IAppBroadcastPlugInManagerMethods.IsBroadcastProviderAvailable(_objRef_Windows_Media_Capture_IAppBroadcastPlugInManager);
         /// API documentation source: <see href="https://learn.microsoft.com/uwp/api/Windows.Media.Capture.AppBroadcastPlugInManager.PlugInList">AppBroadcastPlugInManager.PlugInList</see>
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Capture.AppBroadcastPlugIn> PlugInList => global::ABI.Windows.Media.Capture.IAppBroadcastPlugInManagerMethods.PlugInList(_objRef_Windows_Media_Capture_IAppBroadcastPlugInManager);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppBroadcastPlugInManagerStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.AppBroadcastPlugInManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppBroadcastPlugInManagerStatics);
     }
 }
 namespace Windows.Media.Capture

@@ -29,6 +29,12 @@ namespace Windows.Media.Casting
         [return:global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Casting-CastingDevicePicker|<#Windows>Windows-Media-Casting-CastingDeviceSelectedEventArgs>, WinRT.Interop")]
         internal static extern object GetDeviceSelectedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        public CastingDevicePicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Casting_CastingDevicePicker, typeof(global::Windows.Media.Casting.ICastingDevicePicker).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal CastingDevicePicker(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

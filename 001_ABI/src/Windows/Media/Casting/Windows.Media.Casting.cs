@@ -146,6 +146,13 @@ namespace Windows.Media.Casting
             global::System.Threading.Interlocked.CompareExchange(ref _StateChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Casting.CastingConnection, object>>(GetStateChangedEventSource(_objRef_Windows_Media_Casting_ICastingConnection, 10)), null);
             return _StateChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRefIDisposable;
+        }
     }
 }
 namespace Windows.Media.Casting

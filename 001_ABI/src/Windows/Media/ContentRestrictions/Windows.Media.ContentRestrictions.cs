@@ -81,9 +81,42 @@ namespace Windows.Media.ContentRestrictions
         {
             public static readonly CreateWithThreeArgsCallback Instance = new CreateWithThreeArgsCallback();
             public CreateWithThreeArgsCallback() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.ContentRestrictions.RatedContentDescription.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.ContentRestrictions.RatedContentDescription.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_ContentRestrictions_IRatedContentDescriptionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                void* __title = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.title);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __id, __title, (int)args.category, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__title);
+                }
+            }
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_ContentRestrictions_IRatedContentDescription => this.NativeObjectReference;
+
+        public RatedContentDescription(string id, string title, global::Windows.Media.ContentRestrictions.RatedContentCategory category)
+            : this(new Create_3Args(id, title, category))
+        {
+        }
+
+        private RatedContentDescription(Create_3Args args)
+            : base(CreateWithThreeArgsCallback.Instance, typeof(global::Windows.Media.ContentRestrictions.IRatedContentDescription).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal RatedContentDescription(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -126,6 +159,8 @@ namespace Windows.Media.ContentRestrictions
             get => global::ABI.Windows.Media.ContentRestrictions.IRatedContentDescriptionMethods.Title(_objRef_Windows_Media_ContentRestrictions_IRatedContentDescription);
             set => global::ABI.Windows.Media.ContentRestrictions.IRatedContentDescriptionMethods.Title(_objRef_Windows_Media_ContentRestrictions_IRatedContentDescription, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_ContentRestrictions_IRatedContentDescriptionFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.ContentRestrictions.RatedContentDescription", in global::ABI.InterfaceIIDs.IID_Windows_Media_ContentRestrictions_IRatedContentDescriptionFactory);
     }
 }
 namespace Windows.Media.ContentRestrictions
@@ -183,9 +218,37 @@ namespace Windows.Media.ContentRestrictions
         {
             public static readonly CreateWithMaxAgeRatingCallback Instance = new CreateWithMaxAgeRatingCallback();
             public CreateWithMaxAgeRatingCallback() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.ContentRestrictions.RatedContentRestrictions.CreateWithMaxAgeRating_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.ContentRestrictions.RatedContentRestrictions.CreateWithMaxAgeRating_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_ContentRestrictions_IRatedContentRestrictionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.maxAgeRating, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_ContentRestrictions_IRatedContentRestrictions => this.NativeObjectReference;
+
+        public RatedContentRestrictions(uint maxAgeRating)
+            : this(new CreateWithMaxAgeRating_1Args(maxAgeRating))
+        {
+        }
+
+        private RatedContentRestrictions(CreateWithMaxAgeRating_1Args args)
+            : base(CreateWithMaxAgeRatingCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_ContentRestrictions_IRatedContentRestrictions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public RatedContentRestrictions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_ContentRestrictions_RatedContentRestrictions, in global::ABI.InterfaceIIDs.IID_Windows_Media_ContentRestrictions_IRatedContentRestrictions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal RatedContentRestrictions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -245,5 +308,7 @@ namespace Windows.Media.ContentRestrictions
             // it won or lost the race, gets the same stored source.
             return _RestrictionsChanged;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_ContentRestrictions_IRatedContentRestrictionsFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.ContentRestrictions.RatedContentRestrictions", in global::ABI.InterfaceIIDs.IID_Windows_Media_ContentRestrictions_IRatedContentRestrictionsFactory);
     }
 }

@@ -227,9 +227,11 @@ namespace Windows.Media.Control
         private EventHandlerEventSource<global::Windows.Media.Control.GlobalSystemMediaTransportControlsSessionManager, global::Windows.Media.Control.CurrentSessionChangedEventArgs> _currentSessionChangedEventSource;
         private EventHandlerEventSource<global::Windows.Media.Control.GlobalSystemMediaTransportControlsSessionManager, global::Windows.Media.Control.SessionsChangedEventArgs> _sessionsChangedEventSource;
         private static WindowsRuntimeObjectReference _staticsObjectReference;
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Control-GlobalSystemMediaTransportControlsSessionManager|<#Windows>Windows-Media-Control-CurrentSessionChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetCurrentSessionChangedEventSourceObject(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Control-GlobalSystemMediaTransportControlsSessionManager|<#Windows>Windows-Media-Control-SessionsChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetSessionsChangedEventSourceObject(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -303,6 +305,8 @@ namespace Windows.Media.Control
             global::System.Threading.Interlocked.CompareExchange(ref _sessionsChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Control.GlobalSystemMediaTransportControlsSessionManager, global::Windows.Media.Control.SessionsChangedEventArgs>>(GetSessionsChangedEventSourceObject(_objRef_Windows_Media_Control_IGlobalSystemMediaTransportControlsSessionManager, 10)), null);
             return _sessionsChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Control_IGlobalSystemMediaTransportControlsSessionManagerStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Control.GlobalSystemMediaTransportControlsSessionManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Control_IGlobalSystemMediaTransportControlsSessionManagerStatics);
     }
 }
 

@@ -16,6 +16,7 @@ public sealed unsafe class MediaBinder : WindowsRuntimeObject
     private WindowsRuntime.InteropServices.EventHandlerEventSource<MediaBinder, MediaBindingEventArgs> _bindingEventSource;
     private static WindowsRuntimeObjectReference _activationFactory;
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-MediaBinder|<#Windows>Windows-Media-Core-MediaBindingEventArgs>, WinRT.Interop")]
     internal static extern object GetEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -32,6 +33,12 @@ public sealed unsafe class MediaBinder : WindowsRuntimeObject
             return _activationFactory = WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MediaBinder");
         }
     }
+
+    public MediaBinder()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_MediaBinder, typeof(global::Windows.Media.Core.IMediaBinder).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
 
     /// <summary>Creates a <see cref="MediaBinder"/> instance from a value pointing to a native COM object.</summary>
     /// <param name="nativeObjectReference">The reference to the native COM object.</param>

@@ -15,6 +15,7 @@ public sealed unsafe class MediaBindingEventArgs : WindowsRuntimeObject
 {
     private WindowsRuntime.InteropServices.EventHandlerEventSource<MediaBindingEventArgs, object> _canceledEventSource;
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-MediaBindingEventArgs|object>, WinRT.Interop")]
     internal static extern object GetCanceledEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

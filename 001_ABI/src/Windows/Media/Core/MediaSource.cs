@@ -16,9 +16,11 @@ public sealed unsafe partial class MediaSource : WindowsRuntimeObject, global::S
     private WindowsRuntime.InteropServices.EventHandlerEventSource<MediaSource, MediaSourceOpenOperationCompletedEventArgs> _openOperationCompletedEventSource;
     private WindowsRuntime.InteropServices.EventHandlerEventSource<MediaSource, MediaSourceStateChangedEventArgs> _stateChangedEventSource;
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-MediaSource|<#Windows>Windows-Media-Core-MediaSourceOpenOperationCompletedEventArgs>, WinRT.Interop")]
     internal static extern object GetOpenOperationCompletedEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-MediaSource|<#Windows>Windows-Media-Core-MediaSourceStateChangedEventArgs>, WinRT.Interop")]
     internal static extern object GetStateChangedEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -265,4 +267,12 @@ public sealed unsafe partial class MediaSource : WindowsRuntimeObject, global::S
         global::System.Threading.Interlocked.CompareExchange(ref _stateChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<MediaSource, MediaSourceStateChangedEventArgs>>(GetStateChangedEventSourceObject(_objRef_Windows_Media_Core_IMediaSource3, 6)), null);
         return _stateChangedEventSource;
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MediaSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSourceStatics);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSourceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MediaSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSourceStatics2);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSourceStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MediaSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSourceStatics3);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSourceStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MediaSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSourceStatics4);
 }

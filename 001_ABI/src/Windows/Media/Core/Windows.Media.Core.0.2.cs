@@ -49,6 +49,12 @@ namespace Windows.Media.Core
             get => global::ABI.Windows.Media.Core.IMediaCueMethods.StartTime(_objRef_Windows_Media_Core_IMediaCue);
             set => global::ABI.Windows.Media.Core.IMediaCueMethods.StartTime(_objRef_Windows_Media_Core_IMediaCue, value);
         }
+
+        public TimedTextCue()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_TimedTextCue, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedTextCue, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TimedTextCue(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static WindowsRuntimeObjectReference _objRef_Windows_Media_Core_TimedTextCue
         {
@@ -67,5 +73,12 @@ namespace Windows.Media.Core
         /// <inheritdoc />
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Core.IMediaCue>.GetInterface() => _objRef_Windows_Media_Core_IMediaCue.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaCueInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IMediaCue_IFace, NativeObjectReference.As(typeof(global::Windows.Media.Core.IMediaCue).GUID), null);
+            return __IMediaCue_IFace;
+        }
     }
 }

@@ -30,6 +30,17 @@ namespace Windows.Media.Core
             return _eventSourceField_InitializeMediaStreamSourceRequested!;
         }
 
+        public MediaSourceAppServiceConnection(global::Windows.ApplicationModel.AppService.AppServiceConnection appServiceConnection)
+            : this(new AppServiceConnectionFactoryArgs(appServiceConnection))
+        {
+        }
+
+        private MediaSourceAppServiceConnection(AppServiceConnectionFactoryArgs args)
+            : base(AppServiceConnectionFactory.Instance, typeof(global::Windows.Media.Core.IMediaSourceAppServiceConnection).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal MediaSourceAppServiceConnection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -61,7 +72,22 @@ namespace Windows.Media.Core
         private sealed class AppServiceConnectionFactory : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly AppServiceConnectionFactory Instance = new AppServiceConnectionFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Core.MediaSourceAppServiceConnection.AppServiceConnectionFactoryArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Core.MediaSourceAppServiceConnection.AppServiceConnectionFactoryArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Core_IMediaSourceAppServiceConnectionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __appServiceConnection = global::ABI.Windows.ApplicationModel.AppService.AppServiceConnectionMarshaller.ConvertToUnmanaged(args.appServiceConnection);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __appServiceConnection.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSourceAppServiceConnectionFactory => _objRef_ActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MediaSourceAppServiceConnection", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSourceAppServiceConnectionFactory);
     }
 }
 #pragma warning restore CS0108

@@ -50,6 +50,12 @@ namespace Windows.Media.Core
             get => global::ABI.Windows.Media.Core.ITimedTextLineMethods.Text(_objRef_Windows_Media_Core_ITimedTextLine);
             set => global::ABI.Windows.Media.Core.ITimedTextLineMethods.Text(_objRef_Windows_Media_Core_ITimedTextLine, value);
         }
+
+        public TimedTextLine()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_TimedTextLine, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedTextLine, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TimedTextLine(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static WindowsRuntimeObjectReference _objRef_Windows_Media_Core_TimedTextLine
         {

@@ -129,6 +129,12 @@ namespace Windows.Media.Core
             get => global::ABI.Windows.Media.Core.ITimedTextRegionMethods.ZIndex(_objRef_Windows_Media_Core_ITimedTextRegion);
             set => global::ABI.Windows.Media.Core.ITimedTextRegionMethods.ZIndex(_objRef_Windows_Media_Core_ITimedTextRegion, value);
         }
+
+        public TimedTextRegion()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_TimedTextRegion, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedTextRegion, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TimedTextRegion(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static WindowsRuntimeObjectReference _objRef_Windows_Media_Core_TimedTextRegion
         {

@@ -44,6 +44,12 @@ namespace Windows.Media.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ISpeechCue => base.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaCue => _objRef_Windows_Media_Core_IMediaCue_backing ?? CreateMediaCueReference();
 
+        public SpeechCue()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_SpeechCue, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ISpeechCue, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal SpeechCue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {
@@ -143,6 +149,13 @@ namespace Windows.Media.Core
             get => global::ABI.Windows.Media.Core.ISpeechCueMethods.Text(_objRef_Windows_Media_Core_ISpeechCue);
             set => global::ABI.Windows.Media.Core.ISpeechCueMethods.Text(_objRef_Windows_Media_Core_ISpeechCue, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaCueReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Core_IMediaCue_backing, NativeObjectReference.As(typeof(global::Windows.Media.Core.IMediaCue).GUID), null);
+            return _objRef_Windows_Media_Core_IMediaCue_backing;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Core.TimedMetadataStreamDescriptor")]
@@ -162,6 +175,17 @@ namespace Windows.Media.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ITimedMetadataStreamDescriptor => _objRef_Windows_Media_Core_ITimedMetadataStreamDescriptor_backing ?? CreateTimedMetadataStreamDescriptorReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaStreamDescriptor2 => _objRef_Windows_Media_Core_IMediaStreamDescriptor2_backing ?? CreateMediaStreamDescriptor2Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaStreamDescriptor => base.NativeObjectReference;
+
+        public TimedMetadataStreamDescriptor(global::Windows.Media.MediaProperties.TimedMetadataEncodingProperties encodingProperties)
+            : this(new Create_1Args(encodingProperties))
+        {
+        }
+
+        private TimedMetadataStreamDescriptor(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamDescriptor, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal TimedMetadataStreamDescriptor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
@@ -184,6 +208,19 @@ namespace Windows.Media.Core
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Core.TimedMetadataStreamDescriptor.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Core.TimedMetadataStreamDescriptor.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Core_ITimedMetadataStreamDescriptorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __encodingProperties = global::ABI.Windows.Media.MediaProperties.TimedMetadataEncodingPropertiesMarshaller.ConvertToUnmanaged(args.encodingProperties);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __encodingProperties.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         /// <summary>
@@ -264,6 +301,22 @@ namespace Windows.Media.Core
             get => global::ABI.Windows.Media.Core.IMediaStreamDescriptorMethods.Name(_objRef_Windows_Media_Core_IMediaStreamDescriptor);
             set => global::ABI.Windows.Media.Core.IMediaStreamDescriptorMethods.Name(_objRef_Windows_Media_Core_IMediaStreamDescriptor, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ITimedMetadataStreamDescriptorFactory => _objRef_Windows_Media_Core_TimedMetadataStreamDescriptor_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.TimedMetadataStreamDescriptor", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedMetadataStreamDescriptorFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTimedMetadataStreamDescriptorReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Core_ITimedMetadataStreamDescriptor_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedMetadataStreamDescriptor), null);
+            return _objRef_Windows_Media_Core_ITimedMetadataStreamDescriptor_backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaStreamDescriptor2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Core_IMediaStreamDescriptor2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamDescriptor2), null);
+            return _objRef_Windows_Media_Core_IMediaStreamDescriptor2_backing;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Core.TimedMetadataTrack")]
@@ -304,6 +357,17 @@ namespace Windows.Media.Core
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.TimedMetadataTrack, global::Windows.Media.Core.MediaCueEventArgs> _eventSource_CueEntered => _eventSource_CueEntered_backing ?? CreateCueEnteredEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.TimedMetadataTrack, global::Windows.Media.Core.MediaCueEventArgs> _eventSource_CueExited => _eventSource_CueExited_backing ?? CreateCueExitedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.TimedMetadataTrack, global::Windows.Media.Core.TimedMetadataTrackFailedEventArgs> _eventSource_TrackFailed => _eventSource_TrackFailed_backing ?? CreateTrackFailedEventSource();
+
+        public TimedMetadataTrack(string id, string language, global::Windows.Media.Core.TimedMetadataKind kind)
+            : this(new Create_3Args(id, language, kind))
+        {
+        }
+
+        private TimedMetadataTrack(Create_3Args args)
+            : base(Create_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedMetadataTrack, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal TimedMetadataTrack(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
@@ -522,6 +586,22 @@ namespace Windows.Media.Core
         {
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_TrackFailed_backing, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.TimedMetadataTrack, global::Windows.Media.Core.TimedMetadataTrackFailedEventArgs>>(AccessTrackFailedSource(_objRef_Windows_Media_Core_ITimedMetadataTrack, 10)), null);
             return _eventSource_TrackFailed_backing;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ITimedMetadataTrackFactory => _objRef_Windows_Media_Core_TimedMetadataTrack_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.TimedMetadataTrack", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedMetadataTrackFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaTrackReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Core_IMediaTrack_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaTrack), null);
+            return _objRef_Windows_Media_Core_IMediaTrack_backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTimedMetadataTrack2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Core_ITimedMetadataTrack2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedMetadataTrack2), null);
+            return _objRef_Windows_Media_Core_ITimedMetadataTrack2_backing;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

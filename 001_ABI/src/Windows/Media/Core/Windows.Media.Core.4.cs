@@ -75,5 +75,9 @@ namespace Windows.Media.Core
             global::System.Threading.Interlocked.CompareExchange(ref __Resolved, Unsafe.As<EventHandlerEventSource<global::Windows.Media.Core.TimedTextSource, global::Windows.Media.Core.TimedTextSourceResolveResultEventArgs>>(GetEventSource(_objRef_Windows_Media_Core_ITimedTextSource, 6)), null);
             return __Resolved;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ITimedTextSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.TimedTextSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedTextSourceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ITimedTextSourceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.TimedTextSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedTextSourceStatics2);
     }
 }

@@ -182,6 +182,13 @@ namespace Windows.Media.Core
         {
             return GetEnumerator();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_IEnumerable_global__System_Collections_Generic_KeyValuePair_Guid__object__()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefField_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_Guid__object__, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_Guid__object__(null)), null);
+            return _objRefField_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_Guid__object__;
+        }
     }
 }
 #pragma warning restore CS0108

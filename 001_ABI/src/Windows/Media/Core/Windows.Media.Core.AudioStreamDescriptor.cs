@@ -15,6 +15,17 @@ namespace Windows.Media.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IAudioStreamDescriptor2 => field ?? ((global::System.Func<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>)(() => { global::System.Threading.Interlocked.CompareExchange(ref field, this._objRef_Windows_Media_Core_IAudioStreamDescriptor.AsInterface<global::ABI.Windows.Media.Core.IAudioStreamDescriptor2>(), null); return field; }))();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaStreamDescriptor2 => field ?? ((global::System.Func<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>)(() => { global::System.Threading.Interlocked.CompareExchange(ref field, this._objRef_Windows_Media_Core_IAudioStreamDescriptor.AsInterface<global::ABI.Windows.Media.Core.IMediaStreamDescriptor2>(), null); return field; }))();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IAudioStreamDescriptor3 => field ?? ((global::System.Func<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>)(() => { global::System.Threading.Interlocked.CompareExchange(ref field, this._objRef_Windows_Media_Core_IAudioStreamDescriptor.AsInterface<global::ABI.Windows.Media.Core.IAudioStreamDescriptor3>(), null); return field; }))();
+
+        public AudioStreamDescriptor(global::Windows.Media.MediaProperties.AudioEncodingProperties encodingProperties)
+            : this(new Create_1Args(encodingProperties))
+        {
+        }
+
+        private AudioStreamDescriptor(Create_1Args args)
+            : base(CreateFactoryCallback.Instance, typeof(global::Windows.Media.Core.IAudioStreamDescriptor).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal AudioStreamDescriptor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -77,6 +88,8 @@ namespace Windows.Media.Core
             get => ABI.Windows.Media.Core.IAudioStreamDescriptor2Methods.TrailingEncoderPadding(_objRef_Windows_Media_Core_IAudioStreamDescriptor2);
             set => ABI.Windows.Media.Core.IAudioStreamDescriptor2Methods.TrailingEncoderPadding(_objRef_Windows_Media_Core_IAudioStreamDescriptor2, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IAudioStreamDescriptorFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.AudioStreamDescriptor", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IAudioStreamDescriptorFactory);
     }
 }
 

@@ -60,6 +60,27 @@ namespace Windows.Media.Core
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.MediaStreamSource, global::Windows.Media.Core.MediaStreamSourceSwitchStreamsRequestedEventArgs> _eventSource_SwitchStreamsRequested => _switchStreamsRequestedEventSource ?? InitializeSwitchStreamsRequestedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.MediaStreamSource, global::Windows.Media.Core.MediaStreamSourceSampleRenderedEventArgs> _eventSource_SampleRendered => _sampleRenderedEventSource ?? InitializeSampleRenderedEventSource();
 
+        public MediaStreamSource(global::Windows.Media.Core.IMediaStreamDescriptor descriptor)
+            : this(new CreateFromDescriptor_1Args(descriptor))
+        {
+        }
+
+        private MediaStreamSource(CreateFromDescriptor_1Args args)
+            : base(CreateFromDescriptor_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public MediaStreamSource(global::Windows.Media.Core.IMediaStreamDescriptor descriptor, global::Windows.Media.Core.IMediaStreamDescriptor descriptor2)
+            : this(new CreateFromDescriptors_2Args(descriptor, descriptor2))
+        {
+        }
+
+        private MediaStreamSource(CreateFromDescriptors_2Args args)
+            : base(CreateFromDescriptors_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal MediaStreamSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -232,6 +253,36 @@ namespace Windows.Media.Core
             public CreateFromDescriptors_2()
             {
             }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaStreamSourceFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MediaStreamSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSourceFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaSourceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaSourceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSource), null);
+            return _mediaSourceObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaStreamSource2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaStreamSource2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource2), null);
+            return _mediaStreamSource2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaStreamSource3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaStreamSource3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource3), null);
+            return _mediaStreamSource3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaStreamSource4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaStreamSource4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource4), null);
+            return _mediaStreamSource4ObjectReference;
         }
     }
 }

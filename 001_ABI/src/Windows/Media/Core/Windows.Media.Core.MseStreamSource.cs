@@ -49,12 +49,15 @@ namespace Windows.Media.Core
         /// no type check; the returned instance must really be the event-source type named in the
         /// attribute.
         /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-MseStreamSource|object>, WinRT.Interop")]
         internal static extern object GetClosedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-MseStreamSource|object>, WinRT.Interop")]
         internal static extern object GetEndedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-MseStreamSource|object>, WinRT.Interop")]
         internal static extern object GetOpenedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -81,6 +84,12 @@ namespace Windows.Media.Core
         private EventHandlerEventSource<MseStreamSource, object> _eventSource_Ended => _endedEventSource ?? CreateEndedEventSource();
 
         private EventHandlerEventSource<MseStreamSource, object> _eventSource_Opened => _openedEventSource ?? CreateOpenedEventSource();
+
+        public MseStreamSource()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_MseStreamSource, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMseStreamSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal MseStreamSource(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -218,5 +227,21 @@ namespace Windows.Media.Core
             _ = Interlocked.CompareExchange(ref _openedEventSource, Unsafe.As<EventHandlerEventSource<MseStreamSource, object>>(GetOpenedEventSource(_objRef_Windows_Media_Core_IMseStreamSource, 6)), null);
             return _openedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaSourceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaSourceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSource), null);
+            return _mediaSourceObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMseStreamSource2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mseStreamSource2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMseStreamSource2), null);
+            return _mseStreamSource2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMseStreamSourceStatics => _mseStreamSourceStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MseStreamSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMseStreamSourceStatics);
     }
 }

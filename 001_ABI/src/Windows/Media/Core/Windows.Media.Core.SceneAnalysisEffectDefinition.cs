@@ -27,6 +27,12 @@ namespace Windows.Media.Core
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoEffectDefinition => NativeObjectReference;
 
+        public SceneAnalysisEffectDefinition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_SceneAnalysisEffectDefinition, typeof(global::Windows.Media.Effects.IVideoEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal SceneAnalysisEffectDefinition(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {

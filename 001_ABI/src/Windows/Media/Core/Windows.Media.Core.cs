@@ -42,6 +42,7 @@ namespace Windows.Media.Core
 
         private EventHandlerEventSource<global::Windows.Media.Core.FaceDetectionEffect, FaceDetectedEventArgs>? _faceDetectedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Core-FaceDetectionEffect|<#Windows>Windows-Media-Core-FaceDetectedEventArgs>, WinRT.Interop")]
         internal static extern object GetFaceDetectedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -101,6 +102,13 @@ namespace Windows.Media.Core
             _ = Interlocked.CompareExchange(ref _faceDetectedEventSource, Unsafe.As<EventHandlerEventSource<FaceDetectionEffect, FaceDetectedEventArgs>>(GetFaceDetectedEventSource(_objRef_Windows_Media_Core_IFaceDetectionEffect, 10)), null);
             return _faceDetectedEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaExtensionObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaExtensionObjRef, NativeObjectReference.As(typeof(global::Windows.Media.IMediaExtension).GUID), null);
+            return _mediaExtensionObjRef;
+        }
     }
 
     /// <summary>
@@ -124,6 +132,12 @@ namespace Windows.Media.Core
 
         /// <summary>Gets the factory for this activatable or statically instantiable runtime class.</summary>
         private static WindowsRuntimeObjectReference _objRef_Windows_Media_Core_FaceDetectionEffectDefinition => field is { IsInCurrentContext: true } ? field : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.FaceDetectionEffectDefinition");
+
+        public FaceDetectionEffectDefinition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_FaceDetectionEffectDefinition, typeof(global::Windows.Media.Effects.IVideoEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>Initializes a new instance of the <see cref="FaceDetectionEffectDefinition"/> class.</summary>
         /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
@@ -156,6 +170,13 @@ namespace Windows.Media.Core
         }
         /// <inheritdoc cref="global::Windows.Media.Effects.IVideoEffectDefinition.GetInterface"/>
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Effects.IVideoEffectDefinition>.GetInterface() => _objRef_Windows_Media_Effects_IVideoEffectDefinition.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateFaceDetectionEffectDefinitionObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _faceDetectionEffectDefinitionObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IFaceDetectionEffectDefinition), null);
+            return _faceDetectionEffectDefinitionObjRef;
+        }
     }
 
     /// <summary>
@@ -220,6 +241,20 @@ namespace Windows.Media.Core
         public unsafe void Dispose()
         {
             ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaFrameObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaFrameObjRef, NativeObjectReference.As(typeof(global::Windows.Media.IMediaFrame).GUID), null);
+            return _mediaFrameObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
         }
     }
 
@@ -313,6 +348,12 @@ namespace Windows.Media.Core
         /// <summary>Gets the fast-access cached reference to the typed <c>IMediaCue</c> interface.</summary>
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaCue => _mediaCueObjRef ?? CreateMediaCueObjRef();
 
+        public ImageCue()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_ImageCue, typeof(global::Windows.Media.Core.IImageCue).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Initializes a new instance of the <see cref="ImageCue"/> class.</summary>
         /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
         internal ImageCue(WindowsRuntimeObjectReference nativeObjectReference)
@@ -340,6 +381,13 @@ namespace Windows.Media.Core
         public global::System.TimeSpan StartTime { get => ABI.Windows.Media.Core.IMediaCueMethods.StartTime(_objRef_Windows_Media_Core_IMediaCue); set => ABI.Windows.Media.Core.IMediaCueMethods.StartTime(_objRef_Windows_Media_Core_IMediaCue, value); }
         /// <inheritdoc cref="global::Windows.Media.Core.IMediaCue.GetInterface"/>
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Core.IMediaCue>.GetInterface() => _objRef_Windows_Media_Core_IMediaCue.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaCueObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaCueObjRef, NativeObjectReference.As(typeof(global::Windows.Media.Core.IMediaCue).GUID), null);
+            return _mediaCueObjRef;
+        }
     }
 
     /// <summary>
@@ -441,6 +489,13 @@ namespace Windows.Media.Core
         {
             ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
     }
 
     /// <summary>
@@ -469,6 +524,8 @@ namespace Windows.Media.Core
         {
             get => ABI.Windows.Media.Core.ILowLightFusionStaticsMethods.SupportedBitmapPixelFormats(_objRef_Windows_Media_Core_ILowLightFusionStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ILowLightFusionStatics => _lowLightFusionStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.LowLightFusion", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ILowLightFusionStatics);
     }
 }
 #pragma warning restore CS0169, CS0649, CS1734, CA1416, CA1418, CA2263

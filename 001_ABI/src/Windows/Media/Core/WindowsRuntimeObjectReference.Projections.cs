@@ -53,6 +53,12 @@ namespace Windows.Media.Core
         /// calls need no extra lookup.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ITimedTextSubformat => NativeObjectReference;
+
+        public TimedTextSubformat()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_TimedTextSubformat, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedTextSubformat, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Instances are created inside the assembly from an existing native reference, which is
         /// handed to the base class; the default-interface property then returns it as
@@ -203,6 +209,13 @@ namespace Windows.Media.Core
             // set it or found it already set.
             return __eventSource_EnabledChanged!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_IMediaExtension()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_IMediaExtension, NativeObjectReference.As(typeof(global::Windows.Media.IMediaExtension).GUID), null);
+            return __objRef_Windows_Media_IMediaExtension;
+        }
     }
 }
 namespace Windows.Media.Core
@@ -224,6 +237,12 @@ namespace Windows.Media.Core
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? s_objRef_Windows_Media_Core_VideoStabilizationEffectDefinition;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoEffectDefinition => NativeObjectReference;
+
+        public VideoStabilizationEffectDefinition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Core_VideoStabilizationEffectDefinition, typeof(global::Windows.Media.Effects.IVideoEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VideoStabilizationEffectDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -310,6 +329,17 @@ namespace Windows.Media.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaStreamDescriptor => __objRef_Windows_Media_Core_IMediaStreamDescriptor ?? Make_objRef_Windows_Media_Core_IMediaStreamDescriptor();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaStreamDescriptor2 => __objRef_Windows_Media_Core_IMediaStreamDescriptor2 ?? Make_objRef_Windows_Media_Core_IMediaStreamDescriptor2();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IVideoStreamDescriptor2 => __objRef_Windows_Media_Core_IVideoStreamDescriptor2 ?? Make_objRef_Windows_Media_Core_IVideoStreamDescriptor2();
+
+        public VideoStreamDescriptor(global::Windows.Media.MediaProperties.VideoEncodingProperties encodingProperties)
+            : this(new Create_1Args(encodingProperties))
+        {
+        }
+
+        private VideoStreamDescriptor(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IVideoStreamDescriptor, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal VideoStreamDescriptor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -372,6 +402,42 @@ namespace Windows.Media.Core
         {
             public Create_1() {}
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Core.VideoStreamDescriptor.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Core.VideoStreamDescriptor.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Core_IVideoStreamDescriptorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __encodingProperties = global::ABI.Windows.Media.MediaProperties.VideoEncodingPropertiesMarshaller.ConvertToUnmanaged(args.encodingProperties);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __encodingProperties.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IVideoStreamDescriptorFactory => s_objRef_Windows_Media_Core_VideoStreamDescriptor ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.VideoStreamDescriptor", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IVideoStreamDescriptorFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_Core_IMediaStreamDescriptor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Core_IMediaStreamDescriptor, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamDescriptor), null);
+            return __objRef_Windows_Media_Core_IMediaStreamDescriptor;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_Core_IMediaStreamDescriptor2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Core_IMediaStreamDescriptor2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamDescriptor2), null);
+            return __objRef_Windows_Media_Core_IMediaStreamDescriptor2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_Core_IVideoStreamDescriptor2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Core_IVideoStreamDescriptor2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IVideoStreamDescriptor2), null);
+            return __objRef_Windows_Media_Core_IVideoStreamDescriptor2;
         }
     }
 }

@@ -33,6 +33,12 @@ namespace Windows.Media.Devices
         /// to the interface method, so all calls on one instance reach the same native object.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_IDigitalWindowBounds => this.NativeObjectReference;
+
+        public DigitalWindowBounds()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Devices_DigitalWindowBounds, typeof(global::Windows.Media.Devices.IDigitalWindowBounds).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal, so only code in this assembly can wrap an existing native reference; no public
         /// constructor exists in this class.

@@ -253,6 +253,8 @@ namespace Windows.Media.Devices
         /// reference.
         /// </summary>
         public static string GetDefaultAudioRenderId(global::Windows.Media.Devices.AudioDeviceRole role) => global::ABI.Windows.Media.Devices.IMediaDeviceStaticsMethods.GetDefaultAudioRenderId(_objRef_Windows_Media_Devices_IMediaDeviceStatics, role);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_IMediaDeviceStatics => _mediaDeviceStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Devices.MediaDevice", in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_IMediaDeviceStatics);
     }
     /// <summary>
     /// Describes one device control's numeric range as doubles. Nothing here enforces that Default

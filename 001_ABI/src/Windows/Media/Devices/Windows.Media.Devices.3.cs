@@ -232,5 +232,12 @@ namespace Windows.Media.Devices
             get => ABI.Windows.Media.Devices.IZoomControlMethods.Value(_objRef_Windows_Media_Devices_IZoomControl);
             set => ABI.Windows.Media.Devices.IZoomControlMethods.Value(_objRef_Windows_Media_Devices_IZoomControl, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateZoomControl2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _zoomControl2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_IZoomControl2), null);
+            return _zoomControl2ObjectReference;
+        }
     }
 }

@@ -8,6 +8,12 @@ namespace Windows.Media.Devices
     public sealed partial class AdvancedPhotoCaptureSettings : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_IAdvancedPhotoCaptureSettings => NativeObjectReference;
+
+        public AdvancedPhotoCaptureSettings()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Devices_AdvancedPhotoCaptureSettings, typeof(global::Windows.Media.Devices.IAdvancedPhotoCaptureSettings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AdvancedPhotoCaptureSettings(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

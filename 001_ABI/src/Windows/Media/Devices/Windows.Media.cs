@@ -35,6 +35,7 @@ namespace Windows.Media.Devices
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Devices.AudioDeviceModulesManager, global::Windows.Media.Devices.AudioDeviceModuleNotificationEventArgs> _moduleNotificationReceivedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Devices-AudioDeviceModulesManager|<#Windows>Windows-Media-Devices-AudioDeviceModuleNotificationEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -43,6 +44,17 @@ namespace Windows.Media.Devices
         {
             get => _moduleNotificationReceivedEventSource ?? CreateModuleNotificationReceivedEventSource();
         }
+
+        public AudioDeviceModulesManager(string deviceId)
+            : this(new Create_1Args(deviceId))
+        {
+        }
+
+        private AudioDeviceModulesManager(Create_1Args args)
+            : base(CreateCallback.Instance, typeof(global::Windows.Media.Devices.IAudioDeviceModulesManager).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal AudioDeviceModulesManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -87,7 +99,29 @@ namespace Windows.Media.Devices
             {
             }
             public static readonly CreateCallback Instance = new CreateCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Devices.AudioDeviceModulesManager.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Devices.AudioDeviceModulesManager.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Devices_IAudioDeviceModulesManagerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __deviceId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.deviceId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __deviceId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__deviceId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_IAudioDeviceModulesManagerFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Devices.AudioDeviceModulesManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_IAudioDeviceModulesManagerFactory);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Media.Devices.CallControlContract")]
@@ -237,6 +271,8 @@ namespace Windows.Media.Devices
             global::System.Threading.Interlocked.CompareExchange(ref _redialRequestedEventSource, new global::ABI.Windows.Media.Devices.RedialRequestedEventHandlerEventSource(_objRef_Windows_Media_Devices_ICallControl, 17), null);
             return _redialRequestedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_ICallControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Devices.CallControl", in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_ICallControlStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -248,6 +284,7 @@ namespace Windows.Media.Devices
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Devices.CameraOcclusionInfo, global::Windows.Media.Devices.CameraOcclusionStateChangedEventArgs> _stateChangedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Devices-CameraOcclusionInfo|<#Windows>Windows-Media-Devices-CameraOcclusionStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

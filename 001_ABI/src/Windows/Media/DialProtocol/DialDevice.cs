@@ -110,5 +110,14 @@ namespace Windows.Media.DialProtocol
                 return global::ABI.Windows.Media.DialProtocol.IDialDevice2Methods.Thumbnail(_objRef_Windows_Media_DialProtocol_IDialDevice2);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDialDevice2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_DialProtocol_IDialDevice2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_DialProtocol_IDialDevice2), null);
+            return __objRef_Windows_Media_DialProtocol_IDialDevice2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_DialProtocol_IDialDeviceStatics => __objRef_Windows_Media_DialProtocol_IDialDeviceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.DialProtocol.DialDevice", in global::ABI.InterfaceIIDs.IID_Windows_Media_DialProtocol_IDialDeviceStatics);
     }
 }

@@ -23,6 +23,12 @@ namespace Windows.Media.DialProtocol
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.DialProtocol.DialDevicePicker, object> _eventSource_DialDevicePickerDismissed => _DialDevicePickerDismissed ?? global::System.Threading.Volatile.Read(ref _DialDevicePickerDismissed) ?? global::System.Threading.Interlocked.CompareExchange(ref _DialDevicePickerDismissed, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.DialProtocol.DialDevicePicker, object>>(GetDismissedEventSource(_objRef_Windows_Media_DialProtocol_IDialDevicePicker, 12)), null) ?? _DialDevicePickerDismissed;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.DialProtocol.DialDevicePicker, global::Windows.Media.DialProtocol.DialDeviceSelectedEventArgs> _eventSource_DialDeviceSelected => _DialDeviceSelected ?? global::System.Threading.Volatile.Read(ref _DialDeviceSelected) ?? global::System.Threading.Interlocked.CompareExchange(ref _DialDeviceSelected, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.DialProtocol.DialDevicePicker, global::Windows.Media.DialProtocol.DialDeviceSelectedEventArgs>>(GetDeviceSelectedEventSource(_objRef_Windows_Media_DialProtocol_IDialDevicePicker, 8)), null) ?? _DialDeviceSelected;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.DialProtocol.DialDevicePicker, global::Windows.Media.DialProtocol.DialDisconnectButtonClickedEventArgs> _eventSource_DisconnectButtonClicked => _DisconnectButtonClicked ?? global::System.Threading.Volatile.Read(ref _DisconnectButtonClicked) ?? global::System.Threading.Interlocked.CompareExchange(ref _DisconnectButtonClicked, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.DialProtocol.DialDevicePicker, global::Windows.Media.DialProtocol.DialDisconnectButtonClickedEventArgs>>(GetDisconnectEventSource(_objRef_Windows_Media_DialProtocol_IDialDevicePicker, 10)), null) ?? _DisconnectButtonClicked;
+
+        public DialDevicePicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_DialProtocol_DialDevicePicker, in global::ABI.InterfaceIIDs.IID_Windows_Media_DialProtocol_IDialDevicePicker, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal DialDevicePicker(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -166,5 +172,7 @@ namespace Windows.Media.DialProtocol
             additionalData);
         public global::Windows.Foundation.IAsyncOperation<string> GetUniqueDeviceNameAsync() => global::ABI.Windows.Media.DialProtocol.IDialReceiverApp2Methods.GetUniqueDeviceNameAsync(
             _objRef_Windows_Media_DialProtocol_IDialReceiverApp2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_DialProtocol_IDialReceiverAppStatics => __objRef_Windows_Media_DialProtocol_IDialReceiverAppStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.DialProtocol.DialReceiverApp", in global::ABI.InterfaceIIDs.IID_Windows_Media_DialProtocol_IDialReceiverAppStatics);
     }
 }

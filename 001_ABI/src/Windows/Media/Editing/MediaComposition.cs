@@ -26,6 +26,12 @@ namespace Windows.Media.Editing
             get => __objRef_Windows_Media_Editing_IMediaComposition2 ?? MakeMediaComposition2ObjectReference();
         }
 
+        public MediaComposition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Editing_MediaComposition, in global::ABI.InterfaceIIDs.IID_Windows_Media_Editing_IMediaComposition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MediaComposition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             global::System.GC.AddMemoryPressure(1200000);
@@ -235,5 +241,14 @@ namespace Windows.Media.Editing
                 return global::ABI.Windows.Media.Editing.IMediaCompositionMethods.UserData(_objRef_Windows_Media_Editing_IMediaComposition);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMediaComposition2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Editing_IMediaComposition2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Editing_IMediaComposition2), null);
+            return __objRef_Windows_Media_Editing_IMediaComposition2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Editing_IMediaCompositionStatics => __objRef_Windows_Media_Editing_IMediaCompositionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Editing.MediaComposition", in global::ABI.InterfaceIIDs.IID_Windows_Media_Editing_IMediaCompositionStatics);
     }
 }

@@ -19,6 +19,27 @@ namespace Windows.Media.Editing
             }
         }
 
+        public MediaOverlay(global::Windows.Media.Editing.MediaClip clip)
+            : this(new Create_1Args(clip))
+        {
+        }
+
+        private MediaOverlay(Create_1Args args)
+            : base(ClipFactoryCallback.Instance, typeof(global::Windows.Media.Editing.IMediaOverlay).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public MediaOverlay(global::Windows.Media.Editing.MediaClip clip, global::Windows.Foundation.Rect position, double opacity)
+            : this(new CreateWithPositionAndOpacity_3Args(clip, position, opacity))
+        {
+        }
+
+        private MediaOverlay(CreateWithPositionAndOpacity_3Args args)
+            : base(PositionAndOpacityFactoryCallback.Instance, typeof(global::Windows.Media.Editing.IMediaOverlay).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal MediaOverlay(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             global::System.GC.AddMemoryPressure(1200000);
@@ -132,6 +153,19 @@ namespace Windows.Media.Editing
             public ClipFactoryCallback()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Editing.MediaOverlay.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Editing.MediaOverlay.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Editing_IMediaOverlayFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __clip = global::ABI.Windows.Media.Editing.MediaClipMarshaller.ConvertToUnmanaged(args.clip);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __clip.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateWithPositionAndOpacity_3Args
@@ -153,6 +187,21 @@ namespace Windows.Media.Editing
             public PositionAndOpacityFactoryCallback()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Editing.MediaOverlay.CreateWithPositionAndOpacity_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Editing.MediaOverlay.CreateWithPositionAndOpacity_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Editing_IMediaOverlayFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __clip = global::ABI.Windows.Media.Editing.MediaClipMarshaller.ConvertToUnmanaged(args.clip);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Foundation.Rect, double, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __clip.GetThisPtrUnsafe(), args.position, args.opacity, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Editing_IMediaOverlayFactory => __Windows_Media_Editing_MediaOverlay ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Editing.MediaOverlay", in global::ABI.InterfaceIIDs.IID_Windows_Media_Editing_IMediaOverlayFactory);
     }
 }

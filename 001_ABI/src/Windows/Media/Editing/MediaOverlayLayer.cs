@@ -20,6 +20,22 @@ namespace Windows.Media.Editing
             }
         }
 
+        public MediaOverlayLayer(global::Windows.Media.Effects.IVideoCompositorDefinition compositorDefinition)
+            : this(new CreateWithCompositorDefinition_1Args(compositorDefinition))
+        {
+        }
+
+        private MediaOverlayLayer(CreateWithCompositorDefinition_1Args args)
+            : base(CompositorDefinitionFactoryCallback.Instance, typeof(global::Windows.Media.Editing.IMediaOverlayLayer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public MediaOverlayLayer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Editing_MediaOverlayLayer, typeof(global::Windows.Media.Editing.IMediaOverlayLayer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MediaOverlayLayer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             global::System.GC.AddMemoryPressure(1200000);
@@ -93,6 +109,21 @@ namespace Windows.Media.Editing
             public CompositorDefinitionFactoryCallback()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Editing.MediaOverlayLayer.CreateWithCompositorDefinition_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Editing.MediaOverlayLayer.CreateWithCompositorDefinition_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Editing_IMediaOverlayLayerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __compositorDefinition = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Effects.IVideoCompositorDefinition>.ConvertToUnmanaged(args.compositorDefinition);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __compositorDefinition.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Editing_IMediaOverlayLayerFactory => __objRef_Windows_Media_Editing_IMediaOverlayLayerFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Editing.MediaOverlayLayer", in global::ABI.InterfaceIIDs.IID_Windows_Media_Editing_IMediaOverlayLayerFactory);
     }
 }

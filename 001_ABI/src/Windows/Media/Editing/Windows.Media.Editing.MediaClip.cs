@@ -174,5 +174,9 @@ namespace Windows.Media.Editing
             get => global::ABI.Windows.Media.Editing.IMediaClipMethods.Volume(_objRef_Windows_Media_Editing_IMediaClip);
             set => global::ABI.Windows.Media.Editing.IMediaClipMethods.Volume(_objRef_Windows_Media_Editing_IMediaClip, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Editing_IMediaClipStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Editing.MediaClip", in global::ABI.InterfaceIIDs.IID_Windows_Media_Editing_IMediaClipStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Editing_IMediaClipStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Editing.MediaClip", in global::ABI.InterfaceIIDs.IID_Windows_Media_Editing_IMediaClipStatics2);
     }
 }

@@ -33,6 +33,12 @@ namespace Windows.Media.Effects
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2 => field ??= global::System.Runtime.CompilerServices.Unsafe.As<global::Windows.Media.Effects.IVideoEffectDefinition>(this).As<global::ABI.Windows.Media.Effects.IVideoTransformEffectDefinition2.Vftbl>();
 
+        public VideoTransformEffectDefinition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Effects_VideoTransformEffectDefinition, typeof(global::Windows.Media.Effects.IVideoEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Instances wrap an existing native reference; code outside this assembly cannot construct
         /// one directly.

@@ -64,6 +64,7 @@ namespace Windows.Media.Effects
         /// after that it keeps the one source that wins the creation race.
         /// </summary>
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Effects.AudioCaptureEffectsManager, global::System.Object> _AudioCaptureEffectsChanged;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Effects-AudioCaptureEffectsManager|object>, WinRT.Interop")]
         internal static extern object CreateEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioCaptureEffectsManager => this.NativeObjectReference;
@@ -148,6 +149,13 @@ namespace Windows.Media.Effects
         /// SetState or an external change.
         /// </summary>
         public global::Windows.Media.Effects.AudioEffectState State => global::ABI.Windows.Media.Effects.IAudioEffect2Methods.State(_objRef_Windows_Media_Effects_IAudioEffect2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_Effects_IAudioEffect2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IAudioEffect2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IAudioEffect2), null);
+            return _IAudioEffect2;
+        }
     }
 }
 namespace Windows.Media.Effects
@@ -166,6 +174,27 @@ namespace Windows.Media.Effects
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IAudioEffectDefinitionFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioEffectDefinition => this.NativeObjectReference;
+
+        public AudioEffectDefinition(string activatableClassId)
+            : this(new ActivationCallbackArgs(activatableClassId))
+        {
+        }
+
+        private AudioEffectDefinition(ActivationCallbackArgs args)
+            : base(ActivationCallback.Instance, typeof(global::Windows.Media.Effects.IAudioEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AudioEffectDefinition(string activatableClassId, global::Windows.Foundation.Collections.IPropertySet props)
+            : this(new PropertySetActivationCallbackArgs(activatableClassId, props))
+        {
+        }
+
+        private AudioEffectDefinition(PropertySetActivationCallbackArgs args)
+            : base(PropertySetActivationCallback.Instance, typeof(global::Windows.Media.Effects.IAudioEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal AudioEffectDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -202,6 +231,26 @@ namespace Windows.Media.Effects
         private sealed unsafe class ActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Effects.AudioEffectDefinition.ActivationCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Effects.AudioEffectDefinition.ActivationCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Effects.AudioEffectDefinition.ActivationCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Effects_IAudioEffectDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __activatableClassId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.activatableClassId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __activatableClassId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__activatableClassId);
+                }
+            }
         }
         /// <summary>
         /// Stack-only argument pair like ActivationCallbackArgs, which also carries the property
@@ -224,7 +273,30 @@ namespace Windows.Media.Effects
         private sealed unsafe class PropertySetActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Effects.AudioEffectDefinition.PropertySetActivationCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Effects.AudioEffectDefinition.PropertySetActivationCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Effects.AudioEffectDefinition.PropertySetActivationCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Effects_IAudioEffectDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __activatableClassId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.activatableClassId);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __props = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.Collections.IPropertySet>.ConvertToUnmanaged(args.props);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __activatableClassId, __props.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__activatableClassId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioEffectDefinitionFactory => _IAudioEffectDefinitionFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Effects.AudioEffectDefinition", in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IAudioEffectDefinitionFactory);
     }
 }
 namespace Windows.Media.Effects
@@ -257,6 +329,8 @@ namespace Windows.Media.Effects
         /// through as given.
         /// </summary>
         public static global::Windows.Media.Effects.AudioCaptureEffectsManager CreateAudioCaptureEffectsManager(global::System.String deviceId, global::Windows.Media.Capture.MediaCategory category, global::Windows.Media.AudioProcessing mode) => global::ABI.Windows.Media.Effects.IAudioEffectsManagerStaticsMethods.CreateAudioCaptureEffectsManager(_objRef_Windows_Media_Effects_IAudioEffectsManagerStatics, deviceId, category, mode);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioEffectsManagerStatics => _IAudioEffectsManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Effects.AudioEffectsManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IAudioEffectsManagerStatics);
     }
 }
 namespace Windows.Media.Effects
@@ -379,6 +453,27 @@ namespace Windows.Media.Effects
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IVideoCompositorDefinitionFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoCompositorDefinition => this.NativeObjectReference;
+
+        public VideoCompositorDefinition(string activatableClassId)
+            : this(new ActivationCallbackArgs(activatableClassId))
+        {
+        }
+
+        private VideoCompositorDefinition(ActivationCallbackArgs args)
+            : base(ActivationCallback.Instance, typeof(global::Windows.Media.Effects.IVideoCompositorDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public VideoCompositorDefinition(string activatableClassId, global::Windows.Foundation.Collections.IPropertySet props)
+            : this(new PropertySetActivationCallbackArgs(activatableClassId, props))
+        {
+        }
+
+        private VideoCompositorDefinition(PropertySetActivationCallbackArgs args)
+            : base(PropertySetActivationCallback.Instance, typeof(global::Windows.Media.Effects.IVideoCompositorDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal VideoCompositorDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -410,6 +505,26 @@ namespace Windows.Media.Effects
         private sealed unsafe class ActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Effects.VideoCompositorDefinition.ActivationCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Effects.VideoCompositorDefinition.ActivationCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Effects.VideoCompositorDefinition.ActivationCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Effects_IVideoCompositorDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __activatableClassId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.activatableClassId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __activatableClassId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__activatableClassId);
+                }
+            }
         }
         /// <summary>
         /// Adds the property set to the class id; being a ref struct, it cannot outlive the call
@@ -431,7 +546,30 @@ namespace Windows.Media.Effects
         private sealed unsafe class PropertySetActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Effects.VideoCompositorDefinition.PropertySetActivationCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Effects.VideoCompositorDefinition.PropertySetActivationCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Effects.VideoCompositorDefinition.PropertySetActivationCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Effects_IVideoCompositorDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __activatableClassId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.activatableClassId);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __props = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.Collections.IPropertySet>.ConvertToUnmanaged(args.props);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __activatableClassId, __props.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__activatableClassId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoCompositorDefinitionFactory => _IVideoCompositorDefinitionFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Effects.VideoCompositorDefinition", in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IVideoCompositorDefinitionFactory);
     }
 }
 namespace Windows.Media.Effects
@@ -449,6 +587,27 @@ namespace Windows.Media.Effects
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IVideoEffectDefinitionFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoEffectDefinition => this.NativeObjectReference;
+
+        public VideoEffectDefinition(string activatableClassId)
+            : this(new ActivationCallbackArgs(activatableClassId))
+        {
+        }
+
+        private VideoEffectDefinition(ActivationCallbackArgs args)
+            : base(ActivationCallback.Instance, typeof(global::Windows.Media.Effects.IVideoEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public VideoEffectDefinition(string activatableClassId, global::Windows.Foundation.Collections.IPropertySet props)
+            : this(new PropertySetActivationCallbackArgs(activatableClassId, props))
+        {
+        }
+
+        private VideoEffectDefinition(PropertySetActivationCallbackArgs args)
+            : base(PropertySetActivationCallback.Instance, typeof(global::Windows.Media.Effects.IVideoEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal VideoEffectDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -478,6 +637,26 @@ namespace Windows.Media.Effects
         private sealed unsafe class ActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Effects.VideoEffectDefinition.ActivationCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Effects.VideoEffectDefinition.ActivationCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Effects.VideoEffectDefinition.ActivationCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Effects_IVideoEffectDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __activatableClassId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.activatableClassId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __activatableClassId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__activatableClassId);
+                }
+            }
         }
         /// <summary>
         /// Pairs the class id with the property set for a property-set activation; it cannot be
@@ -500,6 +679,29 @@ namespace Windows.Media.Effects
         private sealed unsafe class PropertySetActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Effects.VideoEffectDefinition.PropertySetActivationCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Effects.VideoEffectDefinition.PropertySetActivationCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Effects.VideoEffectDefinition.PropertySetActivationCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Effects_IVideoEffectDefinitionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __activatableClassId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.activatableClassId);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __props = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.Collections.IPropertySet>.ConvertToUnmanaged(args.props);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __activatableClassId, __props.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__activatableClassId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoEffectDefinitionFactory => _IVideoEffectDefinitionFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Effects.VideoEffectDefinition", in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IVideoEffectDefinitionFactory);
     }
 }

@@ -115,6 +115,8 @@ namespace Windows.Media.FaceAnalysis
             get => global::ABI.Windows.Media.FaceAnalysis.IFaceDetectorMethods.MinDetectableFaceSize(_objRef_Windows_Media_FaceAnalysis_IFaceDetector);
             set => global::ABI.Windows.Media.FaceAnalysis.IFaceDetectorMethods.MinDetectableFaceSize(_objRef_Windows_Media_FaceAnalysis_IFaceDetector, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_FaceAnalysis_IFaceDetectorStatics => _cached_objRef_Windows_Media_FaceAnalysis_IFaceDetectorStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.FaceAnalysis.FaceDetector", in global::ABI.InterfaceIIDs.IID_Windows_Media_FaceAnalysis_IFaceDetectorStatics);
     }
 }
 namespace Windows.Media.FaceAnalysis
@@ -186,5 +188,7 @@ namespace Windows.Media.FaceAnalysis
             get => global::ABI.Windows.Media.FaceAnalysis.IFaceTrackerMethods.MinDetectableFaceSize(_objRef_Windows_Media_FaceAnalysis_IFaceTracker);
             set => global::ABI.Windows.Media.FaceAnalysis.IFaceTrackerMethods.MinDetectableFaceSize(_objRef_Windows_Media_FaceAnalysis_IFaceTracker, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_FaceAnalysis_IFaceTrackerStatics => _cached_objRef_Windows_Media_FaceAnalysis_IFaceTrackerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.FaceAnalysis.FaceTracker", in global::ABI.InterfaceIIDs.IID_Windows_Media_FaceAnalysis_IFaceTrackerStatics);
     }
 }

@@ -25,5 +25,7 @@ namespace Windows.Media.Import
         {
             return ABI.Windows.Media.Import.IPhotoImportManagerStaticsMethods.GetPendingOperations(_objRef_Windows_Media_Import_IPhotoImportManagerStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Import_IPhotoImportManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Import.PhotoImportManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Import_IPhotoImportManagerStatics);
     }
 }

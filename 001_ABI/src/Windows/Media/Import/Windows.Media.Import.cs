@@ -168,6 +168,20 @@ namespace Windows.Media.Import
             get => global::ABI.Windows.Media.Import.IPhotoImportSession2Methods.SubfolderDateFormat(_objRef_Windows_Media_Import_IPhotoImportSession2);
             set => global::ABI.Windows.Media.Import.IPhotoImportSession2Methods.SubfolderDateFormat(_objRef_Windows_Media_Import_IPhotoImportSession2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeInterfaceRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _inner_objRef_System_IDisposable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeInterfaceRef_Windows_Media_Import_IPhotoImportSession2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_Windows_Media_Import_IPhotoImportSession2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Import_IPhotoImportSession2), null);
+            return _inner_objRef_Windows_Media_Import_IPhotoImportSession2;
+        }
     }
 }
 namespace Windows.Media.Import

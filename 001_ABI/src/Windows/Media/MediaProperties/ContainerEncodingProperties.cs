@@ -65,6 +65,12 @@ public sealed partial class ContainerEncodingProperties : WindowsRuntimeObject, 
         field is { IsInCurrentContext: true} ? field : field =
             WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.ContainerEncodingProperties");
 
+    public ContainerEncodingProperties()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_MediaProperties_ContainerEncodingProperties, in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IContainerEncodingProperties, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// The reference passed here becomes NativeObjectReference, the default-interface reference
     /// exposed by the alias above.
@@ -124,4 +130,18 @@ public sealed partial class ContainerEncodingProperties : WindowsRuntimeObject, 
     /// Projected from <see cref="Windows.Media.MediaProperties.IMediaEncodingProperties"/> as <see cref="global::System.String"/>.
     /// </remarks>
     public string Type => ABI.Windows.Media.MediaProperties.IMediaEncodingPropertiesMethods.Type(_objRef_Windows_Media_MediaProperties_IMediaEncodingProperties);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMediaEncodingProperties()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaEncodingPropertiesReference, NativeObjectReference.As(typeof(global::Windows.Media.MediaProperties.IMediaEncodingProperties).GUID), null);
+        return _mediaEncodingPropertiesReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIContainerEncodingProperties2()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _containerEncodingProperties2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IContainerEncodingProperties2), null);
+        return _containerEncodingProperties2Reference;
+    }
 }

@@ -10,4 +10,6 @@ public static partial class Mpeg2ProfileIds
     public static global::System.Int32 Simple { get => global::ABI.Windows.Media.MediaProperties.IMpeg2ProfileIdsStaticsMethods.Simple(_objRef_Windows_Media_MediaProperties_IMpeg2ProfileIdsStatics); }
     public static global::System.Int32 SpatiallyScalable { get => global::ABI.Windows.Media.MediaProperties.IMpeg2ProfileIdsStaticsMethods.SpatiallyScalable(_objRef_Windows_Media_MediaProperties_IMpeg2ProfileIdsStatics); }
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _mpeg2ProfileIdsStaticsReference;
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMpeg2ProfileIdsStatics => _mpeg2ProfileIdsStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.Mpeg2ProfileIds", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMpeg2ProfileIdsStatics);
 }

@@ -13,6 +13,12 @@ namespace Windows.Media.MediaProperties
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _timedMetadataEncodingPropertiesStaticsReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_ITimedMetadataEncodingProperties => _timedMetadataEncodingPropertiesReference ?? InitializeTimedMetadataEncodingPropertiesReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingProperties => base.NativeObjectReference;
+
+        public TimedMetadataEncodingProperties()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_MediaProperties_TimedMetadataEncodingProperties, typeof(global::Windows.Media.MediaProperties.IMediaEncodingProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TimedMetadataEncodingProperties(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_TimedMetadataEncodingProperties
@@ -63,5 +69,14 @@ namespace Windows.Media.MediaProperties
         {
             get => global::ABI.Windows.Media.MediaProperties.IMediaEncodingPropertiesMethods.Type(_objRef_Windows_Media_MediaProperties_IMediaEncodingProperties);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeTimedMetadataEncodingPropertiesReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _timedMetadataEncodingPropertiesReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_ITimedMetadataEncodingProperties), null);
+            return _timedMetadataEncodingPropertiesReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_ITimedMetadataEncodingPropertiesStatics => _timedMetadataEncodingPropertiesStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.TimedMetadataEncodingProperties", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_ITimedMetadataEncodingPropertiesStatics);
     }
 }

@@ -23,6 +23,12 @@ namespace Windows.Media.MediaProperties
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IVideoEncodingProperties3 => _videoEncodingProperties3Reference ?? InitializeVideoEncodingProperties3Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IVideoEncodingProperties4 => _videoEncodingProperties4Reference ?? InitializeVideoEncodingProperties4Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IVideoEncodingProperties5 => _videoEncodingProperties5Reference ?? InitializeVideoEncodingProperties5Reference();
+
+        public VideoEncodingProperties()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_MediaProperties_VideoEncodingProperties, typeof(global::Windows.Media.MediaProperties.IVideoEncodingProperties).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal VideoEncodingProperties(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_VideoEncodingProperties
@@ -117,5 +123,46 @@ namespace Windows.Media.MediaProperties
             get => global::ABI.Windows.Media.MediaProperties.IVideoEncodingPropertiesMethods.Width(_objRef_Windows_Media_MediaProperties_IVideoEncodingProperties);
             set => global::ABI.Windows.Media.MediaProperties.IVideoEncodingPropertiesMethods.Width(_objRef_Windows_Media_MediaProperties_IVideoEncodingProperties, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeMediaEncodingPropertiesReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaEncodingPropertiesReference, NativeObjectReference.As(typeof(global::Windows.Media.MediaProperties.IMediaEncodingProperties).GUID), null);
+            return _mediaEncodingPropertiesReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeVideoEncodingProperties2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _videoEncodingProperties2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IVideoEncodingProperties2), null);
+            return _videoEncodingProperties2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeVideoEncodingProperties3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _videoEncodingProperties3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IVideoEncodingProperties3), null);
+            return _videoEncodingProperties3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeVideoEncodingProperties4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _videoEncodingProperties4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IVideoEncodingProperties4), null);
+            return _videoEncodingProperties4Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeVideoEncodingProperties5Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _videoEncodingProperties5Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IVideoEncodingProperties5), null);
+            return _videoEncodingProperties5Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IVideoEncodingPropertiesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.VideoEncodingProperties", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IVideoEncodingPropertiesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IVideoEncodingPropertiesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.VideoEncodingProperties", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IVideoEncodingPropertiesStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IVideoEncodingPropertiesStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.VideoEncodingProperties", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IVideoEncodingPropertiesStatics3);
     }
 }

@@ -106,5 +106,19 @@ namespace Windows.Media.MediaProperties
         /// </summary>
         public static string Yuy2 => IMediaEncodingSubtypesStaticsMethods.Yuy2(_objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics);
         public static string Yv12 => IMediaEncodingSubtypesStaticsMethods.Yv12(_objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics7 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics7);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingSubtypesStatics6);
     }
 }

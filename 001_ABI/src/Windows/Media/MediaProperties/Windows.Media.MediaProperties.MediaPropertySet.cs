@@ -21,6 +21,12 @@ namespace Windows.Media.MediaProperties
         extern static ref readonly Guid IID_System_Collections_Generic_IDictionary_Guid__object_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object p0);
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_Guid__object__")]
         extern static ref readonly Guid IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_Guid__object__([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object p0);
+
+        public MediaPropertySet()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_MediaProperties_MediaPropertySet, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IDictionary<System_Guid, object>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MediaPropertySet(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

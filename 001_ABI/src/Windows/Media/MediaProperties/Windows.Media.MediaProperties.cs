@@ -148,6 +148,8 @@ namespace Windows.Media.MediaProperties
     /// something assigns it, and it is shared by every property of the class.
     /// </summary>
     static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Media_MediaProperties_IHevcProfileIdsStatics;
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IHevcProfileIdsStatics => __objRef_Windows_Media_MediaProperties_IHevcProfileIdsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.HevcProfileIds", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IHevcProfileIdsStatics);
   }
 }
 namespace Windows.Media.MediaProperties
@@ -159,6 +161,12 @@ namespace Windows.Media.MediaProperties
   [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.MediaProperties.IMediaEncodingProfile))]
   public sealed partial class MediaEncodingProfile : global::WindowsRuntime.WindowsRuntimeObject
   {
+
+    public MediaEncodingProfile()
+      : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_MediaProperties_MediaEncodingProfile, typeof(global::Windows.Media.MediaProperties.IMediaEncodingProfile).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     /// <summary>
     /// Wraps an existing native object, which the base class keeps as NativeObjectReference.
     /// Because the constructor is internal, code outside the assembly obtains instances through
@@ -410,6 +418,28 @@ namespace Windows.Media.MediaProperties
     static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Media_MediaProperties_IMediaEncodingProfileStatics2;
     static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Media_MediaProperties_IMediaEncodingProfileStatics3;
     static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Media_MediaProperties_IMediaEncodingProfileStatics4;
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_MediaProperties_IMediaEncodingProfile2()
+    {
+      _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_MediaProperties_IMediaEncodingProfile2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingProfile2), null);
+      return __objRef_Windows_Media_MediaProperties_IMediaEncodingProfile2;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_MediaProperties_IMediaEncodingProfile3()
+    {
+      _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_MediaProperties_IMediaEncodingProfile3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingProfile3), null);
+      return __objRef_Windows_Media_MediaProperties_IMediaEncodingProfile3;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingProfileStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingProfile", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingProfileStatics);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingProfileStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingProfile", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingProfileStatics2);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingProfileStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingProfile", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingProfileStatics3);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_MediaProperties_IMediaEncodingProfileStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.MediaProperties.MediaEncodingProfile", in global::ABI.InterfaceIIDs.IID_Windows_Media_MediaProperties_IMediaEncodingProfileStatics4);
   }
 }
 #pragma warning restore CS0260

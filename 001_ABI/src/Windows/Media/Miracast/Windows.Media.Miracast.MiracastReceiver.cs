@@ -17,6 +17,12 @@ namespace Windows.Media.Miracast
         internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Miracast_IMiracastReceiver => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Miracast.MiracastReceiver, object> _eventSource_StatusChanged => _StatusChanged ?? Make_StatusChanged();
+
+        public MiracastReceiver()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Miracast_MiracastReceiver, in global::ABI.InterfaceIIDs.IID_Windows_Media_Miracast_IMiracastReceiver, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MiracastReceiver(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

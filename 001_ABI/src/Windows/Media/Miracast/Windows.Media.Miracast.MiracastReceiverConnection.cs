@@ -45,5 +45,12 @@ namespace Windows.Media.Miracast
         public unsafe global::Windows.Media.Miracast.MiracastReceiverStreamControl StreamControl => global::ABI.Windows.Media.Miracast.IMiracastReceiverConnectionMethods.StreamControl(_objRef_Windows_Media_Miracast_IMiracastReceiverConnection);
         /// <inheritdoc cref="global::ABI.Windows.Media.Miracast.IMiracastReceiverConnectionMethods.Transmitter"/>
         public unsafe global::Windows.Media.Miracast.MiracastTransmitter Transmitter => global::ABI.Windows.Media.Miracast.IMiracastReceiverConnectionMethods.Transmitter(_objRef_Windows_Media_Miracast_IMiracastReceiverConnection);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 }

@@ -200,6 +200,13 @@ namespace Windows.Media.Miracast
             get => global::ABI.Windows.Media.Miracast.IMiracastReceiverSessionMethods.MaxSimultaneousConnections(_objRef_Windows_Media_Miracast_IMiracastReceiverSession);
             set => global::ABI.Windows.Media.Miracast.IMiracastReceiverSessionMethods.MaxSimultaneousConnections(_objRef_Windows_Media_Miracast_IMiracastReceiverSession, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __System_IDisposable_Vftbl_AsInterface_Owned_Make()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __System_IDisposable_Vftbl_AsInterface_Owned, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __System_IDisposable_Vftbl_AsInterface_Owned;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Miracast.MiracastReceiverSessionStartResult")]

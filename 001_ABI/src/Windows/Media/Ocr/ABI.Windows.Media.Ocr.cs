@@ -106,6 +106,8 @@ namespace Windows.Media.Ocr
                 return global::ABI.Windows.Media.Ocr.IOcrEngineMethods.RecognizerLanguage(_objRef_Windows_Media_Ocr_IOcrEngine);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Ocr_IOcrEngineStatics => _objRefCache_Windows_Media_Ocr_IOcrEngineStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Ocr.OcrEngine", in global::ABI.InterfaceIIDs.IID_Windows_Media_Ocr_IOcrEngineStatics);
     }
 }
 

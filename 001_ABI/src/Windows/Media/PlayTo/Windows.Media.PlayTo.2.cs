@@ -20,22 +20,31 @@ namespace Windows.Media.PlayTo
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.PlayTo.PlayToReceiver, object> _eventSource_StopRequested;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.PlayTo.PlayToReceiver, object> _eventSource_TimeUpdateRequested;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.PlayTo.PlayToReceiver, global::Windows.Media.PlayTo.VolumeChangeRequestedEventArgs> _eventSource_VolumeChangeRequested;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|<#Windows>Windows-Media-PlayTo-CurrentTimeChangeRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetCurrentTimeChangeRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|<#Windows>Windows-Media-PlayTo-MuteChangeRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetMuteChangeRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|object>, WinRT.Interop")]
         internal static extern object GetPauseRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|object>, WinRT.Interop")]
         internal static extern object GetPlayRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|<#Windows>Windows-Media-PlayTo-PlaybackRateChangeRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetPlaybackRateChangeRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|<#Windows>Windows-Media-PlayTo-SourceChangeRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetSourceChangeRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|object>, WinRT.Interop")]
         internal static extern object GetStopRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|object>, WinRT.Interop")]
         internal static extern object GetTimeUpdateRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToReceiver|<#Windows>Windows-Media-PlayTo-VolumeChangeRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetVolumeChangeRequestedSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_PlayTo_IPlayToReceiver => this.NativeObjectReference;
@@ -119,6 +128,12 @@ namespace Windows.Media.PlayTo
             Interlocked.CompareExchange(ref _eventSource_VolumeChangeRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.PlayTo.PlayToReceiver, global::Windows.Media.PlayTo.VolumeChangeRequestedEventArgs>>(GetVolumeChangeRequestedSourceAccessor(_objRef_Windows_Media_PlayTo_IPlayToReceiver, 18)), null);
             return _eventSource_VolumeChangeRequested;
         }
+
+        public PlayToReceiver()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_PlayTo_PlayToReceiver, in global::ABI.InterfaceIIDs.IID_Windows_Media_PlayTo_IPlayToReceiver, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal PlayToReceiver(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeReference) : base(nativeReference)
         {
@@ -341,6 +356,13 @@ namespace Windows.Media.PlayTo
         {
             get => global::ABI.Windows.Media.PlayTo.IPlayToSourceWithPreferredSourceUriMethods.PreferredSourceUri(_objRef_Windows_Media_PlayTo_IPlayToSourceWithPreferredSourceUri);
             set => global::ABI.Windows.Media.PlayTo.IPlayToSourceWithPreferredSourceUriMethods.PreferredSourceUri(_objRef_Windows_Media_PlayTo_IPlayToSourceWithPreferredSourceUri, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateActivationFactory_Windows_Media_PlayTo_IPlayToSourceWithPreferredSourceUri()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefField_Windows_Media_PlayTo_IPlayToSourceWithPreferredSourceUri, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_PlayTo_IPlayToSourceWithPreferredSourceUri), null);
+            return _objRefField_Windows_Media_PlayTo_IPlayToSourceWithPreferredSourceUri;
         }
 }
 }

@@ -31,6 +31,7 @@ namespace Windows.Media.PlayTo
             return false;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToConnection|<#Windows>Windows-Media-PlayTo-PlayToConnectionErrorEventArgs>, WinRT.Interop")]
         internal static extern object AccessErrorEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -48,6 +49,7 @@ namespace Windows.Media.PlayTo
         }
         private EventHandlerEventSource<global::Windows.Media.PlayTo.PlayToConnection, global::Windows.Media.PlayTo.PlayToConnectionStateChangedEventArgs> _eventSource_StateChanged => eventSource_StateChanged ?? MakeEventSource_StateChanged();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToConnection|<#Windows>Windows-Media-PlayTo-PlayToConnectionStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object AccessStateChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -65,6 +67,7 @@ namespace Windows.Media.PlayTo
         }
         private EventHandlerEventSource<global::Windows.Media.PlayTo.PlayToConnection, global::Windows.Media.PlayTo.PlayToConnectionTransferredEventArgs> _eventSource_Transferred => eventSource_Transferred ?? MakeEventSource_Transferred();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToConnection|<#Windows>Windows-Media-PlayTo-PlayToConnectionTransferredEventArgs>, WinRT.Interop")]
         internal static extern object AccessTransferredEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -209,6 +212,7 @@ namespace Windows.Media.PlayTo
             return false;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToManager|<#Windows>Windows-Media-PlayTo-PlayToSourceRequestedEventArgs>, WinRT.Interop")]
         internal static extern object AccessSourceRequestedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -226,6 +230,7 @@ namespace Windows.Media.PlayTo
         }
         private EventHandlerEventSource<global::Windows.Media.PlayTo.PlayToManager, global::Windows.Media.PlayTo.PlayToSourceSelectedEventArgs> _eventSource_SourceSelected => eventSource_SourceSelected ?? MakeEventSource_SourceSelected();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-PlayTo-PlayToManager|<#Windows>Windows-Media-PlayTo-PlayToSourceSelectedEventArgs>, WinRT.Interop")]
         internal static extern object AccessSourceSelectedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -246,5 +251,7 @@ namespace Windows.Media.PlayTo
             get => global::ABI.Windows.Media.PlayTo.IPlayToManagerMethods.DefaultSourceSelection(_objRef_Windows_Media_PlayTo_IPlayToManager);
             set => global::ABI.Windows.Media.PlayTo.IPlayToManagerMethods.DefaultSourceSelection(_objRef_Windows_Media_PlayTo_IPlayToManager, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_PlayTo_IPlayToManagerStatics => objRef_Windows_Media_PlayTo_IPlayToManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.PlayTo.PlayToManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_PlayTo_IPlayToManagerStatics);
     }
 }

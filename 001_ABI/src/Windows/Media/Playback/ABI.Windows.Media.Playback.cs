@@ -250,6 +250,13 @@ namespace Windows.Media.Playback
                 return global::ABI.Windows.Media.Playback.IMediaPlayerSurfaceMethods.MediaPlayer(_objRef_Windows_Media_Playback_IMediaPlayerSurface);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable_Windows_Media_Playback_MediaPlayerSurface), null);
+            return _objRef_System_IDisposable;
+        }
     }
 }
 
@@ -310,6 +317,7 @@ namespace Windows.Media.Playback
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_PlaybackMediaMarker_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_PlaybackMediaMarker_([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.InterfaceIIDs, WinRT.Interop")] object target);
 
         /// <summary>
@@ -317,6 +325,7 @@ namespace Windows.Media.Playback
         /// UnsafeAccessorTypeAttribute, as the IEnumerable methods type in WinRT.Interop. It takes
         /// the IEnumerable object reference as its second argument.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.Media.Playback.PlaybackMediaMarker> IEnumerableMethods_PlaybackMediaMarker_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Media-Playback-PlaybackMediaMarker>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         /// <summary>
@@ -386,6 +395,13 @@ namespace Windows.Media.Playback
             {
                 return global::ABI.Windows.Media.Playback.IPlaybackMediaMarkerSequenceMethods.Size(_objRef_Windows_Media_Playback_IPlaybackMediaMarkerSequence);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_Collections_Generic_IEnumerable_PlaybackMediaMarker_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker__Windows_Media_Playback_PlaybackMediaMarkerSequence), null);
+            return _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_;
         }
     }
 }

@@ -52,5 +52,7 @@ namespace Windows.Media.Playback
                 return global::ABI.Windows.Media.Playback.IBackgroundMediaPlayerStaticsMethods.Current(_objRef_Windows_Media_Playback_IBackgroundMediaPlayerStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IBackgroundMediaPlayerStatics => _objRef_Windows_Media_Playback_IBackgroundMediaPlayerStatics_Lazy ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Playback.BackgroundMediaPlayer", in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IBackgroundMediaPlayerStatics);
     }
 }

@@ -61,5 +61,12 @@ namespace Windows.Media.Playback
         {
             return false;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_ICurrentMediaPlaybackItemChangedEventArgs2__INIT()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Playback_ICurrentMediaPlaybackItemChangedEventArgs2__IMPL, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_ICurrentMediaPlaybackItemChangedEventArgs2), null);
+            return _objRef_Windows_Media_Playback_ICurrentMediaPlaybackItemChangedEventArgs2__IMPL;
+        }
     }
 }

@@ -69,6 +69,27 @@ namespace Windows.Media.Playback
                 return global::ABI.Windows.Media.Playback.IMediaBreakMethods.PresentationPosition(_objRef_Windows_Media_Playback_IMediaBreak);
             }
         }
+
+        public MediaBreak(global::Windows.Media.Playback.MediaBreakInsertionMethod insertionMethod)
+            : this(new Create_1Args(insertionMethod))
+        {
+        }
+
+        private MediaBreak(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaBreak, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public MediaBreak(global::Windows.Media.Playback.MediaBreakInsertionMethod insertionMethod, global::System.TimeSpan presentationPosition)
+            : this(new CreateWithPresentationPosition_2Args(insertionMethod, presentationPosition))
+        {
+        }
+
+        private MediaBreak(CreateWithPresentationPosition_2Args args)
+            : base(CreateWithPresentationPosition_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaBreak, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MediaBreak(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -111,5 +132,7 @@ namespace Windows.Media.Playback
             {
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaBreakFactory => _objRef_Windows_Media_Playback_MediaBreak_Lazy ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Playback.MediaBreak", in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaBreakFactory);
     }
 }

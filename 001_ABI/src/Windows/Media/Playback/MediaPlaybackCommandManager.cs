@@ -20,33 +20,43 @@ namespace Windows.Media.Playback
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<MediaPlaybackCommandManager, MediaPlaybackCommandManagerRewindReceivedEventArgs> _rewindReceivedSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<MediaPlaybackCommandManager, MediaPlaybackCommandManagerShuffleReceivedEventArgs> _shuffleReceivedSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateAutoRepeatModeReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerFastForwardReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateFastForwardReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerNextReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateNextReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerPauseReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreatePauseReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerPlayReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreatePlayReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerPositionReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreatePositionReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerPreviousReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreatePreviousReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerRateReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateRateReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerRewindReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateRewindReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManager|<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerShuffleReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateShuffleReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -84,6 +84,12 @@ namespace Windows.Media.Playback
             return _itemOpenedSource;
         }
 
+        public MediaPlaybackList()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Playback_MediaPlaybackList, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackList, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MediaPlaybackList(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_MediaPlaybackList
@@ -194,6 +200,27 @@ namespace Windows.Media.Playback
         {
             get => IMediaPlaybackList2Methods.StartingItem(_objRef_Windows_Media_Playback_IMediaPlaybackList2);
             set => IMediaPlaybackList2Methods.StartingItem(_objRef_Windows_Media_Playback_IMediaPlaybackList2, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackSource_Setup()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_IMediaPlaybackSource, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackSource), null);
+            return _objRef_IMediaPlaybackSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackList2_Setup()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_IMediaPlaybackList2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackList2), null);
+            return _objRef_IMediaPlaybackList2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackList3_Setup()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_IMediaPlaybackList3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackList3), null);
+            return _objRef_IMediaPlaybackList3;
         }
     }
 }

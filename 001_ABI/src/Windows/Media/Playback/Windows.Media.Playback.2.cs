@@ -36,6 +36,7 @@ namespace Windows.Media.Playback
     public sealed class MediaPlaybackCommandManagerCommandBehavior : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaPlaybackCommandManagerCommandBehavior, object> __IsEnabledChanged;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackCommandManagerCommandBehavior|object>, WinRT.Interop")]
         internal static extern object CreateEventSourceFromNative(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,

@@ -12,6 +12,37 @@ namespace Windows.Media.Playback
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs>? _timedMetadataTracksChangedSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs>? _videoTracksChangedSource;
 
+        public MediaPlaybackItem(global::Windows.Media.Core.MediaSource source)
+            : this(new Create_1Args(source))
+        {
+        }
+
+        private MediaPlaybackItem(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public MediaPlaybackItem(global::Windows.Media.Core.MediaSource source, global::System.TimeSpan startTime)
+            : this(new CreateWithStartTime_2Args(source, startTime))
+        {
+        }
+
+        private MediaPlaybackItem(CreateWithStartTime_2Args args)
+            : base(CreateWithStartTime_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public MediaPlaybackItem(global::Windows.Media.Core.MediaSource source, global::System.TimeSpan startTime, global::System.TimeSpan durationLimit)
+            : this(new CreateWithStartTimeAndDurationLimit_3Args(source, startTime, durationLimit))
+        {
+        }
+
+        private MediaPlaybackItem(CreateWithStartTimeAndDurationLimit_3Args args)
+            : base(CreateWithStartTimeAndDurationLimit_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal MediaPlaybackItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -34,6 +65,19 @@ namespace Windows.Media.Playback
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Playback.MediaPlaybackItem.Create_1 Instance = new global::Windows.Media.Playback.MediaPlaybackItem.Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Playback.MediaPlaybackItem.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Playback.MediaPlaybackItem.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Playback_IMediaPlaybackItemFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __source = global::ABI.Windows.Media.Core.MediaSourceMarshaller.ConvertToUnmanaged(args.source);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __source.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         
         private readonly ref struct CreateWithStartTime_2Args
@@ -51,6 +95,20 @@ namespace Windows.Media.Playback
         private sealed class CreateWithStartTime_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Playback.MediaPlaybackItem.CreateWithStartTime_2 Instance = new global::Windows.Media.Playback.MediaPlaybackItem.CreateWithStartTime_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Playback.MediaPlaybackItem.CreateWithStartTime_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Playback.MediaPlaybackItem.CreateWithStartTime_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Playback_IMediaPlaybackItemFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __source = global::ABI.Windows.Media.Core.MediaSourceMarshaller.ConvertToUnmanaged(args.source);
+                global::ABI.System.TimeSpan __startTime = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.startTime);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __source.GetThisPtrUnsafe(), __startTime, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         
         private readonly ref struct CreateWithStartTimeAndDurationLimit_3Args
@@ -70,6 +128,21 @@ namespace Windows.Media.Playback
         private sealed class CreateWithStartTimeAndDurationLimit_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Media.Playback.MediaPlaybackItem.CreateWithStartTimeAndDurationLimit_3 Instance = new global::Windows.Media.Playback.MediaPlaybackItem.CreateWithStartTimeAndDurationLimit_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Playback.MediaPlaybackItem.CreateWithStartTimeAndDurationLimit_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Playback.MediaPlaybackItem.CreateWithStartTimeAndDurationLimit_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Playback_IMediaPlaybackItemFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __source = global::ABI.Windows.Media.Core.MediaSourceMarshaller.ConvertToUnmanaged(args.source);
+                global::ABI.System.TimeSpan __startTime = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.startTime);
+                global::ABI.System.TimeSpan __durationLimit = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.durationLimit);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::ABI.System.TimeSpan, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __source.GetThisPtrUnsafe(), __startTime, __durationLimit, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Media_Playback_IMediaPlaybackSource
         {
@@ -104,6 +177,7 @@ namespace Windows.Media.Playback
             return _audioTracksChangedSource;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackItem|<#CsWinRT>Windows-Foundation-Collections-IVectorChangedEventArgs>, WinRT.Interop")]
         internal static extern object ReadAudioTracksChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         public event global::System.EventHandler<MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs> AudioTracksChanged{ add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs>>)_eventSource_AudioTracksChanged).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs>>)_eventSource_AudioTracksChanged).Unsubscribe(value); }
@@ -120,6 +194,7 @@ namespace Windows.Media.Playback
             return _timedMetadataTracksChangedSource;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackItem|<#CsWinRT>Windows-Foundation-Collections-IVectorChangedEventArgs>, WinRT.Interop")]
         internal static extern object ReadTimedMetadataTracksChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         public event global::System.EventHandler<MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs> TimedMetadataTracksChanged{ add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs>>)_eventSource_TimedMetadataTracksChanged).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs>>)_eventSource_TimedMetadataTracksChanged).Unsubscribe(value); }
@@ -136,6 +211,7 @@ namespace Windows.Media.Playback
             return _videoTracksChangedSource;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackItem|<#CsWinRT>Windows-Foundation-Collections-IVectorChangedEventArgs>, WinRT.Interop")]
         internal static extern object ReadVideoTracksChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         public event global::System.EventHandler<MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs> VideoTracksChanged{ add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs>>)_eventSource_VideoTracksChanged).Subscribe(value); remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Media.Playback.MediaPlaybackItem, global::Windows.Foundation.Collections.IVectorChangedEventArgs>>)_eventSource_VideoTracksChanged).Unsubscribe(value); }
@@ -222,5 +298,9 @@ namespace Windows.Media.Playback
         {
             get => global::ABI.Windows.Media.Playback.IMediaPlaybackItemMethods.VideoTracks(_objRef_Windows_Media_Playback_IMediaPlaybackItem);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackItemFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Playback.MediaPlaybackItem", in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackItemFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Playback.MediaPlaybackItem", in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackItemStatics);
     }
 }

@@ -577,5 +577,19 @@ namespace Windows.Media.Playback
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetInstance")]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaPlaybackSession|object>, WinRT.Interop")]
         internal static extern object AccessSupportedPlaybackRatesChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIMediaPlaybackSession2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMediaPlaybackSession2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackSession2), null);
+            return _iMediaPlaybackSession2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIMediaPlaybackSession3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMediaPlaybackSession3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackSession3), null);
+            return _iMediaPlaybackSession3Reference;
+        }
     }
 }

@@ -26,15 +26,19 @@ public sealed class MediaBreakManager : global::WindowsRuntime.WindowsRuntimeObj
         global::ABI.Windows.Media.Playback.IMediaBreakManagerMethods.SkipCurrentBreak(_objRef_Windows_Media_Playback_IMediaBreakManager);
     }
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakEndedEventArgs> _eventSource_BreakEnded => _breakEndedEventSource ?? GetBreakEndedEventSource();
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaBreakManager|<#Windows>Windows-Media-Playback-MediaBreakEndedEventArgs>, WinRT.Interop")]
     internal static extern object GetBreakEndedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSkippedEventArgs> _eventSource_BreakSkipped => _breakSkippedEventSource ?? GetBreakSkippedEventSource();
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaBreakManager|<#Windows>Windows-Media-Playback-MediaBreakSkippedEventArgs>, WinRT.Interop")]
     internal static extern object GetBreakSkippedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakStartedEventArgs> _eventSource_BreakStarted => _breakStartedEventSource ?? GetBreakStartedEventSource();
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaBreakManager|<#Windows>Windows-Media-Playback-MediaBreakStartedEventArgs>, WinRT.Interop")]
     internal static extern object GetBreakStartedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakSeekedOverEventArgs> _eventSource_BreaksSeekedOver => _breaksSeekedOverEventSource ?? GetBreaksSeekedOverEventSource();
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaBreakManager|<#Windows>Windows-Media-Playback-MediaBreakSeekedOverEventArgs>, WinRT.Interop")]
     internal static extern object GetBreaksSeekedOverSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
     public event global::System.EventHandler<global::Windows.Media.Playback.MediaBreakManager, global::Windows.Media.Playback.MediaBreakEndedEventArgs> BreakEnded
@@ -111,6 +115,7 @@ public sealed class MediaBreakSchedule : global::WindowsRuntime.WindowsRuntimeOb
         global::ABI.Windows.Media.Playback.IMediaBreakScheduleMethods.RemoveMidrollBreak(_objRef_Windows_Media_Playback_IMediaBreakSchedule, mediaBreak);
     }
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaBreakSchedule, global::System.Object> _eventSource_ScheduleChanged => _scheduleChangedEventSource ?? GetScheduleChangedEventSource();
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Playback-MediaBreakSchedule|object>, WinRT.Interop")]
     internal static extern object GetScheduleChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
     public event global::System.EventHandler<global::Windows.Media.Playback.MediaBreakSchedule, global::System.Object> ScheduleChanged

@@ -50,6 +50,12 @@ namespace Windows.Media.Playlists
             return global::ABI.Windows.Media.Playlists.IPlaylistStaticsMethods.LoadAsync(_objRef_Windows_Media_Playlists_IPlaylistStatics, file);
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
+
+        public Playlist()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Playlists_Playlist, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playlists_IPlaylist, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal Playlist(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -76,5 +82,7 @@ namespace Windows.Media.Playlists
                 return global::ABI.Windows.Media.Playlists.IPlaylistMethods.Files(_objRef_Windows_Media_Playlists_IPlaylist);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playlists_IPlaylistStatics => _objRef_Windows_Media_Playlists_IPlaylistStatics_Lazy ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Playlists.Playlist", in global::ABI.InterfaceIIDs.IID_Windows_Media_Playlists_IPlaylistStatics);
     }
 }

@@ -13,6 +13,7 @@ public sealed class HdcpSession : global::WindowsRuntime.WindowsRuntimeObject, g
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_System_IDisposable;
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Protection.HdcpSession, global::System.Object> _eventsource_protectionChanged;
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<<#Windows>Windows-Media-Protection-HdcpSession|object>, WinRT.Interop")]
     internal static extern object GetEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -22,6 +23,12 @@ public sealed class HdcpSession : global::WindowsRuntime.WindowsRuntimeObject, g
         _objRefCache_System_IDisposable ?? MakeObjectReference<global::System.IDisposable>();
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Protection.HdcpSession, global::System.Object> _eventSource_ProtectionChanged => 
         _eventsource_protectionChanged ?? MakeEventSource_ProtectionChanged();
+
+    public HdcpSession()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_HdcpSession, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IHdcpSession, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal HdcpSession(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }

@@ -23,6 +23,12 @@ public sealed class MediaProtectionManager : global::WindowsRuntime.WindowsRunti
         _eventsource_rebootNeeded ?? MakeEventSource_RebootNeeded();
     private global::ABI.Windows.Media.Protection.ServiceRequestedEventHandlerEventSource _eventSource_ServiceRequested => 
         _eventsource_serviceRequested ?? MakeEventSource_ServiceRequested();
+
+    public MediaProtectionManager()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_MediaProtectionManager, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IMediaProtectionManager, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal MediaProtectionManager(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }

@@ -14,6 +14,17 @@ public sealed class MediaProtectionPMPServer : global::WindowsRuntime.WindowsRun
 
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IMediaProtectionPMPServer => this.NativeObjectReference;
 
+    public MediaProtectionPMPServer(global::Windows.Foundation.Collections.IPropertySet pProperties)
+        : this(new CreatePMPServer_1Args(pProperties))
+    {
+    }
+
+    private MediaProtectionPMPServer(CreatePMPServer_1Args args)
+        : base(CreatePmpServerCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IMediaProtectionPMPServer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+
     internal MediaProtectionPMPServer(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }
@@ -38,5 +49,20 @@ public sealed class MediaProtectionPMPServer : global::WindowsRuntime.WindowsRun
     private sealed class CreatePmpServerCallback : WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly CreatePmpServerCallback Instance = new();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Media.Protection.MediaProtectionPMPServer.CreatePMPServer_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.MediaProtectionPMPServer.CreatePMPServer_1Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_IMediaProtectionPMPServerFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __pProperties = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.Collections.IPropertySet>.ConvertToUnmanaged(args.pProperties);
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __pProperties.GetThisPtrUnsafe(), &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            retval = __retval;
+        }
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IMediaProtectionPMPServerFactory => _objRef_Windows_Media_Protection_MediaProtectionPMPServer ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.MediaProtectionPMPServer", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IMediaProtectionPMPServerFactory);
 }

@@ -12,6 +12,12 @@ public sealed class ProtectionCapabilities : global::WindowsRuntime.WindowsRunti
 {
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IProtectionCapabilities => this.NativeObjectReference;
 
+    public ProtectionCapabilities()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_ProtectionCapabilities, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IProtectionCapabilities, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     internal ProtectionCapabilities(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }

@@ -29,5 +29,7 @@ namespace Windows.Media.Protection
         {
             return global::ABI.Windows.Media.Protection.IComponentRenewalStaticsMethods.RenewSystemComponentsAsync(_objRef_Windows_Media_Protection_IComponentRenewalStatics, information);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IComponentRenewalStatics => _componentRenewalStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.ComponentRenewal", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IComponentRenewalStatics);
     }
 }

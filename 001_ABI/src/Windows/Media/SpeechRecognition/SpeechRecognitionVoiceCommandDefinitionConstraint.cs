@@ -33,5 +33,12 @@ namespace Windows.Media.SpeechRecognition
         {
             get => global::ABI.Windows.Media.SpeechRecognition.ISpeechRecognitionConstraintMethods.Type(_objRef_Windows_Media_SpeechRecognition_ISpeechRecognitionConstraint);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSpeechRecognitionConstraintObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _speechRecognitionConstraintObjectReference, NativeObjectReference.As(typeof(global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint).GUID), null);
+            return _speechRecognitionConstraintObjectReference;
+        }
     }
 }

@@ -16,15 +16,34 @@ namespace Windows.Media.SpeechRecognition
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _statics2ObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-SpeechRecognition-SpeechRecognizer|<#Windows>Windows-Media-SpeechRecognition-SpeechRecognitionQualityDegradingEventArgs>, WinRT.Interop")]
         internal static extern object GetRecognitionQualityDegradingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-SpeechRecognition-SpeechRecognizer|<#Windows>Windows-Media-SpeechRecognition-SpeechRecognizerStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetStateChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-SpeechRecognition-SpeechRecognizer|<#Windows>Windows-Media-SpeechRecognition-SpeechRecognitionHypothesisGeneratedEventArgs>, WinRT.Interop")]
         internal static extern object GetHypothesisGeneratedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechRecognition_ISpeechRecognizer => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => _disposableObjectReference ?? CreateDisposableObjectReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechRecognition_ISpeechRecognizer2 => _speechRecognizer2ObjectReference ?? CreateSpeechRecognizer2ObjectReference();
+
+        public SpeechRecognizer(global::Windows.Globalization.Language language)
+            : this(new CreateRecognizerArgs(language))
+        {
+        }
+
+        private SpeechRecognizer(CreateRecognizerArgs args)
+            : base(CreateRecognizerCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognizer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SpeechRecognizer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_SpeechRecognition_SpeechRecognizer, in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognizer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SpeechRecognizer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechRecognition_SpeechRecognizer
         {
@@ -149,6 +168,39 @@ namespace Windows.Media.SpeechRecognition
         private sealed partial class CreateRecognizerCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateRecognizerCallback Instance = new CreateRecognizerCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.SpeechRecognition.SpeechRecognizer.CreateRecognizerArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.SpeechRecognition.SpeechRecognizer.CreateRecognizerArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_SpeechRecognition_ISpeechRecognizerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __language = global::ABI.Windows.Globalization.LanguageMarshaller.ConvertToUnmanaged(args.language);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __language.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechRecognition_ISpeechRecognizerFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.SpeechRecognition.SpeechRecognizer", in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognizerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSpeechRecognizer2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _speechRecognizer2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognizer2), null);
+            return _speechRecognizer2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechRecognition_ISpeechRecognizerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.SpeechRecognition.SpeechRecognizer", in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognizerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechRecognition_ISpeechRecognizerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.SpeechRecognition.SpeechRecognizer", in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognizerStatics);
     }
 }

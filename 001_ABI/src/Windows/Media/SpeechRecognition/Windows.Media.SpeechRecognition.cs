@@ -77,9 +77,11 @@ namespace Windows.Media.SpeechRecognition
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechRecognition_ISpeechContinuousRecognitionSession => NativeObjectReference;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-SpeechRecognition-SpeechContinuousRecognitionSession|<#Windows>Windows-Media-SpeechRecognition-SpeechContinuousRecognitionCompletedEventArgs>, WinRT.Interop")]
         internal static extern object GetCompletedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-SpeechRecognition-SpeechContinuousRecognitionSession|<#Windows>Windows-Media-SpeechRecognition-SpeechContinuousRecognitionResultGeneratedEventArgs>, WinRT.Interop")]
         internal static extern object GetResultGeneratedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

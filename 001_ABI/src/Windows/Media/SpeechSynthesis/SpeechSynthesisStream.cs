@@ -223,5 +223,54 @@ namespace Windows.Media.SpeechSynthesis
                 return global::ABI.Windows.Media.Core.ITimedMetadataTrackProviderMethods.TimedMetadataTracks(_objRef_Windows_Media_Core_ITimedMetadataTrackProvider);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Storage_Streams_IRandomAccessStreamWithContentType()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IRandomAccessStreamWithContentType, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IRandomAccessStreamWithContentType).GUID), null);
+            return __objRef_Windows_Storage_Streams_IRandomAccessStreamWithContentType;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Storage_Streams_IContentTypeProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IContentTypeProvider, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IContentTypeProvider).GUID), null);
+            return __objRef_Windows_Storage_Streams_IContentTypeProvider;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Storage_Streams_IRandomAccessStream()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IRandomAccessStream, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IRandomAccessStream).GUID), null);
+            return __objRef_Windows_Storage_Streams_IRandomAccessStream;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Storage_Streams_IOutputStream()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IOutputStream, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IOutputStream).GUID), null);
+            return __objRef_Windows_Storage_Streams_IOutputStream;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Storage_Streams_IInputStream()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IInputStream, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IInputStream).GUID), null);
+            return __objRef_Windows_Storage_Streams_IInputStream;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Media_Core_ITimedMetadataTrackProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Core_ITimedMetadataTrackProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ITimedMetadataTrackProvider), null);
+            return __objRef_Windows_Media_Core_ITimedMetadataTrackProvider;
+        }
     }
 }

@@ -19,6 +19,12 @@ namespace Windows.Media.SpeechSynthesis
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizer => NativeObjectReference;
 
+        public SpeechSynthesizer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_SpeechSynthesis_SpeechSynthesizer, typeof(global::Windows.Media.SpeechSynthesis.ISpeechSynthesizer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal SpeechSynthesizer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -105,6 +111,20 @@ namespace Windows.Media.SpeechSynthesis
             {
                 ABI.Windows.Media.SpeechSynthesis.ISpeechSynthesizerMethods.Voice(_objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizer, value);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable_Create()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRef_System_IDisposable_backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizer2_Create()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizer2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechSynthesis_ISpeechSynthesizer2), null);
+            return _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizer2_backing;
         }
     }
 
@@ -219,6 +239,20 @@ namespace Windows.Media.SpeechSynthesis
             {
                 ABI.Windows.Media.SpeechSynthesis.ISpeechSynthesizerOptions2Methods.SpeakingRate(_objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions2, value);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions2_Create()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions2), null);
+            return _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions2_backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions3_Create()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions3_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions3), null);
+            return _objRef_Windows_Media_SpeechSynthesis_ISpeechSynthesizerOptions3_backing;
         }
     }
 

@@ -73,6 +73,15 @@ namespace ABI.Windows.Media.Capture
 
     internal static partial class MediaCaptureSharingModeVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe MediaCaptureSharingModeVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
@@ -115,6 +124,15 @@ namespace ABI.Windows.Media.Capture
 
     internal static partial class PhotoCaptureSourceVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PhotoCaptureSourceVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
@@ -217,6 +235,15 @@ namespace ABI.Windows.Media.Capture
 
     internal static partial class MediaStreamTypeVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe MediaStreamTypeVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
@@ -267,6 +294,15 @@ namespace ABI.Windows.Media.Capture
 
     internal static partial class MediaCategoryVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe MediaCategoryVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
@@ -317,6 +353,15 @@ namespace ABI.Windows.Media.Capture
 
     internal static partial class MediaCaptureThermalStatusVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe MediaCaptureThermalStatusVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe global::System.IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);

@@ -38,6 +38,7 @@ namespace ABI.Windows.Media.Core
 
     internal sealed class MediaStreamSamplePropertySetComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IDictionary_Guid__object_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IDictionary_Guid__object_(
             [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")]
             object _);
@@ -45,6 +46,7 @@ namespace ABI.Windows.Media.Core
 
     internal sealed class MediaStreamSamplePropertySetComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IDictionary_Guid__object_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IDictionary_Guid__object_(
             [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")]
             object _);

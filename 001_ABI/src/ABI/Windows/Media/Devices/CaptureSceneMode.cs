@@ -52,6 +52,15 @@ internal sealed unsafe class CaptureSceneModeComWrappersMarshallerAttribute : Wi
 
 internal static unsafe partial class CaptureSceneModeImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe CaptureSceneModeImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the IReference`1 implementation COM interface entry for <see cref="global::Windows.Media.Devices.CaptureSceneMode"/>.
     /// </summary>

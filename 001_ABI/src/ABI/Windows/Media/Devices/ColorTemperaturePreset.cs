@@ -52,6 +52,15 @@ internal sealed unsafe class ColorTemperaturePresetComWrappersMarshallerAttribut
 
 internal static unsafe partial class ColorTemperaturePresetImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ColorTemperaturePresetImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the IReference`1 implementation COM interface entry for <see cref="global::Windows.Media.Devices.ColorTemperaturePreset"/>.
     /// </summary>

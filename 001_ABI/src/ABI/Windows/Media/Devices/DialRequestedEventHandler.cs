@@ -55,6 +55,24 @@ internal sealed unsafe class DialRequestedEventHandlerComWrappersMarshallerAttri
 /// </summary>
 internal static unsafe partial class DialRequestedEventHandlerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static DialRequestedEventHandlerVftbl Vftbl;
+
+    static unsafe DialRequestedEventHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct DialRequestedEventHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+    }
+
     /// <summary>
     /// Gets the IUnknown implementation COM interface entry for <see cref="global::Windows.Media.Devices.DialRequestedEventHandler"/>.
     /// </summary>

@@ -33,6 +33,15 @@ internal sealed class InfraredTorchModeComWrappersMarshallerAttribute : WindowsR
 
 internal static partial class InfraredTorchModeVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe InfraredTorchModeVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public unsafe static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -33,6 +33,15 @@ internal sealed class IsoSpeedPresetComWrappersMarshallerAttribute : WindowsRunt
 
 internal static partial class IsoSpeedPresetVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe IsoSpeedPresetVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public unsafe static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -43,6 +43,35 @@ namespace ABI.Windows.Media.Effects
 
     public static partial class IVideoCompositorImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IVideoCompositorVftbl Vftbl;
+
+        static unsafe IVideoCompositorImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_TimeIndependent_0 = &Do_Abi_get_TimeIndependent_0;
+            Vftbl.SetEncodingProperties_1 = &Do_Abi_SetEncodingProperties_1;
+            Vftbl.CompositeFrame_2 = &Do_Abi_CompositeFrame_2;
+            Vftbl.Close_3 = &Do_Abi_Close_3;
+            Vftbl.DiscardQueuedFrames_4 = &Do_Abi_DiscardQueuedFrames_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IVideoCompositorVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_TimeIndependent_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> SetEncodingProperties_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> CompositeFrame_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Effects.MediaEffectClosedReason, int> Close_3;
+            public delegate* unmanaged[MemberFunction]<void*, int> DiscardQueuedFrames_4;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

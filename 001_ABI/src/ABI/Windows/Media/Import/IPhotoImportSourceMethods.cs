@@ -15,6 +15,7 @@ namespace ABI.Windows.Media.Import
 {
     internal static class IPhotoImportSourceMethods
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Import.PhotoImportStorageMedium> AccessStorageMediumListMarshaller([UnsafeAccessorType ("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Media-Import-PhotoImportStorageMedium>Marshaller, WinRT.Interop")] object _, void* value);
     }
 }

@@ -14,7 +14,9 @@ namespace ABI.Windows.Media.Import
 {
     internal static class IPhotoImportSourceStaticsMethods
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Import.PhotoImportSource> AccessPhotoImportSourceAsyncMarshaller([UnsafeAccessorType ("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Media-Import-PhotoImportSource>Marshaller, WinRT.Interop")] object _, void* value);
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Import.PhotoImportSource> AccessPhotoImportSourceAlternateAsyncMarshaller([UnsafeAccessorType ("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Media-Import-PhotoImportSource>Marshaller, WinRT.Interop")] object _, void* value);
     }
 }

@@ -35,6 +35,15 @@ namespace ABI.Windows.Media.Playback
 
     internal static partial class StereoscopicVideoRenderModeReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StereoscopicVideoRenderModeReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <see cref = "ReferenceVftbl"/> value for the <see cref = "global::Windows.Media.Playback.StereoscopicVideoRenderMode"/> type.
         /// </summary>

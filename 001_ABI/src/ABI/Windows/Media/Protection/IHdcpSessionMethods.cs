@@ -14,6 +14,7 @@ namespace ABI.Windows.Media.Protection
 {
     internal static class IHdcpSessionMethods
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Protection.HdcpSetProtectionResult> AccessHdcpProtectionResultAsyncMarshaller([UnsafeAccessorType ("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Media-Protection-HdcpSetProtectionResult>Marshaller, WinRT.Interop")] object _, void* value);
     }
 }

@@ -56,6 +56,15 @@ namespace ABI.Windows.Media.Protection
     }
     internal static unsafe partial class RenewalStatusImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe RenewalStatusImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the virtual function table for <see cref="global::Windows.Media.Protection.RenewalStatus"/>.
         /// </summary>
@@ -142,6 +151,15 @@ namespace ABI.Windows.Media.Protection
     }
     internal static unsafe partial class RevocationAndRenewalReasonsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe RevocationAndRenewalReasonsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the virtual function table for <see cref="global::Windows.Media.Protection.RevocationAndRenewalReasons"/>.
         /// </summary>
@@ -214,6 +232,24 @@ namespace ABI.Windows.Media.Protection
     }
     internal static unsafe partial class ServiceRequestedEventHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ServiceRequestedEventHandlerVftbl Vftbl;
+
+        static unsafe ServiceRequestedEventHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ServiceRequestedEventHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+        }
+
         /// <summary>
         /// Gets the virtual function table for <see cref="global::Windows.Media.Protection.ServiceRequestedEventHandler"/>.
         /// </summary>
@@ -238,6 +274,15 @@ namespace ABI.Windows.Media.Protection
     }
     internal static unsafe partial class ServiceRequestedEventHandlerReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ServiceRequestedEventHandlerReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the virtual function table for <see cref="global::Windows.Media.Protection.ServiceRequestedEventHandler"/>.
         /// </summary>
@@ -303,7 +348,31 @@ namespace ABI.Windows.Media.Protection.PlayReady
 {
     public static unsafe partial class INDClosedCaptionDataReceivedEventArgsImpl
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern void ConvertClosedCaptionDataToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<byte> span, out uint length, out byte* data);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INDClosedCaptionDataReceivedEventArgsVftbl Vftbl;
+
+        static unsafe INDClosedCaptionDataReceivedEventArgsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ClosedCaptionDataFormat_0 = &Do_Abi_get_ClosedCaptionDataFormat_0;
+            Vftbl.get_PresentationTimestamp_1 = &Do_Abi_get_PresentationTimestamp_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INDClosedCaptionDataReceivedEventArgsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Protection.PlayReady.NDClosedCaptionFormat*, int> get_ClosedCaptionDataFormat_0;
+            public delegate* unmanaged[MemberFunction]<void*, long*, int> get_PresentationTimestamp_1;
+        }
+
         /// <summary>
         /// The IVF for <see cref="global::Windows.Media.Protection.PlayReady.INDClosedCaptionDataReceivedEventArgs"/>.
         /// </summary>
@@ -364,7 +433,9 @@ namespace ABI.Windows.Media.Protection.PlayReady
     }
     public static unsafe partial class INDCustomDataImpl
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern void ConvertCustomDataToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<byte> span, out uint length, out byte* data);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern void ConvertCustomDataTypeIdToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<byte> span, out uint length, out byte* data);
         /// <summary>
         /// The IVF for <see cref="global::Windows.Media.Protection.PlayReady.INDCustomData"/>.

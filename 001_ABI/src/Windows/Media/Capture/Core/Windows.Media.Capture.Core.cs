@@ -100,6 +100,7 @@ namespace Windows.Media.Capture.Core
     /// The method is typed as object; its return attribute names the actual event-source type and
     /// the WinRT.Interop assembly that holds it, and the caller casts the result.
     /// </summary>
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-Core-VariablePhotoSequenceCapture|<#Windows>Windows-Media-Capture-Core-VariablePhotoCapturedEventArgs>, WinRT.Interop")]
     internal static extern object GetPhotoCapturedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Capture.Core.VariablePhotoSequenceCapture, object> _eventSource_Stopped => _stoppedEventSource ?? CreateStoppedEventSource();
@@ -110,7 +111,15 @@ namespace Windows.Media.Capture.Core
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Capture.Core.VariablePhotoSequenceCapture, object> CreateStoppedEventSource() { global::System.Threading.Interlocked.CompareExchange(ref _stoppedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Capture.Core.VariablePhotoSequenceCapture, object>>(GetStoppedSource(_objRef_Windows_Media_Capture_Core_IVariablePhotoSequenceCapture, 11)), null); return _stoppedEventSource; }
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-Core-VariablePhotoSequenceCapture|object>, WinRT.Interop")]
     internal static extern object GetStoppedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference afty()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _capture2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_Core_IVariablePhotoSequenceCapture2), null);
+            return _capture2ObjectReference;
+        }
     }
 }

@@ -40,5 +40,12 @@ namespace Windows.Media.Capture.Frames
         /// <inheritdoc cref="global::Windows.Media.Capture.Frames.IDepthMediaFrame2.MinReliableDepth"/>
         public uint MinReliableDepth => global::ABI.Windows.Media.Capture.Frames.IDepthMediaFrame2Methods.MinReliableDepth(_objRef_Windows_Media_Capture_Frames_IDepthMediaFrame2);
         /// <inheritdoc cref="global::Windows.Media.Capture.Frames.IDepthMediaFrame.VideoMediaFrame"/>
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIDepthMediaFrame2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Capture_Frames_IDepthMediaFrame2Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_Frames_IDepthMediaFrame2), null);
+            return _objRef_Windows_Media_Capture_Frames_IDepthMediaFrame2Cache;
+        }
         public global::Windows.Media.Capture.Frames.VideoMediaFrame VideoMediaFrame => global::ABI.Windows.Media.Capture.Frames.IDepthMediaFrameMethods.VideoMediaFrame(_objRef_Windows_Media_Capture_Frames_IDepthMediaFrame);}
 }

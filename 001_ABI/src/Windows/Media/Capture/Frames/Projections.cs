@@ -50,6 +50,13 @@ namespace Windows.Media.Capture.Frames
 
         public VideoMediaFrameFormat VideoFormat
             => global::ABI.Windows.Media.Capture.Frames.IMediaFrameFormatMethods.VideoFormat(_objRef_Windows_Media_Capture_Frames_IMediaFrameFormat);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIMediaFrameFormat2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMediaFrameFormat2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_Frames_IMediaFrameFormat2), null);
+            return _iMediaFrameFormat2;
+        }
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -63,6 +70,7 @@ namespace Windows.Media.Capture.Frames
         private WindowsRuntimeObjectReference _iMediaFrameReader2;
         private EventHandlerEventSource<MediaFrameReader, MediaFrameArrivedEventArgs> _frameArrivedEventSource;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-Frames-MediaFrameReader|<#Windows>Windows-Media-Capture-Frames-MediaFrameArrivedEventArgs>, WinRT.Interop")]
         internal static extern object GetFrameArrivedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -131,6 +139,20 @@ namespace Windows.Media.Capture.Frames
             Interlocked.CompareExchange(ref _frameArrivedEventSource, eventSource, null);
             return _frameArrivedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _iDisposable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIMediaFrameReader2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMediaFrameReader2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_Frames_IMediaFrameReader2), null);
+            return _iMediaFrameReader2;
+        }
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -197,6 +219,20 @@ namespace Windows.Media.Capture.Frames
 
         public VideoMediaFrame VideoMediaFrame
             => global::ABI.Windows.Media.Capture.Frames.IMediaFrameReferenceMethods.VideoMediaFrame(_objRef_Windows_Media_Capture_Frames_IMediaFrameReference);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _iDisposable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIMediaFrameReference2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMediaFrameReference2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_Frames_IMediaFrameReference2), null);
+            return _iMediaFrameReference2;
+        }
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -208,6 +244,7 @@ namespace Windows.Media.Capture.Frames
     {
         private EventHandlerEventSource<MediaFrameSource, object> _formatChangedEventSource;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-Frames-MediaFrameSource|object>, WinRT.Interop")]
         internal static extern object GetFormatChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -318,6 +355,20 @@ namespace Windows.Media.Capture.Frames
 
         public global::Windows.Media.Devices.VideoDeviceController VideoDeviceController
             => global::ABI.Windows.Media.Capture.Frames.IMediaFrameSourceControllerMethods.VideoDeviceController(_objRef_Windows_Media_Capture_Frames_IMediaFrameSourceController);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIMediaFrameSourceController2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMediaFrameSourceController2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_Frames_IMediaFrameSourceController2), null);
+            return _iMediaFrameSourceController2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIMediaFrameSourceController3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMediaFrameSourceController3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_Frames_IMediaFrameSourceController3), null);
+            return _iMediaFrameSourceController3;
+        }
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -394,5 +445,7 @@ namespace Windows.Media.Capture.Frames
 
         public IReadOnlyList<MediaFrameSourceInfo> SourceInfos
             => global::ABI.Windows.Media.Capture.Frames.IMediaFrameSourceGroupMethods.SourceInfos(_objRef_Windows_Media_Capture_Frames_IMediaFrameSourceGroup);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_Frames_IMediaFrameSourceGroupStatics => _iMediaFrameSourceGroupStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Capture.Frames.MediaFrameSourceGroup", in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_Frames_IMediaFrameSourceGroupStatics);
     }
 }

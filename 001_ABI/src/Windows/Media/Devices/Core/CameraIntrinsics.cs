@@ -17,6 +17,17 @@ namespace Windows.Media.Devices.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_Core_ICameraIntrinsics => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_Core_ICameraIntrinsics2 => _objRef_Windows_Media_Devices_Core_ICameraIntrinsics2__field ?? GetCameraIntrinsics2ObjectReference();
 
+        public CameraIntrinsics(global::System.Numerics.Vector2 focalLength, global::System.Numerics.Vector2 principalPoint, global::System.Numerics.Vector3 radialDistortion, global::System.Numerics.Vector2 tangentialDistortion, uint imageWidth, uint imageHeight)
+            : this(new Create_6Args(focalLength, principalPoint, radialDistortion, tangentialDistortion, imageWidth, imageHeight))
+        {
+        }
+
+        private CameraIntrinsics(Create_6Args args)
+            : base(Create_6.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_Core_ICameraIntrinsics, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal CameraIntrinsics(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -50,6 +61,18 @@ namespace Windows.Media.Devices.Core
         private sealed class Create_6 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_6 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Devices.Core.CameraIntrinsics.Create_6Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Devices.Core.CameraIntrinsics.Create_6Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Devices_Core_ICameraIntrinsicsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::System.Numerics.Vector3, global::System.Numerics.Vector2, uint, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.focalLength, args.principalPoint, args.radialDistortion, args.tangentialDistortion, args.imageWidth, args.imageHeight, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Media_Devices_Core_CameraIntrinsics;
@@ -81,6 +104,15 @@ namespace Windows.Media.Devices.Core
         public global::System.Numerics.Vector3 RadialDistortion => global::ABI.Windows.Media.Devices.Core.ICameraIntrinsicsMethods.RadialDistortion(_objRef_Windows_Media_Devices_Core_ICameraIntrinsics);
         public global::System.Numerics.Vector2 TangentialDistortion => global::ABI.Windows.Media.Devices.Core.ICameraIntrinsicsMethods.TangentialDistortion(_objRef_Windows_Media_Devices_Core_ICameraIntrinsics);
         public global::System.Numerics.Matrix4x4 UndistortedProjectionTransform => global::ABI.Windows.Media.Devices.Core.ICameraIntrinsics2Methods.UndistortedProjectionTransform(_objRef_Windows_Media_Devices_Core_ICameraIntrinsics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Devices_Core_ICameraIntrinsicsFactory => _objRef_Windows_Media_Devices_Core_CameraIntrinsics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Devices.Core.CameraIntrinsics", in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_Core_ICameraIntrinsicsFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetCameraIntrinsics2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Devices_Core_ICameraIntrinsics2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_Core_ICameraIntrinsics2), null);
+            return _objRef_Windows_Media_Devices_Core_ICameraIntrinsics2__field;
+        }
     }
 }
 #pragma warning restore 0169

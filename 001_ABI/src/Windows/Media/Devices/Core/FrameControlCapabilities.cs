@@ -31,6 +31,13 @@ namespace Windows.Media.Devices.Core
         public global::Windows.Media.Devices.Core.FrameFocusCapabilities Focus => global::ABI.Windows.Media.Devices.Core.IFrameControlCapabilitiesMethods.Focus(_objRef_Windows_Media_Devices_Core_IFrameControlCapabilities);
         public global::Windows.Media.Devices.Core.FrameIsoSpeedCapabilities IsoSpeed => global::ABI.Windows.Media.Devices.Core.IFrameControlCapabilitiesMethods.IsoSpeed(_objRef_Windows_Media_Devices_Core_IFrameControlCapabilities);
         public bool PhotoConfirmationSupported => global::ABI.Windows.Media.Devices.Core.IFrameControlCapabilitiesMethods.PhotoConfirmationSupported(_objRef_Windows_Media_Devices_Core_IFrameControlCapabilities);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetFrameControlCapabilities2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Devices_Core_IFrameControlCapabilities2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_Core_IFrameControlCapabilities2), null);
+            return _objRef_Windows_Media_Devices_Core_IFrameControlCapabilities2__field;
+        }
     }
 }
 #pragma warning restore 0169

@@ -46,6 +46,13 @@ namespace Windows.Media.Devices.Core
             get => global::ABI.Windows.Media.Devices.Core.IFrameControllerMethods.PhotoConfirmationEnabled(_objRef_Windows_Media_Devices_Core_IFrameController);
             set => global::ABI.Windows.Media.Devices.Core.IFrameControllerMethods.PhotoConfirmationEnabled(_objRef_Windows_Media_Devices_Core_IFrameController, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetFrameController2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Devices_Core_IFrameController2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_Core_IFrameController2), null);
+            return _objRef_Windows_Media_Devices_Core_IFrameController2__field;
+        }
     }
 }
 #pragma warning restore 0169

@@ -49,6 +49,12 @@ namespace Windows.Media.Protection.PlayReady
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IMediaProtectionServiceRequest => _mediaProtectionServiceRequestObjRef ?? CreateMediaProtectionServiceRequestObjRef();
 
+        public PlayReadyDomainJoinServiceRequest()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_PlayReadyDomainJoinServiceRequest, typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyDomainJoinServiceRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="PlayReadyDomainJoinServiceRequest"/> instance representing an existing COM wrapper from Windows Runtime.
         /// </summary>
@@ -211,6 +217,20 @@ namespace Windows.Media.Protection.PlayReady
             // Forwards the value without a managed check.
             set => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyServiceRequestMethods.Uri(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyServiceRequest, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePlayReadyServiceRequestObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _playReadyServiceRequestObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyServiceRequest), null);
+            return _playReadyServiceRequestObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaProtectionServiceRequestObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaProtectionServiceRequestObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IMediaProtectionServiceRequest), null);
+            return _mediaProtectionServiceRequestObjRef;
+        }
     }
 
     /// <summary>
@@ -244,6 +264,12 @@ namespace Windows.Media.Protection.PlayReady
         /// The <see cref="IInspectable"/> value for the current instance for the interface for type "Windows.Media.Protection.IMediaProtectionServiceRequest".
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IMediaProtectionServiceRequest => _mediaProtectionServiceRequestObjRef ?? CreateMediaProtectionServiceRequestObjRef();
+
+        public PlayReadyDomainLeaveServiceRequest()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_PlayReadyDomainLeaveServiceRequest, typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyDomainLeaveServiceRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="PlayReadyDomainLeaveServiceRequest"/> instance representing an existing COM wrapper from Windows Runtime.
@@ -383,6 +409,20 @@ namespace Windows.Media.Protection.PlayReady
             // The setter forwards the value unchanged.
             set => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyServiceRequestMethods.Uri(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyServiceRequest, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePlayReadyServiceRequestObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _playReadyServiceRequestObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyServiceRequest), null);
+            return _playReadyServiceRequestObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaProtectionServiceRequestObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaProtectionServiceRequestObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IMediaProtectionServiceRequest), null);
+            return _mediaProtectionServiceRequestObjRef;
+        }
     }
 
     /// <summary>
@@ -399,6 +439,12 @@ namespace Windows.Media.Protection.PlayReady
         /// The <see cref="IInspectable"/> value for the current instance for the interface for type "Windows.Media.Protection.PlayReady.IPlayReadyITADataGenerator".
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyITADataGenerator => NativeObjectReference;
+
+        public PlayReadyITADataGenerator()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_PlayReadyITADataGenerator, typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyITADataGenerator).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="PlayReadyITADataGenerator"/> instance representing an existing COM wrapper from Windows Runtime.
@@ -489,6 +535,12 @@ namespace Windows.Media.Protection.PlayReady
         /// The <see cref="IInspectable"/> value for the current instance for the interface for type "Windows.Media.Protection.IMediaProtectionServiceRequest".
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IMediaProtectionServiceRequest => _mediaProtectionServiceRequestObjRef ?? CreateMediaProtectionServiceRequestObjRef();
+
+        public PlayReadyIndividualizationServiceRequest()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_PlayReadyIndividualizationServiceRequest, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyIndividualizationServiceRequest, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="PlayReadyIndividualizationServiceRequest"/> instance representing an existing COM wrapper from Windows Runtime.
@@ -605,6 +657,20 @@ namespace Windows.Media.Protection.PlayReady
             get => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyServiceRequestMethods.Uri(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyServiceRequest);
             // The setter forwards the value without a managed check.
             set => global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyServiceRequestMethods.Uri(_objRef_Windows_Media_Protection_PlayReady_IPlayReadyServiceRequest, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePlayReadyServiceRequestObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _playReadyServiceRequestObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyServiceRequest), null);
+            return _playReadyServiceRequestObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaProtectionServiceRequestObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaProtectionServiceRequestObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IMediaProtectionServiceRequest), null);
+            return _mediaProtectionServiceRequestObjRef;
         }
     }
 }

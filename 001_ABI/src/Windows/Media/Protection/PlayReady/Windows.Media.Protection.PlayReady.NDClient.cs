@@ -17,16 +17,32 @@ namespace Windows.Media.Protection.PlayReady
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Protection.PlayReady.NDClient, object>? _event3Source;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Protection.PlayReady.NDClient, global::Windows.Media.Protection.PlayReady.INDRegistrationCompletedEventArgs>? _event4Source;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactoryObjectReference;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Protection-PlayReady-NDClient|<#Windows>Windows-Media-Protection-PlayReady-INDClosedCaptionDataReceivedEventArgs>, WinRT.Interop")]
         internal static extern object ReadClosedCaptionEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Protection-PlayReady-NDClient|<#Windows>Windows-Media-Protection-PlayReady-INDLicenseFetchCompletedEventArgs>, WinRT.Interop")]
         internal static extern object ReadLicenseFetchCompletedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Protection-PlayReady-NDClient|<#Windows>Windows-Media-Protection-PlayReady-INDProximityDetectionCompletedEventArgs>, WinRT.Interop")]
         internal static extern object ReadProximityDetectionCompletedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Protection-PlayReady-NDClient|object>, WinRT.Interop")]
         internal static extern object ReadReRegistrationNeededEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Protection-PlayReady-NDClient|<#Windows>Windows-Media-Protection-PlayReady-INDRegistrationCompletedEventArgs>, WinRT.Interop")]
         internal static extern object ReadRegistrationCompletedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        public NDClient(global::Windows.Media.Protection.PlayReady.INDDownloadEngine downloadEngine, global::Windows.Media.Protection.PlayReady.INDStreamParser streamParser, global::Windows.Media.Protection.PlayReady.INDMessenger pMessenger)
+            : this(new CreateInstance_3Args(downloadEngine, streamParser, pMessenger))
+        {
+        }
+
+        private NDClient(CreateInstance_3Args args)
+            : base(NDClientActivationCallback.Instance, typeof(global::Windows.Media.Protection.PlayReady.INDClient).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal NDClient(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -97,7 +113,24 @@ namespace Windows.Media.Protection.PlayReady
         {
             public NDClientActivationCallback() { }
             public static readonly NDClientActivationCallback Instance = new NDClientActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.NDClient.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.NDClient.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_INDClientFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __downloadEngine = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Protection.PlayReady.INDDownloadEngine>.ConvertToUnmanaged(args.downloadEngine);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __streamParser = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Protection.PlayReady.INDStreamParser>.ConvertToUnmanaged(args.streamParser);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __pMessenger = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Protection.PlayReady.INDMessenger>.ConvertToUnmanaged(args.pMessenger);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __downloadEngine.GetThisPtrUnsafe(), __streamParser.GetThisPtrUnsafe(), __pMessenger.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_INDClientFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.NDClient", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_INDClientFactory);
     }
 }
 #pragma warning restore 0169

@@ -13,6 +13,17 @@ namespace Windows.Media.Protection.PlayReady
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactoryObjectReference;
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.INDCustomData>.GetInterface() => _objRef_Windows_Media_Protection_PlayReady_INDCustomData.AsValue();
+
+        public NDCustomData(global::System.ReadOnlySpan<byte> customDataTypeIDBytes, global::System.ReadOnlySpan<byte> customDataBytes)
+            : this(new CreateInstance_2Args(customDataTypeIDBytes, customDataBytes))
+        {
+        }
+
+        private NDCustomData(CreateInstance_2Args args)
+            : base(NDCustomDataActivationCallback.Instance, typeof(global::Windows.Media.Protection.PlayReady.INDCustomData).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal NDCustomData(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -38,7 +49,25 @@ namespace Windows.Media.Protection.PlayReady
         {
             public NDCustomDataActivationCallback() { }
             public static readonly NDCustomDataActivationCallback Instance = new NDCustomDataActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.NDCustomData.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.NDCustomData.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_INDCustomDataFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                fixed (byte* __customDataTypeIDBytes = args.customDataTypeIDBytes)
+                fixed (byte* __customDataBytes = args.customDataBytes)
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, byte*, uint, byte*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (uint)args.customDataTypeIDBytes.Length, __customDataTypeIDBytes, (uint)args.customDataBytes.Length, __customDataBytes, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_INDCustomDataFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.NDCustomData", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_INDCustomDataFactory);
     }
 }
 #pragma warning restore 0169

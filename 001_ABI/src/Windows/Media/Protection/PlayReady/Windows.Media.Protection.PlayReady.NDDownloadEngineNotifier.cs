@@ -12,6 +12,12 @@ namespace Windows.Media.Protection.PlayReady
     public sealed unsafe class NDDownloadEngineNotifier : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>
     {
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier>.GetInterface() => _objRef_Windows_Media_Protection_PlayReady_INDDownloadEngineNotifier.AsValue();
+
+        public NDDownloadEngineNotifier()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_NDDownloadEngineNotifier, typeof(global::Windows.Media.Protection.PlayReady.INDDownloadEngineNotifier).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal NDDownloadEngineNotifier(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

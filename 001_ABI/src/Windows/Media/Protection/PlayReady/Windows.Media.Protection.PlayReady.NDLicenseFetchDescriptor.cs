@@ -13,6 +13,17 @@ namespace Windows.Media.Protection.PlayReady
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactoryObjectReference;
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>.GetInterface() => _objRef_Windows_Media_Protection_PlayReady_INDLicenseFetchDescriptor.AsValue();
+
+        public NDLicenseFetchDescriptor(global::Windows.Media.Protection.PlayReady.NDContentIDType contentIDType, global::System.ReadOnlySpan<byte> contentIDBytes, global::Windows.Media.Protection.PlayReady.INDCustomData licenseFetchChallengeCustomData)
+            : this(new CreateInstance_3Args(contentIDType, contentIDBytes, licenseFetchChallengeCustomData))
+        {
+        }
+
+        private NDLicenseFetchDescriptor(CreateInstance_3Args args)
+            : base(NDLicenseFetchDescriptorActivationCallback.Instance, typeof(global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal NDLicenseFetchDescriptor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -42,7 +53,25 @@ namespace Windows.Media.Protection.PlayReady
         {
             public NDLicenseFetchDescriptorActivationCallback() { }
             public static readonly NDLicenseFetchDescriptorActivationCallback Instance = new NDLicenseFetchDescriptorActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.NDLicenseFetchDescriptor.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.NDLicenseFetchDescriptor.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_INDLicenseFetchDescriptorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __licenseFetchChallengeCustomData = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Protection.PlayReady.INDCustomData>.ConvertToUnmanaged(args.licenseFetchChallengeCustomData);
+                void* __retval = null;
+                fixed (byte* __contentIDBytes = args.contentIDBytes)
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, uint, byte*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.contentIDType, (uint)args.contentIDBytes.Length, __contentIDBytes, __licenseFetchChallengeCustomData.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_INDLicenseFetchDescriptorFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.NDLicenseFetchDescriptor", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_INDLicenseFetchDescriptorFactory);
     }
 }
 #pragma warning restore 0169

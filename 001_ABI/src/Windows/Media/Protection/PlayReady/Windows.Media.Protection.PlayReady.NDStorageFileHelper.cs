@@ -12,6 +12,12 @@ namespace Windows.Media.Protection.PlayReady
     public sealed unsafe class NDStorageFileHelper : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.Protection.PlayReady.INDStorageFileHelper, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.INDStorageFileHelper>
     {
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.INDStorageFileHelper>.GetInterface() => _objRef_Windows_Media_Protection_PlayReady_INDStorageFileHelper.AsValue();
+
+        public NDStorageFileHelper()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_NDStorageFileHelper, typeof(global::Windows.Media.Protection.PlayReady.INDStorageFileHelper).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal NDStorageFileHelper(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

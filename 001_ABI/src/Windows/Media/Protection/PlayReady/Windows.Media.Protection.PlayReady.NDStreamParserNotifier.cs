@@ -14,6 +14,12 @@ namespace Windows.Media.Protection.PlayReady
         global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.INDStreamParserNotifier>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_INDStreamParserNotifier => NativeObjectReference;
+
+        public NDStreamParserNotifier()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_NDStreamParserNotifier, typeof(global::Windows.Media.Protection.PlayReady.INDStreamParserNotifier).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal NDStreamParserNotifier(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -14,6 +14,17 @@ namespace Windows.Media.Protection.PlayReady
         global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.INDMessenger>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_INDMessenger => NativeObjectReference;
+
+        public NDTCPMessenger(string remoteHostName, uint remoteHostPort)
+            : this(new CreateInstance_2Args(remoteHostName, remoteHostPort))
+        {
+        }
+
+        private NDTCPMessenger(CreateInstance_2Args args)
+            : base(TcpConnectCallback.Instance, typeof(global::Windows.Media.Protection.PlayReady.INDMessenger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal NDTCPMessenger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -56,6 +67,28 @@ namespace Windows.Media.Protection.PlayReady
             public TcpConnectCallback() { }
 
             public static readonly TcpConnectCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.NDTCPMessenger.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.NDTCPMessenger.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_INDTCPMessengerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __remoteHostName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.remoteHostName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __remoteHostName, args.remoteHostPort, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__remoteHostName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_INDTCPMessengerFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.NDTCPMessenger", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_INDTCPMessengerFactory);
     }
 }

@@ -14,6 +14,47 @@ namespace Windows.Media.Protection.PlayReady
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _contentHeader2ObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader2 => _contentHeader2ObjectReference ?? InitializeContentHeader2ObjectReference();
+
+        public PlayReadyContentHeader(global::System.ReadOnlySpan<byte> headerBytes, global::System.Uri licenseAcquisitionUrl, global::System.Uri licenseAcquisitionUserInterfaceUrl, string customAttributes, global::System.Guid domainServiceId)
+            : this(new CreateInstanceFromWindowsMediaDrmHeader_5Args(headerBytes, licenseAcquisitionUrl, licenseAcquisitionUserInterfaceUrl, customAttributes, domainServiceId))
+        {
+        }
+
+        private PlayReadyContentHeader(CreateInstanceFromWindowsMediaDrmHeader_5Args args)
+            : base(WindowsMediaDrmHeaderCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PlayReadyContentHeader(global::System.Guid contentKeyId, string contentKeyIdString, global::Windows.Media.Protection.PlayReady.PlayReadyEncryptionAlgorithm contentEncryptionAlgorithm, global::System.Uri licenseAcquisitionUrl, global::System.Uri licenseAcquisitionUserInterfaceUrl, string customAttributes, global::System.Guid domainServiceId)
+            : this(new CreateInstanceFromComponents_7Args(contentKeyId, contentKeyIdString, contentEncryptionAlgorithm, licenseAcquisitionUrl, licenseAcquisitionUserInterfaceUrl, customAttributes, domainServiceId))
+        {
+        }
+
+        private PlayReadyContentHeader(CreateInstanceFromComponents_7Args args)
+            : base(ComponentsCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PlayReadyContentHeader(global::System.ReadOnlySpan<byte> headerBytes)
+            : this(new CreateInstanceFromPlayReadyHeader_1Args(headerBytes))
+        {
+        }
+
+        private PlayReadyContentHeader(CreateInstanceFromPlayReadyHeader_1Args args)
+            : base(PlayReadyHeaderCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PlayReadyContentHeader(uint dwFlags, global::System.ReadOnlySpan<global::System.Guid> contentKeyIds, global::System.ReadOnlySpan<string> contentKeyIdStrings, global::Windows.Media.Protection.PlayReady.PlayReadyEncryptionAlgorithm contentEncryptionAlgorithm, global::System.Uri licenseAcquisitionUrl, global::System.Uri licenseAcquisitionUserInterfaceUrl, string customAttributes, global::System.Guid domainServiceId)
+            : this(new CreateInstanceFromComponents2_8Args(dwFlags, contentKeyIds, contentKeyIdStrings, contentEncryptionAlgorithm, licenseAcquisitionUrl, licenseAcquisitionUserInterfaceUrl, customAttributes, domainServiceId))
+        {
+        }
+
+        private PlayReadyContentHeader(CreateInstanceFromComponents2_8Args args)
+            : base(Components2Callback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal PlayReadyContentHeader(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -71,6 +112,31 @@ namespace Windows.Media.Protection.PlayReady
             public WindowsMediaDrmHeaderCallback() { }
 
             public static readonly WindowsMediaDrmHeaderCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader.CreateInstanceFromWindowsMediaDrmHeader_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader.CreateInstanceFromWindowsMediaDrmHeader_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeaderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __licenseAcquisitionUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.licenseAcquisitionUrl);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __licenseAcquisitionUserInterfaceUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.licenseAcquisitionUserInterfaceUrl);
+                void* __customAttributes = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.customAttributes);
+                void* __retval = null;
+                try
+                {
+                    fixed (byte* __headerBytes = args.headerBytes)
+                    {
+                        int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, byte*, void*, void*, void*, global::System.Guid, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (uint)args.headerBytes.Length, __headerBytes, __licenseAcquisitionUrl.GetThisPtrUnsafe(), __licenseAcquisitionUserInterfaceUrl.GetThisPtrUnsafe(), __customAttributes, args.domainServiceId, &__retval);
+                        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                        retval = __retval;
+                    }
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__customAttributes);
+                }
+            }
         }
         private readonly ref struct CreateInstanceFromComponents_7Args
         {
@@ -98,6 +164,30 @@ namespace Windows.Media.Protection.PlayReady
             public ComponentsCallback() { }
 
             public static readonly ComponentsCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader.CreateInstanceFromComponents_7Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader.CreateInstanceFromComponents_7Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeaderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __contentKeyIdString = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.contentKeyIdString);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __licenseAcquisitionUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.licenseAcquisitionUrl);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __licenseAcquisitionUserInterfaceUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.licenseAcquisitionUserInterfaceUrl);
+                void* __customAttributes = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.customAttributes);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, void*, int, void*, void*, void*, global::System.Guid, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.contentKeyId, __contentKeyIdString, (int)args.contentEncryptionAlgorithm, __licenseAcquisitionUrl.GetThisPtrUnsafe(), __licenseAcquisitionUserInterfaceUrl.GetThisPtrUnsafe(), __customAttributes, args.domainServiceId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__contentKeyIdString);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__customAttributes);
+                }
+            }
         }
         private readonly ref struct CreateInstanceFromPlayReadyHeader_1Args
         {
@@ -113,6 +203,21 @@ namespace Windows.Media.Protection.PlayReady
             public PlayReadyHeaderCallback() { }
 
             public static readonly PlayReadyHeaderCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader.CreateInstanceFromPlayReadyHeader_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader.CreateInstanceFromPlayReadyHeader_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeaderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                fixed (byte* __headerBytes = args.headerBytes)
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, byte*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, (uint)args.headerBytes.Length, __headerBytes, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+            }
         }
         private readonly ref struct CreateInstanceFromComponents2_8Args
         {
@@ -142,6 +247,15 @@ namespace Windows.Media.Protection.PlayReady
             public Components2Callback() { }
 
             public static readonly Components2Callback Instance = new();
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeaderFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.PlayReadyContentHeader", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyContentHeaderFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeContentHeader2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contentHeader2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyContentHeader2), null);
+            return _contentHeader2ObjectReference;
         }
     }
 }

@@ -53,6 +53,22 @@ namespace Windows.Media.Protection.PlayReady
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_IPlayReadyLicense_ =>
             NativeObjectReference;
 
+        public PlayReadyLicenseIterable(global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader contentHeader, bool fullyEvaluated)
+            : this(new LicenseIterableFactoryArgs(contentHeader, fullyEvaluated))
+        {
+        }
+
+        private PlayReadyLicenseIterable(LicenseIterableFactoryArgs args)
+            : base(LicenseIterableFactoryCallback.Instance, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable<Windows_Media_Protection_PlayReady_IPlayReadyLicense>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PlayReadyLicenseIterable()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_PlayReadyLicenseIterable, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable<Windows_Media_Protection_PlayReady_IPlayReadyLicense>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Internal, so only this assembly can build a wrapper, and only from an existing native
         /// reference. The reference goes to the base constructor, and every call here uses it
@@ -130,7 +146,22 @@ namespace Windows.Media.Protection.PlayReady
         private sealed class LicenseIterableFactoryCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly LicenseIterableFactoryCallback Instance = new LicenseIterableFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.PlayReadyLicenseIterable.LicenseIterableFactoryArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.PlayReadyLicenseIterable.LicenseIterableFactoryArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_IPlayReadyLicenseIterableFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __contentHeader = global::ABI.Windows.Media.Protection.PlayReady.PlayReadyContentHeaderMarshaller.ConvertToUnmanaged(args.contentHeader);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __contentHeader.GetThisPtrUnsafe(), args.fullyEvaluated ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyLicenseIterableFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.PlayReadyLicenseIterable", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyLicenseIterableFactory);
     }
     /// <summary>
     /// Sealed wrapper over the native license cursor. Its default interface is

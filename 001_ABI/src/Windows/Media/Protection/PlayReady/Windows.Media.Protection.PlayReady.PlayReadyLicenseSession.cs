@@ -39,6 +39,17 @@ namespace Windows.Media.Protection.PlayReady
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyLicenseSession2 =>
             _licenseSession2ObjRef ?? InitializeLicenseSession2ObjRef();
 
+        public PlayReadyLicenseSession(global::Windows.Foundation.Collections.IPropertySet configuration)
+            : this(new LicenseSessionFactoryArgs(configuration))
+        {
+        }
+
+        private PlayReadyLicenseSession(LicenseSessionFactoryArgs args)
+            : base(LicenseSessionFactoryCallback.Instance, typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyLicenseSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal PlayReadyLicenseSession(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {
@@ -90,6 +101,28 @@ namespace Windows.Media.Protection.PlayReady
         private sealed class LicenseSessionFactoryCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly LicenseSessionFactoryCallback Instance = new LicenseSessionFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.PlayReadyLicenseSession.LicenseSessionFactoryArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.PlayReadyLicenseSession.LicenseSessionFactoryArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_IPlayReadyLicenseSessionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __configuration = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.Collections.IPropertySet>.ConvertToUnmanaged(args.configuration);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __configuration.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyLicenseSessionFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.PlayReadyLicenseSession", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyLicenseSessionFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeLicenseSession2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _licenseSession2ObjRef, NativeObjectReference.As(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyLicenseSession2).GUID), null);
+            return _licenseSession2ObjRef;
         }
     }
 }

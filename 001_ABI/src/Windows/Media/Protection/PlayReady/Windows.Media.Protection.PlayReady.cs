@@ -31,6 +31,7 @@ namespace Windows.Media.Protection.PlayReady
         /// read the stored GUID in place. The object parameter only identifies the type that owns
         /// the GUID, and a null argument is enough for it.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_IPlayReadySecureStopServiceRequest_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_IPlayReadySecureStopServiceRequest_([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         /// <summary>
@@ -38,6 +39,7 @@ namespace Windows.Media.Protection.PlayReady
         /// IEnumerator. GetEnumerator passes null for the first argument, which only identifies the
         /// type that holds the implementation.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest> IEnumerableMethods_IPlayReadySecureStopServiceRequest_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Media-Protection-PlayReady-IPlayReadySecureStopServiceRequest>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         /// <summary>
@@ -51,6 +53,17 @@ namespace Windows.Media.Protection.PlayReady
         /// base class holds, so every call in this class goes to one native object.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_IPlayReadySecureStopServiceRequest_ => NativeObjectReference;
+
+        public PlayReadySecureStopIterable(global::System.ReadOnlySpan<byte> publisherCertBytes)
+            : this(new CreateInstance_1Args(publisherCertBytes))
+        {
+        }
+
+        private PlayReadySecureStopIterable(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable<Windows_Media_Protection_PlayReady_IPlayReadySecureStopServiceRequest>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>Creates a <see cref="PlayReadySecureStopIterable"/> instance representing a Windows Runtime class using an existing instance pointer.</summary>
         /// <param name="nativeObjectReference">A reference to an existing native instance of the Windows Runtime class.</param>
@@ -110,7 +123,24 @@ namespace Windows.Media.Protection.PlayReady
             }
 
             public static readonly CreateInstance_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.PlayReadySecureStopIterable.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.PlayReadySecureStopIterable.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_IPlayReadySecureStopIterableFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                fixed (byte* __publisherCertBytes = args.publisherCertBytes)
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, byte*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (uint)args.publisherCertBytes.Length, __publisherCertBytes, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadySecureStopIterableFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.PlayReadySecureStopIterable", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadySecureStopIterableFactory);
     }
 }
 namespace Windows.Media.Protection.PlayReady
@@ -132,18 +162,21 @@ namespace Windows.Media.Protection.PlayReady
         /// Returns the enumerator interface GUID by readonly reference. The object parameter only
         /// identifies the type that holds the GUID.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerator_IPlayReadySecureStopServiceRequest_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_IPlayReadySecureStopServiceRequest_([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         /// <summary>
         /// Advances the native enumerator behind objRef and returns whether an element is now
         /// available. A false result means Current should not be read.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "MoveNext")]
         private static extern bool IEnumeratorMethods_IPlayReadySecureStopServiceRequest_MoveNext([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerator'1<<#Windows>Windows-Media-Protection-PlayReady-IPlayReadySecureStopServiceRequest>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         /// <summary>
         /// Reads the element at the native enumerator's current position. It does not move the
         /// position, so reading twice without MoveNext gives the same element.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Current")]
         private static extern global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest IEnumeratorMethods_IPlayReadySecureStopServiceRequest_Current([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerator'1<<#Windows>Windows-Media-Protection-PlayReady-IPlayReadySecureStopServiceRequest>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         /// <summary>

@@ -134,6 +134,13 @@ namespace Windows.Media.Streaming.Adaptive
         {
             get => global::ABI.Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceCreationResultMethods.Status(_objRef_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceCreationResult);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefCreationResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCreationResult2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceCreationResult2), null);
+            return _objRefCreationResult2;
+        }
     }
 
     /// <summary>
@@ -257,6 +264,13 @@ namespace Windows.Media.Streaming.Adaptive
         public global::Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceDownloadBitrateChangedReason Reason
         {
             get => global::ABI.Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceDownloadBitrateChangedEventArgs2Methods.Reason(_objRef_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceDownloadBitrateChangedEventArgs2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefBitrateChangedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefBitrateChangedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceDownloadBitrateChangedEventArgs2), null);
+            return _objRefBitrateChangedEventArgs2;
         }
     }
 
@@ -386,6 +400,20 @@ namespace Windows.Media.Streaming.Adaptive
         {
             get => global::ABI.Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceDownloadCompletedEventArgs2Methods.Statistics(_objRef_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceDownloadCompletedEventArgs2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefDownloadCompletedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDownloadCompletedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceDownloadCompletedEventArgs2), null);
+            return _objRefDownloadCompletedEventArgs2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefDownloadCompletedEventArgs3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDownloadCompletedEventArgs3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceDownloadCompletedEventArgs3), null);
+            return _objRefDownloadCompletedEventArgs3;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -511,6 +539,20 @@ namespace Windows.Media.Streaming.Adaptive
         public global::Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceDownloadStatistics Statistics
         {
             get => global::ABI.Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceDownloadFailedEventArgs2Methods.Statistics(_objRef_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceDownloadFailedEventArgs2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefDownloadFailedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDownloadFailedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceDownloadFailedEventArgs2), null);
+            return _objRefDownloadFailedEventArgs2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefDownloadFailedEventArgs3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDownloadFailedEventArgs3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Streaming_Adaptive_IAdaptiveMediaSourceDownloadFailedEventArgs3), null);
+            return _objRefDownloadFailedEventArgs3;
         }
     }
 }

@@ -30,6 +30,15 @@ namespace ABI.Windows.Media.Capture.Frames
     /// <summary>The vtable public for nullable <see cref="global::Windows.Media.Capture.Frames.MediaFrameSourceGetPropertyStatus"/>.</summary>
     internal static unsafe partial class MediaFrameSourceGetPropertyStatusVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe MediaFrameSourceGetPropertyStatusVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -42,6 +42,15 @@ namespace ABI.Windows.Media.Capture.Frames
     /// <summary>The vtable public for nullable <see cref="global::Windows.Media.Capture.Frames.MediaFrameSourceSetPropertyStatus"/>.</summary>
     internal static unsafe partial class MediaFrameSourceSetPropertyStatusVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe MediaFrameSourceSetPropertyStatusVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

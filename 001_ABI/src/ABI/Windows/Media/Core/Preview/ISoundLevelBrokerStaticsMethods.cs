@@ -9,6 +9,7 @@ internal static unsafe class ISoundLevelBrokerStaticsMethods
 {
     private static ConditionalWeakTable<object, EventHandlerEventSource<object>>? soundLevelChangedTable;
 
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
     internal static extern object GetEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -44,6 +44,7 @@ namespace ABI.Windows.Media.Protection.PlayReady
     public
     static unsafe partial class INDSendResultImpl
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern void ConvertResponseToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<byte> span, out uint length, out byte* data);
         public static nint Vtable
         {

@@ -44,6 +44,7 @@ namespace ABI.Windows.Media.Protection.PlayReady
     public
     static unsafe partial class INDStorageFileHelperImpl
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertFileUrlsToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IList<string> value);
         public static nint Vtable
         {

@@ -48,6 +48,33 @@ namespace ABI.Windows.Media.Protection.PlayReady
     public
     static unsafe partial class INDStreamParserImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INDStreamParserVftbl Vftbl;
+
+        static unsafe INDStreamParserImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ParseData_0 = &Do_Abi_ParseData_0;
+            Vftbl.GetStreamInformation_1 = &Do_Abi_GetStreamInformation_1;
+            Vftbl.BeginOfStream_2 = &Do_Abi_BeginOfStream_2;
+            Vftbl.EndOfStream_3 = &Do_Abi_EndOfStream_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INDStreamParserVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, int> ParseData_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Media.Protection.PlayReady.NDMediaStreamType*, uint*, int> GetStreamInformation_1;
+            public delegate* unmanaged[MemberFunction]<void*, int> BeginOfStream_2;
+            public delegate* unmanaged[MemberFunction]<void*, int> EndOfStream_3;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -29,11 +29,13 @@ namespace ABI.Windows.Media.Protection.PlayReady
 
     internal sealed class PlayReadyLicenseIterableComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
 
     internal sealed class PlayReadyLicenseIterableComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
 }

@@ -9,6 +9,33 @@ namespace ABI.Windows.Media.Protection.PlayReady
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Media.Core.VideoStreamDescriptor> GetVideoStreamDescriptorList([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Media-Core-VideoStreamDescriptor>Marshaller, WinRT.Interop")] object _, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INDStreamParserNotifierVftbl Vftbl;
+
+        static unsafe INDStreamParserNotifierImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnContentIDReceived_0 = &Do_Abi_OnContentIDReceived_0;
+            Vftbl.OnMediaStreamDescriptorCreated_1 = &Do_Abi_OnMediaStreamDescriptorCreated_1;
+            Vftbl.OnSampleParsed_2 = &Do_Abi_OnSampleParsed_2;
+            Vftbl.OnBeginSetupDecryptor_3 = &Do_Abi_OnBeginSetupDecryptor_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INDStreamParserNotifierVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnContentIDReceived_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnMediaStreamDescriptorCreated_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint, global::Windows.Media.Protection.PlayReady.NDMediaStreamType, void*, long, global::Windows.Media.Protection.PlayReady.NDClosedCaptionFormat, uint, void*, int> OnSampleParsed_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::System.Guid, uint, void*, int> OnBeginSetupDecryptor_3;
+        }
+
 
         public static unsafe nint Vtable
         {

@@ -11,6 +11,41 @@ using static System.Runtime.InteropServices.ComWrappers;
 namespace ABI.Windows.Media.Protection.PlayReady;
 public static partial class INDDownloadEngineImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static INDDownloadEngineVftbl Vftbl;
+
+    static unsafe INDDownloadEngineImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Open_0 = &Do_Abi_Open_0;
+        Vftbl.Pause_1 = &Do_Abi_Pause_1;
+        Vftbl.Resume_2 = &Do_Abi_Resume_2;
+        Vftbl.Close_3 = &Do_Abi_Close_3;
+        Vftbl.Seek_4 = &Do_Abi_Seek_4;
+        Vftbl.get_CanSeek_5 = &Do_Abi_get_CanSeek_5;
+        Vftbl.get_BufferFullMinThresholdInSamples_6 = &Do_Abi_get_BufferFullMinThresholdInSamples_6;
+        Vftbl.get_BufferFullMaxThresholdInSamples_7 = &Do_Abi_get_BufferFullMaxThresholdInSamples_7;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct INDDownloadEngineVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int> Open_0;
+        public delegate* unmanaged[MemberFunction]<void*, int> Pause_1;
+        public delegate* unmanaged[MemberFunction]<void*, int> Resume_2;
+        public delegate* unmanaged[MemberFunction]<void*, int> Close_3;
+        public delegate* unmanaged[MemberFunction]<void*, ABI.System.TimeSpan, int> Seek_4;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_CanSeek_5;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_BufferFullMinThresholdInSamples_6;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_BufferFullMaxThresholdInSamples_7;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -133,6 +168,37 @@ public static partial class INDDownloadEngineImpl
 }
 public static partial class INDDownloadEngineNotifierImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static INDDownloadEngineNotifierVftbl Vftbl;
+
+    static unsafe INDDownloadEngineNotifierImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.OnStreamOpened_0 = &Do_Abi_OnStreamOpened_0;
+        Vftbl.OnPlayReadyObjectReceived_1 = &Do_Abi_OnPlayReadyObjectReceived_1;
+        Vftbl.OnContentIDReceived_2 = &Do_Abi_OnContentIDReceived_2;
+        Vftbl.OnDataReceived_3 = &Do_Abi_OnDataReceived_3;
+        Vftbl.OnEndOfStream_4 = &Do_Abi_OnEndOfStream_4;
+        Vftbl.OnNetworkError_5 = &Do_Abi_OnNetworkError_5;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct INDDownloadEngineNotifierVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, int> OnStreamOpened_0;
+        public delegate* unmanaged[MemberFunction]<void*, uint, void*, int> OnPlayReadyObjectReceived_1;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnContentIDReceived_2;
+        public delegate* unmanaged[MemberFunction]<void*, uint, void*, uint, int> OnDataReceived_3;
+        public delegate* unmanaged[MemberFunction]<void*, int> OnEndOfStream_4;
+        public delegate* unmanaged[MemberFunction]<void*, int> OnNetworkError_5;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -1,0 +1,30 @@
+namespace ABI.Windows.Media.Capture.Frames
+{
+    internal static class IMediaFrameSourceController2Methods
+    {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Capture.Frames.MediaFrameSourceGetPropertyResult> ConvertToManaged_IAsyncOperation_MediaFrameSourceGetPropertyResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Media-Capture-Frames-MediaFrameSourceGetPropertyResult>Marshaller, WinRT.Interop")] object _, void* value);
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Capture.Frames.MediaFrameSourceGetPropertyResult> GetPropertyByExtendedIdAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.ReadOnlySpan<byte> extendedPropertyId, uint? maxPropertyValueSize)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __maxPropertyValueSize = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(maxPropertyValueSize);
+            void* __retval = default;
+            fixed (byte* __extendedPropertyId = extendedPropertyId)
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, byte*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (uint)extendedPropertyId.Length, __extendedPropertyId, __maxPropertyValueSize.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+
+            try
+            {
+                return ConvertToManaged_IAsyncOperation_MediaFrameSourceGetPropertyResult(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace ABI.Windows.Media.Effects
+{
+    internal static class IAudioEffectsManagerStaticsMethods
+    {
+        public static unsafe void CreateAudioRenderEffectsManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string deviceId, global::Windows.Media.Render.AudioRenderCategory category)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __deviceId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(deviceId);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, int>)(*(void***)thisPtr)[6])(thisPtr, __deviceId, (int)category);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__deviceId);
+            }
+        }
+
+        public static unsafe void CreateAudioRenderEffectsManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string deviceId, global::Windows.Media.Render.AudioRenderCategory category, global::Windows.Media.AudioProcessing mode)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __deviceId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(deviceId);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, int, int>)(*(void***)thisPtr)[7])(thisPtr, __deviceId, (int)category, (int)mode);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__deviceId);
+            }
+        }
+    }
+}
