@@ -2,7 +2,6 @@
  * Lists the outcomes of creating a media-source input node as fixed integer values, with
  * attributes that box a nullable value as a WinRT IReference and marshal it through ComWrappers.
  */
-using WinRT;
 
 namespace Windows.Media.Audio
 {

@@ -2,7 +2,6 @@
  * Chooses which default spatial audio format mixed reality uses, with the same IReference boxing
  * and ComWrappers marshalling attributes as the other audio enums.
  */
-using WinRT;
 
 namespace Windows.Media.Audio
 {

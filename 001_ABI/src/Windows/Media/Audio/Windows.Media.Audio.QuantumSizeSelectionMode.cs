@@ -2,7 +2,6 @@
  * Tells the graph how to choose its quantum size, and can be boxed as a nullable WinRT IReference
  * through the marshaller attribute.
  */
-using WinRT;
 
 namespace Windows.Media.Audio
 {

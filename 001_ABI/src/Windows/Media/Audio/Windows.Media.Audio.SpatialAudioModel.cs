@@ -2,7 +2,6 @@
  * Names the two spatial audio models, with attributes for boxing as a nullable IReference and for
  * ComWrappers marshalling.
  */
-using WinRT;
 
 namespace Windows.Media.Audio
 {

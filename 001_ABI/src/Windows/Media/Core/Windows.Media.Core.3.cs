@@ -22,7 +22,6 @@ using global::System.Reflection;
 using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
 using global::System.Runtime.InteropServices.Marshalling;
-using global::System.Runtime.InteropServices.WindowsRuntime;
 using global::WindowsRuntime;
 using global::WindowsRuntime.InteropServices;
 using Buffer = global::Windows.Storage.Streams.Buffer;

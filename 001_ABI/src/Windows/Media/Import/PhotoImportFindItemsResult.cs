@@ -5,8 +5,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using System.Collections.Generic;
 using System.Threading;
-using WinRT;
-using WinRT.Interop;
 #pragma warning disable CS0169, CS0649, CS1998, CA1416
 namespace Windows.Media.Import
 {

@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using System.Collections.Generic;
-using WinRT;
-using WinRT.Interop;
 #pragma warning disable CS0169, CS0649, CS1998, CA1416
 namespace Windows.Media.Import
 {

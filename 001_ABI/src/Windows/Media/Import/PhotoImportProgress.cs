@@ -2,8 +2,6 @@ using ABI.Windows.Media.Import;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.Marshalling;
-using WinRT;
-using WinRT.Interop;
 #pragma warning disable CS0169, CS0649, CS1998, CA1416
 namespace Windows.Media.Import
 {

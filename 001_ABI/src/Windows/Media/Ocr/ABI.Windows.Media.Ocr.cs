@@ -12,7 +12,7 @@ namespace Windows.Media.Ocr
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Ocr.OcrEngine")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Ocr.OcrEngineComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Ocr.IOcrEngine))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Ocr.IOcrEngine))]
     public sealed partial class OcrEngine : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -122,7 +122,7 @@ namespace Windows.Media.Ocr
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Ocr.OcrLine")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Ocr.OcrLineComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Ocr.IOcrLine))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Ocr.IOcrLine))]
     public sealed class OcrLine : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Ocr_IOcrLine => NativeObjectReference;
@@ -168,7 +168,7 @@ namespace Windows.Media.Ocr
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Ocr.OcrResult")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Ocr.OcrResultComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Ocr.IOcrResult))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Ocr.IOcrResult))]
     public sealed class OcrResult : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Ocr_IOcrResult => NativeObjectReference;
@@ -224,7 +224,7 @@ namespace Windows.Media.Ocr
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Ocr.OcrWord")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Ocr.OcrWordComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Ocr.IOcrWord))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Ocr.IOcrWord))]
     public sealed class OcrWord : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Ocr_IOcrWord => NativeObjectReference;

@@ -17,7 +17,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlayerDataReceivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.MediaPlayerDataReceivedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerDataReceivedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerDataReceivedEventArgs))]
     public sealed class MediaPlayerDataReceivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -68,7 +68,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlayerFailedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.MediaPlayerFailedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerFailedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerFailedEventArgs))]
     public sealed class MediaPlayerFailedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -132,7 +132,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlayerRateChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.MediaPlayerRateChangedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerRateChangedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerRateChangedEventArgs))]
     public sealed class MediaPlayerRateChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -171,7 +171,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlayerSurface")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::ABI.Windows.Media.Playback.MediaPlayerSurfaceComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerSurface))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerSurface))]
     public sealed partial class MediaPlayerSurface : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
         /// <summary>
@@ -270,7 +270,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.PlaybackMediaMarkerReachedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.PlaybackMediaMarkerReachedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IPlaybackMediaMarkerReachedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IPlaybackMediaMarkerReachedEventArgs))]
     public sealed class PlaybackMediaMarkerReachedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -308,7 +308,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.PlaybackMediaMarkerSequence")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.PlaybackMediaMarkerSequenceComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IPlaybackMediaMarkerSequence))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IPlaybackMediaMarkerSequence))]
     public sealed partial class PlaybackMediaMarkerSequence : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IEnumerable<global::Windows.Media.Playback.PlaybackMediaMarker>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Playback.PlaybackMediaMarker>>
     {
         /// <summary>
@@ -417,7 +417,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.TimedMetadataPresentationModeChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.TimedMetadataPresentationModeChangedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.ITimedMetadataPresentationModeChangedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.ITimedMetadataPresentationModeChangedEventArgs))]
     public sealed class TimedMetadataPresentationModeChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
