@@ -1,0 +1,10 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.Media.Streaming.Adaptive
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceCreationStatus>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceCreationStatus>))]
+    [global::ABI.Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceCreationStatusComWrappersMarshaller]
+    public enum AdaptiveMediaSourceCreationStatus
+    {
+    }
+}
