@@ -209,6 +209,20 @@ public sealed partial class AudioNodeEmitter : global::WindowsRuntime.WindowsRun
     private sealed partial class AudioNodeEmitterCreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly global::Windows.Media.Audio.AudioNodeEmitter.AudioNodeEmitterCreateCallback Instance = new global::Windows.Media.Audio.AudioNodeEmitter.AudioNodeEmitterCreateCallback();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Media.Audio.AudioNodeEmitter.CreateAudioNodeEmitter_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Audio.AudioNodeEmitter.CreateAudioNodeEmitter_3Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Audio_IAudioNodeEmitterFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __shape = global::ABI.Windows.Media.Audio.AudioNodeEmitterShapeMarshaller.ConvertToUnmanaged(args.shape);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __decayModel = global::ABI.Windows.Media.Audio.AudioNodeEmitterDecayModelMarshaller.ConvertToUnmanaged(args.decayModel);
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __shape.GetThisPtrUnsafe(), __decayModel.GetThisPtrUnsafe(), (int)args.settings, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            retval = __retval;
+        }
     }
 
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioNodeEmitterFactory => _iAudioNodeEmitterFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioNodeEmitter", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNodeEmitterFactory);

@@ -113,6 +113,18 @@ namespace Windows.Media.Playback
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Playback.MediaBreak.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Playback.MediaBreak.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Playback_IMediaBreakFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.insertionMethod, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateWithPresentationPosition_2Args
         {
@@ -130,6 +142,19 @@ namespace Windows.Media.Playback
 
             public CreateWithPresentationPosition_2()
             {
+            }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Playback.MediaBreak.CreateWithPresentationPosition_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Playback.MediaBreak.CreateWithPresentationPosition_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Playback_IMediaBreakFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                global::ABI.System.TimeSpan __presentationPosition = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.presentationPosition);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.insertionMethod, __presentationPosition, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
             }
         }
 

@@ -9,5 +9,13 @@ namespace ABI.Windows.Media.Playback
             int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, int>)(*(void***)thisPtr)[6])(thisPtr, index);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        public static unsafe void SetPresentationMode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, uint index, global::Windows.Media.Playback.TimedMetadataTrackPresentationMode value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, int, int>)(*(void***)thisPtr)[7])(thisPtr, index, (int)value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }
