@@ -161,5 +161,27 @@ namespace ABI.Windows.Media.Core
             int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[6])(thisPtr, (int)errorStatus);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        public static unsafe void AddStreamDescriptor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Media.Core.IMediaStreamDescriptor descriptor)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __descriptor = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Core.IMediaStreamDescriptor>.ConvertToUnmanaged(descriptor);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __descriptor.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+
+        public static unsafe void AddProtectionKey(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Media.Core.IMediaStreamDescriptor streamDescriptor, global::System.ReadOnlySpan<byte> keyIdentifier, global::System.ReadOnlySpan<byte> licenseData)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __streamDescriptor = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Core.IMediaStreamDescriptor>.ConvertToUnmanaged(streamDescriptor);
+            fixed (byte* __keyIdentifier = keyIdentifier)
+            fixed (byte* __licenseData = licenseData)
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, byte*, uint, byte*, int>)(*(void***)thisPtr)[9])(thisPtr, __streamDescriptor.GetThisPtrUnsafe(), (uint)keyIdentifier.Length, __keyIdentifier, (uint)licenseData.Length, __licenseData);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+        }
     }
 }

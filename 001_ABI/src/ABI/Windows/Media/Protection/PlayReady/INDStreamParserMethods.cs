@@ -45,5 +45,18 @@ namespace ABI.Windows.Media.Protection.PlayReady
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        public static unsafe uint GetStreamInformation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Media.Core.IMediaStreamDescriptor descriptor, out global::Windows.Media.Protection.PlayReady.NDMediaStreamType streamType)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __descriptor = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Core.IMediaStreamDescriptor>.ConvertToUnmanaged(descriptor);
+            int __streamType = default;
+            uint __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int*, uint*, int>)(*(void***)thisPtr)[7])(thisPtr, __descriptor.GetThisPtrUnsafe(), &__streamType, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            streamType = (global::Windows.Media.Protection.PlayReady.NDMediaStreamType)__streamType;
+            return __retval;
+        }
     }
 }

@@ -26,5 +26,17 @@ namespace ABI.Windows.Media.Protection.PlayReady
             int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __audioStreamDescriptors.GetThisPtrUnsafe(), __videoStreamDescriptors.GetThisPtrUnsafe());
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        public static unsafe void OnBeginSetupDecryptor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Media.Core.IMediaStreamDescriptor descriptor, global::System.Guid keyID, global::System.ReadOnlySpan<byte> proBytes)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __descriptor = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Core.IMediaStreamDescriptor>.ConvertToUnmanaged(descriptor);
+            fixed (byte* __proBytes = proBytes)
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Guid, uint, byte*, int>)(*(void***)thisPtr)[9])(thisPtr, __descriptor.GetThisPtrUnsafe(), keyID, (uint)proBytes.Length, __proBytes);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+        }
     }
 }
