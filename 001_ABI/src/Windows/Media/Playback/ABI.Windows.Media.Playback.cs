@@ -17,7 +17,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlayerDataReceivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.MediaPlayerDataReceivedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerDataReceivedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerDataReceivedEventArgs))]
     public sealed class MediaPlayerDataReceivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -68,7 +68,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlayerFailedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.MediaPlayerFailedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerFailedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerFailedEventArgs))]
     public sealed class MediaPlayerFailedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -132,7 +132,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlayerRateChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.MediaPlayerRateChangedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerRateChangedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerRateChangedEventArgs))]
     public sealed class MediaPlayerRateChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -171,7 +171,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlayerSurface")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::ABI.Windows.Media.Playback.MediaPlayerSurfaceComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerSurface))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlayerSurface))]
     public sealed partial class MediaPlayerSurface : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
         /// <summary>
@@ -250,6 +250,13 @@ namespace Windows.Media.Playback
                 return global::ABI.Windows.Media.Playback.IMediaPlayerSurfaceMethods.MediaPlayer(_objRef_Windows_Media_Playback_IMediaPlayerSurface);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable_Windows_Media_Playback_MediaPlayerSurface), null);
+            return _objRef_System_IDisposable;
+        }
     }
 }
 
@@ -263,7 +270,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.PlaybackMediaMarkerReachedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.PlaybackMediaMarkerReachedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IPlaybackMediaMarkerReachedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IPlaybackMediaMarkerReachedEventArgs))]
     public sealed class PlaybackMediaMarkerReachedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
@@ -301,7 +308,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.PlaybackMediaMarkerSequence")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.PlaybackMediaMarkerSequenceComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IPlaybackMediaMarkerSequence))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IPlaybackMediaMarkerSequence))]
     public sealed partial class PlaybackMediaMarkerSequence : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IEnumerable<global::Windows.Media.Playback.PlaybackMediaMarker>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Playback.PlaybackMediaMarker>>
     {
         /// <summary>
@@ -310,6 +317,7 @@ namespace Windows.Media.Playback
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_PlaybackMediaMarker_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_PlaybackMediaMarker_([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.InterfaceIIDs, WinRT.Interop")] object target);
 
         /// <summary>
@@ -317,6 +325,7 @@ namespace Windows.Media.Playback
         /// UnsafeAccessorTypeAttribute, as the IEnumerable methods type in WinRT.Interop. It takes
         /// the IEnumerable object reference as its second argument.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.Media.Playback.PlaybackMediaMarker> IEnumerableMethods_PlaybackMediaMarker_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Media-Playback-PlaybackMediaMarker>Methods, WinRT.Interop")] object target, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         /// <summary>
@@ -387,6 +396,13 @@ namespace Windows.Media.Playback
                 return global::ABI.Windows.Media.Playback.IPlaybackMediaMarkerSequenceMethods.Size(_objRef_Windows_Media_Playback_IPlaybackMediaMarkerSequence);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_Collections_Generic_IEnumerable_PlaybackMediaMarker_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker__Windows_Media_Playback_PlaybackMediaMarkerSequence), null);
+            return _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_;
+        }
     }
 }
 
@@ -401,7 +417,7 @@ namespace Windows.Media.Playback
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.TimedMetadataPresentationModeChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.Media.Playback.TimedMetadataPresentationModeChangedEventArgsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.ITimedMetadataPresentationModeChangedEventArgs))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.ITimedMetadataPresentationModeChangedEventArgs))]
     public sealed class TimedMetadataPresentationModeChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>
