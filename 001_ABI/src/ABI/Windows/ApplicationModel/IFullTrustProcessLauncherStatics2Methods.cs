@@ -3,7 +3,7 @@ namespace ABI.Windows.ApplicationModel
     internal static class IFullTrustProcessLauncherStatics2Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.FullTrustProcessLaunchResult> ConvertToManaged_IAsyncOperation_FullTrustProcessLaunchResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-FullTrustProcessLaunchResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.FullTrustProcessLaunchResult> ConvertToManaged_IAsyncOperation_FullTrustProcessLaunchResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-FullTrustProcessLaunchResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.FullTrustProcessLaunchResult> LaunchFullTrustProcessForCurrentAppWithArgumentsAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string commandLine)
         {

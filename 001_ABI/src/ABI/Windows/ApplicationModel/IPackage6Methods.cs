@@ -3,7 +3,7 @@ namespace ABI.Windows.ApplicationModel
     internal static class IPackage6Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.PackageUpdateAvailabilityResult> ConvertToManaged_IAsyncOperation_PackageUpdateAvailabilityResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-PackageUpdateAvailabilityResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.PackageUpdateAvailabilityResult> ConvertToManaged_IAsyncOperation_PackageUpdateAvailabilityResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-PackageUpdateAvailabilityResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.ApplicationModel.AppInstallerInfo GetAppInstallerInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

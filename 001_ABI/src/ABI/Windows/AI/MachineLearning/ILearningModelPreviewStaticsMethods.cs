@@ -3,7 +3,7 @@ namespace ABI.Windows.AI.MachineLearning.Preview
     internal static class ILearningModelPreviewStaticsMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.AI.MachineLearning.Preview.LearningModelPreview> ConvertToManaged_IAsyncOperation_LearningModelPreview([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-AI-MachineLearning-Preview-LearningModelPreview>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.AI.MachineLearning.Preview.LearningModelPreview> ConvertToManaged_IAsyncOperation_LearningModelPreview([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-AI-MachineLearning-Preview-LearningModelPreview>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.AI.MachineLearning.Preview.LearningModelPreview> LoadModelFromStorageFileAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Storage.IStorageFile modelFile)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.ApplicationModel.Calls
     internal static class IPhoneCallMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Calls.PhoneCallInfo> ConvertToManaged_IAsyncOperation_PhoneCallInfo([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-Calls-PhoneCallInfo>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Calls.PhoneCallInfo> ConvertToManaged_IAsyncOperation_PhoneCallInfo([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-Calls-PhoneCallInfo>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallInfo GetPhoneCallInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

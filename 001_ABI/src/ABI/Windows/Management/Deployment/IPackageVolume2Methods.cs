@@ -3,7 +3,7 @@ namespace ABI.Windows.Management.Deployment
     internal static class IPackageVolume2Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<ulong> ConvertToManaged_IAsyncOperation_ulong([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<ulong>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<ulong> ConvertToManaged_IAsyncOperation_ulong([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<ulong>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<ulong> GetAvailableSpaceAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

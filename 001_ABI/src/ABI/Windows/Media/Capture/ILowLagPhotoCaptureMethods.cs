@@ -3,7 +3,7 @@ namespace ABI.Windows.Media.Capture
     internal static class ILowLagPhotoCaptureMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Capture.CapturedPhoto> ConvertToManaged_IAsyncOperation_CapturedPhoto([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Media-Capture-CapturedPhoto>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Capture.CapturedPhoto> ConvertToManaged_IAsyncOperation_CapturedPhoto([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Media-Capture-CapturedPhoto>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Capture.CapturedPhoto> CaptureAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

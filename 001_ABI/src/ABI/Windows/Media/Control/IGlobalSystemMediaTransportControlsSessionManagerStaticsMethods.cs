@@ -3,7 +3,7 @@ namespace ABI.Windows.Media.Control
     internal static class IGlobalSystemMediaTransportControlsSessionManagerStaticsMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Control.GlobalSystemMediaTransportControlsSessionManager> ConvertToManaged_IAsyncOperation_GlobalSystemMediaTransportControlsSessionManager([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Media-Control-GlobalSystemMediaTransportControlsSessionManager>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Control.GlobalSystemMediaTransportControlsSessionManager> ConvertToManaged_IAsyncOperation_GlobalSystemMediaTransportControlsSessionManager([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Media-Control-GlobalSystemMediaTransportControlsSessionManager>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Control.GlobalSystemMediaTransportControlsSessionManager> RequestAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -3,10 +3,10 @@ namespace ABI.Windows.Media.Core
     internal static class IMediaSource2Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.Collections.IObservableVector<global::Windows.Media.Core.TimedMetadataTrack> ConvertToManaged_IObservableVector_TimedMetadataTrack([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>IObservableVector'1<<#Windows>Windows-Media-Core-TimedMetadataTrack>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.Collections.IObservableVector<global::Windows.Media.Core.TimedMetadataTrack> ConvertToManaged_IObservableVector_TimedMetadataTrack([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#WinRT.Runtime>IObservableVector'1<<#Windows>Windows-Media-Core-TimedMetadataTrack>Marshaller, WinRT.Interop")] object _, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.Collections.IObservableVector<global::Windows.Media.Core.TimedTextSource> ConvertToManaged_IObservableVector_TimedTextSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>IObservableVector'1<<#Windows>Windows-Media-Core-TimedTextSource>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.Collections.IObservableVector<global::Windows.Media.Core.TimedTextSource> ConvertToManaged_IObservableVector_TimedTextSource([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#WinRT.Runtime>IObservableVector'1<<#Windows>Windows-Media-Core-TimedTextSource>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.Collections.ValueSet CustomProperties(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

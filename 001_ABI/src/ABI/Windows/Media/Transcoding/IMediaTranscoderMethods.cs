@@ -3,7 +3,7 @@ namespace ABI.Windows.Media.Transcoding
     internal static class IMediaTranscoderMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Transcoding.PrepareTranscodeResult> ConvertToManaged_IAsyncOperation_PrepareTranscodeResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Media-Transcoding-PrepareTranscodeResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Media.Transcoding.PrepareTranscodeResult> ConvertToManaged_IAsyncOperation_PrepareTranscodeResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Media-Transcoding-PrepareTranscodeResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe void AddAudioEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string activatableClassId)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.Media.Transcoding
     internal static class IPrepareTranscodeResultMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncActionWithProgress<double> ConvertToManaged_IAsyncActionWithProgress_double([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncActionWithProgress'1<double>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncActionWithProgress<double> ConvertToManaged_IAsyncActionWithProgress_double([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncActionWithProgress'1<double>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncActionWithProgress<double> TranscodeAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

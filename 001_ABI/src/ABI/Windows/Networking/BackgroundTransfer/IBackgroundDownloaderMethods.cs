@@ -3,7 +3,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
     internal static class IBackgroundDownloaderMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Networking.BackgroundTransfer.DownloadOperation> ConvertToManaged_IAsyncOperation_DownloadOperation([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Networking-BackgroundTransfer-DownloadOperation>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Networking.BackgroundTransfer.DownloadOperation> ConvertToManaged_IAsyncOperation_DownloadOperation([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Networking-BackgroundTransfer-DownloadOperation>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Networking.BackgroundTransfer.DownloadOperation CreateDownload(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Uri uri, global::Windows.Storage.IStorageFile resultFile)
         {

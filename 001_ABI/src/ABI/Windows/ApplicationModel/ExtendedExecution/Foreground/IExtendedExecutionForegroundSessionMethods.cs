@@ -3,7 +3,7 @@ namespace ABI.Windows.ApplicationModel.ExtendedExecution.Foreground
     internal static class IExtendedExecutionForegroundSessionMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.ExtendedExecution.Foreground.ExtendedExecutionForegroundResult> ConvertToManaged_IAsyncOperation_ExtendedExecutionForegroundResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-ExtendedExecution-Foreground-ExtendedExecutionForegroundResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.ExtendedExecution.Foreground.ExtendedExecutionForegroundResult> ConvertToManaged_IAsyncOperation_ExtendedExecutionForegroundResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-ExtendedExecution-Foreground-ExtendedExecutionForegroundResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.ExtendedExecution.Foreground.ExtendedExecutionForegroundResult> RequestExtensionAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -91,7 +91,7 @@ internal static class IResourceContextMethods
     private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IReadOnlyList_string([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<string> value);
 
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-    private static extern unsafe global::Windows.Foundation.Collections.IObservableMap<string, string> ConvertToManaged_IObservableMap_string_string([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>IObservableMap'2<string|string>Marshaller, WinRT.Interop")] object _, void* value);
+    private static extern unsafe global::Windows.Foundation.Collections.IObservableMap<string, string> ConvertToManaged_IObservableMap_string_string([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#WinRT.Runtime>IObservableMap'2<string|string>Marshaller, WinRT.Interop")] object _, void* value);
 
     public static unsafe void Reset(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
     {

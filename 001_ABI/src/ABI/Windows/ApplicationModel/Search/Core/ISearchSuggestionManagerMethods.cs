@@ -8,7 +8,7 @@ internal static class ISearchSuggestionManagerMethods
     internal static extern unsafe global::Windows.Foundation.Collections.IObservableVector<global::Windows.ApplicationModel.Search.Core.SearchSuggestion>? FromNativeSuggestionObservableVector([UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>IObservableVector'1<<#Windows>Windows-ApplicationModel-Search-Core-SearchSuggestion>Marshaller, WinRT.Interop")] object? _, void* value);
 
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-    private static extern unsafe global::Windows.Foundation.Collections.IObservableVector<global::Windows.ApplicationModel.Search.Core.SearchSuggestion> ConvertToManaged_IObservableVector_SearchSuggestion([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>IObservableVector'1<<#Windows>Windows-ApplicationModel-Search-Core-SearchSuggestion>Marshaller, WinRT.Interop")] object _, void* value);
+    private static extern unsafe global::Windows.Foundation.Collections.IObservableVector<global::Windows.ApplicationModel.Search.Core.SearchSuggestion> ConvertToManaged_IObservableVector_SearchSuggestion([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#WinRT.Runtime>IObservableVector'1<<#Windows>Windows-ApplicationModel-Search-Core-SearchSuggestion>Marshaller, WinRT.Interop")] object _, void* value);
 
     public static unsafe void SetQuery(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string queryText)
     {

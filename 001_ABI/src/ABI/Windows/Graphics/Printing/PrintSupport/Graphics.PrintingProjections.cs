@@ -187,7 +187,7 @@ namespace ABI.Windows.Graphics.Printing.PrintTicket
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicketValidationResult> ConvertValidationResultOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicketValidationResult>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicketValidationResult> ConvertToManaged_IAsyncOperation_WorkflowPrintTicketValidationResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicketValidationResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicketValidationResult> ConvertToManaged_IAsyncOperation_WorkflowPrintTicketValidationResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicketValidationResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Graphics.Printing.PrintTicket.PrintTicketCapabilities GetCapabilities(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
@@ -688,7 +688,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertPrintTicketOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertToManaged_IAsyncOperation_WorkflowPrintTicket([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertToManaged_IAsyncOperation_WorkflowPrintTicket([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> GetUserPrintTicketAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
@@ -739,7 +739,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertPrintTicketOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertToManaged_IAsyncOperation_WorkflowPrintTicket([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertToManaged_IAsyncOperation_WorkflowPrintTicket([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> GetUserPrintTicketAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
@@ -963,7 +963,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         internal static extern unsafe IAsyncOperation<global::Windows.Storage.StorageFile> ConvertStorageFileOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> ConvertToManaged_IAsyncOperation_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> ConvertToManaged_IAsyncOperation_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Storage.Streams.IInputStream GetInputStream(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
@@ -1128,7 +1128,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertPrintTicketOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertToManaged_IAsyncOperation_WorkflowPrintTicket([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> ConvertToManaged_IAsyncOperation_WorkflowPrintTicket([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-PrintTicket-WorkflowPrintTicket>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket> GetJobPrintTicketAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
@@ -1188,7 +1188,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         internal static extern unsafe IAsyncOperation<global::Windows.Graphics.Printing.Workflow.PrintWorkflowUICompletionStatus> ConvertCompletionStatusOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowUICompletionStatus>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.Workflow.PrintWorkflowUICompletionStatus> ConvertToManaged_IAsyncOperation_PrintWorkflowUICompletionStatus([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowUICompletionStatus>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Printing.Workflow.PrintWorkflowUICompletionStatus> ConvertToManaged_IAsyncOperation_PrintWorkflowUICompletionStatus([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Graphics-Printing-Workflow-PrintWorkflowUICompletionStatus>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe bool IsUILaunchEnabled(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
@@ -1224,7 +1224,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
         internal static extern unsafe IAsyncOperation<global::Windows.Storage.StorageFile> ConvertStorageFileOperationToManaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> ConvertToManaged_IAsyncOperation_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> ConvertToManaged_IAsyncOperation_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Graphics.Printing.PrintTicket.WorkflowPrintTicket GetJobPrintTicket(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
