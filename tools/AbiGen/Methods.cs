@@ -94,7 +94,10 @@ internal static class Methods
                     continue;
                 }
                 int slot = r.Shape == Shape.Set ? entry.Slot2 : entry.Slot;
-                string code = writer.Member(r.Name, r.Shape, r.Params, r.Return, slot, out string why);
+                string why = null;
+                string code = r.Shape == Shape.Event
+                    ? writer.Event(r.Name, (INamedTypeSymbol)r.Return, slot, out why)
+                    : writer.Member(r.Name, r.Shape, r.Params, r.Return, slot, out why);
                 if (code is null)
                 {
                     skipped.Add($"{className}.{r.Name}: {why} [{r.Sites[0].Location}]");
@@ -160,10 +163,18 @@ internal static class Methods
             CallSite first = g.First();
             if (first.Shape == Shape.Event)
             {
-                if (existing?.GetMembers(first.Member).Any() != true)
+                if (existing?.GetMembers(first.Member).Any() == true || requests.Any(q => q.Shape == Shape.Event && q.Name == first.Member))
                 {
-                    skipped.Add($"{first.ClassName}.{first.Member}: event members are not written [{first.Location}]");
+                    continue;
                 }
+                // The event's delegate type, from the projected event whose accessors call it.
+                ITypeSymbol handler = g.Select(s => (s.CallerMember as IMethodSymbol)?.AssociatedSymbol).OfType<IEventSymbol>().Select(e => e.Type).FirstOrDefault();
+                if (handler is null || Vtables.ContainsError(handler))
+                {
+                    skipped.Add($"{first.ClassName}.{first.Member}: the event's handler type is not known [{first.Location}]");
+                    continue;
+                }
+                requests.Add(new Request { Name = first.Member, Shape = Shape.Event, Return = handler, Sites = [.. g] });
                 continue;
             }
             if (!first.ArgsKnown)

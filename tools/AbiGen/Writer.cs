@@ -63,6 +63,52 @@ internal sealed partial class Writer
         return sb.ToString();
     }
 
+    /// <summary>
+    /// An event member: the event source of the object (one per object, kept in a table) for the
+    /// event whose add method is at <paramref name="slot"/>, as the files' other event members make it.
+    /// </summary>
+    public string Event(string name, INamedTypeSymbol handler, int slot, out string why)
+    {
+        why = null;
+        string sourceType;
+        string create;
+        string i1 = _indent, i2 = _indent + _unit;
+        StringBuilder sb = new();
+        INamedTypeSymbol named = _m.Find("WindowsRuntime.InteropServices.EventHandlerEventSource`" + handler.Arity);
+        bool isEventHandler = handler.ContainingNamespace?.ToDisplayString() == "System" && handler.Name == "EventHandler" && handler.Arity is 1 or 2;
+        INamedTypeSymbol ownSource = _m.Find("ABI." + handler.ContainingNamespace?.ToDisplayString() + "." + handler.Name + "EventSource" + (handler.Arity > 0 ? "`" + handler.Arity : ""));
+        string accessor = name + "EventSource";
+        if (!handler.IsGenericType && ownSource is { IsAbstract: false })
+        {
+            // A delegate of the projection has its own event source.
+            sourceType = Marshalling.Display(ownSource);
+            create = $"new {sourceType}(thisReference, {slot})";
+        }
+        else
+        {
+            // A generic instantiation's event source is made in WinRT.Interop; the accessor constructs it.
+            INamedTypeSymbol baseType = isEventHandler ? named?.Construct([.. handler.TypeArguments]) : ownSource?.Construct([.. handler.TypeArguments]);
+            string interop = isEventHandler && named is not null ? _names.Helper(baseType, "") : _names.Helper(handler, "");
+            if (baseType is null || interop is null)
+            {
+                why = $"no event source for {handler.ToDisplayString()}";
+                return null;
+            }
+            sourceType = Marshalling.Display(baseType);
+            create = $"global::System.Runtime.CompilerServices.Unsafe.As<{sourceType}>({accessor}(thisReference, {slot}))";
+            sb.Append(i1).Append($"[{Accessor}({AccessorKind}.Constructor)]").Append(_nl);
+            sb.Append(i1).Append($"[return: {AccessorType}(\"{interop}\")]").Append(_nl);
+            sb.Append(i1).Append($"private static extern object {accessor}({ObjRef} nativeObjectReference, int index);").Append(_nl).Append(_nl);
+        }
+        string table = "_" + char.ToLowerInvariant(name[0]) + name[1..] + "Sources";
+        sb.Append(i1).Append($"private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<object, {sourceType}> {table} = new();").Append(_nl).Append(_nl);
+        sb.Append(i1).Append($"public static {sourceType} {name}(object thisObject, {ObjRef} thisReference)").Append(_nl);
+        sb.Append(i1).Append('{').Append(_nl);
+        sb.Append(i2).Append($"return {table}.GetOrAdd(thisObject, static (_, thisReference) => {create}, thisReference);").Append(_nl);
+        sb.Append(i1).Append('}').Append(_nl);
+        return sb.ToString();
+    }
+
     /// <summary>An argument of a native call: its type, direction, the expression that holds it and a name for its native form.</summary>
     public sealed record Input(ITypeSymbol Type, RefKind Ref, string Expression, string Local);
 
@@ -262,7 +308,18 @@ internal sealed partial class Writer
             case PlanKind.Array:
                 if (plan.Element.Kind is not (PlanKind.Blittable or PlanKind.Enum or PlanKind.Bool))
                 {
-                    return "array of " + plan.Element.Type.ToDisplayString() + " (elements that need marshalling)";
+                    // Elements that need marshalling go through the WinRT.Interop array marshaller, into a block the call borrows.
+                    if (fill || ArrayAccessor(plan.Element.Type, "ConvertToUnmanaged") is not string toNative || ArrayAccessor(plan.Element.Type, "Free") is not string free)
+                    {
+                        return "array of " + plan.Element.Type.ToDisplayString() + " (elements that need marshalling)";
+                    }
+                    b.Setup.Add($"{toNative}(null, {name}, out uint {local}Length, out void* {local});");
+                    b.Free.Add($"{free}(null, {local}Length, {local});");
+                    fn.Add("uint");
+                    fn.Add("void*");
+                    args.Add($"{local}Length");
+                    args.Add(local);
+                    return null;
                 }
                 // The caller's elements are passed (or, for a Span, filled) in place.
                 b.Fixed.Add($"fixed ({plan.Element.Managed}* {local} = {name})");
@@ -294,7 +351,25 @@ internal sealed partial class Writer
         {
             if (plan.Element.Kind is not (PlanKind.Blittable or PlanKind.Enum or PlanKind.Bool))
             {
-                return "received array of " + plan.Element.Type.ToDisplayString();
+                if (ArrayAccessor(plan.Element.Type, "ConvertToManaged") is not string toManaged || ArrayAccessor(plan.Element.Type, "Free") is not string free)
+                {
+                    return "received array of " + plan.Element.Type.ToDisplayString();
+                }
+                b.Setup.Add($"uint {local}Length = 0;");
+                b.Setup.Add($"void* {local} = null;");
+                fn.Add("uint*");
+                fn.Add("void**");
+                args.Add($"&{local}Length");
+                args.Add($"&{local}");
+                b.AfterCall.Add("try");
+                b.AfterCall.Add("{");
+                b.AfterCall.Add($"{_unit}{name} = {toManaged}(null, {local}Length, {local});");
+                b.AfterCall.Add("}");
+                b.AfterCall.Add("finally");
+                b.AfterCall.Add("{");
+                b.AfterCall.Add($"{_unit}{free}(null, {local}Length, {local});");
+                b.AfterCall.Add("}");
+                return null;
             }
             string e = plan.Element.Managed;
             b.Setup.Add($"uint {local}Length = 0;");
@@ -340,7 +415,25 @@ internal sealed partial class Writer
         {
             if (plan.Element.Kind is not (PlanKind.Blittable or PlanKind.Enum or PlanKind.Bool))
             {
-                return "returned array of " + plan.Element.Type.ToDisplayString();
+                if (ArrayAccessor(plan.Element.Type, "ConvertToManaged") is not string toManaged || ArrayAccessor(plan.Element.Type, "Free") is not string free)
+                {
+                    return "returned array of " + plan.Element.Type.ToDisplayString();
+                }
+                b.Setup.Add("uint __retvalLength = 0;");
+                b.Setup.Add("void* __retval = null;");
+                fn.Add("uint*");
+                fn.Add("void**");
+                args.Add("&__retvalLength");
+                args.Add("&__retval");
+                b.Result.Add("try");
+                b.Result.Add("{");
+                b.Result.Add($"{_unit}return {toManaged}(null, __retvalLength, __retval);");
+                b.Result.Add("}");
+                b.Result.Add("finally");
+                b.Result.Add("{");
+                b.Result.Add($"{_unit}{free}(null, __retvalLength, __retval);");
+                b.Result.Add("}");
+                return null;
             }
             string e = plan.Element.Managed;
             b.Setup.Add("uint __retvalLength = 0;");
@@ -475,6 +568,35 @@ internal sealed partial class Writer
             ? $"private static extern unsafe {typeText} {accessorName}([{AccessorType}(\"{helper}\")] object _, void* value);"
             : $"private static extern {ObjRefValue} {accessorName}([{AccessorType}(\"{helper}\")] object _, {typeText} value);").Append(_nl);
         _accessorText.Append(_nl);
+        return _newAccessors[key] = accessorName;
+    }
+
+    /// <summary>
+    /// The accessor to one method of the WinRT.Interop array marshaller of an element type (ConvertToUnmanaged,
+    /// ConvertToManaged or Free), declared in the class on first use.
+    /// </summary>
+    private string ArrayAccessor(ITypeSymbol element, string method)
+    {
+        string key = "A|" + method + "|" + element.ToDisplayString();
+        if (_newAccessors.TryGetValue(key, out string known))
+        {
+            return known;
+        }
+        string helper = _names.ArrayMarshaller(element);
+        if (helper is null)
+        {
+            return null;
+        }
+        string e = Marshalling.Display(element);
+        string accessorName = method + "_" + Sanitize(element) + "_Array";
+        string signature = method switch
+        {
+            "ConvertToUnmanaged" => $"void {accessorName}([{AccessorType}(\"{helper}\")] object _, global::System.ReadOnlySpan<{e}> value, out uint length, out void* data)",
+            "ConvertToManaged" => $"{e}[] {accessorName}([{AccessorType}(\"{helper}\")] object _, uint length, void* data)",
+            _ => $"void {accessorName}([{AccessorType}(\"{helper}\")] object _, uint length, void* data)",
+        };
+        _accessorText.Append(_indent).Append($"[{Accessor}({AccessorKind}.StaticMethod, Name = \"{method}\")]").Append(_nl);
+        _accessorText.Append(_indent).Append($"private static extern unsafe {signature};").Append(_nl).Append(_nl);
         return _newAccessors[key] = accessorName;
     }
 
