@@ -278,6 +278,9 @@ internal static class Accessors
             attributeName = q + "UnsafeAccessor";
             kindQualifier = q + "UnsafeAccessorKind.";
         }
+        // "System." inside a Windows.* or ABI.* namespace names Windows.System or ABI.System: name .NET's from the root.
+        attributeName = attributeName.StartsWith("System.", StringComparison.Ordinal) ? "global::" + attributeName : attributeName;
+        kindQualifier = kindQualifier.StartsWith("System.", StringComparison.Ordinal) ? "global::" + kindQualifier : kindQualifier;
         string attribute = $"[{attributeName}({kindQualifier}{kind}{(name is null ? "" : $", Name = \"{name}\"")})]";
 
         SyntaxToken first = a.Node.GetFirstToken();
