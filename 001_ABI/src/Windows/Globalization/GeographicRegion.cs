@@ -12,6 +12,22 @@ public sealed partial class GeographicRegion : global::WindowsRuntime.WindowsRun
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjRef;
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjRef;
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_IGeographicRegion => NativeObjectReference;
+
+    public GeographicRegion(string geographicRegionCode)
+        : this(new CreateGeographicRegion_1Args(geographicRegionCode))
+    {
+    }
+
+    private GeographicRegion(CreateGeographicRegion_1Args args)
+        : base(CreateGeographicRegion_1.Instance, typeof(global::Windows.Globalization.IGeographicRegion).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+    public GeographicRegion()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_GeographicRegion, typeof(global::Windows.Globalization.IGeographicRegion).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal GeographicRegion(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_GeographicRegion
     {
@@ -61,5 +77,29 @@ public sealed partial class GeographicRegion : global::WindowsRuntime.WindowsRun
     private sealed unsafe class CreateGeographicRegion_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly CreateGeographicRegion_1 Instance = new CreateGeographicRegion_1();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Globalization.GeographicRegion.CreateGeographicRegion_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.GeographicRegion.CreateGeographicRegion_1Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_IGeographicRegionFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            void* __geographicRegionCode = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.geographicRegionCode);
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __geographicRegionCode, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__geographicRegionCode);
+            }
+        }
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_IGeographicRegionFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.GeographicRegion", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_IGeographicRegionFactory);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_IGeographicRegionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.GeographicRegion", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_IGeographicRegionStatics);
 }

@@ -22,6 +22,22 @@ public sealed partial class Language : global::WindowsRuntime.WindowsRuntimeObje
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ILanguageStatics => _languageStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Globalization.Language", typeof(global::Windows.Globalization.ILanguageStatics).GUID);
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ILanguageStatics2 => _languageStatics2ObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Globalization.Language", typeof(global::Windows.Globalization.ILanguageStatics2).GUID);
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ILanguageStatics3 => _languageStatics3ObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Globalization.Language", typeof(global::Windows.Globalization.ILanguageStatics3).GUID);
+
+    public Language(string languageTag)
+        : this(new CreateLanguage_1Args(languageTag))
+    {
+    }
+
+    private Language(CreateLanguage_1Args args)
+        : base(CreateLanguage_1.Instance, typeof(global::Windows.Globalization.ILanguage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+    public Language()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_Language, typeof(global::Windows.Globalization.ILanguage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal Language(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_Language
     {
@@ -81,5 +97,48 @@ public sealed partial class Language : global::WindowsRuntime.WindowsRuntimeObje
     private sealed unsafe class CreateLanguage_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly CreateLanguage_1 Instance = new CreateLanguage_1();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Globalization.Language.CreateLanguage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.Language.CreateLanguage_1Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_ILanguageFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            void* __languageTag = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.languageTag);
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __languageTag, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__languageTag);
+            }
+        }
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ILanguageFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.Language", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_ILanguageFactory);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeLanguageExtensionSubtagsObjRef()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _languageExtensionSubtagsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Globalization_ILanguageExtensionSubtags), null);
+        return _languageExtensionSubtagsObjRef;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeLanguage2ObjRef()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _language2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Globalization_ILanguage2), null);
+        return _language2ObjRef;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeLanguage3ObjRef()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _language3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Globalization_ILanguage3), null);
+        return _language3ObjRef;
     }
 }

@@ -151,4 +151,8 @@ public static partial class NumeralSystemIdentifiers
     /// <summary>Gets the Mathematical Sans-Serif numeral system that uses the numbers of 0𝟢, 1𝟣, 2𝟤, 3𝟥, 4𝟦, 5𝟧, 6𝟨, 7𝟩, 8𝟪, and 9𝟫 as the numeral symbols.</summary>
     /// <returns>Returns "ZmthSans".</returns>
     public static string ZmthSans => global::ABI.Windows.Globalization.INumeralSystemIdentifiersStatics2Methods.ZmthSans(_objRef_Windows_Globalization_INumeralSystemIdentifiersStatics2);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_INumeralSystemIdentifiersStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.NumeralSystemIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_INumeralSystemIdentifiersStatics);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_INumeralSystemIdentifiersStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.NumeralSystemIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_INumeralSystemIdentifiersStatics2);
 }

@@ -12,6 +12,42 @@ namespace Windows.Globalization
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendar => NativeObjectReference;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ITimeZoneOnCalendar => field ?? base.GetRequiredObjReferenceForInterface<global::Windows.Globalization.ITimeZoneOnCalendar>();
+
+        public Calendar(global::System.Collections.Generic.IEnumerable<string> languages)
+            : this(new CreateCalendarDefaultCalendarAndClock_1Args(languages))
+        {
+        }
+
+        private Calendar(CreateCalendarDefaultCalendarAndClock_1Args args)
+            : base(CreateCalendarDefaultCalendarAndClock_1.Instance, typeof(global::Windows.Globalization.ICalendar).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Calendar(global::System.Collections.Generic.IEnumerable<string> languages, string calendar, string clock)
+            : this(new CreateCalendar_3Args(languages, calendar, clock))
+        {
+        }
+
+        private Calendar(CreateCalendar_3Args args)
+            : base(CreateCalendar_3.Instance, typeof(global::Windows.Globalization.ICalendar).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Calendar(global::System.Collections.Generic.IEnumerable<string> languages, string calendar, string clock, string timeZoneId)
+            : this(new CreateCalendarWithTimeZone_4Args(languages, calendar, clock, timeZoneId))
+        {
+        }
+
+        private Calendar(CreateCalendarWithTimeZone_4Args args)
+            : base(CreateCalendarWithTimeZone_4.Instance, typeof(global::Windows.Globalization.ICalendar).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Calendar()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_Calendar, typeof(global::Windows.Globalization.ICalendar).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal Calendar(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -407,6 +443,19 @@ namespace Windows.Globalization
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged", Parameters =["wrt:ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller", "typedef:System.Collections.Generic.IEnumerable<string>"])]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly global::Windows.Globalization.Calendar.CreateCalendarDefaultCalendarAndClock_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.Calendar.CreateCalendarDefaultCalendarAndClock_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.Calendar.CreateCalendarDefaultCalendarAndClock_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_ICalendarFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = ConvertToUnmanaged(null, args.languages);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __languages.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateCalendar_3Args(global::System.Collections.Generic.IEnumerable<string> languages, string calendar, string clock)
         {
@@ -419,6 +468,29 @@ namespace Windows.Globalization
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged", Parameters =["wrt:ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller", "typedef:System.Collections.Generic.IEnumerable<string>"])]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly global::Windows.Globalization.Calendar.CreateCalendar_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.Calendar.CreateCalendar_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.Calendar.CreateCalendar_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_ICalendarFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = ConvertToUnmanaged(null, args.languages);
+                void* __calendar = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.calendar);
+                void* __clock = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.clock);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __languages.GetThisPtrUnsafe(), __calendar, __clock, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__calendar);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__clock);
+                }
+            }
         }
         private readonly ref struct CreateCalendarWithTimeZone_4Args(global::System.Collections.Generic.IEnumerable<string> languages, string calendar, string clock, string timeZoneId)
         {
@@ -432,7 +504,34 @@ namespace Windows.Globalization
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged", Parameters =["wrt:ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller", "typedef:System.Collections.Generic.IEnumerable<string>"])]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly global::Windows.Globalization.Calendar.CreateCalendarWithTimeZone_4 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.Calendar.CreateCalendarWithTimeZone_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.Calendar.CreateCalendarWithTimeZone_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_ICalendarFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = ConvertToUnmanaged(null, args.languages);
+                void* __calendar = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.calendar);
+                void* __clock = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.clock);
+                void* __timeZoneId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.timeZoneId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __languages.GetThisPtrUnsafe(), __calendar, __clock, __timeZoneId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__calendar);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__clock);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__timeZoneId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.Calendar", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_ICalendarFactory);
     }
 }
 namespace Windows.Globalization
@@ -482,6 +581,22 @@ namespace Windows.Globalization
     public sealed class CurrencyAmount : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICurrencyAmount => NativeObjectReference;
+
+        public CurrencyAmount(string amount, string currency)
+            : this(new Create_2Args(amount, currency))
+        {
+        }
+
+        private CurrencyAmount(Create_2Args args)
+            : base(Create_2.Instance, typeof(global::Windows.Globalization.ICurrencyAmount).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public CurrencyAmount()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_CurrencyAmount, typeof(global::Windows.Globalization.ICurrencyAmount).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal CurrencyAmount(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -507,6 +622,30 @@ namespace Windows.Globalization
         private sealed class Create_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Globalization.CurrencyAmount.Create_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.CurrencyAmount.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.CurrencyAmount.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_ICurrencyAmountFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __amount = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.amount);
+                void* __currency = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.currency);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __amount, __currency, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__amount);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__currency);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICurrencyAmountFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.CurrencyAmount", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_ICurrencyAmountFactory);
     }
 }

@@ -20,5 +20,9 @@ namespace Windows.Globalization
             get => ABI.Windows.Globalization.IApplicationLanguagesStaticsMethods.PrimaryLanguageOverride(_objRef_Windows_Globalization_IApplicationLanguagesStatics);
             set => ABI.Windows.Globalization.IApplicationLanguagesStaticsMethods.PrimaryLanguageOverride(_objRef_Windows_Globalization_IApplicationLanguagesStatics, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_IApplicationLanguagesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.ApplicationLanguages", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_IApplicationLanguagesStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_IApplicationLanguagesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.ApplicationLanguages", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_IApplicationLanguagesStatics);
     }
 }

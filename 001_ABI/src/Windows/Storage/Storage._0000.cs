@@ -123,6 +123,8 @@ namespace Windows.Storage
         {
             return global::ABI.Windows.Storage.IPathIOStaticsMethods.WriteBytesAsync(_objRef_Windows_Storage_IPathIOStatics, absolutePath, buffer);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IPathIOStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.PathIO", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IPathIOStatics);
     }
 
     /// <summary>

@@ -156,4 +156,8 @@ public sealed partial class StorageFolder : global::WindowsRuntime.WindowsRuntim
     public global::Windows.Storage.FileProperties.StorageItemContentProperties Properties => global::ABI.Windows.Storage.IStorageItemPropertiesMethods.Properties(_objRef_Windows_Storage_IStorageItemProperties);
     /// <inheritdoc cref="global::Windows.Storage.IStorageItemPropertiesWithProvider.Provider"/>
     public global::Windows.Storage.StorageProvider Provider => global::ABI.Windows.Storage.IStorageItemPropertiesWithProviderMethods.Provider(_objRef_Windows_Storage_IStorageItemPropertiesWithProvider);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageFolderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.StorageFolder", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageFolderStatics);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageFolderStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.StorageFolder", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageFolderStatics2);
 }

@@ -135,6 +135,31 @@ namespace Windows.Storage
             global::System.Threading.Interlocked.CompareExchange(ref _dataChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.ApplicationData, object>>(ReadDataChangedEventSource(_objRef_Windows_Storage_IApplicationData, 15)), null);
             return _dataChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetApplicationData2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _applicationData2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_IApplicationData2), null);
+            return _applicationData2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetApplicationData3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _applicationData3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_IApplicationData3), null);
+            return _applicationData3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IApplicationDataStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.ApplicationData", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IApplicationDataStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IApplicationDataStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.ApplicationData", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IApplicationDataStatics);
     }
 }
 #pragma warning restore CS0162

@@ -61,4 +61,8 @@ public sealed partial class StorageLibrary : WindowsRuntimeObject
         global::System.Threading.Interlocked.CompareExchange(ref _definitionChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.StorageLibrary, object>>(ReadEventSourceField(_objRef_Windows_Storage_IStorageLibrary, 10)), null);
         return _definitionChangedEventSource;
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibraryStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.StorageLibrary", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibraryStatics);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibraryStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.StorageLibrary", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibraryStatics2);
 }

@@ -65,6 +65,8 @@ namespace Windows.Storage
         /// Gets the path to the directory where applications store data that can roam freely.
         /// </summary>
         public string RoamingAppData => global::ABI.Windows.Storage.IAppDataPathsMethods.RoamingAppData(_objRef_Windows_Storage_IAppDataPaths);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IAppDataPathsStatics => _appDataPathsStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.AppDataPaths", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IAppDataPathsStatics);
     }
 }
 #pragma warning restore CS0162

@@ -229,5 +229,72 @@ namespace Windows.Storage
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.IStorageFilePropertiesWithAvailability>.GetInterface() => _objRef_Windows_Storage_IStorageFilePropertiesWithAvailability.AsValue();
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.IStorageFile2>.GetInterface() => _objRef_Windows_Storage_IStorageFile2.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRandomAccessStreamReferenceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _randomAccessStreamReferenceObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IRandomAccessStreamReference).GUID), null);
+            return _randomAccessStreamReferenceObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateInputStreamReferenceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inputStreamReferenceObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IInputStreamReference).GUID), null);
+            return _inputStreamReferenceObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageItemObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItemObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItem).GUID), null);
+            return _storageItemObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageItemPropertiesObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItemPropertiesObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItemProperties).GUID), null);
+            return _storageItemPropertiesObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageItemProperties2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItemProperties2ObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItemProperties2).GUID), null);
+            return _storageItemProperties2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageItem2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItem2ObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItem2).GUID), null);
+            return _storageItem2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageItemPropertiesWithProviderObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItemPropertiesWithProviderObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItemPropertiesWithProvider).GUID), null);
+            return _storageItemPropertiesWithProviderObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageFilePropertiesWithAvailabilityObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageFilePropertiesWithAvailabilityObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageFilePropertiesWithAvailability).GUID), null);
+            return _storageFilePropertiesWithAvailabilityObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageFile2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageFile2ObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageFile2).GUID), null);
+            return _storageFile2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageFileStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.StorageFile", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageFileStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageFileStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.StorageFile", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageFileStatics2);
     }
 }

@@ -37,5 +37,12 @@ namespace Windows.Storage
         {
             return global::ABI.Windows.Storage.IStorageLibraryChangeReader2Methods.GetLastChangeId(_objRef_Windows_Storage_IStorageLibraryChangeReader2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageLibraryChangeReader2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageLibraryChangeReader2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibraryChangeReader2), null);
+            return _storageLibraryChangeReader2ObjectReference;
+        }
     }
 }

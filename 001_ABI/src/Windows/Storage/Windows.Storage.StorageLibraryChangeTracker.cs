@@ -44,5 +44,12 @@ namespace Windows.Storage
         {
             global::ABI.Windows.Storage.IStorageLibraryChangeTracker2Methods.Disable(_objRef_Windows_Storage_IStorageLibraryChangeTracker2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageLibraryChangeTracker2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageLibraryChangeTracker2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibraryChangeTracker2), null);
+            return _storageLibraryChangeTracker2ObjectReference;
+        }
     }
 }

@@ -16,6 +16,12 @@ namespace Windows.Storage
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibraryChangeTrackerOptions =>
             NativeObjectReference;
+
+        public StorageLibraryChangeTrackerOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_StorageLibraryChangeTrackerOptions, in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibraryChangeTrackerOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal StorageLibraryChangeTrackerOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -25,5 +25,7 @@ namespace Windows.Storage
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibraryLastChangeIdStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.StorageLibraryLastChangeId", in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibraryLastChangeIdStatics);
     }
 }

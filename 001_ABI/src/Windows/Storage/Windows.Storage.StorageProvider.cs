@@ -36,5 +36,12 @@ namespace Windows.Storage
         {
             get => global::ABI.Windows.Storage.IStorageProviderMethods.Id(_objRef_Windows_Storage_IStorageProvider);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStorageProvider2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageProvider2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageProvider2), null);
+            return _storageProvider2ObjectReference;
+        }
     }
 }

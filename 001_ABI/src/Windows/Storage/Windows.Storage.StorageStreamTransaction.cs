@@ -39,5 +39,12 @@ namespace Windows.Storage
         {
             get => global::ABI.Windows.Storage.IStorageStreamTransactionMethods.Stream(_objRef_Windows_Storage_IStorageStreamTransaction);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
     }
 }

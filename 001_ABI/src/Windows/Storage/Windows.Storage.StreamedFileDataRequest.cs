@@ -51,5 +51,19 @@ namespace Windows.Storage
         {
             global::ABI.Windows.Storage.IStreamedFileDataRequestMethods.FailAndClose(_objRef_Windows_Storage_IStreamedFileDataRequest, failureMode);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStreamedFileDataRequestObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _streamedFileDataRequestObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.IStreamedFileDataRequest).GUID), null);
+            return _streamedFileDataRequestObjectReference;
+        }
     }
 }

@@ -89,5 +89,7 @@ namespace Windows.Storage
         {
             get => global::ABI.Windows.Storage.ISystemDataPathsMethods.Windows(_objRef_Windows_Storage_ISystemDataPaths);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_ISystemDataPathsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.SystemDataPaths", in global::ABI.InterfaceIIDs.IID_Windows_Storage_ISystemDataPathsStatics);
     }
 }

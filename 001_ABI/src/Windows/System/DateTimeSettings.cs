@@ -30,5 +30,7 @@ namespace Windows.System
             // only surface as an exception from this call.
             ABI.Windows.System.IDateTimeSettingsStaticsMethods.SetSystemDateTime(_objRef_Windows_System_IDateTimeSettingsStatics, utcDateTime);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IDateTimeSettingsStatics => _dateTimeSettingsStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.DateTimeSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_IDateTimeSettingsStatics);
     }
 }

@@ -154,5 +154,14 @@ namespace Windows.System
                 null);
             return _shutdownStartingEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitDispatcherQueue2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _dispatcherQueue2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IDispatcherQueue2), null);
+            return _dispatcherQueue2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IDispatcherQueueStatics => _dispatcherQueueStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.DispatcherQueue", in global::ABI.InterfaceIIDs.IID_Windows_System_IDispatcherQueueStatics);
     }
 }

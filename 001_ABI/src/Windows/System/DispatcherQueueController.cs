@@ -63,5 +63,7 @@ namespace Windows.System
             // reference.
             get => ABI.Windows.System.IDispatcherQueueControllerMethods.DispatcherQueue(_objRef_Windows_System_IDispatcherQueueController);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IDispatcherQueueControllerStatics => _dispatcherQueueControllerStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.DispatcherQueueController", in global::ABI.InterfaceIIDs.IID_Windows_System_IDispatcherQueueControllerStatics);
     }
 }

@@ -44,6 +44,12 @@ namespace Windows.System
         {
             get => _launcherViewOptionsReference ?? InitLauncherViewOptionsReference();
         }
+
+        public FolderLauncherOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_System_FolderLauncherOptions, typeof(global::Windows.System.IFolderLauncherOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal FolderLauncherOptions(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -88,6 +94,13 @@ namespace Windows.System
         {
             // There is no setter, so items can only be supplied through the IList this returns.
             get => ABI.Windows.System.IFolderLauncherOptionsMethods.ItemsToSelect(_objRef_Windows_System_IFolderLauncherOptions);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitLauncherViewOptionsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _launcherViewOptionsReference, NativeObjectReference.As(typeof(global::Windows.System.ILauncherViewOptions).GUID), null);
+            return _launcherViewOptionsReference;
         }
     }
 }

@@ -79,5 +79,9 @@ namespace Windows.System
         {
             get => ABI.Windows.System.IKnownUserPropertiesStaticsMethods.SessionInitiationProtocolUri(_objRef_Windows_System_IKnownUserPropertiesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IKnownUserPropertiesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.KnownUserProperties", in global::ABI.InterfaceIIDs.IID_Windows_System_IKnownUserPropertiesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IKnownUserPropertiesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.KnownUserProperties", in global::ABI.InterfaceIIDs.IID_Windows_System_IKnownUserPropertiesStatics2);
     }
 }

@@ -18,18 +18,23 @@ namespace Windows.System
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.AppResourceGroupInfoWatcher, object> _stoppedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppResourceGroupInfoWatcher|<#Windows>Windows-System-AppResourceGroupInfoWatcherEventArgs>, WinRT.Interop")]
         internal static extern object AccessAddedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppResourceGroupInfoWatcher|object>, WinRT.Interop")]
         internal static extern object AccessEnumerationCompletedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppResourceGroupInfoWatcher|<#Windows>Windows-System-AppResourceGroupInfoWatcherExecutionStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object AccessExecutionStateChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppResourceGroupInfoWatcher|<#Windows>Windows-System-AppResourceGroupInfoWatcherEventArgs>, WinRT.Interop")]
         internal static extern object AccessRemovedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppResourceGroupInfoWatcher|object>, WinRT.Interop")]
         internal static extern object AccessStoppedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -279,6 +284,22 @@ namespace Windows.System
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IAppUriHandlerHost2 => _appUriHandlerHost2ObjRef ?? _get__objRef_Windows_System_IAppUriHandlerHost2();
 
+        public AppUriHandlerHost(string name)
+            : this(new CreateInstance_1Args(name))
+        {
+        }
+
+        private AppUriHandlerHost(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_System_IAppUriHandlerHost, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AppUriHandlerHost()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_System_AppUriHandlerHost, in global::ABI.InterfaceIIDs.IID_Windows_System_IAppUriHandlerHost, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Initializes a new instance of the <see cref="AppUriHandlerHost"/> class.</summary>
         /// <param name="nativeObjectReference">An object reference to the native ABI object.</param>
         internal AppUriHandlerHost(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
@@ -330,6 +351,35 @@ namespace Windows.System
             {
             }
             public static readonly CreateInstance_1 Instance = new CreateInstance_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.AppUriHandlerHost.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.AppUriHandlerHost.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_IAppUriHandlerHostFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IAppUriHandlerHostFactory => _factoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.AppUriHandlerHost", in global::ABI.InterfaceIIDs.IID_Windows_System_IAppUriHandlerHostFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_System_IAppUriHandlerHost2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appUriHandlerHost2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IAppUriHandlerHost2), null);
+            return _appUriHandlerHost2ObjRef;
         }
     }
 }
@@ -399,5 +449,12 @@ namespace Windows.System
 
         /// <summary>Gets the user context for a given AppUriHandler registration.</summary>
         public global::Windows.System.User User => global::ABI.Windows.System.IAppUriHandlerRegistrationMethods.User(_objRef_Windows_System_IAppUriHandlerRegistration);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_System_IAppUriHandlerRegistration2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appUriHandlerRegistration2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IAppUriHandlerRegistration2), null);
+            return _appUriHandlerRegistration2ObjRef;
+        }
     }
 }

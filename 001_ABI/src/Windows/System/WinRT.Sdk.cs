@@ -95,6 +95,24 @@ namespace Windows.System {
         {
             return false;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAppDiagnosticInfo2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appDiagnosticInfo2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IAppDiagnosticInfo2), null);
+            return _appDiagnosticInfo2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAppDiagnosticInfo3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appDiagnosticInfo3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IAppDiagnosticInfo3), null);
+            return _appDiagnosticInfo3Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IAppDiagnosticInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.AppDiagnosticInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_IAppDiagnosticInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IAppDiagnosticInfoStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.AppDiagnosticInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_IAppDiagnosticInfoStatics2);
     }
 }
 namespace Windows.System {
@@ -114,15 +132,19 @@ namespace Windows.System {
         
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.AppDiagnosticInfoWatcher, object> _stoppedEventSource;
         
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppDiagnosticInfoWatcher|<#Windows>Windows-System-AppDiagnosticInfoWatcherEventArgs>, WinRT.Interop")]
         internal static extern object GetAddedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppDiagnosticInfoWatcher|object>, WinRT.Interop")]
         internal static extern object GetEnumerationCompletedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppDiagnosticInfoWatcher|<#Windows>Windows-System-AppDiagnosticInfoWatcherEventArgs>, WinRT.Interop")]
         internal static extern object GetRemovedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-AppDiagnosticInfoWatcher|object>, WinRT.Interop")]
         internal static extern object GetStoppedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         
@@ -321,6 +343,13 @@ namespace Windows.System {
         {
             return false;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAppMemoryReport2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appMemoryReport2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IAppMemoryReport2), null);
+            return _appMemoryReport2Reference;
+        }
     }
 }
 namespace Windows.System {
@@ -480,6 +509,13 @@ namespace Windows.System {
         protected override bool IsOverridableInterface(in global::System.Guid iid)
         {
             return false;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAppResourceGroupInfo2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appResourceGroupInfo2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IAppResourceGroupInfo2), null);
+            return _appResourceGroupInfo2Reference;
         }
     }
 }

@@ -14,18 +14,25 @@ namespace Windows.System
         private WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.System.UserWatcher, Windows.System.UserChangedEventArgs> _removedEventSource;
         private WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.System.UserWatcher, object> _stoppedEventSource;
         private WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.System.UserWatcher, Windows.System.UserChangedEventArgs> _updatedEventSource;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-UserWatcher|<#Windows>Windows-System-UserChangedEventArgs>, WinRT.Interop")]
         internal extern static object AccessAddedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-UserWatcher|<#Windows>Windows-System-UserChangedEventArgs>, WinRT.Interop")]
         internal extern static object AccessAuthenticationStatusChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-UserWatcher|<#Windows>Windows-System-UserAuthenticationStatusChangingEventArgs>, WinRT.Interop")]
         internal extern static object AccessAuthenticationStatusChangingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-UserWatcher|object>, WinRT.Interop")]
         internal extern static object AccessEnumerationCompletedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-UserWatcher|<#Windows>Windows-System-UserChangedEventArgs>, WinRT.Interop")]
         internal extern static object AccessRemovedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-UserWatcher|object>, WinRT.Interop")]
         internal extern static object AccessStoppedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-UserWatcher|<#Windows>Windows-System-UserChangedEventArgs>, WinRT.Interop")]
         internal extern static object AccessUpdatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IUserWatcher => this.NativeObjectReference;

@@ -223,6 +223,16 @@ namespace Windows.System
         /// </summary>
         public static global::Windows.Foundation.IAsyncOperation<bool> LaunchFolderPathForUserAsync(global::Windows.System.User user, string path, global::Windows.System.FolderLauncherOptions options) =>
             ABI.Windows.System.ILauncherStatics5Methods.LaunchFolderPathForUserAsync(_objRef_Windows_System_ILauncherStatics5, user, path, options);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_ILauncherStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Launcher", in global::ABI.InterfaceIIDs.IID_Windows_System_ILauncherStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_ILauncherStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Launcher", in global::ABI.InterfaceIIDs.IID_Windows_System_ILauncherStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_ILauncherStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Launcher", in global::ABI.InterfaceIIDs.IID_Windows_System_ILauncherStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_ILauncherStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Launcher", in global::ABI.InterfaceIIDs.IID_Windows_System_ILauncherStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_ILauncherStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Launcher", in global::ABI.InterfaceIIDs.IID_Windows_System_ILauncherStatics5);
     }
     /// <summary>
     /// Wraps a native LauncherUIOptions object. It has only an internal constructor that takes an
@@ -336,6 +346,8 @@ namespace Windows.System
         /// <see href="https://learn.microsoft.com/en-us/uwp/api/windows.system.processlauncher.runtocompletionasync?view=winrt-26100">Learn more in the WinRT API reference</see>
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.System.ProcessLauncherResult> RunToCompletionAsync(string fileName, string args, global::Windows.System.ProcessLauncherOptions options) =>
             ABI.Windows.System.IProcessLauncherStaticsMethods.RunToCompletionAsync(_objRef_Windows_System_IProcessLauncherStatics, fileName, args, options);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IProcessLauncherStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.ProcessLauncher", in global::ABI.InterfaceIIDs.IID_Windows_System_IProcessLauncherStatics);
     }
     /// <summary>
     /// Wraps a native ProcessLauncherOptions object. Unlike the other two classes, it also keeps an
@@ -359,6 +371,12 @@ namespace Windows.System
         /// properties go through the object this instance wraps.
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IProcessLauncherOptions => NativeObjectReference;
+
+        public ProcessLauncherOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_System_ProcessLauncherOptions, typeof(global::Windows.System.IProcessLauncherOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Passes the native reference to the base class. Outside code cannot construct an instance
         /// this way.

@@ -106,6 +106,8 @@ namespace Windows.System
                 options,
                 inputData);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IRemoteLauncherStatics => _objRef_Windows_System_IRemoteLauncherStatics_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteLauncher", in global::ABI.InterfaceIIDs.IID_Windows_System_IRemoteLauncherStatics);
     }
 }
 namespace Windows.System
@@ -123,6 +125,12 @@ namespace Windows.System
         /// A <see cref="WindowsRuntimeObjectReference"/> instance wrapping a <see cref="global::Windows.System.IRemoteLauncherOptions"/> object reference.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IRemoteLauncherOptions => NativeObjectReference;
+
+        public RemoteLauncherOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_System_RemoteLauncherOptions, typeof(global::Windows.System.IRemoteLauncherOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="RemoteLauncherOptions"/> instance from a given native object reference.
@@ -195,6 +203,10 @@ namespace Windows.System
                 powerState,
                 wakeUpAfter);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IShutdownManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.ShutdownManager", in global::ABI.InterfaceIIDs.IID_Windows_System_IShutdownManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IShutdownManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.ShutdownManager", in global::ABI.InterfaceIIDs.IID_Windows_System_IShutdownManagerStatics2);
     }
 }
 namespace Windows.System
@@ -220,6 +232,10 @@ namespace Windows.System
         public static bool CanChangeTimeZone => ITimeZoneSettingsStaticsMethods.CanChangeTimeZone(_objRef_Windows_System_ITimeZoneSettingsStatics);
         public static string CurrentTimeZoneDisplayName => ITimeZoneSettingsStaticsMethods.CurrentTimeZoneDisplayName(_objRef_Windows_System_ITimeZoneSettingsStatics);
         public static IReadOnlyList<string> SupportedTimeZoneDisplayNames => ITimeZoneSettingsStaticsMethods.SupportedTimeZoneDisplayNames(_objRef_Windows_System_ITimeZoneSettingsStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_ITimeZoneSettingsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.TimeZoneSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_ITimeZoneSettingsStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_ITimeZoneSettingsStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.TimeZoneSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_ITimeZoneSettingsStatics2);
     }
 }
 namespace Windows.System
@@ -309,6 +325,17 @@ namespace Windows.System
         public UserAuthenticationStatus AuthenticationStatus => IUserMethods.AuthenticationStatus(_objRef_Windows_System_IUser);
         public string NonRoamableId => IUserMethods.NonRoamableId(_objRef_Windows_System_IUser);
         public UserType Type => IUserMethods.Type(_objRef_Windows_System_IUser);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefWindowsSystemIUser2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_System_IUser2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IUser2), null);
+            return _objRef_Windows_System_IUser2_backing;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IUserStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.User", in global::ABI.InterfaceIIDs.IID_Windows_System_IUserStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IUserStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.User", in global::ABI.InterfaceIIDs.IID_Windows_System_IUserStatics2);
     }
 }
 namespace Windows.System
@@ -420,6 +447,13 @@ namespace Windows.System
 
         public IReadOnlyList<UserWatcherUpdateKind> ChangedPropertyKinds => IUserChangedEventArgs2Methods.ChangedPropertyKinds(_objRef_Windows_System_IUserChangedEventArgs2);
         public global::Windows.System.User User => IUserChangedEventArgsMethods.User(_objRef_Windows_System_IUserChangedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefWindowsSystemIUserChangedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_System_IUserChangedEventArgs2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_IUserChangedEventArgs2), null);
+            return _objRef_Windows_System_IUserChangedEventArgs2_backing;
+        }
     }
 }
 namespace Windows.System
@@ -436,6 +470,8 @@ namespace Windows.System
                 deviceId);
         }
         public static event global::System.EventHandler<UserDeviceAssociationChangedEventArgs> UserDeviceAssociationChanged { add => IUserDeviceAssociationStaticsMethods.UserDeviceAssociationChanged(_objRef_Windows_System_IUserDeviceAssociationStatics, _objRef_Windows_System_IUserDeviceAssociationStatics).Subscribe(value); remove => IUserDeviceAssociationStaticsMethods.UserDeviceAssociationChanged(_objRef_Windows_System_IUserDeviceAssociationStatics, _objRef_Windows_System_IUserDeviceAssociationStatics).Unsubscribe(value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IUserDeviceAssociationStatics => _objRef_Windows_System_IUserDeviceAssociationStatics_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserDeviceAssociation", in global::ABI.InterfaceIIDs.IID_Windows_System_IUserDeviceAssociationStatics);
     }
 }
 namespace Windows.System
@@ -490,6 +526,12 @@ namespace Windows.System
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IUserPicker => NativeObjectReference;
 
+        public UserPicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_System_UserPicker, typeof(global::Windows.System.IUserPicker).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="UserPicker"/> instance from a given native object reference.
         /// </summary>
@@ -531,5 +573,7 @@ namespace Windows.System
         }
         public bool AllowGuestAccounts { get => IUserPickerMethods.AllowGuestAccounts(_objRef_Windows_System_IUserPicker); set => IUserPickerMethods.AllowGuestAccounts(_objRef_Windows_System_IUserPicker, value); }
         public global::Windows.System.User SuggestedSelectedUser { get => IUserPickerMethods.SuggestedSelectedUser(_objRef_Windows_System_IUserPicker); set => IUserPickerMethods.SuggestedSelectedUser(_objRef_Windows_System_IUserPicker, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_IUserPickerStatics => _objRef_Windows_System_IUserPickerStatics_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserPicker", in global::ABI.InterfaceIIDs.IID_Windows_System_IUserPickerStatics);
     }
 }

@@ -47,6 +47,15 @@ internal static partial class ApplicationDataLocalityReferenceImpl
 {
     private const int E_POINTER = unchecked((int)0x80004003);
     private const int S_OK = 0;
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ApplicationDataLocalityReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
 
     public static unsafe nint Vtable
     {

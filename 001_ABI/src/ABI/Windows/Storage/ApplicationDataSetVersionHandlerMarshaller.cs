@@ -47,6 +47,24 @@ internal sealed class ApplicationDataSetVersionHandlerComWrappersMarshallerAttri
 internal static partial class ApplicationDataSetVersionHandlerImpl
 {
     private const int S_OK = 0;
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static ApplicationDataSetVersionHandlerVftbl Vftbl;
+
+    static unsafe ApplicationDataSetVersionHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct ApplicationDataSetVersionHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> Invoke;
+    }
+
 
     public static unsafe nint Vtable
     {
@@ -75,6 +93,15 @@ internal static partial class ApplicationDataSetVersionHandlerReferenceImpl
 {
     private const int E_POINTER = unchecked((int)0x80004003);
     private const int S_OK = 0;
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ApplicationDataSetVersionHandlerReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
 
     public static unsafe nint Vtable
     {

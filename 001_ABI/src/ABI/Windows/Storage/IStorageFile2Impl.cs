@@ -5,9 +5,11 @@ namespace ABI.Windows.Storage
     /// </summary>
     public static unsafe partial class IStorageFile2Impl
     {
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
         File2RandomAccessStreamOperationRef([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#CsWinRT>Windows-Storage-Streams-IRandomAccessStream>Marshaller, WinRT.Interop")] object _,
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> value);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
         File2StreamTransactionOperationRef([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageStreamTransaction>Marshaller, WinRT.Interop")] object _,
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageStreamTransaction> value);

@@ -5,18 +5,23 @@ namespace ABI.Windows.Storage
     /// </summary>
     public static unsafe partial class IStorageFileImpl
     {
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
         RandomAccessStreamOperationRef([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#CsWinRT>Windows-Storage-Streams-IRandomAccessStream>Marshaller, WinRT.Interop")] object _,
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> value);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
         StreamTransactionOperationRef([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageStreamTransaction>Marshaller, WinRT.Interop")] object _,
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageStreamTransaction> value);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
         StorageFileOperationRef([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _,
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
         StorageFileOperationRefReplace([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _,
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue
         StorageFileOperationRefMove([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _,
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);

@@ -98,6 +98,27 @@ namespace ABI.Windows.Storage
 
     public static class IStreamedFileDataRequestImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IStreamedFileDataRequestVftbl Vftbl;
+
+        static unsafe IStreamedFileDataRequestImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.FailAndClose_0 = &Do_Abi_FailAndClose_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IStreamedFileDataRequestVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.StreamedFileFailureMode, int> FailAndClose_0;
+        }
+
 
         public static unsafe nint Vtable
         {

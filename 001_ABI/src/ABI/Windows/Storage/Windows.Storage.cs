@@ -17,6 +17,15 @@ namespace ABI.Windows.Storage
     /// <inheritdoc cref="global::Windows.Storage.StorageOpenOptions"/>
     internal static partial class StorageOpenOptionsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StorageOpenOptionsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the vtable for boxed <see cref="global::Windows.Storage.StorageOpenOptions"/> values.
         /// </summary>
@@ -211,6 +220,24 @@ namespace ABI.Windows.Storage
     /// </summary>
     internal static partial class StreamedFileDataRequestedHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static StreamedFileDataRequestedHandlerVftbl Vftbl;
+
+        static unsafe StreamedFileDataRequestedHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct StreamedFileDataRequestedHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> Invoke;
+        }
+
         /// <summary>
         /// Gets the vtable for <see cref="global::Windows.Storage.StreamedFileDataRequestedHandler"/> delegates.
         /// </summary>
@@ -245,6 +272,15 @@ namespace ABI.Windows.Storage
     /// <inheritdoc cref="global::Windows.Storage.StreamedFileDataRequestedHandler"/>
     internal static partial class StreamedFileDataRequestedHandlerReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StreamedFileDataRequestedHandlerReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the vtable for boxed <see cref="global::Windows.Storage.StreamedFileDataRequestedHandler"/> values.
         /// </summary>
@@ -371,6 +407,15 @@ namespace ABI.Windows.Storage
     /// <inheritdoc cref="global::Windows.Storage.StreamedFileFailureMode"/>
     internal static partial class StreamedFileFailureModeImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StreamedFileFailureModeImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the vtable for boxed <see cref="global::Windows.Storage.StreamedFileFailureMode"/> values.
         /// </summary>

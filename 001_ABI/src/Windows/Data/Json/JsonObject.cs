@@ -168,6 +168,12 @@ namespace Windows.Data.Json
             }
         }
 
+        public JsonObject()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Data_Json_JsonObject, typeof(global::Windows.Data.Json.IJsonObject).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         // This is the only constructor, and it is internal. It wraps a native reference that was
         // already obtained, so instances reach callers from native calls such as Parse or the
         // typed getters.
@@ -492,5 +498,42 @@ namespace Windows.Data.Json
                 return global::ABI.Windows.Data.Json.IJsonValueMethods.ValueType(_objRef_Windows_Data_Json_IJsonValue);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIJsonValueObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iJsonValueObjectReference, NativeObjectReference.As(typeof(global::Windows.Data.Json.IJsonValue).GUID), null);
+            return _iJsonValueObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIDictionaryObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iDictionaryObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IDictionary_string__IJsonValue_(null)), null);
+            return _iDictionaryObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iEnumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__IJsonValue__(null)), null);
+            return _iEnumerableObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIJsonObjectWithDefaultValuesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iJsonObjectWithDefaultValuesObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Data_Json_IJsonObjectWithDefaultValues), null);
+            return _iJsonObjectWithDefaultValuesObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIStringableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iStringableObjectReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _iStringableObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Json_IJsonObjectStatics => _iJsonObjectStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Json.JsonObject", in global::ABI.InterfaceIIDs.IID_Windows_Data_Json_IJsonObjectStatics);
     }
 }

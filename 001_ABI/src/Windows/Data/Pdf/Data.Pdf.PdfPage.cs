@@ -108,5 +108,12 @@ namespace Windows.Data.Pdf
                 return global::ABI.Windows.Data.Pdf.IPdfPageMethods.Size(_objRef_Windows_Data_Pdf_IPdfPage);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
     }
 }

@@ -80,5 +80,6 @@ namespace Windows.Data.Pdf
             }
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Pdf_IPdfDocumentStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Pdf.PdfDocument", in global::ABI.InterfaceIIDs.IID_Windows_Data_Pdf_IPdfDocumentStatics);
     }
 }

@@ -12,6 +12,12 @@ namespace Windows.Data.Pdf
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Pdf_IPdfPageRenderOptions => NativeObjectReference;
 
+        public PdfPageRenderOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Data_Pdf_PdfPageRenderOptions, typeof(global::Windows.Data.Pdf.IPdfPageRenderOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PdfPageRenderOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -113,6 +119,12 @@ namespace Windows.Data.Json
 
         [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "First")]
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.Data.Json.IJsonValue> IEnumerableMethods_Windows_Data_Json_IJsonValue_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Data-Json-IJsonValue>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+
+        public JsonArray()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Data_Json_JsonArray, typeof(global::Windows.Data.Json.IJsonArray).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal JsonArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -229,6 +241,36 @@ namespace Windows.Data.Json
 
         /// <summary>Property IList.ListItem</summary>
         global::Windows.Data.Json.IJsonValue global::System.Collections.Generic.IList<global::Windows.Data.Json.IJsonValue>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeJsonValueObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _jsonValueObjectReference, NativeObjectReference.As(typeof(global::Windows.Data.Json.IJsonValue).GUID), null);
+            return _jsonValueObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeListObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _listObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IList_Windows_Data_Json_IJsonValue_(null)), null);
+            return _listObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_Data_Json_IJsonValue_(null)), null);
+            return _enumerableObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeStringableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableObjectReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Json_IJsonArrayStatics => _jsonArrayStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Json.JsonArray", in global::ABI.InterfaceIIDs.IID_Windows_Data_Json_IJsonArrayStatics);
     }
 }
 namespace Windows.Data.Json
@@ -242,5 +284,7 @@ namespace Windows.Data.Json
         /// <summary>Static method JsonError.GetJsonStatus</summary>
         /// <returns><see cref="global::Windows.Data.Json.JsonErrorStatus" /></returns>
         public static global::Windows.Data.Json.JsonErrorStatus GetJsonStatus(int hresult) => global::ABI.Windows.Data.Json.IJsonErrorStatics2Methods.GetJsonStatus(_objRef_Windows_Data_Json_IJsonErrorStatics2, hresult);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Json_IJsonErrorStatics2 => _jsonErrorStatics2ObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Json.JsonError", in global::ABI.InterfaceIIDs.IID_Windows_Data_Json_IJsonErrorStatics2);
     }
 }

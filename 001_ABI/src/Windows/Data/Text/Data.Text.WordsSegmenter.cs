@@ -19,6 +19,17 @@ namespace Windows.Data.Text
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Text_IWordsSegmenter => base.NativeObjectReference;
+
+        public WordsSegmenter(string language)
+            : this(new CreateWithLanguage_1Args(language))
+        {
+        }
+
+        private WordsSegmenter(CreateWithLanguage_1Args args)
+            : base(CreateWithLanguage_1.Instance, typeof(global::Windows.Data.Text.IWordsSegmenter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WordsSegmenter(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
 
@@ -76,6 +87,28 @@ namespace Windows.Data.Text
             /// One shared instance serves every use, which works because the class has no fields.
             /// </summary>
             public static readonly global::Windows.Data.Text.WordsSegmenter.CreateWithLanguage_1 Instance = new global::Windows.Data.Text.WordsSegmenter.CreateWithLanguage_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Data.Text.WordsSegmenter.CreateWithLanguage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Data.Text.WordsSegmenter.CreateWithLanguage_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Data_Text_IWordsSegmenterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __language = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.language);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __language, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__language);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Text_IWordsSegmenterFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Text.WordsSegmenter", in global::ABI.InterfaceIIDs.IID_Windows_Data_Text_IWordsSegmenterFactory);
     }
 }

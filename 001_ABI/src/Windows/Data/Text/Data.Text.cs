@@ -31,6 +31,17 @@ namespace Windows.Data.Text
         /// reference from the base class.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Text_ITextReverseConversionGenerator2 => _textReverseConversionGenerator2ObjectReference ?? CreateTextReverseConversionGenerator2ObjectReference();
+
+        public TextReverseConversionGenerator(string languageTag)
+            : this(new Create_1Args(languageTag))
+        {
+        }
+
+        private TextReverseConversionGenerator(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Data.Text.ITextReverseConversionGenerator).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal TextReverseConversionGenerator(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
 
@@ -85,6 +96,35 @@ namespace Windows.Data.Text
             /// One shared instance serves every use, which works because the class has no fields.
             /// </summary>
             public static readonly global::Windows.Data.Text.TextReverseConversionGenerator.Create_1 Instance = new global::Windows.Data.Text.TextReverseConversionGenerator.Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Data.Text.TextReverseConversionGenerator.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Data.Text.TextReverseConversionGenerator.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Data_Text_ITextReverseConversionGeneratorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __languageTag = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.languageTag);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __languageTag, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__languageTag);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Text_ITextReverseConversionGeneratorFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Text.TextReverseConversionGenerator", in global::ABI.InterfaceIIDs.IID_Windows_Data_Text_ITextReverseConversionGeneratorFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTextReverseConversionGenerator2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _textReverseConversionGenerator2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Data_Text_ITextReverseConversionGenerator2), null);
+            return _textReverseConversionGenerator2ObjectReference;
         }
     }
 }

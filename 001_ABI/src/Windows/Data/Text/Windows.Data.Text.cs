@@ -122,6 +122,17 @@ namespace Windows.Data.Text
         /// Default-interface reference, shared by the three segmenting calls and ResolvedLanguage.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Text_ISelectableWordsSegmenter => NativeObjectReference;
+
+        public SelectableWordsSegmenter(string language)
+            : this(new CreateWithLanguage_1Args(language))
+        {
+        }
+
+        private SelectableWordsSegmenter(CreateWithLanguage_1Args args)
+            : base(CreateWithLanguage_1.Instance, typeof(global::Windows.Data.Text.ISelectableWordsSegmenter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal SelectableWordsSegmenter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         /// <summary>
@@ -171,7 +182,29 @@ namespace Windows.Data.Text
             /// </summary>
             public static readonly CreateWithLanguage_1 Instance = new CreateWithLanguage_1();
             public CreateWithLanguage_1() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Data.Text.SelectableWordsSegmenter.CreateWithLanguage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Data.Text.SelectableWordsSegmenter.CreateWithLanguage_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Data_Text_ISelectableWordsSegmenterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __language = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.language);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __language, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__language);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Text_ISelectableWordsSegmenterFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Text.SelectableWordsSegmenter", in global::ABI.InterfaceIIDs.IID_Windows_Data_Text_ISelectableWordsSegmenterFactory);
     }
 }
 namespace Windows.Data.Text
@@ -198,6 +231,17 @@ namespace Windows.Data.Text
         /// Default-interface reference used by both candidate overloads and both properties.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Text_ITextConversionGenerator => NativeObjectReference;
+
+        public TextConversionGenerator(string languageTag)
+            : this(new Create_1Args(languageTag))
+        {
+        }
+
+        private TextConversionGenerator(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Data.Text.ITextConversionGenerator).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal TextConversionGenerator(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         protected override bool HasUnwrappableNativeObjectReference => true;
@@ -239,7 +283,29 @@ namespace Windows.Data.Text
             /// </summary>
             public static readonly Create_1 Instance = new Create_1();
             public Create_1() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Data.Text.TextConversionGenerator.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Data.Text.TextConversionGenerator.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Data_Text_ITextConversionGeneratorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __languageTag = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.languageTag);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __languageTag, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__languageTag);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Text_ITextConversionGeneratorFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Text.TextConversionGenerator", in global::ABI.InterfaceIIDs.IID_Windows_Data_Text_ITextConversionGeneratorFactory);
     }
 }
 namespace Windows.Data.Text

@@ -41,6 +41,22 @@ namespace Windows.Globalization.Collation
             __m_System_Collections_Generic_IEnumerable_CharacterGrouping_ ??
             Make__objRef_System_Collections_Generic_IEnumerable_CharacterGrouping_();
 
+        public CharacterGroupings(string language)
+            : this(new Create_1Args(language))
+        {
+        }
+
+        private CharacterGroupings(Create_1Args args)
+            : base(CreateActivationFactoryCallback.Instance, typeof(global::Windows.Globalization.Collation.ICharacterGroupings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public CharacterGroupings()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_Collation_CharacterGroupings, typeof(global::Windows.Globalization.Collation.ICharacterGroupings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal CharacterGroupings(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -90,6 +106,42 @@ namespace Windows.Globalization.Collation
         private sealed partial class CreateActivationFactoryCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateActivationFactoryCallback Instance = new CreateActivationFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.Collation.CharacterGroupings.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.Collation.CharacterGroupings.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_Collation_ICharacterGroupingsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __language = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.language);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __language, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__language);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_Collation_ICharacterGroupingsFactory => __m_CharacterGroupingsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.Collation.CharacterGroupings", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_Collation_ICharacterGroupingsFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_Collections_Generic_IReadOnlyList_CharacterGrouping_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __m_System_Collections_Generic_IReadOnlyList_CharacterGrouping_, NativeObjectReference.As(in IID_System_Collections_Generic_IReadOnlyList_CharacterGrouping_(null)), null);
+            return __m_System_Collections_Generic_IReadOnlyList_CharacterGrouping_;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_Collections_Generic_IEnumerable_CharacterGrouping_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __m_System_Collections_Generic_IEnumerable_CharacterGrouping_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_CharacterGrouping_(null)), null);
+            return __m_System_Collections_Generic_IEnumerable_CharacterGrouping_;
         }
     }
 }

@@ -15,6 +15,77 @@ namespace Windows.Globalization.DateTimeFormatting
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterStatics;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatter => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatter2 => __objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatter2 ?? Make_Windows_Globalization_DateTimeFormatting_IDateTimeFormatter2_Rare();
+
+        public DateTimeFormatter(string formatTemplate)
+            : this(new CreateDateTimeFormatter_1Args(formatTemplate))
+        {
+        }
+
+        private DateTimeFormatter(CreateDateTimeFormatter_1Args args)
+            : base(CreateDateTimeFormatter_1.Instance, typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DateTimeFormatter(string formatTemplate, global::System.Collections.Generic.IEnumerable<string> languages)
+            : this(new CreateDateTimeFormatterLanguages_2Args(formatTemplate, languages))
+        {
+        }
+
+        private DateTimeFormatter(CreateDateTimeFormatterLanguages_2Args args)
+            : base(CreateDateTimeFormatterLanguages_2.Instance, typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DateTimeFormatter(string formatTemplate, global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion, string calendar, string clock)
+            : this(new CreateDateTimeFormatterContext_5Args(formatTemplate, languages, geographicRegion, calendar, clock))
+        {
+        }
+
+        private DateTimeFormatter(CreateDateTimeFormatterContext_5Args args)
+            : base(CreateDateTimeFormatterContext_5.Instance, typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DateTimeFormatter(global::Windows.Globalization.DateTimeFormatting.YearFormat yearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat monthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat dayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat dayOfWeekFormat)
+            : this(new CreateDateTimeFormatterDate_4Args(yearFormat, monthFormat, dayFormat, dayOfWeekFormat))
+        {
+        }
+
+        private DateTimeFormatter(CreateDateTimeFormatterDate_4Args args)
+            : base(CreateDateTimeFormatterDate_4.Instance, typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DateTimeFormatter(global::Windows.Globalization.DateTimeFormatting.HourFormat hourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat minuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat secondFormat)
+            : this(new CreateDateTimeFormatterTime_3Args(hourFormat, minuteFormat, secondFormat))
+        {
+        }
+
+        private DateTimeFormatter(CreateDateTimeFormatterTime_3Args args)
+            : base(CreateDateTimeFormatterTime_3.Instance, typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DateTimeFormatter(global::Windows.Globalization.DateTimeFormatting.YearFormat yearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat monthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat dayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat dayOfWeekFormat, global::Windows.Globalization.DateTimeFormatting.HourFormat hourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat minuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat secondFormat, global::System.Collections.Generic.IEnumerable<string> languages)
+            : this(new CreateDateTimeFormatterDateTimeLanguages_8Args(yearFormat, monthFormat, dayFormat, dayOfWeekFormat, hourFormat, minuteFormat, secondFormat, languages))
+        {
+        }
+
+        private DateTimeFormatter(CreateDateTimeFormatterDateTimeLanguages_8Args args)
+            : base(CreateDateTimeFormatterDateTimeLanguages_8.Instance, typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DateTimeFormatter(global::Windows.Globalization.DateTimeFormatting.YearFormat yearFormat, global::Windows.Globalization.DateTimeFormatting.MonthFormat monthFormat, global::Windows.Globalization.DateTimeFormatting.DayFormat dayFormat, global::Windows.Globalization.DateTimeFormatting.DayOfWeekFormat dayOfWeekFormat, global::Windows.Globalization.DateTimeFormatting.HourFormat hourFormat, global::Windows.Globalization.DateTimeFormatting.MinuteFormat minuteFormat, global::Windows.Globalization.DateTimeFormatting.SecondFormat secondFormat, global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion, string calendar, string clock)
+            : this(new CreateDateTimeFormatterDateTimeContext_11Args(yearFormat, monthFormat, dayFormat, dayOfWeekFormat, hourFormat, minuteFormat, secondFormat, languages, geographicRegion, calendar, clock))
+        {
+        }
+
+        private DateTimeFormatter(CreateDateTimeFormatterDateTimeContext_11Args args)
+            : base(CreateDateTimeFormatterDateTimeContext_11.Instance, typeof(global::Windows.Globalization.DateTimeFormatting.IDateTimeFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal DateTimeFormatter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -173,6 +244,26 @@ namespace Windows.Globalization.DateTimeFormatting
             }
 
             public static readonly CreateDateTimeFormatter_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatter_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatter_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __formatTemplate = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.formatTemplate);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __formatTemplate, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__formatTemplate);
+                }
+            }
         }
 
         private readonly ref struct CreateDateTimeFormatterLanguages_2Args
@@ -211,6 +302,27 @@ namespace Windows.Globalization.DateTimeFormatting
             }
 
             public static readonly CreateDateTimeFormatterLanguages_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterLanguages_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterLanguages_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __formatTemplate = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.formatTemplate);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = ConvertLanguages(null, args.languages);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __formatTemplate, __languages.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__formatTemplate);
+                }
+            }
         }
 
         private readonly ref struct CreateDateTimeFormatterContext_5Args
@@ -255,6 +367,33 @@ namespace Windows.Globalization.DateTimeFormatting
             }
 
             public static readonly CreateDateTimeFormatterContext_5 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterContext_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterContext_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __formatTemplate = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.formatTemplate);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = ConvertLanguagesWithContext(null, args.languages);
+                void* __geographicRegion = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.geographicRegion);
+                void* __calendar = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.calendar);
+                void* __clock = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.clock);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __formatTemplate, __languages.GetThisPtrUnsafe(), __geographicRegion, __calendar, __clock, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__formatTemplate);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__geographicRegion);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__calendar);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__clock);
+                }
+            }
         }
 
         private readonly ref struct CreateDateTimeFormatterDate_4Args
@@ -292,6 +431,18 @@ namespace Windows.Globalization.DateTimeFormatting
             }
 
             public static readonly CreateDateTimeFormatterDate_4 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterDate_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterDate_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int, int, void**, int>)(*(void***)thisPtr)[9])(thisPtr, (int)args.yearFormat, (int)args.monthFormat, (int)args.dayFormat, (int)args.dayOfWeekFormat, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateDateTimeFormatterTime_3Args
@@ -327,6 +478,18 @@ namespace Windows.Globalization.DateTimeFormatting
             }
 
             public static readonly CreateDateTimeFormatterTime_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterTime_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterTime_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int, void**, int>)(*(void***)thisPtr)[10])(thisPtr, (int)args.hourFormat, (int)args.minuteFormat, (int)args.secondFormat, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateDateTimeFormatterDateTimeLanguages_8Args
@@ -377,6 +540,19 @@ namespace Windows.Globalization.DateTimeFormatting
             }
 
             public static readonly CreateDateTimeFormatterDateTimeLanguages_8 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterDateTimeLanguages_8Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterDateTimeLanguages_8Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = ConvertLanguagesWithDateTime(null, args.languages);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int, int, int, int, int, void*, void**, int>)(*(void***)thisPtr)[11])(thisPtr, (int)args.yearFormat, (int)args.monthFormat, (int)args.dayFormat, (int)args.dayOfWeekFormat, (int)args.hourFormat, (int)args.minuteFormat, (int)args.secondFormat, __languages.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateDateTimeFormatterDateTimeContext_11Args
@@ -433,6 +609,42 @@ namespace Windows.Globalization.DateTimeFormatting
             }
 
             public static readonly CreateDateTimeFormatterDateTimeContext_11 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterDateTimeContext_11Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.DateTimeFormatting.DateTimeFormatter.CreateDateTimeFormatterDateTimeContext_11Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = ConvertLanguagesWithDateTimeContext(null, args.languages);
+                void* __geographicRegion = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.geographicRegion);
+                void* __calendar = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.calendar);
+                void* __clock = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.clock);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int, int, int, int, int, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[12])(thisPtr, (int)args.yearFormat, (int)args.monthFormat, (int)args.dayFormat, (int)args.dayOfWeekFormat, (int)args.hourFormat, (int)args.minuteFormat, (int)args.secondFormat, __languages.GetThisPtrUnsafe(), __geographicRegion, __calendar, __clock, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__geographicRegion);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__calendar);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__clock);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Globalization_DateTimeFormatting_IDateTimeFormatter2_Rare()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatter2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Globalization_DateTimeFormatting_IDateTimeFormatter2), null);
+            return __objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatter2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterStatics);
     }
 }

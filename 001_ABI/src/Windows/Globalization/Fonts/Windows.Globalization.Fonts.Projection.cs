@@ -53,6 +53,17 @@ namespace Windows.Globalization.Fonts
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Globalization_Fonts_LanguageFontGroup;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_Fonts_ILanguageFontGroup => NativeObjectReference;
+
+        public LanguageFontGroup(string languageTag)
+            : this(new CreateLanguageFontGroup_1Args(languageTag))
+        {
+        }
+
+        private LanguageFontGroup(CreateLanguageFontGroup_1Args args)
+            : base(CreateLanguageFontGroup_1.Instance, typeof(global::Windows.Globalization.Fonts.ILanguageFontGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal LanguageFontGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -151,6 +162,28 @@ namespace Windows.Globalization.Fonts
             }
 
             public static readonly CreateLanguageFontGroup_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.Fonts.LanguageFontGroup.CreateLanguageFontGroup_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.Fonts.LanguageFontGroup.CreateLanguageFontGroup_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_Fonts_ILanguageFontGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __languageTag = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.languageTag);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __languageTag, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__languageTag);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_Fonts_ILanguageFontGroupFactory => __objRef_Windows_Globalization_Fonts_LanguageFontGroup ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.Fonts.LanguageFontGroup", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_Fonts_ILanguageFontGroupFactory);
     }
 }

@@ -12,6 +12,12 @@ public sealed class PhoneNumberFormatter : global::WindowsRuntime.WindowsRuntime
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjRef;
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_PhoneNumberFormatting_IPhoneNumberFormatterStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Globalization.PhoneNumberFormatting.PhoneNumberFormatter", typeof(global::Windows.Globalization.PhoneNumberFormatting.IPhoneNumberFormatterStatics).GUID);
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_PhoneNumberFormatting_IPhoneNumberFormatter => NativeObjectReference;
+
+    public PhoneNumberFormatter()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_PhoneNumberFormatting_PhoneNumberFormatter, typeof(global::Windows.Globalization.PhoneNumberFormatting.IPhoneNumberFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal PhoneNumberFormatter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_PhoneNumberFormatting_PhoneNumberFormatter
     {

@@ -23,6 +23,17 @@ namespace Windows.Globalization.PhoneNumberFormatting
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_PhoneNumberFormatting_IPhoneNumberInfo => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => _IStringable ?? Make_IStringable();
         WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => _objRef_Windows_Foundation_IStringable.AsValue();
+
+        public PhoneNumberInfo(string number)
+            : this(new Create_1Args(number))
+        {
+        }
+
+        private PhoneNumberInfo(Create_1Args args)
+            : base(PhoneNumberCreateCallback.Instance, typeof(global::Windows.Globalization.PhoneNumberFormatting.IPhoneNumberInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         
         internal PhoneNumberInfo(WindowsRuntimeObjectReference nativeReference) : base(nativeReference) { }
         
@@ -75,6 +86,37 @@ namespace Windows.Globalization.PhoneNumberFormatting
         unsafe sealed class PhoneNumberCreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly PhoneNumberCreateCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.PhoneNumberFormatting.PhoneNumberInfo.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.PhoneNumberFormatting.PhoneNumberInfo.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_PhoneNumberFormatting_IPhoneNumberInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __number = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.number);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __number, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__number);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_PhoneNumberFormatting_IPhoneNumberInfoFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.PhoneNumberFormatting.PhoneNumberInfo", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_PhoneNumberFormatting_IPhoneNumberInfoFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_IStringable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IStringable, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _IStringable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_PhoneNumberFormatting_IPhoneNumberInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.PhoneNumberFormatting.PhoneNumberInfo", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_PhoneNumberFormatting_IPhoneNumberInfoStatics);
     }
 }

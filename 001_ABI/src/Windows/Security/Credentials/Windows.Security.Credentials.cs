@@ -81,6 +81,12 @@ namespace Windows.Security.Credentials
 
         private global::ABI.Windows.Foundation.Collections.MapChangedEventHandlerEventSource<string, object> _eventSource_MapChanged => __eventSource_MapChanged ?? Initalize_eventSource_MapChanged();
 
+        public PasswordCredentialPropertyStore()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Credentials_PasswordCredentialPropertyStore, typeof(global::Windows.Foundation.Collections.IPropertySet).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PasswordCredentialPropertyStore(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -185,6 +191,27 @@ namespace Windows.Security.Credentials
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_MapChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::ABI.Windows.Foundation.Collections.MapChangedEventHandlerEventSource<string, object>>(GetMapChangedEventSource(_objRef_Windows_Foundation_Collections_IObservableMap_string__object_, 6)), null);
             return __eventSource_MapChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_Foundation_Collections_IObservableMap_string__object_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Foundation_Collections_IObservableMap_string__object_, NativeObjectReference.As(in IID_Windows_Foundation_Collections_IObservableMap_string__object_(null)), null);
+            return __objRef_Windows_Foundation_Collections_IObservableMap_string__object_;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_Collections_Generic_IDictionary_string__object_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IDictionary_string__object_, NativeObjectReference.As(in IID_System_Collections_Generic_IDictionary_string__object_(null)), null);
+            return __objRef_System_Collections_Generic_IDictionary_string__object_;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -195,6 +222,12 @@ namespace Windows.Security.Credentials
     public sealed class PasswordVault : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IPasswordVault => NativeObjectReference;
+
+        public PasswordVault()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Credentials_PasswordVault, typeof(global::Windows.Security.Credentials.IPasswordVault).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal PasswordVault(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -279,6 +312,17 @@ namespace Windows.Security.Credentials
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IWebAccount2 => __objRef_Windows_Security_Credentials_IWebAccount2 ?? Initialize_objRef_Windows_Security_Credentials_IWebAccount2();
 
+        public WebAccount(global::Windows.Security.Credentials.WebAccountProvider webAccountProvider, string userName, global::Windows.Security.Credentials.WebAccountState state)
+            : this(new CreateWebAccount_3Args(webAccountProvider, userName, state))
+        {
+        }
+
+        private WebAccount(CreateWebAccount_3Args args)
+            : base(CreateWebAccount_3.Instance, typeof(global::Windows.Security.Credentials.IWebAccount).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WebAccount(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -306,6 +350,27 @@ namespace Windows.Security.Credentials
         private sealed class CreateWebAccount_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWebAccount_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Credentials.WebAccount.CreateWebAccount_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Credentials.WebAccount.CreateWebAccount_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Credentials_IWebAccountFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __webAccountProvider = global::ABI.Windows.Security.Credentials.WebAccountProviderMarshaller.ConvertToUnmanaged(args.webAccountProvider);
+                void* __userName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.userName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __webAccountProvider.GetThisPtrUnsafe(), __userName, (int)args.state, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__userName);
+                }
+            }
         }
 
         /// <summary> Gets an image that represents the user's account picture. </summary>
@@ -360,6 +425,15 @@ namespace Windows.Security.Credentials
         {
             get => global::ABI.Windows.Security.Credentials.IWebAccountMethods.WebAccountProvider(_objRef_Windows_Security_Credentials_IWebAccount);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IWebAccountFactory => __objRef_Windows_Security_Credentials_WebAccount ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.WebAccount", in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IWebAccountFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_Security_Credentials_IWebAccount2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Security_Credentials_IWebAccount2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IWebAccount2), null);
+            return __objRef_Windows_Security_Credentials_IWebAccount2;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -381,6 +455,17 @@ namespace Windows.Security.Credentials
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IWebAccountProvider3 => __objRef_Windows_Security_Credentials_IWebAccountProvider3 ?? Initialize_objRef_Windows_Security_Credentials_IWebAccountProvider3();
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IWebAccountProvider4 => __objRef_Windows_Security_Credentials_IWebAccountProvider4 ?? Initialize_objRef_Windows_Security_Credentials_IWebAccountProvider4();
+
+        public WebAccountProvider(string id, string displayName, global::System.Uri iconUri)
+            : this(new CreateWebAccountProvider_3Args(id, displayName, iconUri))
+        {
+        }
+
+        private WebAccountProvider(CreateWebAccountProvider_3Args args)
+            : base(CreateWebAccountProvider_3.Instance, typeof(global::Windows.Security.Credentials.IWebAccountProvider).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal WebAccountProvider(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -407,6 +492,29 @@ namespace Windows.Security.Credentials
         private sealed class CreateWebAccountProvider_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWebAccountProvider_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Credentials.WebAccountProvider.CreateWebAccountProvider_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Credentials.WebAccountProvider.CreateWebAccountProvider_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Credentials_IWebAccountProviderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                void* __displayName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.displayName);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __iconUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.iconUri);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __id, __displayName, __iconUri.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__displayName);
+                }
+            }
         }
 
         /// <summary>Gets the OAuth authority of the web account provider. </summary>
@@ -449,6 +557,29 @@ namespace Windows.Security.Credentials
         public global::Windows.System.User User
         {
             get => global::ABI.Windows.Security.Credentials.IWebAccountProvider3Methods.User(_objRef_Windows_Security_Credentials_IWebAccountProvider3);
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IWebAccountProviderFactory => __objRef_Windows_Security_Credentials_WebAccountProvider ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.WebAccountProvider", in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IWebAccountProviderFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_Security_Credentials_IWebAccountProvider2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Security_Credentials_IWebAccountProvider2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IWebAccountProvider2), null);
+            return __objRef_Windows_Security_Credentials_IWebAccountProvider2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_Security_Credentials_IWebAccountProvider3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Security_Credentials_IWebAccountProvider3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IWebAccountProvider3), null);
+            return __objRef_Windows_Security_Credentials_IWebAccountProvider3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_Security_Credentials_IWebAccountProvider4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Security_Credentials_IWebAccountProvider4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IWebAccountProvider4), null);
+            return __objRef_Windows_Security_Credentials_IWebAccountProvider4;
         }
     }
 }

@@ -127,6 +127,17 @@ namespace Windows.Security.Credentials
     {
         private WindowsRuntimeObjectReference? _objRef_Windows_Security_Credentials_IKeyCredentialCacheConfiguration => NativeObjectReference;
 
+        public KeyCredentialCacheConfiguration(global::Windows.Security.Credentials.KeyCredentialCacheOption cacheOption, global::System.TimeSpan timeout, uint usageCount)
+            : this(new CreateInstance_3Args(cacheOption, timeout, usageCount))
+        {
+        }
+
+        private KeyCredentialCacheConfiguration(CreateInstance_3Args args)
+            : base(CreateInstance_3.Instance, typeof(global::Windows.Security.Credentials.IKeyCredentialCacheConfiguration).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal KeyCredentialCacheConfiguration(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -171,7 +182,22 @@ namespace Windows.Security.Credentials
         private sealed partial class CreateInstance_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_3 Instance = new CreateInstance_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Credentials.KeyCredentialCacheConfiguration.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Credentials.KeyCredentialCacheConfiguration.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Credentials_IKeyCredentialCacheConfigurationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                global::ABI.System.TimeSpan __timeout = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.timeout);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, global::ABI.System.TimeSpan, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.cacheOption, __timeout, args.usageCount, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IKeyCredentialCacheConfigurationFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.KeyCredentialCacheConfiguration", typeof(global::Windows.Security.Credentials.IKeyCredentialCacheConfigurationFactory).GUID);
     }
 }
 namespace Windows.Security.Credentials
@@ -217,6 +243,12 @@ namespace Windows.Security.Credentials
         {
             return global::ABI.Windows.Security.Credentials.IKeyCredentialManagerStatics2Methods.GetSecureId(_objRef_Windows_Security_Credentials_IKeyCredentialManagerStatics2);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IKeyCredentialManagerCreateWithWindowStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.KeyCredentialManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IKeyCredentialManagerCreateWithWindowStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IKeyCredentialManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.KeyCredentialManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IKeyCredentialManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IKeyCredentialManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.KeyCredentialManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IKeyCredentialManagerStatics2);
     }
 }
 namespace Windows.Security.Credentials
@@ -315,6 +347,22 @@ namespace Windows.Security.Credentials
         }
         private WindowsRuntimeObjectReference? _objRef_Windows_Security_Credentials_IPasswordCredential => NativeObjectReference;
 
+        public PasswordCredential(string resource, string userName, string password)
+            : this(new CreatePasswordCredential_3Args(resource, userName, password))
+        {
+        }
+
+        private PasswordCredential(CreatePasswordCredential_3Args args)
+            : base(CreatePasswordCredential_3.Instance, typeof(global::Windows.Security.Credentials.IPasswordCredential).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PasswordCredential()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Credentials_PasswordCredential, typeof(global::Windows.Security.Credentials.IPasswordCredential).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PasswordCredential(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -372,6 +420,32 @@ namespace Windows.Security.Credentials
         private sealed partial class CreatePasswordCredential_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreatePasswordCredential_3 Instance = new CreatePasswordCredential_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Credentials.PasswordCredential.CreatePasswordCredential_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Credentials.PasswordCredential.CreatePasswordCredential_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Credentials_IPasswordCredentialFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __resource = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.resource);
+                void* __userName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.userName);
+                void* __password = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.password);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __resource, __userName, __password, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__resource);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__userName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__password);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_IPasswordCredentialFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.PasswordCredential", in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IPasswordCredentialFactory);
     }
 }

@@ -110,5 +110,7 @@ namespace Windows.Security.Cryptography
         {
             return global::ABI.Windows.Security.Cryptography.ICryptographicBufferStaticsMethods.ConvertBinaryToString(_objRef_Windows_Security_Cryptography_ICryptographicBufferStatics, encoding, buffer);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_ICryptographicBufferStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.CryptographicBuffer", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_ICryptographicBufferStatics);
     }
 }

@@ -113,5 +113,7 @@ namespace Windows.Security.DataProtection
             }
         }
         internal UserDataProtectionManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_DataProtection_IUserDataProtectionManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.DataProtection.UserDataProtectionManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_DataProtection_IUserDataProtectionManagerStatics);
     }
 }

@@ -48,5 +48,12 @@ namespace Windows.Security.EnterpriseData
         {
             ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
     }
 }

@@ -166,6 +166,13 @@ namespace Windows.Security.EnterpriseData
                 return global::ABI.Windows.Security.EnterpriseData.IFileProtectionInfoMethods.Status(_objRef_Windows_Security_EnterpriseData_IFileProtectionInfo);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateFileProtectionInfo2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _fileProtectionInfo2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_EnterpriseData_IFileProtectionInfo2), null);
+            return _fileProtectionInfo2ObjectReference;
+        }
     }
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Security.EnterpriseData.EnterpriseDataContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Security.EnterpriseData.EnterpriseDataContract), 65536u)]
@@ -211,6 +218,8 @@ namespace Windows.Security.EnterpriseData
             var __retval = global::ABI.Windows.Security.EnterpriseData.IFileRevocationManagerStaticsMethods.GetStatusAsync(_objRef_Windows_Security_EnterpriseData_IFileRevocationManagerStatics, storageItem);
             return __retval;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_EnterpriseData_IFileRevocationManagerStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.EnterpriseData.FileRevocationManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_EnterpriseData_IFileRevocationManagerStatics);
     }
     /// <summary>
     /// A mutable options object with a single flag. Both get and set forward to native code, so the
@@ -225,6 +234,17 @@ namespace Windows.Security.EnterpriseData
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_EnterpriseData_IFileUnprotectOptions => this.NativeObjectReference;
+
+        public FileUnprotectOptions(bool audit)
+            : this(new Create_1Args(audit))
+        {
+        }
+
+        private FileUnprotectOptions(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Security.EnterpriseData.IFileUnprotectOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal FileUnprotectOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -266,6 +286,20 @@ namespace Windows.Security.EnterpriseData
         {
             public Create_1() : base() {}
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.EnterpriseData.FileUnprotectOptions.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.EnterpriseData.FileUnprotectOptions.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_EnterpriseData_IFileUnprotectOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.audit ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_EnterpriseData_IFileUnprotectOptionsFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.EnterpriseData.FileUnprotectOptions", in global::ABI.InterfaceIIDs.IID_Windows_Security_EnterpriseData_IFileUnprotectOptionsFactory);
     }
 }

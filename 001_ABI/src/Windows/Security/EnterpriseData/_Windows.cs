@@ -131,6 +131,27 @@ namespace Windows.Security.EnterpriseData
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_EnterpriseData_IProtectionPolicyAuditInfo => NativeObjectReference;
+
+        public ProtectionPolicyAuditInfo(global::Windows.Security.EnterpriseData.ProtectionPolicyAuditAction action, string dataDescription, string sourceDescription, string targetDescription)
+            : this(new Create_4Args(action, dataDescription, sourceDescription, targetDescription))
+        {
+        }
+
+        private ProtectionPolicyAuditInfo(Create_4Args args)
+            : base(Create_4.Instance, typeof(global::Windows.Security.EnterpriseData.IProtectionPolicyAuditInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ProtectionPolicyAuditInfo(global::Windows.Security.EnterpriseData.ProtectionPolicyAuditAction action, string dataDescription)
+            : this(new CreateWithActionAndDataDescription_2Args(action, dataDescription))
+        {
+        }
+
+        private ProtectionPolicyAuditInfo(CreateWithActionAndDataDescription_2Args args)
+            : base(CreateWithActionAndDataDescription_2.Instance, typeof(global::Windows.Security.EnterpriseData.IProtectionPolicyAuditInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal ProtectionPolicyAuditInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
 #pragma warning disable CA2259
@@ -161,6 +182,30 @@ namespace Windows.Security.EnterpriseData
         {
             public Create_4() { }
             public static readonly Create_4 Instance = new Create_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.EnterpriseData.ProtectionPolicyAuditInfo.Create_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.EnterpriseData.ProtectionPolicyAuditInfo.Create_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_EnterpriseData_IProtectionPolicyAuditInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __dataDescription = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.dataDescription);
+                void* __sourceDescription = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.sourceDescription);
+                void* __targetDescription = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.targetDescription);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.action, __dataDescription, __sourceDescription, __targetDescription, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__dataDescription);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__sourceDescription);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__targetDescription);
+                }
+            }
         }
 
         private readonly ref struct CreateWithActionAndDataDescription_2Args
@@ -178,6 +223,28 @@ namespace Windows.Security.EnterpriseData
         {
             public CreateWithActionAndDataDescription_2() { }
             public static readonly CreateWithActionAndDataDescription_2 Instance = new CreateWithActionAndDataDescription_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.EnterpriseData.ProtectionPolicyAuditInfo.CreateWithActionAndDataDescription_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.EnterpriseData.ProtectionPolicyAuditInfo.CreateWithActionAndDataDescription_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_EnterpriseData_IProtectionPolicyAuditInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __dataDescription = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.dataDescription);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.action, __dataDescription, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__dataDescription);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_EnterpriseData_IProtectionPolicyAuditInfoFactory => activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.EnterpriseData.ProtectionPolicyAuditInfo", in global::ABI.InterfaceIIDs.IID_Windows_Security_EnterpriseData_IProtectionPolicyAuditInfoFactory);
     }
 }

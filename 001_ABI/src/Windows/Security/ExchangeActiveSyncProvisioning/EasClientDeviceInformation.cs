@@ -11,6 +11,12 @@ namespace Windows.Security.ExchangeActiveSyncProvisioning
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IEasClientDeviceInformationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientDeviceInformation => (global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientDeviceInformation2 => _IEasClientDeviceInformation2 ?? MakeObjRef_IEasClientDeviceInformation2();
+
+        public EasClientDeviceInformation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_ExchangeActiveSyncProvisioning_EasClientDeviceInformation, typeof(global::Windows.Security.ExchangeActiveSyncProvisioning.IEasClientDeviceInformation).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EasClientDeviceInformation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -58,6 +64,13 @@ namespace Windows.Security.ExchangeActiveSyncProvisioning
         public string SystemSku
         {
             get => ABI.Windows.Security.ExchangeActiveSyncProvisioning.IEasClientDeviceInformationMethods.SystemSku(_objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientDeviceInformation);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_IEasClientDeviceInformation2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IEasClientDeviceInformation2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientDeviceInformation2), null);
+            return _IEasClientDeviceInformation2;
         }
     }
 }

@@ -42,6 +42,12 @@ namespace Windows.Security.ExchangeActiveSyncProvisioning
         /// calls need no query and no extra reference.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientSecurityPolicy => this.NativeObjectReference;
+
+        public EasClientSecurityPolicy()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_ExchangeActiveSyncProvisioning_EasClientSecurityPolicy, typeof(global::Windows.Security.ExchangeActiveSyncProvisioning.IEasClientSecurityPolicy).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Wraps a reference that already points at a native policy object; nothing in this
         /// constructor activates a new one.
@@ -321,6 +327,13 @@ namespace Windows.Security.ExchangeActiveSyncProvisioning
             {
                 return global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.IEasComplianceResultsMethods.RequireEncryptionResult(_objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasComplianceResults);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEasComplianceResults2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _easComplianceResults2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_ExchangeActiveSyncProvisioning_IEasComplianceResults2), null);
+            return _easComplianceResults2ObjectReference;
         }
     }
 }

@@ -9,6 +9,12 @@ namespace Windows.Security.Isolation
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IIsolatedWindowsEnvironmentShareFileRequestOptionsFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentShareFileRequestOptions => (global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)NativeObjectReference;
+
+        public IsolatedWindowsEnvironmentShareFileRequestOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Isolation_IsolatedWindowsEnvironmentShareFileRequestOptions, typeof(global::Windows.Security.Isolation.IIsolatedWindowsEnvironmentShareFileRequestOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal IsolatedWindowsEnvironmentShareFileRequestOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

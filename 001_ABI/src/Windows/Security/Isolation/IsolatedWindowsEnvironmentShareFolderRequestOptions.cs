@@ -9,6 +9,12 @@ namespace Windows.Security.Isolation
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IIsolatedWindowsEnvironmentShareFolderRequestOptionsFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentShareFolderRequestOptions => (global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)NativeObjectReference;
+
+        public IsolatedWindowsEnvironmentShareFolderRequestOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Isolation_IsolatedWindowsEnvironmentShareFolderRequestOptions, typeof(global::Windows.Security.Isolation.IIsolatedWindowsEnvironmentShareFolderRequestOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal IsolatedWindowsEnvironmentShareFolderRequestOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

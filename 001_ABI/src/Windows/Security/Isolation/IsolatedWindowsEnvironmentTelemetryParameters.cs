@@ -9,6 +9,12 @@ namespace Windows.Security.Isolation
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IIsolatedWindowsEnvironmentTelemetryParametersFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentTelemetryParameters => (global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)NativeObjectReference;
+
+        public IsolatedWindowsEnvironmentTelemetryParameters()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Isolation_IsolatedWindowsEnvironmentTelemetryParameters, typeof(global::Windows.Security.Isolation.IIsolatedWindowsEnvironmentTelemetryParameters).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal IsolatedWindowsEnvironmentTelemetryParameters(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

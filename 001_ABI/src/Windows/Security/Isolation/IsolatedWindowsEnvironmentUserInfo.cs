@@ -31,5 +31,12 @@ namespace Windows.Security.Isolation
         {
             get => ABI.Windows.Security.Isolation.IIsolatedWindowsEnvironmentUserInfoMethods.EnvironmentUserSid(_objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentUserInfo);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_IIsolatedWindowsEnvironmentUserInfo2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IIsolatedWindowsEnvironmentUserInfo2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentUserInfo2), null);
+            return _IIsolatedWindowsEnvironmentUserInfo2;
+        }
     }
 }

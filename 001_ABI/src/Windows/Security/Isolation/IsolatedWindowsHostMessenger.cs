@@ -22,5 +22,9 @@ namespace Windows.Security.Isolation
         {
             ABI.Windows.Security.Isolation.IIsolatedWindowsHostMessengerStatics2Methods.UnregisterHostMessageReceiver(_objRef_Windows_Security_Isolation_IIsolatedWindowsHostMessengerStatics2, receiverId);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsHostMessengerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Isolation.IsolatedWindowsHostMessenger", in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsHostMessengerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsHostMessengerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Isolation.IsolatedWindowsHostMessenger", in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsHostMessengerStatics2);
     }
 }

@@ -64,6 +64,13 @@ namespace Windows.Security.Isolation
         {
             get => global::ABI.Windows.Security.Isolation.IIsolatedWindowsEnvironmentCreateResultMethods.Status(_objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentCreateResult);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference QueryCreateResult2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCreateResult2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentCreateResult2), null);
+            return _objRefCreateResult2;
+        }
     }
 }
 namespace Windows.Security.Isolation
@@ -105,6 +112,13 @@ namespace Windows.Security.Isolation
         public bool IsReadOnly
         {
             get => global::ABI.Windows.Security.Isolation.IIsolatedWindowsEnvironmentFile2Methods.IsReadOnly(_objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentFile2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference QueryFile2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefFile2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentFile2), null);
+            return _objRefFile2;
         }
     }
 }
@@ -177,6 +191,12 @@ namespace Windows.Security.Isolation
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOptions2 => _objRefOptions2 ?? QueryOptions2ObjRef();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOptions3 => _objRefOptions3 ?? QueryOptions3ObjRef();
+
+        public IsolatedWindowsEnvironmentOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Isolation_IsolatedWindowsEnvironmentOptions, typeof(global::Windows.Security.Isolation.IIsolatedWindowsEnvironmentOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal IsolatedWindowsEnvironmentOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -250,6 +270,20 @@ namespace Windows.Security.Isolation
             get => global::ABI.Windows.Security.Isolation.IIsolatedWindowsEnvironmentOptions2Methods.WindowAnnotationOverride(_objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOptions2);
             set => global::ABI.Windows.Security.Isolation.IIsolatedWindowsEnvironmentOptions2Methods.WindowAnnotationOverride(_objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOptions2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference QueryOptions2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefOptions2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOptions2), null);
+            return _objRefOptions2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference QueryOptions3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefOptions3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentOptions3), null);
+            return _objRefOptions3;
+        }
     }
 }
 namespace Windows.Security.Isolation
@@ -282,6 +316,12 @@ namespace Windows.Security.Isolation
         {
             get => this.NativeObjectReference;
         }
+
+        public IsolatedWindowsEnvironmentOwnerRegistrationData()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Isolation_IsolatedWindowsEnvironmentOwnerRegistrationData, typeof(global::Windows.Security.Isolation.IIsolatedWindowsEnvironmentOwnerRegistrationData).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal IsolatedWindowsEnvironmentOwnerRegistrationData(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

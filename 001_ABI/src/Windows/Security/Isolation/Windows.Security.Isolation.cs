@@ -85,5 +85,28 @@ namespace Windows.Security.Isolation
         // Instance Properties
         public string Id
             => global::ABI.Windows.Security.Isolation.IIsolatedWindowsEnvironmentMethods.Id(_objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment2_i7aec08e2544b5bc58864d768c036654ec49a3c49f681eb546ebfb915999b9f41_Init()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment2_i7aec08e2544b5bc58864d768c036654ec49a3c49f681eb546ebfb915999b9f41, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironment2), null);
+            return _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment2_i7aec08e2544b5bc58864d768c036654ec49a3c49f681eb546ebfb915999b9f41;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment3_i3f4f2030e0625257acf4e7ca9545c9759a8af9aea3adefe518eeb07cd51961f9_Init()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment3_i3f4f2030e0625257acf4e7ca9545c9759a8af9aea3adefe518eeb07cd51961f9, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironment3), null);
+            return _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment3_i3f4f2030e0625257acf4e7ca9545c9759a8af9aea3adefe518eeb07cd51961f9;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment4_i6869991721724ffca03d36d6c4e191997b600fdb198d419f97fa77545f577f01_Init()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment4_i6869991721724ffca03d36d6c4e191997b600fdb198d419f97fa77545f577f01, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironment4), null);
+            return _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment4_i6869991721724ffca03d36d6c4e191997b600fdb198d419f97fa77545f577f01;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironmentFactory => _objRef_Windows_Security_Isolation_IIsolatedWindowsEnvironment_ic564150000ff5fe8d21c56b440fc3f1f1fe4e47dbf2c8bfa3635c7419be0ad55 ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Isolation.IsolatedWindowsEnvironment", in global::ABI.InterfaceIIDs.IID_Windows_Security_Isolation_IIsolatedWindowsEnvironmentFactory);
     }
 }

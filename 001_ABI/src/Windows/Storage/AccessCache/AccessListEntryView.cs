@@ -31,10 +31,15 @@ public sealed class AccessListEntryView : global::WindowsRuntime.WindowsRuntimeO
     /// In these helpers the object parameter is always passed null here; it only carries the
     /// UnsafeAccessorType naming the WinRT.Interop type that holds the member.
     /// </summary>
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_AccessListEntry_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyList_AccessListEntry_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_AccessListEntry_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_AccessListEntry_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
     private static extern int IReadOnlyListMethods_AccessListEntry_Count([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Storage-AccessCache-AccessListEntry>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _obj);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
     private static extern global::Windows.Storage.AccessCache.AccessListEntry IReadOnlyListMethods_AccessListEntry_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Storage-AccessCache-AccessListEntry>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _obj, int index);
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
     private static extern global::System.Collections.Generic.IEnumerator<global::Windows.Storage.AccessCache.AccessListEntry> IEnumerableMethods_AccessListEntry_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Storage-AccessCache-AccessListEntry>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _obj);
     protected override bool HasUnwrappableNativeObjectReference => true;
     protected override bool IsOverridableInterface(in global::System.Guid iid)

@@ -20,6 +20,7 @@ public sealed class StorageItemMostRecentlyUsedList : global::WindowsRuntime.Win
     /// EventHandlerEventSource closed over this class and ItemRemovedEventArgs in WinRT.Interop,
     /// which is why the caller reinterprets it with Unsafe.As.
     /// </summary>
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-AccessCache-StorageItemMostRecentlyUsedList|<#Windows>Windows-Storage-AccessCache-ItemRemovedEventArgs>, WinRT.Interop")]
     internal static extern object GetItemRemovedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList => NativeObjectReference;

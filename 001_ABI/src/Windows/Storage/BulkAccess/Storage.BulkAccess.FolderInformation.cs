@@ -18,9 +18,11 @@ namespace Windows.Storage.BulkAccess
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.BulkAccess.IStorageItemInformation, object>? _propertiesUpdatedSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.BulkAccess.IStorageItemInformation, object>? _thumbnailUpdatedSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-BulkAccess-IStorageItemInformation|object>, WinRT.Interop")]
         internal extern static object AccessPropertiesUpdatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-BulkAccess-IStorageItemInformation|object>, WinRT.Interop")]
         internal extern static object AccessThumbnailUpdatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_BulkAccess_IStorageItemInformation => NativeObjectReference;
@@ -205,6 +207,55 @@ namespace Windows.Storage.BulkAccess
         {
             global::System.Threading.Interlocked.CompareExchange(ref _thumbnailUpdatedSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.BulkAccess.IStorageItemInformation, object>>(AccessThumbnailUpdatedSource(_objRef_Windows_Storage_BulkAccess_IStorageItemInformation, 12)), null);
             return _thumbnailUpdatedSource!;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Storage_IStorageFolder()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageFolderReference, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageFolder).GUID), null);
+            return _storageFolderReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Storage_IStorageItem()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItemReference, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItem).GUID), null);
+            return _storageItemReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Storage_IStorageItemProperties()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItemPropertiesReference, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItemProperties).GUID), null);
+            return _storageItemPropertiesReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Storage_Search_IStorageFolderQueryOperations()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageFolderQueryOperationsReference, NativeObjectReference.As(typeof(global::Windows.Storage.Search.IStorageFolderQueryOperations).GUID), null);
+            return _storageFolderQueryOperationsReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Storage_IStorageItem2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItem2Reference, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItem2).GUID), null);
+            return _storageItem2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Storage_IStorageFolder2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageFolder2Reference, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageFolder2).GUID), null);
+            return _storageFolder2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Storage_IStorageItemPropertiesWithProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _storageItemPropertiesWithProviderReference, NativeObjectReference.As(typeof(global::Windows.Storage.IStorageItemPropertiesWithProvider).GUID), null);
+            return _storageItemPropertiesWithProviderReference;
         }
     }
 }

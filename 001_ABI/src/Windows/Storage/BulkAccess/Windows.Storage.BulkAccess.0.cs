@@ -23,6 +23,47 @@ namespace Windows.Storage.BulkAccess
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_BulkAccess_IFileInformationFactory => global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>(NativeObjectReference);
+
+        public FileInformationFactory(global::Windows.Storage.Search.IStorageQueryResultBase queryResult, global::Windows.Storage.FileProperties.ThumbnailMode mode)
+            : this(new CreateWithMode_2Args(queryResult, mode))
+        {
+        }
+
+        private FileInformationFactory(CreateWithMode_2Args args)
+            : base(CreateWithModeCallback.Instance, typeof(global::Windows.Storage.BulkAccess.IFileInformationFactory).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public FileInformationFactory(global::Windows.Storage.Search.IStorageQueryResultBase queryResult, global::Windows.Storage.FileProperties.ThumbnailMode mode, uint requestedThumbnailSize)
+            : this(new CreateWithModeAndSize_3Args(queryResult, mode, requestedThumbnailSize))
+        {
+        }
+
+        private FileInformationFactory(CreateWithModeAndSize_3Args args)
+            : base(CreateWithModeAndSizeCallback.Instance, typeof(global::Windows.Storage.BulkAccess.IFileInformationFactory).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public FileInformationFactory(global::Windows.Storage.Search.IStorageQueryResultBase queryResult, global::Windows.Storage.FileProperties.ThumbnailMode mode, uint requestedThumbnailSize, global::Windows.Storage.FileProperties.ThumbnailOptions thumbnailOptions)
+            : this(new CreateWithModeAndSizeAndOptions_4Args(queryResult, mode, requestedThumbnailSize, thumbnailOptions))
+        {
+        }
+
+        private FileInformationFactory(CreateWithModeAndSizeAndOptions_4Args args)
+            : base(CreateWithModeAndSizeAndOptionsCallback.Instance, typeof(global::Windows.Storage.BulkAccess.IFileInformationFactory).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public FileInformationFactory(global::Windows.Storage.Search.IStorageQueryResultBase queryResult, global::Windows.Storage.FileProperties.ThumbnailMode mode, uint requestedThumbnailSize, global::Windows.Storage.FileProperties.ThumbnailOptions thumbnailOptions, bool delayLoad)
+            : this(new CreateWithModeAndSizeAndOptionsAndFlags_5Args(queryResult, mode, requestedThumbnailSize, thumbnailOptions, delayLoad))
+        {
+        }
+
+        private FileInformationFactory(CreateWithModeAndSizeAndOptionsAndFlags_5Args args)
+            : base(CreateWithModeAndSizeAndOptionsAndFlagsCallback.Instance, typeof(global::Windows.Storage.BulkAccess.IFileInformationFactory).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal FileInformationFactory(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -65,6 +106,19 @@ namespace Windows.Storage.BulkAccess
             }
 
             public static readonly CreateWithModeCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.BulkAccess.FileInformationFactory.CreateWithMode_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.BulkAccess.FileInformationFactory.CreateWithMode_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_BulkAccess_IFileInformationFactoryFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __queryResult = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Search.IStorageQueryResultBase>.ConvertToUnmanaged(args.queryResult);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __queryResult.GetThisPtrUnsafe(), (int)args.mode, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateWithModeAndSize_3Args
@@ -88,6 +142,19 @@ namespace Windows.Storage.BulkAccess
             }
 
             public static readonly CreateWithModeAndSizeCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.BulkAccess.FileInformationFactory.CreateWithModeAndSize_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.BulkAccess.FileInformationFactory.CreateWithModeAndSize_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_BulkAccess_IFileInformationFactoryFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __queryResult = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Search.IStorageQueryResultBase>.ConvertToUnmanaged(args.queryResult);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, uint, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __queryResult.GetThisPtrUnsafe(), (int)args.mode, args.requestedThumbnailSize, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateWithModeAndSizeAndOptions_4Args
@@ -113,6 +180,19 @@ namespace Windows.Storage.BulkAccess
             }
 
             public static readonly CreateWithModeAndSizeAndOptionsCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.BulkAccess.FileInformationFactory.CreateWithModeAndSizeAndOptions_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.BulkAccess.FileInformationFactory.CreateWithModeAndSizeAndOptions_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_BulkAccess_IFileInformationFactoryFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __queryResult = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Search.IStorageQueryResultBase>.ConvertToUnmanaged(args.queryResult);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, uint, uint, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __queryResult.GetThisPtrUnsafe(), (int)args.mode, args.requestedThumbnailSize, (uint)args.thumbnailOptions, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateWithModeAndSizeAndOptionsAndFlags_5Args
@@ -140,6 +220,21 @@ namespace Windows.Storage.BulkAccess
             }
 
             public static readonly CreateWithModeAndSizeAndOptionsAndFlagsCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.BulkAccess.FileInformationFactory.CreateWithModeAndSizeAndOptionsAndFlags_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.BulkAccess.FileInformationFactory.CreateWithModeAndSizeAndOptionsAndFlags_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_BulkAccess_IFileInformationFactoryFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __queryResult = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Search.IStorageQueryResultBase>.ConvertToUnmanaged(args.queryResult);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, uint, uint, byte, void**, int>)(*(void***)thisPtr)[9])(thisPtr, __queryResult.GetThisPtrUnsafe(), (int)args.mode, args.requestedThumbnailSize, (uint)args.thumbnailOptions, args.delayLoad ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_BulkAccess_IFileInformationFactoryFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.BulkAccess.FileInformationFactory", in global::ABI.InterfaceIIDs.IID_Windows_Storage_BulkAccess_IFileInformationFactoryFactory);
     }
 }

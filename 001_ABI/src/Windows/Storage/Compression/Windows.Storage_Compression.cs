@@ -10,6 +10,27 @@ namespace Windows.Storage.Compression
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Compression_ICompressor => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IOutputStream => field ??= _objRef_Windows_Storage_Compression_ICompressor.AsInterface<Windows.Storage.Streams.IOutputStream>();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Storage_Compression_ICompressor.AsInterface<global::System.IDisposable>();
+
+        public Compressor(global::Windows.Storage.Streams.IOutputStream underlyingStream)
+            : this(new CreateCompressor_1Args(underlyingStream))
+        {
+        }
+
+        private Compressor(CreateCompressor_1Args args)
+            : base(CreateCompressor_1.Instance, typeof(global::Windows.Storage.Compression.ICompressor).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Compressor(global::Windows.Storage.Streams.IOutputStream underlyingStream, global::Windows.Storage.Compression.CompressAlgorithm algorithm, uint blockSize)
+            : this(new CreateCompressorEx_3Args(underlyingStream, algorithm, blockSize))
+        {
+        }
+
+        private Compressor(CreateCompressorEx_3Args args)
+            : base(CreateCompressorEx_3.Instance, typeof(global::Windows.Storage.Compression.ICompressor).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal Compressor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -33,6 +54,19 @@ namespace Windows.Storage.Compression
         private sealed class CreateCompressor_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateCompressor_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.Compression.Compressor.CreateCompressor_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Compression.Compressor.CreateCompressor_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Compression_ICompressorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __underlyingStream = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IOutputStream>.ConvertToUnmanaged(args.underlyingStream);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __underlyingStream.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateCompressorEx_3Args
         {
@@ -49,7 +83,22 @@ namespace Windows.Storage.Compression
         private sealed class CreateCompressorEx_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateCompressorEx_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.Compression.Compressor.CreateCompressorEx_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Compression.Compressor.CreateCompressorEx_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Compression_ICompressorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __underlyingStream = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IOutputStream>.ConvertToUnmanaged(args.underlyingStream);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, uint, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __underlyingStream.GetThisPtrUnsafe(), (int)args.algorithm, args.blockSize, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Compression_ICompressorFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Compression.Compressor", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Compression_ICompressorFactory);
     }
 }
 namespace Windows.Storage.Compression
@@ -64,6 +113,17 @@ namespace Windows.Storage.Compression
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Compression_IDecompressor => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IInputStream => field ??= _objRef_Windows_Storage_Compression_IDecompressor.AsInterface<Windows.Storage.Streams.IInputStream>();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Storage_Compression_IDecompressor.AsInterface<global::System.IDisposable>();
+
+        public Decompressor(global::Windows.Storage.Streams.IInputStream underlyingStream)
+            : this(new CreateDecompressor_1Args(underlyingStream))
+        {
+        }
+
+        private Decompressor(CreateDecompressor_1Args args)
+            : base(CreateDecompressor_1.Instance, typeof(global::Windows.Storage.Compression.IDecompressor).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal Decompressor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -85,6 +145,21 @@ namespace Windows.Storage.Compression
         private sealed class CreateDecompressor_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateDecompressor_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.Compression.Decompressor.CreateDecompressor_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Compression.Decompressor.CreateDecompressor_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Compression_IDecompressorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __underlyingStream = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IInputStream>.ConvertToUnmanaged(args.underlyingStream);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __underlyingStream.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Compression_IDecompressorFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Compression.Decompressor", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Compression_IDecompressorFactory);
     }
 }

@@ -48,6 +48,13 @@ namespace Windows.Storage.FileProperties
         /// </summary>
         /// <returns><para>The the size of the item, in bytes.</para></returns>
         public ulong Size => global::ABI.Windows.Storage.FileProperties.IBasicPropertiesMethods.Size(_objRef_Windows_Storage_FileProperties_IBasicProperties);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateExtraPropertiesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _extraPropertiesObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties).GUID), null);
+            return _extraPropertiesObjectReference;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -111,6 +118,13 @@ namespace Windows.Storage.FileProperties
             get => global::ABI.Windows.Storage.FileProperties.IDocumentPropertiesMethods.Title(_objRef_Windows_Storage_FileProperties_IDocumentProperties);
             set => global::ABI.Windows.Storage.FileProperties.IDocumentPropertiesMethods.Title(_objRef_Windows_Storage_FileProperties_IDocumentProperties, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateExtraPropertiesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _extraPropertiesObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties).GUID), null);
+            return _extraPropertiesObjectReference;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -139,6 +153,8 @@ namespace Windows.Storage.FileProperties
         /// <param name="geopoint"><para>The geotag to write to the specified file.</para></param>
         /// <returns><para>No object or value is returned by this method when it completes.</para></returns>
         public static global::Windows.Foundation.IAsyncAction SetGeotagAsync(global::Windows.Storage.IStorageFile file, global::Windows.Devices.Geolocation.Geopoint geopoint) => global::ABI.Windows.Storage.FileProperties.IGeotagHelperStaticsMethods.SetGeotagAsync(_objRef_Windows_Storage_FileProperties_IGeotagHelperStatics, file, geopoint);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_FileProperties_IGeotagHelperStatics => _geotagHelperStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.FileProperties.GeotagHelper", in global::ABI.InterfaceIIDs.IID_Windows_Storage_FileProperties_IGeotagHelperStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -256,6 +272,13 @@ namespace Windows.Storage.FileProperties
         /// </summary>
         /// <returns><para>The width of the image, in pixels.</para></returns>
         public uint Width => global::ABI.Windows.Storage.FileProperties.IImagePropertiesMethods.Width(_objRef_Windows_Storage_FileProperties_IImageProperties);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateExtraPropertiesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _extraPropertiesObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties).GUID), null);
+            return _extraPropertiesObjectReference;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -407,6 +430,13 @@ namespace Windows.Storage.FileProperties
             get => global::ABI.Windows.Storage.FileProperties.IMusicPropertiesMethods.Year(_objRef_Windows_Storage_FileProperties_IMusicProperties);
             set => global::ABI.Windows.Storage.FileProperties.IMusicPropertiesMethods.Year(_objRef_Windows_Storage_FileProperties_IMusicProperties, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateExtraPropertiesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _extraPropertiesObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties).GUID), null);
+            return _extraPropertiesObjectReference;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -464,5 +494,12 @@ namespace Windows.Storage.FileProperties
         /// <para>Saves the changes that you have made to the item's properties.</para>
         /// </summary>
         public global::Windows.Foundation.IAsyncAction SavePropertiesAsync() => global::ABI.Windows.Storage.FileProperties.IStorageItemExtraPropertiesMethods.SavePropertiesAsync(_objRef_Windows_Storage_FileProperties_IStorageItemExtraProperties);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateExtraPropertiesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _extraPropertiesObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.FileProperties.IStorageItemExtraProperties).GUID), null);
+            return _extraPropertiesObjectReference;
+        }
     }
 }

@@ -61,6 +61,12 @@ namespace Windows.Storage.Pickers
             }
         }
 
+        public FolderPicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Pickers_FolderPicker, typeof(global::Windows.Storage.Pickers.IFolderPicker).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="FolderPicker"/> instance from a native object reference.
         /// </summary>
@@ -74,6 +80,22 @@ namespace Windows.Storage.Pickers
 
         /// <inheritdoc/>
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI_Windows_Storage_Pickers_IFolderPicker2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref folderPicker2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFolderPicker2), null);
+            return folderPicker2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI_Windows_Storage_Pickers_IFolderPicker3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref folderPicker3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFolderPicker3), null);
+            return folderPicker3Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFolderPickerStatics => staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Pickers.FolderPicker", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFolderPickerStatics);
     }
 
     partial class FolderPicker

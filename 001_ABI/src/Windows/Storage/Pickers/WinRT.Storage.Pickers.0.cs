@@ -7,6 +7,12 @@ namespace Windows.Storage.Pickers
     [global::ABI.Windows.Storage.Pickers.FileSavePickerComWrappersMarshallerAttribute]
     public sealed partial class FileSavePicker : global::WindowsRuntime.WindowsRuntimeObject
     {
+
+        public FileSavePicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Pickers_FileSavePicker, typeof(global::Windows.Storage.Pickers.IFileSavePicker).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal FileSavePicker(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -151,5 +157,7 @@ namespace Windows.Storage.Pickers
                 return global::ABI.Windows.Storage.Pickers.IFileSavePicker4Methods.User(_objRef_Windows_Storage_Pickers_IFileSavePicker4);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileSavePickerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Pickers.FileSavePicker", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileSavePickerStatics);
     }
 }

@@ -226,5 +226,12 @@ namespace Windows.Storage.Pickers
             get => this[index];
             set => this[index] = value;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_System_Collections_Generic_IEnumerable_string_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_Collections_Generic_IEnumerable_string__field, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_string_(null)), null);
+            return _objRef_System_Collections_Generic_IEnumerable_string__field;
+        }
     }
 }

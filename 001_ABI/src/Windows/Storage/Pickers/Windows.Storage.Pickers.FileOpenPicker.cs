@@ -22,6 +22,12 @@ namespace Windows.Storage.Pickers
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Storage_Pickers_IFileOpenPicker3_field;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileOpenPicker3 => _objRef_Windows_Storage_Pickers_IFileOpenPicker3_field ?? Get_objRef_Windows_Storage_Pickers_IFileOpenPicker3();
 
+        public FileOpenPicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Pickers_FileOpenPicker, typeof(global::Windows.Storage.Pickers.IFileOpenPicker).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal FileOpenPicker(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -89,5 +95,30 @@ namespace Windows.Storage.Pickers
             get => global::ABI.Windows.Storage.Pickers.IFileOpenPickerMethods.ViewMode(_objRef_Windows_Storage_Pickers_IFileOpenPicker);
             set => global::ABI.Windows.Storage.Pickers.IFileOpenPickerMethods.ViewMode(_objRef_Windows_Storage_Pickers_IFileOpenPicker, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_Windows_Storage_Pickers_IFileOpenPicker2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Storage_Pickers_IFileOpenPicker2_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileOpenPicker2), null);
+            return _objRef_Windows_Storage_Pickers_IFileOpenPicker2_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_Windows_Storage_Pickers_IFileOpenPickerWithOperationId()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Storage_Pickers_IFileOpenPickerWithOperationId_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileOpenPickerWithOperationId), null);
+            return _objRef_Windows_Storage_Pickers_IFileOpenPickerWithOperationId_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_Windows_Storage_Pickers_IFileOpenPicker3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Storage_Pickers_IFileOpenPicker3_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileOpenPicker3), null);
+            return _objRef_Windows_Storage_Pickers_IFileOpenPicker3_field;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileOpenPickerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Pickers.FileOpenPicker", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileOpenPickerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileOpenPickerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Pickers.FileOpenPicker", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileOpenPickerStatics2);
     }
 }

@@ -29,6 +29,17 @@ namespace Windows.Storage.Provider
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderErrorCommand => NativeObjectReference;
         private static WindowsRuntimeObjectReference _activationFactory;
+
+        public StorageProviderErrorCommand(string label, global::System.Uri actionUri)
+            : this(new CreateInstance_2Args(label, actionUri))
+        {
+        }
+
+        private StorageProviderErrorCommand(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, typeof(global::Windows.Storage.Provider.IStorageProviderErrorCommand).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal StorageProviderErrorCommand(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -50,6 +61,29 @@ namespace Windows.Storage.Provider
         private sealed class CreateInstance_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.Provider.StorageProviderErrorCommand.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Provider.StorageProviderErrorCommand.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Provider_IStorageProviderErrorCommandFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __label = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.label);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __actionUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.actionUri);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __label, __actionUri.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__label);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderErrorCommandFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Provider.StorageProviderErrorCommand", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IStorageProviderErrorCommandFactory);
     }
 }

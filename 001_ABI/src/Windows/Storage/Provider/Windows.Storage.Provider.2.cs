@@ -10,6 +10,12 @@ namespace Windows.Storage.Provider
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __f_global__windows_storage_provider_storage_provider_quota_ui_IStorageProviderQuotaUI_objectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderQuotaUI => this.NativeObjectReference;
 
+        public StorageProviderQuotaUI()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderQuotaUI, typeof(global::Windows.Storage.Provider.IStorageProviderQuotaUI).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="StorageProviderQuotaUI"/> instance representing an existing WinRT object, using an existing native object reference.
         /// </summary>
@@ -116,6 +122,12 @@ namespace Windows.Storage.Provider
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __f_global__windows_storage_provider_storage_provider_search_result_IStorageProviderSearchResult_objectReference;
 
+        public StorageProviderSearchResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderSearchResult, typeof(global::Windows.Storage.Provider.IStorageProviderSearchResult).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="StorageProviderSearchResult"/> instance representing an existing WinRT object, using an existing native object reference.
         /// </summary>
@@ -188,6 +200,13 @@ namespace Windows.Storage.Provider
             get => global::ABI.Windows.Storage.Provider.IStorageProviderQueryResultMethods.ResultId(_objRef_Windows_Storage_Provider_IStorageProviderQueryResult);
             set => global::ABI.Windows.Storage.Provider.IStorageProviderQueryResultMethods.ResultId(_objRef_Windows_Storage_Provider_IStorageProviderQueryResult, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectQueryResultReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRefIStorageProviderQueryResult, NativeObjectReference.As(typeof(global::Windows.Storage.Provider.IStorageProviderQueryResult).GUID), null);
+            return __objRefIStorageProviderQueryResult;
+        }
     }
 }
 namespace Windows.Storage.Provider
@@ -201,6 +220,12 @@ namespace Windows.Storage.Provider
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __f_global__windows_storage_provider_storage_provider_status_ui_IStorageProviderStatusUI_objectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderStatusUI => this.NativeObjectReference;
+
+        public StorageProviderStatusUI()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderStatusUI, typeof(global::Windows.Storage.Provider.IStorageProviderStatusUI).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="StorageProviderStatusUI"/> instance representing an existing WinRT object, using an existing native object reference.
@@ -288,6 +313,12 @@ namespace Windows.Storage.Provider
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __f_global__windows_storage_provider_storage_provider_suggestion_result_IStorageProviderQueryResult_objectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderQueryResult => this.NativeObjectReference;
+
+        public StorageProviderSuggestionResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderSuggestionResult, typeof(global::Windows.Storage.Provider.IStorageProviderQueryResult).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="StorageProviderSuggestionResult"/> instance representing an existing WinRT object, using an existing native object reference.

@@ -19,6 +19,12 @@ namespace Windows.Storage.Provider
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo3_field;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo3 => _objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo3_field ?? Get_objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo3();
 
+        public StorageProviderSyncRootInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderSyncRootInfo, typeof(global::Windows.Storage.Provider.IStorageProviderSyncRootInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal StorageProviderSyncRootInfo(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -146,6 +152,20 @@ namespace Windows.Storage.Provider
         {
             get => global::ABI.Windows.Storage.Provider.IStorageProviderSyncRootInfoMethods.Version(_objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo);
             set => global::ABI.Windows.Storage.Provider.IStorageProviderSyncRootInfoMethods.Version(_objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo2_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IStorageProviderSyncRootInfo2), null);
+            return _objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo2_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo3_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IStorageProviderSyncRootInfo3), null);
+            return _objRef_Windows_Storage_Provider_IStorageProviderSyncRootInfo3_field;
         }
     }
 }

@@ -14,6 +14,17 @@ namespace Windows.Storage.Provider
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderFileTypeInfo => NativeObjectReference;
 
+        public StorageProviderFileTypeInfo(string fileExtension, string iconResource)
+            : this(new CreateInstance_2Args(fileExtension, iconResource))
+        {
+        }
+
+        private StorageProviderFileTypeInfo(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, typeof(global::Windows.Storage.Provider.IStorageProviderFileTypeInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
 
         internal StorageProviderFileTypeInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -49,6 +60,30 @@ namespace Windows.Storage.Provider
         private sealed unsafe class CreateInstance_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.Provider.StorageProviderFileTypeInfo.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Provider.StorageProviderFileTypeInfo.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Provider_IStorageProviderFileTypeInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __fileExtension = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.fileExtension);
+                void* __iconResource = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.iconResource);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __fileExtension, __iconResource, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__fileExtension);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__iconResource);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderFileTypeInfoFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Provider.StorageProviderFileTypeInfo", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IStorageProviderFileTypeInfoFactory);
     }
 }

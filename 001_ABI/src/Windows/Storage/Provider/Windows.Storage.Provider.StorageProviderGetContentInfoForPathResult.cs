@@ -14,6 +14,12 @@ namespace Windows.Storage.Provider
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderGetContentInfoForPathResult => NativeObjectReference;
 
+        public StorageProviderGetContentInfoForPathResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderGetContentInfoForPathResult, typeof(global::Windows.Storage.Provider.IStorageProviderGetContentInfoForPathResult).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal StorageProviderGetContentInfoForPathResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

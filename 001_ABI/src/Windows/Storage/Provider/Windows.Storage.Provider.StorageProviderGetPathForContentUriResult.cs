@@ -14,6 +14,12 @@ namespace Windows.Storage.Provider
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderGetPathForContentUriResult => NativeObjectReference;
 
+        public StorageProviderGetPathForContentUriResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderGetPathForContentUriResult, typeof(global::Windows.Storage.Provider.IStorageProviderGetPathForContentUriResult).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal StorageProviderGetPathForContentUriResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -20,5 +20,7 @@ namespace Windows.Storage.Provider
         {
             return global::ABI.Windows.Storage.Provider.IStorageProviderItemPropertiesStaticsMethods.SetAsync(_objRef_Windows_Storage_Provider_IStorageProviderItemPropertiesStatics, item, itemProperties);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderItemPropertiesStatics => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Provider.StorageProviderItemProperties", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IStorageProviderItemPropertiesStatics);
     }
 }

@@ -14,6 +14,12 @@ namespace Windows.Storage.Provider
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderItemProperty => NativeObjectReference;
 
+        public StorageProviderItemProperty()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderItemProperty, typeof(global::Windows.Storage.Provider.IStorageProviderItemProperty).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal StorageProviderItemProperty(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

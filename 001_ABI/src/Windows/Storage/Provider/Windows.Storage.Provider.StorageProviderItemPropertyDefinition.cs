@@ -14,6 +14,12 @@ namespace Windows.Storage.Provider
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderItemPropertyDefinition => NativeObjectReference;
 
+        public StorageProviderItemPropertyDefinition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Provider_StorageProviderItemPropertyDefinition, typeof(global::Windows.Storage.Provider.IStorageProviderItemPropertyDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal StorageProviderItemPropertyDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

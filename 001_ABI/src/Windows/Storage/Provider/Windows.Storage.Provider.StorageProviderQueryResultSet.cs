@@ -14,6 +14,17 @@ namespace Windows.Storage.Provider
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderQueryResultSet => NativeObjectReference;
 
+        public StorageProviderQueryResultSet(global::System.ReadOnlySpan<global::Windows.Storage.Provider.IStorageProviderQueryResult> results)
+            : this(new CreateInstance_1Args(results))
+        {
+        }
+
+        private StorageProviderQueryResultSet(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.Storage.Provider.IStorageProviderQueryResultSet).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
 
         internal StorageProviderQueryResultSet(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -60,6 +71,34 @@ namespace Windows.Storage.Provider
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Unmarshal")]
             internal static extern void ReleaseResults([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Storage.Provider.<<#Windows>IStorageProviderQueryResult>ArrayMarshaller, WinRT.Interop")] object p0, uint length, void** data);
             public static readonly CreateInstance_1 Instance = new();
+
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+            private static extern unsafe void ConvertToUnmanaged_IStorageProviderQueryResult_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Storage.Provider.<<#Windows>IStorageProviderQueryResult>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.Storage.Provider.IStorageProviderQueryResult> value, out uint length, out void* data);
+
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+            private static extern unsafe void Free_IStorageProviderQueryResult_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Storage.Provider.<<#Windows>IStorageProviderQueryResult>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.Provider.StorageProviderQueryResultSet.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Provider.StorageProviderQueryResultSet.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Provider_IStorageProviderQueryResultSetFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                ConvertToUnmanaged_IStorageProviderQueryResult_Array(null, args.results, out uint __resultsLength, out void* __results);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __resultsLength, __results, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    Free_IStorageProviderQueryResult_Array(null, __resultsLength, __results);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderQueryResultSetFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Provider.StorageProviderQueryResultSet", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IStorageProviderQueryResultSetFactory);
     }
 }

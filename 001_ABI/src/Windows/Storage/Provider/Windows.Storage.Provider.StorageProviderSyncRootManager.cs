@@ -19,5 +19,9 @@ namespace Windows.Storage.Provider
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Storage_Provider_IStorageProviderSyncRootManagerStatics2_field;
         public static bool IsSupported() => global::ABI.Windows.Storage.Provider.IStorageProviderSyncRootManagerStatics2Methods.IsSupported(_objRef_Windows_Storage_Provider_IStorageProviderSyncRootManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderSyncRootManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Provider.StorageProviderSyncRootManager", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IStorageProviderSyncRootManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_IStorageProviderSyncRootManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Provider.StorageProviderSyncRootManager", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IStorageProviderSyncRootManagerStatics2);
     }
 }

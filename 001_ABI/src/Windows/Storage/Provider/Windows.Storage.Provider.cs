@@ -11,6 +11,8 @@ namespace Windows.Storage.Provider
         {
             ABI.Windows.Storage.Provider.ICachedFileUpdaterStaticsMethods.SetUpdateInformation(_objRef_Windows_Storage_Provider_ICachedFileUpdaterStatics, file, contentId, readMode, writeMode, options);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Provider_ICachedFileUpdaterStatics => _cachedFileUpdaterStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Provider.CachedFileUpdater", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_ICachedFileUpdaterStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Storage.Provider.CachedFileUpdaterUI")]
@@ -23,8 +25,10 @@ namespace Windows.Storage.Provider
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.CachedFileUpdaterUI, global::Windows.Storage.Provider.FileUpdateRequestedEventArgs> _fileUpdateRequestedEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.CachedFileUpdaterUI, global::System.Object> _uiRequestedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Provider-CachedFileUpdaterUI|<#Windows>Windows-Storage-Provider-FileUpdateRequestedEventArgs>, WinRT.Interop")]
         internal static extern object ReadFileUpdateRequestedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Provider-CachedFileUpdaterUI|object>, WinRT.Interop")]
         internal static extern object ReadUIRequestedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -105,6 +109,13 @@ namespace Windows.Storage.Provider
 
             return _uiRequestedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_Storage_Provider_ICachedFileUpdaterUI2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCachedFileUpdaterUI2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_ICachedFileUpdaterUI2), null);
+            return _objRefCachedFileUpdaterUI2;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Storage.Provider.FileUpdateRequest")]
@@ -160,6 +171,13 @@ namespace Windows.Storage.Provider
         {
             get => ABI.Windows.Storage.Provider.IFileUpdateRequest2Methods.UserInputNeededMessage(_objRef_Windows_Storage_Provider_IFileUpdateRequest2);
             set => ABI.Windows.Storage.Provider.IFileUpdateRequest2Methods.UserInputNeededMessage(_objRef_Windows_Storage_Provider_IFileUpdateRequest2, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_Storage_Provider_IFileUpdateRequest2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefFileUpdateRequest2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Provider_IFileUpdateRequest2), null);
+            return _objRefFileUpdateRequest2;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

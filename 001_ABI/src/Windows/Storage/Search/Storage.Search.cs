@@ -82,6 +82,13 @@ namespace Windows.Storage.Search
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         global::Windows.Storage.Search.SortEntry global::System.Collections.Generic.IList<global::Windows.Storage.Search.SortEntry>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_Storage_Search_SortEntry_(null)), null);
+            return _enumerableObjectReference;
+        }
     }
 }
 #pragma warning restore CS0108
@@ -151,6 +158,20 @@ namespace Windows.Storage.Search
 
         public global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IReadOnlyList<global::Windows.Data.Text.TextSegment>> GetMatchingPropertiesWithRanges(global::Windows.Storage.StorageFile file) => ABI.Windows.Storage.Search.IStorageFileQueryResult2Methods.GetMatchingPropertiesWithRanges(_objRef_Windows_Storage_Search_IStorageFileQueryResult2, file);
         public global::Windows.Storage.StorageFolder Folder => ABI.Windows.Storage.Search.IStorageQueryResultBaseMethods.Folder(_objRef_Windows_Storage_Search_IStorageQueryResultBase);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeQueryResultBaseObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryResultBaseObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.Search.IStorageQueryResultBase).GUID), null);
+            return _queryResultBaseObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeFileQueryResult2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _fileQueryResult2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Search_IStorageFileQueryResult2), null);
+            return _fileQueryResult2ObjectReference;
+        }
     }
 }
 #pragma warning restore CS0108
@@ -217,6 +238,13 @@ namespace Windows.Storage.Search
         public event global::System.EventHandler<global::Windows.Storage.Search.IStorageQueryResultBase, object?> OptionsChanged { add => _eventSource_OptionsChanged.Subscribe(value); remove => _eventSource_OptionsChanged.Unsubscribe(value); }
 
         public global::Windows.Storage.StorageFolder Folder => ABI.Windows.Storage.Search.IStorageQueryResultBaseMethods.Folder(_objRef_Windows_Storage_Search_IStorageQueryResultBase);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeQueryResultBaseObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryResultBaseObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.Search.IStorageQueryResultBase).GUID), null);
+            return _queryResultBaseObjectReference;
+        }
     }
 }
 #pragma warning restore CS0108

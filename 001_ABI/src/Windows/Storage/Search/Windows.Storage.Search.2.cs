@@ -11,8 +11,10 @@ namespace Windows.Storage.Search
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Search.IStorageQueryResultBase, global::System.Object> _contentsChangedEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Search.IStorageQueryResultBase, global::System.Object> _optionsChangedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Search-IStorageQueryResultBase|object>, WinRT.Interop")]
         internal static extern object ReadContentsChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Search-IStorageQueryResultBase|object>, WinRT.Interop")]
         internal static extern object ReadOptionsChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -110,6 +112,13 @@ namespace Windows.Storage.Search
 
             return _optionsChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_Storage_Search_IStorageQueryResultBase()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefStorageQueryResultBase, NativeObjectReference.As(typeof(global::Windows.Storage.Search.IStorageQueryResultBase).GUID), null);
+            return _objRefStorageQueryResultBase;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Storage.Search.StorageLibraryChangeTrackerTriggerDetails")]
@@ -175,6 +184,12 @@ namespace Windows.Storage.Search
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Search_ValueAndLanguage => field is { IsInCurrentContext: true } ? field : (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Search.ValueAndLanguage"));
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Search_IValueAndLanguage => NativeObjectReference;
+
+        public ValueAndLanguage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Search_ValueAndLanguage, typeof(global::Windows.Storage.Search.IValueAndLanguage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal ValueAndLanguage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

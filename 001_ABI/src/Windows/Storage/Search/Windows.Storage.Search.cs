@@ -127,6 +127,15 @@ namespace Windows.Storage.Search
         /// A revision number is a monotonically increasing 64 bit integer maintained by the indexer for each index. An app can use this number to see if the index has changed since it ran a query.
         /// </remarks>
         public ulong Revision => global::ABI.Windows.Storage.Search.IContentIndexerMethods.Revision(_objRef_Windows_Storage_Search_IContentIndexer);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeQueryOperationsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryOperationsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Search_IContentIndexerQueryOperations), null);
+            return _queryOperationsObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Search_IContentIndexerStatics => _IContentIndexerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Search.ContentIndexer", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Search_IContentIndexerStatics);
     }
     /// <summary>Returned from <see cref="Windows.Storage.Search.ContentIndexer"/> to contain the query results.</summary>
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -190,6 +199,12 @@ namespace Windows.Storage.Search
     {
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _IndexableContent;
+
+        public IndexableContent()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Search_IndexableContent, typeof(global::Windows.Storage.Search.IIndexableContent).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal IndexableContent(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -243,6 +258,32 @@ namespace Windows.Storage.Search
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _QueryOptions;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _IQueryOptionsStatics;
+
+        public QueryOptions(global::Windows.Storage.Search.CommonFileQuery query, global::System.Collections.Generic.IEnumerable<string> fileTypeFilter)
+            : this(new CreateCommonFileQuery_2Args(query, fileTypeFilter))
+        {
+        }
+
+        private QueryOptions(CreateCommonFileQuery_2Args args)
+            : base(CommonFileQueryFactoryCallback.Instance, typeof(global::Windows.Storage.Search.IQueryOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public QueryOptions(global::Windows.Storage.Search.CommonFolderQuery query)
+            : this(new CreateCommonFolderQuery_1Args(query))
+        {
+        }
+
+        private QueryOptions(CreateCommonFolderQuery_1Args args)
+            : base(CommonFolderQueryFactoryCallback.Instance, typeof(global::Windows.Storage.Search.IQueryOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public QueryOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Search_QueryOptions, typeof(global::Windows.Storage.Search.IQueryOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal QueryOptions(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -348,6 +389,7 @@ namespace Windows.Storage.Search
 
         private sealed partial class CommonFileQueryFactoryCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertFileTypeFilterToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IEnumerable<string> value);
 
             public CommonFileQueryFactoryCallback()
@@ -355,6 +397,19 @@ namespace Windows.Storage.Search
             }
 
             public static readonly global::Windows.Storage.Search.QueryOptions.CommonFileQueryFactoryCallback Instance = new global::Windows.Storage.Search.QueryOptions.CommonFileQueryFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.Search.QueryOptions.CreateCommonFileQuery_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Search.QueryOptions.CreateCommonFileQuery_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Search_IQueryOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __fileTypeFilter = ConvertFileTypeFilterToUnmanaged(null, args.fileTypeFilter);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.query, __fileTypeFilter.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateCommonFolderQuery_1Args
@@ -374,6 +429,27 @@ namespace Windows.Storage.Search
             }
 
             public static readonly global::Windows.Storage.Search.QueryOptions.CommonFolderQueryFactoryCallback Instance = new global::Windows.Storage.Search.QueryOptions.CommonFolderQueryFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Storage.Search.QueryOptions.CreateCommonFolderQuery_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Search.QueryOptions.CreateCommonFolderQuery_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Search_IQueryOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.query, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Search_IQueryOptionsFactory => _IQueryOptionsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Search.QueryOptions", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Search_IQueryOptionsFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeProviderFilterObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _providerFilterObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Search_IQueryOptionsWithProviderFilter), null);
+            return _providerFilterObjRef;
         }
     }
     /// <summary>Provides a description of a single sort entry containing the property name as well as whether or not the search results should be sorted in an ascending order.</summary>

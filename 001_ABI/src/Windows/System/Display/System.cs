@@ -27,6 +27,12 @@ namespace Windows.System.Display
             }
         }
 
+        public DisplayRequest()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_System_Display_DisplayRequest, typeof(global::Windows.System.Display.IDisplayRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DisplayRequest(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -168,6 +174,15 @@ namespace Windows.System.Diagnostics
         {
             return global::ABI.Windows.System.Diagnostics.IDiagnosticInvoker2Methods.RunDiagnosticActionFromStringAsync(_objRef_Windows_System_Diagnostics_IDiagnosticInvoker2, context);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_IDiagnosticInvoker2__to()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_System_Diagnostics_IDiagnosticInvoker2__available, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_IDiagnosticInvoker2), null);
+            return _objRef_Windows_System_Diagnostics_IDiagnosticInvoker2__available;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_IDiagnosticInvokerStatics => _objRef_Windows_System_Diagnostics_IDiagnosticInvokerStatics__available ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Diagnostics.DiagnosticInvoker", in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_IDiagnosticInvokerStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -377,6 +392,17 @@ namespace Windows.System.Diagnostics
                 return global::ABI.Windows.System.Diagnostics.IProcessDiagnosticInfoMethods.ProcessStartTime(_objRef_Windows_System_Diagnostics_IProcessDiagnosticInfo);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_IProcessDiagnosticInfo2__to()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_System_Diagnostics_IProcessDiagnosticInfo2__available, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_IProcessDiagnosticInfo2), null);
+            return _objRef_Windows_System_Diagnostics_IProcessDiagnosticInfo2__available;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_IProcessDiagnosticInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Diagnostics.ProcessDiagnosticInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_IProcessDiagnosticInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_IProcessDiagnosticInfoStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Diagnostics.ProcessDiagnosticInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_IProcessDiagnosticInfoStatics2);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

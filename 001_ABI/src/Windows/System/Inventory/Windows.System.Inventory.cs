@@ -94,5 +94,14 @@ namespace Windows.System.Inventory
                 return ABI.Windows.System.Inventory.IInstalledDesktopAppMethods.Publisher(_objRef_Windows_System_Inventory_IInstalledDesktopApp);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateStringableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stringableObjectReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID), null);
+            return _stringableObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Inventory_IInstalledDesktopAppStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Inventory.InstalledDesktopApp", in global::ABI.InterfaceIIDs.IID_Windows_System_Inventory_IInstalledDesktopAppStatics);
     }
 }

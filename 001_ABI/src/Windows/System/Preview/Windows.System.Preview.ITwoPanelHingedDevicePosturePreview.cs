@@ -55,4 +55,6 @@ public sealed partial class TwoPanelHingedDevicePosturePreview : global::Windows
 
         return false;
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Preview_ITwoPanelHingedDevicePosturePreviewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Preview.TwoPanelHingedDevicePosturePreview", in global::ABI.InterfaceIIDs.IID_Windows_System_Preview_ITwoPanelHingedDevicePosturePreviewStatics);
 }

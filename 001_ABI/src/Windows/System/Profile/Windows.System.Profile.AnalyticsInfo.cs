@@ -15,6 +15,10 @@ namespace Windows.System.Profile
         }
         public static string DeviceForm => ABI.Windows.System.Profile.IAnalyticsInfoStaticsMethods.DeviceForm(_objRef_Windows_System_Profile_IAnalyticsInfoStatics);
         public static global::Windows.System.Profile.AnalyticsVersionInfo VersionInfo => ABI.Windows.System.Profile.IAnalyticsInfoStaticsMethods.VersionInfo(_objRef_Windows_System_Profile_IAnalyticsInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_IAnalyticsInfoStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.AnalyticsInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IAnalyticsInfoStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_IAnalyticsInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.AnalyticsInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IAnalyticsInfoStatics);
     }
 }
 #pragma warning restore CS0169, CS0649, CS1998, CS8981, IDE0008, IDE0051, IDE0060

@@ -27,6 +27,13 @@ namespace Windows.System.Profile
         public string DeviceFamily => ABI.Windows.System.Profile.IAnalyticsVersionInfoMethods.DeviceFamily(_objRef_Windows_System_Profile_IAnalyticsVersionInfo);
         public string DeviceFamilyVersion => ABI.Windows.System.Profile.IAnalyticsVersionInfoMethods.DeviceFamilyVersion(_objRef_Windows_System_Profile_IAnalyticsVersionInfo);
         public string ProductName => ABI.Windows.System.Profile.IAnalyticsVersionInfo2Methods.ProductName(_objRef_Windows_System_Profile_IAnalyticsVersionInfo2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__objRef_Windows_System_Profile_IAnalyticsVersionInfo2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_System_Profile_IAnalyticsVersionInfo2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IAnalyticsVersionInfo2), null);
+            return __objRef_Windows_System_Profile_IAnalyticsVersionInfo2;
+        }
     }
 }
 #pragma warning restore CS0169, CS0649, CS1998, CS8981, IDE0008, IDE0051, IDE0060

@@ -12,6 +12,8 @@ namespace Windows.System.Profile
         {
             return ABI.Windows.System.Profile.IAppApplicabilityStaticsMethods.GetUnsupportedAppRequirements(_objRef_Windows_System_Profile_IAppApplicabilityStatics, capabilities);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_IAppApplicabilityStatics => __objRef_Windows_System_Profile_IAppApplicabilityStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.AppApplicability", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IAppApplicabilityStatics);
     }
 }
 #pragma warning restore CS0169, CS0649, CS1998, CS8981, IDE0008, IDE0051, IDE0060

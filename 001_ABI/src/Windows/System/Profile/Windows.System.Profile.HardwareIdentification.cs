@@ -12,6 +12,8 @@ namespace Windows.System.Profile
         {
             return ABI.Windows.System.Profile.IHardwareIdentificationStaticsMethods.GetPackageSpecificToken(_objRef_Windows_System_Profile_IHardwareIdentificationStatics, nonce);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_IHardwareIdentificationStatics => __objRef_Windows_System_Profile_IHardwareIdentificationStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.HardwareIdentification", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IHardwareIdentificationStatics);
     }
 }
 #pragma warning restore CS0169, CS0649, CS1998, CS8981, IDE0008, IDE0051, IDE0060

@@ -19,5 +19,7 @@ namespace Windows.System.Profile
         /// Gets the <c>Policy</c> property.
         /// </summary>
         public static global::Windows.System.Profile.PlatformAutomaticAppSignInPolicy Policy => global::ABI.Windows.System.Profile.IPlatformAutomaticAppSignInManagerStaticsMethods.Policy(_objRef_Windows_System_Profile_IPlatformAutomaticAppSignInManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_IPlatformAutomaticAppSignInManagerStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.PlatformAutomaticAppSignInManager", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IPlatformAutomaticAppSignInManagerStatics);
     }
 }

@@ -49,6 +49,8 @@ namespace Windows.System.Profile
         /// Gets the <c>CollectionLevel</c> property.
         /// </summary>
         public static global::Windows.System.Profile.PlatformDataCollectionLevel CollectionLevel => global::ABI.Windows.System.Profile.IPlatformDiagnosticsAndUsageDataSettingsStaticsMethods.CollectionLevel(_objRef_Windows_System_Profile_IPlatformDiagnosticsAndUsageDataSettingsStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_IPlatformDiagnosticsAndUsageDataSettingsStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.PlatformDiagnosticsAndUsageDataSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IPlatformDiagnosticsAndUsageDataSettingsStatics);
     }
     
 }

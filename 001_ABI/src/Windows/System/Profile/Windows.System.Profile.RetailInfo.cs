@@ -27,5 +27,7 @@ namespace Windows.System.Profile
         /// and values are of type: <c>object</c> objects.
         /// </remarks>
         public static global::System.Collections.Generic.IReadOnlyDictionary<string, object> Properties => global::ABI.Windows.System.Profile.IRetailInfoStaticsMethods.Properties(_objRef_Windows_System_Profile_IRetailInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_IRetailInfoStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.RetailInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IRetailInfoStatics);
     }
 }

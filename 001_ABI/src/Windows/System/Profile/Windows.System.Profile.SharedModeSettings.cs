@@ -25,5 +25,9 @@ namespace Windows.System.Profile
         /// Gets the <c>ShouldAvoidLocalStorage</c> property.
         /// </summary>
         public static bool ShouldAvoidLocalStorage => global::ABI.Windows.System.Profile.ISharedModeSettingsStatics2Methods.ShouldAvoidLocalStorage(_objRef_Windows_System_Profile_ISharedModeSettingsStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_ISharedModeSettingsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.SharedModeSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_ISharedModeSettingsStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_ISharedModeSettingsStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.SharedModeSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_ISharedModeSettingsStatics2);
     }
 }

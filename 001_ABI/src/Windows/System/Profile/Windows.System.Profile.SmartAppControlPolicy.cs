@@ -36,5 +36,7 @@ namespace Windows.System.Profile
         /// Gets the <c>IsEnabled</c> property.
         /// </summary>
         public static bool IsEnabled => global::ABI.Windows.System.Profile.ISmartAppControlPolicyStaticsMethods.IsEnabled(_objRef_Windows_System_Profile_ISmartAppControlPolicyStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_ISmartAppControlPolicyStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.SmartAppControlPolicy", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_ISmartAppControlPolicyStatics);
     }
 }

@@ -27,5 +27,7 @@ namespace Windows.System.Profile
         /// The user to get the system ID for.
         /// </param>
         public static global::Windows.System.Profile.SystemIdentificationInfo GetSystemIdForUser(global::Windows.System.User user) => global::ABI.Windows.System.Profile.ISystemIdentificationStaticsMethods.GetSystemIdForUser(_objRef_Windows_System_Profile_ISystemIdentificationStatics, user);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_ISystemIdentificationStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.SystemIdentification", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_ISystemIdentificationStatics);
     }
 }

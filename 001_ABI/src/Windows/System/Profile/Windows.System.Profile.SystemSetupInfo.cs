@@ -34,5 +34,7 @@ namespace Windows.System.Profile
         /// Gets the <c>OutOfBoxExperienceState</c> property.
         /// </summary>
         public static global::Windows.System.Profile.SystemOutOfBoxExperienceState OutOfBoxExperienceState => global::ABI.Windows.System.Profile.ISystemSetupInfoStaticsMethods.OutOfBoxExperienceState(_objRef_Windows_System_Profile_ISystemSetupInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_ISystemSetupInfoStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.SystemSetupInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_ISystemSetupInfoStatics);
     }
 }

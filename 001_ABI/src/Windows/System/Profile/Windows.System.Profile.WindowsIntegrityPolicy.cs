@@ -48,5 +48,7 @@ namespace Windows.System.Profile
         /// Gets the <c>IsEnabledForTrial</c> property.
         /// </summary>
         public static bool IsEnabledForTrial => global::ABI.Windows.System.Profile.IWindowsIntegrityPolicyStaticsMethods.IsEnabledForTrial(_objRef_Windows_System_Profile_IWindowsIntegrityPolicyStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_IWindowsIntegrityPolicyStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.WindowsIntegrityPolicy", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_IWindowsIntegrityPolicyStatics);
     }
 }

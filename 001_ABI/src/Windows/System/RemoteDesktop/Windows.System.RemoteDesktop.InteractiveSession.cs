@@ -12,5 +12,7 @@ namespace Windows.System.RemoteDesktop
                 return global::ABI.Windows.System.RemoteDesktop.IInteractiveSessionStaticsMethods.IsRemote(_objRef_Windows_System_RemoteDesktop_IInteractiveSessionStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteDesktop_IInteractiveSessionStatics => __objRef_Windows_System_RemoteDesktop_IInteractiveSessionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteDesktop.InteractiveSession", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteDesktop_IInteractiveSessionStatics);
     }
 }

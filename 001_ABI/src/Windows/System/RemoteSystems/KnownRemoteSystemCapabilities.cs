@@ -41,5 +41,7 @@ namespace Windows.System.RemoteSystems
         {
             get => global::ABI.Windows.System.RemoteSystems.IKnownRemoteSystemCapabilitiesStaticsMethods.SpatialEntity(_objRef_Windows_System_RemoteSystems_IKnownRemoteSystemCapabilitiesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IKnownRemoteSystemCapabilitiesStatics => _knownRemoteSystemCapabilitiesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.KnownRemoteSystemCapabilities", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IKnownRemoteSystemCapabilitiesStatics);
     }
 }

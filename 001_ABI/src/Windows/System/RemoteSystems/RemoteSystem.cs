@@ -191,5 +191,46 @@ namespace Windows.System.RemoteSystems
         {
             get => global::ABI.Windows.System.RemoteSystems.IRemoteSystem6Methods.User(_objRef_Windows_System_RemoteSystems_IRemoteSystem6);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitRemoteSystem2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystem2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystem2), null);
+            return _remoteSystem2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitRemoteSystem3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystem3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystem3), null);
+            return _remoteSystem3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitRemoteSystem4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystem4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystem4), null);
+            return _remoteSystem4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitRemoteSystem5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystem5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystem5), null);
+            return _remoteSystem5;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitRemoteSystem6()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystem6, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystem6), null);
+            return _remoteSystem6;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystem", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystem", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystem", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemStatics3);
     }
 }

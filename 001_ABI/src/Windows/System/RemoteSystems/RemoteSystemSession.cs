@@ -35,6 +35,7 @@ namespace Windows.System.RemoteSystems
         /// type in the WinRT.Interop assembly. That is why the caller reinterprets the result with
         /// Unsafe.As instead of a checked cast.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-RemoteSystems-RemoteSystemSession|<#Windows>Windows-System-RemoteSystems-RemoteSystemSessionDisconnectedEventArgs>, WinRT.Interop")]
         internal static extern object GetSessionEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -153,5 +154,14 @@ return global::ABI.Windows.System.RemoteSystems.IRemoteSystemSessionMethods.Id(_
             // won the race.
             return _disconnectedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemSessionStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemSession", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemSessionStatics);
     }
 }

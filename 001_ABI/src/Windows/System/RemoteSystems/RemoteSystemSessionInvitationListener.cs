@@ -26,6 +26,7 @@ namespace Windows.System.RemoteSystems
         /// Declared to return object, while the attribute names the concrete event-source type in
         /// WinRT.Interop. Hence the Unsafe.As at the call site.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-RemoteSystems-RemoteSystemSessionInvitationListener|<#Windows>Windows-System-RemoteSystems-RemoteSystemSessionInvitationReceivedEventArgs>, WinRT.Interop")]
         internal static extern object GetListenerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -40,6 +41,12 @@ namespace Windows.System.RemoteSystems
         /// </summary>
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.RemoteSystems.RemoteSystemSessionInvitationListener, global::Windows.System.RemoteSystems.RemoteSystemSessionInvitationReceivedEventArgs> _eventSource_InvitationReceived => _invitationReceivedEventSource ?? _get_eventSource_InvitationReceived();
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_RemoteSystemSessionInvitationListener => field?.IsInCurrentContext == true ? field : (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemSessionInvitationListener"));
+
+        public RemoteSystemSessionInvitationListener()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_System_RemoteSystems_RemoteSystemSessionInvitationListener, typeof(global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitationListener).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Internal, so only this assembly can wrap an existing native listener in this class.

@@ -14,14 +14,19 @@ namespace Windows.System.RemoteSystems
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.RemoteSystems.RemoteSystemWatcher, global::Windows.System.RemoteSystems.RemoteSystemUpdatedEventArgs> __eventSource_RemoteSystemUpdated;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.RemoteSystems.RemoteSystemWatcher, global::Windows.System.RemoteSystems.RemoteSystemEnumerationCompletedEventArgs> __eventSource_EnumerationCompleted;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.RemoteSystems.RemoteSystemWatcher, global::Windows.System.RemoteSystems.RemoteSystemWatcherErrorOccurredEventArgs> __eventSource_ErrorOccurred;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-RemoteSystems-RemoteSystemWatcher|<#Windows>Windows-System-RemoteSystems-RemoteSystemAddedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource_RemoteSystemAdded(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-RemoteSystems-RemoteSystemWatcher|<#Windows>Windows-System-RemoteSystems-RemoteSystemRemovedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource_RemoteSystemRemoved(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-RemoteSystems-RemoteSystemWatcher|<#Windows>Windows-System-RemoteSystems-RemoteSystemUpdatedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource_RemoteSystemUpdated(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-RemoteSystems-RemoteSystemWatcher|<#Windows>Windows-System-RemoteSystems-RemoteSystemEnumerationCompletedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource_EnumerationCompleted(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-RemoteSystems-RemoteSystemWatcher|<#Windows>Windows-System-RemoteSystems-RemoteSystemWatcherErrorOccurredEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource_ErrorOccurred(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemWatcher => NativeObjectReference;
@@ -109,6 +114,20 @@ namespace Windows.System.RemoteSystems
             {
                 return global::ABI.Windows.System.RemoteSystems.IRemoteSystemWatcher3Methods.User(_objRef_Windows_System_RemoteSystems_IRemoteSystemWatcher3);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_System_RemoteSystems_IRemoteSystemWatcher2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_System_RemoteSystems_IRemoteSystemWatcher2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemWatcher2), null);
+            return __objRef_Windows_System_RemoteSystems_IRemoteSystemWatcher2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_System_RemoteSystems_IRemoteSystemWatcher3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_System_RemoteSystems_IRemoteSystemWatcher3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemWatcher3), null);
+            return __objRef_Windows_System_RemoteSystems_IRemoteSystemWatcher3;
         }
     }
 }

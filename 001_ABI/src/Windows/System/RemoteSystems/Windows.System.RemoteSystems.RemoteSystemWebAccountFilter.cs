@@ -11,6 +11,17 @@ namespace Windows.System.RemoteSystems
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilterFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilter => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemFilter => __objRef_Windows_System_RemoteSystems_IRemoteSystemFilter ?? MakeObjRef_Windows_System_RemoteSystems_IRemoteSystemFilter();
+
+        public RemoteSystemWebAccountFilter(global::Windows.Security.Credentials.WebAccount account)
+            : this(new Create_1Args(account))
+        {
+        }
+
+        private RemoteSystemWebAccountFilter(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.System.RemoteSystems.IRemoteSystemWebAccountFilter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal RemoteSystemWebAccountFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -43,6 +54,28 @@ namespace Windows.System.RemoteSystems
             {
             }
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.RemoteSystems.RemoteSystemWebAccountFilter.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.RemoteSystems.RemoteSystemWebAccountFilter.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __account = global::ABI.Windows.Security.Credentials.WebAccountMarshaller.ConvertToUnmanaged(args.account);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __account.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilterFactory => __objRef_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilterFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemWebAccountFilter", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemWebAccountFilterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_System_RemoteSystems_IRemoteSystemFilter()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_System_RemoteSystems_IRemoteSystemFilter, NativeObjectReference.As(typeof(global::Windows.System.RemoteSystems.IRemoteSystemFilter).GUID), null);
+            return __objRef_Windows_System_RemoteSystems_IRemoteSystemFilter;
         }
     }
 }

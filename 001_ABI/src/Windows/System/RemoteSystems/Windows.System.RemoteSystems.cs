@@ -128,6 +128,17 @@ namespace Windows.System.RemoteSystems
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemStatusTypeFilter => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemFilter => _remoteSystemFilterObjRef ?? InitializeRemoteSystemFilterObjRef();
         WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.System.RemoteSystems.IRemoteSystemFilter>.GetInterface() => (_objRef_Windows_System_RemoteSystems_IRemoteSystemFilter).AsValue();
+
+        public RemoteSystemStatusTypeFilter(global::Windows.System.RemoteSystems.RemoteSystemStatusType remoteSystemStatusType)
+            : this(new Create_1Args(remoteSystemStatusType))
+        {
+        }
+
+        private RemoteSystemStatusTypeFilter(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.System.RemoteSystems.IRemoteSystemStatusTypeFilter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal RemoteSystemStatusTypeFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) { return false; }
@@ -151,6 +162,27 @@ namespace Windows.System.RemoteSystems
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.RemoteSystems.RemoteSystemStatusTypeFilter.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.RemoteSystems.RemoteSystemStatusTypeFilter.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteSystems_IRemoteSystemStatusTypeFilterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.remoteSystemStatusType, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemStatusTypeFilterFactory => _staticObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemStatusTypeFilter", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemStatusTypeFilterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeRemoteSystemFilterObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystemFilterObjRef, NativeObjectReference.As(typeof(global::Windows.System.RemoteSystems.IRemoteSystemFilter).GUID), null);
+            return _remoteSystemFilterObjRef;
         }
     }
 }

@@ -28,6 +28,13 @@ namespace Windows.System.RemoteSystems
         public bool IsAvailableByProximity => global::ABI.Windows.System.RemoteSystems.IRemoteSystemAppMethods.IsAvailableByProximity(_objRef_Windows_System_RemoteSystems_IRemoteSystemApp);
         public bool IsAvailableBySpatialProximity => global::ABI.Windows.System.RemoteSystems.IRemoteSystemAppMethods.IsAvailableBySpatialProximity(_objRef_Windows_System_RemoteSystems_IRemoteSystemApp);
         public global::Windows.System.User User => global::ABI.Windows.System.RemoteSystems.IRemoteSystemApp2Methods.User(_objRef_Windows_System_RemoteSystems_IRemoteSystemApp2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRemoteSystemApp2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystemApp2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemApp2), null);
+            return _remoteSystemApp2Reference;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -49,6 +56,8 @@ namespace Windows.System.RemoteSystems
         public global::Windows.Foundation.IAsyncOperation<bool> SaveAsync() => global::ABI.Windows.System.RemoteSystems.IRemoteSystemAppRegistrationMethods.SaveAsync(_objRef_Windows_System_RemoteSystems_IRemoteSystemAppRegistration);
         public global::System.Collections.Generic.IDictionary<string, string> Attributes => global::ABI.Windows.System.RemoteSystems.IRemoteSystemAppRegistrationMethods.Attributes(_objRef_Windows_System_RemoteSystems_IRemoteSystemAppRegistration);
         public global::Windows.System.User User => global::ABI.Windows.System.RemoteSystems.IRemoteSystemAppRegistrationMethods.User(_objRef_Windows_System_RemoteSystems_IRemoteSystemAppRegistration);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemAppRegistrationStatics => _remoteSystemAppRegistrationStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemAppRegistration", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemAppRegistrationStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -64,6 +73,17 @@ namespace Windows.System.RemoteSystems
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _authorizationKindFilterFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemAuthorizationKindFilter => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemFilter => _remoteSystemFilterReference ?? CreateRemoteSystemFilterReference();
+
+        public RemoteSystemAuthorizationKindFilter(global::Windows.System.RemoteSystems.RemoteSystemAuthorizationKind remoteSystemAuthorizationKind)
+            : this(new Create_1Args(remoteSystemAuthorizationKind))
+        {
+        }
+
+        private RemoteSystemAuthorizationKindFilter(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.System.RemoteSystems.IRemoteSystemAuthorizationKindFilter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal RemoteSystemAuthorizationKindFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -85,6 +105,27 @@ namespace Windows.System.RemoteSystems
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.RemoteSystems.RemoteSystemAuthorizationKindFilter.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.RemoteSystems.RemoteSystemAuthorizationKindFilter.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteSystems_IRemoteSystemAuthorizationKindFilterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.remoteSystemAuthorizationKind, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemAuthorizationKindFilterFactory => _authorizationKindFilterFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemAuthorizationKindFilter", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemAuthorizationKindFilterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRemoteSystemFilterReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystemFilterReference, NativeObjectReference.As(typeof(global::Windows.System.RemoteSystems.IRemoteSystemFilter).GUID), null);
+            return _remoteSystemFilterReference;
         }
     }
 
@@ -104,6 +145,8 @@ namespace Windows.System.RemoteSystems
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         public bool IsProximal => global::ABI.Windows.System.RemoteSystems.IRemoteSystemConnectionInfoMethods.IsProximal(_objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionInfo);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionInfoStatics => _connectionInfoStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemConnectionInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemConnectionInfoStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -121,6 +164,17 @@ namespace Windows.System.RemoteSystems
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionRequest => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionRequest2 => _connectionRequest2Reference ?? CreateConnectionRequest2Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionRequest3 => _connectionRequest3Reference ?? CreateConnectionRequest3Reference();
+
+        public RemoteSystemConnectionRequest(global::Windows.System.RemoteSystems.RemoteSystem remoteSystem)
+            : this(new Create_1Args(remoteSystem))
+        {
+        }
+
+        private RemoteSystemConnectionRequest(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.System.RemoteSystems.IRemoteSystemConnectionRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal RemoteSystemConnectionRequest(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -146,7 +200,40 @@ namespace Windows.System.RemoteSystems
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.RemoteSystems.RemoteSystemConnectionRequest.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.RemoteSystems.RemoteSystemConnectionRequest.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __remoteSystem = global::ABI.Windows.System.RemoteSystems.RemoteSystemMarshaller.ConvertToUnmanaged(args.remoteSystem);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __remoteSystem.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionRequestFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemConnectionRequest", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemConnectionRequestFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateConnectionRequest2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _connectionRequest2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemConnectionRequest2), null);
+            return _connectionRequest2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateConnectionRequest3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _connectionRequest3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemConnectionRequest3), null);
+            return _connectionRequest3Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionRequestStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemConnectionRequest", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemConnectionRequestStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemConnectionRequestStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemConnectionRequest", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemConnectionRequestStatics2);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -162,6 +249,17 @@ namespace Windows.System.RemoteSystems
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _discoveryTypeFilterFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemDiscoveryTypeFilter => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemFilter => _remoteSystemFilterReference ?? CreateRemoteSystemFilterReference();
+
+        public RemoteSystemDiscoveryTypeFilter(global::Windows.System.RemoteSystems.RemoteSystemDiscoveryType discoveryType)
+            : this(new Create_1Args(discoveryType))
+        {
+        }
+
+        private RemoteSystemDiscoveryTypeFilter(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.System.RemoteSystems.IRemoteSystemDiscoveryTypeFilter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal RemoteSystemDiscoveryTypeFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -183,6 +281,27 @@ namespace Windows.System.RemoteSystems
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.RemoteSystems.RemoteSystemDiscoveryTypeFilter.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.RemoteSystems.RemoteSystemDiscoveryTypeFilter.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteSystems_IRemoteSystemDiscoveryTypeFilterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.discoveryType, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemDiscoveryTypeFilterFactory => _discoveryTypeFilterFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemDiscoveryTypeFilter", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemDiscoveryTypeFilterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRemoteSystemFilterReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystemFilterReference, NativeObjectReference.As(typeof(global::Windows.System.RemoteSystems.IRemoteSystemFilter).GUID), null);
+            return _remoteSystemFilterReference;
         }
     }
 
@@ -214,6 +333,17 @@ namespace Windows.System.RemoteSystems
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _kindFilterFactoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemKindFilter => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemFilter => _remoteSystemFilterReference ?? CreateRemoteSystemFilterReference();
+
+        public RemoteSystemKindFilter(global::System.Collections.Generic.IEnumerable<string> remoteSystemKinds)
+            : this(new Create_1Args(remoteSystemKinds))
+        {
+        }
+
+        private RemoteSystemKindFilter(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.System.RemoteSystems.IRemoteSystemKindFilter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal RemoteSystemKindFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -232,11 +362,34 @@ namespace Windows.System.RemoteSystems
         private sealed partial class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new Create_1();
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(
                 [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object marshaller, global::System.Collections.Generic.IEnumerable<string> value);
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.RemoteSystems.RemoteSystemKindFilter.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.RemoteSystems.RemoteSystemKindFilter.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteSystems_IRemoteSystemKindFilterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __remoteSystemKinds = ConvertToUnmanaged(null, args.remoteSystemKinds);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __remoteSystemKinds.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemKindFilterFactory => _kindFilterFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemKindFilter", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemKindFilterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRemoteSystemFilterReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteSystemFilterReference, NativeObjectReference.As(typeof(global::Windows.System.RemoteSystems.IRemoteSystemFilter).GUID), null);
+            return _remoteSystemFilterReference;
         }
     }
 
@@ -254,6 +407,10 @@ namespace Windows.System.RemoteSystems
         public static string Phone => global::ABI.Windows.System.RemoteSystems.IRemoteSystemKindStaticsMethods.Phone(_objRef_Windows_System_RemoteSystems_IRemoteSystemKindStatics);
         public static string Tablet => global::ABI.Windows.System.RemoteSystems.IRemoteSystemKindStatics2Methods.Tablet(_objRef_Windows_System_RemoteSystems_IRemoteSystemKindStatics2);
         public static string Xbox => global::ABI.Windows.System.RemoteSystems.IRemoteSystemKindStaticsMethods.Xbox(_objRef_Windows_System_RemoteSystems_IRemoteSystemKindStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemKindStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemKinds", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemKindStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteSystems_IRemoteSystemKindStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteSystems.RemoteSystemKinds", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteSystems_IRemoteSystemKindStatics2);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

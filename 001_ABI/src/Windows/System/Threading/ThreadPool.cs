@@ -33,5 +33,7 @@ namespace Windows.System.Threading
         {
             return global::ABI.Windows.System.Threading.IThreadPoolStaticsMethods.RunAsync(_objRef_Windows_System_Threading_IThreadPoolStatics, handler, priority, options);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Threading_IThreadPoolStatics => _threadPoolStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Threading.ThreadPool", in global::ABI.InterfaceIIDs.IID_Windows_System_Threading_IThreadPoolStatics);
     }
 }

@@ -85,5 +85,7 @@ namespace Windows.System.Threading
         {
             get => global::ABI.Windows.System.Threading.IThreadPoolTimerMethods.Period(_objRef_Windows_System_Threading_IThreadPoolTimer);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Threading_IThreadPoolTimerStatics => _threadPoolTimerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Threading.ThreadPoolTimer", in global::ABI.InterfaceIIDs.IID_Windows_System_Threading_IThreadPoolTimerStatics);
     }
 }

@@ -196,5 +196,7 @@ namespace Windows.System.Update
         {
             get => global::ABI.Windows.System.Update.ISystemUpdateManagerStaticsMethods.UserActiveHoursStart(_objRef_Windows_System_Update_ISystemUpdateManagerStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Update_ISystemUpdateManagerStatics => _systemUpdateManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Update.SystemUpdateManager", in global::ABI.InterfaceIIDs.IID_Windows_System_Update_ISystemUpdateManagerStatics);
     }
 }

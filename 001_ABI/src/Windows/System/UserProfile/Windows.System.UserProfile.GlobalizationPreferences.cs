@@ -58,5 +58,11 @@ namespace Windows.System.UserProfile
         /// the two needs an explicit step.
         /// </summary>
         public static global::Windows.Globalization.DayOfWeek WeekStartsOn => global::ABI.Windows.System.UserProfile.IGlobalizationPreferencesStaticsMethods.WeekStartsOn(_objRef_Windows_System_UserProfile_IGlobalizationPreferencesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_IGlobalizationPreferencesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.GlobalizationPreferences", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_IGlobalizationPreferencesStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_IGlobalizationPreferencesStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.GlobalizationPreferences", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_IGlobalizationPreferencesStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_IGlobalizationPreferencesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.GlobalizationPreferences", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_IGlobalizationPreferencesStatics);
     }
 }

@@ -41,5 +41,9 @@ namespace Windows.System.UserProfile
         /// A URI read through the image statics reference on each access.
         /// </summary>
         public static global::System.Uri OriginalImageFile => global::ABI.Windows.System.UserProfile.ILockScreenStaticsMethods.OriginalImageFile(_objRef_Windows_System_UserProfile_ILockScreenStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_ILockScreenImageFeedStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.LockScreen", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_ILockScreenImageFeedStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_ILockScreenStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.LockScreen", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_ILockScreenStatics);
     }
 }

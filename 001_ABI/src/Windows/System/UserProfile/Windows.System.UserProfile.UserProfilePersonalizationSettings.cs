@@ -63,5 +63,7 @@ namespace Windows.System.UserProfile
         /// Same shape as TrySetLockScreenImageAsync, but it sets the wallpaper.
         /// </summary>
         public global::Windows.Foundation.IAsyncOperation<bool> TrySetWallpaperImageAsync(global::Windows.Storage.StorageFile imageFile) => global::ABI.Windows.System.UserProfile.IUserProfilePersonalizationSettingsMethods.TrySetWallpaperImageAsync(_objRef_Windows_System_UserProfile_IUserProfilePersonalizationSettings, imageFile);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_IUserProfilePersonalizationSettingsStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.UserProfilePersonalizationSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_IUserProfilePersonalizationSettingsStatics);
     }
 }

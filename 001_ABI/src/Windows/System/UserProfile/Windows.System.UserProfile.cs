@@ -20,6 +20,10 @@ namespace Windows.System.UserProfile
                 return global::ABI.Windows.System.UserProfile.IAdvertisingManagerStaticsMethods.AdvertisingId(_objRef_Windows_System_UserProfile_IAdvertisingManagerStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_IAdvertisingManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.AdvertisingManager", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_IAdvertisingManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_IAdvertisingManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.AdvertisingManager", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_IAdvertisingManagerStatics);
     }
 }
 namespace Windows.System.UserProfile
@@ -126,6 +130,8 @@ namespace Windows.System.UserProfile
                 return global::ABI.Windows.System.UserProfile.IAssignedAccessSettingsMethods.User(this._objRef_Windows_System_UserProfile_IAssignedAccessSettings);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_IAssignedAccessSettingsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.AssignedAccessSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_IAssignedAccessSettingsStatics);
     }
 }
 namespace Windows.System.UserProfile
@@ -181,5 +187,7 @@ namespace Windows.System.UserProfile
                 return global::ABI.Windows.System.UserProfile.IDiagnosticsSettingsMethods.User(this._objRef_Windows_System_UserProfile_IDiagnosticsSettings);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_UserProfile_IDiagnosticsSettingsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.UserProfile.DiagnosticsSettings", in global::ABI.InterfaceIIDs.IID_Windows_System_UserProfile_IDiagnosticsSettingsStatics);
     }
 }

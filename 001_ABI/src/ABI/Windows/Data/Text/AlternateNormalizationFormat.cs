@@ -34,6 +34,15 @@ internal sealed unsafe class AlternateNormalizationFormatComWrappersMarshallerAt
 
 internal static unsafe partial class AlternateNormalizationFormatReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe AlternateNormalizationFormatReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets a pointer to the managed <c>IReferenceAlternateNormalizationFormatVftbl</c> value.
     /// </summary>

@@ -26,6 +26,24 @@ internal sealed unsafe class SelectableWordSegmentsTokenizingHandlerComWrappersM
 
 internal static unsafe partial class SelectableWordSegmentsTokenizingHandlerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static SelectableWordSegmentsTokenizingHandlerVftbl Vftbl;
+
+    static unsafe SelectableWordSegmentsTokenizingHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct SelectableWordSegmentsTokenizingHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+    }
+
     public static nint Vtable
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -57,6 +75,15 @@ internal static unsafe partial class SelectableWordSegmentsTokenizingHandlerImpl
 
 internal static unsafe partial class SelectableWordSegmentsTokenizingHandlerReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe SelectableWordSegmentsTokenizingHandlerReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static nint Vtable
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

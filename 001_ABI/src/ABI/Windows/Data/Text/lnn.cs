@@ -79,6 +79,15 @@ internal sealed unsafe class TextPredictionOptionsComWrappersMarshallerAttribute
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0040:AddAccessibilityModifiers", Justification = "Members of implementation types are the effective public interface.")]
 internal static partial class TextPredictionOptionsVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe TextPredictionOptionsVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The implementation of the <c>IReference`1</c> interface.
     /// </summary>
@@ -172,6 +181,15 @@ internal sealed unsafe class TextSegmentComWrappersMarshallerAttribute : global:
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0040:AddAccessibilityModifiers", Justification = "Members of implementation types are the effective public interface.")]
 internal static partial class TextSegmentVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe TextSegmentVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The implementation of the <c>IReference`1</c> interface.
     /// </summary>
@@ -242,6 +260,15 @@ internal sealed unsafe class UnicodeGeneralCategoryComWrappersMarshallerAttribut
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0040:AddAccessibilityModifiers", Justification = "Members of implementation types are the effective public interface.")]
 internal static partial class UnicodeGeneralCategoryVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe UnicodeGeneralCategoryVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The implementation of the <c>IReference`1</c> interface.
     /// </summary>
@@ -312,6 +339,15 @@ internal sealed unsafe class UnicodeNumericTypeComWrappersMarshallerAttribute : 
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0040:AddAccessibilityModifiers", Justification = "Members of implementation types are the effective public interface.")]
 internal static partial class UnicodeNumericTypeVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe UnicodeNumericTypeVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The implementation of the <c>IReference`1</c> interface.
     /// </summary>
@@ -442,6 +478,24 @@ internal static partial class WordSegmentsTokenizingHandlerImpl
             return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static WordSegmentsTokenizingHandlerVftbl Vftbl;
+
+    static unsafe WordSegmentsTokenizingHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct WordSegmentsTokenizingHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+    }
+
 
     /// <summary>
     /// The managed-to-unmanaged vtable for <see cref="global::Windows.Data.Text.WordSegmentsTokenizingHandler"/> that can be passed to <c>ComWrappers</c>.

@@ -49,6 +49,15 @@ internal sealed class WebAccountPictureSizeComWrappersMarshallerAttribute : Wind
 /// </summary>
 internal static partial class WebAccountPictureSizeVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe WebAccountPictureSizeVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <inheritdoc cref="IReferenceVftbl.Vtable"/>
     public static unsafe nint Vtable
     {

@@ -423,6 +423,15 @@ namespace ABI.Windows.Security.EnterpriseData
     internal static unsafe partial class ProtectedImportExportStatusVtable
     {
         private const int E_POINTER = unchecked((int)0x80004003);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ProtectedImportExportStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
 
         /// <summary>
         /// Pointer to the managed callback vtable.

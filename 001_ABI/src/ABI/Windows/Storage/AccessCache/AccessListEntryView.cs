@@ -40,10 +40,12 @@ public static class AccessListEntryViewMarshaller
 
 internal sealed class AccessListEntryReadOnlyListComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
 {
+    [UnsafeAccessor(UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_global__Windows_Storage_AccessCache_AccessListEntry_")]
     private static extern ref readonly Guid IID_System_Collections_Generic_IReadOnlyList_global__Windows_Storage_AccessCache_AccessListEntry_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object? _);
 }
 
 internal sealed class AccessListEntryReadOnlyListComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {
+    [UnsafeAccessor(UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_global__Windows_Storage_AccessCache_AccessListEntry_")]
     private static extern ref readonly Guid IID_System_Collections_Generic_IReadOnlyList_global__Windows_Storage_AccessCache_AccessListEntry_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object? _);
 }

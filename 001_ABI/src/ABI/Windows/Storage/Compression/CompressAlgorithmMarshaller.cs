@@ -46,6 +46,15 @@ internal sealed unsafe class CompressAlgorithmComWrappersMarshallerAttribute : W
 /// </summary>
 internal static partial class CompressAlgorithmReferenceVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe CompressAlgorithmReferenceVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets a pointer to the vtable for boxed <see cref="global::Windows.Storage.Compression.CompressAlgorithm"/> values.
     /// </summary>

@@ -44,6 +44,15 @@ internal sealed class StorageProviderResultUsageKindComWrappersMarshallerAttribu
 }
 internal static partial class StorageProviderResultUsageKindVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe StorageProviderResultUsageKindVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <inheritdoc cref="IWindowsRuntimeInterfaceComWrappersCallback.Vtable"/>
     public static unsafe nint Vtable
     {

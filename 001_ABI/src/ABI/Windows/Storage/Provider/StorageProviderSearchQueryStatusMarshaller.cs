@@ -47,6 +47,15 @@ internal sealed class StorageProviderSearchQueryStatusComWrappersMarshallerAttri
 
 internal static partial class StorageProviderSearchQueryStatusVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe StorageProviderSearchQueryStatusVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <inheritdoc cref="IWindowsRuntimeInterfaceComWrappersCallback.Vtable"/>
     public static unsafe nint Vtable
     {

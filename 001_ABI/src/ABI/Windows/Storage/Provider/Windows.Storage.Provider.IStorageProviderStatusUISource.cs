@@ -14,6 +14,7 @@ namespace ABI.Windows.Storage.Provider
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.Provider.IStorageProviderStatusUISource, object>> _StatusUIChangedTable;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Storage-Provider-IStorageProviderStatusUISource|object>, WinRT.Interop")]
         internal extern static object GetStatusUIChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -35,12 +36,29 @@ namespace ABI.Windows.Storage.Provider
             return Volatile.Read(ref _StatusUIChangedTable);
         }
 
+        public static unsafe global::Windows.Storage.Provider.StorageProviderStatusUI GetStatusUI(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.Storage.Provider.StorageProviderStatusUIMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 
     public static partial class IStorageProviderStatusUISourceImpl
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderStatusUISource, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderStatusUISource, object>>> _StatusUIChangedTable;
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal extern static unsafe global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderStatusUISource, object> MarshalStatusUIChangedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Storage-Provider-IStorageProviderStatusUISource|object>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe nint Vtable

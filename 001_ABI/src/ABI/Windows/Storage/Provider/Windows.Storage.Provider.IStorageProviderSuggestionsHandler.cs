@@ -13,6 +13,7 @@ namespace ABI.Windows.Storage.Provider
     public static partial class IStorageProviderSuggestionsHandlerImpl
     {
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CopyToManaged")]
         internal extern static unsafe void FillStringSpan([UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data, global::System.Span<string> span);
 
         public static unsafe nint Vtable

@@ -33,6 +33,24 @@ namespace ABI.Windows.Storage.Provider
     /// </summary>
     internal static partial class StorageProviderKnownFolderSyncRequestedHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static StorageProviderKnownFolderSyncRequestedHandlerVftbl Vftbl;
+
+        static unsafe StorageProviderKnownFolderSyncRequestedHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct StorageProviderKnownFolderSyncRequestedHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> Invoke;
+        }
+
         /// <summary>
         /// Gets the vtable for the <see cref="global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestedHandler"/> projected type.
         /// </summary>

@@ -14,6 +14,29 @@ namespace ABI.Windows.Storage.Provider
 
     public static partial class IStorageProviderUriSourceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IStorageProviderUriSourceVftbl Vftbl;
+
+        static unsafe IStorageProviderUriSourceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetPathForContentUri_0 = &Do_Abi_GetPathForContentUri_0;
+            Vftbl.GetContentInfoForPath_1 = &Do_Abi_GetContentInfoForPath_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IStorageProviderUriSourceVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> GetPathForContentUri_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> GetContentInfoForPath_1;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -85,6 +108,15 @@ namespace ABI.Windows.Storage.Provider
 
     internal static partial class ReadActivationModeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ReadActivationModeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -206,6 +238,15 @@ namespace ABI.Windows.Storage.Provider
 
     internal static partial class StorageProviderHardlinkPolicyVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StorageProviderHardlinkPolicyVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -255,6 +296,15 @@ namespace ABI.Windows.Storage.Provider
 
     internal static partial class StorageProviderHydrationPolicyVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StorageProviderHydrationPolicyVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -304,6 +354,15 @@ namespace ABI.Windows.Storage.Provider
 
     internal static partial class StorageProviderHydrationPolicyModifierVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StorageProviderHydrationPolicyModifierVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe IntPtr Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -13,6 +13,15 @@ namespace ABI.Windows.Storage.Search
     /// </summary>
     internal static unsafe partial class CommonFolderQueryVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe CommonFolderQueryVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the vtable for the <see cref="global::Windows.Storage.Search.CommonFolderQuery"/> marshaller.
         /// </summary>

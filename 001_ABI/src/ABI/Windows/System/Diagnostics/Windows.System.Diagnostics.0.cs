@@ -42,5 +42,9 @@ namespace Windows.System.Diagnostics
         {
             get => global::ABI.Windows.System.Diagnostics.ISystemDiagnosticInfoMethods.MemoryUsage(_objRef_Windows_System_Diagnostics_ISystemDiagnosticInfo);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_ISystemDiagnosticInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Diagnostics.SystemDiagnosticInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_ISystemDiagnosticInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_ISystemDiagnosticInfoStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Diagnostics.SystemDiagnosticInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_ISystemDiagnosticInfoStatics2);
     }
 }

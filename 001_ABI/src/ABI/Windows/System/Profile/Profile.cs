@@ -113,6 +113,7 @@ namespace ABI.Windows.System.Profile
     {
         private static ConditionalWeakTable<object, EventHandlerEventSource<object>> CollectionLevelChanged_EventTable;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object GetEventHandlerSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -134,6 +135,26 @@ namespace ABI.Windows.System.Profile
 
             return Volatile.Read(in CollectionLevelChanged_EventTable);
         }
+
+        public static unsafe bool CanCollectDiagnostics(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.System.Profile.PlatformDataCollectionLevel level)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            byte __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, byte*, int>)(*(void***)thisPtr)[9])(thisPtr, (int)level, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return __retval != 0;
+        }
+
+        public static unsafe global::Windows.System.Profile.PlatformDataCollectionLevel CollectionLevel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.System.Profile.PlatformDataCollectionLevel)__retval;
+        }
     }
 
     /// <summary>
@@ -143,6 +164,7 @@ namespace ABI.Windows.System.Profile
     {
         private static ConditionalWeakTable<object, EventHandlerEventSource<object>> Changed_EventTable;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object GetEventHandlerSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -163,6 +185,16 @@ namespace ABI.Windows.System.Profile
             _ = Interlocked.CompareExchange(ref Changed_EventTable, [], null);
 
             return Volatile.Read(in Changed_EventTable);
+        }
+
+        public static unsafe bool IsEnabled(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            byte __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, byte*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return __retval != 0;
         }
     }
 }

@@ -11,6 +11,15 @@ namespace ABI.Windows.System.RemoteSystems;
 /// </summary>
 internal static unsafe partial class RemoteSystemAccessStatusReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe RemoteSystemAccessStatusReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the vtable for the <c>IReference&lt;RemoteSystemAccessStatus&gt;</c> interface impl.
     /// </summary>

@@ -172,6 +172,34 @@ namespace Windows.Data.Xml.Dom
         {
             get => global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.PreviousSibling(_objRef_Windows_Data_Xml_Dom_IXmlNode);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlCharacterDataObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlCharacterData, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlCharacterData).GUID), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlCharacterData;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlNodeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlNode, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNode).GUID), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlNode;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlNodeSerializerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlNodeSerializer, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSerializer).GUID), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlNodeSerializer;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlNodeSelectorObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlNodeSelector, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSelector).GUID), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlNodeSelector;
+        }
     }
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Data.Xml.Dom.XmlDocument")]
@@ -194,6 +222,12 @@ namespace Windows.Data.Xml.Dom
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Xml_Dom_IXmlNodeSerializer => __objRef_Windows_Data_Xml_Dom_IXmlNodeSerializer ?? CreateIXmlNodeSerializerObjectReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Data_Xml_Dom_IXmlNodeSelector;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Xml_Dom_IXmlNodeSelector => __objRef_Windows_Data_Xml_Dom_IXmlNodeSelector ?? CreateIXmlNodeSelectorObjectReference();
+
+        public XmlDocument()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Data_Xml_Dom_XmlDocument, typeof(global::Windows.Data.Xml.Dom.IXmlDocument).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal XmlDocument(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -417,5 +451,42 @@ namespace Windows.Data.Xml.Dom
         {
             get => global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.PreviousSibling(_objRef_Windows_Data_Xml_Dom_IXmlNode);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlDocumentIOObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlDocumentIO, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Data_Xml_Dom_IXmlDocumentIO), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlDocumentIO;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlDocumentIO2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlDocumentIO2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Data_Xml_Dom_IXmlDocumentIO2), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlDocumentIO2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlNodeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlNode, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNode).GUID), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlNode;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlNodeSerializerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlNodeSerializer, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSerializer).GUID), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlNodeSerializer;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIXmlNodeSelectorObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Data_Xml_Dom_IXmlNodeSelector, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSelector).GUID), null);
+            return __objRef_Windows_Data_Xml_Dom_IXmlNodeSelector;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Xml_Dom_IXmlDocumentStatics => __objRef_Windows_Data_Xml_Dom_IXmlDocumentStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Xml.Dom.XmlDocument", in global::ABI.InterfaceIIDs.IID_Windows_Data_Xml_Dom_IXmlDocumentStatics);
     }
 }

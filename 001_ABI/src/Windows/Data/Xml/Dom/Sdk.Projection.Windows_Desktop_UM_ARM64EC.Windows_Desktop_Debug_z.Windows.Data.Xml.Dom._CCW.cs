@@ -61,6 +61,27 @@ namespace Windows.Data.Xml.Dom
         public global::Windows.Data.Xml.Dom.IXmlNode PreviousSibling => global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.PreviousSibling(_objRef_Windows_Data_Xml_Dom_IXmlNode);
         public bool Specified => global::ABI.Windows.Data.Xml.Dom.IXmlAttributeMethods.Specified(_objRef_Windows_Data_Xml_Dom_IXmlAttribute);
         public string Value { get => global::ABI.Windows.Data.Xml.Dom.IXmlAttributeMethods.Value(_objRef_Windows_Data_Xml_Dom_IXmlAttribute); set => global::ABI.Windows.Data.Xml.Dom.IXmlAttributeMethods.Value(_objRef_Windows_Data_Xml_Dom_IXmlAttribute, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateXmlNodeReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNode).GUID), null);
+            return _xmlNodeReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateXmlNodeSerializerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeSerializerReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSerializer).GUID), null);
+            return _xmlNodeSerializerReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateXmlNodeSelectorReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeSelectorReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSelector).GUID), null);
+            return _xmlNodeSelectorReference;
+        }
     }
 }
 namespace Windows.Data.Xml.Dom
@@ -137,5 +158,40 @@ namespace Windows.Data.Xml.Dom
         public global::Windows.Data.Xml.Dom.IXmlNode ParentNode => global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.ParentNode(_objRef_Windows_Data_Xml_Dom_IXmlNode);
         public object Prefix { get => global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.Prefix(_objRef_Windows_Data_Xml_Dom_IXmlNode); set => global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.Prefix(_objRef_Windows_Data_Xml_Dom_IXmlNode, value); }
         public global::Windows.Data.Xml.Dom.IXmlNode PreviousSibling => global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.PreviousSibling(_objRef_Windows_Data_Xml_Dom_IXmlNode);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateXmlTextReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlTextReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlText).GUID), null);
+            return _xmlTextReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateXmlCharacterDataReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlCharacterDataReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlCharacterData).GUID), null);
+            return _xmlCharacterDataReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateXmlNodeReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNode).GUID), null);
+            return _xmlNodeReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateXmlNodeSerializerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeSerializerReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSerializer).GUID), null);
+            return _xmlNodeSerializerReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateXmlNodeSelectorReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeSelectorReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSelector).GUID), null);
+            return _xmlNodeSelectorReference;
+        }
     }
 }

@@ -208,5 +208,26 @@ namespace Windows.Data.Xml.Dom
             get => global::ABI.Windows.Data.Xml.Dom.IXmlNodeSerializerMethods.InnerText(_objRef_Windows_Data_Xml_Dom_IXmlNodeSerializer);
             set => global::ABI.Windows.Data.Xml.Dom.IXmlNodeSerializerMethods.InnerText(_objRef_Windows_Data_Xml_Dom_IXmlNodeSerializer, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeXmlNodeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeObjRef, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNode).GUID), null);
+            return _xmlNodeObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeXmlNodeSerializerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeSerializerObjRef, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSerializer).GUID), null);
+            return _xmlNodeSerializerObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeXmlNodeSelectorObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _xmlNodeSelectorObjRef, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSelector).GUID), null);
+            return _xmlNodeSelectorObjRef;
+        }
     }
 }

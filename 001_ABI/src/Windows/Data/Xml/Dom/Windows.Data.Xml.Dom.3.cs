@@ -224,6 +224,34 @@ namespace Windows.Data.Xml.Dom
         }
         /// <inheritdoc cref="global::Windows.Data.Xml.Dom.IXmlNode.PreviousSibling"/>
         public global::Windows.Data.Xml.Dom.IXmlNode PreviousSibling => ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.PreviousSibling(_objRef_Windows_Data_Xml_Dom_IXmlNode);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeCharacterDataObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _characterDataObjectReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlCharacterData).GUID), null);
+            return _characterDataObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeNodeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _nodeObjectReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNode).GUID), null);
+            return _nodeObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeNodeSerializerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _nodeSerializerObjectReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSerializer).GUID), null);
+            return _nodeSerializerObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeNodeSelectorObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _nodeSelectorObjectReference, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSelector).GUID), null);
+            return _nodeSelectorObjectReference;
+        }
     }
 }
 #pragma warning restore

@@ -123,6 +123,26 @@ namespace Windows.Data.Xml.Dom
         /// <returns>The number of node objects in the NamedNodeMap collection.</returns>
         public uint Length => global::ABI.Windows.Data.Xml.Dom.IXmlNamedNodeMapMethods.Length(_objRef_Windows_Data_Xml_Dom_IXmlNamedNodeMap);
         global::Windows.Data.Xml.Dom.IXmlNode global::System.Collections.Generic.IReadOnlyList<global::Windows.Data.Xml.Dom.IXmlNode>.this[int index] => this[index];
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_Windows_Data_Xml_Dom_IXmlNode_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyList_Windows_Data_Xml_Dom_IXmlNode_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIReadOnlyListRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref IReadOnlyListRef, NativeObjectReference.As(in IID_System_Collections_Generic_IReadOnlyList_Windows_Data_Xml_Dom_IXmlNode_(null)), null);
+            return IReadOnlyListRef;
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_Data_Xml_Dom_IXmlNode_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_Data_Xml_Dom_IXmlNode_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIEnumerableRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref IEnumerableRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_Data_Xml_Dom_IXmlNode_(null)), null);
+            return IEnumerableRef;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Data.Xml.Dom.XmlNodeList")]
@@ -197,6 +217,26 @@ namespace Windows.Data.Xml.Dom
         /// <returns>The length of the list of nodes.</returns>
         public uint Length => global::ABI.Windows.Data.Xml.Dom.IXmlNodeListMethods.Length(_objRef_Windows_Data_Xml_Dom_IXmlNodeList);
         global::Windows.Data.Xml.Dom.IXmlNode global::System.Collections.Generic.IReadOnlyList<global::Windows.Data.Xml.Dom.IXmlNode>.this[int index] => this[index];
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_Windows_Data_Xml_Dom_IXmlNode_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyList_Windows_Data_Xml_Dom_IXmlNode_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIReadOnlyListRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref IReadOnlyListRef, NativeObjectReference.As(in IID_System_Collections_Generic_IReadOnlyList_Windows_Data_Xml_Dom_IXmlNode_(null)), null);
+            return IReadOnlyListRef;
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_Data_Xml_Dom_IXmlNode_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_Data_Xml_Dom_IXmlNode_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIEnumerableRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref IEnumerableRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_Data_Xml_Dom_IXmlNode_(null)), null);
+            return IEnumerableRef;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Data.Xml.Dom.XmlProcessingInstruction")]
@@ -436,5 +476,26 @@ namespace Windows.Data.Xml.Dom
         /// not including, the first white space (if any).
         /// </summary>
         public string Target => global::ABI.Windows.Data.Xml.Dom.IXmlProcessingInstructionMethods.Target(_objRef_Windows_Data_Xml_Dom_IXmlProcessingInstruction);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIXmlNodeRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref IXmlNodeRef, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNode).GUID), null);
+            return IXmlNodeRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIXmlNodeSerializerRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref IXmlNodeSerializerRef, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSerializer).GUID), null);
+            return IXmlNodeSerializerRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIXmlNodeSelectorRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref IXmlNodeSelectorRef, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSelector).GUID), null);
+            return IXmlNodeSelectorRef;
+        }
     }
 }

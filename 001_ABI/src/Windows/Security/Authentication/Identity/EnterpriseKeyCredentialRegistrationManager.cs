@@ -32,5 +32,7 @@ namespace Windows.Security.Authentication.Identity
         {
             return ABI.Windows.Security.Authentication.Identity.IEnterpriseKeyCredentialRegistrationManagerMethods.GetRegistrationsAsync(_objRef_Windows_Security_Authentication_Identity_IEnterpriseKeyCredentialRegistrationManager);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Identity_IEnterpriseKeyCredentialRegistrationManagerStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Identity.EnterpriseKeyCredentialRegistrationManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Identity_IEnterpriseKeyCredentialRegistrationManagerStatics);
     }
 }

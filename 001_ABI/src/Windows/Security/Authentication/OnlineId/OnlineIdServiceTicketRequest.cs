@@ -50,6 +50,28 @@ public sealed partial class OnlineIdServiceTicketRequest : global::WindowsRuntim
     private sealed class CreateOnlineIdServiceTicketRequest_2 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly CreateOnlineIdServiceTicketRequest_2 Instance = new();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequest.CreateOnlineIdServiceTicketRequest_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequest.CreateOnlineIdServiceTicketRequest_2Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequestFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            void* __service = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.service);
+            void* __policy = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.policy);
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __service, __policy, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__service);
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__policy);
+            }
+        }
     }
     private readonly ref struct CreateOnlineIdServiceTicketRequestAdvanced_1Args
     {
@@ -62,5 +84,27 @@ public sealed partial class OnlineIdServiceTicketRequest : global::WindowsRuntim
     private sealed class CreateOnlineIdServiceTicketRequestAdvanced_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly CreateOnlineIdServiceTicketRequestAdvanced_1 Instance = new();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequest.CreateOnlineIdServiceTicketRequestAdvanced_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequest.CreateOnlineIdServiceTicketRequestAdvanced_1Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequestFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            void* __service = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.service);
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __service, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__service);
+            }
+        }
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequestFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.OnlineId.OnlineIdServiceTicketRequest", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequestFactory);
 }

@@ -18,4 +18,6 @@ public static partial class OnlineIdSystemAuthenticator
     {
         get => IOnlineIdSystemAuthenticatorStaticsMethods.Default(_objRef_Windows_Security_Authentication_OnlineId_IOnlineIdSystemAuthenticatorStatics);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_OnlineId_IOnlineIdSystemAuthenticatorStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.OnlineId.OnlineIdSystemAuthenticator", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_OnlineId_IOnlineIdSystemAuthenticatorStatics);
 }

@@ -60,5 +60,12 @@ namespace Windows.Security.Authentication.OnlineId
         {
             get => global::ABI.Windows.Foundation.IAsyncInfoMethods.Status(_objRef_Windows_Foundation_IAsyncInfo);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAsyncInfoObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _asyncInfoObjectReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IAsyncInfo).GUID), null);
+            return _asyncInfoObjectReference;
+        }
     }
 }

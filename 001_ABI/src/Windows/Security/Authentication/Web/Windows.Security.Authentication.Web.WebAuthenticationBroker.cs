@@ -38,5 +38,9 @@ namespace Windows.Security.Authentication.Web
         {
             return global::ABI.Windows.Security.Authentication.Web.IWebAuthenticationBrokerStatics2Methods.AuthenticateSilentlyAsync(_objRef_Windows_Security_Authentication_Web_IWebAuthenticationBrokerStatics2, requestUri, options);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_IWebAuthenticationBrokerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.WebAuthenticationBroker", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_IWebAuthenticationBrokerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_IWebAuthenticationBrokerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.WebAuthenticationBroker", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_IWebAuthenticationBrokerStatics2);
     }
 }

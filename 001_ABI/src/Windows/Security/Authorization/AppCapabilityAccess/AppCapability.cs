@@ -79,4 +79,13 @@ public sealed partial class AppCapability : global::WindowsRuntime.WindowsRuntim
         Interlocked.CompareExchange(ref _accessChangedEventSource, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Security.Authorization.AppCapabilityAccess.AppCapability, global::Windows.Security.Authorization.AppCapabilityAccess.AppCapabilityAccessChangedEventArgs>>(CreateAccessChangedEventSource(_objRef_Windows_Security_Authorization_AppCapabilityAccess_IAppCapability, 10)), null);
         return _accessChangedEventSource;
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IAppCapability2_NotCached()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iAppCapability2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Authorization_AppCapabilityAccess_IAppCapability2), null);
+        return _iAppCapability2ObjectReference;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authorization_AppCapabilityAccess_IAppCapabilityStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authorization.AppCapabilityAccess.AppCapability", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authorization_AppCapabilityAccess_IAppCapabilityStatics);
 }

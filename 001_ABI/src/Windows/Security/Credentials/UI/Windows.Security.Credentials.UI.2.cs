@@ -11,6 +11,12 @@ namespace Windows.Security.Credentials.UI
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Security_Credentials_UI_CredentialPickerOptions;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_UI_ICredentialPickerOptions => this.NativeObjectReference;
 
+        public CredentialPickerOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Credentials_UI_CredentialPickerOptions, typeof(global::Windows.Security.Credentials.UI.ICredentialPickerOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="CredentialPickerOptions"/> from a <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/>.
         /// </summary>

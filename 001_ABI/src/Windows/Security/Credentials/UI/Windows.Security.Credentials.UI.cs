@@ -32,5 +32,7 @@ namespace Windows.Security.Credentials.UI
         {
             return global::ABI.Windows.Security.Credentials.UI.ICredentialPickerStaticsMethods.PickAsync(_objRef_Windows_Security_Credentials_UI_ICredentialPickerStatics, targetName, message, caption);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_UI_ICredentialPickerStatics => __objRef_Windows_Security_Credentials_UI_ICredentialPickerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.UI.CredentialPicker", in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_UI_ICredentialPickerStatics);
     }
 }

@@ -38,7 +38,31 @@ namespace Windows.Security.Cryptography.Certificates
         private unsafe sealed class CreateCertificate_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateCertificate_1 Instance = new CreateCertificate_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Cryptography.Certificates.Certificate.CreateCertificate_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Cryptography.Certificates.Certificate.CreateCertificate_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Cryptography_Certificates_ICertificateFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __certBlob = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.certBlob);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __certBlob.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        public Certificate(global::Windows.Storage.Streams.IBuffer certBlob)
+            : this(new CreateCertificate_1Args(certBlob))
+        {
+        }
+
+        private Certificate(CreateCertificate_1Args args)
+            : base(CreateCertificate_1.Instance, typeof(global::Windows.Security.Cryptography.Certificates.ICertificate).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
 
         internal Certificate(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -131,6 +155,22 @@ namespace Windows.Security.Cryptography.Certificates
         public global::System.DateTimeOffset ValidTo
         {
             get => global::ABI.Windows.Security.Cryptography.Certificates.ICertificateMethods.ValidTo(_objRef_Windows_Security_Cryptography_Certificates_ICertificate);
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICertificateFactory => _certificateFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.Certificate", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCertificate2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _certificate2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificate2), null);
+            return _certificate2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCertificate3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _certificate3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificate3), null);
+            return _certificate3Reference;
         }
     }
 }

@@ -28,5 +28,11 @@ namespace Windows.Security.Cryptography.Certificates
         {
             get => global::ABI.Windows.Security.Cryptography.Certificates.ICertificateEnrollmentManagerStatics2Methods.UserCertificateEnrollmentManager(_objRef_Windows_Security_Cryptography_Certificates_ICertificateEnrollmentManagerStatics2);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICertificateEnrollmentManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.CertificateEnrollmentManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateEnrollmentManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICertificateEnrollmentManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.CertificateEnrollmentManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateEnrollmentManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICertificateEnrollmentManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.CertificateEnrollmentManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateEnrollmentManagerStatics3);
     }
 }

@@ -28,6 +28,12 @@ namespace Windows.Security.Cryptography.Certificates
 
         private WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICertificateExtension => NativeObjectReference;
 
+        public CertificateExtension()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_CertificateExtension, typeof(global::Windows.Security.Cryptography.Certificates.ICertificateExtension).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal CertificateExtension(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

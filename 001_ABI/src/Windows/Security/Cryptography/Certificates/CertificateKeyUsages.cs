@@ -28,6 +28,12 @@ namespace Windows.Security.Cryptography.Certificates
 
         private WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICertificateKeyUsages => NativeObjectReference;
 
+        public CertificateKeyUsages()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_CertificateKeyUsages, typeof(global::Windows.Security.Cryptography.Certificates.ICertificateKeyUsages).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal CertificateKeyUsages(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -33,6 +33,12 @@ namespace Windows.Security.Cryptography.Certificates
 
         private WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICertificateQuery2 => _certificateQuery2Reference ?? CreateCertificateQuery2Reference();
 
+        public CertificateQuery()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_CertificateQuery, typeof(global::Windows.Security.Cryptography.Certificates.ICertificateQuery).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal CertificateQuery(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -79,6 +85,13 @@ namespace Windows.Security.Cryptography.Certificates
         {
             get => global::ABI.Windows.Security.Cryptography.Certificates.ICertificateQueryMethods.Thumbprint(_objRef_Windows_Security_Cryptography_Certificates_ICertificateQuery);
             set { global::ABI.Windows.Security.Cryptography.Certificates.ICertificateQueryMethods.Thumbprint(_objRef_Windows_Security_Cryptography_Certificates_ICertificateQuery, value); }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCertificateQuery2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _certificateQuery2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateQuery2), null);
+            return _certificateQuery2Reference;
         }
     }
 }

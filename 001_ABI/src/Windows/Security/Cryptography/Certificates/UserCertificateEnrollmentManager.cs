@@ -42,4 +42,11 @@ public sealed partial class UserCertificateEnrollmentManager : global::WindowsRu
     {
         return IUserCertificateEnrollmentManager2Methods.ImportPfxDataAsync(_objRef_Windows_Security_Cryptography_Certificates_IUserCertificateEnrollmentManager2, pfxData, password, pfxImportParameters);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IUserCertificateEnrollmentManager2_NotCached()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iUserCertificateEnrollmentManager2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_IUserCertificateEnrollmentManager2), null);
+        return _iUserCertificateEnrollmentManager2ObjectReference;
+    }
 }

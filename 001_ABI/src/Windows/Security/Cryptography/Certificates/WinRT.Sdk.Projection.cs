@@ -91,6 +91,12 @@ namespace Windows.Security.Cryptography.Certificates
             }
         }
 
+        public CertificateRequestProperties()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_CertificateRequestProperties, in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateRequestProperties, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Internal, so code outside the assembly cannot wrap an arbitrary reference; the base
         /// constructor keeps the argument as NativeObjectReference, which the default-interface
@@ -308,6 +314,27 @@ namespace Windows.Security.Cryptography.Certificates
             get => global::ABI.Windows.Security.Cryptography.Certificates.ICertificateRequestProperties3Methods.UseExistingKey(_objRef_Windows_Security_Cryptography_Certificates_ICertificateRequestProperties3);
             set => global::ABI.Windows.Security.Cryptography.Certificates.ICertificateRequestProperties3Methods.UseExistingKey(_objRef_Windows_Security_Cryptography_Certificates_ICertificateRequestProperties3, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateICertificateRequestProperties2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCertificateRequestProperties2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateRequestProperties2), null);
+            return _iCertificateRequestProperties2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateICertificateRequestProperties3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCertificateRequestProperties3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateRequestProperties3), null);
+            return _iCertificateRequestProperties3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateICertificateRequestProperties4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCertificateRequestProperties4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateRequestProperties4), null);
+            return _iCertificateRequestProperties4;
+        }
     }
 }
 
@@ -392,6 +419,13 @@ namespace Windows.Security.Cryptography.Certificates
             // second-interface accessor.
             get => global::ABI.Windows.Security.Cryptography.Certificates.ICertificateStore2Methods.Name(_objRef_Windows_Security_Cryptography_Certificates_ICertificateStore2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateICertificateStore2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCertificateStore2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICertificateStore2), null);
+            return _iCertificateStore2;
+        }
     }
 }
 
@@ -415,6 +449,12 @@ namespace Windows.Security.Cryptography.Certificates
                 return this.NativeObjectReference;
             }
         }
+
+        public ChainBuildingParameters()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_ChainBuildingParameters, typeof(global::Windows.Security.Cryptography.Certificates.IChainBuildingParameters).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal; the base class keeps the reference that all members use.
         /// </summary>
@@ -529,6 +569,12 @@ namespace Windows.Security.Cryptography.Certificates
                 return this.NativeObjectReference;
             }
         }
+
+        public ChainValidationParameters()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_ChainValidationParameters, typeof(global::Windows.Security.Cryptography.Certificates.IChainValidationParameters).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal; the base class keeps the reference that both properties use.
         /// </summary>
@@ -604,6 +650,17 @@ namespace Windows.Security.Cryptography.Certificates
             }
         }
 
+        public CmsAttachedSignature(global::Windows.Storage.Streams.IBuffer inputBlob)
+            : this(new CreateCmsAttachedSignature_1Args(inputBlob))
+        {
+        }
+
+        private CmsAttachedSignature(CreateCmsAttachedSignature_1Args args)
+            : base(CreateCmsAttachedSignature_1.Instance, typeof(global::Windows.Security.Cryptography.Certificates.ICmsAttachedSignature).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         /// Internal; instances wrap a reference that already exists, and the base class keeps it.
         /// </summary>
@@ -663,6 +720,19 @@ namespace Windows.Security.Cryptography.Certificates
             /// serves every use.
             /// </summary>
             public static readonly CreateCmsAttachedSignature_1 Instance = new CreateCmsAttachedSignature_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Cryptography.Certificates.CmsAttachedSignature.CreateCmsAttachedSignature_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Cryptography.Certificates.CmsAttachedSignature.CreateCmsAttachedSignature_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Cryptography_Certificates_ICmsAttachedSignatureFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __inputBlob = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.inputBlob);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __inputBlob.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
@@ -704,5 +774,9 @@ namespace Windows.Security.Cryptography.Certificates
             // Read-only list of signer entries, fetched anew on each access.
             get => global::ABI.Windows.Security.Cryptography.Certificates.ICmsAttachedSignatureMethods.Signers(_objRef_Windows_Security_Cryptography_Certificates_ICmsAttachedSignature);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICmsAttachedSignatureFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.CmsAttachedSignature", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICmsAttachedSignatureFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICmsAttachedSignatureStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.CmsAttachedSignature", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICmsAttachedSignatureStatics);
     }
 }

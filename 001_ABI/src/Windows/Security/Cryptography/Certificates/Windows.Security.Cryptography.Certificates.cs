@@ -12,6 +12,17 @@ namespace Windows.Security.Cryptography.Certificates
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Security_Cryptography_Certificates_ICmsDetachedSignatureStatics;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICmsDetachedSignature => this.NativeObjectReference;
 
+        public CmsDetachedSignature(global::Windows.Storage.Streams.IBuffer inputBlob)
+            : this(new CreateCmsDetachedSignature_1Args(inputBlob))
+        {
+        }
+
+        private CmsDetachedSignature(CreateCmsDetachedSignature_1Args args)
+            : base(CmsDetachedSignatureFactoryCallback.Instance, typeof(global::Windows.Security.Cryptography.Certificates.ICmsDetachedSignature).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal CmsDetachedSignature(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : 
                 base(nativeObjectReference)
         {
@@ -65,7 +76,24 @@ namespace Windows.Security.Cryptography.Certificates
             {
             }
             public static readonly CmsDetachedSignatureFactoryCallback Instance = new CmsDetachedSignatureFactoryCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Cryptography.Certificates.CmsDetachedSignature.CreateCmsDetachedSignature_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Cryptography.Certificates.CmsDetachedSignature.CreateCmsDetachedSignature_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Cryptography_Certificates_ICmsDetachedSignatureFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __inputBlob = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.inputBlob);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __inputBlob.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICmsDetachedSignatureFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.CmsDetachedSignature", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICmsDetachedSignatureFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICmsDetachedSignatureStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.CmsDetachedSignature", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ICmsDetachedSignatureStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.Cryptography.Certificates.CmsSignerInfo")]
@@ -76,6 +104,12 @@ namespace Windows.Security.Cryptography.Certificates
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Security_Cryptography_Certificates_CmsSignerInfo;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ICmsSignerInfo => this.NativeObjectReference;
+
+        public CmsSignerInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_CmsSignerInfo, typeof(global::Windows.Security.Cryptography.Certificates.ICmsSignerInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal CmsSignerInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : 
                 base(nativeObjectReference)
@@ -258,6 +292,10 @@ namespace Windows.Security.Cryptography.Certificates
                 return global::ABI.Windows.Security.Cryptography.Certificates.IKeyAlgorithmNamesStaticsMethods.Rsa(_objRef_Windows_Security_Cryptography_Certificates_IKeyAlgorithmNamesStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_IKeyAlgorithmNamesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.KeyAlgorithmNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_IKeyAlgorithmNamesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_IKeyAlgorithmNamesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.KeyAlgorithmNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_IKeyAlgorithmNamesStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
@@ -277,6 +315,10 @@ namespace Windows.Security.Cryptography.Certificates
         {
             return global::ABI.Windows.Security.Cryptography.Certificates.IKeyAttestationHelperStatics2Methods.DecryptTpmAttestationCredentialAsync(_objRef_Windows_Security_Cryptography_Certificates_IKeyAttestationHelperStatics2, credential, containerName);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_IKeyAttestationHelperStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.KeyAttestationHelper", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_IKeyAttestationHelperStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_IKeyAttestationHelperStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.KeyAttestationHelper", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_IKeyAttestationHelperStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
@@ -312,6 +354,10 @@ namespace Windows.Security.Cryptography.Certificates
                 return global::ABI.Windows.Security.Cryptography.Certificates.IKeyStorageProviderNamesStaticsMethods.SoftwareKeyStorageProvider(_objRef_Windows_Security_Cryptography_Certificates_IKeyStorageProviderNamesStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_IKeyStorageProviderNamesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.KeyStorageProviderNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_IKeyStorageProviderNamesStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_IKeyStorageProviderNamesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.KeyStorageProviderNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_IKeyStorageProviderNamesStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.Cryptography.Certificates.PfxImportParameters")]
@@ -322,6 +368,12 @@ namespace Windows.Security.Cryptography.Certificates
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Security_Cryptography_Certificates_PfxImportParameters;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_IPfxImportParameters => this.NativeObjectReference;
+
+        public PfxImportParameters()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_PfxImportParameters, typeof(global::Windows.Security.Cryptography.Certificates.IPfxImportParameters).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal PfxImportParameters(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : 
                 base(nativeObjectReference)
@@ -455,6 +507,8 @@ namespace Windows.Security.Cryptography.Certificates
                 return global::ABI.Windows.Security.Cryptography.Certificates.IStandardCertificateStoreNamesStaticsMethods.TrustedRootCertificationAuthorities(_objRef_Windows_Security_Cryptography_Certificates_IStandardCertificateStoreNamesStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_IStandardCertificateStoreNamesStatics => __objRef_Windows_Security_Cryptography_Certificates_IStandardCertificateStoreNamesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Certificates.StandardCertificateStoreNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_IStandardCertificateStoreNamesStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.Cryptography.Certificates.SubjectAlternativeNameInfo")]
@@ -468,6 +522,12 @@ namespace Windows.Security.Cryptography.Certificates
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo => this.NativeObjectReference;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo2 => __objRef_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo2 ?? _get_objRef_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo2();
+
+        public SubjectAlternativeNameInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_Certificates_SubjectAlternativeNameInfo, typeof(global::Windows.Security.Cryptography.Certificates.ISubjectAlternativeNameInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SubjectAlternativeNameInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : 
                 base(nativeObjectReference)
         {
@@ -586,6 +646,13 @@ namespace Windows.Security.Cryptography.Certificates
             {
                 return global::ABI.Windows.Security.Cryptography.Certificates.ISubjectAlternativeNameInfo2Methods.Urls(_objRef_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo2);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo2), null);
+            return __objRef_Windows_Security_Cryptography_Certificates_ISubjectAlternativeNameInfo2;
         }
     }
 }

@@ -176,5 +176,9 @@ namespace Windows.Security.Cryptography.Core
         {
             get => global::ABI.Windows.Security.Cryptography.Core.IAsymmetricAlgorithmNamesStaticsMethods.RsaSignPssSha512(_objRef_Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.AsymmetricAlgorithmNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.AsymmetricAlgorithmNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2);
     }
 }

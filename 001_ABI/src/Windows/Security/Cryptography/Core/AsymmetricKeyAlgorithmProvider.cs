@@ -113,5 +113,14 @@ namespace Windows.Security.Cryptography.Core
             get => global::ABI.Windows.Security.Cryptography.Core.IAsymmetricKeyAlgorithmProviderMethods.AlgorithmName(_objRef_Windows_Security_Cryptography_Core_IAsymmetricKeyAlgorithmProvider);
         }
         internal AsymmetricKeyAlgorithmProvider(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IAsymmetricKeyAlgorithmProvider2_FromIAsymmetricKeyAlgorithmProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IAsymmetricKeyAlgorithmProvider2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IAsymmetricKeyAlgorithmProvider2), null);
+            return _IAsymmetricKeyAlgorithmProvider2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IAsymmetricKeyAlgorithmProviderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.AsymmetricKeyAlgorithmProvider", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IAsymmetricKeyAlgorithmProviderStatics);
     }
 }

@@ -80,6 +80,8 @@ namespace Windows.Security.Cryptography.Core
                 return global::ABI.Windows.Security.Cryptography.Core.IKeyDerivationAlgorithmProviderMethods.AlgorithmName(_objRef_Windows_Security_Cryptography_Core_IKeyDerivationAlgorithmProvider);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IKeyDerivationAlgorithmProviderStatics => _keyDerivationAlgorithmProviderStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.KeyDerivationAlgorithmProvider", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IKeyDerivationAlgorithmProviderStatics);
     }
 }
 namespace Windows.Security.Cryptography.Core
@@ -222,6 +224,17 @@ namespace Windows.Security.Cryptography.Core
                 global::ABI.Windows.Security.Cryptography.Core.IKeyDerivationParametersMethods.KdfGenericBinary(_objRef_Windows_Security_Cryptography_Core_IKeyDerivationParameters, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeKeyDerivationParameters2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _keyDerivationParameters2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IKeyDerivationParameters2), null);
+            return _keyDerivationParameters2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IKeyDerivationParametersStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.KeyDerivationParameters", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IKeyDerivationParametersStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IKeyDerivationParametersStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.KeyDerivationParameters", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IKeyDerivationParametersStatics2);
     }
 }
 namespace Windows.Security.Cryptography.Core
@@ -288,6 +301,8 @@ namespace Windows.Security.Cryptography.Core
                 return global::ABI.Windows.Security.Cryptography.Core.IMacAlgorithmNamesStaticsMethods.HmacSha512(_objRef_Windows_Security_Cryptography_Core_IMacAlgorithmNamesStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IMacAlgorithmNamesStatics => _macAlgorithmNamesStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.MacAlgorithmNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IMacAlgorithmNamesStatics);
     }
 }
 namespace Windows.Security.Cryptography.Core
@@ -374,6 +389,15 @@ namespace Windows.Security.Cryptography.Core
                 return global::ABI.Windows.Security.Cryptography.Core.IMacAlgorithmProviderMethods.MacLength(_objRef_Windows_Security_Cryptography_Core_IMacAlgorithmProvider);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMacAlgorithmProvider2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _macAlgorithmProvider2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IMacAlgorithmProvider2), null);
+            return _macAlgorithmProvider2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IMacAlgorithmProviderStatics => _macAlgorithmProviderStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.MacAlgorithmProvider", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IMacAlgorithmProviderStatics);
     }
 }
 namespace Windows.Security.Cryptography.Core
@@ -405,6 +429,8 @@ namespace Windows.Security.Cryptography.Core
         {
             return global::ABI.Windows.Security.Cryptography.Core.IPersistedKeyProviderStaticsMethods.OpenPublicKeyFromCertificate(_objRef_Windows_Security_Cryptography_Core_IPersistedKeyProviderStatics, certificate, hashAlgorithmName, padding);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IPersistedKeyProviderStatics => _persistedKeyProviderStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.PersistedKeyProvider", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IPersistedKeyProviderStatics);
     }
 }
 namespace Windows.Security.Cryptography.Core
@@ -577,6 +603,8 @@ namespace Windows.Security.Cryptography.Core
                 return global::ABI.Windows.Security.Cryptography.Core.ISymmetricAlgorithmNamesStaticsMethods.TripleDesEcbPkcs7(_objRef_Windows_Security_Cryptography_Core_ISymmetricAlgorithmNamesStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_ISymmetricAlgorithmNamesStatics => _symmetricAlgorithmNamesStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.SymmetricAlgorithmNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_ISymmetricAlgorithmNamesStatics);
     }
 }
 namespace Windows.Security.Cryptography.Core
@@ -655,5 +683,7 @@ namespace Windows.Security.Cryptography.Core
                 return global::ABI.Windows.Security.Cryptography.Core.ISymmetricKeyAlgorithmProviderMethods.BlockLength(_objRef_Windows_Security_Cryptography_Core_ISymmetricKeyAlgorithmProvider);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_ISymmetricKeyAlgorithmProviderStatics => _symmetricKeyAlgorithmProviderStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.SymmetricKeyAlgorithmProvider", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_ISymmetricKeyAlgorithmProviderStatics);
     }
 }

@@ -54,6 +54,10 @@ namespace Windows.Security.Cryptography.Core
         {
             return global::ABI.Windows.Security.Cryptography.Core.ICryptographicEngineStatics2Methods.SignHashedDataAsync(_objRef_Windows_Security_Cryptography_Core_ICryptographicEngineStatics2, key, data);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_ICryptographicEngineStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.CryptographicEngine", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_ICryptographicEngineStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_ICryptographicEngineStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.CryptographicEngine", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_ICryptographicEngineStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.Cryptography.Core.CryptographicHash")]
@@ -161,6 +165,8 @@ namespace Windows.Security.Cryptography.Core
         public static string X962P239v2 => global::ABI.Windows.Security.Cryptography.Core.IEccCurveNamesStaticsMethods.X962P239v2(_objRef_Windows_Security_Cryptography_Core_IEccCurveNamesStatics);
         public static string X962P239v3 => global::ABI.Windows.Security.Cryptography.Core.IEccCurveNamesStaticsMethods.X962P239v3(_objRef_Windows_Security_Cryptography_Core_IEccCurveNamesStatics);
         public static string X962P256v1 => global::ABI.Windows.Security.Cryptography.Core.IEccCurveNamesStaticsMethods.X962P256v1(_objRef_Windows_Security_Cryptography_Core_IEccCurveNamesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IEccCurveNamesStatics => _eccCurveNamesStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.EccCurveNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IEccCurveNamesStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.Cryptography.Core.EncryptedAndAuthenticatedData")]
@@ -198,6 +204,8 @@ namespace Windows.Security.Cryptography.Core
         public static string Sha256 => global::ABI.Windows.Security.Cryptography.Core.IHashAlgorithmNamesStaticsMethods.Sha256(_objRef_Windows_Security_Cryptography_Core_IHashAlgorithmNamesStatics);
         public static string Sha384 => global::ABI.Windows.Security.Cryptography.Core.IHashAlgorithmNamesStaticsMethods.Sha384(_objRef_Windows_Security_Cryptography_Core_IHashAlgorithmNamesStatics);
         public static string Sha512 => global::ABI.Windows.Security.Cryptography.Core.IHashAlgorithmNamesStaticsMethods.Sha512(_objRef_Windows_Security_Cryptography_Core_IHashAlgorithmNamesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IHashAlgorithmNamesStatics => _hashAlgorithmNamesStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.HashAlgorithmNames", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IHashAlgorithmNamesStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Security.Cryptography.Core.HashAlgorithmProvider")]
@@ -237,5 +245,7 @@ namespace Windows.Security.Cryptography.Core
                 return global::ABI.Windows.Security.Cryptography.Core.IHashAlgorithmProviderMethods.HashLength(_objRef_Windows_Security_Cryptography_Core_IHashAlgorithmProvider);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_Core_IHashAlgorithmProviderStatics => _hashAlgorithmProviderStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.Core.HashAlgorithmProvider", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_Core_IHashAlgorithmProviderStatics);
     }
 }

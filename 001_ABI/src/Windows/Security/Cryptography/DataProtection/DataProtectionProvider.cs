@@ -18,6 +18,22 @@ namespace Windows.Security.Cryptography.DataProtection
         {
             get => field is not null && field.IsInCurrentContext ? field : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.DataProtection.DataProtectionProvider");
         }
+
+        public DataProtectionProvider(string protectionDescriptor)
+            : this(new CreateOverloadExplicit_1Args(protectionDescriptor))
+        {
+        }
+
+        private DataProtectionProvider(CreateOverloadExplicit_1Args args)
+            : base(CreateOverloadExplicit_1.Instance, typeof(global::Windows.Security.Cryptography.DataProtection.IDataProtectionProvider).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DataProtectionProvider()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Cryptography_DataProtection_DataProtectionProvider, typeof(global::Windows.Security.Cryptography.DataProtection.IDataProtectionProvider).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal DataProtectionProvider(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         protected override bool HasUnwrappableNativeObjectReference
         {
@@ -42,6 +58,26 @@ namespace Windows.Security.Cryptography.DataProtection
         private sealed class CreateOverloadExplicit_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Security.Cryptography.DataProtection.DataProtectionProvider.CreateOverloadExplicit_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Cryptography.DataProtection.DataProtectionProvider.CreateOverloadExplicit_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Cryptography.DataProtection.DataProtectionProvider.CreateOverloadExplicit_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __protectionDescriptor = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.protectionDescriptor);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __protectionDescriptor, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__protectionDescriptor);
+                }
+            }
         }
         /// <summary>
         /// Protects the contents of a buffer using the protection scheme provided when the object was constructed.
@@ -79,5 +115,7 @@ namespace Windows.Security.Cryptography.DataProtection
         {
             return global::ABI.Windows.Security.Cryptography.DataProtection.IDataProtectionProviderMethods.UnprotectStreamAsync(_objRef_Windows_Security_Cryptography_DataProtection_IDataProtectionProvider, src, dest);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Cryptography.DataProtection.DataProtectionProvider", in global::ABI.InterfaceIIDs.IID_Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory);
     }
 }

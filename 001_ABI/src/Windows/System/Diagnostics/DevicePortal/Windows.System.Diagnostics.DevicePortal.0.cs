@@ -128,6 +128,15 @@ namespace Windows.System.Diagnostics.DevicePortal
             global::System.Threading.Interlocked.CompareExchange(ref _requestReceivedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.Diagnostics.DevicePortal.DevicePortalConnection, global::Windows.System.Diagnostics.DevicePortal.DevicePortalConnectionRequestReceivedEventArgs>>(ReadRequestReceivedEventSource(_objRef_Windows_System_Diagnostics_DevicePortal_IDevicePortalConnection, 8)), null);
             return _requestReceivedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetWebSocketConnectionObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _webSocketConnectionObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_DevicePortal_IDevicePortalWebSocketConnection), null);
+            return _webSocketConnectionObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_DevicePortal_IDevicePortalConnectionStatics => _connectionStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Diagnostics.DevicePortal.DevicePortalConnection", in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_DevicePortal_IDevicePortalConnectionStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -190,6 +199,13 @@ namespace Windows.System.Diagnostics.DevicePortal
         /// Gets the WebSocket sub-protocols requested by the client in a WebSocket handshake.
         /// </summary>
         public global::System.Collections.Generic.IReadOnlyList<string> WebSocketProtocolsRequested => global::ABI.Windows.System.Diagnostics.DevicePortal.IDevicePortalWebSocketConnectionRequestReceivedEventArgsMethods.WebSocketProtocolsRequested(_objRef_Windows_System_Diagnostics_DevicePortal_IDevicePortalWebSocketConnectionRequestReceivedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetWebSocketRequestReceivedEventArgsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _webSocketRequestReceivedEventArgsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_DevicePortal_IDevicePortalWebSocketConnectionRequestReceivedEventArgs), null);
+            return _webSocketRequestReceivedEventArgsObjRef;
+        }
     }
 }
 #pragma warning restore CS0162

@@ -26,6 +26,17 @@ namespace Windows.System.Implementation.FileExplorer
             get { return NativeObjectReference; }
         }
 
+        public SysStorageProviderEventReceivedEventArgs(string json)
+            : this(new CreateInstance_1Args(json))
+        {
+        }
+
+        private SysStorageProviderEventReceivedEventArgs(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.System.Implementation.FileExplorer.ISysStorageProviderEventReceivedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal SysStorageProviderEventReceivedEventArgs(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -62,6 +73,28 @@ namespace Windows.System.Implementation.FileExplorer
         private sealed class CreateInstance_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.Implementation.FileExplorer.SysStorageProviderEventReceivedEventArgs.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.Implementation.FileExplorer.SysStorageProviderEventReceivedEventArgs.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_Implementation_FileExplorer_ISysStorageProviderEventReceivedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __json = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.json);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __json, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__json);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Implementation_FileExplorer_ISysStorageProviderEventReceivedEventArgsFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Implementation.FileExplorer.SysStorageProviderEventReceivedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_System_Implementation_FileExplorer_ISysStorageProviderEventReceivedEventArgsFactory);
     }
 }

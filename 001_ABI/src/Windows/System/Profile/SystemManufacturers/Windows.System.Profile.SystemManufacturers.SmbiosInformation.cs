@@ -18,5 +18,7 @@ namespace Windows.System.Profile.SystemManufacturers
         /// Gets the <c>SerialNumber</c> property.
         /// </summary>
         public static string SerialNumber => global::ABI.Windows.System.Profile.SystemManufacturers.ISmbiosInformationStaticsMethods.SerialNumber(_objRef_Windows_System_Profile_SystemManufacturers_ISmbiosInformationStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_SystemManufacturers_ISmbiosInformationStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.SystemManufacturers.SmbiosInformation", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_SystemManufacturers_ISmbiosInformationStatics);
     }
 }

@@ -30,5 +30,9 @@ namespace Windows.System.Profile.SystemManufacturers
         /// Gets the <c>OemSupportInfo</c> property.
         /// </summary>
         public static global::Windows.System.Profile.SystemManufacturers.OemSupportInfo OemSupportInfo => global::ABI.Windows.System.Profile.SystemManufacturers.ISystemSupportInfoStaticsMethods.OemSupportInfo(_objRef_Windows_System_Profile_SystemManufacturers_ISystemSupportInfoStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_SystemManufacturers_ISystemSupportInfoStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.SystemManufacturers.SystemSupportInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_SystemManufacturers_ISystemSupportInfoStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Profile_SystemManufacturers_ISystemSupportInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Profile.SystemManufacturers.SystemSupportInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_Profile_SystemManufacturers_ISystemSupportInfoStatics);
     }
 }

@@ -35,5 +35,14 @@ namespace Windows.System.RemoteDesktop.Provider
         {
             global::ABI.Windows.System.RemoteDesktop.Provider.IRemoteDesktopConnectionInfo2Methods.PerformLocalActionFromRemote(_objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfo2, action);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfo2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfo2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfo2), null);
+            return __objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfo2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfoStatics => __objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfoStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionInfoStatics);
     }
 }

@@ -79,6 +79,15 @@ namespace Windows.System.RemoteDesktop.Provider
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_SwitchToLocalSessionRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionRemoteInfo, object>>(AccessSwitchToLocalSessionSource(nativeObject, 7)), null);
             return __eventSource_SwitchToLocalSessionRequested!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionRemoteInfoStatics => __objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionRemoteInfoStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionRemoteInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteDesktop_Provider_IRemoteDesktopConnectionRemoteInfoStatics);
     }
 }
 #pragma warning restore CS0169, CS0649, CS1998, CS8981, IDE0008, IDE0051, IDE0060

@@ -11,6 +11,17 @@ namespace Windows.System.RemoteDesktop.Provider
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopInfoFactory;
 
+        public RemoteDesktopInfo(string id, string displayName)
+            : this(new CreateInstance_2Args(id, displayName))
+        {
+        }
+
+        private RemoteDesktopInfo(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, typeof(global::Windows.System.RemoteDesktop.Provider.IRemoteDesktopInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal RemoteDesktopInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -43,9 +54,33 @@ namespace Windows.System.RemoteDesktop.Provider
             public CreateInstance_2()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.RemoteDesktop.Provider.RemoteDesktopInfo.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.RemoteDesktop.Provider.RemoteDesktopInfo.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                void* __displayName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.displayName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __id, __displayName, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__displayName);
+                }
+            }
         }
         public string DisplayName => ABI.Windows.System.RemoteDesktop.Provider.IRemoteDesktopInfoMethods.DisplayName(_objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopInfo);
         public string Id => ABI.Windows.System.RemoteDesktop.Provider.IRemoteDesktopInfoMethods.Id(_objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopInfo);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopInfoFactory => __objRef_Windows_System_RemoteDesktop_Provider_IRemoteDesktopInfoFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.RemoteDesktop.Provider.RemoteDesktopInfo", in global::ABI.InterfaceIIDs.IID_Windows_System_RemoteDesktop_Provider_IRemoteDesktopInfoFactory);
     }
 }
 #pragma warning restore CS0169, CS0649, CS1998, CS8981, IDE0008, IDE0051, IDE0060

@@ -339,5 +339,26 @@ namespace Windows.Data.Xml.Dom
                 return global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.PreviousSibling(_objRef_Windows_Data_Xml_Dom_IXmlNode);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIXmlNode()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIXmlNode, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNode).GUID), null);
+            return _objRefIXmlNode;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIXmlNodeSerializer()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIXmlNodeSerializer, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSerializer).GUID), null);
+            return _objRefIXmlNodeSerializer;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIXmlNodeSelector()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIXmlNodeSelector, NativeObjectReference.As(typeof(global::Windows.Data.Xml.Dom.IXmlNodeSelector).GUID), null);
+            return _objRefIXmlNodeSelector;
+        }
     }
 }

@@ -31,6 +31,12 @@ namespace Windows.Data.Xml.Dom
         /// </summary>
         private static WindowsRuntimeObjectReference _activationFactory;
 
+        public XmlLoadSettings()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Data_Xml_Dom_XmlLoadSettings, typeof(global::Windows.Data.Xml.Dom.IXmlLoadSettings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="XmlLoadSettings"/> class.
         /// </summary>

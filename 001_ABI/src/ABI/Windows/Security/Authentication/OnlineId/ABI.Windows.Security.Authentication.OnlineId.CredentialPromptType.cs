@@ -47,6 +47,15 @@ namespace ABI.Windows.Security.Authentication.OnlineId
     /// </summary>
     internal static partial class CredentialPromptTypeVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe CredentialPromptTypeVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the vtable for the marshaller for '<see cref="global::Windows.Security.Authentication.OnlineId.CredentialPromptType"/>?'.
         /// </summary>

@@ -8,6 +8,7 @@ namespace ABI.Windows.Security.Authentication.OnlineId;
 
 internal sealed class UserAuthenticationOperationComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
 {
+    [UnsafeAccessor(UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperation_global__Windows_Security_Authentication_OnlineId_UserIdentity_")]
     private static extern ref readonly Guid IID_Windows_Foundation_IAsyncOperation_global__Windows_Security_Authentication_OnlineId_UserIdentity_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
@@ -42,5 +43,6 @@ public static class UserAuthenticationOperationMarshaller
 
 internal sealed class UserAuthenticationOperationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {
+    [UnsafeAccessor(UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperation_global__Windows_Security_Authentication_OnlineId_UserIdentity_")]
     private static extern ref readonly Guid IID_Windows_Foundation_IAsyncOperation_global__Windows_Security_Authentication_OnlineId_UserIdentity_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }

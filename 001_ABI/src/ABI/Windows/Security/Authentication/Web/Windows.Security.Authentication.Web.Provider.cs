@@ -16,6 +16,15 @@ namespace ABI.Windows.Security.Authentication.Web
 
     internal static partial class WebAuthenticationStatusReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe WebAuthenticationStatusReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -93,6 +102,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
 
     public static partial class IWebAccountProviderTokenOperationImpl
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertProviderResponsesToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Security-Authentication-Web-Provider-WebProviderTokenResponse>Marshaller, WinRT.Interop")] object _, IList<global::Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse> value);
 
         public static unsafe nint Vtable
@@ -136,6 +146,27 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
 
     public static partial class IWebAccountProviderOperationImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWebAccountProviderOperationVftbl Vftbl;
+
+        static unsafe IWebAccountProviderOperationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Kind_0 = &Do_Abi_get_Kind_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWebAccountProviderOperationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Security.Authentication.Web.Provider.WebAccountProviderOperationKind*, int> get_Kind_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -186,6 +217,29 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
 
     public static partial class IWebAccountProviderBaseReportOperationImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWebAccountProviderBaseReportOperationVftbl Vftbl;
+
+        static unsafe IWebAccountProviderBaseReportOperationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ReportCompleted_0 = &Do_Abi_ReportCompleted_0;
+            Vftbl.ReportError_1 = &Do_Abi_ReportError_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWebAccountProviderBaseReportOperationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> ReportCompleted_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> ReportError_1;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -309,6 +363,27 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
 
     public static partial class IWebAccountProviderUIReportOperationImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWebAccountProviderUIReportOperationVftbl Vftbl;
+
+        static unsafe IWebAccountProviderUIReportOperationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ReportUserCanceled_0 = &Do_Abi_ReportUserCanceled_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWebAccountProviderUIReportOperationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> ReportUserCanceled_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -365,6 +440,29 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
 
     public static partial class IWebAccountProviderSilentReportOperationImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWebAccountProviderSilentReportOperationVftbl Vftbl;
+
+        static unsafe IWebAccountProviderSilentReportOperationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ReportUserInteractionRequired_0 = &Do_Abi_ReportUserInteractionRequired_0;
+            Vftbl.ReportUserInteractionRequired_1 = &Do_Abi_ReportUserInteractionRequired_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWebAccountProviderSilentReportOperationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> ReportUserInteractionRequired_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> ReportUserInteractionRequired_1;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

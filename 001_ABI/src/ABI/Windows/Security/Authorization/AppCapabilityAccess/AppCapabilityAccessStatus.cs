@@ -25,6 +25,15 @@ namespace ABI.Windows.Security.Authorization.AppCapabilityAccess
     /// <summary>ABI projection for a boxed Windows.Security.Authorization.AppCapabilityAccess.AppCapabilityAccessStatus.</summary>
     internal static partial class AppCapabilityAccessStatusVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe AppCapabilityAccessStatusVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -49,6 +49,15 @@ internal sealed class CredentialSaveOptionComWrappersMarshallerAttribute : Windo
 /// </summary>
 internal static partial class CredentialSaveOptionVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe CredentialSaveOptionVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <inheritdoc cref="IReferenceVftbl.Vtable"/>
     public static unsafe nint Vtable
     {

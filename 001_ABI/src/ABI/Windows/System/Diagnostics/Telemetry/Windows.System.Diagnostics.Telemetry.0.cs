@@ -22,5 +22,7 @@ namespace Windows.System.Diagnostics.Telemetry
         {
             return global::ABI.Windows.System.Diagnostics.Telemetry.IPlatformTelemetryClientStaticsMethods.Register(_objRef_Windows_System_Diagnostics_Telemetry_IPlatformTelemetryClientStatics, id, settings);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_Telemetry_IPlatformTelemetryClientStatics => _platformTelemetryClientStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Diagnostics.Telemetry.PlatformTelemetryClient", in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_Telemetry_IPlatformTelemetryClientStatics);
     }
 }

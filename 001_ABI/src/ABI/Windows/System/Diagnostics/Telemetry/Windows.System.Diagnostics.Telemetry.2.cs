@@ -18,6 +18,12 @@ namespace Windows.System.Diagnostics.Telemetry
     {
         static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _registrationSettingsFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_Telemetry_IPlatformTelemetryRegistrationSettings => NativeObjectReference;
+
+        public PlatformTelemetryRegistrationSettings()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_System_Diagnostics_Telemetry_PlatformTelemetryRegistrationSettings, typeof(global::Windows.System.Diagnostics.Telemetry.IPlatformTelemetryRegistrationSettings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal PlatformTelemetryRegistrationSettings(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_Telemetry_PlatformTelemetryRegistrationSettings
         {

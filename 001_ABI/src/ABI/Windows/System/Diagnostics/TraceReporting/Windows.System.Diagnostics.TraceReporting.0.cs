@@ -46,5 +46,7 @@ namespace Windows.System.Diagnostics.TraceReporting
         {
             return global::ABI.Windows.System.Diagnostics.TraceReporting.IPlatformDiagnosticActionsStaticsMethods.GetKnownTraceList(_objRef_Windows_System_Diagnostics_TraceReporting_IPlatformDiagnosticActionsStatics, slotType);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Diagnostics_TraceReporting_IPlatformDiagnosticActionsStatics => _platformDiagnosticActionsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Diagnostics.TraceReporting.PlatformDiagnosticActions", in global::ABI.InterfaceIIDs.IID_Windows_System_Diagnostics_TraceReporting_IPlatformDiagnosticActionsStatics);
     }
 }

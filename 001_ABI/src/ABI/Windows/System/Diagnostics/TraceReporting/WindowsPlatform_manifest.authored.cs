@@ -26,6 +26,15 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
    }
    internal static unsafe partial class PlatformDiagnosticTraceSlotStateVftbl
    {
+      [global::System.Runtime.CompilerServices.FixedAddressValueType]
+      private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+      static unsafe PlatformDiagnosticTraceSlotStateVftbl()
+      {
+         *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+         Vftbl.Value = &get_Value;
+      }
+
       public static unsafe nint Vtable { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (nint)Unsafe.AsPointer(ref Vftbl); }
       [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
       public static unsafe int get_Value(void* thisPtr, void* result)
@@ -64,6 +73,15 @@ namespace ABI.Windows.System.Diagnostics.TraceReporting
    }
    internal static unsafe partial class PlatformDiagnosticTraceSlotTypeVftbl
    {
+      [global::System.Runtime.CompilerServices.FixedAddressValueType]
+      private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+      static unsafe PlatformDiagnosticTraceSlotTypeVftbl()
+      {
+         *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+         Vftbl.Value = &get_Value;
+      }
+
       public static unsafe nint Vtable { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (nint)Unsafe.AsPointer(ref Vftbl); }
       [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
       public static unsafe int get_Value(void* thisPtr, void* result)
@@ -133,6 +151,15 @@ namespace ABI.Windows.System.Diagnostics.Telemetry
    }
    internal static unsafe partial class PlatformTelemetryRegistrationStatusVftbl
    {
+      [global::System.Runtime.CompilerServices.FixedAddressValueType]
+      private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+      static unsafe PlatformTelemetryRegistrationStatusVftbl()
+      {
+         *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+         Vftbl.Value = &get_Value;
+      }
+
       public static unsafe nint Vtable { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (nint)Unsafe.AsPointer(ref Vftbl); }
       [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
       public static unsafe int get_Value(void* thisPtr, void* result)
@@ -202,6 +229,15 @@ namespace ABI.Windows.System.Diagnostics.DevicePortal
    }
    internal static unsafe partial class DevicePortalConnectionClosedReasonVftbl
    {
+      [global::System.Runtime.CompilerServices.FixedAddressValueType]
+      private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+      static unsafe DevicePortalConnectionClosedReasonVftbl()
+      {
+         *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+         Vftbl.Value = &get_Value;
+      }
+
       public static unsafe nint Vtable { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (nint)Unsafe.AsPointer(ref Vftbl); }
       [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
       public static unsafe int get_Value(void* thisPtr, void* result)

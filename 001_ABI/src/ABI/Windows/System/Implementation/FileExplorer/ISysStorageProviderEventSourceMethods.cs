@@ -23,6 +23,7 @@ public static class ISysStorageProviderEventSourceMethods
 {
 	private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderEventSource, global::Windows.System.Implementation.FileExplorer.SysStorageProviderEventReceivedEventArgs>> _eventReceivedTable;
 
+	[global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
 	[return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-Implementation-FileExplorer-ISysStorageProviderEventSource|<#Windows>Windows-System-Implementation-FileExplorer-SysStorageProviderEventReceivedEventArgs>, WinRT.Interop")]
 	internal static extern object GetEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

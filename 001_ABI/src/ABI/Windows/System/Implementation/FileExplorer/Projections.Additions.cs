@@ -66,6 +66,7 @@ namespace ABI.Windows.System.Implementation.FileExplorer
 
     static unsafe partial class ISysStorageProviderEventSourceImpl
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal extern static global::System.EventHandler<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderEventSource, global::Windows.System.Implementation.FileExplorer.SysStorageProviderEventReceivedEventArgs> ConvertToManagedEventReceivedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-System-Implementation-FileExplorer-ISysStorageProviderEventSource|<#Windows>Windows-System-Implementation-FileExplorer-SysStorageProviderEventReceivedEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
     }
 
@@ -171,6 +172,7 @@ namespace ABI.Windows.System.Implementation.FileExplorer
 
     static unsafe partial class ISysStorageProviderHttpRequestProviderImpl
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal extern static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertAsyncOperationToUnmanaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Web-Http-HttpResponseMessage>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Web.Http.HttpResponseMessage> value);
     }
 }
@@ -248,6 +250,15 @@ namespace ABI.Windows.System.Diagnostics
 {
     internal static unsafe partial class DiagnosticActionStateReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DiagnosticActionStateReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

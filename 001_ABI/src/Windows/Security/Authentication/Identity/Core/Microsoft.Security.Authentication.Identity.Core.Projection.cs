@@ -132,6 +132,8 @@ namespace Windows.Security.Authentication.Identity.Core
         {
             return global::ABI.Windows.Security.Authentication.Identity.Core.IMicrosoftAccountMultiFactorAuthenticationManagerMethods.DenySessionAsync(_objRef_Windows_Security_Authentication_Identity_Core_IMicrosoftAccountMultiFactorAuthenticationManager, userAccountId, sessionId, sessionAuthenticationType);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Identity_Core_IMicrosoftAccountMultiFactorAuthenticatorStatics => _Windows_Security_Authentication_Identity_Core_IMicrosoftAccountMultiFactorAuthenticatorStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorAuthenticationManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Identity_Core_IMicrosoftAccountMultiFactorAuthenticatorStatics);
     }
 }
 namespace Windows.Security.Authentication.Identity.Core

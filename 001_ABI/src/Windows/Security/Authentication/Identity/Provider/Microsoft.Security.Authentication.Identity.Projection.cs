@@ -194,6 +194,10 @@ namespace Windows.Security.Authentication.Identity.Provider
         {
             return global::ABI.Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorRegistrationMethods.AbortRegisteringDeviceAsync(_objRef_Windows_Security_Authentication_Identity_Provider_ISecondaryAuthenticationFactorRegistration, errorLogMessage);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Identity_Provider_ISecondaryAuthenticationFactorDevicePresenceMonitoringRegistrationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistration", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Identity_Provider_ISecondaryAuthenticationFactorDevicePresenceMonitoringRegistrationStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Identity_Provider_ISecondaryAuthenticationFactorRegistrationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorRegistration", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Identity_Provider_ISecondaryAuthenticationFactorRegistrationStatics);
     }
 }
 namespace Windows.Security.Authentication.Identity.Provider

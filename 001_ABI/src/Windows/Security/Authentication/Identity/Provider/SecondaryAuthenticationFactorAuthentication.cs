@@ -68,5 +68,7 @@ namespace Windows.Security.Authentication.Identity.Provider
         {
             get => ABI.Windows.Security.Authentication.Identity.Provider.ISecondaryAuthenticationFactorAuthenticationMethods.SessionNonce(_objRef_Windows_Security_Authentication_Identity_Provider_ISecondaryAuthenticationFactorAuthentication);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Identity_Provider_ISecondaryAuthenticationFactorAuthenticationStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Identity.Provider.SecondaryAuthenticationFactorAuthentication", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Identity_Provider_ISecondaryAuthenticationFactorAuthenticationStatics);
     }
 }

@@ -37,6 +37,27 @@ namespace Windows.Security.Authentication.Web.Core
         global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebAuthenticationTransferTokenRequest => NativeObjectReference;
+
+        public WebAuthenticationTransferTokenRequest(global::Windows.Security.Credentials.WebAccountProvider provider, string transferToken)
+            : this(new Create_2Args(provider, transferToken))
+        {
+        }
+
+        private WebAuthenticationTransferTokenRequest(Create_2Args args)
+            : base(Create_2.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebAuthenticationTransferTokenRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebAuthenticationTransferTokenRequest(global::Windows.Security.Credentials.WebAccountProvider provider, string transferToken, string correlationId)
+            : this(new CreateWithCorrelationId_3Args(provider, transferToken, correlationId))
+        {
+        }
+
+        private WebAuthenticationTransferTokenRequest(CreateWithCorrelationId_3Args args)
+            : base(CreateWithCorrelationId_3.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebAuthenticationTransferTokenRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WebAuthenticationTransferTokenRequest(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -69,6 +90,27 @@ namespace Windows.Security.Authentication.Web.Core
             public Create_2()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebAuthenticationTransferTokenRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __provider = global::ABI.Windows.Security.Credentials.WebAccountProviderMarshaller.ConvertToUnmanaged(args.provider);
+                void* __transferToken = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.transferToken);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __provider.GetThisPtrUnsafe(), __transferToken, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__transferToken);
+                }
+            }
         }
         private readonly ref struct CreateWithCorrelationId_3Args
         {
@@ -89,7 +131,32 @@ namespace Windows.Security.Authentication.Web.Core
             public CreateWithCorrelationId_3()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest.CreateWithCorrelationId_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest.CreateWithCorrelationId_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebAuthenticationTransferTokenRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __provider = global::ABI.Windows.Security.Credentials.WebAccountProviderMarshaller.ConvertToUnmanaged(args.provider);
+                void* __transferToken = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.transferToken);
+                void* __correlationId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.correlationId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __provider.GetThisPtrUnsafe(), __transferToken, __correlationId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__transferToken);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__correlationId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebAuthenticationTransferTokenRequestFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Core.WebAuthenticationTransferTokenRequest", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationTransferTokenRequestFactory);
     }
 }
 namespace Windows.Security.Authentication.Web.Core
@@ -103,6 +170,17 @@ namespace Windows.Security.Authentication.Web.Core
         global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebProviderError => NativeObjectReference;
+
+        public WebProviderError(uint errorCode, string errorMessage)
+            : this(new Create_2Args(errorCode, errorMessage))
+        {
+        }
+
+        private WebProviderError(Create_2Args args)
+            : base(Create_2.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebProviderError).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WebProviderError(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -126,7 +204,29 @@ namespace Windows.Security.Authentication.Web.Core
             public Create_2()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebProviderError.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebProviderError.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebProviderErrorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __errorMessage = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.errorMessage);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.errorCode, __errorMessage, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__errorMessage);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebProviderErrorFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Core.WebProviderError", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Core_IWebProviderErrorFactory);
     }
 }
 namespace Windows.Security.Authentication.Web.Core
@@ -145,6 +245,47 @@ namespace Windows.Security.Authentication.Web.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebTokenRequest => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebTokenRequest2 => _webTokenRequest2ObjRef ?? CreateWebTokenRequest2ObjRef();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebTokenRequest3 => _webTokenRequest3ObjRef ?? CreateWebTokenRequest3ObjRef();
+
+        public WebTokenRequest(global::Windows.Security.Credentials.WebAccountProvider provider, string scope, string clientId)
+            : this(new Create_3Args(provider, scope, clientId))
+        {
+        }
+
+        private WebTokenRequest(Create_3Args args)
+            : base(Create_3.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebTokenRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebTokenRequest(global::Windows.Security.Credentials.WebAccountProvider provider, string scope, string clientId, global::Windows.Security.Authentication.Web.Core.WebTokenRequestPromptType promptType)
+            : this(new CreateWithPromptType_4Args(provider, scope, clientId, promptType))
+        {
+        }
+
+        private WebTokenRequest(CreateWithPromptType_4Args args)
+            : base(CreateWithPromptType_4.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebTokenRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebTokenRequest(global::Windows.Security.Credentials.WebAccountProvider provider)
+            : this(new CreateWithProvider_1Args(provider))
+        {
+        }
+
+        private WebTokenRequest(CreateWithProvider_1Args args)
+            : base(CreateWithProvider_1.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebTokenRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebTokenRequest(global::Windows.Security.Credentials.WebAccountProvider provider, string scope)
+            : this(new CreateWithScope_2Args(provider, scope))
+        {
+        }
+
+        private WebTokenRequest(CreateWithScope_2Args args)
+            : base(CreateWithScope_2.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebTokenRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WebTokenRequest(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -178,6 +319,29 @@ namespace Windows.Security.Authentication.Web.Core
             public Create_3()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebTokenRequest.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebTokenRequest.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebTokenRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __provider = global::ABI.Windows.Security.Credentials.WebAccountProviderMarshaller.ConvertToUnmanaged(args.provider);
+                void* __scope = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.scope);
+                void* __clientId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.clientId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __provider.GetThisPtrUnsafe(), __scope, __clientId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__scope);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__clientId);
+                }
+            }
         }
         private readonly ref struct CreateWithPromptType_4Args
         {
@@ -200,6 +364,29 @@ namespace Windows.Security.Authentication.Web.Core
             public CreateWithPromptType_4()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebTokenRequest.CreateWithPromptType_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebTokenRequest.CreateWithPromptType_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebTokenRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __provider = global::ABI.Windows.Security.Credentials.WebAccountProviderMarshaller.ConvertToUnmanaged(args.provider);
+                void* __scope = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.scope);
+                void* __clientId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.clientId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __provider.GetThisPtrUnsafe(), __scope, __clientId, (int)args.promptType, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__scope);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__clientId);
+                }
+            }
         }
         private readonly ref struct CreateWithProvider_1Args
         {
@@ -215,6 +402,19 @@ namespace Windows.Security.Authentication.Web.Core
 
             public CreateWithProvider_1()
             {
+            }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebTokenRequest.CreateWithProvider_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebTokenRequest.CreateWithProvider_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebTokenRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __provider = global::ABI.Windows.Security.Credentials.WebAccountProviderMarshaller.ConvertToUnmanaged(args.provider);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __provider.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
             }
         }
         private readonly ref struct CreateWithScope_2Args
@@ -234,6 +434,43 @@ namespace Windows.Security.Authentication.Web.Core
             public CreateWithScope_2()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebTokenRequest.CreateWithScope_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebTokenRequest.CreateWithScope_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebTokenRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __provider = global::ABI.Windows.Security.Credentials.WebAccountProviderMarshaller.ConvertToUnmanaged(args.provider);
+                void* __scope = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.scope);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[9])(thisPtr, __provider.GetThisPtrUnsafe(), __scope, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__scope);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebTokenRequestFactory => _activationFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Core.WebTokenRequest", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Core_IWebTokenRequestFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateWebTokenRequest2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _webTokenRequest2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Core_IWebTokenRequest2), null);
+            return _webTokenRequest2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateWebTokenRequest3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _webTokenRequest3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Core_IWebTokenRequest3), null);
+            return _webTokenRequest3ObjRef;
         }
     }
 }
@@ -268,6 +505,42 @@ namespace Windows.Security.Authentication.Web.Core
         global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebTokenResponse => NativeObjectReference;
+
+        public WebTokenResponse(string token)
+            : this(new CreateWithToken_1Args(token))
+        {
+        }
+
+        private WebTokenResponse(CreateWithToken_1Args args)
+            : base(CreateWithToken_1.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebTokenResponse).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebTokenResponse(string token, global::Windows.Security.Credentials.WebAccount webAccount)
+            : this(new CreateWithTokenAndAccount_2Args(token, webAccount))
+        {
+        }
+
+        private WebTokenResponse(CreateWithTokenAndAccount_2Args args)
+            : base(CreateWithTokenAndAccount_2.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebTokenResponse).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebTokenResponse(string token, global::Windows.Security.Credentials.WebAccount webAccount, global::Windows.Security.Authentication.Web.Core.WebProviderError error)
+            : this(new CreateWithTokenAccountAndError_3Args(token, webAccount, error))
+        {
+        }
+
+        private WebTokenResponse(CreateWithTokenAccountAndError_3Args args)
+            : base(CreateWithTokenAccountAndError_3.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebTokenResponse).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebTokenResponse()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Security_Authentication_Web_Core_WebTokenResponse, typeof(global::Windows.Security.Authentication.Web.Core.IWebTokenResponse).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal WebTokenResponse(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_WebTokenResponse => field is { IsInCurrentContext: true } ? field : (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Core.WebTokenResponse"));
         protected override bool HasUnwrappableNativeObjectReference => true;
@@ -291,6 +564,26 @@ namespace Windows.Security.Authentication.Web.Core
             public CreateWithToken_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebTokenResponse.CreateWithToken_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebTokenResponse.CreateWithToken_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebTokenResponseFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __token = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.token);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __token, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__token);
+                }
+            }
         }
         private readonly ref struct CreateWithTokenAndAccount_2Args
         {
@@ -308,6 +601,27 @@ namespace Windows.Security.Authentication.Web.Core
 
             public CreateWithTokenAndAccount_2()
             {
+            }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebTokenResponse.CreateWithTokenAndAccount_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebTokenResponse.CreateWithTokenAndAccount_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebTokenResponseFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __token = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.token);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __webAccount = global::ABI.Windows.Security.Credentials.WebAccountMarshaller.ConvertToUnmanaged(args.webAccount);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __token, __webAccount.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__token);
+                }
             }
         }
         private readonly ref struct CreateWithTokenAccountAndError_3Args
@@ -329,6 +643,30 @@ namespace Windows.Security.Authentication.Web.Core
             public CreateWithTokenAccountAndError_3()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebTokenResponse.CreateWithTokenAccountAndError_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebTokenResponse.CreateWithTokenAccountAndError_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebTokenResponseFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __token = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.token);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __webAccount = global::ABI.Windows.Security.Credentials.WebAccountMarshaller.ConvertToUnmanaged(args.webAccount);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __error = global::ABI.Windows.Security.Authentication.Web.Core.WebProviderErrorMarshaller.ConvertToUnmanaged(args.error);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __token, __webAccount.GetThisPtrUnsafe(), __error.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__token);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebTokenResponseFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Core.WebTokenResponse", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Core_IWebTokenResponseFactory);
     }
 }

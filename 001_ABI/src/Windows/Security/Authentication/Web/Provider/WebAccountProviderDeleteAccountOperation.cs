@@ -78,4 +78,18 @@ public sealed partial class WebAccountProviderDeleteAccountOperation : global::W
     {
         get => global::ABI.Windows.Security.Authentication.Web.Provider.IWebAccountProviderDeleteAccountOperationMethods.WebAccount(_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountProviderDeleteAccountOperation);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__IWebAccountProviderOperation()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _webAccountProviderOperation, NativeObjectReference.As(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation).GUID), null);
+        return _webAccountProviderOperation;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__IWebAccountProviderBaseReportOperation()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _webAccountProviderBaseReportOperation, NativeObjectReference.As(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderBaseReportOperation).GUID), null);
+        return _webAccountProviderBaseReportOperation;
+    }
 }

@@ -63,4 +63,11 @@ public sealed partial class WebAccountProviderManageAccountOperation : global::W
     {
         get => global::ABI.Windows.Security.Authentication.Web.Provider.IWebAccountProviderManageAccountOperationMethods.WebAccount(_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountProviderManageAccountOperation);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__IWebAccountProviderOperation()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _webAccountProviderOperation, NativeObjectReference.As(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation).GUID), null);
+        return _webAccountProviderOperation;
+    }
 }

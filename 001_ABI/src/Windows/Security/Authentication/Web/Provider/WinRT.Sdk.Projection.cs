@@ -72,6 +72,13 @@ namespace Windows.Security.Authentication.Web.Provider
         public global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation Operation => ABI.Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenObjectsMethods.Operation(_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountProviderTokenObjects);
         /// <inheritdoc cref="global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenObjects2.User"/>
         public global::Windows.System.User User => ABI.Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenObjects2Methods.User(_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountProviderTokenObjects2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountProviderTokenObjects2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountProviderTokenObjects2, NativeObjectReference.As(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenObjects2).GUID), null);
+            return _lazy_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountProviderTokenObjects2;
+        }
     }
 }
 namespace Windows.Security.Authentication.Web.Provider
@@ -99,6 +106,17 @@ namespace Windows.Security.Authentication.Web.Provider
         /// interface query before calling the ABI helper.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebProviderTokenResponse => NativeObjectReference;
+
+        public WebProviderTokenResponse(global::Windows.Security.Authentication.Web.Core.WebTokenResponse webTokenResponse)
+            : this(new Create_1Args(webTokenResponse))
+        {
+        }
+
+        private WebProviderTokenResponse(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Security.Authentication.Web.Provider.IWebProviderTokenResponse).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="global::Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse"/> instance from a native object reference.
@@ -156,7 +174,22 @@ namespace Windows.Security.Authentication.Web.Provider
             /// same callback object instead of allocating a new one per call.
             /// </summary>
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Provider_IWebProviderTokenResponseFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __webTokenResponse = global::ABI.Windows.Security.Authentication.Web.Core.WebTokenResponseMarshaller.ConvertToUnmanaged(args.webTokenResponse);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __webTokenResponse.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebProviderTokenResponseFactory => _lazy_activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Provider_IWebProviderTokenResponseFactory);
     }
 }
 namespace Windows.Security.Authentication.Web.Core
@@ -427,6 +460,13 @@ namespace Windows.Security.Authentication.Web.Core
             // created it.
             return _lazy_eventSource_AccountPictureUpdated;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_Security_Authentication_Web_Core_IWebAccountMonitor2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Security_Authentication_Web_Core_IWebAccountMonitor2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Core_IWebAccountMonitor2), null);
+            return _lazy_objRef_Windows_Security_Authentication_Web_Core_IWebAccountMonitor2;
+        }
     }
 }
 namespace Windows.Security.Authentication.Web.Core
@@ -447,6 +487,17 @@ namespace Windows.Security.Authentication.Web.Core
         /// Static activation factory slot, shared across all instances of this class.
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _lazy_activationFactory;
+
+        public WebAuthenticationAddAccountResponse(global::Windows.Security.Credentials.WebAccount webAccount)
+            : this(new CreateWithAccount_1Args(webAccount))
+        {
+        }
+
+        private WebAuthenticationAddAccountResponse(CreateWithAccount_1Args args)
+            : base(CreateWithAccount_1.Instance, typeof(global::Windows.Security.Authentication.Web.Core.IWebAuthenticationAddAccountResponse).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResponse"/> instance from a native object reference.
@@ -509,7 +560,22 @@ namespace Windows.Security.Authentication.Web.Core
             /// per use.
             /// </summary>
             public static readonly CreateWithAccount_1 Instance = new CreateWithAccount_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResponse.CreateWithAccount_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResponse.CreateWithAccount_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Core_IWebAuthenticationAddAccountResponseFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __webAccount = global::ABI.Windows.Security.Credentials.WebAccountMarshaller.ConvertToUnmanaged(args.webAccount);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __webAccount.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Core_IWebAuthenticationAddAccountResponseFactory => _lazy_activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Core.WebAuthenticationAddAccountResponse", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationAddAccountResponseFactory);
     }
 }
 namespace Windows.Security.Authentication.Web.Core

@@ -10,6 +10,27 @@ namespace Windows.Security.Authentication.Web.Provider
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __IWebAccountClientViewFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountClientView => NativeObjectReference;
+
+        public WebAccountClientView(global::Windows.Security.Authentication.Web.Provider.WebAccountClientViewType viewType, global::System.Uri applicationCallbackUri)
+            : this(new Create_2Args(viewType, applicationCallbackUri))
+        {
+        }
+
+        private WebAccountClientView(Create_2Args args)
+            : base(ViewCreateCallback.Instance, typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebAccountClientView(global::Windows.Security.Authentication.Web.Provider.WebAccountClientViewType viewType, global::System.Uri applicationCallbackUri, string accountPairwiseId)
+            : this(new CreateWithPairwiseId_3Args(viewType, applicationCallbackUri, accountPairwiseId))
+        {
+        }
+
+        private WebAccountClientView(CreateWithPairwiseId_3Args args)
+            : base(PairwiseViewCreateCallback.Instance, typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountClientView).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal WebAccountClientView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -40,6 +61,19 @@ namespace Windows.Security.Authentication.Web.Provider
         private sealed class ViewCreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Security.Authentication.Web.Provider.WebAccountClientView.ViewCreateCallback Instance = new global::Windows.Security.Authentication.Web.Provider.WebAccountClientView.ViewCreateCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Provider.WebAccountClientView.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Provider.WebAccountClientView.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountClientViewFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __applicationCallbackUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.applicationCallbackUri);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.viewType, __applicationCallbackUri.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateWithPairwiseId_3Args
         {
@@ -56,6 +90,29 @@ namespace Windows.Security.Authentication.Web.Provider
         private sealed class PairwiseViewCreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Security.Authentication.Web.Provider.WebAccountClientView.PairwiseViewCreateCallback Instance = new global::Windows.Security.Authentication.Web.Provider.WebAccountClientView.PairwiseViewCreateCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Security.Authentication.Web.Provider.WebAccountClientView.CreateWithPairwiseId_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Security.Authentication.Web.Provider.WebAccountClientView.CreateWithPairwiseId_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountClientViewFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __applicationCallbackUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.applicationCallbackUri);
+                void* __accountPairwiseId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.accountPairwiseId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.viewType, __applicationCallbackUri.GetThisPtrUnsafe(), __accountPairwiseId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__accountPairwiseId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountClientViewFactory => __IWebAccountClientViewFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Provider.WebAccountClientView", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Provider_IWebAccountClientViewFactory);
     }
 }

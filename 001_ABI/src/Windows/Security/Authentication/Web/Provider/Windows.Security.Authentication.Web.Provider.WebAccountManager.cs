@@ -106,5 +106,17 @@ namespace Windows.Security.Authentication.Web.Provider
         {
             return global::ABI.Windows.Security.Authentication.Web.Provider.IWebAccountScopeManagerStaticsMethods.GetScope(_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountScopeManagerStatics, webAccount);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Provider.WebAccountManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Provider_IWebAccountManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Provider.WebAccountManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Provider_IWebAccountManagerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Provider.WebAccountManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Provider_IWebAccountManagerStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountManagerStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Provider.WebAccountManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Provider_IWebAccountManagerStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountMapManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Provider.WebAccountManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Provider_IWebAccountMapManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Authentication_Web_Provider_IWebAccountScopeManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Authentication.Web.Provider.WebAccountManager", in global::ABI.InterfaceIIDs.IID_Windows_Security_Authentication_Web_Provider_IWebAccountScopeManagerStatics);
     }
 }

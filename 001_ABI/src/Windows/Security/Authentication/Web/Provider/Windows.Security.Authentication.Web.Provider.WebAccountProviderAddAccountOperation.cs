@@ -26,5 +26,12 @@ namespace Windows.Security.Authentication.Web.Provider
         {
             get => global::ABI.Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperationMethods.Kind(_objRef_Windows_Security_Authentication_Web_Provider_IWebAccountProviderOperation);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeWebAccountProviderOperationObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IWebAccountProviderOperation, NativeObjectReference.As(typeof(global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation).GUID), null);
+            return __IWebAccountProviderOperation;
+        }
     }
 }

@@ -23,6 +23,15 @@ namespace ABI.Windows.Security.Authentication.Web.Core
 
     internal static partial class WebTokenRequestStatusVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe WebTokenRequestStatusVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The IReference`1&lt;Windows.Security.Authentication.Web.Core.WebTokenRequestStatus&gt; implementation.
         /// </summary>
