@@ -19,6 +19,17 @@ public sealed class LowLevelDevicesAggregateProvider : global::WindowsRuntime.Wi
 {
     private static WindowsRuntimeObjectReference? _activationFactory;
 
+    public LowLevelDevicesAggregateProvider(global::Windows.Devices.Adc.Provider.IAdcControllerProvider adc, global::Windows.Devices.Pwm.Provider.IPwmControllerProvider pwm, global::Windows.Devices.Gpio.Provider.IGpioControllerProvider gpio, global::Windows.Devices.I2c.Provider.II2cControllerProvider i2c, global::Windows.Devices.Spi.Provider.ISpiControllerProvider spi)
+        : this(new Create_5Args(adc, pwm, gpio, i2c, spi))
+    {
+    }
+
+    private LowLevelDevicesAggregateProvider(Create_5Args args)
+        : base(ProviderFactoryCallback.Instance, typeof(global::Windows.Devices.ILowLevelDevicesAggregateProvider).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+
     internal LowLevelDevicesAggregateProvider(WindowsRuntimeObjectReference nativeObjectReference) :
         base(nativeObjectReference)
     {
@@ -50,6 +61,8 @@ public sealed class LowLevelDevicesAggregateProvider : global::WindowsRuntime.Wi
     {
         public static readonly ProviderFactoryCallback Instance = new ProviderFactoryCallback();
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_ILowLevelDevicesAggregateProviderFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.LowLevelDevicesAggregateProvider", in global::ABI.InterfaceIIDs.IID_Windows_Devices_ILowLevelDevicesAggregateProviderFactory);
 }
 
 [WindowsRuntimeClassName("Windows.Devices.LowLevelDevicesController")]

@@ -19,12 +19,15 @@ namespace Windows.Devices.AllJoyn
         private EventHandlerEventSource<AllJoynSession, AllJoynSessionMemberRemovedEventArgs> _memberRemovedEventSource;
         private static WindowsRuntimeObjectReference _sessionStaticsObjectReference;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-AllJoyn-AllJoynSession|<#Windows>Windows-Devices-AllJoyn-AllJoynSessionLostEventArgs>, WinRT.Interop")]
         internal static extern object CreateLostEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-AllJoyn-AllJoynSession|<#Windows>Windows-Devices-AllJoyn-AllJoynSessionMemberAddedEventArgs>, WinRT.Interop")]
         internal static extern object CreateMemberAddedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-AllJoyn-AllJoynSession|<#Windows>Windows-Devices-AllJoyn-AllJoynSessionMemberRemovedEventArgs>, WinRT.Interop")]
         internal static extern object CreateMemberRemovedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -135,5 +138,7 @@ namespace Windows.Devices.AllJoyn
                 null);
             return _memberRemovedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynSessionStatics => _sessionStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynSession", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynSessionStatics);
     }
 }

@@ -19,6 +19,17 @@ namespace Windows.Devices.AllJoyn
             get { return NativeObjectReference; }
         }
 
+        public AllJoynSessionJoinedEventArgs(global::Windows.Devices.AllJoyn.AllJoynSession session)
+            : this(new Create_1Args(session))
+        {
+        }
+
+        private AllJoynSessionJoinedEventArgs(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynSessionJoinedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal AllJoynSessionJoinedEventArgs(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -56,6 +67,21 @@ namespace Windows.Devices.AllJoyn
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynSessionJoinedEventArgs.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynSessionJoinedEventArgs.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynSessionJoinedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __session = global::ABI.Windows.Devices.AllJoyn.AllJoynSessionMarshaller.ConvertToUnmanaged(args.session);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __session.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynSessionJoinedEventArgsFactory => _cachedObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynSessionJoinedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynSessionJoinedEventArgsFactory);
     }
 }

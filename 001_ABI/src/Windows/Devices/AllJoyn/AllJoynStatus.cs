@@ -100,5 +100,7 @@ namespace Windows.Devices.AllJoyn
         {
             get { return global::ABI.Windows.Devices.AllJoyn.IAllJoynStatusStaticsMethods.SslIdentityVerificationFailed(_objRef_Windows_Devices_AllJoyn_IAllJoynStatusStatics); }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynStatusStatics => _statusStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynStatus", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynStatusStatics);
     }
 }

@@ -19,6 +19,17 @@ namespace Windows.Devices.AllJoyn
             get { return NativeObjectReference; }
         }
 
+        public AllJoynWatcherStoppedEventArgs(int status)
+            : this(new Create_1Args(status))
+        {
+        }
+
+        private AllJoynWatcherStoppedEventArgs(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynWatcherStoppedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal AllJoynWatcherStoppedEventArgs(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -56,6 +67,20 @@ namespace Windows.Devices.AllJoyn
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynWatcherStoppedEventArgs.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynWatcherStoppedEventArgs.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynWatcherStoppedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.status, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynWatcherStoppedEventArgsFactory => _cachedObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynWatcherStoppedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynWatcherStoppedEventArgsFactory);
     }
 }

@@ -23,6 +23,32 @@ namespace Windows.Devices.AllJoyn
         }
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.AllJoyn.AllJoynBusObject, global::Windows.Devices.AllJoyn.AllJoynBusObjectStoppedEventArgs> _eventSource_Stopped => _Stopped ?? InitializeEventSource_Stopped();
 
+        public AllJoynBusObject(string objectPath)
+            : this(new Create_1Args(objectPath))
+        {
+        }
+
+        private AllJoynBusObject(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynBusObject).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AllJoynBusObject(string objectPath, global::Windows.Devices.AllJoyn.AllJoynBusAttachment busAttachment)
+            : this(new CreateWithBusAttachment_2Args(objectPath, busAttachment))
+        {
+        }
+
+        private AllJoynBusObject(CreateWithBusAttachment_2Args args)
+            : base(CreateWithBusAttachment_2.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynBusObject).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AllJoynBusObject()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_AllJoyn_AllJoynBusObject, typeof(global::Windows.Devices.AllJoyn.IAllJoynBusObject).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal AllJoynBusObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
@@ -47,6 +73,7 @@ namespace Windows.Devices.AllJoyn
             _ = global::System.Threading.Interlocked.CompareExchange(ref _Stopped, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.AllJoyn.AllJoynBusObject, global::Windows.Devices.AllJoyn.AllJoynBusObjectStoppedEventArgs>>(EventSource_Stopped(_objRef_Windows_Devices_AllJoyn_IAllJoynBusObject, 11)), null);
             return _Stopped;
 
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
             [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-AllJoyn-AllJoynBusObject|<#Windows>Windows-Devices-AllJoyn-AllJoynBusObjectStoppedEventArgs>, WinRT.Interop")]
             static extern object EventSource_Stopped(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         }
@@ -63,6 +90,26 @@ namespace Windows.Devices.AllJoyn
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynBusObject.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynBusObject.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynBusObjectFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __objectPath = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.objectPath);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __objectPath, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__objectPath);
+                }
+            }
         }
 
         private readonly ref struct CreateWithBusAttachment_2Args
@@ -80,6 +127,8 @@ namespace Windows.Devices.AllJoyn
         {
             public static readonly CreateWithBusAttachment_2 Instance = new();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynBusObjectFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynBusObject", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynBusObjectFactory);
     }
 }
 namespace Windows.Devices.AllJoyn
@@ -92,6 +141,17 @@ namespace Windows.Devices.AllJoyn
     public sealed class AllJoynBusObjectStoppedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynBusObjectStoppedEventArgs => NativeObjectReference;
+
+        public AllJoynBusObjectStoppedEventArgs(int status)
+            : this(new Create_1Args(status))
+        {
+        }
+
+        private AllJoynBusObjectStoppedEventArgs(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynBusObjectStoppedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal AllJoynBusObjectStoppedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -118,7 +178,21 @@ namespace Windows.Devices.AllJoyn
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynBusObjectStoppedEventArgs.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynBusObjectStoppedEventArgs.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynBusObjectStoppedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.status, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynBusObjectStoppedEventArgsFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynBusObjectStoppedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynBusObjectStoppedEventArgsFactory);
     }
 }
 namespace Windows.Devices.AllJoyn
@@ -224,6 +298,17 @@ namespace Windows.Devices.AllJoyn
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynMessageInfo => NativeObjectReference;
 
+        public AllJoynMessageInfo(string senderUniqueName)
+            : this(new Create_1Args(senderUniqueName))
+        {
+        }
+
+        private AllJoynMessageInfo(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynMessageInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal AllJoynMessageInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
@@ -249,7 +334,29 @@ namespace Windows.Devices.AllJoyn
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynMessageInfo.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynMessageInfo.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynMessageInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __senderUniqueName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.senderUniqueName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __senderUniqueName, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__senderUniqueName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynMessageInfoFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynMessageInfo", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynMessageInfoFactory);
     }
 }
 namespace Windows.Devices.AllJoyn
@@ -262,6 +369,17 @@ namespace Windows.Devices.AllJoyn
     public sealed class AllJoynProducerStoppedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynProducerStoppedEventArgs => NativeObjectReference;
+
+        public AllJoynProducerStoppedEventArgs(int status)
+            : this(new Create_1Args(status))
+        {
+        }
+
+        private AllJoynProducerStoppedEventArgs(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynProducerStoppedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal AllJoynProducerStoppedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -288,7 +406,21 @@ namespace Windows.Devices.AllJoyn
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynProducerStoppedEventArgs.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynProducerStoppedEventArgs.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynProducerStoppedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.status, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynProducerStoppedEventArgsFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynProducerStoppedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynProducerStoppedEventArgsFactory);
     }
 }
 namespace Windows.Devices.AllJoyn
@@ -301,6 +433,17 @@ namespace Windows.Devices.AllJoyn
     public sealed partial class AllJoynServiceInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynServiceInfo => NativeObjectReference;
+
+        public AllJoynServiceInfo(string uniqueName, string objectPath, ushort sessionPort)
+            : this(new Create_3Args(uniqueName, objectPath, sessionPort))
+        {
+        }
+
+        private AllJoynServiceInfo(Create_3Args args)
+            : base(Create_3.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynServiceInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal AllJoynServiceInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -335,7 +478,33 @@ namespace Windows.Devices.AllJoyn
         private sealed class Create_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynServiceInfo.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynServiceInfo.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynServiceInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __uniqueName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.uniqueName);
+                void* __objectPath = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.objectPath);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, ushort, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uniqueName, __objectPath, args.sessionPort, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__uniqueName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__objectPath);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynServiceInfoFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynServiceInfo", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynServiceInfoFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynServiceInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynServiceInfo", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynServiceInfoStatics);
     }
 }
 namespace Windows.Devices.AllJoyn
@@ -348,6 +517,17 @@ namespace Windows.Devices.AllJoyn
     public sealed class AllJoynServiceInfoRemovedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynServiceInfoRemovedEventArgs => NativeObjectReference;
+
+        public AllJoynServiceInfoRemovedEventArgs(string uniqueName)
+            : this(new Create_1Args(uniqueName))
+        {
+        }
+
+        private AllJoynServiceInfoRemovedEventArgs(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynServiceInfoRemovedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal AllJoynServiceInfoRemovedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -374,6 +554,28 @@ namespace Windows.Devices.AllJoyn
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynServiceInfoRemovedEventArgs.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynServiceInfoRemovedEventArgs.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynServiceInfoRemovedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __uniqueName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.uniqueName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uniqueName, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__uniqueName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynServiceInfoRemovedEventArgsFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynServiceInfoRemovedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynServiceInfoRemovedEventArgsFactory);
     }
 }

@@ -19,6 +19,17 @@ namespace Windows.Devices.AllJoyn
             get { return NativeObjectReference; }
         }
 
+        public AllJoynSessionMemberRemovedEventArgs(string uniqueName)
+            : this(new Create_1Args(uniqueName))
+        {
+        }
+
+        private AllJoynSessionMemberRemovedEventArgs(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.AllJoyn.IAllJoynSessionMemberRemovedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal AllJoynSessionMemberRemovedEventArgs(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -56,6 +67,28 @@ namespace Windows.Devices.AllJoyn
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynSessionMemberRemovedEventArgs.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynSessionMemberRemovedEventArgs.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynSessionMemberRemovedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __uniqueName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.uniqueName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uniqueName, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__uniqueName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynSessionMemberRemovedEventArgsFactory => _cachedObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynSessionMemberRemovedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynSessionMemberRemovedEventArgsFactory);
     }
 }

@@ -152,6 +152,17 @@ namespace Windows.Devices.AllJoyn
         /// than holding its own copy.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynAcceptSessionJoinerEventArgs => NativeObjectReference;
+
+        public AllJoynAcceptSessionJoinerEventArgs(string uniqueName, ushort sessionPort, global::Windows.Devices.AllJoyn.AllJoynTrafficType trafficType, byte proximity, global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoiner acceptSessionJoiner)
+            : this(new Create_5Args(uniqueName, sessionPort, trafficType, proximity, acceptSessionJoiner))
+        {
+        }
+
+        private AllJoynAcceptSessionJoinerEventArgs(Create_5Args args)
+            : base(Create_5.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynAcceptSessionJoinerEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Receives an already-existing native object, so the five values bundled in Create_5Args
         /// are not taken by this constructor.
@@ -246,7 +257,30 @@ namespace Windows.Devices.AllJoyn
             /// every use.
             /// </summary>
             public static readonly Create_5 Instance = new Create_5();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynAcceptSessionJoinerEventArgs.Create_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynAcceptSessionJoinerEventArgs.Create_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynAcceptSessionJoinerEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __uniqueName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.uniqueName);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __acceptSessionJoiner = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoiner>.ConvertToUnmanaged(args.acceptSessionJoiner);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, ushort, int, byte, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uniqueName, args.sessionPort, (int)args.trafficType, args.proximity, __acceptSessionJoiner.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__uniqueName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynAcceptSessionJoinerEventArgsFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynAcceptSessionJoinerEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynAcceptSessionJoinerEventArgsFactory);
     }
 }
 namespace Windows.Devices.AllJoyn

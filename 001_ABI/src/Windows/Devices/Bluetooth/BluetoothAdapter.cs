@@ -166,5 +166,28 @@ namespace Windows.Devices.Bluetooth
                 return global::ABI.Windows.Devices.Bluetooth.IBluetoothAdapter3Methods.MaxAdvertisementDataLength(_objRef_Windows_Devices_Bluetooth_IBluetoothAdapter3);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReferenceBluetoothAdapter2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefBluetoothAdapter2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothAdapter2), null);
+            return _objRefBluetoothAdapter2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReferenceBluetoothAdapter3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefBluetoothAdapter3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothAdapter3), null);
+            return _objRefBluetoothAdapter3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReferenceBluetoothAdapter4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefBluetoothAdapter4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothAdapter4), null);
+            return _objRefBluetoothAdapter4;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothAdapterStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothAdapter", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothAdapterStatics);
     }
 }

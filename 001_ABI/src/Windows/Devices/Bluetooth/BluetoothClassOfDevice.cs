@@ -71,5 +71,7 @@ namespace Windows.Devices.Bluetooth
                 return global::ABI.Windows.Devices.Bluetooth.IBluetoothClassOfDeviceMethods.ServiceCapabilities(_objRef_Windows_Devices_Bluetooth_IBluetoothClassOfDevice);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothClassOfDeviceStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothClassOfDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothClassOfDeviceStatics);
     }
 }

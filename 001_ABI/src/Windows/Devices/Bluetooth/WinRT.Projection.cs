@@ -19,10 +19,13 @@ namespace Windows.Devices.Bluetooth
         private EventHandlerEventSource<global::Windows.Devices.Bluetooth.BluetoothDevice, object> _sdpRecordsChangedSource;
         private static WindowsRuntimeObjectReference _objRefStatics;
         private static WindowsRuntimeObjectReference _objRefStatics2;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Bluetooth-BluetoothDevice|object>, WinRT.Interop")]
         internal static extern object ReadConnectionStatusSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Bluetooth-BluetoothDevice|object>, WinRT.Interop")]
         internal static extern object ReadNameSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Bluetooth-BluetoothDevice|object>, WinRT.Interop")]
         internal static extern object ReadSdpRecordsSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothDevice => NativeObjectReference;
@@ -223,6 +226,45 @@ namespace Windows.Devices.Bluetooth
             global::System.Threading.Interlocked.CompareExchange(ref _sdpRecordsChangedSource, source, null);
             return _sdpRecordsChangedSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefDevice2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDevice2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothDevice2), null);
+            return _objRefDevice2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefDevice3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDevice3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothDevice3), null);
+            return _objRefDevice3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefDevice4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDevice4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothDevice4), null);
+            return _objRefDevice4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefDevice5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDevice5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothDevice5), null);
+            return _objRefDevice5;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRefDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothDeviceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothDeviceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothDeviceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothDeviceStatics2);
     }
 }
 namespace Windows.Devices.Bluetooth
@@ -263,6 +305,8 @@ namespace Windows.Devices.Bluetooth
         {
             get => global::ABI.Windows.Devices.Bluetooth.IBluetoothDeviceIdMethods.IsLowEnergyDevice(_objRef_Windows_Devices_Bluetooth_IBluetoothDeviceId);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothDeviceIdStatics => _objRefStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothDeviceId", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothDeviceIdStatics);
     }
 }
 namespace Windows.Devices.Bluetooth
@@ -308,6 +352,8 @@ namespace Windows.Devices.Bluetooth
         {
             get => global::ABI.Windows.Devices.Bluetooth.IBluetoothLEAppearanceMethods.SubCategory(_objRef_Windows_Devices_Bluetooth_IBluetoothLEAppearance);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothLEAppearanceStatics => _objRefStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothLEAppearance", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothLEAppearanceStatics);
     }
 }
 namespace Windows.Devices.Bluetooth
@@ -426,5 +472,7 @@ namespace Windows.Devices.Bluetooth
         {
             get => global::ABI.Windows.Devices.Bluetooth.IBluetoothLEAppearanceCategoriesStaticsMethods.WeightScale(_objRef_Windows_Devices_Bluetooth_IBluetoothLEAppearanceCategoriesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothLEAppearanceCategoriesStatics => _objRefStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothLEAppearanceCategories", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothLEAppearanceCategoriesStatics);
     }
 }

@@ -67,5 +67,12 @@ namespace Windows.Devices.Bluetooth
                 return global::ABI.Windows.Devices.Bluetooth.IBluetoothLEPreferredConnectionParametersRequestMethods.Status(_objRef_Windows_Devices_Bluetooth_IBluetoothLEPreferredConnectionParametersRequest);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference aacm()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref aacl, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return aacl;
+        }
     }
 }

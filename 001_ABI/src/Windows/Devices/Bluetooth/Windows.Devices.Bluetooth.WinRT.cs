@@ -17,6 +17,12 @@ namespace Windows.Devices.Bluetooth
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothSignalStrengthFilter => NativeObjectReference;
 
+        public BluetoothSignalStrengthFilter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Bluetooth_BluetoothSignalStrengthFilter, typeof(global::Windows.Devices.Bluetooth.IBluetoothSignalStrengthFilter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BluetoothSignalStrengthFilter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -56,5 +62,7 @@ namespace Windows.Devices.Bluetooth
 
         public static global::System.Guid FromShortId(uint shortId) => ABI.Windows.Devices.Bluetooth.IBluetoothUuidHelperStaticsMethods.FromShortId(_objRef_Windows_Devices_Bluetooth_IBluetoothUuidHelperStatics, shortId);
         public static global::System.Nullable<uint> TryGetShortId(Guid uuid) => ABI.Windows.Devices.Bluetooth.IBluetoothUuidHelperStaticsMethods.TryGetShortId(_objRef_Windows_Devices_Bluetooth_IBluetoothUuidHelperStatics, uuid);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothUuidHelperStatics => _uuidHelperStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothUuidHelper", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothUuidHelperStatics);
     }
 }

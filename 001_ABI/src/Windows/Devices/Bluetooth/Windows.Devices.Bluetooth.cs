@@ -33,6 +33,8 @@ namespace Windows.Devices.Bluetooth
         public static ushort RunningWalkingOnShoe => global::ABI.Windows.Devices.Bluetooth.IBluetoothLEAppearanceSubcategoriesStaticsMethods.RunningWalkingOnShoe(_objRef_Windows_Devices_Bluetooth_IBluetoothLEAppearanceSubcategoriesStatics);
         public static ushort SportsWatch => global::ABI.Windows.Devices.Bluetooth.IBluetoothLEAppearanceSubcategoriesStaticsMethods.SportsWatch(_objRef_Windows_Devices_Bluetooth_IBluetoothLEAppearanceSubcategoriesStatics);
         public static ushort ThermometerEar => global::ABI.Windows.Devices.Bluetooth.IBluetoothLEAppearanceSubcategoriesStaticsMethods.ThermometerEar(_objRef_Windows_Devices_Bluetooth_IBluetoothLEAppearanceSubcategoriesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_IBluetoothLEAppearanceSubcategoriesStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.BluetoothLEAppearanceSubcategories", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_IBluetoothLEAppearanceSubcategoriesStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Bluetooth.BluetoothLEConnectionParameters")]

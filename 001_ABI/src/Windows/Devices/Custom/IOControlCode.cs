@@ -17,6 +17,17 @@ namespace Windows.Devices.Custom
             }
         }
 
+        public IOControlCode(ushort deviceType, ushort function, global::Windows.Devices.Custom.IOControlAccessMode accessMode, global::Windows.Devices.Custom.IOControlBufferingMethod bufferingMethod)
+            : this(new CreateIOControlCode_4Args(deviceType, function, accessMode, bufferingMethod))
+        {
+        }
+
+        private IOControlCode(CreateIOControlCode_4Args args)
+            : base(CreateIOControlCode_4.Instance, typeof(global::Windows.Devices.Custom.IIOControlCode).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal IOControlCode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -93,6 +104,20 @@ namespace Windows.Devices.Custom
         private sealed class CreateIOControlCode_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateIOControlCode_4 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Custom.IOControlCode.CreateIOControlCode_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Custom.IOControlCode.CreateIOControlCode_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Custom_IIOControlCodeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, ushort, ushort, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.deviceType, args.function, (int)args.accessMode, (int)args.bufferingMethod, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Custom_IIOControlCodeFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Custom.IOControlCode", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Custom_IIOControlCodeFactory);
     }
 }

@@ -13,5 +13,7 @@ namespace Windows.Devices.Custom
                 return global::ABI.Windows.Devices.Custom.IKnownDeviceTypesStaticsMethods.Unknown(_objRef_Windows_Devices_Custom_IKnownDeviceTypesStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Custom_IKnownDeviceTypesStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Custom.KnownDeviceTypes", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Custom_IKnownDeviceTypesStatics);
     }
 }

@@ -64,5 +64,7 @@ namespace Windows.Devices.Custom
 
         public global::Windows.Storage.Streams.IOutputStream OutputStream
             => global::ABI.Windows.Devices.Custom.ICustomDeviceMethods.OutputStream(_objRef_Windows_Devices_Custom_ICustomDevice);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Custom_ICustomDeviceStatics => _customDeviceStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Custom.CustomDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Custom_ICustomDeviceStatics);
     }
 }

@@ -113,5 +113,14 @@ namespace Windows.Devices.Display
         {
             get => ABI.Windows.Devices.Display.IDisplayMonitorMethods.WhitePoint(_objRef_Windows_Devices_Display_IDisplayMonitor);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisplayMonitor2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayMonitor2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_IDisplayMonitor2), null);
+            return _displayMonitor2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Display_IDisplayMonitorStatics => _displayMonitorStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Display.DisplayMonitor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_IDisplayMonitorStatics);
     }
 }

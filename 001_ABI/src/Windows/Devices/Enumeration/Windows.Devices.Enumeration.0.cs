@@ -41,5 +41,12 @@ namespace Windows.Devices.Enumeration
         {
             get => global::ABI.Windows.Devices.Enumeration.IDeviceInformationUpdateMethods.Properties(_objRef_Windows_Devices_Enumeration_IDeviceInformationUpdate);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterfaceReference1()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __interfaceReference1, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformationUpdate2), null);
+            return __interfaceReference1;
+        }
     }
 }

@@ -72,5 +72,19 @@ namespace Windows.Devices.Enumeration
         {
             get => global::ABI.Windows.Devices.Enumeration.IDevicePairingRequestedEventArgsMethods.Pin(_objRef_Windows_Devices_Enumeration_IDevicePairingRequestedEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterfaceReference1()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __interfaceReference1, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDevicePairingRequestedEventArgs2), null);
+            return __interfaceReference1;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetInterfaceReference2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __interfaceReference2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDevicePairingRequestedEventArgs3), null);
+            return __interfaceReference2;
+        }
     }
 }

@@ -43,6 +43,12 @@ namespace Windows.Devices.Enumeration
             get => _disconnectButtonClickedEventSource ?? GetDisconnectButtonClickedEventSource();
         }
 
+        public DevicePicker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Enumeration_DevicePicker, typeof(global::Windows.Devices.Enumeration.IDevicePicker).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DevicePicker(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

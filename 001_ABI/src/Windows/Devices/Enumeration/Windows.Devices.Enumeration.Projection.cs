@@ -133,6 +133,19 @@ namespace Windows.Devices.Enumeration
         {
             get => global::ABI.Windows.Devices.Enumeration.IDeviceInformationMethods.Properties(_objRef_Windows_Devices_Enumeration_IDeviceInformation);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__IDeviceInformation2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDeviceInformation2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformation2), null);
+            return __IDeviceInformation2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceInformationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Enumeration.DeviceInformation", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformationStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceInformationStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Enumeration.DeviceInformation", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformationStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceInformationStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Enumeration.DeviceInformation", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformationStatics3);
     }
 }
 namespace Windows.Devices.Enumeration
@@ -187,6 +200,13 @@ namespace Windows.Devices.Enumeration
             return GetEnumerator();
         }
         global::Windows.Devices.Enumeration.DeviceInformation global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Enumeration.DeviceInformation>.this[int index] { get => this[index]; }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__IReadOnlyList_DeviceInformation_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IReadOnlyList_DeviceInformation_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_DeviceInformation_(null)), null);
+            return __IReadOnlyList_DeviceInformation_;
+        }
     }
 }
 namespace Windows.Devices.Enumeration
@@ -258,6 +278,13 @@ namespace Windows.Devices.Enumeration
             global::System.Threading.Interlocked.CompareExchange(ref _PairingSetMembersRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceInformationCustomPairing, Windows.Devices.Enumeration.DevicePairingSetMembersRequestedEventArgs>>(GetPairingSetMembersRequestedSource(_objRef_Windows_Devices_Enumeration_IDeviceInformationCustomPairing2, 7)), null);
             return _PairingSetMembersRequested;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__IDeviceInformationCustomPairing2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDeviceInformationCustomPairing2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformationCustomPairing2), null);
+            return __IDeviceInformationCustomPairing2;
+        }
     }
 }
 namespace Windows.Devices.Enumeration
@@ -323,5 +350,16 @@ namespace Windows.Devices.Enumeration
         {
             get => global::ABI.Windows.Devices.Enumeration.IDeviceInformationPairing2Methods.ProtectionLevel(_objRef_Windows_Devices_Enumeration_IDeviceInformationPairing2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get__IDeviceInformationPairing2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDeviceInformationPairing2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformationPairing2), null);
+            return __IDeviceInformationPairing2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceInformationPairingStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Enumeration.DeviceInformationPairing", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformationPairingStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceInformationPairingStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Enumeration.DeviceInformationPairing", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceInformationPairingStatics2);
     }
 }

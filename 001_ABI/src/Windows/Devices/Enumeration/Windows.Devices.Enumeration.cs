@@ -150,22 +150,27 @@ namespace Windows.Devices.Enumeration
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceWatcher2 => __objRef_Windows_Devices_Enumeration_IDeviceWatcher2 ?? (Make__objRef_Windows_Devices_Enumeration_IDeviceWatcher2());
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformation> __eventSource_Added;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformation> _eventSource_Added => __eventSource_Added ?? (MakeEventSource_Added());
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Enumeration-DeviceWatcher|<#Windows>Windows-Devices-Enumeration-DeviceInformation>, WinRT.Interop")]
         internal static extern object GetAddedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, object> __eventSource_EnumerationCompleted;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, object> _eventSource_EnumerationCompleted => __eventSource_EnumerationCompleted ?? (MakeEventSource_EnumerationCompleted());
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Enumeration-DeviceWatcher|object>, WinRT.Interop")]
         internal static extern object GetEnumerationCompletedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformationUpdate> __eventSource_Removed;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformationUpdate> _eventSource_Removed => __eventSource_Removed ?? (MakeEventSource_Removed());
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Enumeration-DeviceWatcher|<#Windows>Windows-Devices-Enumeration-DeviceInformationUpdate>, WinRT.Interop")]
         internal static extern object GetRemovedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, object> __eventSource_Stopped;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, object> _eventSource_Stopped => __eventSource_Stopped ?? (MakeEventSource_Stopped());
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Enumeration-DeviceWatcher|object>, WinRT.Interop")]
         internal static extern object GetStoppedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformationUpdate> __eventSource_Updated;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformationUpdate> _eventSource_Updated => __eventSource_Updated ?? (MakeEventSource_Updated());
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Enumeration-DeviceWatcher|<#Windows>Windows-Devices-Enumeration-DeviceInformationUpdate>, WinRT.Interop")]
         internal static extern object GetUpdatedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -24,9 +24,16 @@ namespace Windows.Devices.Geolocation
             }
         }
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Geolocation.GeovisitMonitor, global::Windows.Devices.Geolocation.GeovisitStateChangedEventArgs> _eventSource_VisitStateChanged => _VisitStateChanged ?? Make_VisitStateChangedEventSource();
+
+        public GeovisitMonitor()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Geolocation_GeovisitMonitor, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeovisitMonitor, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal GeovisitMonitor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Geolocation-GeovisitMonitor|<#Windows>Windows-Devices-Geolocation-GeovisitStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         protected override bool HasUnwrappableNativeObjectReference => true;
@@ -62,6 +69,8 @@ namespace Windows.Devices.Geolocation
             global::System.Threading.Interlocked.CompareExchange(ref (_VisitStateChanged), global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Geolocation.GeovisitMonitor, global::Windows.Devices.Geolocation.GeovisitStateChangedEventArgs>>(GetEventSource(_objRef_Windows_Devices_Geolocation_IGeovisitMonitor, 9)), null);
             return _VisitStateChanged;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_IGeovisitMonitorStatics => _staticsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Geolocation.GeovisitMonitor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeovisitMonitorStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Geolocation.GeovisitStateChangedEventArgs")]

@@ -74,5 +74,33 @@ namespace Windows.Devices.Geolocation
         {
             get => global::ABI.Windows.Devices.Geolocation.IGeocoordinateMethods.Timestamp(this._objRef_Windows_Devices_Geolocation_IGeocoordinate);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_Devices_Geolocation_IGeocoordinateWithPositionData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateWithPositionData, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeocoordinateWithPositionData), null);
+            return _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateWithPositionData;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_Devices_Geolocation_IGeocoordinateWithPoint()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateWithPoint, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeocoordinateWithPoint), null);
+            return _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateWithPoint;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_Devices_Geolocation_IGeocoordinateWithPositionSourceTimestamp()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateWithPositionSourceTimestamp, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeocoordinateWithPositionSourceTimestamp), null);
+            return _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateWithPositionSourceTimestamp;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_Devices_Geolocation_IGeocoordinateWithRemoteSource()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateWithRemoteSource, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeocoordinateWithRemoteSource), null);
+            return _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateWithRemoteSource;
+        }
     }
 }

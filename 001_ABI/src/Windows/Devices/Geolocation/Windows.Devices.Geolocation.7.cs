@@ -36,5 +36,12 @@ namespace Windows.Devices.Geolocation
         {
             get => global::ABI.Windows.Devices.Geolocation.IGeocoordinateSatelliteDataMethods.VerticalDilutionOfPrecision(this._objRef_Windows_Devices_Geolocation_IGeocoordinateSatelliteData);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_Devices_Geolocation_IGeocoordinateSatelliteData2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateSatelliteData2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeocoordinateSatelliteData2), null);
+            return _lazy_objRef_Windows_Devices_Geolocation_IGeocoordinateSatelliteData2;
+        }
     }
 }

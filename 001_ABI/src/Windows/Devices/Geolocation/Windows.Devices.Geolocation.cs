@@ -27,10 +27,12 @@ namespace Windows.Devices.Geolocation
             base(nativeObjectReference)
         {
         }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Geolocation-Geolocator|<#Windows>Windows-Devices-Geolocation-PositionChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetPositionChangedEventSource(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
             int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Geolocation-Geolocator|<#Windows>Windows-Devices-Geolocation-StatusChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetStatusChangedEventSource(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
@@ -202,6 +204,24 @@ namespace Windows.Devices.Geolocation
             _ = global::System.Threading.Interlocked.CompareExchange(ref _eventSource_StatusChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Geolocation.Geolocator, global::Windows.Devices.Geolocation.StatusChangedEventArgs>>(GetStatusChangedEventSource(_objRef_Windows_Devices_Geolocation_IGeolocator, 17)), null);
             return _eventSource_StatusChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy_get), null);
+            return _objRef_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeolocator2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeolocator2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeolocator2_get), null);
+            return _objRef_Windows_Devices_Geolocation_IGeolocator2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_IGeolocatorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Geolocation.Geolocator", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeolocatorStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_IGeolocatorStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Geolocation.Geolocator", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeolocatorStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Geolocation.Geopath")]
@@ -216,6 +236,37 @@ namespace Windows.Devices.Geolocation
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_IGeoshape_get
             => _objRef_Windows_Devices_Geolocation_IGeoshape ?? InitObjRef_Windows_Devices_Geolocation_IGeoshape();
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Devices_Geolocation_Geopath;
+
+        public Geopath(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> positions)
+            : this(new Create_1Args(positions))
+        {
+        }
+
+        private Geopath(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeopath, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Geopath(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> positions, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem)
+            : this(new CreateWithAltitudeReference_2Args(positions, altitudeReferenceSystem))
+        {
+        }
+
+        private Geopath(CreateWithAltitudeReference_2Args args)
+            : base(CreateWithAltitudeReference_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeopath, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Geopath(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> positions, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem, uint spatialReferenceId)
+            : this(new CreateWithAltitudeReferenceAndSpatialReference_3Args(positions, altitudeReferenceSystem, spatialReferenceId))
+        {
+        }
+
+        private Geopath(CreateWithAltitudeReferenceAndSpatialReference_3Args args)
+            : base(CreateWithAltitudeReferenceAndSpatialReference_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeopath, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal Geopath(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
@@ -282,6 +333,19 @@ namespace Windows.Devices.Geolocation
             public static readonly global::Windows.Devices.Geolocation.Geopath.Create_1 Instance = new Create_1();
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateFromPositions([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Devices-Geolocation-BasicGeoposition>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> value);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geopath.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geopath.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_IGeopathFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __positions = CreateFromPositions(null, args.positions);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __positions.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto)]
         private readonly ref struct CreateWithAltitudeReference_2Args
@@ -304,6 +368,19 @@ namespace Windows.Devices.Geolocation
             public static readonly global::Windows.Devices.Geolocation.Geopath.CreateWithAltitudeReference_2 Instance = new CreateWithAltitudeReference_2();
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateWithAltitudeReferenceFromPositions([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Devices-Geolocation-BasicGeoposition>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> value);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geopath.CreateWithAltitudeReference_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geopath.CreateWithAltitudeReference_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_IGeopathFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __positions = CreateWithAltitudeReferenceFromPositions(null, args.positions);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __positions.GetThisPtrUnsafe(), (int)args.altitudeReferenceSystem, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto)]
         private readonly ref struct CreateWithAltitudeReferenceAndSpatialReference_3Args
@@ -329,6 +406,28 @@ namespace Windows.Devices.Geolocation
             public static readonly global::Windows.Devices.Geolocation.Geopath.CreateWithAltitudeReferenceAndSpatialReference_3 Instance = new CreateWithAltitudeReferenceAndSpatialReference_3();
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Method, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateWithAltitudeReferenceAndSpatialReferenceFromPositions([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Devices-Geolocation-BasicGeoposition>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Geolocation.BasicGeoposition> value);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geopath.CreateWithAltitudeReferenceAndSpatialReference_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geopath.CreateWithAltitudeReferenceAndSpatialReference_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_IGeopathFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __positions = CreateWithAltitudeReferenceAndSpatialReferenceFromPositions(null, args.positions);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, uint, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __positions.GetThisPtrUnsafe(), (int)args.altitudeReferenceSystem, args.spatialReferenceId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_IGeopathFactory => _objRef_Windows_Devices_Geolocation_Geopath ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Geolocation.Geopath", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeopathFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeoshape()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoshape, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoshape_get), null);
+            return _objRef_Windows_Devices_Geolocation_IGeoshape;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -344,6 +443,37 @@ namespace Windows.Devices.Geolocation
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_IGeoshape_get
             => _objRef_Windows_Devices_Geolocation_IGeoshape ?? InitObjRef_Windows_Devices_Geolocation_IGeoshape();
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Devices_Geolocation_Geopoint;
+
+        public Geopoint(global::Windows.Devices.Geolocation.BasicGeoposition position)
+            : this(new Create_1Args(position))
+        {
+        }
+
+        private Geopoint(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeopoint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Geopoint(global::Windows.Devices.Geolocation.BasicGeoposition position, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem)
+            : this(new CreateWithAltitudeReferenceSystem_2Args(position, altitudeReferenceSystem))
+        {
+        }
+
+        private Geopoint(CreateWithAltitudeReferenceSystem_2Args args)
+            : base(CreateWithAltitudeReferenceSystem_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeopoint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Geopoint(global::Windows.Devices.Geolocation.BasicGeoposition position, global::Windows.Devices.Geolocation.AltitudeReferenceSystem altitudeReferenceSystem, uint spatialReferenceId)
+            : this(new CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3Args(position, altitudeReferenceSystem, spatialReferenceId))
+        {
+        }
+
+        private Geopoint(CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3Args args)
+            : base(CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeopoint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal Geopoint(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
@@ -408,6 +538,18 @@ namespace Windows.Devices.Geolocation
         private sealed partial class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Devices.Geolocation.Geopoint.Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geopoint.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geopoint.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_IGeopointFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Geolocation.BasicGeoposition, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.position, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto)]
         private readonly ref struct CreateWithAltitudeReferenceSystem_2Args
@@ -428,6 +570,18 @@ namespace Windows.Devices.Geolocation
         private sealed partial class CreateWithAltitudeReferenceSystem_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Devices.Geolocation.Geopoint.CreateWithAltitudeReferenceSystem_2 Instance = new CreateWithAltitudeReferenceSystem_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geopoint.CreateWithAltitudeReferenceSystem_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geopoint.CreateWithAltitudeReferenceSystem_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_IGeopointFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Geolocation.BasicGeoposition, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.position, (int)args.altitudeReferenceSystem, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto)]
         private readonly ref struct CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3Args
@@ -451,6 +605,27 @@ namespace Windows.Devices.Geolocation
         private sealed partial class CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Devices.Geolocation.Geopoint.CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3 Instance = new CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geopoint.CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geopoint.CreateWithAltitudeReferenceSystemAndSpatialReferenceId_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_IGeopointFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Geolocation.BasicGeoposition, int, uint, void**, int>)(*(void***)thisPtr)[8])(thisPtr, args.position, (int)args.altitudeReferenceSystem, args.spatialReferenceId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_IGeopointFactory => _objRef_Windows_Devices_Geolocation_Geopoint ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Geolocation.Geopoint", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeopointFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeoshape()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoshape, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoshape_get), null);
+            return _objRef_Windows_Devices_Geolocation_IGeoshape;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -501,6 +676,13 @@ namespace Windows.Devices.Geolocation
             {
                 return global::ABI.Windows.Devices.Geolocation.IGeoposition2Methods.VenueData(_objRef_Windows_Devices_Geolocation_IGeoposition2_get);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeoposition2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoposition2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoposition2_get), null);
+            return _objRef_Windows_Devices_Geolocation_IGeoposition2;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

@@ -36,6 +36,17 @@ namespace Windows.Devices.Gpio
         /// </summary>
         private WindowsRuntimeObjectReference? _cachedObjRef_System_IDisposable;
         private WindowsRuntimeObjectReference _objRef_System_IDisposable => _cachedObjRef_System_IDisposable ?? Make_objRef_System_IDisposable();
+
+        public GpioChangeCounter(global::Windows.Devices.Gpio.GpioPin pin)
+            : this(new Create_1Args(pin))
+        {
+        }
+
+        private GpioChangeCounter(Create_1Args args)
+            : base(CreateCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Gpio_IGpioChangeCounter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Internal and only wraps an existing native reference, so there is no public way to build
         /// a counter from a bare handle.
@@ -77,6 +88,19 @@ namespace Windows.Devices.Gpio
         {
             public static readonly CreateCallback Instance = new CreateCallback();
             public CreateCallback() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Gpio.GpioChangeCounter.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Gpio.GpioChangeCounter.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Gpio_IGpioChangeCounterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __pin = global::ABI.Windows.Devices.Gpio.GpioPinMarshaller.ConvertToUnmanaged(args.pin);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __pin.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 #pragma warning restore CS0169
 
@@ -115,5 +139,14 @@ namespace Windows.Devices.Gpio
         /// code.
         /// </summary>
         public global::Windows.Devices.Gpio.GpioChangePolarity Polarity { get => global::ABI.Windows.Devices.Gpio.IGpioChangeCounterMethods.Polarity(_objRef_Windows_Devices_Gpio_IGpioChangeCounter); set => global::ABI.Windows.Devices.Gpio.IGpioChangeCounterMethods.Polarity(_objRef_Windows_Devices_Gpio_IGpioChangeCounter, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Gpio_IGpioChangeCounterFactory => _IGpioChangeCounterFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Gpio.GpioChangeCounter", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Gpio_IGpioChangeCounterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _cachedObjRef_System_IDisposable;
+        }
     }
 }

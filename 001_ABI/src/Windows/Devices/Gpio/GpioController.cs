@@ -68,5 +68,9 @@ namespace Windows.Devices.Gpio
         /// are not checked against this count in managed code.
         /// </summary>
         public int PinCount => global::ABI.Windows.Devices.Gpio.IGpioControllerMethods.PinCount(_objRef_Windows_Devices_Gpio_IGpioController);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Gpio_IGpioControllerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Gpio.GpioController", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Gpio_IGpioControllerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Gpio_IGpioControllerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Gpio.GpioController", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Gpio_IGpioControllerStatics2);
     }
 }

@@ -44,6 +44,7 @@ namespace Windows.Devices.Gpio
         /// Returns the event source as a plain object. MakeValueChanged casts it with Unsafe.As,
         /// which does no type check, so the object returned must really be that event source type.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Gpio-GpioPin|<#Windows>Windows-Devices-Gpio-GpioPinValueChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -108,5 +109,12 @@ namespace Windows.Devices.Gpio
         /// </summary>
         public int PinNumber => global::ABI.Windows.Devices.Gpio.IGpioPinMethods.PinNumber(_objRef_Windows_Devices_Gpio_IGpioPin);
         public global::Windows.Devices.Gpio.GpioSharingMode SharingMode => global::ABI.Windows.Devices.Gpio.IGpioPinMethods.SharingMode(_objRef_Windows_Devices_Gpio_IGpioPin);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _cachedObjRef_System_IDisposable;
+        }
     }
 }

@@ -69,5 +69,7 @@ namespace Windows.Devices.Haptics
         /// used several times.
         /// </summary>
         public global::Windows.Devices.Haptics.SimpleHapticsController SimpleHapticsController => global::ABI.Windows.Devices.Haptics.IVibrationDeviceMethods.SimpleHapticsController(_objRef_Windows_Devices_Haptics_IVibrationDevice);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Haptics_IVibrationDeviceStatics => _IVibrationDeviceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Haptics.VibrationDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Haptics_IVibrationDeviceStatics);
     }
 }

@@ -295,6 +295,8 @@ namespace Windows.Devices.Haptics
         {
             get => global::ABI.Windows.Devices.Haptics.IInputHapticsManagerMethods.ThreadId(_objRef_Windows_Devices_Haptics_IInputHapticsManager);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Haptics_IInputHapticsManagerStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Haptics.InputHapticsManager", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Haptics_IInputHapticsManagerStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
@@ -362,6 +364,10 @@ namespace Windows.Devices.Haptics
         {
             get => global::ABI.Windows.Devices.Haptics.IKnownSimpleHapticsControllerWaveformsStatics2Methods.Success(_objRef_Windows_Devices_Haptics_IKnownSimpleHapticsControllerWaveformsStatics2);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Haptics_IKnownSimpleHapticsControllerWaveformsStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Haptics.KnownSimpleHapticsControllerWaveforms", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Haptics_IKnownSimpleHapticsControllerWaveformsStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Haptics_IKnownSimpleHapticsControllerWaveformsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Haptics.KnownSimpleHapticsControllerWaveforms", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Haptics_IKnownSimpleHapticsControllerWaveformsStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Haptics.SimpleHapticsController")]

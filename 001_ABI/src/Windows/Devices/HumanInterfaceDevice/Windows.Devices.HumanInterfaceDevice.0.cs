@@ -109,6 +109,13 @@ namespace Windows.Devices.HumanInterfaceDevice
         public ushort UsageId { get => global::ABI.Windows.Devices.HumanInterfaceDevice.IHidBooleanControlDescriptionMethods.UsageId(_objRef_Windows_Devices_HumanInterfaceDevice_IHidBooleanControlDescription); }
         /// <inheritdoc cref="global::Windows.Devices.HumanInterfaceDevice.IHidBooleanControlDescription.UsagePage"/>
         public ushort UsagePage { get => global::ABI.Windows.Devices.HumanInterfaceDevice.IHidBooleanControlDescriptionMethods.UsagePage(_objRef_Windows_Devices_HumanInterfaceDevice_IHidBooleanControlDescription); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_IHidBooleanControlDescription2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iHidBooleanControlDescription2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_HumanInterfaceDevice_IHidBooleanControlDescription2), null);
+            return _iHidBooleanControlDescription2;
+        }
     }
 }
 namespace Windows.Devices.HumanInterfaceDevice
@@ -190,6 +197,7 @@ namespace Windows.Devices.HumanInterfaceDevice
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.HumanInterfaceDevice.HidDevice, global::Windows.Devices.HumanInterfaceDevice.HidInputReportReceivedEventArgs> _inputReportReceivedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iHidDeviceStatics;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-HumanInterfaceDevice-HidDevice|<#Windows>Windows-Devices-HumanInterfaceDevice-HidInputReportReceivedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -323,6 +331,15 @@ namespace Windows.Devices.HumanInterfaceDevice
             global::System.Threading.Interlocked.CompareExchange(ref _inputReportReceivedEventSource, eventSource, null);
             return _inputReportReceivedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _iDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_HumanInterfaceDevice_IHidDeviceStatics => _iHidDeviceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.HumanInterfaceDevice.HidDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_HumanInterfaceDevice_IHidDeviceStatics);
     }
 }
 namespace Windows.Devices.HumanInterfaceDevice

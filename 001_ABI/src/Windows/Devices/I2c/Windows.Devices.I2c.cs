@@ -38,8 +38,31 @@ namespace Windows.Devices.I2c
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.I2c.I2cConnectionSettings.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.I2c.I2cConnectionSettings.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_I2c_II2cConnectionSettingsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.slaveAddress, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_I2c_II2cConnectionSettings => NativeObjectReference;
+
+        public I2cConnectionSettings(int slaveAddress)
+            : this(new Create_1Args(slaveAddress))
+        {
+        }
+
+        private I2cConnectionSettings(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.I2c.II2cConnectionSettings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal I2cConnectionSettings(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
 
@@ -85,6 +108,8 @@ namespace Windows.Devices.I2c
                 global::ABI.Windows.Devices.I2c.II2cConnectionSettingsMethods.SlaveAddress(_objRef_Windows_Devices_I2c_II2cConnectionSettings, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_I2c_II2cConnectionSettingsFactory => __objRef_Windows_Devices_I2c_II2cConnectionSettingsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.I2c.I2cConnectionSettings", in global::ABI.InterfaceIIDs.IID_Windows_Devices_I2c_II2cConnectionSettingsFactory);
     }
 }
 namespace Windows.Devices.I2c
@@ -128,6 +153,8 @@ namespace Windows.Devices.I2c
         {
             return global::ABI.Windows.Devices.I2c.II2cControllerMethods.GetDevice(_objRef_Windows_Devices_I2c_II2cController, settings);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_I2c_II2cControllerStatics => __objRef_Windows_Devices_I2c_II2cControllerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.I2c.I2cController", in global::ABI.InterfaceIIDs.IID_Windows_Devices_I2c_II2cControllerStatics);
     }
 }
 namespace Windows.Devices.I2c

@@ -61,6 +61,8 @@ namespace Windows.Devices.Input
         {
             get => global::ABI.Windows.Devices.Input.IPointerDeviceMethods.SupportedUsages(_objRef_Windows_Devices_Input_IPointerDevice);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPointerDeviceStatics => _pointerDeviceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Input.PointerDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Input_IPointerDeviceStatics);
     }
 }
 #pragma warning restore 0169
@@ -157,6 +159,12 @@ namespace Windows.Devices.Input
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_ITouchCapabilities => this.NativeObjectReference;
         private static WindowsRuntimeObjectReference _activationFactory;
         private static WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_TouchCapabilities => (_activationFactory is { IsInCurrentContext: true } activationFactory) ? activationFactory : (_activationFactory = WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Input.TouchCapabilities"));
+
+        public TouchCapabilities()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Input_TouchCapabilities, typeof(global::Windows.Devices.Input.ITouchCapabilities).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TouchCapabilities(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
 

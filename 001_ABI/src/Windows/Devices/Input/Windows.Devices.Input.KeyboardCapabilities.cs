@@ -22,6 +22,12 @@ public sealed class KeyboardCapabilities : WindowsRuntimeObject
     /// </summary>
     private static WindowsRuntimeObjectReference _activationFactoryCache;
     private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IKeyboardCapabilities => this.NativeObjectReference;
+
+    public KeyboardCapabilities()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Input_KeyboardCapabilities, typeof(global::Windows.Devices.Input.IKeyboardCapabilities).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal KeyboardCapabilities(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
     private static WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_KeyboardCapabilities
     {

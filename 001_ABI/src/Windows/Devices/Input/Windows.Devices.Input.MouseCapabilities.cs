@@ -22,6 +22,12 @@ public sealed class MouseCapabilities : WindowsRuntimeObject
     /// </summary>
     private static WindowsRuntimeObjectReference _activationFactoryCache;
     private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IMouseCapabilities => this.NativeObjectReference;
+
+    public MouseCapabilities()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Input_MouseCapabilities, typeof(global::Windows.Devices.Input.IMouseCapabilities).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal MouseCapabilities(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
     private static WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_MouseCapabilities
     {

@@ -27,6 +27,7 @@ public sealed partial class MouseDevice : WindowsRuntimeObject
     /// Declared extern with no body; its return type is named by the string in the attribute, so it
     /// returns object and the caller casts it.
     /// </summary>
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-MouseDevice|<#Windows>Windows-Devices-Input-MouseEventArgs>, WinRT.Interop")]
     internal static extern object GetMouseMovedEventSourceField(WindowsRuntimeObjectReference nativeObjectReference, int index);
     private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IMouseDevice => this.NativeObjectReference;
@@ -67,4 +68,6 @@ public sealed partial class MouseDevice : WindowsRuntimeObject
         // it fetched itself.
         return _mouseMovedEventSource;
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IMouseDeviceStatics => _staticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Input.MouseDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Input_IMouseDeviceStatics);
 }

@@ -39,12 +39,16 @@ namespace Windows.Devices.Input
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Input.PenButtonListener, global::Windows.Devices.Input.PenTailButtonDoubleClickedEventArgs> _TailButtonDoubleClicked;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Input.PenButtonListener, global::Windows.Devices.Input.PenTailButtonLongPressedEventArgs> _TailButtonLongPressed;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _penButtonListenerStatics;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-PenButtonListener|object>, WinRT.Interop")]
         internal static extern object GetIsSupportedChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-PenButtonListener|<#Windows>Windows-Devices-Input-PenTailButtonClickedEventArgs>, WinRT.Interop")]
         internal static extern object GetTailButtonClickedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-PenButtonListener|<#Windows>Windows-Devices-Input-PenTailButtonDoubleClickedEventArgs>, WinRT.Interop")]
         internal static extern object GetTailButtonDoubleClickedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-PenButtonListener|<#Windows>Windows-Devices-Input-PenTailButtonLongPressedEventArgs>, WinRT.Interop")]
         internal static extern object GetTailButtonLongPressedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPenButtonListener => NativeObjectReference;
@@ -118,6 +122,8 @@ namespace Windows.Devices.Input
             add => _eventSource_TailButtonLongPressed.Subscribe(value);
             remove => _eventSource_TailButtonLongPressed.Unsubscribe(value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPenButtonListenerStatics => _penButtonListenerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Input.PenButtonListener", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Input_IPenButtonListenerStatics);
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -157,6 +163,15 @@ namespace Windows.Devices.Input
                 return global::ABI.Windows.Devices.Input.IPenDevice2Methods.SimpleHapticsController(_objRef_Windows_Devices_Input_IPenDevice2);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIPenDevice2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _penDevice2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Input_IPenDevice2), null);
+            return _penDevice2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPenDeviceStatics => _penDeviceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Input.PenDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Input_IPenDeviceStatics);
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -170,10 +185,13 @@ namespace Windows.Devices.Input
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Input.PenDockListener, global::System.Object> _IsSupportedChanged;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Input.PenDockListener, global::Windows.Devices.Input.PenUndockedEventArgs> _Undocked;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _penDockListenerStatics;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-PenDockListener|<#Windows>Windows-Devices-Input-PenDockedEventArgs>, WinRT.Interop")]
         internal static extern object GetDockedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-PenDockListener|object>, WinRT.Interop")]
         internal static extern object GetIsSupportedChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-PenDockListener|<#Windows>Windows-Devices-Input-PenUndockedEventArgs>, WinRT.Interop")]
         internal static extern object GetUndockedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPenDockListener => NativeObjectReference;
@@ -233,6 +251,8 @@ namespace Windows.Devices.Input
             add => _eventSource_Undocked.Subscribe(value);
             remove => _eventSource_Undocked.Unsubscribe(value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPenDockListenerStatics => _penDockListenerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Input.PenDockListener", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Input_IPenDockListenerStatics);
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

@@ -46,6 +46,7 @@ namespace Windows.Devices.Lights
         /// which performs no type check, so the result must really be an EventHandlerEventSource
         /// for Lamp and LampAvailabilityChangedEventArgs.
         /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Lights-Lamp|<#Windows>Windows-Devices-Lights-LampAvailabilityChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetAvailabilityChangedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -230,6 +231,15 @@ namespace Windows.Devices.Lights
             // race still returns the stored winner and all handlers share one source.
             return __eventSource_AvailabilityChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefSystemIDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Lights_ILampStatics => __objRef_Windows_Devices_Lights_ILampStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Lights.Lamp", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Lights_ILampStatics);
     }
 
     /// <summary>

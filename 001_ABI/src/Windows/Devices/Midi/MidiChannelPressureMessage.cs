@@ -18,6 +18,17 @@ namespace Windows.Devices.Midi
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiChannelPressureMessage => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiMessage => __IMidiMessage ?? GetIMidiMessageReference();
 
+        public MidiChannelPressureMessage(byte channel, byte pressure)
+            : this(new CreateMidiChannelPressureMessage_2Args(channel, pressure))
+        {
+        }
+
+        private MidiChannelPressureMessage(CreateMidiChannelPressureMessage_2Args args)
+            : base(CreateMidiChannelPressureMessage_2.Instance, typeof(global::Windows.Devices.Midi.IMidiChannelPressureMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal MidiChannelPressureMessage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -52,6 +63,27 @@ namespace Windows.Devices.Midi
 
             public CreateMidiChannelPressureMessage_2() { }
             public static readonly CreateMidiChannelPressureMessage_2 Instance = new CreateMidiChannelPressureMessage_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiChannelPressureMessage.CreateMidiChannelPressureMessage_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiChannelPressureMessage.CreateMidiChannelPressureMessage_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiChannelPressureMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.channel, args.pressure, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiChannelPressureMessageFactory => __activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiChannelPressureMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiChannelPressureMessageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMidiMessageReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IMidiMessage, NativeObjectReference.As(typeof(global::Windows.Devices.Midi.IMidiMessage).GUID), null);
+            return __IMidiMessage;
         }
     }
 }

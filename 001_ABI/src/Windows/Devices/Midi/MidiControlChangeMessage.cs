@@ -18,6 +18,17 @@ namespace Windows.Devices.Midi
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiControlChangeMessage => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiMessage => __IMidiMessage ?? GetIMidiMessageReference();
 
+        public MidiControlChangeMessage(byte channel, byte controller, byte controlValue)
+            : this(new CreateMidiControlChangeMessage_3Args(channel, controller, controlValue))
+        {
+        }
+
+        private MidiControlChangeMessage(CreateMidiControlChangeMessage_3Args args)
+            : base(CreateMidiControlChangeMessage_3.Instance, typeof(global::Windows.Devices.Midi.IMidiControlChangeMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal MidiControlChangeMessage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -55,6 +66,27 @@ namespace Windows.Devices.Midi
 
             public CreateMidiControlChangeMessage_3() { }
             public static readonly CreateMidiControlChangeMessage_3 Instance = new CreateMidiControlChangeMessage_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiControlChangeMessage.CreateMidiControlChangeMessage_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiControlChangeMessage.CreateMidiControlChangeMessage_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiControlChangeMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, byte, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.channel, args.controller, args.controlValue, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiControlChangeMessageFactory => __activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiControlChangeMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiControlChangeMessageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIMidiMessageReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IMidiMessage, NativeObjectReference.As(typeof(global::Windows.Devices.Midi.IMidiMessage).GUID), null);
+            return __IMidiMessage;
         }
     }
 }

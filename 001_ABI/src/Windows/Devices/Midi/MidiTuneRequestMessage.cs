@@ -35,6 +35,12 @@ namespace Windows.Devices.Midi
             }
         }
 
+        public MidiTuneRequestMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Midi_MidiTuneRequestMessage, typeof(global::Windows.Devices.Midi.IMidiMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MidiTuneRequestMessage(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {

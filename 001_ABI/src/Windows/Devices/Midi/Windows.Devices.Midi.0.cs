@@ -7,6 +7,17 @@ namespace Windows.Devices.Midi
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Midi.IMidiSongPositionPointerMessage))]
     public sealed partial class MidiSongPositionPointerMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Midi.IMidiMessage, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Midi.IMidiMessage>
     {
+
+        public MidiSongPositionPointerMessage(ushort beats)
+            : this(new CreateMidiSongPositionPointerMessage_1Args(beats))
+        {
+        }
+
+        private MidiSongPositionPointerMessage(CreateMidiSongPositionPointerMessage_1Args args)
+            : base(CreateMidiSongPositionPointerMessage_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiSongPositionPointerMessage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MidiSongPositionPointerMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -29,6 +40,18 @@ namespace Windows.Devices.Midi
             public CreateMidiSongPositionPointerMessage_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiSongPositionPointerMessage.CreateMidiSongPositionPointerMessage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiSongPositionPointerMessage.CreateMidiSongPositionPointerMessage_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiSongPositionPointerMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, ushort, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.beats, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         public ushort Beats
@@ -49,6 +72,15 @@ namespace Windows.Devices.Midi
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_IMidiMessage;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjRefCache;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiSongPositionPointerMessageFactory => _staticObjRefCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiSongPositionPointerMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiSongPositionPointerMessageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IMidiMessage()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IMidiMessage, NativeObjectReference.As(typeof(global::Windows.Devices.Midi.IMidiMessage).GUID), null);
+            return _objRefCache_IMidiMessage;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Midi.MidiSongSelectMessage")]
@@ -57,6 +89,17 @@ namespace Windows.Devices.Midi
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Midi.IMidiSongSelectMessage))]
     public sealed partial class MidiSongSelectMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Midi.IMidiMessage, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Midi.IMidiMessage>
     {
+
+        public MidiSongSelectMessage(byte song)
+            : this(new CreateMidiSongSelectMessage_1Args(song))
+        {
+        }
+
+        private MidiSongSelectMessage(CreateMidiSongSelectMessage_1Args args)
+            : base(CreateMidiSongSelectMessage_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiSongSelectMessage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MidiSongSelectMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -79,6 +122,18 @@ namespace Windows.Devices.Midi
             public CreateMidiSongSelectMessage_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiSongSelectMessage.CreateMidiSongSelectMessage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiSongSelectMessage.CreateMidiSongSelectMessage_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiSongSelectMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.song, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         public global::Windows.Storage.Streams.IBuffer RawData
@@ -99,6 +154,15 @@ namespace Windows.Devices.Midi
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_IMidiMessage;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjRefCache;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiSongSelectMessageFactory => _staticObjRefCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiSongSelectMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiSongSelectMessageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IMidiMessage()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IMidiMessage, NativeObjectReference.As(typeof(global::Windows.Devices.Midi.IMidiMessage).GUID), null);
+            return _objRefCache_IMidiMessage;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Midi.MidiStartMessage")]
@@ -107,6 +171,12 @@ namespace Windows.Devices.Midi
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Midi.IMidiMessage))]
     public sealed class MidiStartMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Midi.IMidiMessage, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Midi.IMidiMessage>
     {
+
+        public MidiStartMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Midi_MidiStartMessage, typeof(global::Windows.Devices.Midi.IMidiMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MidiStartMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -143,6 +213,12 @@ namespace Windows.Devices.Midi
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Midi.IMidiMessage))]
     public sealed class MidiStopMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Midi.IMidiMessage, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Midi.IMidiMessage>
     {
+
+        public MidiStopMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Midi_MidiStopMessage, typeof(global::Windows.Devices.Midi.IMidiMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MidiStopMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -210,6 +286,22 @@ namespace Windows.Devices.Midi
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_IMidiOutPort;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_IDisposable;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjRefCache;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IMidiOutPort()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IMidiOutPort, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiOutPort), null);
+            return _objRefCache_IMidiOutPort;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRefCache_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiSynthesizerStatics => _staticObjRefCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiSynthesizer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiSynthesizerStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Midi.MidiSystemExclusiveMessage")]
@@ -218,6 +310,17 @@ namespace Windows.Devices.Midi
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Midi.IMidiMessage))]
     public sealed class MidiSystemExclusiveMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Midi.IMidiMessage, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Midi.IMidiMessage>
     {
+
+        public MidiSystemExclusiveMessage(global::Windows.Storage.Streams.IBuffer rawData)
+            : this(new CreateMidiSystemExclusiveMessage_1Args(rawData))
+        {
+        }
+
+        private MidiSystemExclusiveMessage(CreateMidiSystemExclusiveMessage_1Args args)
+            : base(CreateMidiSystemExclusiveMessage_1.Instance, typeof(global::Windows.Devices.Midi.IMidiMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MidiSystemExclusiveMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -239,6 +342,19 @@ namespace Windows.Devices.Midi
             public CreateMidiSystemExclusiveMessage_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiSystemExclusiveMessage.CreateMidiSystemExclusiveMessage_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiSystemExclusiveMessage.CreateMidiSystemExclusiveMessage_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiSystemExclusiveMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __rawData = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.rawData);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __rawData.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         public global::Windows.Storage.Streams.IBuffer RawData
@@ -254,6 +370,8 @@ namespace Windows.Devices.Midi
             get => global::ABI.Windows.Devices.Midi.IMidiMessageMethods.Type(_objRef_Windows_Devices_Midi_IMidiMessage);
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjRefCache;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiSystemExclusiveMessageFactory => _staticObjRefCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiSystemExclusiveMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiSystemExclusiveMessageFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Midi.MidiSystemResetMessage")]
@@ -262,6 +380,12 @@ namespace Windows.Devices.Midi
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Midi.IMidiMessage))]
     public sealed class MidiSystemResetMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Midi.IMidiMessage, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Midi.IMidiMessage>
     {
+
+        public MidiSystemResetMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Midi_MidiSystemResetMessage, typeof(global::Windows.Devices.Midi.IMidiMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MidiSystemResetMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -298,6 +422,17 @@ namespace Windows.Devices.Midi
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Midi.IMidiTimeCodeMessage))]
     public sealed partial class MidiTimeCodeMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Midi.IMidiMessage, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Midi.IMidiMessage>
     {
+
+        public MidiTimeCodeMessage(byte frameType, byte values)
+            : this(new CreateMidiTimeCodeMessage_2Args(frameType, values))
+        {
+        }
+
+        private MidiTimeCodeMessage(CreateMidiTimeCodeMessage_2Args args)
+            : base(CreateMidiTimeCodeMessage_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiTimeCodeMessage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MidiTimeCodeMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -321,6 +456,18 @@ namespace Windows.Devices.Midi
             public static readonly CreateMidiTimeCodeMessage_2 Instance = new CreateMidiTimeCodeMessage_2();
             public CreateMidiTimeCodeMessage_2()
             {
+            }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiTimeCodeMessage.CreateMidiTimeCodeMessage_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiTimeCodeMessage.CreateMidiTimeCodeMessage_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiTimeCodeMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.frameType, args.values, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
             }
         }
 
@@ -346,6 +493,15 @@ namespace Windows.Devices.Midi
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_IMidiMessage;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjRefCache;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiTimeCodeMessageFactory => _staticObjRefCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiTimeCodeMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiTimeCodeMessageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_IMidiMessage()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IMidiMessage, NativeObjectReference.As(typeof(global::Windows.Devices.Midi.IMidiMessage).GUID), null);
+            return _objRefCache_IMidiMessage;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Midi.MidiTimingClockMessage")]
@@ -354,6 +510,12 @@ namespace Windows.Devices.Midi
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Midi.IMidiMessage))]
     public sealed class MidiTimingClockMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Devices.Midi.IMidiMessage, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Devices.Midi.IMidiMessage>
     {
+
+        public MidiTimingClockMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Midi_MidiTimingClockMessage, typeof(global::Windows.Devices.Midi.IMidiMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MidiTimingClockMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;

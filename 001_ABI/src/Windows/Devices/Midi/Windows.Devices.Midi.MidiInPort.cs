@@ -19,6 +19,7 @@ namespace Windows.Devices.Midi
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_System_IDisposable;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Midi.MidiInPort, global::Windows.Devices.Midi.MidiMessageReceivedEventArgs> _eventSourceCache_MessageReceived;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefCache_Statics;
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Midi-MidiInPort|<#Windows>Windows-Devices-Midi-MidiMessageReceivedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Midi.MidiInPort> FromIdAsync(string deviceId)
@@ -65,6 +66,15 @@ namespace Windows.Devices.Midi
             Interlocked.CompareExchange(ref _eventSourceCache_MessageReceived, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Midi.MidiInPort, global::Windows.Devices.Midi.MidiMessageReceivedEventArgs>>(GetEventSourceObject(_objRef_Windows_Devices_Midi_IMidiInPort, 6)), default);
             return _eventSourceCache_MessageReceived;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRefCache_System_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiInPortStatics => _objRefCache_Statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiInPort", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiInPortStatics);
     }
 }
 #pragma warning restore 0169

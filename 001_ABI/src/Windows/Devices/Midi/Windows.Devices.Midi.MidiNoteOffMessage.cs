@@ -73,6 +73,17 @@ namespace Windows.Devices.Midi
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiMessage => _objRefCache_Windows_Devices_Midi_IMidiMessage ?? CreateObjRef_Windows_Devices_Midi_IMidiMessage();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiNoteOffMessage => this.NativeObjectReference;
+
+        public MidiNoteOffMessage(byte channel, byte note, byte velocity)
+            : this(new CreateMidiNoteOffMessage_3Args(channel, note, velocity))
+        {
+        }
+
+        private MidiNoteOffMessage(CreateMidiNoteOffMessage_3Args args)
+            : base(NoteOffFactory.Instance, typeof(global::Windows.Devices.Midi.IMidiNoteOffMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MidiNoteOffMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -100,6 +111,27 @@ namespace Windows.Devices.Midi
             {
             }
             public static readonly global::Windows.Devices.Midi.MidiNoteOffMessage.NoteOffFactory Instance = new global::Windows.Devices.Midi.MidiNoteOffMessage.NoteOffFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiNoteOffMessage.CreateMidiNoteOffMessage_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiNoteOffMessage.CreateMidiNoteOffMessage_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiNoteOffMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, byte, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.channel, args.note, args.velocity, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiNoteOffMessageFactory => _objRefCache_Factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiNoteOffMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiNoteOffMessageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Midi_IMidiMessage()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_Windows_Devices_Midi_IMidiMessage, NativeObjectReference.As(typeof(global::Windows.Devices.Midi.IMidiMessage).GUID), null);
+            return _objRefCache_Windows_Devices_Midi_IMidiMessage;
         }
     }
 }

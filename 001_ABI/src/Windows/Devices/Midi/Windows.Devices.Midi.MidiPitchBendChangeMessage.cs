@@ -64,6 +64,17 @@ namespace Windows.Devices.Midi
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiMessage => _objRefCache_Windows_Devices_Midi_IMidiMessage ?? CreateObjRef_Windows_Devices_Midi_IMidiMessage();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiPitchBendChangeMessage => this.NativeObjectReference;
+
+        public MidiPitchBendChangeMessage(byte channel, ushort bend)
+            : this(new CreateMidiPitchBendChangeMessage_2Args(channel, bend))
+        {
+        }
+
+        private MidiPitchBendChangeMessage(CreateMidiPitchBendChangeMessage_2Args args)
+            : base(PitchBendFactory.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiPitchBendChangeMessage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MidiPitchBendChangeMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -89,6 +100,27 @@ namespace Windows.Devices.Midi
             {
             }
             public static readonly global::Windows.Devices.Midi.MidiPitchBendChangeMessage.PitchBendFactory Instance = new global::Windows.Devices.Midi.MidiPitchBendChangeMessage.PitchBendFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiPitchBendChangeMessage.CreateMidiPitchBendChangeMessage_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiPitchBendChangeMessage.CreateMidiPitchBendChangeMessage_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiPitchBendChangeMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, ushort, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.channel, args.bend, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiPitchBendChangeMessageFactory => _objRefCache_Factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiPitchBendChangeMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiPitchBendChangeMessageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Midi_IMidiMessage()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_Windows_Devices_Midi_IMidiMessage, NativeObjectReference.As(typeof(global::Windows.Devices.Midi.IMidiMessage).GUID), null);
+            return _objRefCache_Windows_Devices_Midi_IMidiMessage;
         }
     }
 }

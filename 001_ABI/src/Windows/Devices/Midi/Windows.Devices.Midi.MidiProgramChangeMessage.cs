@@ -64,6 +64,17 @@ namespace Windows.Devices.Midi
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiMessage => _objRefCache_Windows_Devices_Midi_IMidiMessage ?? CreateObjRef_Windows_Devices_Midi_IMidiMessage();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiProgramChangeMessage => this.NativeObjectReference;
+
+        public MidiProgramChangeMessage(byte channel, byte program)
+            : this(new CreateMidiProgramChangeMessage_2Args(channel, program))
+        {
+        }
+
+        private MidiProgramChangeMessage(CreateMidiProgramChangeMessage_2Args args)
+            : base(ProgramChangeFactory.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiProgramChangeMessage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MidiProgramChangeMessage(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -89,6 +100,27 @@ namespace Windows.Devices.Midi
             {
             }
             public static readonly global::Windows.Devices.Midi.MidiProgramChangeMessage.ProgramChangeFactory Instance = new global::Windows.Devices.Midi.MidiProgramChangeMessage.ProgramChangeFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Midi.MidiProgramChangeMessage.CreateMidiProgramChangeMessage_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Midi.MidiProgramChangeMessage.CreateMidiProgramChangeMessage_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Midi_IMidiProgramChangeMessageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.channel, args.program, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Midi_IMidiProgramChangeMessageFactory => _objRefCache_Factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Midi.MidiProgramChangeMessage", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Midi_IMidiProgramChangeMessageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Midi_IMidiMessage()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_Windows_Devices_Midi_IMidiMessage, NativeObjectReference.As(typeof(global::Windows.Devices.Midi.IMidiMessage).GUID), null);
+            return _objRefCache_Windows_Devices_Midi_IMidiMessage;
         }
     }
 }

@@ -13,14 +13,19 @@ namespace Windows.Devices.Perception
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IPerceptionInfraredFrameSource => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IPerceptionInfraredFrameSource2 => __IPerceptionInfraredFrameSource2NativeObjectReference ?? InitializeIPerceptionInfraredFrameSource2NativeObjectReference();
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionInfraredFrameSource|object>, WinRT.Interop")]
         internal static extern object GetActiveChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionInfraredFrameSource|object>, WinRT.Interop")]
         internal static extern object GetAvailableChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionInfraredFrameSource|object>, WinRT.Interop")]
         internal static extern object GetCameraIntrinsicsChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionInfraredFrameSource|<#Windows>Windows-Devices-Perception-PerceptionFrameSourcePropertiesChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetPropertiesChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionInfraredFrameSource|object>, WinRT.Interop")]
         internal static extern object GetVideoProfileChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -251,6 +256,15 @@ namespace Windows.Devices.Perception
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_VideoProfileChangedBacking, created, null);
             return _eventSource_VideoProfileChangedBacking;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIPerceptionInfraredFrameSource2NativeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IPerceptionInfraredFrameSource2NativeObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IPerceptionInfraredFrameSource2), null);
+            return __IPerceptionInfraredFrameSource2NativeObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IPerceptionInfraredFrameSourceStatics => __IPerceptionInfraredFrameSourceStaticsNativeObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.PerceptionInfraredFrameSource", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IPerceptionInfraredFrameSourceStatics);
     }
 }
 

@@ -40,6 +40,7 @@ namespace Windows.Devices.Perception
         /// attribute, so the signature returns object and the caller must reinterpret the result as
         /// the matching EventHandlerEventSource.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionControlSession|object>, WinRT.Interop")]
         internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -119,6 +120,13 @@ namespace Windows.Devices.Perception
             // Returns whatever the field now holds, which after a lost race is the source another
             // thread stored.
             return __eventSource_ControlLost!;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Objref_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
         }
     }
 }

@@ -74,5 +74,12 @@ namespace Windows.Devices.Perception
                 return global::ABI.Windows.Devices.Perception.IPerceptionDepthFrameMethods.VideoFrame(_objRef_Windows_Devices_Perception_IPerceptionDepthFrame);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Objref_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 }

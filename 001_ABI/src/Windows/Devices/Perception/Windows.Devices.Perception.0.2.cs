@@ -235,6 +235,13 @@ namespace Windows.Devices.Perception
         {
             get => global::ABI.Windows.Devices.Perception.IPerceptionInfraredFrameMethods.VideoFrame(_objRef_Windows_Devices_Perception_IPerceptionInfraredFrame);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
     }
 }
 namespace Windows.Devices.Perception
@@ -336,6 +343,13 @@ namespace Windows.Devices.Perception
         public global::Windows.Devices.Perception.PerceptionInfraredFrameSource Source
         {
             get => global::ABI.Windows.Devices.Perception.IPerceptionInfraredFrameReaderMethods.Source(_objRef_Windows_Devices_Perception_IPerceptionInfraredFrameReader);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
         }
     }
 }

@@ -14,14 +14,19 @@ namespace Windows.Devices.Perception
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionColorFrameSource, global::Windows.Devices.Perception.PerceptionFrameSourcePropertiesChangedEventArgs> _event_PropertiesChanged;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionColorFrameSource, object> _event_VideoProfileChanged;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _lazyStatics_Windows_Devices_Perception_IPerceptionColorFrameSourceStatics;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionColorFrameSource|object>, WinRT.Interop")]
         internal static extern object AccessActiveChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionColorFrameSource|object>, WinRT.Interop")]
         internal static extern object AccessAvailableChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionColorFrameSource|object>, WinRT.Interop")]
         internal static extern object AccessCameraIntrinsicsChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionColorFrameSource|<#Windows>Windows-Devices-Perception-PerceptionFrameSourcePropertiesChangedEventArgs>, WinRT.Interop")]
         internal static extern object AccessPropertiesChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionColorFrameSource|object>, WinRT.Interop")]
         internal static extern object AccessVideoProfileChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IPerceptionColorFrameSource { get => this.NativeObjectReference; }
@@ -75,6 +80,15 @@ namespace Windows.Devices.Perception
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionColorFrameSource, global::Windows.Devices.Perception.PerceptionFrameSourcePropertiesChangedEventArgs> MakeEventSource_PropertiesChanged() => global::System.Threading.Interlocked.CompareExchange(ref _event_PropertiesChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionColorFrameSource, global::Windows.Devices.Perception.PerceptionFrameSourcePropertiesChangedEventArgs>>(AccessPropertiesChangedSource(_objRef_Windows_Devices_Perception_IPerceptionColorFrameSource, 10)), null) ?? _event_PropertiesChanged;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionColorFrameSource, object> MakeEventSource_VideoProfileChanged() => global::System.Threading.Interlocked.CompareExchange(ref _event_VideoProfileChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionColorFrameSource, object>>(AccessVideoProfileChangedSource(_objRef_Windows_Devices_Perception_IPerceptionColorFrameSource, 12)), null) ?? _event_VideoProfileChanged;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_Devices_Perception_IPerceptionColorFrameSource2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazyinterface1_Windows_Devices_Perception_IPerceptionColorFrameSource2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IPerceptionColorFrameSource2), null);
+            return _lazyinterface1_Windows_Devices_Perception_IPerceptionColorFrameSource2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IPerceptionColorFrameSourceStatics => _lazyStatics_Windows_Devices_Perception_IPerceptionColorFrameSourceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.PerceptionColorFrameSource", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IPerceptionColorFrameSourceStatics);
     }
 }
 namespace Windows.Devices.Perception

@@ -12,6 +12,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionDepthFrameReader))]
     public sealed partial class PerceptionDepthFrameReader : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Perception-PerceptionDepthFrameReader|<#Windows>Windows-Devices-Perception-PerceptionDepthFrameArrivedEventArgs>, WinRT.Interop")]
         internal extern static object ReadFrameArrivedEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? zie;

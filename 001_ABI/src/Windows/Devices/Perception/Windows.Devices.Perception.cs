@@ -48,6 +48,8 @@ namespace Windows.Devices.Perception
             }
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Perception_IKnownCameraIntrinsicsPropertiesStatics;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IKnownCameraIntrinsicsPropertiesStatics => __objRef_Windows_Devices_Perception_IKnownCameraIntrinsicsPropertiesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.KnownCameraIntrinsicsProperties", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IKnownCameraIntrinsicsPropertiesStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -81,6 +83,8 @@ namespace Windows.Devices.Perception
             }
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Perception_IKnownPerceptionColorFrameSourcePropertiesStatics;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IKnownPerceptionColorFrameSourcePropertiesStatics => __objRef_Windows_Devices_Perception_IKnownPerceptionColorFrameSourcePropertiesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.KnownPerceptionColorFrameSourceProperties", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IKnownPerceptionColorFrameSourcePropertiesStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -106,6 +110,8 @@ namespace Windows.Devices.Perception
             }
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Perception_IKnownPerceptionDepthFrameSourcePropertiesStatics;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IKnownPerceptionDepthFrameSourcePropertiesStatics => __objRef_Windows_Devices_Perception_IKnownPerceptionDepthFrameSourcePropertiesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.KnownPerceptionDepthFrameSourceProperties", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IKnownPerceptionDepthFrameSourcePropertiesStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -166,6 +172,8 @@ namespace Windows.Devices.Perception
             }
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Perception_IKnownPerceptionInfraredFrameSourcePropertiesStatics;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IKnownPerceptionInfraredFrameSourcePropertiesStatics => __objRef_Windows_Devices_Perception_IKnownPerceptionInfraredFrameSourcePropertiesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.KnownPerceptionInfraredFrameSourceProperties", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IKnownPerceptionInfraredFrameSourcePropertiesStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -213,6 +221,8 @@ namespace Windows.Devices.Perception
             }
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Perception_IKnownPerceptionVideoFrameSourcePropertiesStatics;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IKnownPerceptionVideoFrameSourcePropertiesStatics => __objRef_Windows_Devices_Perception_IKnownPerceptionVideoFrameSourcePropertiesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.KnownPerceptionVideoFrameSourceProperties", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IKnownPerceptionVideoFrameSourcePropertiesStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -260,6 +270,8 @@ namespace Windows.Devices.Perception
             }
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Perception_IKnownPerceptionVideoProfilePropertiesStatics;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_IKnownPerceptionVideoProfilePropertiesStatics => __objRef_Windows_Devices_Perception_IKnownPerceptionVideoProfilePropertiesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.KnownPerceptionVideoProfileProperties", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IKnownPerceptionVideoProfilePropertiesStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -326,6 +338,13 @@ namespace Windows.Devices.Perception
         /// through the make method.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __System_IDisposable;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __System_IDisposable;
+        }
     }
 
     /// <summary>
@@ -498,6 +517,13 @@ namespace Windows.Devices.Perception
             // Reads the field again instead of returning the local result. Every caller then gets
             // the single winning source, including a thread whose own CompareExchange lost.
             return __FrameArrived;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __System_IDisposable;
         }
     }
 }

@@ -24,10 +24,12 @@ namespace Windows.Devices.PointOfService
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedPosPrinter, global::Windows.Devices.PointOfService.ClaimedPosPrinterClosedEventArgs> _closedSource;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IClaimedPosPrinter => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IClaimedPosPrinter2 => _claimedPosPrinter2ObjRef ?? get_objRef_Windows_Devices_PointOfService_IClaimedPosPrinter2(); private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => _disposableObjRef ?? get_objRef_System_IDisposable();
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-PointOfService-ClaimedPosPrinter|<#Windows>Windows-Devices-PointOfService-PosPrinterReleaseDeviceRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetReleaseDeviceRequestedSourceRef(
             WindowsRuntimeObjectReference nativeObjectReference,
             int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-PointOfService-ClaimedPosPrinter|<#Windows>Windows-Devices-PointOfService-ClaimedPosPrinterClosedEventArgs>, WinRT.Interop")]
         internal static extern object GetClosedSourceRef(
             WindowsRuntimeObjectReference nativeObjectReference,
@@ -156,5 +158,18 @@ namespace Windows.Devices.PointOfService
             return _closedSource;
         }
         
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_objRef_Windows_Devices_PointOfService_IClaimedPosPrinter2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _claimedPosPrinter2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IClaimedPosPrinter2), null);
+            return _claimedPosPrinter2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
     }
 }

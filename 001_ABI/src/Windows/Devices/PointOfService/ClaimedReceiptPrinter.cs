@@ -132,5 +132,11 @@ namespace Windows.Devices.PointOfService
         /// </summary>
         public uint SidewaysMaxLines => IClaimedReceiptPrinterMethods.SidewaysMaxLines(_objRef_Windows_Devices_PointOfService_IClaimedReceiptPrinter);
         
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_objRef_Windows_Devices_PointOfService_ICommonClaimedPosPrinterStation()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _commonStationObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ICommonClaimedPosPrinterStation), null);
+            return _commonStationObjRef;
+        }
     }
 }

@@ -115,4 +115,11 @@ public sealed partial class JournalPrintJob :
     /// Gets a reference for the <see cref="global::Windows.Devices.PointOfService.IPosPrinterJob"/> interface (unless overridden).
     /// </summary>
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IPosPrinterJob => NativeObjectReference;
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateJournalPrintJobReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _journalPrintJobReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IJournalPrintJob), null);
+        return _journalPrintJobReference;
+    }
 }

@@ -220,4 +220,18 @@ public sealed partial class JournalPrinterCapabilities :
     /// Gets a reference for the <see cref="global::Windows.Devices.PointOfService.ICommonPosPrintStationCapabilities"/> interface (unless overridden).
     /// </summary>
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_ICommonPosPrintStationCapabilities => _commonPosPrintStationCapabilitiesReference ?? CreateCommonPosPrintStationCapabilitiesReference();
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateJournalPrinterCapabilities2Reference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _journalPrinterCapabilities2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IJournalPrinterCapabilities2), null);
+        return _journalPrinterCapabilities2Reference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCommonPosPrintStationCapabilitiesReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _commonPosPrintStationCapabilitiesReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ICommonPosPrintStationCapabilities), null);
+        return _commonPosPrintStationCapabilitiesReference;
+    }
 }

@@ -196,4 +196,22 @@ public sealed partial class LineDisplay :
     /// Gets a reference for the <see cref="global::System.IDisposable"/> interface (unless overridden).
     /// </summary>
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => _disposableReference ?? CreateDisposableReference();
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLineDisplay2Reference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _lineDisplay2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ILineDisplay2), null);
+        return _lineDisplay2Reference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+        return _disposableReference;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_ILineDisplayStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.LineDisplay", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ILineDisplayStatics);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_ILineDisplayStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.LineDisplay", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ILineDisplayStatics2);
 }

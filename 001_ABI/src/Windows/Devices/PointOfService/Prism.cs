@@ -67,6 +67,17 @@ namespace Windows.Devices.PointOfService
     {
         private static WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IBarcodeScannerReportFactory;
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IBarcodeScannerReport => base.NativeObjectReference;
+
+        public BarcodeScannerReport(uint scanDataType, global::Windows.Storage.Streams.IBuffer scanData, global::Windows.Storage.Streams.IBuffer scanDataLabel)
+            : this(new CreateInstance_3Args(scanDataType, scanData, scanDataLabel))
+        {
+        }
+
+        private BarcodeScannerReport(CreateInstance_3Args args)
+            : base(ReportActivationCallback.Instance, typeof(global::Windows.Devices.PointOfService.IBarcodeScannerReport).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="BarcodeScannerReport"/> class.
         /// </summary>
@@ -102,6 +113,20 @@ namespace Windows.Devices.PointOfService
             }
 
             public static readonly ReportActivationCallback Instance = new ReportActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.PointOfService.BarcodeScannerReport.CreateInstance_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.PointOfService.BarcodeScannerReport.CreateInstance_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_PointOfService_IBarcodeScannerReportFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __scanData = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.scanData);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __scanDataLabel = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.scanDataLabel);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.scanDataType, __scanData.GetThisPtrUnsafe(), __scanDataLabel.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
     }
 }

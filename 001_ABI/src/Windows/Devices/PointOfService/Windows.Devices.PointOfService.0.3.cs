@@ -238,6 +238,20 @@ namespace Windows.Devices.PointOfService{
                 return global::ABI.Windows.Devices.PointOfService.ILineDisplayWindowMethods.SizeInCharacters(_objRef_Windows_Devices_PointOfService_ILineDisplayWindow);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ILineDisplayWindow2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __ILineDisplayWindow2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ILineDisplayWindow2), null);
+            return __ILineDisplayWindow2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make___IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __IDisposable;
+        }
     }
     /// <summary>
     /// Ties this class to the licence-data event interface whose helpers every property below

@@ -103,6 +103,7 @@ namespace Windows.Devices.PointOfService
             get => global::ABI.Windows.Devices.PointOfService.IMagneticStripeReaderCardTypesStaticsMethods.Unknown(_objRef_Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics => _cardTypesStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.MagneticStripeReaderCardTypes", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -126,6 +127,7 @@ namespace Windows.Devices.PointOfService
             get => global::ABI.Windows.Devices.PointOfService.IMagneticStripeReaderEncryptionAlgorithmsStaticsMethods.TripleDesDukpt(_objRef_Windows_Devices_PointOfService_IMagneticStripeReaderEncryptionAlgorithmsStatics);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IMagneticStripeReaderEncryptionAlgorithmsStatics => _encryptionAlgorithmsStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.MagneticStripeReaderEncryptionAlgorithms", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IMagneticStripeReaderEncryptionAlgorithmsStatics);
     }
 
     [global::ABI.Windows.Devices.PointOfService.MagneticStripeReaderErrorOccurredEventArgsComWrappersMarshallerAttribute]
@@ -326,6 +328,7 @@ namespace Windows.Devices.PointOfService
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _posPrinterStaticsObjRef;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _posPrinterStatics2ObjRef;
     
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-PointOfService-PosPrinter|<#Windows>Windows-Devices-PointOfService-PosPrinterStatusUpdatedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -420,6 +423,24 @@ namespace Windows.Devices.PointOfService
         {
             global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakePosPrinter2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _posPrinter2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinter2), null);
+            return _posPrinter2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IPosPrinterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.PosPrinter", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinterStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IPosPrinterStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.PosPrinter", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinterStatics2);
     }
 }
 #pragma warning restore CS0414

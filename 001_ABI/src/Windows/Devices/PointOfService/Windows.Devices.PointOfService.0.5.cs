@@ -114,5 +114,7 @@ namespace Windows.Devices.PointOfService
         {
             get => ABI.Windows.Devices.PointOfService.IPosPrinterCharacterSetIdsStaticsMethods.Utf16LE(_objRef_Windows_Devices_PointOfService_IPosPrinterCharacterSetIdsStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IPosPrinterCharacterSetIdsStatics => __objRef_Windows_Devices_PointOfService_IPosPrinterCharacterSetIdsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.PosPrinterCharacterSetIds", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinterCharacterSetIdsStatics);
     }
 }

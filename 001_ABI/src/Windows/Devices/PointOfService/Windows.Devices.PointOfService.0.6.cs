@@ -74,6 +74,27 @@ namespace Windows.Devices.PointOfService
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.PointOfService.PosPrinterRotation> SupportedBarcodeRotations { get => global::ABI.Windows.Devices.PointOfService.ICommonReceiptSlipCapabilitiesMethods.SupportedBarcodeRotations(_objRef_Windows_Devices_PointOfService_ICommonReceiptSlipCapabilities); }
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.PointOfService.PosPrinterRotation> SupportedBitmapRotations { get => global::ABI.Windows.Devices.PointOfService.ICommonReceiptSlipCapabilitiesMethods.SupportedBitmapRotations(_objRef_Windows_Devices_PointOfService_ICommonReceiptSlipCapabilities); }
         public global::System.Collections.Generic.IReadOnlyList<global::System.UInt32> SupportedCharactersPerLine { get => global::ABI.Windows.Devices.PointOfService.ICommonPosPrintStationCapabilitiesMethods.SupportedCharactersPerLine(_objRef_Windows_Devices_PointOfService_ICommonPosPrintStationCapabilities); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateReceiptPrinterCapabilities2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _receiptPrinterCapabilities2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IReceiptPrinterCapabilities2), null);
+            return _receiptPrinterCapabilities2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCommonReceiptSlipCapabilitiesReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _commonReceiptSlipCapabilitiesReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ICommonReceiptSlipCapabilities), null);
+            return _commonReceiptSlipCapabilitiesReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCommonPosPrintStationCapabilitiesReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _commonPosPrintStationCapabilitiesReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ICommonPosPrintStationCapabilities), null);
+            return _commonPosPrintStationCapabilitiesReference;
+        }
     }
 }
 namespace Windows.Devices.PointOfService
@@ -223,6 +244,20 @@ namespace Windows.Devices.PointOfService
         public Windows.Foundation.IAsyncOperation<System.Boolean> ExecuteAsync()
         {
             return global::ABI.Windows.Devices.PointOfService.IPosPrinterJobMethods.ExecuteAsync(_objRef_Windows_Devices_PointOfService_IPosPrinterJob);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSlipPrintJobReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _slipPrintJobReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ISlipPrintJob), null);
+            return _slipPrintJobReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePosPrinterJobReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _posPrinterJobReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinterJob), null);
+            return _posPrinterJobReference;
         }
     }
 }

@@ -332,6 +332,17 @@ namespace Windows.Devices.PointOfService
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IUnifiedPosErrorData => NativeObjectReference;
+
+        public UnifiedPosErrorData(string message, global::Windows.Devices.PointOfService.UnifiedPosErrorSeverity severity, global::Windows.Devices.PointOfService.UnifiedPosErrorReason reason, uint extendedReason)
+            : this(new CreateInstance_4Args(message, severity, reason, extendedReason))
+        {
+        }
+
+        private UnifiedPosErrorData(CreateInstance_4Args args)
+            : base(CreateInstance_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IUnifiedPosErrorData, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="UnifiedPosErrorData"/> class.
         /// </summary>
@@ -393,6 +404,8 @@ namespace Windows.Devices.PointOfService
         {
             public static readonly global::Windows.Devices.PointOfService.UnifiedPosErrorData.CreateInstance_4 Instance = new global::Windows.Devices.PointOfService.UnifiedPosErrorData.CreateInstance_4();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IUnifiedPosErrorDataFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.UnifiedPosErrorData", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IUnifiedPosErrorDataFactory);
     }
 }
 namespace Windows.Devices.PointOfService.Provider

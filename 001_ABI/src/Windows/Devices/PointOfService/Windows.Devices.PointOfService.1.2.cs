@@ -67,6 +67,12 @@ namespace Windows.Devices.PointOfService
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IPosPrinterPrintOptions => this.NativeObjectReference;
 
+        public PosPrinterPrintOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_PointOfService_PosPrinterPrintOptions, in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinterPrintOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Initializes a new instance of the <see cref="PosPrinterPrintOptions"/> class for the provided object reference.</summary>
         /// <param name="nativeObjectReference">The object reference to wrap.</param>
         internal PosPrinterPrintOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :

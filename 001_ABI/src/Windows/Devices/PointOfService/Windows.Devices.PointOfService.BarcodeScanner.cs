@@ -53,5 +53,23 @@ namespace Windows.Devices.PointOfService
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.BarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerStatusUpdatedEventArgs> Make_eventSource_StatusUpdatedNoInline() => global::System.Threading.Interlocked.CompareExchange(ref __StatusUpdated, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.BarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerStatusUpdatedEventArgs>>(GetStatusUpdatedSourceHandle(_objRef_Windows_Devices_PointOfService_IBarcodeScanner, 15)), null) ?? __StatusUpdated;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIBarcodeScanner2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ____IBarcodeScanner2_Instance, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IBarcodeScanner2), null);
+            return ____IBarcodeScanner2_Instance;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Get_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___IDisposable_Instance, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return ___IDisposable_Instance;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IBarcodeScannerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.BarcodeScanner", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IBarcodeScannerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IBarcodeScannerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.BarcodeScanner", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IBarcodeScannerStatics2);
     }
 }

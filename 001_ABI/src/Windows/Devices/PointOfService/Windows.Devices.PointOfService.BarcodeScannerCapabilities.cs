@@ -26,5 +26,19 @@ namespace Windows.Devices.PointOfService
         public bool IsStatisticsUpdatingSupported => global::ABI.Windows.Devices.PointOfService.IBarcodeScannerCapabilitiesMethods.IsStatisticsUpdatingSupported(_objRef_Windows_Devices_PointOfService_IBarcodeScannerCapabilities);
         public bool IsVideoPreviewSupported => global::ABI.Windows.Devices.PointOfService.IBarcodeScannerCapabilities2Methods.IsVideoPreviewSupported(_objRef_Windows_Devices_PointOfService_IBarcodeScannerCapabilities2);
         public global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType PowerReportingType => global::ABI.Windows.Devices.PointOfService.IBarcodeScannerCapabilitiesMethods.PowerReportingType(_objRef_Windows_Devices_PointOfService_IBarcodeScannerCapabilities);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIBarcodeScannerCapabilities1()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ____IBarcodeScannerCapabilities1_Instance, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IBarcodeScannerCapabilities1), null);
+            return ____IBarcodeScannerCapabilities1_Instance;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIBarcodeScannerCapabilities2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ____IBarcodeScannerCapabilities2_Instance, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IBarcodeScannerCapabilities2), null);
+            return ____IBarcodeScannerCapabilities2_Instance;
+        }
     }
 }

@@ -117,6 +117,7 @@ namespace Windows.Devices.PointOfService
         /// real event source type in WinRT.Interop, which is why the caller reinterprets the result
         /// with Unsafe.As.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-PointOfService-CashDrawerCloseAlarm|object>, WinRT.Interop")]
         internal static extern object GetAlarmTimeoutEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_ICashDrawerCloseAlarm => NativeObjectReference;
@@ -294,8 +295,10 @@ namespace Windows.Devices.PointOfService
         /// Like the alarm's accessor, these two have no body and return object. Each one's
         /// attribute names the concrete event source type for its own event-argument class.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-PointOfService-CashDrawerEventSource|<#Windows>Windows-Devices-PointOfService-CashDrawerClosedEventArgs>, WinRT.Interop")]
         internal static extern object GetDrawerClosedEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-PointOfService-CashDrawerEventSource|<#Windows>Windows-Devices-PointOfService-CashDrawerOpenedEventArgs>, WinRT.Interop")]
         internal static extern object GetDrawerOpenedEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_ICashDrawerEventSource => NativeObjectReference;

@@ -39,5 +39,7 @@ namespace Windows.Devices.Power
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Power.Battery, object> Make_eventSource_ReportUpdatedNoInline() => global::System.Threading.Interlocked.CompareExchange(ref __ReportUpdated, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Power.Battery, object>>(GetReportUpdatedSourceHandle(_objRef_Windows_Devices_Power_IBattery, 8)), null) ?? __ReportUpdated;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Power_IBatteryStatics => ____IBatteryStatics_Instance ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Power.Battery", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Power_IBatteryStatics);
     }
 }

@@ -26,5 +26,7 @@ namespace Windows.Devices.Power
         public global::System.TimeSpan BlockDuration => global::ABI.Windows.Devices.Power.IPowerGridForecastMethods.BlockDuration(_objRef_Windows_Devices_Power_IPowerGridForecast);
         public global::System.Collections.Generic.IReadOnlyList<Windows.Devices.Power.PowerGridData> Forecast => global::ABI.Windows.Devices.Power.IPowerGridForecastMethods.Forecast(_objRef_Windows_Devices_Power_IPowerGridForecast);
         public global::System.DateTimeOffset StartTime => global::ABI.Windows.Devices.Power.IPowerGridForecastMethods.StartTime(_objRef_Windows_Devices_Power_IPowerGridForecast);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Power_IPowerGridForecastStatics => ____IPowerGridForecastStatics_Instance ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Power.PowerGridForecast", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Power_IPowerGridForecastStatics);
     }
 }

@@ -34,6 +34,17 @@ namespace Windows.Devices.Printers
         /// itself.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_IIppIntegerRange => NativeObjectReference;
+
+        public IppIntegerRange(int start, int end)
+            : this(new CreateInstance_2Args(start, end))
+        {
+        }
+
+        private IppIntegerRange(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, typeof(global::Windows.Devices.Printers.IIppIntegerRange).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Internal, so ranges are only built inside this assembly around an existing native
         /// reference, which is handed to the base constructor unchecked.
@@ -81,7 +92,21 @@ namespace Windows.Devices.Printers
             {
             }
             public static readonly CreateInstance_2 Instance = new CreateInstance_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Printers.IppIntegerRange.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Printers.IppIntegerRange.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Printers_IIppIntegerRangeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.start, args.end, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_IIppIntegerRangeFactory => _abiFactoryForImpl_Windows_Devices_Printers_IIppIntegerRange ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Printers.IppIntegerRange", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_IIppIntegerRangeFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Printers.IppPrintDevice")]
@@ -255,6 +280,36 @@ namespace Windows.Devices.Printers
             // CanModifyUserDefaultPrintTicket first.
             set => IIppPrintDevice4Methods.UserDefaultPrintTicket(_objRef_Windows_Devices_Printers_IIppPrintDevice4, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIIppPrintDevice2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIIppPrintDevice2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_IIppPrintDevice2), null);
+            return _objRefIIppPrintDevice2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIIppPrintDevice3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIIppPrintDevice3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_IIppPrintDevice3), null);
+            return _objRefIIppPrintDevice3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIIppPrintDevice4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIIppPrintDevice4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_IIppPrintDevice4), null);
+            return _objRefIIppPrintDevice4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIIppPrintDevice5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIIppPrintDevice5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_IIppPrintDevice5), null);
+            return _objRefIIppPrintDevice5;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_IIppPrintDeviceStatics => _abiFactoryForImpl_Windows_Devices_Printers_IIppPrintDevice ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Printers.IppPrintDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_IIppPrintDeviceStatics);
     }
     /// <summary>
     /// Read-only outcome of installing a device; each of its three properties is a fresh native

@@ -88,5 +88,7 @@ namespace Windows.Devices.Printers
         {
             return global::ABI.Windows.Devices.Printers.IVirtualPrinterManagerStaticsMethods.RemoveVirtualPrinterForAllUsersAsync(_objRef_Windows_Devices_Printers_IVirtualPrinterManagerStatics, printerName);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_IVirtualPrinterManagerStatics => _virtualPrinterManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Printers.VirtualPrinterManager", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_IVirtualPrinterManagerStatics);
     }
 }

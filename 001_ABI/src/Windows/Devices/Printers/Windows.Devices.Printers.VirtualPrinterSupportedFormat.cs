@@ -15,6 +15,17 @@ namespace Windows.Devices.Printers
         /// Returns the native <c>Windows.Devices.Printers.IVirtualPrinterSupportedFormat</c> pointer.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_IVirtualPrinterSupportedFormat => NativeObjectReference;
+
+        public VirtualPrinterSupportedFormat(string contentType, string maxSupportedVersion)
+            : this(new CreateInstance_2Args(contentType, maxSupportedVersion))
+        {
+        }
+
+        private VirtualPrinterSupportedFormat(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, typeof(global::Windows.Devices.Printers.IVirtualPrinterSupportedFormat).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="VirtualPrinterSupportedFormat"/> class.
         /// </summary>
@@ -59,6 +70,30 @@ namespace Windows.Devices.Printers
         private sealed class CreateInstance_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_2 Instance = new CreateInstance_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Printers.VirtualPrinterSupportedFormat.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Printers.VirtualPrinterSupportedFormat.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Printers_IVirtualPrinterSupportedFormatFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __contentType = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.contentType);
+                void* __maxSupportedVersion = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.maxSupportedVersion);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __contentType, __maxSupportedVersion, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__contentType);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__maxSupportedVersion);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_IVirtualPrinterSupportedFormatFactory => _IActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Printers.VirtualPrinterSupportedFormat", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_IVirtualPrinterSupportedFormatFactory);
     }
 }

@@ -21,5 +21,11 @@ namespace Windows.Devices.Pwm
                 return base.NativeObjectReference;
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Pwm_IPwmControllerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Pwm.PwmController", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Pwm_IPwmControllerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Pwm_IPwmControllerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Pwm.PwmController", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Pwm_IPwmControllerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Pwm_IPwmControllerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Pwm.PwmController", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Pwm_IPwmControllerStatics3);
     }
 }

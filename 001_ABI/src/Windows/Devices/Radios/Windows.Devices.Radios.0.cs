@@ -10,6 +10,7 @@ namespace Windows.Devices.Radios
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Radios.Radio, object> _StateChanged;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Radios-Radio|object>, WinRT.Interop")]
         internal static extern object GetStateChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -27,5 +28,7 @@ namespace Windows.Devices.Radios
         {
             get => _StateChanged ?? InitEventSource();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Radios_IRadioStatics => __objRef_Windows_Devices_Radios_IRadioStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Radios.Radio", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Radios_IRadioStatics);
     }
 }

@@ -189,5 +189,19 @@ namespace Windows.Devices.Scanners
             get => global::ABI.Windows.Devices.Scanners.IImageScannerSourceConfigurationMethods.SelectedScanRegion(_objRef_Windows_Devices_Scanners_IImageScannerSourceConfiguration);
             set => global::ABI.Windows.Devices.Scanners.IImageScannerSourceConfigurationMethods.SelectedScanRegion(_objRef_Windows_Devices_Scanners_IImageScannerSourceConfiguration, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSourceConfigurationReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IImageScannerSourceConfiguration, NativeObjectReference.As(typeof(global::Windows.Devices.Scanners.IImageScannerSourceConfiguration).GUID), null);
+            return __IImageScannerSourceConfiguration;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeFeederConfigurationReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IImageScannerFeederConfiguration, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Scanners_IImageScannerFeederConfiguration), null);
+            return __IImageScannerFeederConfiguration;
+        }
     }
 }

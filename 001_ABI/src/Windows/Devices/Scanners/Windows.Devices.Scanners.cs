@@ -99,6 +99,8 @@ namespace Windows.Devices.Scanners
         {
             get => global::ABI.Windows.Devices.Scanners.IImageScannerMethods.FlatbedConfiguration(_objRef_Windows_Devices_Scanners_IImageScanner);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Scanners_IImageScannerStatics => _objRef_Windows_Devices_Scanners_IImageScannerStatics__field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Scanners.ImageScanner", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Scanners_IImageScannerStatics);
     }
 }
 namespace Windows.Devices.Scanners

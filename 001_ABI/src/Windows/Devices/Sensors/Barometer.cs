@@ -17,6 +17,7 @@ namespace Windows.Devices.Sensors
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _barometerStaticsObjRef;
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _barometerStatics2ObjRef;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Barometer|<#Windows>Windows-Devices-Sensors-BarometerReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetReadingChangedSourceAccessor(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -110,6 +111,24 @@ namespace Windows.Devices.Sensors
                 null);
             return _readingChangedEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBarometer2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _barometer2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IBarometer2), null);
+            return _barometer2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBarometer3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _barometer3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IBarometer3), null);
+            return _barometer3ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IBarometerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Barometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IBarometerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IBarometerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Barometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IBarometerStatics2);
     }
 }
 #nullable disable

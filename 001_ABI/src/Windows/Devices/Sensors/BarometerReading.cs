@@ -40,6 +40,13 @@ namespace Windows.Devices.Sensors
         /// </summary>
         public global::System.DateTimeOffset Timestamp
             => ABI.Windows.Devices.Sensors.IBarometerReadingMethods.Timestamp(_objRef_Windows_Devices_Sensors_IBarometerReading);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeBarometerReading2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _barometerReading2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IBarometerReading2), null);
+            return _barometerReading2ObjRef;
+        }
     }
 }
 #nullable disable

@@ -19,6 +19,7 @@ namespace Windows.Devices.Sensors
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _compassStaticsObjRef;
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _compassStatics2ObjRef;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Compass|<#Windows>Windows-Devices-Sensors-CompassReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetReadingChangedSourceAccessor(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -126,6 +127,38 @@ namespace Windows.Devices.Sensors
                 null);
             return _readingChangedEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeCompassDeviceIdObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _compassDeviceIdObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ICompassDeviceId), null);
+            return _compassDeviceIdObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeCompass2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _compass2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ICompass2), null);
+            return _compass2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeCompass3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _compass3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ICompass3), null);
+            return _compass3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeCompass4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _compass4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ICompass4), null);
+            return _compass4ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ICompassStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Compass", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ICompassStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ICompassStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Compass", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ICompassStatics2);
     }
 }
 #nullable disable

@@ -54,6 +54,20 @@ namespace Windows.Devices.Sensors
         /// </summary>
         public global::System.DateTimeOffset Timestamp
             => ABI.Windows.Devices.Sensors.ICompassReadingMethods.Timestamp(_objRef_Windows_Devices_Sensors_ICompassReading);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeHeadingAccuracyObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _headingAccuracyObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ICompassReadingHeadingAccuracy), null);
+            return _headingAccuracyObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeCompassReading2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _compassReading2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ICompassReading2), null);
+            return _compassReading2ObjRef;
+        }
     }
 }
 #nullable disable

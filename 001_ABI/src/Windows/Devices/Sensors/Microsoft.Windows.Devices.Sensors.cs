@@ -83,6 +83,7 @@ namespace Windows.Devices.Sensors
             get => _event_ReadingChanged ?? CreateEventSource_ReadingChanged();
         }
      
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Accelerometer|<#Windows>Windows-Devices-Sensors-AccelerometerReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetReadingChangedSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -99,6 +100,7 @@ namespace Windows.Devices.Sensors
             get => _event_Shaken ?? CreateEventSource_Shaken();
         }
      
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Accelerometer|<#Windows>Windows-Devices-Sensors-AccelerometerShakenEventArgs>, WinRT.Interop")]
         internal static extern object GetShakenSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -204,6 +206,12 @@ namespace Windows.Devices.Sensors
                 return global::ABI.Windows.Devices.Sensors.IAccelerometer5Methods.ReportThreshold(_objRef_Windows_Devices_Sensors_IAccelerometer5);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAccelerometerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Accelerometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAccelerometerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Accelerometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAccelerometerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Accelerometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometerStatics3);
     }
 
     /// <summary>Represents the sensitivity of an accelerometer.</summary>

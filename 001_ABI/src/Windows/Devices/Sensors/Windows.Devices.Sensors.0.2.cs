@@ -90,6 +90,38 @@ namespace Windows.Devices.Sensors
             global::System.Threading.Interlocked.CompareExchange(ref _readingChangedEventSource, eventSource, null);
             return _readingChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeGyrometerDeviceIdObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gyrometerDeviceIdObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IGyrometerDeviceId), null);
+            return _gyrometerDeviceIdObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeGyrometer2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gyrometer2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IGyrometer2), null);
+            return _gyrometer2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeGyrometer3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gyrometer3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IGyrometer3), null);
+            return _gyrometer3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeGyrometer4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gyrometer4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IGyrometer4), null);
+            return _gyrometer4ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IGyrometerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Gyrometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IGyrometerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IGyrometerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Gyrometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IGyrometerStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.GyrometerDataThreshold")]
@@ -158,6 +190,13 @@ namespace Windows.Devices.Sensors
         public global::System.DateTimeOffset Timestamp
         {
             get => global::ABI.Windows.Devices.Sensors.IGyrometerReadingMethods.Timestamp(_objRef_Windows_Devices_Sensors_IGyrometerReading);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeGyrometerReading2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gyrometerReading2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IGyrometerReading2), null);
+            return _gyrometerReading2ObjectReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -319,6 +358,8 @@ namespace Windows.Devices.Sensors
             global::System.Threading.Interlocked.CompareExchange(ref _readingChangedEventSource, eventSource, null);
             return _readingChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHingeAngleSensorStatics => s_staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.HingeAngleSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHingeAngleSensorStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.HingeAngleSensorReadingChangedEventArgs")]

@@ -312,5 +312,7 @@ namespace Windows.Devices.Sensors
             // Read-only flags from the second interface.
             get => global::ABI.Windows.Devices.Sensors.IHumanPresenceSettings2Methods.WakeOptions(_objRef_Windows_Devices_Sensors_IHumanPresenceSettings2);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSettingsStatics => __objRef_Windows_Devices_Sensors_IHumanPresenceSettingsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.HumanPresenceSettings", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSettingsStatics);
     }
 }

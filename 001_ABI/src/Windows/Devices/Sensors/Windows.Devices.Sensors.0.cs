@@ -100,6 +100,13 @@ namespace Windows.Devices.Sensors
             // without resolving the second reference.
             get => global::ABI.Windows.Devices.Sensors.IAccelerometerReadingMethods.Timestamp(_objRef_Windows_Devices_Sensors_IAccelerometerReading);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_Sensors_IAccelerometerReading2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IAccelerometerReading2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometerReading2), null);
+            return __objRef_Windows_Devices_Sensors_IAccelerometerReading2;
+        }
     }
     /// <summary>
     /// Wraps the payload of an accelerometer reading-changed notification. It holds only the native
@@ -345,6 +352,7 @@ namespace Windows.Devices.Sensors
         /// string in this attribute. That is why the method returns object and the caller must cast
         /// the result.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Altimeter|<#Windows>Windows-Devices-Sensors-AltimeterReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSourceFromVtable(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -465,6 +473,15 @@ namespace Windows.Devices.Sensors
             // gets the winner's source and every handler lands on the same one.
             return __eventSource_ReadingChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_Sensors_IAltimeter2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IAltimeter2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAltimeter2), null);
+            return __objRef_Windows_Devices_Sensors_IAltimeter2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAltimeterStatics => __objRef_Windows_Devices_Sensors_IAltimeterStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Altimeter", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAltimeterStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.AltimeterReading")]
@@ -532,6 +549,13 @@ namespace Windows.Devices.Sensors
             // Default interface, so no second-interface lookup is needed for the time of the
             // reading.
             get => global::ABI.Windows.Devices.Sensors.IAltimeterReadingMethods.Timestamp(_objRef_Windows_Devices_Sensors_IAltimeterReading);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_Sensors_IAltimeterReading2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IAltimeterReading2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAltimeterReading2), null);
+            return __objRef_Windows_Devices_Sensors_IAltimeterReading2;
         }
     }
     /// <summary>

@@ -59,6 +59,7 @@ namespace Windows.Devices.Sensors
         /// WinRT.Interop assembly. It is therefore declared as object here. Its only caller passes
         /// the default interface reference and the index 10, then reinterprets the result.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Inclinometer|<#Windows>Windows-Devices-Sensors-InclinometerReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSourceFromNative(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -376,5 +377,13 @@ namespace Windows.Devices.Sensors
             // first, this call returns that one and all handlers share a single source.
             return __eventSource_ReadingChanged!;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IInclinometerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Inclinometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IInclinometerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IInclinometerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Inclinometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IInclinometerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IInclinometerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Inclinometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IInclinometerStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IInclinometerStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Inclinometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IInclinometerStatics4);
     }
 }

@@ -15,6 +15,7 @@ namespace Windows.Devices.Sensors
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _lazy_objRef_Windows_Devices_Sensors_IMagnetometerStatics;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _lazy_objRef_Windows_Devices_Sensors_IMagnetometerStatics2;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Magnetometer|<#Windows>Windows-Devices-Sensors-MagnetometerReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateReadingChangedEventSource(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
@@ -153,5 +154,9 @@ namespace Windows.Devices.Sensors
         {
             get => global::ABI.Windows.Devices.Sensors.IMagnetometer4Methods.ReportThreshold(_objRef_Windows_Devices_Sensors_IMagnetometer4);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Magnetometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Magnetometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometerStatics2);
     }
 }

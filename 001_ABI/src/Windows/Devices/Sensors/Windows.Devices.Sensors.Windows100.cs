@@ -13,6 +13,7 @@ namespace Windows.Devices.Sensors
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sensors.ProximitySensor, global::Windows.Devices.Sensors.ProximitySensorReadingChangedEventArgs> _eventSource_ReadingChanged => _ReadingChanged ?? Make_ReadingChanged();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-ProximitySensor|<#Windows>Windows-Devices-Sensors-ProximitySensorReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -55,5 +56,9 @@ namespace Windows.Devices.Sensors
         public uint? MaxDistanceInMillimeters => ABI.Windows.Devices.Sensors.IProximitySensorMethods.MaxDistanceInMillimeters(_objRef_Windows_Devices_Sensors_IProximitySensor);
         /// <summary>Gets the minimum distance in millimeters.</summary>
         public uint? MinDistanceInMillimeters => ABI.Windows.Devices.Sensors.IProximitySensorMethods.MinDistanceInMillimeters(_objRef_Windows_Devices_Sensors_IProximitySensor);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IProximitySensorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.ProximitySensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IProximitySensorStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IProximitySensorStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.ProximitySensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IProximitySensorStatics2);
     }
 }

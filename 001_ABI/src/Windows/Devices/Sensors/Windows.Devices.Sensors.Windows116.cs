@@ -11,6 +11,17 @@ namespace Windows.Devices.Sensors
 
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ISensorDataThreshold => NativeObjectReference;
 
+        public ProximitySensorDataThreshold(global::Windows.Devices.Sensors.ProximitySensor sensor)
+            : this(new Create_1Args(sensor))
+        {
+        }
+
+        private ProximitySensorDataThreshold(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ISensorDataThreshold, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal ProximitySensorDataThreshold(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         protected override bool HasUnwrappableNativeObjectReference => true;
@@ -36,6 +47,21 @@ namespace Windows.Devices.Sensors
              : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Sensors.ProximitySensorDataThreshold.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Sensors.ProximitySensorDataThreshold.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Sensors_IProximitySensorDataThresholdFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __sensor = global::ABI.Windows.Devices.Sensors.ProximitySensorMarshaller.ConvertToUnmanaged(args.sensor);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __sensor.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IProximitySensorDataThresholdFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.ProximitySensorDataThreshold", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IProximitySensorDataThresholdFactory);
     }
 }

@@ -249,6 +249,13 @@ namespace Windows.Devices.Sensors
             ;
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.OrientationSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensorStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.OrientationSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensorStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.OrientationSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensorStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.OrientationSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensorStatics4);
     }
 }
 namespace Windows.Devices.Sensors
@@ -430,5 +437,8 @@ namespace Windows.Devices.Sensors
             ;
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IPedometerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Pedometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IPedometerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IPedometerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Pedometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IPedometerStatics2);
     }
 }

@@ -73,6 +73,10 @@ namespace Windows.Devices.Sensors
         public double? MinDetectableAltitudeInDegrees => global::ABI.Windows.Devices.Sensors.IHumanPresenceSensor3Methods.MinDetectableAltitudeInDegrees(_objRef_Windows_Devices_Sensors_IHumanPresenceSensor3);
         public double? MinDetectableAzimuthInDegrees => global::ABI.Windows.Devices.Sensors.IHumanPresenceSensor3Methods.MinDetectableAzimuthInDegrees(_objRef_Windows_Devices_Sensors_IHumanPresenceSensor3);
         public uint? MinDetectableDistanceInMillimeters => global::ABI.Windows.Devices.Sensors.IHumanPresenceSensorMethods.MinDetectableDistanceInMillimeters(_objRef_Windows_Devices_Sensors_IHumanPresenceSensor);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.HumanPresenceSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSensorStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.HumanPresenceSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSensorStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Sensors.HumanPresenceSensorReading")]
@@ -117,6 +121,12 @@ namespace Windows.Devices.Sensors
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReadingUpdate => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReadingUpdate2 => field ??= this.NativeObjectReference.AsInterface<global::ABI.Windows.Devices.Sensors.IHumanPresenceSensorReadingUpdate2>();
+
+        public HumanPresenceSensorReadingUpdate()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Sensors_HumanPresenceSensorReadingUpdate, typeof(global::Windows.Devices.Sensors.IHumanPresenceSensorReadingUpdate).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal HumanPresenceSensorReadingUpdate(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_HumanPresenceSensorReadingUpdate
         {

@@ -57,6 +57,7 @@ namespace Windows.Devices.SerialCommunication
             get => _event_ErrorReceived ?? CreateEventSource_ErrorReceived();
         }
      
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-SerialCommunication-SerialDevice|<#Windows>Windows-Devices-SerialCommunication-ErrorReceivedEventArgs>, WinRT.Interop")]
         internal static extern object GetErrorReceivedSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -87,6 +88,7 @@ namespace Windows.Devices.SerialCommunication
             get => _event_PinChanged ?? CreateEventSource_PinChanged();
         }
      
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-SerialCommunication-SerialDevice|<#Windows>Windows-Devices-SerialCommunication-PinChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetPinChangedSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -193,5 +195,7 @@ namespace Windows.Devices.SerialCommunication
             get => global::ABI.Windows.Devices.SerialCommunication.ISerialDeviceMethods.WriteTimeout(_objRef_Windows_Devices_SerialCommunication_ISerialDevice);
             set => global::ABI.Windows.Devices.SerialCommunication.ISerialDeviceMethods.WriteTimeout(_objRef_Windows_Devices_SerialCommunication_ISerialDevice,value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SerialCommunication_ISerialDeviceStatics => _obj_objRef_Windows_Devices_SerialCommunication_ISerialDeviceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.SerialCommunication.SerialDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_SerialCommunication_ISerialDeviceStatics);
     }
 }

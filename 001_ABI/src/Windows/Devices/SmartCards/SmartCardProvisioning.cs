@@ -145,5 +145,16 @@ namespace Windows.Devices.SmartCards
         /// Gets smart card.
         /// </summary>
         public global::Windows.Devices.SmartCards.SmartCard SmartCard => global::ABI.Windows.Devices.SmartCards.ISmartCardProvisioningMethods.SmartCard(_objRef_Windows_Devices_SmartCards_ISmartCardProvisioning);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefISmartCardProvisioning2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefISmartCardProvisioning2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardProvisioning2), null);
+            return _objRefISmartCardProvisioning2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardProvisioningStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.SmartCards.SmartCardProvisioning", in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardProvisioningStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardProvisioningStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.SmartCards.SmartCardProvisioning", in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardProvisioningStatics2);
     }
 }

@@ -39,12 +39,14 @@ namespace Windows.Devices.SmartCards
         /// with Unsafe.As, which does no type check, so the object returned must really be that
         /// type.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-SmartCards-SmartCardReader|<#Windows>Windows-Devices-SmartCards-CardAddedEventArgs>, WinRT.Interop")]
         internal static extern object CreateCardAddedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
         /// Counterpart of the CardAdded factory for CardRemoved; it is called with its own index
         /// constant, and its result is converted to the CardRemovedEventArgs event source type.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-SmartCards-SmartCardReader|<#Windows>Windows-Devices-SmartCards-CardRemovedEventArgs>, WinRT.Interop")]
         internal static extern object CreateCardRemovedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         /// <summary>
@@ -155,5 +157,7 @@ namespace Windows.Devices.SmartCards
             // CardRemoved source.
             return _CardRemoved;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardReaderStatics => _objRefISmartCardReaderStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.SmartCards.SmartCardReader", in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardReaderStatics);
     }
 }

@@ -37,6 +37,12 @@ namespace Windows.Devices.SmartCards
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051")]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardCryptogramGetAllCryptogramMaterialCharacteristicsResult => NativeObjectReference;
+
+        public SmartCardCryptogramGetAllCryptogramMaterialCharacteristicsResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramMaterialCharacteristicsResult, in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramGetAllCryptogramMaterialCharacteristicsResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal, so code outside this assembly cannot create results directly. The reference
         /// goes unchanged to the base constructor, and getters read it back through
@@ -115,6 +121,12 @@ namespace Windows.Devices.SmartCards
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051")]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult => NativeObjectReference;
+
+        public SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult, in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Like the other result types, this can only be created from a native reference inside
         /// this assembly.
@@ -170,6 +182,12 @@ namespace Windows.Devices.SmartCards
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051")]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult => NativeObjectReference;
+
+        public SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult, in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// The reference is passed straight to the base class and kept there for the life of the
         /// wrapper.
@@ -226,6 +244,12 @@ namespace Windows.Devices.SmartCards
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051")]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardCryptogramMaterialCharacteristics => NativeObjectReference;
+
+        public SmartCardCryptogramMaterialCharacteristics()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_SmartCards_SmartCardCryptogramMaterialCharacteristics, in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramMaterialCharacteristics, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Instances of this type are the elements of the material listing's Characteristics list.
         /// The internal constructor keeps their creation inside this assembly.
@@ -325,6 +349,12 @@ namespace Windows.Devices.SmartCards
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051")]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardCryptogramMaterialPackageCharacteristics => NativeObjectReference;
+
+        public SmartCardCryptogramMaterialPackageCharacteristics()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_SmartCards_SmartCardCryptogramMaterialPackageCharacteristics, in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramMaterialPackageCharacteristics, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Instances are the elements of the package listing's Characteristics list. They are built
         /// from a native reference inside this assembly.
@@ -440,6 +470,12 @@ namespace Windows.Devices.SmartCards
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051")]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardCryptogramStorageKeyCharacteristics => NativeObjectReference;
+
+        public SmartCardCryptogramStorageKeyCharacteristics()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_SmartCards_SmartCardCryptogramStorageKeyCharacteristics, in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramStorageKeyCharacteristics, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Instances are the elements of the storage-key listing's Characteristics list.
         /// </summary>

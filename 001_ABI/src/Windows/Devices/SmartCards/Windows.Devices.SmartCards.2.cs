@@ -25,6 +25,12 @@ namespace Windows.Devices.SmartCards
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardPinPolicy => this.NativeObjectReference;
 
+        public SmartCardPinPolicy()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_SmartCards_SmartCardPinPolicy, in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardPinPolicy, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Internal, so only this assembly can wrap an existing native reference in this class.
         /// </summary>

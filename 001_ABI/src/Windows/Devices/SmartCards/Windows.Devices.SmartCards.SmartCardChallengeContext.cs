@@ -67,6 +67,12 @@ namespace Windows.Devices.SmartCards
         /// <summary>   Gets the Challenge property.</summary>
         public global::Windows.Storage.Streams.IBuffer Challenge { get => global::ABI.Windows.Devices.SmartCards.ISmartCardChallengeContextMethods.Challenge(_objRef_Windows_Devices_SmartCards_ISmartCardChallengeContext); }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
     }
 }
 #pragma warning restore CS0108 // hides inherited member

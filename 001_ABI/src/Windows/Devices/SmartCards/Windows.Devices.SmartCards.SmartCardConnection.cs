@@ -48,6 +48,13 @@ namespace Windows.Devices.SmartCards
         /// TransmitAsync.
         /// </summary>
         public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
     }
 }
 #pragma warning restore CS0108 // hides inherited member

@@ -125,6 +125,16 @@ namespace Windows.Devices.SmartCards
         /// </summary>
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.SmartCards.SmartCardCryptogramStorageKeyCapabilities> SupportedSmartCardCryptogramStorageKeyCapabilities { get => global::ABI.Windows.Devices.SmartCards.ISmartCardCryptogramGeneratorMethods.SupportedSmartCardCryptogramStorageKeyCapabilities(_objRef_Windows_Devices_SmartCards_ISmartCardCryptogramGenerator); }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeGenerator2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _generator2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramGenerator2), null);
+            return _generator2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardCryptogramGeneratorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.SmartCards.SmartCardCryptogramGenerator", in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramGeneratorStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_SmartCards_ISmartCardCryptogramGeneratorStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.SmartCards.SmartCardCryptogramGenerator", in global::ABI.InterfaceIIDs.IID_Windows_Devices_SmartCards_ISmartCardCryptogramGeneratorStatics2);
     }
 }
 #pragma warning restore CS0108 // hides inherited member

@@ -78,6 +78,10 @@ namespace Windows.Devices.Sms
             global::System.Threading.Interlocked.CompareExchange(ref _smsMessageReceivedEventSource, new global::ABI.Windows.Devices.Sms.SmsMessageReceivedEventHandlerEventSource(_objRef_Windows_Devices_Sms_ISmsDevice, 12), null);
             return _smsMessageReceivedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsDeviceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sms.SmsDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sms_ISmsDeviceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsDeviceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sms.SmsDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sms_ISmsDeviceStatics2);
     }
 #pragma warning restore CS0169, CA1416
 }
@@ -93,6 +97,7 @@ namespace Windows.Devices.Sms
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sms.SmsDevice2, global::System.Object> _deviceStatusChangedEventSource;
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _smsDevice2StaticsReference;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sms-SmsDevice2|object>, WinRT.Interop")]
         internal static extern object GetDeviceStatusChangedEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -154,6 +159,8 @@ namespace Windows.Devices.Sms
             global::System.Threading.Interlocked.CompareExchange(ref _deviceStatusChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sms.SmsDevice2, global::System.Object>>(GetDeviceStatusChangedEventSourceObject(_objRef_Windows_Devices_Sms_ISmsDevice2, 15)), null);
             return _deviceStatusChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsDevice2Statics => _smsDevice2StaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sms.SmsDevice2", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sms_ISmsDevice2Statics);
     }
 #pragma warning restore CS0169, CA1416
 }
@@ -245,6 +252,17 @@ namespace Windows.Devices.Sms
 
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsFilterRule => NativeObjectReference;
 
+        public SmsFilterRule(global::Windows.Devices.Sms.SmsMessageType messageType)
+            : this(new CreateFilterRule_1Args(messageType))
+        {
+        }
+
+        private SmsFilterRule(CreateFilterRule_1Args args)
+            : base(CreateFilterRule_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sms_ISmsFilterRule, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal SmsFilterRule(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -288,7 +306,20 @@ namespace Windows.Devices.Sms
             {
             }
 
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Sms.SmsFilterRule.CreateFilterRule_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Sms.SmsFilterRule.CreateFilterRule_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Sms_ISmsFilterRuleFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.messageType, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsFilterRuleFactory => _objRef_Windows_Devices_Sms_ISmsFilterRule_Statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sms.SmsFilterRule", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sms_ISmsFilterRuleFactory);
     }
 #pragma warning restore CS0169, CA1416
 }
@@ -305,6 +336,17 @@ namespace Windows.Devices.Sms
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsFilterRules_Statics;
 
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsFilterRules => NativeObjectReference;
+
+        public SmsFilterRules(global::Windows.Devices.Sms.SmsFilterActionType actionType)
+            : this(new CreateFilterRules_1Args(actionType))
+        {
+        }
+
+        private SmsFilterRules(CreateFilterRules_1Args args)
+            : base(CreateFilterRules_1.Instance, typeof(global::Windows.Devices.Sms.ISmsFilterRules).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal SmsFilterRules(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -334,7 +376,20 @@ namespace Windows.Devices.Sms
             {
             }
 
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Sms.SmsFilterRules.CreateFilterRules_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Sms.SmsFilterRules.CreateFilterRules_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Sms_ISmsFilterRulesFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.actionType, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsFilterRulesFactory => _objRef_Windows_Devices_Sms_ISmsFilterRules_Statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sms.SmsFilterRules", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sms_ISmsFilterRulesFactory);
     }
 #pragma warning restore CS0169, CA1416
 }

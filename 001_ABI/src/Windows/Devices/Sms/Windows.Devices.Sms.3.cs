@@ -107,6 +107,8 @@ namespace Windows.Devices.Sms
             // race returns the winning instance and every subscriber ends up on one source.
             return _MessageReceived;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sms_ISmsMessageRegistrationStatics => __objRef_Windows_Devices_Sms_ISmsMessageRegistrationStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sms.SmsMessageRegistration", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sms_ISmsMessageRegistrationStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Devices.Sms.LegacySmsApiContract")]
@@ -156,6 +158,13 @@ namespace Windows.Devices.Sms
         /// </summary>
         public uint MessageIndex =>
             global::ABI.Windows.Devices.Sms.ISmsReceivedEventDetailsMethods.MessageIndex(_objRef_Windows_Devices_Sms_ISmsReceivedEventDetails);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_Devices_Sms_ISmsReceivedEventDetails2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sms_ISmsReceivedEventDetails2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sms_ISmsReceivedEventDetails2), null);
+            return __objRef_Windows_Devices_Sms_ISmsReceivedEventDetails2;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -306,5 +315,12 @@ namespace Windows.Devices.Sms
 
         public string To =>
             global::ABI.Windows.Devices.Sms.ISmsStatusMessageMethods.To(_objRef_Windows_Devices_Sms_ISmsStatusMessage);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_Devices_Sms_ISmsMessageBase()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sms_ISmsMessageBase, NativeObjectReference.As(typeof(global::Windows.Devices.Sms.ISmsMessageBase).GUID), null);
+            return __objRef_Windows_Devices_Sms_ISmsMessageBase;
+        }
     }
 }

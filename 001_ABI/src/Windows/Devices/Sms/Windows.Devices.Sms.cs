@@ -106,6 +106,13 @@ namespace Windows.Devices.Sms
         }
         /// <inheritdoc cref="global::Windows.Foundation.IAsyncInfo.Status"/>
         public global::Windows.Foundation.AsyncStatus Status => global::ABI.Windows.Foundation.IAsyncInfoMethods.Status(this._objRef_Windows_Foundation_IAsyncInfo);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeAsyncInfoObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _asyncInfoObjectReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IAsyncInfo).GUID), null);
+            return _asyncInfoObjectReference;
+        }
     }
 }
 namespace Windows.Devices.Sms
@@ -179,6 +186,13 @@ namespace Windows.Devices.Sms
         public uint Id => global::ABI.Windows.Foundation.IAsyncInfoMethods.Id(this._objRef_Windows_Foundation_IAsyncInfo);
         /// <inheritdoc cref="global::Windows.Foundation.IAsyncInfo.Status"/>
         public global::Windows.Foundation.AsyncStatus Status => global::ABI.Windows.Foundation.IAsyncInfoMethods.Status(this._objRef_Windows_Foundation_IAsyncInfo);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeAsyncInfoObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _asyncInfoObjectReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IAsyncInfo).GUID), null);
+            return _asyncInfoObjectReference;
+        }
     }
 }
 namespace Windows.Devices.Sms
@@ -199,6 +213,12 @@ namespace Windows.Devices.Sms
         /// property that reads it calls MakeSmsMessageObjectReference instead.
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _smsMessageObjectReference;
+
+        public SmsBinaryMessage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Sms_SmsBinaryMessage, typeof(global::Windows.Devices.Sms.ISmsBinaryMessage).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Creates a <see cref="SmsBinaryMessage"/> instance from a given WinRT object reference.
         /// </summary>
@@ -277,6 +297,13 @@ namespace Windows.Devices.Sms
         public uint Id => global::ABI.Windows.Devices.Sms.ISmsMessageMethods.Id(this._objRef_Windows_Devices_Sms_ISmsMessage);
         /// <inheritdoc cref="global::Windows.Devices.Sms.ISmsMessage.MessageClass"/>
         public global::Windows.Devices.Sms.SmsMessageClass MessageClass => global::ABI.Windows.Devices.Sms.ISmsMessageMethods.MessageClass(this._objRef_Windows_Devices_Sms_ISmsMessage);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSmsMessageObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _smsMessageObjectReference, NativeObjectReference.As(typeof(global::Windows.Devices.Sms.ISmsMessage).GUID), null);
+            return _smsMessageObjectReference;
+        }
     }
 }
 namespace Windows.Devices.Sms
@@ -356,5 +383,12 @@ namespace Windows.Devices.Sms
         public string To => global::ABI.Windows.Devices.Sms.ISmsBroadcastMessageMethods.To(this._objRef_Windows_Devices_Sms_ISmsBroadcastMessage);
         /// <inheritdoc cref="global::Windows.Devices.Sms.ISmsBroadcastMessage.UpdateNumber"/>
         public int UpdateNumber => global::ABI.Windows.Devices.Sms.ISmsBroadcastMessageMethods.UpdateNumber(this._objRef_Windows_Devices_Sms_ISmsBroadcastMessage);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSmsMessageBaseObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _smsMessageBaseObjectReference, NativeObjectReference.As(typeof(global::Windows.Devices.Sms.ISmsMessageBase).GUID), null);
+            return _smsMessageBaseObjectReference;
+        }
     }
 }

@@ -39,4 +39,6 @@ public sealed partial class UsbConfigurationDescriptor : WindowsRuntimeObject
     public bool RemoteWakeup => global::ABI.Windows.Devices.Usb.IUsbConfigurationDescriptorMethods.RemoteWakeup(_objRef_Windows_Devices_Usb_IUsbConfigurationDescriptor);
     /// <summary>Projects the <c>SelfPowered</c> property.</summary>
     public bool SelfPowered => global::ABI.Windows.Devices.Usb.IUsbConfigurationDescriptorMethods.SelfPowered(_objRef_Windows_Devices_Usb_IUsbConfigurationDescriptor);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Usb_IUsbConfigurationDescriptorStatics => _factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Usb.UsbConfigurationDescriptor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Usb_IUsbConfigurationDescriptorStatics);
 }

@@ -32,6 +32,12 @@ namespace Windows.Devices.Usb
         /// property value.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Usb_IUsbControlRequestType => this.NativeObjectReference;
+
+        public UsbControlRequestType()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Usb_UsbControlRequestType, typeof(global::Windows.Devices.Usb.IUsbControlRequestType).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal, so code outside this assembly cannot wrap an arbitrary native reference in
         /// this type. The base constructor keeps the reference as NativeObjectReference for every
@@ -427,6 +433,15 @@ namespace Windows.Devices.Usb
             // maximum packet size, each read natively on access.
             get => global::ABI.Windows.Devices.Usb.IUsbDeviceMethods.DeviceDescriptor(this._objRef_Windows_Devices_Usb_IUsbDevice);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __System_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Usb_IUsbDeviceStatics => __objRef_Windows_Devices_Usb_IUsbDeviceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Usb.UsbDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Usb_IUsbDeviceStatics);
     }
 }
 namespace Windows.Devices.Usb
@@ -449,6 +464,12 @@ namespace Windows.Devices.Usb
         /// through NativeObjectReference.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Usb_IUsbDeviceClass => this.NativeObjectReference;
+
+        public UsbDeviceClass()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Usb_UsbDeviceClass, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Usb_IUsbDeviceClass, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal constructor that wraps an existing native reference; the UsbDeviceClasses
         /// getters hand out instances of this type.
@@ -650,6 +671,8 @@ namespace Windows.Devices.Usb
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         /// <returns>Returns <c>false</c>.</returns>
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Usb_IUsbDeviceClassesStatics => __objRef_Windows_Devices_Usb_IUsbDeviceClassesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Usb.UsbDeviceClasses", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Usb_IUsbDeviceClassesStatics);
     }
 }
 namespace Windows.Devices.Usb
@@ -963,5 +986,7 @@ namespace Windows.Devices.Usb
             // every property of this class.
             get => global::ABI.Windows.Devices.Usb.IUsbInterfaceDescriptorMethods.SubclassCode(this._objRef_Windows_Devices_Usb_IUsbInterfaceDescriptor);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Usb_IUsbInterfaceDescriptorStatics => __objRef_Windows_Devices_Usb_IUsbInterfaceDescriptorStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Usb.UsbInterfaceDescriptor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Usb_IUsbInterfaceDescriptorStatics);
     }
 }

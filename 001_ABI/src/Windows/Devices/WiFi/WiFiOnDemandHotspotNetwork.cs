@@ -35,4 +35,6 @@ public sealed partial class WiFiOnDemandHotspotNetwork : WindowsRuntimeObject
     public void UpdateProperties(global::Windows.Devices.WiFi.WiFiOnDemandHotspotNetworkProperties newProperties) => global::ABI.Windows.Devices.WiFi.IWiFiOnDemandHotspotNetworkMethods.UpdateProperties(_objRef_Windows_Devices_WiFi_IWiFiOnDemandHotspotNetwork, newProperties);
     /// <summary>Projects the <c>Id</c> property.</summary>
     public global::System.Guid Id => global::ABI.Windows.Devices.WiFi.IWiFiOnDemandHotspotNetworkMethods.Id(_objRef_Windows_Devices_WiFi_IWiFiOnDemandHotspotNetwork);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFi_IWiFiOnDemandHotspotNetworkStatics => _factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.WiFi.WiFiOnDemandHotspotNetwork", in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFi_IWiFiOnDemandHotspotNetworkStatics);
 }

@@ -25,6 +25,12 @@ namespace Windows.Devices.WiFiDirect
         private EventHandlerEventSource<WiFiDirectAdvertisementPublisher, WiFiDirectAdvertisementPublisherStatusChangedEventArgs> _EventSource_StatusChanged =>
             _StatusChanged ?? InitializeStatusChangedEventSource();
 
+        public WiFiDirectAdvertisementPublisher()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher, in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectAdvertisementPublisher, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal WiFiDirectAdvertisementPublisher(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

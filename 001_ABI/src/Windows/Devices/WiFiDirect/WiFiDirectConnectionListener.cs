@@ -25,6 +25,12 @@ namespace Windows.Devices.WiFiDirect
         private EventHandlerEventSource<WiFiDirectConnectionListener, WiFiDirectConnectionRequestedEventArgs> _EventSource_ConnectionRequested =>
             _ConnectionRequested ?? InitializeConnectionRequestedEventSource();
 
+        public WiFiDirectConnectionListener()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_WiFiDirect_WiFiDirectConnectionListener, in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectConnectionListener, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal WiFiDirectConnectionListener(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

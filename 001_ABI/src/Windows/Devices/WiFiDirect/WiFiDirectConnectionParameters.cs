@@ -24,6 +24,12 @@ namespace Windows.Devices.WiFiDirect
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2 => _connectionParameters2Reference ?? InitializeConnectionParameters2Reference();
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDevicePairingSettings => _devicePairingSettingsReference ?? InitializeDevicePairingSettingsReference();
 
+        public WiFiDirectConnectionParameters()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters, in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal WiFiDirectConnectionParameters(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -73,5 +79,21 @@ namespace Windows.Devices.WiFiDirect
             get => IWiFiDirectConnectionParameters2Methods.PreferredPairingProcedure(_objRef_Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2);
             set => IWiFiDirectConnectionParameters2Methods.PreferredPairingProcedure(_objRef_Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeConnectionParameters2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _connectionParameters2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2), null);
+            return _connectionParameters2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDevicePairingSettingsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _devicePairingSettingsReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDevicePairingSettings), null);
+            return _devicePairingSettingsReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters", in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics);
     }
 }

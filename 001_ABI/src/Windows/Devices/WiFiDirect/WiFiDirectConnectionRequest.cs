@@ -43,5 +43,12 @@ namespace Windows.Devices.WiFiDirect
         {
             get => IWiFiDirectConnectionRequestMethods.DeviceInformation(_objRef_Windows_Devices_WiFiDirect_IWiFiDirectConnectionRequest);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
     }
 }

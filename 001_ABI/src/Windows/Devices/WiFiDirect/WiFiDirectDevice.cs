@@ -95,5 +95,16 @@ namespace Windows.Devices.WiFiDirect
             global::System.Threading.Interlocked.CompareExchange(ref _ConnectionStatusChanged, global::System.Runtime.CompilerServices.Unsafe.As<EventHandlerEventSource<WiFiDirectDevice, object>>(CreateConnectionStatusChangedEventSource(_objRef_Windows_Devices_WiFiDirect_IWiFiDirectDevice, 8)), null);
             return _ConnectionStatusChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_IWiFiDirectDeviceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.WiFiDirect.WiFiDirectDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectDeviceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_IWiFiDirectDeviceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.WiFiDirect.WiFiDirectDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectDeviceStatics2);
     }
 }

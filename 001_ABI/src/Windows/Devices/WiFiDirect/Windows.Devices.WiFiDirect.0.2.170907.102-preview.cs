@@ -16,6 +16,12 @@ namespace Windows.Devices.WiFiDirect
                 return base.NativeObjectReference;
             }
         }
+
+        public WiFiDirectInformationElement()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_WiFiDirect_WiFiDirectInformationElement, in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectInformationElement, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal WiFiDirectInformationElement(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -74,5 +80,7 @@ namespace Windows.Devices.WiFiDirect
                 global::ABI.Windows.Devices.WiFiDirect.IWiFiDirectInformationElementMethods.Value(_objRef_Windows_Devices_WiFiDirect_IWiFiDirectInformationElement, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_IWiFiDirectInformationElementStatics => _statics_WiFiDirectInformationElement ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.WiFiDirect.WiFiDirectInformationElement", in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectInformationElementStatics);
     }
 }

@@ -47,6 +47,15 @@ namespace ABI.Windows.Devices.Adc
 
     internal static partial class AdcChannelModeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe AdcChannelModeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>ABI</c> <c>IReference</c> (<c>Nullable</c>) implementation for type <see cref="global::Windows.Devices.Adc.AdcChannelMode"/>.
         /// </summary>

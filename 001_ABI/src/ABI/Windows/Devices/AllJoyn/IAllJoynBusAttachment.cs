@@ -26,14 +26,17 @@ namespace ABI.Windows.Devices.AllJoyn
         /// The object parameter only carries the marshaller type, and value must point to a native
         /// async operation that has an int result.
         /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<int> swa([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<int>Marshaller, WinRT.Interop")] object _, void* value);
         /// <summary>
         /// Items read back as the int-backed AllJoynAuthenticationMechanism values.
         /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.Collections.Generic.IList<global::Windows.Devices.AllJoyn.AllJoynAuthenticationMechanism> swb([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Devices-AllJoyn-AllJoynAuthenticationMechanism>Marshaller, WinRT.Interop")] object _, void* value);
     }
     internal static class IAllJoynBusAttachmentStaticsMethods
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue swe([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
     }
 }

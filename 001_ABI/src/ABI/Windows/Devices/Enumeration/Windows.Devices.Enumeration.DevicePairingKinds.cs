@@ -25,6 +25,15 @@ namespace ABI.Windows.Devices.Enumeration
     /// </summary>
     internal static partial class DevicePairingKindsVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DevicePairingKindsVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the address of the <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/> value.
         /// </summary>
@@ -92,6 +101,15 @@ namespace ABI.Windows.Devices.Enumeration
     /// </summary>
     internal static partial class DevicePairingProtectionLevelVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DevicePairingProtectionLevelVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the address of the <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/> value.
         /// </summary>
@@ -248,6 +266,15 @@ namespace ABI.Windows.Devices.Enumeration
     /// </summary>
     internal static partial class DevicePairingResultStatusVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DevicePairingResultStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the address of the <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/> value.
         /// </summary>
@@ -449,6 +476,15 @@ namespace ABI.Windows.Devices.Enumeration
     /// </summary>
     internal static partial class DevicePickerDisplayStatusOptionsVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DevicePickerDisplayStatusOptionsVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the address of the <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/> value.
         /// </summary>

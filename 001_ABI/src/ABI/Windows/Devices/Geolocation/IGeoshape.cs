@@ -29,6 +29,31 @@ namespace ABI.Windows.Devices.Geolocation
     /// </summary>
     public static unsafe partial class IGeoshapeImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IGeoshapeVftbl Vftbl;
+
+        static unsafe IGeoshapeImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_GeoshapeType_0 = &Do_Abi_get_GeoshapeType_0;
+            Vftbl.get_SpatialReferenceId_1 = &Do_Abi_get_SpatialReferenceId_1;
+            Vftbl.get_AltitudeReferenceSystem_2 = &Do_Abi_get_AltitudeReferenceSystem_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IGeoshapeVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Geolocation.GeoshapeType*, int> get_GeoshapeType_0;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_SpatialReferenceId_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Geolocation.AltitudeReferenceSystem*, int> get_AltitudeReferenceSystem_2;
+        }
+
         /// <summary>Gets the vtable pointer for this COM interface projection.</summary>
         public static nint Vtable
         {

@@ -14,6 +14,15 @@ namespace ABI.Windows.Devices.Input;
 /// <summary>Reference impl type for <see cref="global::Windows.Devices.Input.MouseDelta"/>.</summary>
 internal static partial class MouseDeltaVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe MouseDeltaVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>The vtable for '<see cref="global::Windows.Devices.Input.MouseDelta"/>'.</summary>
     public static unsafe nint Vtable
     {

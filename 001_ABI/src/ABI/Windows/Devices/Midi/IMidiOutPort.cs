@@ -14,6 +14,29 @@ namespace ABI.Windows.Devices.Midi;
 
 public static partial class IMidiOutPortImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IMidiOutPortVftbl Vftbl;
+
+    static unsafe IMidiOutPortImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.SendMessage_0 = &Do_Abi_SendMessage_0;
+        Vftbl.SendBuffer_1 = &Do_Abi_SendBuffer_1;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IMidiOutPortVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> SendMessage_0;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> SendBuffer_1;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

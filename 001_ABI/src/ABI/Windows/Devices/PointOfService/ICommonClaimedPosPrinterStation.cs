@@ -7,6 +7,63 @@ namespace ABI.Windows.Devices.PointOfService
 {
     public static partial class ICommonClaimedPosPrinterStationImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICommonClaimedPosPrinterStationVftbl Vftbl;
+
+        static unsafe ICommonClaimedPosPrinterStationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.put_CharactersPerLine_0 = &Do_Abi_put_CharactersPerLine_0;
+            Vftbl.get_CharactersPerLine_1 = &Do_Abi_get_CharactersPerLine_1;
+            Vftbl.put_LineHeight_2 = &Do_Abi_put_LineHeight_2;
+            Vftbl.get_LineHeight_3 = &Do_Abi_get_LineHeight_3;
+            Vftbl.put_LineSpacing_4 = &Do_Abi_put_LineSpacing_4;
+            Vftbl.get_LineSpacing_5 = &Do_Abi_get_LineSpacing_5;
+            Vftbl.get_LineWidth_6 = &Do_Abi_get_LineWidth_6;
+            Vftbl.put_IsLetterQuality_7 = &Do_Abi_put_IsLetterQuality_7;
+            Vftbl.get_IsLetterQuality_8 = &Do_Abi_get_IsLetterQuality_8;
+            Vftbl.get_IsPaperNearEnd_9 = &Do_Abi_get_IsPaperNearEnd_9;
+            Vftbl.put_ColorCartridge_10 = &Do_Abi_put_ColorCartridge_10;
+            Vftbl.get_ColorCartridge_11 = &Do_Abi_get_ColorCartridge_11;
+            Vftbl.get_IsCoverOpen_12 = &Do_Abi_get_IsCoverOpen_12;
+            Vftbl.get_IsCartridgeRemoved_13 = &Do_Abi_get_IsCartridgeRemoved_13;
+            Vftbl.get_IsCartridgeEmpty_14 = &Do_Abi_get_IsCartridgeEmpty_14;
+            Vftbl.get_IsHeadCleaning_15 = &Do_Abi_get_IsHeadCleaning_15;
+            Vftbl.get_IsPaperEmpty_16 = &Do_Abi_get_IsPaperEmpty_16;
+            Vftbl.get_IsReadyToPrint_17 = &Do_Abi_get_IsReadyToPrint_17;
+            Vftbl.ValidateData_18 = &Do_Abi_ValidateData_18;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICommonClaimedPosPrinterStationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, uint, int> put_CharactersPerLine_0;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_CharactersPerLine_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint, int> put_LineHeight_2;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_LineHeight_3;
+            public delegate* unmanaged[MemberFunction]<void*, uint, int> put_LineSpacing_4;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_LineSpacing_5;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_LineWidth_6;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_IsLetterQuality_7;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsLetterQuality_8;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsPaperNearEnd_9;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.PointOfService.PosPrinterColorCartridge, int> put_ColorCartridge_10;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.PointOfService.PosPrinterColorCartridge*, int> get_ColorCartridge_11;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsCoverOpen_12;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsCartridgeRemoved_13;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsCartridgeEmpty_14;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsHeadCleaning_15;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsPaperEmpty_16;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsReadyToPrint_17;
+            public delegate* unmanaged[MemberFunction]<void*, void*, bool*, int> ValidateData_18;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

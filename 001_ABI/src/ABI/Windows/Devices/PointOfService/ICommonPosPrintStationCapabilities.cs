@@ -12,7 +12,51 @@ namespace ABI.Windows.Devices.PointOfService
 
     public static unsafe partial class ICommonPosPrintStationCapabilitiesImpl
     {
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertUInt32ListToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<uint>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<uint> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICommonPosPrintStationCapabilitiesVftbl Vftbl;
+
+        static unsafe ICommonPosPrintStationCapabilitiesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsPrinterPresent_0 = &Do_Abi_get_IsPrinterPresent_0;
+            Vftbl.get_IsDualColorSupported_1 = &Do_Abi_get_IsDualColorSupported_1;
+            Vftbl.get_ColorCartridgeCapabilities_2 = &Do_Abi_get_ColorCartridgeCapabilities_2;
+            Vftbl.get_CartridgeSensors_3 = &Do_Abi_get_CartridgeSensors_3;
+            Vftbl.get_IsBoldSupported_4 = &Do_Abi_get_IsBoldSupported_4;
+            Vftbl.get_IsItalicSupported_5 = &Do_Abi_get_IsItalicSupported_5;
+            Vftbl.get_IsUnderlineSupported_6 = &Do_Abi_get_IsUnderlineSupported_6;
+            Vftbl.get_IsDoubleHighPrintSupported_7 = &Do_Abi_get_IsDoubleHighPrintSupported_7;
+            Vftbl.get_IsDoubleWidePrintSupported_8 = &Do_Abi_get_IsDoubleWidePrintSupported_8;
+            Vftbl.get_IsDoubleHighDoubleWidePrintSupported_9 = &Do_Abi_get_IsDoubleHighDoubleWidePrintSupported_9;
+            Vftbl.get_IsPaperEmptySensorSupported_10 = &Do_Abi_get_IsPaperEmptySensorSupported_10;
+            Vftbl.get_IsPaperNearEndSensorSupported_11 = &Do_Abi_get_IsPaperNearEndSensorSupported_11;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICommonPosPrintStationCapabilitiesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsPrinterPresent_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsDualColorSupported_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.PointOfService.PosPrinterColorCapabilities*, int> get_ColorCartridgeCapabilities_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.PointOfService.PosPrinterCartridgeSensors*, int> get_CartridgeSensors_3;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsBoldSupported_4;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsItalicSupported_5;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsUnderlineSupported_6;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsDoubleHighPrintSupported_7;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsDoubleWidePrintSupported_8;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsDoubleHighDoubleWidePrintSupported_9;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsPaperEmptySensorSupported_10;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsPaperNearEndSensorSupported_11;
+        }
+
 
         public static unsafe nint Vtable
         {

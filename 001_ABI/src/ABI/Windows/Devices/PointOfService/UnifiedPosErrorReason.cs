@@ -18,6 +18,15 @@ namespace ABI.Windows.Devices.PointOfService
     /// </summary>
     internal static partial class UnifiedPosErrorReasonVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UnifiedPosErrorReasonVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for the implementation of <see cref="global::Windows.Devices.PointOfService.UnifiedPosErrorReason"/>.
         /// </summary>

@@ -24,6 +24,15 @@ namespace ABI.Windows.Devices.PointOfService
     /// </summary>
     internal static partial class UnifiedPosPowerReportingTypeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UnifiedPosPowerReportingTypeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for the implementation of <see cref="global::Windows.Devices.PointOfService.UnifiedPosPowerReportingType"/>.
         /// </summary>

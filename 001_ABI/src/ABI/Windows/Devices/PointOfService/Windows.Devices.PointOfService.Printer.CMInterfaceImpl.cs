@@ -14,6 +14,15 @@ internal sealed class PosPrinterRotationComWrappersMarshallerAttribute : global:
 /// </summary>
 internal static partial class PosPrinterRotationVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PosPrinterRotationVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The Vtable value for the imported type specialization.
     /// </summary>
@@ -75,6 +84,15 @@ internal sealed class PosPrinterRuledLineCapabilitiesComWrappersMarshallerAttrib
 /// </summary>
 internal static partial class PosPrinterRuledLineCapabilitiesVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PosPrinterRuledLineCapabilitiesVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The Vtable value for the imported type specialization.
     /// </summary>
@@ -162,6 +180,15 @@ internal sealed class PosPrinterStatusKindComWrappersMarshallerAttribute : globa
 /// </summary>
 internal static partial class PosPrinterStatusKindVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PosPrinterStatusKindVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The Vtable value for the imported type specialization.
     /// </summary>
@@ -301,6 +328,15 @@ internal sealed class SizeUInt32ComWrappersMarshallerAttribute : global::Windows
 /// </summary>
 internal static partial class SizeUInt32Vtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe SizeUInt32Vtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The Vtable value for the imported type specialization.
     /// </summary>

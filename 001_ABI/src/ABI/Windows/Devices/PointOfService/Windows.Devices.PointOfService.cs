@@ -123,6 +123,31 @@ namespace ABI.Windows.Devices.PointOfService
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertAsyncOperationBoolToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<bool> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPosPrinterJobVftbl Vftbl;
+
+        static unsafe IPosPrinterJobImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Print_0 = &Do_Abi_Print_0;
+            Vftbl.PrintLine_1 = &Do_Abi_PrintLine_1;
+            Vftbl.PrintLine_2 = &Do_Abi_PrintLine_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPosPrinterJobVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> Print_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> PrintLine_1;
+            public delegate* unmanaged[MemberFunction]<void*, int> PrintLine_2;
+        }
+
 
         public static unsafe nint Vtable
         {
@@ -213,6 +238,55 @@ namespace ABI.Windows.Devices.PointOfService
 {
     public static partial class IReceiptOrSlipJobImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IReceiptOrSlipJobVftbl Vftbl;
+
+        static unsafe IReceiptOrSlipJobImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.SetBarcodeRotation_0 = &Do_Abi_SetBarcodeRotation_0;
+            Vftbl.SetPrintRotation_1 = &Do_Abi_SetPrintRotation_1;
+            Vftbl.SetPrintArea_2 = &Do_Abi_SetPrintArea_2;
+            Vftbl.SetBitmap_3 = &Do_Abi_SetBitmap_3;
+            Vftbl.SetBitmap_4 = &Do_Abi_SetBitmap_4;
+            Vftbl.SetCustomAlignedBitmap_5 = &Do_Abi_SetCustomAlignedBitmap_5;
+            Vftbl.SetCustomAlignedBitmap_6 = &Do_Abi_SetCustomAlignedBitmap_6;
+            Vftbl.PrintSavedBitmap_7 = &Do_Abi_PrintSavedBitmap_7;
+            Vftbl.DrawRuledLine_8 = &Do_Abi_DrawRuledLine_8;
+            Vftbl.PrintBarcode_9 = &Do_Abi_PrintBarcode_9;
+            Vftbl.PrintBarcodeCustomAlign_10 = &Do_Abi_PrintBarcodeCustomAlign_10;
+            Vftbl.PrintBitmap_11 = &Do_Abi_PrintBitmap_11;
+            Vftbl.PrintBitmap_12 = &Do_Abi_PrintBitmap_12;
+            Vftbl.PrintCustomAlignedBitmap_13 = &Do_Abi_PrintCustomAlignedBitmap_13;
+            Vftbl.PrintCustomAlignedBitmap_14 = &Do_Abi_PrintCustomAlignedBitmap_14;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IReceiptOrSlipJobVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.PointOfService.PosPrinterRotation, int> SetBarcodeRotation_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.PointOfService.PosPrinterRotation, bool, int> SetPrintRotation_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Rect, int> SetPrintArea_2;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, global::Windows.Devices.PointOfService.PosPrinterAlignment, int> SetBitmap_3;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, global::Windows.Devices.PointOfService.PosPrinterAlignment, uint, int> SetBitmap_4;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, uint, int> SetCustomAlignedBitmap_5;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, uint, uint, int> SetCustomAlignedBitmap_6;
+            public delegate* unmanaged[MemberFunction]<void*, uint, int> PrintSavedBitmap_7;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Devices.PointOfService.PosPrinterLineDirection, uint, global::Windows.Devices.PointOfService.PosPrinterLineStyle, uint, int> DrawRuledLine_8;
+            public delegate* unmanaged[MemberFunction]<void*, void*, uint, uint, uint, global::Windows.Devices.PointOfService.PosPrinterBarcodeTextPosition, global::Windows.Devices.PointOfService.PosPrinterAlignment, int> PrintBarcode_9;
+            public delegate* unmanaged[MemberFunction]<void*, void*, uint, uint, uint, global::Windows.Devices.PointOfService.PosPrinterBarcodeTextPosition, uint, int> PrintBarcodeCustomAlign_10;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Devices.PointOfService.PosPrinterAlignment, int> PrintBitmap_11;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Devices.PointOfService.PosPrinterAlignment, uint, int> PrintBitmap_12;
+            public delegate* unmanaged[MemberFunction]<void*, void*, uint, int> PrintCustomAlignedBitmap_13;
+            public delegate* unmanaged[MemberFunction]<void*, void*, uint, uint, int> PrintCustomAlignedBitmap_14;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

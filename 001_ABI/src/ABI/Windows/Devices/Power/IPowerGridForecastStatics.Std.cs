@@ -16,6 +16,7 @@ internal static class IPowerGridForecastStaticsMethods
 {
     private static ConditionalWeakTable<object, EventHandlerEventSource<object>> forecastUpdatedTable;
 
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
     internal static extern object ReadEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -39,5 +40,22 @@ internal static class IPowerGridForecastStaticsMethods
         _ = Interlocked.CompareExchange(ref forecastUpdatedTable, [], null);
 
         return Volatile.Read(ref forecastUpdatedTable);
+    }
+
+    public static unsafe global::Windows.Devices.Power.PowerGridForecast GetForecast(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return global::ABI.Windows.Devices.Power.PowerGridForecastMarshaller.ConvertToManaged(__retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
     }
 }

@@ -251,6 +251,15 @@ internal sealed class ReplaceDevicePropertiesStatusComWrappersMarshallerAttribut
 /// <inheritdoc cref="global::ABI.Windows.Devices.Printers.ReplaceDevicePropertiesStatusMarshaller" />
 internal static partial class ReplaceDevicePropertiesStatusVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ReplaceDevicePropertiesStatusVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <inheritdoc cref="global::ABI.Windows.Devices.Printers.ReplaceDevicePropertiesStatusMarshaller" />
     public static unsafe nint Vtable
     {

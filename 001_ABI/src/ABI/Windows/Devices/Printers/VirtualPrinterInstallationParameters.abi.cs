@@ -128,6 +128,15 @@ internal sealed class VirtualPrinterInstallationStatusComWrappersMarshallerAttri
 /// <inheritdoc cref="global::ABI.Windows.Devices.Printers.VirtualPrinterInstallationStatusMarshaller" />
 internal static partial class VirtualPrinterInstallationStatusVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe VirtualPrinterInstallationStatusVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <inheritdoc cref="global::ABI.Windows.Devices.Printers.VirtualPrinterInstallationStatusMarshaller" />
     public static unsafe nint Vtable
     {

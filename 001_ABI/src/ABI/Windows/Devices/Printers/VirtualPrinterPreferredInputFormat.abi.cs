@@ -45,6 +45,15 @@ internal sealed class VirtualPrinterPreferredInputFormatComWrappersMarshallerAtt
 /// <inheritdoc cref="global::ABI.Windows.Devices.Printers.VirtualPrinterPreferredInputFormatMarshaller" />
 internal static partial class VirtualPrinterPreferredInputFormatVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe VirtualPrinterPreferredInputFormatVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <inheritdoc cref="global::ABI.Windows.Devices.Printers.VirtualPrinterPreferredInputFormatMarshaller" />
     public static unsafe nint Vtable
     {

@@ -6,6 +6,33 @@ namespace ABI.Windows.Devices.Scanners
     /// </summary>
     public static partial class IImageScannerFormatConfigurationImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IImageScannerFormatConfigurationVftbl Vftbl;
+
+        static unsafe IImageScannerFormatConfigurationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_DefaultFormat_0 = &Do_Abi_get_DefaultFormat_0;
+            Vftbl.get_Format_1 = &Do_Abi_get_Format_1;
+            Vftbl.put_Format_2 = &Do_Abi_put_Format_2;
+            Vftbl.IsFormatSupported_3 = &Do_Abi_IsFormatSupported_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IImageScannerFormatConfigurationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Scanners.ImageScannerFormat*, int> get_DefaultFormat_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Scanners.ImageScannerFormat*, int> get_Format_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Scanners.ImageScannerFormat, int> put_Format_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Scanners.ImageScannerFormat, bool*, int> IsFormatSupported_3;
+        }
+
         /// <summary>Gets a pointer to the vtable for <see cref="global::Windows.Devices.Scanners.IImageScannerFormatConfiguration"/>.</summary>
         public static unsafe nint Vtable
         {

@@ -51,6 +51,15 @@ namespace ABI.Windows.Devices.SerialCommunication
     /// </summary>
     internal static partial class SerialStopBitCountVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SerialStopBitCountVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference&lt;SerialStopBitCount&gt;</c> vtable for the boxed value.
         /// </summary>

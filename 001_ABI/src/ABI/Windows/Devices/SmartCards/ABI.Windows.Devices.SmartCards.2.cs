@@ -41,6 +41,24 @@ namespace ABI.Windows.Devices.SmartCards
     /// </summary>
     internal static partial class SmartCardPinResetHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static SmartCardPinResetHandlerVftbl Vftbl;
+
+        static unsafe SmartCardPinResetHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct SmartCardPinResetHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+        }
+
         /// <summary>
         /// Gets the implementation vtable for <see cref="global::Windows.Devices.SmartCards.SmartCardPinResetHandler"/>.
         /// </summary>
@@ -78,6 +96,15 @@ namespace ABI.Windows.Devices.SmartCards
     /// </summary>
     internal static partial class SmartCardPinResetHandlerReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SmartCardPinResetHandlerReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference`1</c> vtable for <c>SmartCardPinResetHandler</c>.
         /// </summary>
@@ -277,6 +304,15 @@ namespace ABI.Windows.Devices.SmartCards
     /// </summary>
     internal static partial class SmartCardReaderKindReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SmartCardReaderKindReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference`1</c> vtable for <c>SmartCardReaderKind</c>.
         /// </summary>
@@ -344,6 +380,15 @@ namespace ABI.Windows.Devices.SmartCards
     /// </summary>
     internal static partial class SmartCardReaderStatusReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SmartCardReaderStatusReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference`1</c> vtable for <c>SmartCardReaderStatus</c>.
         /// </summary>
@@ -411,6 +456,15 @@ namespace ABI.Windows.Devices.SmartCards
     /// </summary>
     internal static partial class SmartCardStatusReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SmartCardStatusReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>IReference`1</c> vtable for <c>SmartCardStatus</c>.
         /// </summary>

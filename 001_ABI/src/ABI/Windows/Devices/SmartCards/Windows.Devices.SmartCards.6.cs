@@ -42,6 +42,15 @@ namespace ABI.Windows.Devices.SmartCards
     /// </summary>
     internal static partial class SmartCardCryptogramMaterialProtectionMethodVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SmartCardCryptogramMaterialProtectionMethodVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <c>SmartCardCryptogramMaterialProtectionMethod</c>.
         /// </summary>

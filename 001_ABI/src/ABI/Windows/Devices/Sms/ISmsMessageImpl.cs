@@ -26,6 +26,29 @@ namespace ABI.Windows.Devices.Sms
     /// </summary>
     public unsafe static partial class ISmsMessageImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISmsMessageVftbl Vftbl;
+
+        static unsafe ISmsMessageImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Id_0 = &Do_Abi_get_Id_0;
+            Vftbl.get_MessageClass_1 = &Do_Abi_get_MessageClass_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISmsMessageVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_Id_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Sms.SmsMessageClass*, int> get_MessageClass_1;
+        }
+
         /// <summary>
         /// Gets a pointer to the <c>ISmsMessage</c> implementation.
         /// </summary>

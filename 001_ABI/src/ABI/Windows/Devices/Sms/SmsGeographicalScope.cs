@@ -41,6 +41,15 @@ internal sealed class SmsGeographicalScopeComWrappersMarshallerAttribute : Windo
 /// </summary>
 internal static partial class SmsGeographicalScopeReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe SmsGeographicalScopeReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the <see cref="ReferenceVftbl"/> value for the current interface.
     /// </summary>

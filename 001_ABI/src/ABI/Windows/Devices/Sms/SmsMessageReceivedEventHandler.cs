@@ -43,6 +43,24 @@ internal sealed class SmsMessageReceivedEventHandlerComWrappersMarshallerAttribu
 
 internal static partial class SmsMessageReceivedEventHandlerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static SmsMessageReceivedEventHandlerVftbl Vftbl;
+
+    static unsafe SmsMessageReceivedEventHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct SmsMessageReceivedEventHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+    }
+
     /// <summary>
     /// Gets the vtable pointer for the delegate interface.
     /// </summary>
@@ -73,6 +91,15 @@ internal static partial class SmsMessageReceivedEventHandlerImpl
 /// </summary>
 internal static partial class SmsMessageReceivedEventHandlerReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe SmsMessageReceivedEventHandlerReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the <see cref="ReferenceVftbl"/> value for the current interface.
     /// </summary>

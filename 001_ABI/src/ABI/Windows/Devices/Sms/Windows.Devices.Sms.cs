@@ -19,6 +19,15 @@ namespace ABI.Windows.Devices.Sms
     }
     internal static partial class CellularClassVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe CellularClassVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -97,10 +106,12 @@ namespace ABI.Windows.Devices.Sms
     }
     internal sealed class GetSmsDeviceOperationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperation_global__Windows_Devices_Sms_SmsDevice_")]
         private static extern ref readonly global::System.Guid IID_Windows_Foundation_IAsyncOperation_global__Windows_Devices_Sms_SmsDevice_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
     internal sealed class GetSmsDeviceOperationComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperation_global__Windows_Devices_Sms_SmsDevice_")]
         private static extern ref readonly global::System.Guid IID_Windows_Foundation_IAsyncOperation_global__Windows_Devices_Sms_SmsDevice_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
     public static class GetSmsDeviceOperationMarshaller
@@ -121,10 +132,12 @@ namespace ABI.Windows.Devices.Sms
     }
     internal sealed class GetSmsMessageOperationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperation_global__Windows_Devices_Sms_ISmsMessage_")]
         private static extern ref readonly global::System.Guid IID_Windows_Foundation_IAsyncOperation_global__Windows_Devices_Sms_ISmsMessage_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
     internal sealed class GetSmsMessageOperationComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperation_global__Windows_Devices_Sms_ISmsMessage_")]
         private static extern ref readonly global::System.Guid IID_Windows_Foundation_IAsyncOperation_global__Windows_Devices_Sms_ISmsMessage_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
     public static class GetSmsMessageOperationMarshaller
@@ -145,10 +158,12 @@ namespace ABI.Windows.Devices.Sms
     }
     internal sealed class GetSmsMessagesOperationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperationWithProgress_global__System_Collections_Generic_IReadOnlyList_global__Windows_Devices_Sms_ISmsMessage___int_")]
         private static extern ref readonly global::System.Guid IID_Windows_Foundation_IAsyncOperationWithProgress_global__System_Collections_Generic_IReadOnlyList_global__Windows_Devices_Sms_ISmsMessage___int_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
     internal sealed class GetSmsMessagesOperationComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_IAsyncOperationWithProgress_global__System_Collections_Generic_IReadOnlyList_global__Windows_Devices_Sms_ISmsMessage___int_")]
         private static extern ref readonly global::System.Guid IID_Windows_Foundation_IAsyncOperationWithProgress_global__System_Collections_Generic_IReadOnlyList_global__Windows_Devices_Sms_ISmsMessage___int_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
     public static class GetSmsMessagesOperationMarshaller
@@ -169,6 +184,7 @@ namespace ABI.Windows.Devices.Sms
     }
     public static partial class ISmsBinaryMessageImpl
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern unsafe void ConvertToUnmanagedByteArray([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<byte> span, out uint length, out byte* data);
 
         public static unsafe nint Vtable

@@ -102,6 +102,22 @@ namespace Windows.Devices.Bluetooth.Advertisement
             }
         }
 
+        public BluetoothLEManufacturerData(ushort companyId, global::Windows.Storage.Streams.IBuffer data)
+            : this(new Create_2Args(companyId, data))
+        {
+        }
+
+        private BluetoothLEManufacturerData(Create_2Args args)
+            : base(Create_2.Instance, typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEManufacturerData).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public BluetoothLEManufacturerData()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Bluetooth_Advertisement_BluetoothLEManufacturerData, typeof(global::Windows.Devices.Bluetooth.Advertisement.IBluetoothLEManufacturerData).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BluetoothLEManufacturerData(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -190,7 +206,22 @@ namespace Windows.Devices.Bluetooth.Advertisement
             }
 
             public static readonly BluetoothLEManufacturerData.Create_2 Instance = new BluetoothLEManufacturerData.Create_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEManufacturerData.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEManufacturerData.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEManufacturerDataFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __data = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.data);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, ushort, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.companyId, __data.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEManufacturerDataFactory => manufacturerDataFactoryCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Advertisement.BluetoothLEManufacturerData", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEManufacturerDataFactory);
     }
 }
 namespace Windows.Devices.Background
@@ -420,6 +451,13 @@ namespace Windows.Devices.Adc
             {
                 return ABI.Windows.Devices.Adc.IAdcChannelMethods.Controller(_objRef_Windows_Devices_Adc_IAdcChannel);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return disposableObjectReference;
         }
     }
 }

@@ -61,6 +61,21 @@ namespace Windows.Devices.Bluetooth.Advertisement
             global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementBytePattern.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementBytePattern.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementBytePatternFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __data = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(args.data);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, short, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.dataType, args.offset, __data.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementBytePatternFactory => _lookupObjRef_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementBytePatternFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementBytePattern", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementBytePatternFactory);
     }
 }

@@ -94,5 +94,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
         {
             get => global::ABI.Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementDataTypesStaticsMethods.TxPowerLevel(_objRef_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics => _lookupObjRef_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementDataTypes", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics);
     }
 }

@@ -30,6 +30,13 @@ namespace Windows.Devices.Bluetooth.Background
         {
             get => ABI.Windows.Devices.Bluetooth.Background.IBluetoothLEAdvertisementPublisherTriggerDetailsMethods.Status(_objRef_Windows_Devices_Bluetooth_Background_IBluetoothLEAdvertisementPublisherTriggerDetails);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeTriggerDetails2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _triggerDetails2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Background_IBluetoothLEAdvertisementPublisherTriggerDetails2), null);
+            return _triggerDetails2ObjRef;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Bluetooth.Background.BluetoothLEAdvertisementWatcherTriggerDetails")]
@@ -92,6 +99,13 @@ namespace Windows.Devices.Bluetooth.Background
         {
             get => ABI.Windows.Devices.Bluetooth.Background.IGattCharacteristicNotificationTriggerDetails2Methods.ValueChangedEvents(_objRef_Windows_Devices_Bluetooth_Background_IGattCharacteristicNotificationTriggerDetails2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeTriggerDetails2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _triggerDetails2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Background_IGattCharacteristicNotificationTriggerDetails2), null);
+            return _triggerDetails2ObjRef;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Bluetooth.Background.GattServiceProviderConnection")]
@@ -129,6 +143,15 @@ namespace Windows.Devices.Bluetooth.Background
         {
             get => ABI.Windows.Devices.Bluetooth.Background.IGattServiceProviderConnectionMethods.TriggerId(_objRef_Windows_Devices_Bluetooth_Background_IGattServiceProviderConnection);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeConnection2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _connection2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Background_IGattServiceProviderConnection2), null);
+            return _connection2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Background_IGattServiceProviderConnectionStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Background.GattServiceProviderConnection", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Background_IGattServiceProviderConnectionStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Bluetooth.Background.GattServiceProviderTriggerDetails")]

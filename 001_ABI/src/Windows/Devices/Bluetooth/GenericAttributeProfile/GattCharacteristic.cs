@@ -25,6 +25,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iGattCharacteristic3ObjectReference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic, global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattValueChangedEventArgs> _valueChangedEventSource;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Bluetooth-GenericAttributeProfile-GattCharacteristic|<#Windows>Windows-Devices-Bluetooth-GenericAttributeProfile-GattValueChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateValueChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -155,5 +156,21 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
             Interlocked.CompareExchange(ref _valueChangedEventSource, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic, global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattValueChangedEventArgs>>(CreateValueChangedEventSource(_objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristic, 20)), null);
             return _valueChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIGattCharacteristic2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGattCharacteristic2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristic2), null);
+            return _iGattCharacteristic2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIGattCharacteristic3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGattCharacteristic3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristic3), null);
+            return _iGattCharacteristic3ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristicStatics => _iGattCharacteristicStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.GenericAttributeProfile.GattCharacteristic", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristicStatics);
     }
 }

@@ -26,6 +26,7 @@ public sealed class GattSubscribedClient : global::WindowsRuntime.WindowsRuntime
     /// Unsafe.As, which performs no type check, so the object must really be the event source type
     /// named in the return attribute.
     /// </summary>
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Bluetooth-GenericAttributeProfile-GattSubscribedClient|object>, WinRT.Interop")]
     internal static extern object CreateMaxNotificationSizeEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -11,6 +11,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     public sealed class GattWriteRequest : global::WindowsRuntime.WindowsRuntimeObject
     {
         private WindowsRuntime.InteropServices.EventHandlerEventSource<GattWriteRequest, GattRequestStateChangedEventArgs> _stateChangedEventSource;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Bluetooth-GenericAttributeProfile-GattWriteRequest|<#Windows>Windows-Devices-Bluetooth-GenericAttributeProfile-GattRequestStateChangedEventArgs>, WinRT.Interop")]
         internal static extern object CreateStateChangedEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattWriteRequest => base.NativeObjectReference;

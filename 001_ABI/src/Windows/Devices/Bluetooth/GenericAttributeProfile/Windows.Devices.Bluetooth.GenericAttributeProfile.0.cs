@@ -108,6 +108,13 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
             // native object again.
             get => global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResultMethods.SubscribedClient(_objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattClientNotificationResult);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattClientNotificationResult2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattClientNotificationResult2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattClientNotificationResult2), null);
+            return __objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattClientNotificationResult2;
+        }
     }
 }
 namespace Windows.Devices.Bluetooth.GenericAttributeProfile
@@ -154,6 +161,8 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         /// the value is obtained from native code, not from a constant.
         /// </summary>
         public static global::System.Guid ServerCharacteristicConfiguration => global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDescriptorUuidsStaticsMethods.ServerCharacteristicConfiguration(_objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDescriptorUuidsStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDescriptorUuidsStatics => __objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDescriptorUuidsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.GenericAttributeProfile.GattDescriptorUuids", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDescriptorUuidsStatics);
     }
 }
 namespace Windows.Devices.Bluetooth.GenericAttributeProfile
@@ -583,6 +592,31 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
             // ConvertShortIdToUuid(shortId) to recognise a service known by its 16-bit short id.
             get => global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattDeviceServiceMethods.Uuid(_objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService2), null);
+            return __objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference get_objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService3), null);
+            return __objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceService3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceServiceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.GenericAttributeProfile.GattDeviceService", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceServiceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceServiceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.GenericAttributeProfile.GattDeviceService", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattDeviceServiceStatics2);
     }
 }
 namespace Windows.Devices.Bluetooth.GenericAttributeProfile

@@ -26,6 +26,12 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         /// </summary>
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
 
+        public GattLocalCharacteristicParameters()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_GattLocalCharacteristicParameters, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattLocalCharacteristicParameters, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Wraps a native parameters object that already exists. The reference goes unchanged to
         /// the base class.

@@ -9,6 +9,12 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction2 => field ??= _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction.AsInterface<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2>();
+
+        public GattReliableWriteTransaction()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_GattReliableWriteTransaction, typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal GattReliableWriteTransaction(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

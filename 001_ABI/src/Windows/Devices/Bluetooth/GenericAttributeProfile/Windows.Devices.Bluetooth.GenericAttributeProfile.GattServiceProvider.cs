@@ -71,5 +71,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_AdvertisementStatusChanged_backing, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattServiceProvider, global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattServiceProviderAdvertisementStatusChangedEventArgs>>(GetAdvertisementStatusEventSource(_objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider, 8)), null);
             return _eventSource_AdvertisementStatusChanged_backing;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProviderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.GenericAttributeProfile.GattServiceProvider", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProviderStatics);
     }
 }

@@ -55,6 +55,31 @@ namespace Windows.Devices.Bluetooth.Rfcomm
         public global::Windows.Networking.Sockets.SocketProtectionLevel MaxProtectionLevel => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceServiceMethods.MaxProtectionLevel(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceService);
         public global::Windows.Networking.Sockets.SocketProtectionLevel ProtectionLevel => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceServiceMethods.ProtectionLevel(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceService);
         public global::Windows.Devices.Bluetooth.Rfcomm.RfcommServiceId ServiceId => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommDeviceServiceMethods.ServiceId(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceService);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRfcommDeviceService2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _rfcommDeviceService2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceService2), null);
+            return _rfcommDeviceService2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRfcommDeviceService3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _rfcommDeviceService3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceService3), null);
+            return _rfcommDeviceService3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceServiceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Rfcomm.RfcommDeviceService", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceServiceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceServiceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Rfcomm.RfcommDeviceService", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Rfcomm_IRfcommDeviceServiceStatics2);
     }
 }
 namespace Windows.Devices.Bluetooth.Rfcomm
@@ -119,6 +144,8 @@ namespace Windows.Devices.Bluetooth.Rfcomm
         public string AsString() => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdMethods.AsString(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceId);
 
         public System.Guid Uuid => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdMethods.Uuid(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceId);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceIdStatics => _rfcommServiceIdStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Rfcomm.RfcommServiceId", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceIdStatics);
     }
 }
 namespace Windows.Devices.Bluetooth.Rfcomm
@@ -155,5 +182,14 @@ namespace Windows.Devices.Bluetooth.Rfcomm
 
         public global::System.Collections.Generic.IDictionary<uint, global::Windows.Storage.Streams.IBuffer> SdpRawAttributes => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProviderMethods.SdpRawAttributes(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceProvider);
         public global::Windows.Devices.Bluetooth.Rfcomm.RfcommServiceId ServiceId => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceProviderMethods.ServiceId(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceProvider);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRfcommServiceProvider2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _rfcommServiceProvider2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceProvider2), null);
+            return _rfcommServiceProvider2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceProviderStatics => _rfcommServiceProviderStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Rfcomm.RfcommServiceProvider", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceProviderStatics);
     }
 }

@@ -16,6 +16,7 @@ namespace Windows.Devices.Display.Core
         // Changed
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Display.Core.DisplayMuxDevice, object> _eventSource_Changed => _changedEventSource ?? CreateChangedEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Display-Core-DisplayMuxDevice|object>, WinRT.Interop")]
         internal static extern object ReadChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -45,6 +46,15 @@ namespace Windows.Devices.Display.Core
         public bool IsActive => global::ABI.Windows.Devices.Display.Core.IDisplayMuxDeviceMethods.IsActive(_objRef_Windows_Devices_Display_Core_IDisplayMuxDevice);
         public bool IsAutomaticTargetSwitchingEnabled => global::ABI.Windows.Devices.Display.Core.IDisplayMuxDeviceMethods.IsAutomaticTargetSwitchingEnabled(_objRef_Windows_Devices_Display_Core_IDisplayMuxDevice);
         public global::Windows.Devices.Display.Core.DisplayTarget PreferredTarget => global::ABI.Windows.Devices.Display.Core.IDisplayMuxDeviceMethods.PreferredTarget(_objRef_Windows_Devices_Display_Core_IDisplayMuxDevice);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Display_Core_IDisplayMuxDeviceStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Display.Core.DisplayMuxDevice", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayMuxDeviceStatics);
     }
 }
 namespace Windows.Devices.Display.Core
@@ -84,6 +94,13 @@ namespace Windows.Devices.Display.Core
         public global::System.Nullable<global::Windows.Graphics.SizeInt32> TargetResolution { get => global::ABI.Windows.Devices.Display.Core.IDisplayPathMethods.TargetResolution(_objRef_Windows_Devices_Display_Core_IDisplayPath); set => global::ABI.Windows.Devices.Display.Core.IDisplayPathMethods.TargetResolution(_objRef_Windows_Devices_Display_Core_IDisplayPath, value); }
         public global::Windows.Devices.Display.Core.DisplayView View => global::ABI.Windows.Devices.Display.Core.IDisplayPathMethods.View(_objRef_Windows_Devices_Display_Core_IDisplayPath);
         public global::Windows.Devices.Display.Core.DisplayWireFormat WireFormat { get => global::ABI.Windows.Devices.Display.Core.IDisplayPathMethods.WireFormat(_objRef_Windows_Devices_Display_Core_IDisplayPath); set => global::ABI.Windows.Devices.Display.Core.IDisplayPathMethods.WireFormat(_objRef_Windows_Devices_Display_Core_IDisplayPath, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisplayPath2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayPath2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayPath2), null);
+            return _displayPath2ObjRef;
+        }
     }
 }
 namespace Windows.Devices.Display.Core
@@ -129,6 +146,17 @@ namespace Windows.Devices.Display.Core
         public global::Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription MultisampleDescription => global::ABI.Windows.Devices.Display.Core.IDisplayPrimaryDescriptionMethods.MultisampleDescription(_objRef_Windows_Devices_Display_Core_IDisplayPrimaryDescription);
         public global::System.Collections.Generic.IReadOnlyDictionary<global::System.Guid, object> Properties => global::ABI.Windows.Devices.Display.Core.IDisplayPrimaryDescriptionMethods.Properties(_objRef_Windows_Devices_Display_Core_IDisplayPrimaryDescription);
         public uint Width => global::ABI.Windows.Devices.Display.Core.IDisplayPrimaryDescriptionMethods.Width(_objRef_Windows_Devices_Display_Core_IDisplayPrimaryDescription);
+
+        public DisplayPrimaryDescription(uint width, uint height, global::Windows.Graphics.DirectX.DirectXPixelFormat pixelFormat, global::Windows.Graphics.DirectX.DirectXColorSpace colorSpace, bool isStereo, global::Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription multisampleDescription)
+            : this(new CreateInstance_6Args(width, height, pixelFormat, colorSpace, isStereo, multisampleDescription))
+        {
+        }
+
+        private DisplayPrimaryDescription(CreateInstance_6Args args)
+            : base(CreateInstance_6.Instance, typeof(global::Windows.Devices.Display.Core.IDisplayPrimaryDescription).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal DisplayPrimaryDescription(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -159,6 +187,10 @@ namespace Windows.Devices.Display.Core
         {
             public static readonly CreateInstance_6 Instance = new();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Display_Core_IDisplayPrimaryDescriptionFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Display.Core.DisplayPrimaryDescription", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayPrimaryDescriptionFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Display_Core_IDisplayPrimaryDescriptionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Display.Core.DisplayPrimaryDescription", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayPrimaryDescriptionStatics);
     }
 }
 namespace Windows.Devices.Display.Core
@@ -196,6 +228,7 @@ namespace Windows.Devices.Display.Core
         // StatusChanged
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Display.Core.DisplaySource, object> _eventSource_StatusChanged => _statusChangedEventSource ?? CreateStatusChangedEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Display-Core-DisplaySource|object>, WinRT.Interop")]
         internal static extern object ReadStatusEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -219,5 +252,12 @@ namespace Windows.Devices.Display.Core
 
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisplaySource2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displaySource2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplaySource2), null);
+            return _displaySource2ObjRef;
+        }
     }
 }

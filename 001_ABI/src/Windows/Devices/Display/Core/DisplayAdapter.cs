@@ -60,5 +60,14 @@ namespace Windows.Devices.Display.Core
         {
             get => ABI.Windows.Devices.Display.Core.IDisplayAdapterMethods.SourceCount(_objRef_Windows_Devices_Display_Core_IDisplayAdapter);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisplayAdapter2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayAdapter2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayAdapter2), null);
+            return _displayAdapter2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Display_Core_IDisplayAdapterStatics => _displayAdapterStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Display.Core.DisplayAdapter", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayAdapterStatics);
     }
 }

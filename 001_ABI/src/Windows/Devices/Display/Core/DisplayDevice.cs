@@ -53,5 +53,19 @@ namespace Windows.Devices.Display.Core
         {
             get => ABI.Windows.Devices.Display.Core.IDisplayDeviceRenderAdapterMethods.RenderAdapterId(_objRef_Windows_Devices_Display_Core_IDisplayDeviceRenderAdapter);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisplayDevice2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayDevice2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayDevice2), null);
+            return _displayDevice2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisplayDeviceRenderAdapterObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayDeviceRenderAdapterObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayDeviceRenderAdapter), null);
+            return _displayDeviceRenderAdapterObjRef;
+        }
     }
 }

@@ -171,5 +171,26 @@ namespace Windows.Devices.Display.Core
         {
             global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisplayManager2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayManager2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayManager2), null);
+            return _displayManager2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisplayManager3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayManager3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayManager3), null);
+            return _displayManager3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
     }
 }

@@ -50,5 +50,12 @@ namespace Windows.Devices.Display.Core
         // IDisplayTask2
         public void SetSignal(global::Windows.Devices.Display.Core.DisplayTaskSignalKind signalKind, global::Windows.Devices.Display.Core.DisplayFence fence)
             => global::ABI.Windows.Devices.Display.Core.IDisplayTask2Methods.SetSignal(_objRef_Windows_Devices_Display_Core_IDisplayTask2, signalKind, fence);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisplayTask2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayTask2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayTask2), null);
+            return _displayTask2ObjectReference;
+        }
     }
 }

@@ -50,5 +50,12 @@ namespace Windows.Devices.Display.Core
         // IDisplayTaskPool2
         public global::Windows.Devices.Display.Core.DisplayTaskResult TryExecuteTask(global::Windows.Devices.Display.Core.DisplayTask task)
             => global::ABI.Windows.Devices.Display.Core.IDisplayTaskPool2Methods.TryExecuteTask(_objRef_Windows_Devices_Display_Core_IDisplayTaskPool2, task);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisplayTaskPool2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayTaskPool2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayTaskPool2), null);
+            return _displayTaskPool2ObjectReference;
+        }
     }
 }

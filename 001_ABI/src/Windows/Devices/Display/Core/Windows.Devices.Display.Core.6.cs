@@ -65,5 +65,12 @@ namespace Windows.Devices.Display.Core
         {
             get => global::ABI.Windows.Devices.Display.Core.IDisplayModeInfoMethods.TargetResolution(_objRef_Windows_Devices_Display_Core_IDisplayModeInfo);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisplayModeInfo2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _displayModeInfo2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayModeInfo2), null);
+            return _displayModeInfo2Reference;
+        }
     }
 }

@@ -69,6 +69,7 @@ namespace Windows.Devices.Enumeration.Pnp
             get => global::ABI.Windows.Devices.Enumeration.Pnp.IPnpObjectMethods.Type(_objRef_Windows_Devices_Enumeration_Pnp_IPnpObject);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_Pnp_IPnpObjectStatics => __lazyObjRef_Windows_Devices_Enumeration_Pnp_IPnpObjectStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Enumeration.Pnp.PnpObject", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_Pnp_IPnpObjectStatics);
     }
 #pragma warning restore CS0169
 #pragma warning disable CS9131
@@ -132,6 +133,13 @@ namespace Windows.Devices.Enumeration.Pnp
         
         /// <inheritdoc cref="global::System.Collections.Generic.IReadOnlyList&lt;T&gt;.Item(int)"/>
         global::Windows.Devices.Enumeration.Pnp.PnpObject global::System.Collections.Generic.IReadOnlyList<Windows.Devices.Enumeration.Pnp.PnpObject>.this[int index] => this[index];
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __CreateObjReference_System_Collections_Generic_IEnumerable_PnpObject_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __lazyGenericObjRef_System_Collections_Generic_IEnumerable_PnpObject_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_PnpObject_(null)), null);
+            return __lazyGenericObjRef_System_Collections_Generic_IEnumerable_PnpObject_;
+        }
     }
 #pragma warning restore CS9131
 #pragma warning disable CS0169

@@ -88,6 +88,8 @@ namespace Windows.Devices.Geolocation.Geofencing
             global::System.Threading.Interlocked.CompareExchange(ref this._statusChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Geolocation.Geofencing.GeofenceMonitor, object>>(__CreateEventSource_StatusChanged(_objRef_Windows_Devices_Geolocation_Geofencing_IGeofenceMonitor, 12)), null);
             return this._statusChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_Geofencing_IGeofenceMonitorStatics => _geofenceMonitorStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Geolocation.Geofencing.GeofenceMonitor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_Geofencing_IGeofenceMonitorStatics);
     }
 }
 // Windows.Devices.Geolocation.Geofencing.GeofenceStateChangeReport
@@ -197,6 +199,20 @@ namespace Windows.Devices.Enumeration
                 return global::ABI.Windows.Devices.Enumeration.IDeviceAccessChangedEventArgs3Methods.UserPromptRequired(_objRef_Windows_Devices_Enumeration_IDeviceAccessChangedEventArgs3);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIDeviceAccessChangedEventArgs2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _deviceAccessChangedEventArgs2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceAccessChangedEventArgs2), null);
+            return _deviceAccessChangedEventArgs2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIDeviceAccessChangedEventArgs3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _deviceAccessChangedEventArgs3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceAccessChangedEventArgs3), null);
+            return _deviceAccessChangedEventArgs3Reference;
+        }
     }
 }
 // Windows.Devices.Enumeration.DeviceAccessInformation
@@ -270,6 +286,15 @@ namespace Windows.Devices.Enumeration
             global::System.Threading.Interlocked.CompareExchange(ref this._accessChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Enumeration.DeviceAccessInformation, global::Windows.Devices.Enumeration.DeviceAccessChangedEventArgs>>(__CreateEventSource_AccessChanged(_objRef_Windows_Devices_Enumeration_IDeviceAccessInformation, 6)), null);
             return this._accessChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIDeviceAccessInformation2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _deviceAccessInformation2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceAccessInformation2), null);
+            return _deviceAccessInformation2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceAccessInformationStatics => _deviceAccessInformationStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Enumeration.DeviceAccessInformation", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceAccessInformationStatics);
     }
 }
 // Windows.Devices.Enumeration.DeviceConnectionChangeTriggerDetails

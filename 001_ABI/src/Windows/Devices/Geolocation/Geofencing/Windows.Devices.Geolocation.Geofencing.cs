@@ -9,6 +9,47 @@ namespace Windows.Devices.Geolocation.Geofencing
     public sealed class Geofence : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_Geofencing_IGeofence => this.NativeObjectReference;
+
+        public Geofence(string id, global::Windows.Devices.Geolocation.IGeoshape geoshape)
+            : this(new Create_2Args(id, geoshape))
+        {
+        }
+
+        private Geofence(Create_2Args args)
+            : base(CreateCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_Geofencing_IGeofence, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Geofence(string id, global::Windows.Devices.Geolocation.IGeoshape geoshape, global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates, bool singleUse)
+            : this(new CreateWithMonitorStates_4Args(id, geoshape, monitoredStates, singleUse))
+        {
+        }
+
+        private Geofence(CreateWithMonitorStates_4Args args)
+            : base(CreateWithMonitorStatesCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_Geofencing_IGeofence, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Geofence(string id, global::Windows.Devices.Geolocation.IGeoshape geoshape, global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates, bool singleUse, global::System.TimeSpan dwellTime)
+            : this(new CreateWithMonitorStatesAndDwellTime_5Args(id, geoshape, monitoredStates, singleUse, dwellTime))
+        {
+        }
+
+        private Geofence(CreateWithMonitorStatesAndDwellTime_5Args args)
+            : base(CreateWithMonitorStatesAndDwellTimeCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_Geofencing_IGeofence, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Geofence(string id, global::Windows.Devices.Geolocation.IGeoshape geoshape, global::Windows.Devices.Geolocation.Geofencing.MonitoredGeofenceStates monitoredStates, bool singleUse, global::System.TimeSpan dwellTime, global::System.DateTimeOffset startTime, global::System.TimeSpan duration)
+            : this(new CreateWithMonitorStatesDwellTimeStartTimeAndDuration_7Args(id, geoshape, monitoredStates, singleUse, dwellTime, startTime, duration))
+        {
+        }
+
+        private Geofence(CreateWithMonitorStatesDwellTimeStartTimeAndDuration_7Args args)
+            : base(CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_Geofencing_IGeofence, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal Geofence(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -122,6 +163,8 @@ namespace Windows.Devices.Geolocation.Geofencing
             public static readonly CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback Instance = new CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback();
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Geolocation_Geofencing_IGeofenceFactory => _factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Geolocation.Geofencing.Geofence", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_Geofencing_IGeofenceFactory);
     }
 #pragma warning restore CS0169, CS0649
 }

@@ -23,9 +23,16 @@ namespace Windows.Devices.Geolocation.Provider
             }
         }
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> _eventSource_IsOverriddenChanged => _IsOverriddenChanged ?? Make_IsOverriddenChangedEventSource();
+
+        public GeolocationProvider()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Geolocation_Provider_GeolocationProvider, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_Provider_IGeolocationProvider, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal GeolocationProvider(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         protected override bool HasUnwrappableNativeObjectReference => true;

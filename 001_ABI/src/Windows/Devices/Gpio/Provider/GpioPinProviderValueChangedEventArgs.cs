@@ -31,6 +31,17 @@ namespace Windows.Devices.Gpio.Provider
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _IGpioPinProviderValueChangedEventArgsFactory;
         // end of static fields
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Gpio_Provider_IGpioPinProviderValueChangedEventArgs => NativeObjectReference;
+
+        public GpioPinProviderValueChangedEventArgs(global::Windows.Devices.Gpio.Provider.ProviderGpioPinEdge edge)
+            : this(new Create_1Args(edge))
+        {
+        }
+
+        private GpioPinProviderValueChangedEventArgs(Create_1Args args)
+            : base(CreateCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Gpio_Provider_IGpioPinProviderValueChangedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal GpioPinProviderValueChangedEventArgs(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -62,5 +73,7 @@ namespace Windows.Devices.Gpio.Provider
         /// application code use different edge types, and each read calls the native object.
         /// </summary>
         public global::Windows.Devices.Gpio.Provider.ProviderGpioPinEdge Edge => global::ABI.Windows.Devices.Gpio.Provider.IGpioPinProviderValueChangedEventArgsMethods.Edge(_objRef_Windows_Devices_Gpio_Provider_IGpioPinProviderValueChangedEventArgs);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Gpio_Provider_IGpioPinProviderValueChangedEventArgsFactory => _IGpioPinProviderValueChangedEventArgsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Gpio.Provider.GpioPinProviderValueChangedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Gpio_Provider_IGpioPinProviderValueChangedEventArgsFactory);
     }
 }

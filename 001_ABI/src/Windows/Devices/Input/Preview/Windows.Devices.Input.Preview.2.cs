@@ -123,10 +123,13 @@ namespace Windows.Devices.Input.Preview
         /// event-source type in the WinRT.Interop assembly by string, which is why callers cast the
         /// result with Unsafe.As.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-Preview-GazeInputSourcePreview|<#Windows>Windows-Devices-Input-Preview-GazeEnteredPreviewEventArgs>, WinRT.Interop")]
         internal extern static object GetGazeEnteredEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-Preview-GazeInputSourcePreview|<#Windows>Windows-Devices-Input-Preview-GazeExitedPreviewEventArgs>, WinRT.Interop")]
         internal extern static object GetGazeExitedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-Preview-GazeInputSourcePreview|<#Windows>Windows-Devices-Input-Preview-GazeMovedPreviewEventArgs>, WinRT.Interop")]
         internal extern static object GetGazeMovedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_Preview_IGazeInputSourcePreview => NativeObjectReference;
@@ -213,6 +216,8 @@ namespace Windows.Devices.Input.Preview
             global::System.Threading.Interlocked.CompareExchange(ref _GazeMoved, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Input.Preview.GazeInputSourcePreview, global::Windows.Devices.Input.Preview.GazeMovedPreviewEventArgs>>(GetGazeMovedEventSource(_objRef_Windows_Devices_Input_Preview_IGazeInputSourcePreview, 6)), null);
             return _GazeMoved;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_Preview_IGazeInputSourcePreviewStatics => __objRef_Windows_Devices_Input_Preview_IGazeInputSourcePreviewStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Input.Preview.GazeInputSourcePreview", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Input_Preview_IGazeInputSourcePreviewStatics);
     }
 }
 namespace Windows.Devices.Input.Preview

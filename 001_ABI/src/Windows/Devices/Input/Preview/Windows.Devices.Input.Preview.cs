@@ -97,12 +97,16 @@ namespace Windows.Devices.Input.Preview
         private EventHandlerEventSource<global::Windows.Devices.Input.Preview.GazeDeviceWatcherPreview, object> _enumerationCompletedEventSource;
         private EventHandlerEventSource<global::Windows.Devices.Input.Preview.GazeDeviceWatcherPreview, global::Windows.Devices.Input.Preview.GazeDeviceWatcherRemovedPreviewEventArgs> _removedEventSource;
         private EventHandlerEventSource<global::Windows.Devices.Input.Preview.GazeDeviceWatcherPreview, global::Windows.Devices.Input.Preview.GazeDeviceWatcherUpdatedPreviewEventArgs> _updatedEventSource;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-Preview-GazeDeviceWatcherPreview|<#Windows>Windows-Devices-Input-Preview-GazeDeviceWatcherAddedPreviewEventArgs>, WinRT.Interop")]
         internal static extern object GetAddedEventSourceHandle(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-Preview-GazeDeviceWatcherPreview|object>, WinRT.Interop")]
         internal static extern object GetEnumerationCompletedEventSourceHandle(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-Preview-GazeDeviceWatcherPreview|<#Windows>Windows-Devices-Input-Preview-GazeDeviceWatcherRemovedPreviewEventArgs>, WinRT.Interop")]
         internal static extern object GetRemovedEventSourceHandle(WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Input-Preview-GazeDeviceWatcherPreview|<#Windows>Windows-Devices-Input-Preview-GazeDeviceWatcherUpdatedPreviewEventArgs>, WinRT.Interop")]
         internal static extern object GetUpdatedEventSourceHandle(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_Preview_IGazeDeviceWatcherPreview => this.NativeObjectReference;

@@ -49,6 +49,17 @@ namespace Windows.Devices.Lights.Effects
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Windows_Devices_Lights_Effects_LampArrayBlinkEffect_Factory;
 
+        public LampArrayBlinkEffect(global::Windows.Devices.Lights.LampArray lampArray, global::System.ReadOnlySpan<int> lampIndexes)
+            : this(new CreateInstance_2Args(lampArray, lampIndexes))
+        {
+        }
+
+        private LampArrayBlinkEffect(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Lights_Effects_ILampArrayBlinkEffect, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <inheritdoc cref="global::Windows.Devices.Lights.Effects.ILampArrayBlinkEffect"/>
         internal LampArrayBlinkEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -129,6 +140,15 @@ namespace Windows.Devices.Lights.Effects
             /// </summary>
             public static readonly CreateInstance_2 Instance = new();
 
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Lights_Effects_ILampArrayBlinkEffectFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Lights.Effects.LampArrayBlinkEffect", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Lights_Effects_ILampArrayBlinkEffectFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Devices_Lights_Effects_ILampArrayEffect()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Lights_Effects_ILampArrayEffect, NativeObjectReference.As(typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffect).GUID), null);
+            return __objRef_Windows_Devices_Lights_Effects_ILampArrayEffect;
         }
     }
 }

@@ -43,6 +43,17 @@ namespace Windows.Devices.Lights.Effects
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Windows_Devices_Lights_Effects_LampArrayColorRampEffect_Factory;
 
+        public LampArrayColorRampEffect(global::Windows.Devices.Lights.LampArray lampArray, global::System.ReadOnlySpan<int> lampIndexes)
+            : this(new CreateInstance_2Args(lampArray, lampIndexes))
+        {
+        }
+
+        private LampArrayColorRampEffect(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, typeof(global::Windows.Devices.Lights.Effects.ILampArrayColorRampEffect).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <inheritdoc cref="global::Windows.Devices.Lights.Effects.ILampArrayColorRampEffect"/>
         internal LampArrayColorRampEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -109,6 +120,15 @@ namespace Windows.Devices.Lights.Effects
             /// </summary>
             public static readonly CreateInstance_2 Instance = new();
 
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Lights_Effects_ILampArrayColorRampEffectFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Lights.Effects.LampArrayColorRampEffect", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Lights_Effects_ILampArrayColorRampEffectFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Devices_Lights_Effects_ILampArrayEffect()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Lights_Effects_ILampArrayEffect, NativeObjectReference.As(typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffect).GUID), null);
+            return __objRef_Windows_Devices_Lights_Effects_ILampArrayEffect;
         }
     }
 }

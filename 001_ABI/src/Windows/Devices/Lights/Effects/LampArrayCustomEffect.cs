@@ -57,6 +57,17 @@ namespace Windows.Devices.Lights.Effects
             remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.Devices.Lights.Effects.LampArrayCustomEffect, global::Windows.Devices.Lights.Effects.LampArrayUpdateRequestedEventArgs>>)_eventSource_UpdateRequested).Unsubscribe(value);
         }
 
+        public LampArrayCustomEffect(global::Windows.Devices.Lights.LampArray lampArray, global::System.ReadOnlySpan<int> lampIndexes)
+            : this(new CreateInstance_2Args(lampArray, lampIndexes))
+        {
+        }
+
+        private LampArrayCustomEffect(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, typeof(global::Windows.Devices.Lights.Effects.ILampArrayCustomEffect).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <inheritdoc cref="global::Windows.Devices.Lights.Effects.ILampArrayCustomEffect"/>
         internal LampArrayCustomEffect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -90,6 +101,7 @@ namespace Windows.Devices.Lights.Effects
         /// named type must match EventHandlerEventSource&lt;LampArrayCustomEffect,
         /// LampArrayUpdateRequestedEventArgs&gt;.
         /// </summary>
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Lights-Effects-LampArrayCustomEffect|<#Windows>Windows-Devices-Lights-Effects-LampArrayUpdateRequestedEventArgs>, WinRT.Interop")]
         internal static extern object CreateUpdateRequestedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -141,6 +153,15 @@ namespace Windows.Devices.Lights.Effects
             /// </summary>
             public static readonly CreateInstance_2 Instance = new();
 
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Lights_Effects_ILampArrayCustomEffectFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Lights.Effects.LampArrayCustomEffect", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Lights_Effects_ILampArrayCustomEffectFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Devices_Lights_Effects_ILampArrayEffect()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Lights_Effects_ILampArrayEffect, NativeObjectReference.As(typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffect).GUID), null);
+            return __objRef_Windows_Devices_Lights_Effects_ILampArrayEffect;
         }
     }
 }

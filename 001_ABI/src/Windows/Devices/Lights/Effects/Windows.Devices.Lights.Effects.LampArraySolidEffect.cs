@@ -35,6 +35,17 @@ public sealed partial class LampArraySolidEffect : WindowsRuntimeObject, global:
     /// path.
     /// </summary>
     private WindowsRuntimeObjectReference _objRef_Windows_Devices_Lights_Effects_ILampArrayEffect => _objRefLampArrayEffect ?? InitializeObjRefLampArrayEffect();
+
+    public LampArraySolidEffect(global::Windows.Devices.Lights.LampArray lampArray, global::System.ReadOnlySpan<int> lampIndexes)
+        : this(new CreateInstance_2Args(lampArray, lampIndexes))
+    {
+    }
+
+    private LampArraySolidEffect(CreateInstance_2Args args)
+        : base(CreateInstance_2.Instance, typeof(global::Windows.Devices.Lights.Effects.ILampArraySolidEffect).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
     /// <summary>
     /// The native reference becomes the base object's reference and backs every property on the
     /// default interface.
@@ -139,5 +150,14 @@ public sealed partial class LampArraySolidEffect : WindowsRuntimeObject, global:
         /// A single shared instance, created once when the type is initialised.
         /// </summary>
         public static readonly CreateInstance_2 Instance = new CreateInstance_2();
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Lights_Effects_ILampArraySolidEffectFactory => _objRefActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Lights.Effects.LampArraySolidEffect", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Lights_Effects_ILampArraySolidEffectFactory);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefLampArrayEffect()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefLampArrayEffect, NativeObjectReference.As(typeof(global::Windows.Devices.Lights.Effects.ILampArrayEffect).GUID), null);
+        return _objRefLampArrayEffect;
     }
 }

@@ -12,6 +12,12 @@ namespace Windows.Devices.Perception.Provider
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionFrameProviderInfo => NativeObjectReference;
 
+        public PerceptionFrameProviderInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Perception_Provider_PerceptionFrameProviderInfo, typeof(global::Windows.Devices.Perception.Provider.IPerceptionFrameProviderInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PerceptionFrameProviderInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

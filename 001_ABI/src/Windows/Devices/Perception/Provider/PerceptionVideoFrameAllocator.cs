@@ -18,6 +18,17 @@ namespace Windows.Devices.Perception.Provider
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocator => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => __IDisposable ?? GetIDisposableReference();
 
+        public PerceptionVideoFrameAllocator(uint maxOutstandingFrameCountForWrite, global::Windows.Graphics.Imaging.BitmapPixelFormat format, global::Windows.Foundation.Size resolution, global::Windows.Graphics.Imaging.BitmapAlphaMode alpha)
+            : this(new Create_4Args(maxOutstandingFrameCountForWrite, format, resolution, alpha))
+        {
+        }
+
+        private PerceptionVideoFrameAllocator(Create_4Args args)
+            : base(Create_4.Instance, typeof(global::Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocator).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal PerceptionVideoFrameAllocator(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -54,6 +65,15 @@ namespace Windows.Devices.Perception.Provider
 
             public Create_4() { }
             public static readonly Create_4 Instance = new Create_4();
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory => __activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetIDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __IDisposable;
         }
     }
 }

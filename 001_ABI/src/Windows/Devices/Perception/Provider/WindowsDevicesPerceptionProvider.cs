@@ -32,6 +32,8 @@ namespace Windows.Devices.Perception.Provider
                 return global::ABI.Windows.Devices.Perception.Provider.IKnownPerceptionFrameKindStaticsMethods.Infrared(_objRef_Windows_Devices_Perception_Provider_IKnownPerceptionFrameKindStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IKnownPerceptionFrameKindStatics => _knownPerceptionFrameKindStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.Provider.KnownPerceptionFrameKind", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_Provider_IKnownPerceptionFrameKindStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Perception.Provider.PerceptionControlGroup")]
@@ -43,6 +45,17 @@ namespace Windows.Devices.Perception.Provider
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionControlGroup => NativeObjectReference;
+
+        public PerceptionControlGroup(global::System.Collections.Generic.IEnumerable<string> ids)
+            : this(new Create_1Args(ids))
+        {
+        }
+
+        private PerceptionControlGroup(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.Perception.Provider.IPerceptionControlGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal PerceptionControlGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -70,10 +83,26 @@ namespace Windows.Devices.Perception.Provider
 
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue MarshalIds([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object p0, global::System.Collections.Generic.IEnumerable<string> value);
 
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Perception.Provider.PerceptionControlGroup.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Perception.Provider.PerceptionControlGroup.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Perception_Provider_IPerceptionControlGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __ids = MarshalIds(null, args.ids);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __ids.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionControlGroupFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.Provider.PerceptionControlGroup", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_Provider_IPerceptionControlGroupFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Perception.Provider.PerceptionCorrelation")]
@@ -85,6 +114,17 @@ namespace Windows.Devices.Perception.Provider
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionCorrelation => NativeObjectReference;
+
+        public PerceptionCorrelation(string targetId, global::System.Numerics.Vector3 position, global::System.Numerics.Quaternion orientation)
+            : this(new Create_3Args(targetId, position, orientation))
+        {
+        }
+
+        private PerceptionCorrelation(Create_3Args args)
+            : base(Create_3.Instance, typeof(global::Windows.Devices.Perception.Provider.IPerceptionCorrelation).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal PerceptionCorrelation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -130,7 +170,29 @@ namespace Windows.Devices.Perception.Provider
         private sealed class Create_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_3 Instance = new Create_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Perception.Provider.PerceptionCorrelation.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Perception.Provider.PerceptionCorrelation.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Perception_Provider_IPerceptionCorrelationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __targetId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.targetId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Vector3, global::System.Numerics.Quaternion, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __targetId, args.position, args.orientation, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__targetId);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionCorrelationFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.Provider.PerceptionCorrelation", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_Provider_IPerceptionCorrelationFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Perception.Provider.PerceptionCorrelationGroup")]
@@ -142,6 +204,17 @@ namespace Windows.Devices.Perception.Provider
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionCorrelationGroup => NativeObjectReference;
+
+        public PerceptionCorrelationGroup(global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Perception.Provider.PerceptionCorrelation> relativeLocations)
+            : this(new Create_1Args(relativeLocations))
+        {
+        }
+
+        private PerceptionCorrelationGroup(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Devices.Perception.Provider.IPerceptionCorrelationGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal PerceptionCorrelationGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -169,10 +242,26 @@ namespace Windows.Devices.Perception.Provider
 
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue MarshalRelativeLocations([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Devices-Perception-Provider-PerceptionCorrelation>Marshaller, WinRT.Interop")] object p0, global::System.Collections.Generic.IEnumerable<global::Windows.Devices.Perception.Provider.PerceptionCorrelation> value);
 
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Perception.Provider.PerceptionCorrelationGroup.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Perception.Provider.PerceptionCorrelationGroup.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Perception_Provider_IPerceptionCorrelationGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __relativeLocations = MarshalRelativeLocations(null, args.relativeLocations);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __relativeLocations.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionCorrelationGroupFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.Provider.PerceptionCorrelationGroup", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_Provider_IPerceptionCorrelationGroupFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup")]
@@ -184,6 +273,17 @@ namespace Windows.Devices.Perception.Provider
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionFaceAuthenticationGroup => NativeObjectReference;
+
+        public PerceptionFaceAuthenticationGroup(global::System.Collections.Generic.IEnumerable<string> ids, global::Windows.Devices.Perception.Provider.PerceptionStartFaceAuthenticationHandler startHandler, global::Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandler stopHandler)
+            : this(new Create_3Args(ids, startHandler, stopHandler))
+        {
+        }
+
+        private PerceptionFaceAuthenticationGroup(Create_3Args args)
+            : base(Create_3.Instance, typeof(global::Windows.Devices.Perception.Provider.IPerceptionFaceAuthenticationGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal PerceptionFaceAuthenticationGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -217,10 +317,28 @@ namespace Windows.Devices.Perception.Provider
 
         private sealed class Create_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue MarshalIds([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object p0, global::System.Collections.Generic.IEnumerable<string> value);
 
             public static readonly Create_3 Instance = new Create_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Perception_Provider_IPerceptionFaceAuthenticationGroupFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __ids = MarshalIds(null, args.ids);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __startHandler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.startHandler, global::ABI.Windows.Devices.Perception.Provider.PerceptionStartFaceAuthenticationHandlerImpl.Vtable);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __stopHandler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.stopHandler, global::ABI.Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandlerImpl.Vtable);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __ids.GetThisPtrUnsafe(), __startHandler.GetThisPtrUnsafe(), __stopHandler.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionFaceAuthenticationGroupFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.Provider.PerceptionFaceAuthenticationGroup", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_Provider_IPerceptionFaceAuthenticationGroupFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Perception.Provider.PerceptionFrame")]

@@ -61,6 +61,13 @@ namespace Windows.Devices.PointOfService.Provider
         {
             get => global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequestMethods.Symbologies(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetActiveSymbologiesRequest);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetActiveSymbologiesRequest2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetActiveSymbologiesRequest2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetActiveSymbologiesRequest2), null);
+            return __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetActiveSymbologiesRequest2;
+        }
     }
 }
 
@@ -131,6 +138,13 @@ namespace Windows.Devices.PointOfService.Provider
         {
             get => global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequestMethods.Symbology(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest2), null);
+            return __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest2;
+        }
     }
 }
 
@@ -193,6 +207,13 @@ namespace Windows.Devices.PointOfService.Provider
         {
             return global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerStartSoftwareTriggerRequest2Methods.ReportFailedAsync(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerStartSoftwareTriggerRequest2, reason, failedReasonDescription);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerStartSoftwareTriggerRequest2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerStartSoftwareTriggerRequest2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerStartSoftwareTriggerRequest2), null);
+            return __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerStartSoftwareTriggerRequest2;
+        }
     }
 }
 
@@ -254,6 +275,13 @@ namespace Windows.Devices.PointOfService.Provider
         public global::Windows.Foundation.IAsyncAction ReportFailedAsync(int reason, string failedReasonDescription)
         {
             return global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerStopSoftwareTriggerRequest2Methods.ReportFailedAsync(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerStopSoftwareTriggerRequest2, reason, failedReasonDescription);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerStopSoftwareTriggerRequest2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerStopSoftwareTriggerRequest2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerStopSoftwareTriggerRequest2), null);
+            return __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerStopSoftwareTriggerRequest2;
         }
     }
 }
@@ -325,6 +353,13 @@ namespace Windows.Devices.PointOfService.Provider
         {
             get => global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerVideoFrameMethods.Width(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerVideoFrame);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 }
 
@@ -339,6 +374,12 @@ namespace Windows.Devices.PointOfService.Provider
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_PointOfService_Provider_BarcodeSymbologyAttributesBuilder;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_Provider_IBarcodeSymbologyAttributesBuilder => NativeObjectReference;
+
+        public BarcodeSymbologyAttributesBuilder()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_PointOfService_Provider_BarcodeSymbologyAttributesBuilder, in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeSymbologyAttributesBuilder, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal BarcodeSymbologyAttributesBuilder(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

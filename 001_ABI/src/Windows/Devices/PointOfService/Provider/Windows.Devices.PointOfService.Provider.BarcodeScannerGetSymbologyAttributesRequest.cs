@@ -89,5 +89,12 @@ namespace Windows.Devices.PointOfService.Provider
                 return global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerGetSymbologyAttributesRequestMethods.Symbology(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerGetSymbologyAttributesRequest);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerGetSymbologyAttributesRequest2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerGetSymbologyAttributesRequest2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerGetSymbologyAttributesRequest2), null);
+            return __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerGetSymbologyAttributesRequest2;
+        }
     }
 }

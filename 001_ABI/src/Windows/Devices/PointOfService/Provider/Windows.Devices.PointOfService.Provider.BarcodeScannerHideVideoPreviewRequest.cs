@@ -73,5 +73,12 @@ namespace Windows.Devices.PointOfService.Provider
         {
             return global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerHideVideoPreviewRequest2Methods.ReportFailedAsync(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerHideVideoPreviewRequest2, reason, failedReasonDescription);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerHideVideoPreviewRequest2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerHideVideoPreviewRequest2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerHideVideoPreviewRequest2), null);
+            return __objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerHideVideoPreviewRequest2;
+        }
     }
 }

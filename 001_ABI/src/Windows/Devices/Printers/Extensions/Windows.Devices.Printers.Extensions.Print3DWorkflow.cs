@@ -13,6 +13,7 @@ namespace Windows.Devices.Printers.Extensions
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2 => _objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2
              ?? _Get_objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2();
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Printers-Extensions-Print3DWorkflow|<#Windows>Windows-Devices-Printers-Extensions-Print3DWorkflowPrintRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetPrintRequestedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrintRequestedEventArgs> _eventSource_PrintRequested;
@@ -30,6 +31,7 @@ namespace Windows.Devices.Printers.Extensions
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_PrintRequested, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrintRequestedEventArgs>>(GetPrintRequestedEventSource(_objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow, 10)), null);
             return _eventSource_PrintRequested;
         }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Printers-Extensions-Print3DWorkflow|<#Windows>Windows-Devices-Printers-Extensions-Print3DWorkflowPrinterChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetPrinterChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Printers.Extensions.Print3DWorkflow, global::Windows.Devices.Printers.Extensions.Print3DWorkflowPrinterChangedEventArgs> _eventSource_PrinterChanged;

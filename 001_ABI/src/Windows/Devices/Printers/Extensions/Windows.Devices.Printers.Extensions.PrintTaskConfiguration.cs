@@ -12,6 +12,7 @@ namespace Windows.Devices.Printers.Extensions
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Printers.Extensions.IPrintTaskConfiguration))]
     public sealed class PrintTaskConfiguration : global::WindowsRuntime.WindowsRuntimeObject
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Printers-Extensions-PrintTaskConfiguration|<#Windows>Windows-Devices-Printers-Extensions-PrintTaskConfigurationSaveRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetSaveRequestedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Printers.Extensions.PrintTaskConfiguration, global::Windows.Devices.Printers.Extensions.PrintTaskConfigurationSaveRequestedEventArgs>? _eventSource_SaveRequested;

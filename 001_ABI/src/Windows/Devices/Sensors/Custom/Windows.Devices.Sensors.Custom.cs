@@ -79,6 +79,7 @@ namespace Windows.Devices.Sensors.Custom
         /// Declared extern with no body here and typed to return object; the attribute names the
         /// event source type, in the WinRT.Interop assembly, that the result is then cast to.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Sensors-Custom-CustomSensor|<#Windows>Windows-Devices-Sensors-Custom-CustomSensorReadingChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetReadingChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -144,6 +145,15 @@ namespace Windows.Devices.Sensors.Custom
             get => global::ABI.Windows.Devices.Sensors.Custom.ICustomSensor2Methods.ReportLatency(_objRef_Windows_Devices_Sensors_Custom_ICustomSensor2);
             set => global::ABI.Windows.Devices.Sensors.Custom.ICustomSensor2Methods.ReportLatency(_objRef_Windows_Devices_Sensors_Custom_ICustomSensor2,value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeICustomSensor2ObjRefSlow()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Sensors_Custom_ICustomSensor2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_Custom_ICustomSensor2), null);
+            return _objRef_Windows_Devices_Sensors_Custom_ICustomSensor2__field;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_Custom_ICustomSensorStatics => _objRef_Windows_Devices_Sensors_Custom_ICustomSensorStatics__field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Custom.CustomSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_Custom_ICustomSensorStatics);
     }
 }
 namespace Windows.Devices.Sensors.Custom
@@ -199,6 +209,13 @@ namespace Windows.Devices.Sensors.Custom
         public global::System.DateTimeOffset Timestamp
         {
             get => global::ABI.Windows.Devices.Sensors.Custom.ICustomSensorReadingMethods.Timestamp(_objRef_Windows_Devices_Sensors_Custom_ICustomSensorReading);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeICustomSensorReading2ObjRefSlow()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Sensors_Custom_ICustomSensorReading2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_Custom_ICustomSensorReading2), null);
+            return _objRef_Windows_Devices_Sensors_Custom_ICustomSensorReading2__field;
         }
     }
 }

@@ -37,6 +37,17 @@ public sealed unsafe class ProviderSpiConnectionSettings : WindowsRuntimeObject
         }
     }
 
+    public ProviderSpiConnectionSettings(int chipSelectLine)
+        : this(new CreateWithChipSelectLineArgs(chipSelectLine))
+    {
+    }
+
+    private ProviderSpiConnectionSettings(CreateWithChipSelectLineArgs args)
+        : base(CreateWithChipSelectLineCallback.Instance, typeof(global::Windows.Devices.Spi.Provider.IProviderSpiConnectionSettings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+
     /// <summary>
     /// Hands the reference to the base class unchanged. Because it is internal, code outside this
     /// assembly cannot wrap a native reference of its own.
@@ -120,5 +131,19 @@ public sealed unsafe class ProviderSpiConnectionSettings : WindowsRuntimeObject
         public CreateWithChipSelectLineCallback()
         {
         }
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Devices.Spi.Provider.ProviderSpiConnectionSettings.CreateWithChipSelectLineArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Spi.Provider.ProviderSpiConnectionSettings.CreateWithChipSelectLineArgs>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Spi_Provider_IProviderSpiConnectionSettingsFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.chipSelectLine, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            retval = __retval;
+        }
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Spi_Provider_IProviderSpiConnectionSettingsFactory => _ProviderSpiConnectionSettingsActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Spi.Provider.ProviderSpiConnectionSettings", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Spi_Provider_IProviderSpiConnectionSettingsFactory);
 }

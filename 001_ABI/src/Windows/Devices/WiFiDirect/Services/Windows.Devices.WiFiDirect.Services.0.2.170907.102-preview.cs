@@ -8,6 +8,7 @@ namespace Windows.Devices.WiFiDirect.Services
     public sealed partial class WiFiDirectService : global::WindowsRuntime.WindowsRuntimeObject
     {
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectService, global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceSessionDeferredEventArgs> _event_SessionDeferred;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectService|<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectServiceSessionDeferredEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -110,5 +111,7 @@ namespace Windows.Devices.WiFiDirect.Services
             global::System.Threading.Interlocked.CompareExchange(ref _event_SessionDeferred, eventSource, null);
             return _event_SessionDeferred;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceStatics => _objRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.WiFiDirect.Services.WiFiDirectService", in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceStatics);
     }
 }

@@ -11,10 +11,13 @@ namespace Windows.Devices.WiFiDirect.Services
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAdvertiser, global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAutoAcceptSessionConnectedEventArgs> _autoAcceptSessionConnectedSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAdvertiser, global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceSessionRequestedEventArgs> _sessionRequestedSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factoryObjectReference;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectServiceAdvertiser|object>, WinRT.Interop")]
         internal static extern object GetAdvertisementStatusChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectServiceAdvertiser|<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectServiceAutoAcceptSessionConnectedEventArgs>, WinRT.Interop")]
         internal static extern object GetAutoAcceptSessionConnectedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectServiceAdvertiser|<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectServiceSessionRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetSessionRequestedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceAdvertiser
@@ -25,6 +28,17 @@ namespace Windows.Devices.WiFiDirect.Services
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAdvertiser, object> _eventSource_AdvertisementStatusChanged => _advertisementStatusChangedSource ?? CreateAdvertisementStatusChangedSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAdvertiser, global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAutoAcceptSessionConnectedEventArgs> _eventSource_AutoAcceptSessionConnected => _autoAcceptSessionConnectedSource ?? CreateAutoAcceptSessionConnectedSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAdvertiser, global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceSessionRequestedEventArgs> _eventSource_SessionRequested => _sessionRequestedSource ?? CreateSessionRequestedSource();
+
+        public WiFiDirectServiceAdvertiser(string serviceName)
+            : this(new CreateWiFiDirectServiceAdvertiser_1Args(serviceName))
+        {
+        }
+
+        private WiFiDirectServiceAdvertiser(CreateWiFiDirectServiceAdvertiser_1Args args)
+            : base(CreateWiFiDirectServiceAdvertiser_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceAdvertiser, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal WiFiDirectServiceAdvertiser(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -111,7 +125,29 @@ namespace Windows.Devices.WiFiDirect.Services
             }
 
             public static readonly CreateWiFiDirectServiceAdvertiser_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAdvertiser.CreateWiFiDirectServiceAdvertiser_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAdvertiser.CreateWiFiDirectServiceAdvertiser_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceAdvertiserFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __serviceName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.serviceName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __serviceName, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__serviceName);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceAdvertiserFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.WiFiDirect.Services.WiFiDirectServiceAdvertiser", in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceAdvertiserFactory);
     }
 }
 namespace Windows.Devices.WiFiDirect.Services

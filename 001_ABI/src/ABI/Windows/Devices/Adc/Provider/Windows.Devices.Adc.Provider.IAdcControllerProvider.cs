@@ -200,6 +200,45 @@ namespace ABI.Windows.Devices.Adc.Provider
 
             return 0;
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IAdcControllerProviderVftbl Vftbl;
+
+        static unsafe IAdcControllerProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ChannelCount_0 = &Do_Abi_get_ChannelCount_0;
+            Vftbl.get_ResolutionInBits_1 = &Do_Abi_get_ResolutionInBits_1;
+            Vftbl.get_MinValue_2 = &Do_Abi_get_MinValue_2;
+            Vftbl.get_MaxValue_3 = &Do_Abi_get_MaxValue_3;
+            Vftbl.get_ChannelMode_4 = &Do_Abi_get_ChannelMode_4;
+            Vftbl.put_ChannelMode_5 = &Do_Abi_put_ChannelMode_5;
+            Vftbl.IsChannelModeSupported_6 = &Do_Abi_IsChannelModeSupported_6;
+            Vftbl.AcquireChannel_7 = &Do_Abi_AcquireChannel_7;
+            Vftbl.ReleaseChannel_8 = &Do_Abi_ReleaseChannel_8;
+            Vftbl.ReadValue_9 = &Do_Abi_ReadValue_9;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IAdcControllerProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_ChannelCount_0;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_ResolutionInBits_1;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_MinValue_2;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_MaxValue_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Adc.Provider.ProviderAdcChannelMode*, int> get_ChannelMode_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Adc.Provider.ProviderAdcChannelMode, int> put_ChannelMode_5;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Adc.Provider.ProviderAdcChannelMode, bool*, int> IsChannelModeSupported_6;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> AcquireChannel_7;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> ReleaseChannel_8;
+            public delegate* unmanaged[MemberFunction]<void*, int, int*, int> ReadValue_9;
+        }
+
 
         /// <summary>
         /// Gets the vtable for the current type.

@@ -13,6 +13,7 @@ namespace ABI.Windows.Devices.Adc.Provider
     /// </remarks>
     public static partial class IAdcProviderImpl
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertControllerListToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Devices-Adc-Provider-IAdcControllerProvider>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Adc.Provider.IAdcControllerProvider> value);
 
         /// <summary>

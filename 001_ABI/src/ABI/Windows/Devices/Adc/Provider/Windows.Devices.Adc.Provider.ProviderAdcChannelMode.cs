@@ -50,6 +50,15 @@ namespace ABI.Windows.Devices.Adc.Provider
     /// </remarks>
     internal unsafe static partial class ProviderAdcChannelModeReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ProviderAdcChannelModeReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the vtable for the current type.
         /// </summary>

@@ -47,6 +47,15 @@ namespace ABI.Windows.Devices.Bluetooth.Advertisement
 
     internal static partial class BluetoothLEAdvertisementWatcherStatusVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe BluetoothLEAdvertisementWatcherStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets the <c>ABI</c> <c>IReference</c> (<c>Nullable</c>) implementation for type <see cref="global::Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementWatcherStatus"/>.
         /// </summary>

@@ -28,6 +28,15 @@ internal sealed class DisplayBitsPerChannelComWrappersMarshallerAttribute : Wind
 /// </summary>
 internal static partial class DisplayBitsPerChannelVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe DisplayBitsPerChannelVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The <c>ReferenceVftbl</c> value for the <c>IReference&lt;DisplayBitsPerChannel&gt;</c> implementation.
     /// </summary>

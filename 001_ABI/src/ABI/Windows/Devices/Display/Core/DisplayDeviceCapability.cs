@@ -41,6 +41,15 @@ internal sealed class DisplayDeviceCapabilityComWrappersMarshallerAttribute : Wi
 /// </summary>
 internal static partial class DisplayDeviceCapabilityVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe DisplayDeviceCapabilityVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The <c>ReferenceVftbl</c> value for the <c>IReference&lt;DisplayDeviceCapability&gt;</c> implementation.
     /// </summary>

@@ -41,6 +41,15 @@ internal sealed class DisplayManagerResultComWrappersMarshallerAttribute : Windo
 /// </summary>
 internal static partial class DisplayManagerResultVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe DisplayManagerResultVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The <c>ReferenceVftbl</c> value for the <c>IReference&lt;DisplayManagerResult&gt;</c> implementation.
     /// </summary>

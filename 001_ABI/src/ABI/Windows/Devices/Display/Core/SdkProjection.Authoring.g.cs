@@ -21,6 +21,15 @@ namespace ABI.Windows.Devices.Display.Core
 
     internal static unsafe partial class DisplayWireFormatEotfVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DisplayWireFormatEotfVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the static <c>DisplayWireFormatEotf</c> reference vtable.
         /// </summary>
@@ -66,6 +75,15 @@ namespace ABI.Windows.Devices.Display.Core
 
     internal static unsafe partial class DisplayWireFormatHdrMetadataVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DisplayWireFormatHdrMetadataVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the static <c>DisplayWireFormatHdrMetadata</c> reference vtable.
         /// </summary>
@@ -111,6 +129,15 @@ namespace ABI.Windows.Devices.Display.Core
 
     internal static unsafe partial class DisplayWireFormatPixelEncodingVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DisplayWireFormatPixelEncodingVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the static <c>DisplayWireFormatPixelEncoding</c> reference vtable.
         /// </summary>
@@ -183,6 +210,15 @@ namespace ABI.Windows.Devices.Custom
 
     internal static unsafe partial class DeviceAccessModeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DeviceAccessModeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the static <c>DeviceAccessMode</c> reference vtable.
         /// </summary>
@@ -228,6 +264,15 @@ namespace ABI.Windows.Devices.Custom
 
     internal static unsafe partial class DeviceSharingModeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DeviceSharingModeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the static <c>DeviceSharingMode</c> reference vtable.
         /// </summary>
@@ -257,6 +302,35 @@ namespace ABI.Windows.Devices.Custom
 
     public static partial class IIOControlCodeImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IIOControlCodeVftbl Vftbl;
+
+        static unsafe IIOControlCodeImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_AccessMode_0 = &Do_Abi_get_AccessMode_0;
+            Vftbl.get_BufferingMethod_1 = &Do_Abi_get_BufferingMethod_1;
+            Vftbl.get_Function_2 = &Do_Abi_get_Function_2;
+            Vftbl.get_DeviceType_3 = &Do_Abi_get_DeviceType_3;
+            Vftbl.get_ControlCode_4 = &Do_Abi_get_ControlCode_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IIOControlCodeVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Custom.IOControlAccessMode*, int> get_AccessMode_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Custom.IOControlBufferingMethod*, int> get_BufferingMethod_1;
+            public delegate* unmanaged[MemberFunction]<void*, ushort*, int> get_Function_2;
+            public delegate* unmanaged[MemberFunction]<void*, ushort*, int> get_DeviceType_3;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_ControlCode_4;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

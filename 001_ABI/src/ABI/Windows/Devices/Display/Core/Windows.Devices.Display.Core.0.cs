@@ -50,6 +50,15 @@ namespace ABI.Windows.Devices.Display.Core
     /// </summary>
     internal static partial class DisplayModeQueryOptionsReference
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DisplayModeQueryOptionsReference()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed <c>IReference`1&lt;DisplayModeQueryOptions&gt;</c> vtable.
         /// </summary>
@@ -244,6 +253,15 @@ namespace ABI.Windows.Devices.Display.Core
     /// </summary>
     internal static partial class DisplayPathScalingReference
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DisplayPathScalingReference()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed <c>IReference`1&lt;DisplayPathScaling&gt;</c> vtable.
         /// </summary>
@@ -328,6 +346,15 @@ namespace ABI.Windows.Devices.Display.Core
     /// </summary>
     internal static partial class DisplayPathStatusReference
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DisplayPathStatusReference()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed <c>IReference`1&lt;DisplayPathStatus&gt;</c> vtable.
         /// </summary>
@@ -412,6 +439,15 @@ namespace ABI.Windows.Devices.Display.Core
     /// </summary>
     internal static partial class DisplayPresentStatusReference
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DisplayPresentStatusReference()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed <c>IReference`1&lt;DisplayPresentStatus&gt;</c> vtable.
         /// </summary>
@@ -496,6 +532,15 @@ namespace ABI.Windows.Devices.Display.Core
     /// </summary>
     internal static partial class DisplayPresentationRateReference
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe DisplayPresentationRateReference()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed <c>IReference`1&lt;DisplayPresentationRate&gt;</c> vtable.
         /// </summary>

@@ -2,6 +2,29 @@ namespace ABI.Windows.Devices.Lights.Effects
 {
     public static partial class ILampArrayEffectImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ILampArrayEffectVftbl Vftbl;
+
+        static unsafe ILampArrayEffectImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ZIndex_0 = &Do_Abi_get_ZIndex_0;
+            Vftbl.put_ZIndex_1 = &Do_Abi_put_ZIndex_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ILampArrayEffectVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_ZIndex_0;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> put_ZIndex_1;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -15,6 +15,24 @@ namespace ABI.Windows.Devices.Perception.Provider;
 
 internal static partial class PerceptionStartFaceAuthenticationHandlerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static PerceptionStartFaceAuthenticationHandlerVftbl Vftbl;
+
+    static unsafe PerceptionStartFaceAuthenticationHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct PerceptionStartFaceAuthenticationHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, bool*, int> Invoke;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -43,6 +61,15 @@ internal static partial class PerceptionStartFaceAuthenticationHandlerImpl
 
 internal static partial class PerceptionStartFaceAuthenticationHandlerReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PerceptionStartFaceAuthenticationHandlerReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -33,6 +33,15 @@ internal sealed unsafe class Print3DWorkflowDetailComWrappersMarshallerAttribute
 
 internal static partial class Print3DWorkflowDetailVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe Print3DWorkflowDetailVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
 
     public static unsafe nint Vtable
     {

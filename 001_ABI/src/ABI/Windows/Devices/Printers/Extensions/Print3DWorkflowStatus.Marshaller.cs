@@ -44,6 +44,15 @@ internal sealed unsafe class Print3DWorkflowStatusComWrappersMarshallerAttribute
 
 internal static partial class Print3DWorkflowStatusVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe Print3DWorkflowStatusVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
 
     public static unsafe nint Vtable
     {

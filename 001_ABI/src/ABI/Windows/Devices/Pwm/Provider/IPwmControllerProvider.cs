@@ -11,6 +11,45 @@ namespace ABI.Windows.Devices.Pwm.Provider
 
     public static partial class IPwmControllerProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPwmControllerProviderVftbl Vftbl;
+
+        static unsafe IPwmControllerProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_PinCount_0 = &Do_Abi_get_PinCount_0;
+            Vftbl.get_ActualFrequency_1 = &Do_Abi_get_ActualFrequency_1;
+            Vftbl.SetDesiredFrequency_2 = &Do_Abi_SetDesiredFrequency_2;
+            Vftbl.get_MaxFrequency_3 = &Do_Abi_get_MaxFrequency_3;
+            Vftbl.get_MinFrequency_4 = &Do_Abi_get_MinFrequency_4;
+            Vftbl.AcquirePin_5 = &Do_Abi_AcquirePin_5;
+            Vftbl.ReleasePin_6 = &Do_Abi_ReleasePin_6;
+            Vftbl.EnablePin_7 = &Do_Abi_EnablePin_7;
+            Vftbl.DisablePin_8 = &Do_Abi_DisablePin_8;
+            Vftbl.SetPulseParameters_9 = &Do_Abi_SetPulseParameters_9;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPwmControllerProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_PinCount_0;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_ActualFrequency_1;
+            public delegate* unmanaged[MemberFunction]<void*, double, double*, int> SetDesiredFrequency_2;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_MaxFrequency_3;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_MinFrequency_4;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> AcquirePin_5;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> ReleasePin_6;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> EnablePin_7;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> DisablePin_8;
+            public delegate* unmanaged[MemberFunction]<void*, int, double, bool, int> SetPulseParameters_9;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable for <see cref="global::Windows.Devices.Pwm.Provider.IPwmControllerProvider"/>.
         /// </summary>

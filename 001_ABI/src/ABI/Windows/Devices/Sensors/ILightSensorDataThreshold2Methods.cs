@@ -1,0 +1,23 @@
+namespace ABI.Windows.Devices.Sensors
+{
+    internal static class ILightSensorDataThreshold2Methods
+    {
+        public static unsafe global::Windows.Devices.Sensors.LightSensorChromaticity Chromaticity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            global::Windows.Devices.Sensors.LightSensorChromaticity __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Sensors.LightSensorChromaticity*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return __retval;
+        }
+
+        public static unsafe void Chromaticity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Devices.Sensors.LightSensorChromaticity value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Sensors.LightSensorChromaticity, int>)(*(void***)thisPtr)[7])(thisPtr, value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+namespace ABI.Windows.Devices.SmartCards
+{
+    internal static class ISmartCardProvisioningStatics2Methods
+    {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.SmartCards.SmartCardProvisioning> ConvertToManaged_IAsyncOperation_SmartCardProvisioning([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-SmartCards-SmartCardProvisioning>Marshaller, WinRT.Interop")] object _, void* value);
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.SmartCards.SmartCardProvisioning> RequestAttestedVirtualSmartCardCreationAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string friendlyName, global::Windows.Storage.Streams.IBuffer administrativeKey, global::Windows.Devices.SmartCards.SmartCardPinPolicy pinPolicy)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __friendlyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(friendlyName);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __administrativeKey = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(administrativeKey);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __pinPolicy = global::ABI.Windows.Devices.SmartCards.SmartCardPinPolicyMarshaller.ConvertToUnmanaged(pinPolicy);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __friendlyName, __administrativeKey.GetThisPtrUnsafe(), __pinPolicy.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__friendlyName);
+            }
+
+            try
+            {
+                return ConvertToManaged_IAsyncOperation_SmartCardProvisioning(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.SmartCards.SmartCardProvisioning> RequestAttestedVirtualSmartCardCreationAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string friendlyName, global::Windows.Storage.Streams.IBuffer administrativeKey, global::Windows.Devices.SmartCards.SmartCardPinPolicy pinPolicy, global::System.Guid cardId)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __friendlyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(friendlyName);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __administrativeKey = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(administrativeKey);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __pinPolicy = global::ABI.Windows.Devices.SmartCards.SmartCardPinPolicyMarshaller.ConvertToUnmanaged(pinPolicy);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, global::System.Guid, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __friendlyName, __administrativeKey.GetThisPtrUnsafe(), __pinPolicy.GetThisPtrUnsafe(), cardId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__friendlyName);
+            }
+
+            try
+            {
+                return ConvertToManaged_IAsyncOperation_SmartCardProvisioning(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+    }
+}
