@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.Gpio
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.Gpio.GpioOpenStatus>")]
+    [global::ABI.Windows.Devices.Gpio.GpioOpenStatusComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.Gpio.GpioOpenStatus>))]
+    public enum GpioOpenStatus
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.PointOfService
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.PointOfService.PosConnectionTypes>")]
+    [global::ABI.Windows.Devices.PointOfService.PosConnectionTypesComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.PointOfService.PosConnectionTypes>))]
+    public enum PosConnectionTypes
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.SerialCommunication
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.SerialCommunication.SerialPinChange>")]
+    [global::ABI.Windows.Devices.SerialCommunication.SerialPinChangeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.SerialCommunication.SerialPinChange>))]
+    public enum SerialPinChange
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.SmartCards
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.SmartCards.SmartCardCryptogramGeneratorOperationStatus>")]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardCryptogramGeneratorOperationStatusComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.SmartCards.SmartCardCryptogramGeneratorOperationStatus>))]
+    public enum SmartCardCryptogramGeneratorOperationStatus
+    {
+    }
+}

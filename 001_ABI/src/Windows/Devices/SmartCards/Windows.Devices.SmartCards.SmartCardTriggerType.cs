@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.SmartCards
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.SmartCards.SmartCardTriggerType>")]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardTriggerTypeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.SmartCards.SmartCardTriggerType>))]
+    public enum SmartCardTriggerType
+    {
+    }
+}

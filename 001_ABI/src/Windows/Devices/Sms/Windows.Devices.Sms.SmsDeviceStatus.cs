@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.Sms
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.Sms.SmsDeviceStatus>")]
+    [global::ABI.Windows.Devices.Sms.SmsDeviceStatusComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.Sms.SmsDeviceStatus>))]
+    public enum SmsDeviceStatus
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.WiFi
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.WiFi.WiFiConnectionMethod>")]
+    [global::ABI.Windows.Devices.WiFi.WiFiConnectionMethodComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.WiFi.WiFiConnectionMethod>))]
+    public enum WiFiConnectionMethod
+    {
+    }
+}

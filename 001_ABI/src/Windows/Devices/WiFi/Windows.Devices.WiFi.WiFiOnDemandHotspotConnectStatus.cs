@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.WiFi
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.WiFi.WiFiOnDemandHotspotConnectStatus>")]
+    [global::ABI.Windows.Devices.WiFi.WiFiOnDemandHotspotConnectStatusComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.WiFi.WiFiOnDemandHotspotConnectStatus>))]
+    public enum WiFiOnDemandHotspotConnectStatus
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.WiFiDirect.Services
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.WiFiDirect.Services.WiFiDirectServiceError>")]
+    [global::ABI.Windows.Devices.WiFiDirect.Services.WiFiDirectServiceErrorComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceError>))]
+    public enum WiFiDirectServiceError
+    {
+    }
+}

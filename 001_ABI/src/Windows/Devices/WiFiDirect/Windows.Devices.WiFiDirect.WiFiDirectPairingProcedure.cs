@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.WiFiDirect
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.WiFiDirect.WiFiDirectPairingProcedure>")]
+    [global::ABI.Windows.Devices.WiFiDirect.WiFiDirectPairingProcedureComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.WiFiDirect.WiFiDirectPairingProcedure>))]
+    public enum WiFiDirectPairingProcedure
+    {
+    }
+}
