@@ -10,7 +10,6 @@ namespace ABI.Windows.Devices.Display
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using static global::ABI.Windows.Devices.Display.DisplayMonitorConnectionKindComWrappersCallback;
 
     public static unsafe class DisplayMonitorConnectionKindMarshaller
@@ -35,7 +34,6 @@ namespace ABI.Windows.Devices.Display
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
 
     /// <summary>
     /// The type marshaller for <c>DisplayMonitorConnectionKindMarshaller</c>.
@@ -67,7 +65,6 @@ namespace ABI.Windows.Devices.Display
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
 
     internal static unsafe partial class DisplayMonitorConnectionKindVtable
     {

@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices.Marshalling;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WindowsRuntime.InteropServices.Marshalling;
 
 namespace ABI.Windows.Devices.Midi;

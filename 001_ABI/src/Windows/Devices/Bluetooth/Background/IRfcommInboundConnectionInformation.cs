@@ -18,7 +18,6 @@ namespace Windows.Devices.Bluetooth.Background
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.InteropServices.Marshalling;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::Windows.Foundation.Collections;
     using global::Windows.Devices.Bluetooth.Rfcomm;
     using global::Windows.Storage.Streams;

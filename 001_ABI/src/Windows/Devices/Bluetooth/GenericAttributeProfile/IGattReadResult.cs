@@ -17,7 +17,6 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.InteropServices.Marshalling;
-    using global::System.Runtime.InteropServices.WindowsRuntime;
     using global::Windows.Foundation.Collections;
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

@@ -10,7 +10,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Collections.Generic;
 using System.ComponentModel;
 #nullable enable

@@ -9,7 +9,6 @@ namespace ABI.Windows.Devices.Display.Core
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using global::Windows.Devices.Display.Core;
     using static global::ABI.Windows.Devices.Display.Core.DisplayAdapterComWrappersCallback;
 

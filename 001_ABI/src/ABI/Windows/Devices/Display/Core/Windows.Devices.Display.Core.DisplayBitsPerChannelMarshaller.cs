@@ -10,7 +10,6 @@ namespace ABI.Windows.Devices.Display.Core
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
 
     public static unsafe class DisplayBitsPerChannelMarshaller
     {

@@ -10,7 +10,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using static global::ABI.Windows.Devices.Enumeration.Pnp.PnpObjectTypeComWrappersCallback;
 
     public static unsafe class PnpObjectTypeMarshaller
@@ -35,7 +34,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
 
     /// <summary>
     /// The type marshaller for <c>PnpObjectTypeMarshaller</c>.
@@ -68,7 +66,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
 
     internal static unsafe partial class PnpObjectTypeVtable
     {
@@ -119,7 +116,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using global::Windows.Devices.Enumeration.Pnp;
     using static global::ABI.Windows.Devices.Enumeration.Pnp.PnpObjectUpdateComWrappersCallback;
 
@@ -180,7 +176,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using global::Windows.Devices.Enumeration.Pnp;
     using static global::ABI.Windows.Devices.Enumeration.Pnp.PnpObjectWatcherComWrappersCallback;
 
