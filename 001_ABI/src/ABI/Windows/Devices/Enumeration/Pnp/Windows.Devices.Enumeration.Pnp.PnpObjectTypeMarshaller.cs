@@ -10,7 +10,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using static global::ABI.Windows.Devices.Enumeration.Pnp.PnpObjectTypeComWrappersCallback;
 
     public static unsafe class PnpObjectTypeMarshaller
@@ -35,7 +34,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
 
     /// <summary>
     /// The type marshaller for <c>PnpObjectTypeMarshaller</c>.
@@ -68,10 +66,18 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
 
     internal static unsafe partial class PnpObjectTypeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PnpObjectTypeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -110,7 +116,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using global::Windows.Devices.Enumeration.Pnp;
     using static global::ABI.Windows.Devices.Enumeration.Pnp.PnpObjectUpdateComWrappersCallback;
 
@@ -171,7 +176,6 @@ namespace ABI.Windows.Devices.Enumeration.Pnp
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using global::Windows.Devices.Enumeration.Pnp;
     using static global::ABI.Windows.Devices.Enumeration.Pnp.PnpObjectWatcherComWrappersCallback;
 
