@@ -122,4 +122,6 @@ public sealed unsafe partial class FontWeights : global::WindowsRuntime.WindowsR
             return global::ABI.Windows.UI.Text.IFontWeightsStaticsMethods.Thin(_objRef_Windows_UI_Text_IFontWeightsStatics);
         }
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Text_IFontWeightsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Text.FontWeights", in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_IFontWeightsStatics);
 }

@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IBringIntoViewOptions => NativeObjectReference;
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IBringIntoViewOptions2 => __objRef_Windows_UI_Xaml_IBringIntoViewOptions2 ?? MakeObjectReference_Windows_UI_Xaml_IBringIntoViewOptions2();
 
+        public BringIntoViewOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_BringIntoViewOptions, typeof(global::Windows.UI.Xaml.IBringIntoViewOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BringIntoViewOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -94,6 +100,13 @@ namespace Windows.UI.Xaml
         {
             get => ABI.Windows.UI.Xaml.IBringIntoViewOptions2Methods.VerticalOffset(_objRef_Windows_UI_Xaml_IBringIntoViewOptions2);
             set => ABI.Windows.UI.Xaml.IBringIntoViewOptions2Methods.VerticalOffset(_objRef_Windows_UI_Xaml_IBringIntoViewOptions2, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Xaml_IBringIntoViewOptions2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_IBringIntoViewOptions2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IBringIntoViewOptions2), null);
+            return __objRef_Windows_UI_Xaml_IBringIntoViewOptions2;
         }
     }
 }

@@ -78,5 +78,12 @@ namespace Windows.UI.Xaml
             get => ABI.Windows.UI.Xaml.IBrushTransitionMethods.Duration(_objRef_Windows_UI_Xaml_IBrushTransition);
             set => ABI.Windows.UI.Xaml.IBrushTransitionMethods.Duration(_objRef_Windows_UI_Xaml_IBrushTransition, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Xaml_IBrushTransition()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_IBrushTransition, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IBrushTransition).GUID), null);
+            return __objRef_Windows_UI_Xaml_IBrushTransition;
+        }
     }
 }

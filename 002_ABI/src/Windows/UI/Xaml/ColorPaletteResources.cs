@@ -339,5 +339,12 @@ namespace Windows.UI.Xaml
             get => ABI.Windows.UI.Xaml.IColorPaletteResourcesMethods.ListMedium(_objRef_Windows_UI_Xaml_IColorPaletteResources);
             set => ABI.Windows.UI.Xaml.IColorPaletteResourcesMethods.ListMedium(_objRef_Windows_UI_Xaml_IColorPaletteResources, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Xaml_IColorPaletteResources()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_IColorPaletteResources, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IColorPaletteResources).GUID), null);
+            return __objRef_Windows_UI_Xaml_IColorPaletteResources;
+        }
     }
 }

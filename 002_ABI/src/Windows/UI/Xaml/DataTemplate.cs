@@ -140,5 +140,7 @@ namespace Windows.UI.Xaml
         {
             global::ABI.Windows.UI.Xaml.IElementFactoryMethods.RecycleElement(_IElementFactory, args);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IDataTemplateStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.DataTemplate", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDataTemplateStatics2);
     }
 }

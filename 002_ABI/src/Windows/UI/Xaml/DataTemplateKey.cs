@@ -23,6 +23,17 @@ namespace Windows.UI.Xaml
         [global::System.Diagnostics.CodeAnalysis.MaybeNull]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IDataTemplateKey => _default;
 
+        protected DataTemplateKey(object dataType)
+            : this(new CreateInstanceWithType_3Args(dataType))
+        {
+        }
+
+        private DataTemplateKey(CreateInstanceWithType_3Args args)
+            : base(CreateInstanceCallback.Instance, typeof(global::Windows.UI.Xaml.IDataTemplateKey).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="DataTemplateKey"/> class for an existing native object reference.
         /// </summary>
@@ -116,6 +127,32 @@ namespace Windows.UI.Xaml
             public static readonly CreateInstanceCallback Instance = new();
 
             public CreateInstanceCallback() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.DataTemplateKey.CreateInstanceWithType_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.DataTemplateKey.CreateInstanceWithType_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_IDataTemplateKeyFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __dataType = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(args.dataType);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __dataType.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IDataTemplateKeyFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.DataTemplateKey", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDataTemplateKeyFactory);
     }
 }

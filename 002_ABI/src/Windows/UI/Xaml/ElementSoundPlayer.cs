@@ -111,5 +111,9 @@ namespace Windows.UI.Xaml
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IElementSoundPlayerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.ElementSoundPlayer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IElementSoundPlayerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IElementSoundPlayerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.ElementSoundPlayer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IElementSoundPlayerStatics2);
     }
 }

@@ -22,6 +22,12 @@ namespace Windows.UI.Xaml
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.IEventTrigger))]
     public sealed class EventTrigger : global::Windows.UI.Xaml.TriggerBase
     {
+
+        public EventTrigger()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_EventTrigger, typeof(global::Windows.UI.Xaml.IEventTrigger).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EventTrigger(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)

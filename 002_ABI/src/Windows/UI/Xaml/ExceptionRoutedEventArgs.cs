@@ -113,5 +113,12 @@ namespace Windows.UI.Xaml
         protected override bool HasUnwrappableNativeObjectReference => base.GetType() == typeof(ExceptionRoutedEventArgs);
 
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _exceptionRoutedEventArgsReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IExceptionRoutedEventArgs).GUID), null);
+            return _exceptionRoutedEventArgsReference;
+        }
     }
 }

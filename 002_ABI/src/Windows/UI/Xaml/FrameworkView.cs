@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkView => NativeObjectReference;
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IFrameworkView => field ?? GetReferenceForQI();
     WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Core.IFrameworkView>.GetInterface() => _objRef_Windows_ApplicationModel_Core_IFrameworkView.AsValue();
+
+    public FrameworkView()
+      : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_FrameworkView, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkView, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     /// <summary>Creates a <see cref="FrameworkView" /> instance from a native object reference.</summary>
     /// <param name="nativeObjectReference">The native object reference to create from.</param>
     internal FrameworkView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

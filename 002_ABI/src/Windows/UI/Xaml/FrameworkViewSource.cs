@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkViewSource => NativeObjectReference;
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IFrameworkViewSource => field ?? GetReferenceForQI();
     WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Core.IFrameworkViewSource>.GetInterface() => _objRef_Windows_ApplicationModel_Core_IFrameworkViewSource.AsValue();
+
+    public FrameworkViewSource()
+      : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_FrameworkViewSource, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkViewSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     /// <summary>Creates a <see cref="FrameworkViewSource" /> instance from a native object reference.</summary>
     /// <param name="nativeObjectReference">The native object reference to create from.</param>
     internal FrameworkViewSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -29,5 +29,7 @@ namespace Windows.UI.Xaml
     }
     protected override bool HasUnwrappableNativeObjectReference => true;
     protected override bool IsOverridableInterface(in Guid iid) => false;
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IPointHelperStatics => _objRef_Windows_UI_Xaml_PointHelper ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.PointHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IPointHelperStatics);
   }
 }

@@ -21,6 +21,27 @@ namespace Windows.UI.Xaml
       get => field ?? GetReferenceForQI();
       init => field = value;
     }
+
+    protected PropertyMetadata(object defaultValue)
+      : this(new CreateInstanceWithDefaultValue_3Args(defaultValue))
+    {
+    }
+
+    private PropertyMetadata(CreateInstanceWithDefaultValue_3Args args)
+      : base(CreateInstanceWithDefaultValue_3.Instance, typeof(global::Windows.UI.Xaml.IPropertyMetadata).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+    protected PropertyMetadata(object defaultValue, global::Windows.UI.Xaml.PropertyChangedCallback propertyChangedCallback)
+      : this(new CreateInstanceWithDefaultValueAndCallback_4Args(defaultValue, propertyChangedCallback))
+    {
+    }
+
+    private PropertyMetadata(CreateInstanceWithDefaultValueAndCallback_4Args args)
+      : base(CreateInstanceWithDefaultValueAndCallback_4.Instance, typeof(global::Windows.UI.Xaml.IPropertyMetadata).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
     protected internal PropertyMetadata(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
       if (GetType() == typeof(PropertyMetadata))
@@ -51,6 +72,30 @@ namespace Windows.UI.Xaml
     private sealed unsafe partial class CreateInstanceWithDefaultValue_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
     {
         public static readonly global::Windows.UI.Xaml.PropertyMetadata.CreateInstanceWithDefaultValue_3 Instance = new global::Windows.UI.Xaml.PropertyMetadata.CreateInstanceWithDefaultValue_3();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+        {
+            innerInterface = null;
+            retval = null;
+            ref global::Windows.UI.Xaml.PropertyMetadata.CreateInstanceWithDefaultValue_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.PropertyMetadata.CreateInstanceWithDefaultValue_3Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_IPropertyMetadataFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __defaultValue = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(args.defaultValue);
+            void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            void* __innerInterface = null;
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __defaultValue.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                innerInterface = __innerInterface;
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+            }
+        }
     }
     private readonly unsafe ref struct CreateInstanceWithDefaultValueAndCallback_4Args
     {
@@ -65,6 +110,31 @@ namespace Windows.UI.Xaml
     private sealed unsafe partial class CreateInstanceWithDefaultValueAndCallback_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
     {
         public static readonly global::Windows.UI.Xaml.PropertyMetadata.CreateInstanceWithDefaultValueAndCallback_4 Instance = new global::Windows.UI.Xaml.PropertyMetadata.CreateInstanceWithDefaultValueAndCallback_4();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+        {
+            innerInterface = null;
+            retval = null;
+            ref global::Windows.UI.Xaml.PropertyMetadata.CreateInstanceWithDefaultValueAndCallback_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.PropertyMetadata.CreateInstanceWithDefaultValueAndCallback_4Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_IPropertyMetadataFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __defaultValue = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(args.defaultValue);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __propertyChangedCallback = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.propertyChangedCallback, global::ABI.Windows.UI.Xaml.PropertyChangedCallbackImpl.Vtable);
+            void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            void* __innerInterface = null;
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __defaultValue.GetThisPtrUnsafe(), __propertyChangedCallback.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                innerInterface = __innerInterface;
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+            }
+        }
     }
     public  static Windows.UI.Xaml.PropertyMetadata Create(global::System.Object defaultValue)
     {
@@ -102,5 +172,9 @@ namespace Windows.UI.Xaml
         return ABI.Windows.UI.Xaml.IPropertyMetadataMethods.DefaultValue(_objRef_Windows_UI_Xaml_IPropertyMetadata);
       }
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IPropertyMetadataFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.PropertyMetadata", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IPropertyMetadataFactory);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IPropertyMetadataStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.PropertyMetadata", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IPropertyMetadataStatics);
   }
 }

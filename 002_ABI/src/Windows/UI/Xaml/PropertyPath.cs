@@ -18,6 +18,17 @@ namespace Windows.UI.Xaml
   {
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_PropertyPath;
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IPropertyPath => NativeObjectReference;
+
+    public PropertyPath(string path)
+      : this(new CreateInstance_1Args(path))
+    {
+    }
+
+    private PropertyPath(CreateInstance_1Args args)
+      : base(CreateInstance_1.Instance, typeof(global::Windows.UI.Xaml.IPropertyPath).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
     /// <summary>Creates a <see cref="PropertyPath" /> instance from a native object reference.</summary>
     /// <param name="nativeObjectReference">The native object reference to create from.</param>
     internal PropertyPath(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -43,6 +54,28 @@ namespace Windows.UI.Xaml
     private sealed unsafe partial class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly global::Windows.UI.Xaml.PropertyPath.CreateInstance_1 Instance = new global::Windows.UI.Xaml.PropertyPath.CreateInstance_1();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.UI.Xaml.PropertyPath.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.PropertyPath.CreateInstance_1Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_IPropertyPathFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            void* __path = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.path);
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __path, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__path);
+            }
+        }
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IPropertyPathFactory => _objRef_Windows_UI_Xaml_PropertyPath ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.PropertyPath", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IPropertyPathFactory);
   }
 }

@@ -84,5 +84,7 @@ namespace Windows.UI.Xaml
     }
     protected override bool HasUnwrappableNativeObjectReference => true;
     protected override bool IsOverridableInterface(in Guid iid) => false;
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IRectHelperStatics => _objRef_Windows_UI_Xaml_RectHelper ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.RectHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IRectHelperStatics);
   }
 }

@@ -213,5 +213,26 @@ namespace Windows.UI.Xaml
 
         /// <inheritdoc/>
         global::Windows.UI.Xaml.UIElement global::System.Collections.Generic.IList<global::Windows.UI.Xaml.UIElement>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ddo()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IUIElementWeakCollection), null);
+            return _defaultInterfaceReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ddp()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _listReference, NativeObjectReference.As(in IID_System_Collections_Generic_IList_UIElement_(null)), null);
+            return _listReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ddq()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_UIElement_(null)), null);
+            return _enumerableReference;
+        }
     }
 }

@@ -80,5 +80,12 @@ namespace Windows.UI.Xaml
             get => global::ABI.Windows.UI.Xaml.IVector3TransitionMethods.Duration(_objRef_Windows_UI_Xaml_IVector3Transition);
             set => global::ABI.Windows.UI.Xaml.IVector3TransitionMethods.Duration(_objRef_Windows_UI_Xaml_IVector3Transition, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ddt()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IVector3Transition).GUID), null);
+            return _defaultInterfaceReference;
+        }
     }
 }

@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IVisualState2 => _visualState2Reference ?? ddw();
 
+        public VisualState()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_VisualState, typeof(global::Windows.UI.Xaml.IVisualState).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="VisualState"/> instance from a <see cref="WindowsRuntimeObjectReference"/> instance.
         /// </summary>
@@ -70,6 +76,13 @@ namespace Windows.UI.Xaml
         {
             get => global::ABI.Windows.UI.Xaml.IVisualStateMethods.Storyboard(_objRef_Windows_UI_Xaml_IVisualState);
             set => global::ABI.Windows.UI.Xaml.IVisualStateMethods.Storyboard(_objRef_Windows_UI_Xaml_IVisualState, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ddw()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _visualState2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IVisualState2), null);
+            return _visualState2Reference;
         }
     }
 }

@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
 
+        public VisualStateChangedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_VisualStateChangedEventArgs, typeof(global::Windows.UI.Xaml.IVisualStateChangedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="VisualStateChangedEventArgs"/> instance from a <see cref="WindowsRuntimeObjectReference"/> instance.
         /// </summary>

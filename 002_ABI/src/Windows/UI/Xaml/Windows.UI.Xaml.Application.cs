@@ -383,5 +383,42 @@ namespace Windows.UI.Xaml
             global::ABI.Windows.UI.Xaml.IApplicationOverrides2Methods.OnBackgroundActivated(_objRef_Windows_UI_Xaml_IApplicationOverrides2, args);
         }
         void global::Windows.UI.Xaml.IApplicationOverrides2.OnBackgroundActivated(global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs args) => OnBackgroundActivated(args);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeApplicationObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _applicationObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IApplication).GUID), null);
+            return _applicationObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeApplication2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _application2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IApplication2), null);
+            return _application2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeApplication3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _application3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IApplication3), null);
+            return _application3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeApplicationOverridesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _applicationOverridesObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IApplicationOverrides).GUID), null);
+            return _applicationOverridesObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeApplicationOverrides2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _applicationOverrides2ObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IApplicationOverrides2).GUID), null);
+            return _applicationOverrides2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IApplicationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Application", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IApplicationStatics);
     }
 }

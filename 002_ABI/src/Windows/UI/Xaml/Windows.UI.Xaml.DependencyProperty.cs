@@ -39,4 +39,6 @@ public sealed partial class DependencyProperty : global::WindowsRuntime.WindowsR
     /// ABI Type is Windows.UI.Xaml.PropertyMetadata
     /// </summary>
     public global::Windows.UI.Xaml.PropertyMetadata GetMetadata(global::System.Type forType) => global::ABI.Windows.UI.Xaml.IDependencyPropertyMethods.GetMetadata(_objRef_Windows_UI_Xaml_IDependencyProperty, forType);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IDependencyPropertyStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.DependencyProperty", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDependencyPropertyStatics);
 }

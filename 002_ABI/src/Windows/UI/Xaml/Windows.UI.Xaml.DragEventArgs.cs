@@ -100,5 +100,19 @@ namespace Windows.UI.Xaml
                 return ABI.Windows.UI.Xaml.IDragEventArgs2Methods.Modifiers(_objRef_Windows_UI_Xaml_IDragEventArgs2);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIDragEventArgs2NativeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDragEventArgs2NativeObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDragEventArgs2), null);
+            return __IDragEventArgs2NativeObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIDragEventArgs3NativeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDragEventArgs3NativeObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDragEventArgs3), null);
+            return __IDragEventArgs3NativeObjectReference;
+        }
     }
 }

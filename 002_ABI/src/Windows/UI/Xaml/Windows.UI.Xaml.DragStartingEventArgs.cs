@@ -74,5 +74,12 @@ namespace Windows.UI.Xaml
                 return ABI.Windows.UI.Xaml.IDragStartingEventArgsMethods.DragUI(_objRef_Windows_UI_Xaml_IDragStartingEventArgs);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIDragStartingEventArgs2NativeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IDragStartingEventArgs2NativeObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDragStartingEventArgs2), null);
+            return __IDragStartingEventArgs2NativeObjectReference;
+        }
     }
 }

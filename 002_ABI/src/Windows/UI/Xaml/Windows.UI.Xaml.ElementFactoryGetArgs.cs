@@ -75,5 +75,12 @@ namespace Windows.UI.Xaml
                 ABI.Windows.UI.Xaml.IElementFactoryGetArgsMethods.Parent(_objRef_Windows_UI_Xaml_IElementFactoryGetArgs, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIElementFactoryGetArgsNativeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IElementFactoryGetArgsNativeObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IElementFactoryGetArgs).GUID), null);
+            return __IElementFactoryGetArgsNativeObjectReference;
+        }
     }
 }

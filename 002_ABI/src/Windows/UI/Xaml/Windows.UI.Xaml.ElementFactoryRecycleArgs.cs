@@ -75,5 +75,12 @@ namespace Windows.UI.Xaml
                 ABI.Windows.UI.Xaml.IElementFactoryRecycleArgsMethods.Parent(_objRef_Windows_UI_Xaml_IElementFactoryRecycleArgs, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIElementFactoryRecycleArgsNativeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IElementFactoryRecycleArgsNativeObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IElementFactoryRecycleArgs).GUID), null);
+            return __IElementFactoryRecycleArgsNativeObjectReference;
+        }
     }
 }

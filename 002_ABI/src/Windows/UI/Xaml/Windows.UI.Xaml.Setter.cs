@@ -11,6 +11,22 @@ namespace Windows.UI.Xaml
     {
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetter { get => NativeObjectReference; }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetter2 => field ?? CreateISetter2ObjectReference();
+
+        public Setter(global::Windows.UI.Xaml.DependencyProperty targetProperty, object value)
+            : this(new CreateInstance_2Args(targetProperty, value))
+        {
+        }
+
+        private Setter(CreateInstance_2Args args)
+            : base(SetterFactoryCallback.Instance, typeof(global::Windows.UI.Xaml.ISetter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public Setter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Setter, typeof(global::Windows.UI.Xaml.ISetter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.Setter"/> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object reference to create the <see cref="global::Windows.UI.Xaml.Setter"/> instance from.</param>
         /// <exception cref="global::System.ArgumentNullException"><paramref name="nativeObjectReference"/> is <see langword="null"/>.</exception>
@@ -57,6 +73,20 @@ namespace Windows.UI.Xaml
             }
             /// <summary>Gets a singleton instance of the <see cref="SetterFactoryCallback"/> type.</summary>
             public static readonly SetterFactoryCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Setter.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Setter.CreateInstance_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_ISetterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __targetProperty = global::ABI.Windows.UI.Xaml.DependencyPropertyMarshaller.ConvertToUnmanaged(args.targetProperty);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __value = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(args.value);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __targetProperty.GetThisPtrUnsafe(), __value.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         /// <summary>Gets the value of the <c>Property</c> property.</summary>
         /// <returns>The value of the <c>Property</c> property.</returns>
@@ -82,6 +112,8 @@ namespace Windows.UI.Xaml
             get => global::ABI.Windows.UI.Xaml.ISetterMethods.Value(_objRef_Windows_UI_Xaml_ISetter);
             set => global::ABI.Windows.UI.Xaml.ISetterMethods.Value(_objRef_Windows_UI_Xaml_ISetter, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetterFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Setter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_ISetterFactory);
     }
 }
 #pragma warning restore

@@ -78,6 +78,12 @@ namespace Windows.UI.Xaml
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetterBaseCollection { get => NativeObjectReference; }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_SetterBase_ => field ?? CreateIListObjectReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_SetterBase_ => field ?? CreateIEnumerableObjectReference();
+
+        public SetterBaseCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_SetterBaseCollection, typeof(global::Windows.UI.Xaml.ISetterBaseCollection).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.SetterBaseCollection"/> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object reference to create the <see cref="global::Windows.UI.Xaml.SetterBaseCollection"/> instance from.</param>
         /// <exception cref="global::System.ArgumentNullException"><paramref name="nativeObjectReference"/> is <see langword="null"/>.</exception>

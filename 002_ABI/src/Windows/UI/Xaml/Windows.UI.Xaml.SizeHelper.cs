@@ -56,6 +56,8 @@ namespace Windows.UI.Xaml
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISizeHelperStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.SizeHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_ISizeHelperStatics);
     }
 }
 #pragma warning restore

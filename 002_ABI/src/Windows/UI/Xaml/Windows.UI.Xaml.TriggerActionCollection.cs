@@ -100,6 +100,12 @@ public sealed unsafe partial class TriggerActionCollection :
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_ => __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_ ?? MakeObjRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_();
 
+    public TriggerActionCollection()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_TriggerActionCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_TriggerAction>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     internal TriggerActionCollection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
         : base(nativeObjectReference)
     {
@@ -182,4 +188,11 @@ public sealed unsafe partial class TriggerActionCollection :
 
     /// <inheritdoc />
     global::Windows.UI.Xaml.TriggerAction global::System.Collections.Generic.IList<global::Windows.UI.Xaml.TriggerAction>.this[int index] { get => this[index]; set => this[index] = value; }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_(null)), null);
+        return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerAction_;
+    }
 }

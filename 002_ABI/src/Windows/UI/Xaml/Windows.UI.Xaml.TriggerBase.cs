@@ -64,4 +64,11 @@ public unsafe partial class TriggerBase : global::Windows.UI.Xaml.DependencyObje
     {
         return _objRef_Windows_UI_Xaml_ITriggerBase.AsValue();
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_ITriggerBase()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_ITriggerBase, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_ITriggerBase), null);
+        return __objRef_Windows_UI_Xaml_ITriggerBase;
+    }
 }

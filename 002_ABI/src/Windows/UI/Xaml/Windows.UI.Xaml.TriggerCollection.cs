@@ -164,4 +164,11 @@ public sealed unsafe partial class TriggerCollection :
 
     /// <inheritdoc />
     global::Windows.UI.Xaml.TriggerBase global::System.Collections.Generic.IList<global::Windows.UI.Xaml.TriggerBase>.this[int index] { get => this[index]; set => this[index] = value; }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerBase_()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerBase_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerBase_(null)), null);
+        return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_TriggerBase_;
+    }
 }

@@ -64,6 +64,12 @@ namespace Windows.UI.Xaml
             remove => _eventSource_CurrentStateChanging.Unsubscribe(value);
         }
 
+        public VisualStateGroup()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_VisualStateGroup, typeof(global::Windows.UI.Xaml.IVisualStateGroup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal VisualStateGroup(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_VisualStateGroup_field;

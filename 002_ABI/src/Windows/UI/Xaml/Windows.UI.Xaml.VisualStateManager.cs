@@ -85,6 +85,28 @@ namespace Windows.UI.Xaml
         protected virtual bool GoToStateCore(global::Windows.UI.Xaml.Controls.Control control, global::Windows.UI.Xaml.FrameworkElement templateRoot, string stateName, global::Windows.UI.Xaml.VisualStateGroup group, global::Windows.UI.Xaml.VisualState state, bool useTransitions) => global::ABI.Windows.UI.Xaml.IVisualStateManagerOverridesMethods.GoToStateCore(_objRef_Windows_UI_Xaml_IVisualStateManagerOverrides, control, templateRoot, stateName, group, state, useTransitions);
         bool global::Windows.UI.Xaml.IVisualStateManagerOverrides.GoToStateCore(global::Windows.UI.Xaml.Controls.Control control, global::Windows.UI.Xaml.FrameworkElement templateRoot, string stateName, global::Windows.UI.Xaml.VisualStateGroup group, global::Windows.UI.Xaml.VisualState state, bool useTransitions) => GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_IVisualStateManager()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_IVisualStateManager_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IVisualStateManager), null);
+            return _objRef_Windows_UI_Xaml_IVisualStateManager_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_IVisualStateManagerProtected()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_IVisualStateManagerProtected_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IVisualStateManagerProtected), null);
+            return _objRef_Windows_UI_Xaml_IVisualStateManagerProtected_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_IVisualStateManagerOverrides()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_IVisualStateManagerOverrides_field, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IVisualStateManagerOverrides).GUID), null);
+            return _objRef_Windows_UI_Xaml_IVisualStateManagerOverrides_field;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IVisualStateManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.VisualStateManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IVisualStateManagerStatics);
     }
 } // Windows.UI.Xaml
 #pragma warning restore 612, 618

@@ -89,6 +89,13 @@ namespace Windows.UI.Xaml
             get => global::ABI.Windows.UI.Xaml.IVisualTransitionMethods.To(_objRef_Windows_UI_Xaml_IVisualTransition);
             set => global::ABI.Windows.UI.Xaml.IVisualTransitionMethods.To(_objRef_Windows_UI_Xaml_IVisualTransition, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_IVisualTransition()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_IVisualTransition_field, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IVisualTransition).GUID), null);
+            return _objRef_Windows_UI_Xaml_IVisualTransition_field;
+        }
     }
 } // Windows.UI.Xaml
 #pragma warning restore 612, 618

@@ -10,6 +10,43 @@ namespace ABI.Windows.UI.Xaml;
 
 public static partial class IApplicationOverridesImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IApplicationOverridesVftbl Vftbl;
+
+    static unsafe IApplicationOverridesImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.OnActivated_0 = &Do_Abi_OnActivated_0;
+        Vftbl.OnLaunched_1 = &Do_Abi_OnLaunched_1;
+        Vftbl.OnFileActivated_2 = &Do_Abi_OnFileActivated_2;
+        Vftbl.OnSearchActivated_3 = &Do_Abi_OnSearchActivated_3;
+        Vftbl.OnShareTargetActivated_4 = &Do_Abi_OnShareTargetActivated_4;
+        Vftbl.OnFileOpenPickerActivated_5 = &Do_Abi_OnFileOpenPickerActivated_5;
+        Vftbl.OnFileSavePickerActivated_6 = &Do_Abi_OnFileSavePickerActivated_6;
+        Vftbl.OnCachedFileUpdaterActivated_7 = &Do_Abi_OnCachedFileUpdaterActivated_7;
+        Vftbl.OnWindowCreated_8 = &Do_Abi_OnWindowCreated_8;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IApplicationOverridesVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnActivated_0;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnLaunched_1;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnFileActivated_2;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnSearchActivated_3;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnShareTargetActivated_4;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnFileOpenPickerActivated_5;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnFileSavePickerActivated_6;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnCachedFileUpdaterActivated_7;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnWindowCreated_8;
+    }
+
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]

@@ -13,6 +13,29 @@ namespace ABI.Windows.UI.Xaml;
 
 public static partial class IUIElementOverrides8Impl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IUIElementOverrides8Vftbl Vftbl;
+
+    static unsafe IUIElementOverrides8Impl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.OnKeyboardAcceleratorInvoked_0 = &Do_Abi_OnKeyboardAcceleratorInvoked_0;
+        Vftbl.OnBringIntoViewRequested_1 = &Do_Abi_OnBringIntoViewRequested_1;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IUIElementOverrides8Vftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnKeyboardAcceleratorInvoked_0;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> OnBringIntoViewRequested_1;
+    }
+
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]

@@ -11,6 +11,27 @@ namespace ABI.Windows.UI.Xaml;
 
 public static partial class IVisualStateManagerOverridesImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IVisualStateManagerOverridesVftbl Vftbl;
+
+    static unsafe IVisualStateManagerOverridesImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.GoToStateCore_0 = &Do_Abi_GoToStateCore_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IVisualStateManagerOverridesVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, bool, bool*, int> GoToStateCore_0;
+    }
+
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]

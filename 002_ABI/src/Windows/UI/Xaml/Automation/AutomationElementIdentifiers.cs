@@ -316,5 +316,21 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationElementIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationElementIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationElementIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationElementIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics6);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationElementIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics7 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationElementIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics7);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics8 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationElementIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics8);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationElementIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationElementIdentifiersStatics4);
     }
 }

@@ -108,5 +108,23 @@ namespace Windows.UI.Xaml.Automation
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics6);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics7 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics7);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics8 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics8);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics9 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationProperties", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationPropertiesStatics9);
     }
 }

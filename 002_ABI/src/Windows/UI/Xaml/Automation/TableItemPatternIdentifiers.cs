@@ -16,5 +16,7 @@ namespace Windows.UI.Xaml.Automation
         public static global::Windows.UI.Xaml.Automation.AutomationProperty RowHeaderItemsProperty { get => global::ABI.Windows.UI.Xaml.Automation.ITableItemPatternIdentifiersStaticsMethods.RowHeaderItemsProperty(_objRef_Windows_UI_Xaml_Automation_ITableItemPatternIdentifiersStatics); }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_ITableItemPatternIdentifiersStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.TableItemPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ITableItemPatternIdentifiersStatics);
     }
 }

@@ -17,5 +17,7 @@ namespace Windows.UI.Xaml.Automation
         public static global::Windows.UI.Xaml.Automation.AutomationProperty RowOrColumnMajorProperty { get => global::ABI.Windows.UI.Xaml.Automation.ITablePatternIdentifiersStaticsMethods.RowOrColumnMajorProperty(_objRef_Windows_UI_Xaml_Automation_ITablePatternIdentifiersStatics); }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_ITablePatternIdentifiersStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.TablePatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ITablePatternIdentifiersStatics);
     }
 }

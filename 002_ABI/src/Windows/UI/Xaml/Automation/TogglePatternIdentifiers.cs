@@ -15,5 +15,7 @@ namespace Windows.UI.Xaml.Automation
         public static global::Windows.UI.Xaml.Automation.AutomationProperty ToggleStateProperty { get => global::ABI.Windows.UI.Xaml.Automation.ITogglePatternIdentifiersStaticsMethods.ToggleStateProperty(_objRef_Windows_UI_Xaml_Automation_ITogglePatternIdentifiersStatics); }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_ITogglePatternIdentifiersStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.TogglePatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ITogglePatternIdentifiersStatics);
     }
 }

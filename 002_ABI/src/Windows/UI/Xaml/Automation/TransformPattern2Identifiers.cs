@@ -18,5 +18,7 @@ namespace Windows.UI.Xaml.Automation
         public static global::Windows.UI.Xaml.Automation.AutomationProperty ZoomLevelProperty { get => global::ABI.Windows.UI.Xaml.Automation.ITransformPattern2IdentifiersStaticsMethods.ZoomLevelProperty(_objRef_Windows_UI_Xaml_Automation_ITransformPattern2IdentifiersStatics); }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_ITransformPattern2IdentifiersStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.TransformPattern2Identifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ITransformPattern2IdentifiersStatics);
     }
 }

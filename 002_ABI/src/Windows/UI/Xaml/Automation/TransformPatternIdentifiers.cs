@@ -17,5 +17,7 @@ namespace Windows.UI.Xaml.Automation
         public static global::Windows.UI.Xaml.Automation.AutomationProperty CanRotateProperty { get => global::ABI.Windows.UI.Xaml.Automation.ITransformPatternIdentifiersStaticsMethods.CanRotateProperty(_objRef_Windows_UI_Xaml_Automation_ITransformPatternIdentifiersStatics); }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_ITransformPatternIdentifiersStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.TransformPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ITransformPatternIdentifiersStatics);
     }
 }

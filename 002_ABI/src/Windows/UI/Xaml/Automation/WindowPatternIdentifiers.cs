@@ -20,5 +20,7 @@ namespace Windows.UI.Xaml.Automation
         public static global::Windows.UI.Xaml.Automation.AutomationProperty WindowVisualStateProperty { get => global::ABI.Windows.UI.Xaml.Automation.IWindowPatternIdentifiersStaticsMethods.WindowVisualStateProperty(_objRef_Windows_UI_Xaml_Automation_IWindowPatternIdentifiersStatics); }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IWindowPatternIdentifiersStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.WindowPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IWindowPatternIdentifiersStatics);
     }
 }

@@ -63,5 +63,7 @@ namespace Windows.UI.Xaml.Automation
             return false
             ;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAnnotationPatternIdentifiersStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AnnotationPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAnnotationPatternIdentifiersStatics);
     }
 }

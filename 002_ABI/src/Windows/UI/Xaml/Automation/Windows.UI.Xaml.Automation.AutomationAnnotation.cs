@@ -21,6 +21,32 @@ namespace Windows.UI.Xaml.Automation
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _staticsReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _factoryReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationAnnotation => NativeObjectReference;
+
+        public AutomationAnnotation(global::Windows.UI.Xaml.Automation.AnnotationType type)
+            : this(new CreateInstance_1Args(type))
+        {
+        }
+
+        private AutomationAnnotation(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationAnnotation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AutomationAnnotation(global::Windows.UI.Xaml.Automation.AnnotationType type, global::Windows.UI.Xaml.UIElement element)
+            : this(new CreateWithElementParameter_2Args(type, element))
+        {
+        }
+
+        private AutomationAnnotation(CreateWithElementParameter_2Args args)
+            : base(CreateWithElementParameter_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationAnnotation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AutomationAnnotation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Automation_AutomationAnnotation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationAnnotation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AutomationAnnotation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         { }
@@ -104,5 +130,9 @@ namespace Windows.UI.Xaml.Automation
         {
             public static readonly CreateWithElementParameter_2 Instance = new CreateWithElementParameter_2();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationAnnotationFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationAnnotation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationAnnotationFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IAutomationAnnotationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.AutomationAnnotation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IAutomationAnnotationStatics);
     }
 }

@@ -28,6 +28,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IDragPatternIdentifiersStatics => _IDragPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.DragPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IDragPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.DropTargetPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -49,6 +51,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IDropTargetPatternIdentifiersStatics => _IDropTargetPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.DropTargetPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IDropTargetPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.ExpandCollapsePatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -66,6 +70,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IExpandCollapsePatternIdentifiersStatics => _IExpandCollapsePatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.ExpandCollapsePatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IExpandCollapsePatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.GridItemPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -99,6 +105,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IGridItemPatternIdentifiersStatics => _IGridItemPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.GridItemPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IGridItemPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.GridPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -120,6 +128,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IGridPatternIdentifiersStatics => _IGridPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.GridPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IGridPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.MultipleViewPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -141,6 +151,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IMultipleViewPatternIdentifiersStatics => _IMultipleViewPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.MultipleViewPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IMultipleViewPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.RangeValuePatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -178,6 +190,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IRangeValuePatternIdentifiersStatics => _IRangeValuePatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.RangeValuePatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IRangeValuePatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.ScrollPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -219,6 +233,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IScrollPatternIdentifiersStatics => _IScrollPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.ScrollPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IScrollPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.SelectionItemPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -240,6 +256,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_ISelectionItemPatternIdentifiersStatics => _ISelectionItemPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.SelectionItemPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ISelectionItemPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.SelectionPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -265,6 +283,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_ISelectionPatternIdentifiersStatics => _ISelectionPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.SelectionPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ISelectionPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.SpreadsheetItemPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -282,6 +302,8 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_ISpreadsheetItemPatternIdentifiersStatics => _ISpreadsheetItemPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.SpreadsheetItemPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ISpreadsheetItemPatternIdentifiersStatics);
     }
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Automation.StylesPatternIdentifiers")]
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -323,5 +345,7 @@ namespace Windows.UI.Xaml.Automation
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_IStylesPatternIdentifiersStatics => _IStylesPatternIdentifiersStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.StylesPatternIdentifiers", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_IStylesPatternIdentifiersStatics);
     }
 }

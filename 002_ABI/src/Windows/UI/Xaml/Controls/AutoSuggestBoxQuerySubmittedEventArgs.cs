@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxQuerySubmittedEventArgs { get => NativeObjectReference; }
+
+        public AutoSuggestBoxQuerySubmittedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_AutoSuggestBoxQuerySubmittedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBoxQuerySubmittedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AutoSuggestBoxQuerySubmittedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

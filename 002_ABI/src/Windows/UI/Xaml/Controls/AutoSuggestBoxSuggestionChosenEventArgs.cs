@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxSuggestionChosenEventArgs { get => NativeObjectReference; }
+
+        public AutoSuggestBoxSuggestionChosenEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_AutoSuggestBoxSuggestionChosenEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBoxSuggestionChosenEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AutoSuggestBoxSuggestionChosenEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

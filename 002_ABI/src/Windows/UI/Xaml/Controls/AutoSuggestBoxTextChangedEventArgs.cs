@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRefStatics;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxTextChangedEventArgs { get => NativeObjectReference; }
+
+        public AutoSuggestBoxTextChangedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_AutoSuggestBoxTextChangedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBoxTextChangedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AutoSuggestBoxTextChangedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -51,5 +57,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IAutoSuggestBoxTextChangedEventArgsMethods.Reason(_objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxTextChangedEventArgs);
             set => global::ABI.Windows.UI.Xaml.Controls.IAutoSuggestBoxTextChangedEventArgsMethods.Reason(_objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxTextChangedEventArgs, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxTextChangedEventArgsStatics => _objRefStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AutoSuggestBoxTextChangedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBoxTextChangedEventArgsStatics);
     }
 }

@@ -21,6 +21,12 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IBackClickEventArgs => NativeObjectReference;
 
+        public BackClickEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_BackClickEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBackClickEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BackClickEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -71,5 +71,14 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IBitmapIconSourceMethods.UriSource(_objRef_Windows_UI_Xaml_Controls_IBitmapIconSource);
             set => global::ABI.Windows.UI.Xaml.Controls.IBitmapIconSourceMethods.UriSource(_objRef_Windows_UI_Xaml_Controls_IBitmapIconSource, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIBitmapIconSourceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iBitmapIconSourceReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBitmapIconSource), null);
+            return _iBitmapIconSourceReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IBitmapIconSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.BitmapIconSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBitmapIconSourceStatics);
     }
 }

@@ -162,5 +162,12 @@ namespace Windows.UI.Xaml.Controls
                 this[index] = value;
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference enp()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_ColumnDefinition_(null)), null);
+            return _enumerableObjectReference;
+        }
     }
 }

@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlTemplate => base.NativeObjectReference;
 
+        public ControlTemplate()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ControlTemplate, typeof(global::Windows.UI.Xaml.Controls.IControlTemplate).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 #if !EMBED
         internal ControlTemplate(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 #endif

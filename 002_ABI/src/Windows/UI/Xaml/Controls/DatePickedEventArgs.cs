@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickedEventArgs => base.NativeObjectReference;
 
+        public DatePickedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_DatePickedEventArgs, typeof(global::Windows.UI.Xaml.Controls.IDatePickedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 #if !EMBED
         internal DatePickedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 #endif

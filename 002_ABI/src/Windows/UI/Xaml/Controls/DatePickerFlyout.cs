@@ -29,6 +29,12 @@ namespace Windows.UI.Xaml.Controls
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickerFlyout2 => __m_winrtDefaultInterface_winrtDefaultInterface ?? Initialize_winrtDefaultInterface();
         private EventHandlerEventSource<global::Windows.UI.Xaml.Controls.DatePickerFlyout, DatePickedEventArgs> _eventSource_DatePicked => _DatePicked ?? Initialize_DatePicked();
 
+        public DatePickerFlyout()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_DatePickerFlyout, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerFlyout, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DatePickerFlyout(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -154,5 +160,16 @@ namespace Windows.UI.Xaml.Controls
             Interlocked.CompareExchange(ref _DatePicked, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.DatePickerFlyout, global::Windows.UI.Xaml.Controls.DatePickedEventArgs>>(AccessDatePickedEventSource(_objRef_Windows_UI_Xaml_Controls_IDatePickerFlyout, 20)), null);
             return _DatePicked!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_winrtDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __m_winrtDefaultInterface_winrtDefaultInterface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerFlyout2), null);
+            return __m_winrtDefaultInterface_winrtDefaultInterface;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickerFlyoutStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.DatePickerFlyout", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerFlyoutStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickerFlyoutStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.DatePickerFlyout", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerFlyoutStatics2);
     }
 }

@@ -56,5 +56,14 @@ namespace Windows.UI.Xaml.Controls
         /// Gets the type of the instance.
         /// </summary>
         public global::System.Type Type => ABI.Windows.UI.Xaml.Data.ICustomPropertyProviderMethods.Type(_objRef_Windows_UI_Xaml_Data_ICustomPropertyProvider);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_winrtInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __m_winrtDefaultInterface_winrtInterface, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Data.ICustomPropertyProvider).GUID), null);
+            return __m_winrtDefaultInterface_winrtInterface;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickerFlyoutItemStatics => __Windows_UI_Xaml_Controls_IDatePickerFlyoutItemStatics_obj ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.DatePickerFlyoutItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerFlyoutItemStatics);
     }
 }

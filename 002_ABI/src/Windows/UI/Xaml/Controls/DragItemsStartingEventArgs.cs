@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Controls
 
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDragItemsStartingEventArgs => base.NativeObjectReference;
 
+        public DragItemsStartingEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_DragItemsStartingEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDragItemsStartingEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DragItemsStartingEventArgs(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -22,6 +22,12 @@ namespace Windows.UI.Xaml.Controls
     {
         private static WindowsRuntimeObjectReference? _IItemClickEventArgsFactory;
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemClickEventArgs => NativeObjectReference as WindowsRuntimeObjectReference;
+
+        public ItemClickEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ItemClickEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemClickEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
     
         /// <summary>
         /// Creates a <see cref="ItemClickEventArgs"/> instance from a given WindowsRuntime object reference. 

@@ -166,6 +166,20 @@ namespace Windows.UI.Xaml.Controls
             , null);
             return _vectorChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_object__Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIListObject, NativeObjectReference.As(in IID_System_Collections_Generic_IList_object_(null)), null);
+            return _objRefIListObject;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_object__Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIEnumerableObject, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_object_(null)), null);
+            return _objRefIEnumerableObject;
+        }
     }
 }
 #pragma warning restore CA1416

@@ -243,6 +243,12 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs2 => _invokedEventArgs2ObjRef ?? CreateInvokedEventArgs2ObjRef();
+
+        public NavigationViewItemInvokedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_NavigationViewItemInvokedEventArgs, typeof(global::Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal NavigationViewItemInvokedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {
@@ -267,6 +273,13 @@ namespace Windows.UI.Xaml.Controls
         public global::Windows.UI.Xaml.Controls.NavigationViewItemBase InvokedItemContainer => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs2Methods.InvokedItemContainer(_objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs2);
         public bool IsSettingsInvoked => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgsMethods.IsSettingsInvoked(_objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs);
         public global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo RecommendedNavigationTransitionInfo => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs2Methods.RecommendedNavigationTransitionInfo(_objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateInvokedEventArgs2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _invokedEventArgs2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs2), null);
+            return _invokedEventArgs2ObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

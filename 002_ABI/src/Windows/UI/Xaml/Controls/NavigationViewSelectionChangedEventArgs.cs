@@ -43,5 +43,12 @@ namespace Windows.UI.Xaml.Controls
         {
             get => INavigationViewSelectionChangedEventArgs2Methods.SelectedItemContainer(_objRef_Windows_UI_Xaml_Controls_INavigationViewSelectionChangedEventArgs2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForInterface2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_INavigationViewSelectionChangedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewSelectionChangedEventArgs2), null);
+            return __objRef_Windows_UI_Xaml_Controls_INavigationViewSelectionChangedEventArgs2;
+        }
     }
 }

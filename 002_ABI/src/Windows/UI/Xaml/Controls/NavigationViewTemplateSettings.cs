@@ -108,5 +108,14 @@ namespace Windows.UI.Xaml.Controls
         {
             get => INavigationViewTemplateSettingsMethods.TopPaneVisibility(_objRef_Windows_UI_Xaml_Controls_INavigationViewTemplateSettings);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForInterface0()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_INavigationViewTemplateSettings, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewTemplateSettings), null);
+            return __objRef_Windows_UI_Xaml_Controls_INavigationViewTemplateSettings;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewTemplateSettingsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.NavigationViewTemplateSettings", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewTemplateSettingsStatics);
     }
 }

@@ -34,5 +34,12 @@ namespace Windows.UI.Xaml.Controls
         {
             get => INotifyEventArgsMethods.Value(_objRef_Windows_UI_Xaml_Controls_INotifyEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForInterface2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_INotifyEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INotifyEventArgs2), null);
+            return __objRef_Windows_UI_Xaml_Controls_INotifyEventArgs2;
+        }
     }
 }

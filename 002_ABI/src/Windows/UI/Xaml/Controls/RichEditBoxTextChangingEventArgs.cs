@@ -31,5 +31,12 @@ namespace Windows.UI.Xaml.Controls
             get =>
                 global::ABI.Windows.UI.Xaml.Controls.IRichEditBoxTextChangingEventArgs2Methods.IsContentChanging(_objRef_Windows_UI_Xaml_Controls_IRichEditBoxTextChangingEventArgs2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIRichEditBoxTextChangingEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIRichEditBoxTextChangingEventArgs2Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxTextChangingEventArgs2), null);
+            return _objRefIRichEditBoxTextChangingEventArgs2Cache;
+        }
     }
 }

@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRowDefinition => base.NativeObjectReference;
 
+        public RowDefinition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_RowDefinition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRowDefinition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal RowDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -79,5 +85,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IRowDefinitionMethods.MinHeight(_objRef_Windows_UI_Xaml_Controls_IRowDefinition);
             set => global::ABI.Windows.UI.Xaml.Controls.IRowDefinitionMethods.MinHeight(_objRef_Windows_UI_Xaml_Controls_IRowDefinition, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRowDefinitionStatics => __objRef_Windows_UI_Xaml_Controls_IRowDefinitionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RowDefinition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRowDefinitionStatics);
     }
 }

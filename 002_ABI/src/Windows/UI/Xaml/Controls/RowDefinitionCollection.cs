@@ -122,5 +122,12 @@ namespace Windows.UI.Xaml.Controls
         }
 
         global::Windows.UI.Xaml.Controls.RowDefinition global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.RowDefinition>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Controls_RowDefinition_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_RowDefinition_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_RowDefinition_(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_RowDefinition_;
+        }
     }
 }

@@ -16,6 +16,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed class ScrollViewerViewChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IScrollViewerViewChangedEventArgs => NativeObjectReference;
+
+        public ScrollViewerViewChangedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ScrollViewerViewChangedEventArgs, typeof(global::Windows.UI.Xaml.Controls.IScrollViewerViewChangedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ScrollViewerViewChangedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

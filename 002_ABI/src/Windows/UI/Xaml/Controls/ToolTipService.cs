@@ -75,5 +75,6 @@ namespace Windows.UI.Xaml.Controls
             get => true;
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IToolTipServiceStatics => _toolTipServiceStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ToolTipService", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IToolTipServiceStatics);
     }
 }

@@ -51,5 +51,12 @@ namespace Windows.UI.Xaml.Controls
                 return global::ABI.Windows.UI.Xaml.Controls.ITreeViewCollapsedEventArgsMethods.Node(_objRef_Windows_UI_Xaml_Controls_ITreeViewCollapsedEventArgs);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_UI_Xaml_Controls_ITreeViewCollapsedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_ITreeViewCollapsedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewCollapsedEventArgs2), null);
+            return __objRef_Windows_UI_Xaml_Controls_ITreeViewCollapsedEventArgs2;
+        }
     }
 }

@@ -232,4 +232,18 @@ public sealed partial class UIElementCollection : WindowsRuntimeObject,
             this[index] = value;
         }
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference EnsureObjectReferenceValue_Windows_UI_Xaml_Controls_IUIElementCollection()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _global_Windows_UI_Xaml_Controls_IUIElementCollectionObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IUIElementCollection), null);
+        return _global_Windows_UI_Xaml_Controls_IUIElementCollectionObjRef;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference EnsureObjectReferenceValue_System_Collections_Generic_IEnumerable_global__Windows_UI_Xaml_UIElement_()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _global_System_Collections_Generic_IEnumerable_global__Windows_UI_Xaml_UIElement_ObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__Windows_UI_Xaml_UIElement_(null)), null);
+        return _global_System_Collections_Generic_IEnumerable_global__Windows_UI_Xaml_UIElement_ObjRef;
+    }
 }

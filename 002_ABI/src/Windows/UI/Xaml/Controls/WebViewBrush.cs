@@ -17,6 +17,12 @@ namespace Windows.UI.Xaml.Controls
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewBrush => base.NativeObjectReference;
 
+        public WebViewBrush()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_WebViewBrush, typeof(global::Windows.UI.Xaml.Controls.IWebViewBrush).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal WebViewBrush(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -67,5 +73,7 @@ namespace Windows.UI.Xaml.Controls
                 global::ABI.Windows.UI.Xaml.Controls.IWebViewBrushMethods.SourceName(_objRef_Windows_UI_Xaml_Controls_IWebViewBrush, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewBrushStatics => __objRef_Windows_UI_Xaml_Controls_IWebViewBrushStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.WebViewBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebViewBrushStatics);
     }
 }

@@ -154,6 +154,27 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref _propertyChangedEventSource, new global::ABI.System.ComponentModel.PropertyChangedEventHandlerEventSource(_objRef_System_ComponentModel_INotifyPropertyChanged, 6), null);
             return _propertyChangedEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIGroupStyle()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIGroupStyle, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGroupStyle), null);
+            return _objRefIGroupStyle;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIGroupStyle2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIGroupStyle2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGroupStyle2), null);
+            return _objRefIGroupStyle2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefINotifyPropertyChanged()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefINotifyPropertyChanged, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_ComponentModel_INotifyPropertyChanged), null);
+            return _objRefINotifyPropertyChanged;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -232,6 +253,20 @@ namespace Windows.UI.Xaml.Controls
 
         /// <inheritdoc cref="global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides.SelectGroupStyleCore(object, uint)"/>
         global::Windows.UI.Xaml.Controls.GroupStyle global::Windows.UI.Xaml.Controls.IGroupStyleSelectorOverrides.SelectGroupStyleCore(object group, uint level) => this.SelectGroupStyleCore(group, level);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIGroupStyleSelector()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIGroupStyleSelector, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGroupStyleSelector), null);
+            return _objRefIGroupStyleSelector;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIGroupStyleSelectorOverrides()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIGroupStyleSelectorOverrides, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGroupStyleSelectorOverrides), null);
+            return _objRefIGroupStyleSelectorOverrides;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

@@ -16,6 +16,12 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference factoryRef_Windows__CUI__CXaml__CControls__CDynamicOverflowItemsChangingEventArgs;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDynamicOverflowItemsChangingEventArgs => NativeObjectReference;
 
+        public DynamicOverflowItemsChangingEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_DynamicOverflowItemsChangingEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDynamicOverflowItemsChangingEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal DynamicOverflowItemsChangingEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -65,5 +65,14 @@ namespace Windows.UI.Xaml.Controls
         public global::Windows.UI.Xaml.UIElement Content { get => global::ABI.Windows.UI.Xaml.Controls.IFlyoutMethods.Content(_objRef_Windows_UI_Xaml_Controls_IFlyout); set => global::ABI.Windows.UI.Xaml.Controls.IFlyoutMethods.Content(_objRef_Windows_UI_Xaml_Controls_IFlyout, value); }
         public global::Windows.UI.Xaml.Style FlyoutPresenterStyle { get => global::ABI.Windows.UI.Xaml.Controls.IFlyoutMethods.FlyoutPresenterStyle(_objRef_Windows_UI_Xaml_Controls_IFlyout); set => global::ABI.Windows.UI.Xaml.Controls.IFlyoutMethods.FlyoutPresenterStyle(_objRef_Windows_UI_Xaml_Controls_IFlyout, value); }
         #endregion
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIFlyoutObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows__CUI__CXaml__CControls__CIFlyout, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFlyout), null);
+            return _objRef_Windows__CUI__CXaml__CControls__CIFlyout;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IFlyoutStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Flyout", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFlyoutStatics);
     }
 }

@@ -43,6 +43,15 @@ namespace Windows.UI.Xaml.Controls
         public string PointerOverGlyph { get => global::ABI.Windows.UI.Xaml.Controls.IRatingItemFontInfoMethods.PointerOverGlyph(_objRef_Windows_UI_Xaml_Controls_IRatingItemFontInfo); set => global::ABI.Windows.UI.Xaml.Controls.IRatingItemFontInfoMethods.PointerOverGlyph(_objRef_Windows_UI_Xaml_Controls_IRatingItemFontInfo, value); }
         public string PointerOverPlaceholderGlyph { get => global::ABI.Windows.UI.Xaml.Controls.IRatingItemFontInfoMethods.PointerOverPlaceholderGlyph(_objRef_Windows_UI_Xaml_Controls_IRatingItemFontInfo); set => global::ABI.Windows.UI.Xaml.Controls.IRatingItemFontInfoMethods.PointerOverPlaceholderGlyph(_objRef_Windows_UI_Xaml_Controls_IRatingItemFontInfo, value); }
         public string UnsetGlyph { get => global::ABI.Windows.UI.Xaml.Controls.IRatingItemFontInfoMethods.UnsetGlyph(_objRef_Windows_UI_Xaml_Controls_IRatingItemFontInfo); set => global::ABI.Windows.UI.Xaml.Controls.IRatingItemFontInfoMethods.UnsetGlyph(_objRef_Windows_UI_Xaml_Controls_IRatingItemFontInfo, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IRatingItemFontInfo).GUID), null);
+            return _defaultObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRatingItemFontInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RatingItemFontInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingItemFontInfoStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.RatingItemImageInfo")]
@@ -87,6 +96,15 @@ namespace Windows.UI.Xaml.Controls
         public global::Windows.UI.Xaml.Media.ImageSource PointerOverImage { get => global::ABI.Windows.UI.Xaml.Controls.IRatingItemImageInfoMethods.PointerOverImage(_objRef_Windows_UI_Xaml_Controls_IRatingItemImageInfo); set => global::ABI.Windows.UI.Xaml.Controls.IRatingItemImageInfoMethods.PointerOverImage(_objRef_Windows_UI_Xaml_Controls_IRatingItemImageInfo, value); }
         public global::Windows.UI.Xaml.Media.ImageSource PointerOverPlaceholderImage { get => global::ABI.Windows.UI.Xaml.Controls.IRatingItemImageInfoMethods.PointerOverPlaceholderImage(_objRef_Windows_UI_Xaml_Controls_IRatingItemImageInfo); set => global::ABI.Windows.UI.Xaml.Controls.IRatingItemImageInfoMethods.PointerOverPlaceholderImage(_objRef_Windows_UI_Xaml_Controls_IRatingItemImageInfo, value); }
         public global::Windows.UI.Xaml.Media.ImageSource UnsetImage { get => global::ABI.Windows.UI.Xaml.Controls.IRatingItemImageInfoMethods.UnsetImage(_objRef_Windows_UI_Xaml_Controls_IRatingItemImageInfo); set => global::ABI.Windows.UI.Xaml.Controls.IRatingItemImageInfoMethods.UnsetImage(_objRef_Windows_UI_Xaml_Controls_IRatingItemImageInfo, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingItemImageInfo), null);
+            return _defaultObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRatingItemImageInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RatingItemImageInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingItemImageInfoStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.RatingItemInfo")]
@@ -118,6 +136,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool IsOverridableInterface(in global::System.Guid iid)
             => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_IRatingItemInfo.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingItemInfo), null);
+            return _defaultObjectReference;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.RefreshContainer")]

@@ -206,6 +206,20 @@ namespace Windows.UI.Xaml.Controls
 
         protected virtual global::Windows.UI.Xaml.Style SelectStyleCore(object item, global::Windows.UI.Xaml.DependencyObject container) => ABI.Windows.UI.Xaml.Controls.IStyleSelectorOverridesMethods.SelectStyleCore(_objRef_Windows_UI_Xaml_Controls_IStyleSelectorOverrides, item, container);
         global::Windows.UI.Xaml.Style global::ABI.Windows.UI.Xaml.Controls.IStyleSelectorOverrides.SelectStyleCore(object item, global::Windows.UI.Xaml.DependencyObject container) => SelectStyleCore(item, container);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdx()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _styleSelectorObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IStyleSelector).GUID), null);
+            return _styleSelectorObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdy()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _styleSelectorOverridesObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IStyleSelectorOverrides).GUID), null);
+            return _styleSelectorOverridesObjectReference;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

@@ -8,6 +8,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed class ChoosingItemContainerEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IChoosingItemContainerEventArgs => NativeObjectReference;
+
+        public ChoosingItemContainerEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ChoosingItemContainerEventArgs, typeof(global::Windows.UI.Xaml.Controls.IChoosingItemContainerEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ChoosingItemContainerEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -332,6 +338,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed partial class ColumnDefinition : global::Windows.UI.Xaml.DependencyObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IColumnDefinition => NativeObjectReference;
+
+        public ColumnDefinition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ColumnDefinition, typeof(global::Windows.UI.Xaml.Controls.IColumnDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ColumnDefinition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -381,5 +393,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IColumnDefinitionMethods.Width(_objRef_Windows_UI_Xaml_Controls_IColumnDefinition);
             set => global::ABI.Windows.UI.Xaml.Controls.IColumnDefinitionMethods.Width(_objRef_Windows_UI_Xaml_Controls_IColumnDefinition, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IColumnDefinitionStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ColumnDefinition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IColumnDefinitionStatics);
     }
 }

@@ -201,6 +201,15 @@ namespace Windows.UI.Xaml.Controls
                 null);
             return _Invoked;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference geu()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_ISwipeItemValue, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ISwipeItem).GUID), null);
+            return _objRef_Windows_UI_Xaml_Controls_ISwipeItemValue;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISwipeItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SwipeItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISwipeItemStatics);
     }
 
 }

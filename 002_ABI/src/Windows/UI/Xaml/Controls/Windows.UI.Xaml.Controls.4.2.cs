@@ -74,5 +74,13 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ITreeViewItemTemplateSettingsMethods.Indentation(_objRef_Windows_UI_Xaml_Controls_ITreeViewItemTemplateSettings);
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTemplateSettingsReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _templateSettingsReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ITreeViewItemTemplateSettings).GUID), null);
+            return _templateSettingsReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewItemTemplateSettingsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TreeViewItemTemplateSettings", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewItemTemplateSettingsStatics);
     }
 }

@@ -28,6 +28,8 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaTransportControlsHelper => base.NativeObjectReference;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaTransportControlsHelperStatics => _mediaTransportControlsHelperStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaTransportControlsHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControlsHelperStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.MenuBar")]
@@ -177,6 +179,13 @@ namespace Windows.UI.Xaml.Controls
             get => _menuBarItemFlyoutReference ?? CreateMenuBarItemFlyoutReference();
             init => _menuBarItemFlyoutReference = value;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuBarItemFlyoutReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuBarItemFlyoutReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuBarItemFlyout), null);
+            return _menuBarItemFlyoutReference;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.MenuFlyout")]
@@ -238,6 +247,22 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutMethods.MenuFlyoutPresenterStyle(_objRef_Windows_UI_Xaml_Controls_IMenuFlyout);
             set => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutMethods.MenuFlyoutPresenterStyle(_objRef_Windows_UI_Xaml_Controls_IMenuFlyout, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuFlyoutReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuFlyoutReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuFlyout).GUID), null);
+            return _menuFlyoutReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuFlyout2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuFlyout2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyout2), null);
+            return _menuFlyout2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuFlyout", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutStatics);
     }
 }
 #pragma warning restore

@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotItemEventArgs => NativeObjectReference;
 
+        public PivotItemEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_PivotItemEventArgs, typeof(global::Windows.UI.Xaml.Controls.IPivotItemEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="PivotItemEventArgs"/> instance from a given <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance representing a native WinRT object.
         /// </summary>

@@ -49,5 +49,12 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.ICommandBarFlyoutMethods.SecondaryCommands(_objRef_Windows_UI_Xaml_Controls_ICommandBarFlyout);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_ABI_Windows_UI_Xaml_Controls_ICommandBarFlyout_From_Windows_UI_Xaml_Controls_CommandBarFlyout()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCommandBarFlyoutObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ICommandBarFlyout).GUID), null);
+            return _iCommandBarFlyoutObjRef;
+        }
     }
 }

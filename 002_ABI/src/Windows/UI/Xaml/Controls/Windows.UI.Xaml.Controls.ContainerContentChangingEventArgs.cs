@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed class ContainerContentChangingEventArgs : WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContainerContentChangingEventArgs => base.NativeObjectReference;
+
+        public ContainerContentChangingEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ContainerContentChangingEventArgs, typeof(global::Windows.UI.Xaml.Controls.IContainerContentChangingEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ContainerContentChangingEventArgs(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -32,6 +32,12 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsPanelTemplate { get => NativeObjectReference; }
 
+        public ItemsPanelTemplate()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ItemsPanelTemplate, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsPanelTemplate, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         /// <inheritdoc />
         internal ItemsPanelTemplate(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

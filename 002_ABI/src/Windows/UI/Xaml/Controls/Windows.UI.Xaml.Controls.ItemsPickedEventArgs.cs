@@ -32,6 +32,12 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsPickedEventArgs { get => NativeObjectReference; }
 
+        public ItemsPickedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ItemsPickedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsPickedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         /// <inheritdoc />
         internal ItemsPickedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

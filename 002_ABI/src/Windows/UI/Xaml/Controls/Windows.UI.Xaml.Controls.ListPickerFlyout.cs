@@ -26,6 +26,12 @@ public sealed partial class ListPickerFlyout : global::Windows.UI.Xaml.Controls.
     // Statics fields.
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IListPickerFlyoutStatics_backing;
 
+    public ListPickerFlyout()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ListPickerFlyout, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListPickerFlyout, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     // Constructor for the native instantiation API.
     internal ListPickerFlyout(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
@@ -242,4 +248,6 @@ public sealed partial class ListPickerFlyout : global::Windows.UI.Xaml.Controls.
     {
         global::ABI.Windows.UI.Xaml.Controls.IListPickerFlyoutMethods.SelectionMode(_objRef_Windows_UI_Xaml_Controls_IListPickerFlyout, value);
     }}
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IListPickerFlyoutStatics => _objRef_Windows_UI_Xaml_Controls_IListPickerFlyoutStatics_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ListPickerFlyout", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListPickerFlyoutStatics);
 }

@@ -43,5 +43,7 @@ namespace Windows.UI.Xaml.Controls
 
         /// <inheritdoc />
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IListViewPersistenceHelperStatics => _staticObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ListViewPersistenceHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListViewPersistenceHelperStatics);
     }
 }

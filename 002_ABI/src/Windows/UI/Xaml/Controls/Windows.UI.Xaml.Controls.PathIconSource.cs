@@ -53,5 +53,14 @@ namespace Windows.UI.Xaml.Controls
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
         /// <summary>Gets or sets the geometry that defines the icon.</summary>
         public global::Windows.UI.Xaml.Media.Geometry Data { get => global::ABI.Windows.UI.Xaml.Controls.IPathIconSourceMethods.Data(_objRef_Windows_UI_Xaml_Controls_IPathIconSource); set => global::ABI.Windows.UI.Xaml.Controls.IPathIconSourceMethods.Data(_objRef_Windows_UI_Xaml_Controls_IPathIconSource, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultInterfaceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IPathIconSource).GUID), null);
+            return _defaultInterfaceReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPathIconSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PathIconSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPathIconSourceStatics);
     }
 }

@@ -8,6 +8,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed partial class PickerConfirmedEventArgs : global::Windows.UI.Xaml.DependencyObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPickerConfirmedEventArgs => NativeObjectReference;
+
+        public PickerConfirmedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_PickerConfirmedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPickerConfirmedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Provides the base constructor for the <see cref="global::Windows.UI.Xaml.Controls.PickerConfirmedEventArgs" /> class.</summary>
         /// <param name="nativeObjectReference">A reference to the native Windows Runtime object.</param>
         internal PickerConfirmedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

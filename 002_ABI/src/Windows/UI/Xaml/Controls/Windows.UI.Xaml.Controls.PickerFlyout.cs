@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Controls
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Xaml-Controls-PickerFlyout|<#Windows>Windows-UI-Xaml-Controls-PickerConfirmedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSourceAccessor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.PickerFlyout, global::Windows.UI.Xaml.Controls.PickerConfirmedEventArgs> _eventSource_Confirmed => _confirmedEventSource ?? InitializeConfirmedEventSource();
+
+        public PickerFlyout()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_PickerFlyout, typeof(global::Windows.UI.Xaml.Controls.IPickerFlyout).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Provides the base constructor for the <see cref="global::Windows.UI.Xaml.Controls.PickerFlyout" /> class.</summary>
         /// <param name="nativeObjectReference">A reference to the native Windows Runtime object.</param>
         internal PickerFlyout(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -56,5 +62,7 @@ namespace Windows.UI.Xaml.Controls
                 null);
             return _confirmedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPickerFlyoutStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PickerFlyout", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPickerFlyoutStatics);
     }
 }

@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed class SearchBoxResultSuggestionChosenEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISearchBoxResultSuggestionChosenEventArgs => NativeObjectReference;
+
+        public SearchBoxResultSuggestionChosenEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_SearchBoxResultSuggestionChosenEventArgs, typeof(global::Windows.UI.Xaml.Controls.ISearchBoxResultSuggestionChosenEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SearchBoxResultSuggestionChosenEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -41,6 +41,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         public global::System.Collections.Generic.IList<HubSection> AddedSections => global::ABI.Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgsMethods.AddedSections(_objRef_Windows_UI_Xaml_Controls_ISectionsInViewChangedEventArgs);
         public global::System.Collections.Generic.IList<HubSection> RemovedSections => global::ABI.Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgsMethods.RemovedSections(_objRef_Windows_UI_Xaml_Controls_ISectionsInViewChangedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_ISectionsInViewChangedEventArgsField, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ISectionsInViewChangedEventArgs).GUID), null);
+            return _objRef_Windows_UI_Xaml_Controls_ISectionsInViewChangedEventArgsField;
+        }
     }
 }
 #pragma warning restore

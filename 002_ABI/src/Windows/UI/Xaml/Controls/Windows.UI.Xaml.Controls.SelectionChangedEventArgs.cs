@@ -39,9 +39,45 @@ namespace Windows.UI.Xaml.Controls
 
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ABI_System_Collections_Generic_IListInterfaceEntriesImpl_ConvertToUnmanaged_0([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<object>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IList<object> value);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.SelectionChangedEventArgs.CreateInstanceWithRemovedItemsAndAddedItems_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.SelectionChangedEventArgs.CreateInstanceWithRemovedItemsAndAddedItems_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_ISelectionChangedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __removedItems = ABI_System_Collections_Generic_IListInterfaceEntriesImpl_ConvertToUnmanaged(null, args.removedItems);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __addedItems = ABI_System_Collections_Generic_IListInterfaceEntriesImpl_ConvertToUnmanaged(null, args.addedItems);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __removedItems.GetThisPtrUnsafe(), __addedItems.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
         public global::System.Collections.Generic.IList<object> AddedItems => global::ABI.Windows.UI.Xaml.Controls.ISelectionChangedEventArgsMethods.AddedItems(_objRef_Windows_UI_Xaml_Controls_ISelectionChangedEventArgs);
         public global::System.Collections.Generic.IList<object> RemovedItems => global::ABI.Windows.UI.Xaml.Controls.ISelectionChangedEventArgsMethods.RemovedItems(_objRef_Windows_UI_Xaml_Controls_ISelectionChangedEventArgs);
+
+        protected SelectionChangedEventArgs(global::System.Collections.Generic.IList<object> removedItems, global::System.Collections.Generic.IList<object> addedItems)
+            : this(new CreateInstanceWithRemovedItemsAndAddedItems_4Args(removedItems, addedItems))
+        {
+        }
+
+        private SelectionChangedEventArgs(CreateInstanceWithRemovedItemsAndAddedItems_4Args args)
+            : base(CreateInstanceWithRemovedItemsAndAddedItems_4.Instance, typeof(global::Windows.UI.Xaml.Controls.ISelectionChangedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.Controls.SelectionChangedEventArgs" /> instance representing an existing native WinRT object of type 'Windows.UI.Xaml.Controls.SelectionChangedEventArgs'.</summary>
         protected internal SelectionChangedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -61,6 +97,15 @@ namespace Windows.UI.Xaml.Controls
         /// <inheritdoc />
         protected override bool HasUnwrappableNativeObjectReference => this.GetType() == typeof(SelectionChangedEventArgs);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISelectionChangedEventArgsFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SelectionChangedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISelectionChangedEventArgsFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_ISelectionChangedEventArgsField, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ISelectionChangedEventArgs).GUID), null);
+            return _objRef_Windows_UI_Xaml_Controls_ISelectionChangedEventArgsField;
+        }
     }
 }
 #pragma warning restore

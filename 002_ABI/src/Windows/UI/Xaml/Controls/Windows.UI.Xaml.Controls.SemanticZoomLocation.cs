@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed class SemanticZoomLocation : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISemanticZoomLocation => NativeObjectReference;
+
+        public SemanticZoomLocation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_SemanticZoomLocation, typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomLocation).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SemanticZoomLocation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed class SemanticZoomViewChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISemanticZoomViewChangedEventArgs => NativeObjectReference;
+
+        public SemanticZoomViewChangedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_SemanticZoomViewChangedEventArgs, typeof(global::Windows.UI.Xaml.Controls.ISemanticZoomViewChangedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SemanticZoomViewChangedEventArgs"/> class.
         /// </summary>

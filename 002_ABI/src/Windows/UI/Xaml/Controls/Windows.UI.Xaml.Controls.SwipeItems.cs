@@ -192,5 +192,7 @@ namespace Windows.UI.Xaml.Controls
             get => this[index];
             set => this[index] = value;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISwipeItemsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SwipeItems", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISwipeItemsStatics);
     }
 }

@@ -69,5 +69,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ISymbolIconSourceMethods.Symbol(_objRef_Windows_UI_Xaml_Controls_ISymbolIconSource);
             set => global::ABI.Windows.UI.Xaml.Controls.ISymbolIconSourceMethods.Symbol(_objRef_Windows_UI_Xaml_Controls_ISymbolIconSource, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISymbolIconSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SymbolIconSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISymbolIconSourceStatics);
     }
 }

@@ -28,5 +28,12 @@ namespace Windows.UI.Xaml.Controls
         /// TextChanged events are raised.
         /// </summary>
         public bool IsContentChanging => global::ABI.Windows.UI.Xaml.Controls.ITextBoxTextChangingEventArgs2Methods.IsContentChanging(_objRef_Windows_UI_Xaml_Controls_ITextBoxTextChangingEventArgs2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTextChangingEventArgs2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _textChangingEventArgs2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBoxTextChangingEventArgs2), null);
+            return _textChangingEventArgs2ObjectReference;
+        }
     }
 }

@@ -23,6 +23,13 @@ namespace Windows.UI.Xaml.Controls
         public string MediaType => global::ABI.Windows.UI.Xaml.Controls.IWebViewUnviewableContentIdentifiedEventArgs2Methods.MediaType(_objRef_Windows_UI_Xaml_Controls_IWebViewUnviewableContentIdentifiedEventArgs2);
         public global::System.Uri Referrer => global::ABI.Windows.UI.Xaml.Controls.IWebViewUnviewableContentIdentifiedEventArgsMethods.Referrer(_objRef_Windows_UI_Xaml_Controls_IWebViewUnviewableContentIdentifiedEventArgs);
         public global::System.Uri Uri => global::ABI.Windows.UI.Xaml.Controls.IWebViewUnviewableContentIdentifiedEventArgsMethods.Uri(_objRef_Windows_UI_Xaml_Controls_IWebViewUnviewableContentIdentifiedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewUnviewableContentIdentifiedEventArgs2_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IWebViewUnviewableContentIdentifiedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebViewUnviewableContentIdentifiedEventArgs2), null);
+            return __objRef_Windows_UI_Xaml_Controls_IWebViewUnviewableContentIdentifiedEventArgs2;
+        }
     }
 }
 #pragma warning restore CS0169

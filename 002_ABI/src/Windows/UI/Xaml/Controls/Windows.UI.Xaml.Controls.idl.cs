@@ -165,6 +165,12 @@ namespace Windows.UI.Xaml.Controls
         {
             get => base.NativeObjectReference;
         }
+
+        public InkToolbarIsStencilButtonCheckedChangedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_InkToolbarIsStencilButtonCheckedChangedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarIsStencilButtonCheckedChangedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal InkToolbarIsStencilButtonCheckedChangedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

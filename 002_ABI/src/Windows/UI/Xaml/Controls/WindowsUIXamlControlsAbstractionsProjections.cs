@@ -206,6 +206,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed class ChoosingGroupHeaderContainerEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IChoosingGroupHeaderContainerEventArgs => NativeObjectReference;
+
+        public ChoosingGroupHeaderContainerEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ChoosingGroupHeaderContainerEventArgs, typeof(global::Windows.UI.Xaml.Controls.IChoosingGroupHeaderContainerEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ChoosingGroupHeaderContainerEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

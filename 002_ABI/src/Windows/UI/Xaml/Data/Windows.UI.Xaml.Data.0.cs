@@ -13,6 +13,17 @@ namespace Windows.UI.Xaml.Data
             get => field ?? GetDefaultInterfaceObjectReference();
             init;
         }
+
+        protected ItemIndexRange(int firstIndex, uint length)
+            : this(new CreateInstance_4Args(firstIndex, length))
+        {
+        }
+
+        private ItemIndexRange(CreateInstance_4Args args)
+            : base(InstanceFactoryCallback.Instance, typeof(global::Windows.UI.Xaml.Data.IItemIndexRange).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>Creates a <see cref="ItemIndexRange"/> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object to get the WinRT object from.</param>
         protected internal ItemIndexRange(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -97,6 +108,31 @@ namespace Windows.UI.Xaml.Data
             {
 
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Data.ItemIndexRange.CreateInstance_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Data.ItemIndexRange.CreateInstance_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Data_IItemIndexRangeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, uint, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.firstIndex, args.length, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IItemIndexRangeFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Data.ItemIndexRange", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_IItemIndexRangeFactory);
     }
 }

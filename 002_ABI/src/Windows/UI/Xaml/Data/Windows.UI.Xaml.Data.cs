@@ -13,6 +13,17 @@ namespace Windows.UI.Xaml.Data
             get => field ?? GetDefaultInterfaceObjectReference();
             init;
         }
+
+        protected CurrentChangingEventArgs(bool isCancelable)
+            : this(new CreateWithCancelableParameter_3Args(isCancelable))
+        {
+        }
+
+        private CurrentChangingEventArgs(CreateWithCancelableParameter_3Args args)
+            : base(CancelableFactoryCallback.Instance, typeof(global::Windows.UI.Xaml.Data.ICurrentChangingEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>Creates a <see cref="CurrentChangingEventArgs"/> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object to get the WinRT object from.</param>
         protected internal CurrentChangingEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -92,6 +103,31 @@ namespace Windows.UI.Xaml.Data
             {
 
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Data.CurrentChangingEventArgs.CreateWithCancelableParameter_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Data.CurrentChangingEventArgs.CreateWithCancelableParameter_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Data_ICurrentChangingEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.isCancelable ? (byte)1 : (byte)0, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_ICurrentChangingEventArgsFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Data.CurrentChangingEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_ICurrentChangingEventArgsFactory);
     }
 }

@@ -88,6 +88,13 @@ namespace Windows.UI.Xaml.Data
         {
             return _objRef_Windows_UI_Xaml_Data_IBindingBase.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetObjRefForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_Windows_UI_Xaml_Data_IBindingBase, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_IBindingBase), null);
+            return _inner_objRef_Windows_UI_Xaml_Data_IBindingBase;
+        }
     }
 
     #pragma warning restore CA2249
@@ -254,6 +261,20 @@ namespace Windows.UI.Xaml.Data
             get => global::ABI.Windows.UI.Xaml.Data.IBinding2Methods.UpdateSourceTrigger(_objRef_Windows_UI_Xaml_Data_IBinding2);
             set => global::ABI.Windows.UI.Xaml.Data.IBinding2Methods.UpdateSourceTrigger(_objRef_Windows_UI_Xaml_Data_IBinding2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetObjRefForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_Windows_UI_Xaml_Data_IBinding, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Data.IBinding).GUID), null);
+            return _inner_objRef_Windows_UI_Xaml_Data_IBinding;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetObjRefForProtectedInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_Windows_UI_Xaml_Data_IBinding2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_IBinding2), null);
+            return _inner_objRef_Windows_UI_Xaml_Data_IBinding2;
+        }
     }
 
     #pragma warning restore CA2249
@@ -337,6 +358,13 @@ namespace Windows.UI.Xaml.Data
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
         {
             return _objRef_Windows_UI_Xaml_Data_IBindingExpressionBase.AsValue();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetObjRefForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_Windows_UI_Xaml_Data_IBindingExpressionBase, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_IBindingExpressionBase), null);
+            return _inner_objRef_Windows_UI_Xaml_Data_IBindingExpressionBase;
         }
     }
 
@@ -428,6 +456,13 @@ namespace Windows.UI.Xaml.Data
         public object DataItem => global::ABI.Windows.UI.Xaml.Data.IBindingExpressionMethods.DataItem(_objRef_Windows_UI_Xaml_Data_IBindingExpression);
         /// <inheritdoc cref="global::Windows.UI.Xaml.Data.IBindingExpression.ParentBinding"/>
         public global::Windows.UI.Xaml.Data.Binding ParentBinding => global::ABI.Windows.UI.Xaml.Data.IBindingExpressionMethods.ParentBinding(_objRef_Windows_UI_Xaml_Data_IBindingExpression);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetObjRefForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_Windows_UI_Xaml_Data_IBindingExpression, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Data.IBindingExpression).GUID), null);
+            return _inner_objRef_Windows_UI_Xaml_Data_IBindingExpression;
+        }
     }
 
 #if EMBED
@@ -467,6 +502,8 @@ namespace Windows.UI.Xaml.Data
         {
             global::ABI.Windows.UI.Xaml.Data.IBindingOperationsStaticsMethods.SetBinding(_objRef_Windows_UI_Xaml_Data_IBindingOperationsStatics, target, dp, binding);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IBindingOperationsStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Data.BindingOperations", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_IBindingOperationsStatics);
     }
 
 #if EMBED
@@ -493,6 +530,12 @@ namespace Windows.UI.Xaml.Data
         /// Gets an object representing the default interface.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_ICollectionViewSource => NativeObjectReference;
+
+        public CollectionViewSource()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Data_CollectionViewSource, typeof(global::Windows.UI.Xaml.Data.ICollectionViewSource).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <inheritdoc />
         internal CollectionViewSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -571,6 +614,8 @@ namespace Windows.UI.Xaml.Data
         {
             get => global::ABI.Windows.UI.Xaml.Data.ICollectionViewSourceMethods.View(_objRef_Windows_UI_Xaml_Data_ICollectionViewSource);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_ICollectionViewSourceStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Data.CollectionViewSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_ICollectionViewSourceStatics);
     }
 }
 #pragma warning restore 0108

@@ -66,5 +66,12 @@ namespace Windows.UI.Xaml.Documents
         {
             return _objRef_Windows_UI_Xaml_Documents_IContentLinkProvider.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Xaml_Documents_ContentLinkProvider_Init()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultLazyObjRef_Windows_UI_Xaml_Documents_IContentLinkProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IContentLinkProvider), null);
+            return _defaultLazyObjRef_Windows_UI_Xaml_Documents_IContentLinkProvider;
+        }
     }
 }

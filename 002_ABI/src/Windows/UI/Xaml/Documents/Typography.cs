@@ -529,5 +529,7 @@ namespace Windows.UI.Xaml.Documents
         }}
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITypographyStatics => _typographyStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Typography", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITypographyStatics);
     }
 }

@@ -66,6 +66,12 @@ public sealed partial class ContentLinkProviderCollection : global::WindowsRunti
     private WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_ContentLinkProvider_ => _listObjectReference ?? MakeListObjectReference();
     private WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_ContentLinkProvider_ => _enumerableObjectReference ?? MakeEnumerableObjectReference();
 
+    public ContentLinkProviderCollection()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_ContentLinkProviderCollection, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IContentLinkProviderCollection, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     internal ContentLinkProviderCollection(WindowsRuntimeObjectReference nativeObjectReference)
         : base(nativeObjectReference)
     {
@@ -116,5 +122,19 @@ public sealed partial class ContentLinkProviderCollection : global::WindowsRunti
     {
         get => this[index];
         set => this[index] = value;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeListObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _listObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IList_ContentLinkProvider_(null)), null);
+        return _listObjectReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_ContentLinkProvider_(null)), null);
+        return _enumerableObjectReference;
     }
 }

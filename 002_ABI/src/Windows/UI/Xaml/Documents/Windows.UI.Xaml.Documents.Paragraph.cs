@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Documents
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IParagraph => NativeObjectReference;
 
+        public Paragraph()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_Paragraph, typeof(global::Windows.UI.Xaml.Documents.IParagraph).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Paragraph"/> class.
         /// </summary>
@@ -71,5 +77,7 @@ namespace Windows.UI.Xaml.Documents
             get => global::ABI.Windows.UI.Xaml.Documents.IParagraphMethods.TextIndent(_objRef_Windows_UI_Xaml_Documents_IParagraph);
             set => global::ABI.Windows.UI.Xaml.Documents.IParagraphMethods.TextIndent(_objRef_Windows_UI_Xaml_Documents_IParagraph, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IParagraphStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Paragraph", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IParagraphStatics);
     }
 }

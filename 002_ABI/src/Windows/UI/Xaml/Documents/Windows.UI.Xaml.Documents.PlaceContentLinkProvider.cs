@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Documents
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IPlaceContentLinkProvider => NativeObjectReference;
 
+        public PlaceContentLinkProvider()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_PlaceContentLinkProvider, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IPlaceContentLinkProvider, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PlaceContentLinkProvider"/> class.
         /// </summary>

@@ -522,5 +522,20 @@ namespace Windows.UI.Xaml.Documents
                 CreateAccessKeyInvokedSource(_objRef_Windows_UI_Xaml_Documents_ITextElement4, 22)), null);
             return _accessKeyInvokedSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRcwForComposed()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _textElementObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElement), null);
+            return _textElementObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElementStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.TextElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElementStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElementStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.TextElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElementStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElementStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.TextElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElementStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextElementStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.TextElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextElementStatics2);
     }
 }

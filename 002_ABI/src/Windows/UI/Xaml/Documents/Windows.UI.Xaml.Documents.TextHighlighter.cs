@@ -116,5 +116,14 @@ namespace Windows.UI.Xaml.Documents
                 return ABI.Windows.UI.Xaml.Documents.ITextHighlighterMethods.Ranges(_objRef_Windows_UI_Xaml_Documents_ITextHighlighter);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Documents.ITextHighlighter).GUID), null);
+            return _defaultObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_ITextHighlighterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.TextHighlighter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_ITextHighlighterStatics);
     }
 }

@@ -149,5 +149,19 @@ namespace Windows.UI.Xaml.Hosting
             global::System.Threading.Interlocked.CompareExchange(ref _takeFocusRequestedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Hosting.DesktopWindowXamlSource, global::Windows.UI.Xaml.Hosting.DesktopWindowXamlSourceTakeFocusRequestedEventArgs>>(ConstructTakeFocusRequestedEventSource(_objRef_Windows_UI_Xaml_Hosting_IDesktopWindowXamlSource, 9)), null);
             return _takeFocusRequestedEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDesktopWindowXamlSourceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _desktopWindowXamlSourceObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Hosting.IDesktopWindowXamlSource).GUID), null);
+            return _desktopWindowXamlSourceObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
     }
 }

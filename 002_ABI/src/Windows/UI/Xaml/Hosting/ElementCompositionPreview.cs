@@ -84,5 +84,11 @@ namespace Windows.UI.Xaml.Hosting
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IElementCompositionPreviewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Hosting.ElementCompositionPreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Hosting_IElementCompositionPreviewStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IElementCompositionPreviewStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Hosting.ElementCompositionPreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Hosting_IElementCompositionPreviewStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IElementCompositionPreviewStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Hosting.ElementCompositionPreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Hosting_IElementCompositionPreviewStatics3);
     }
 }

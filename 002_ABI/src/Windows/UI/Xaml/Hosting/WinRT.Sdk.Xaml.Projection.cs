@@ -31,6 +31,10 @@ namespace Windows.UI.Xaml.Hosting
         public global::Windows.UI.Xaml.UIElement RootElement { get => global::ABI.Windows.UI.Xaml.Hosting.IXamlUIPresenterMethods.RootElement(_objRef_Windows_UI_Xaml_Hosting_IXamlUIPresenter); set => global::ABI.Windows.UI.Xaml.Hosting.IXamlUIPresenterMethods.RootElement(_objRef_Windows_UI_Xaml_Hosting_IXamlUIPresenter, value); }
         public string ThemeKey { get => global::ABI.Windows.UI.Xaml.Hosting.IXamlUIPresenterMethods.ThemeKey(_objRef_Windows_UI_Xaml_Hosting_IXamlUIPresenter); set => global::ABI.Windows.UI.Xaml.Hosting.IXamlUIPresenterMethods.ThemeKey(_objRef_Windows_UI_Xaml_Hosting_IXamlUIPresenter, value); }
         public string ThemeResourcesXaml { get => global::ABI.Windows.UI.Xaml.Hosting.IXamlUIPresenterMethods.ThemeResourcesXaml(_objRef_Windows_UI_Xaml_Hosting_IXamlUIPresenter); set => global::ABI.Windows.UI.Xaml.Hosting.IXamlUIPresenterMethods.ThemeResourcesXaml(_objRef_Windows_UI_Xaml_Hosting_IXamlUIPresenter, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IXamlUIPresenterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Hosting.XamlUIPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Hosting_IXamlUIPresenterStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IXamlUIPresenterStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Hosting.XamlUIPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Hosting_IXamlUIPresenterStatics2);
     }
 }
 
@@ -88,6 +92,24 @@ namespace Windows.UI.Xaml.Documents
         public global::Windows.UI.Xaml.LineStackingStrategy LineStackingStrategy { get => global::ABI.Windows.UI.Xaml.Documents.IBlockMethods.LineStackingStrategy(_objRef_Windows_UI_Xaml_Documents_IBlock); set => global::ABI.Windows.UI.Xaml.Documents.IBlockMethods.LineStackingStrategy(_objRef_Windows_UI_Xaml_Documents_IBlock, value); }
         public global::Windows.UI.Xaml.Thickness Margin { get => global::ABI.Windows.UI.Xaml.Documents.IBlockMethods.Margin(_objRef_Windows_UI_Xaml_Documents_IBlock); set => global::ABI.Windows.UI.Xaml.Documents.IBlockMethods.Margin(_objRef_Windows_UI_Xaml_Documents_IBlock, value); }
         public global::Windows.UI.Xaml.TextAlignment TextAlignment { get => global::ABI.Windows.UI.Xaml.Documents.IBlockMethods.TextAlignment(_objRef_Windows_UI_Xaml_Documents_IBlock); set => global::ABI.Windows.UI.Xaml.Documents.IBlockMethods.TextAlignment(_objRef_Windows_UI_Xaml_Documents_IBlock, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIBlockObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iBlockObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Documents.IBlock).GUID), null);
+            return _iBlockObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIBlock2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iBlock2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IBlock2), null);
+            return _iBlock2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IBlockStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Block", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IBlockStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IBlockStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Block", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IBlockStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -206,6 +228,13 @@ namespace Windows.UI.Xaml.Documents
         /// </summary>
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.UI.Xaml.Documents.Block> IEnumerableMethods_Block_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Documents-Block>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIEnumerableBlockObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iEnumerableBlockObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Block_(null)), null);
+            return _iEnumerableBlockObjectReference;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -231,6 +260,12 @@ namespace Windows.UI.Xaml.Documents
     public sealed class ContactContentLinkProvider : global::Windows.UI.Xaml.Documents.ContentLinkProvider
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IContactContentLinkProvider => this.NativeObjectReference;
+
+        public ContactContentLinkProvider()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_ContactContentLinkProvider, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IContactContentLinkProvider, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ContactContentLinkProvider(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
 

@@ -45,6 +45,17 @@ public sealed partial class DesignerAppManager : global::WindowsRuntime.WindowsR
                 field;
         }
 
+        public DesignerAppManager(string appUserModelId)
+                : this(new Create_1Args(appUserModelId))
+        {
+        }
+
+        private DesignerAppManager(Create_1Args args)
+                : base(Create_1.Instance, typeof(global::Windows.UI.Xaml.Hosting.IDesignerAppManager).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
 
         internal DesignerAppManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -100,6 +111,26 @@ this.appUserModelId = appUserModelId;
         private sealed partial class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Hosting.DesignerAppManager.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Hosting.DesignerAppManager.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Hosting_IDesignerAppManagerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __appUserModelId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.appUserModelId);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __appUserModelId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__appUserModelId);
+                }
+            }
         }
 
 public void Dispose()
@@ -107,5 +138,14 @@ public void Dispose()
     global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
 }
 public string AppUserModelId => ABI.Windows.UI.Xaml.Hosting.IDesignerAppManagerMethods.AppUserModelId(_objRef_Windows_UI_Xaml_Hosting_IDesignerAppManager);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IDesignerAppManagerFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Hosting.DesignerAppManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Hosting_IDesignerAppManagerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDisposableObjectReference()
+        {
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+                return _disposableObjRef;
+        }
     }
 }

@@ -64,5 +64,12 @@ public string AppUserModelId => ABI.Windows.UI.Xaml.Hosting.IDesignerAppViewMeth
 public int ApplicationViewId => ABI.Windows.UI.Xaml.Hosting.IDesignerAppViewMethods.ApplicationViewId(_objRef_Windows_UI_Xaml_Hosting_IDesignerAppView);
 public global::Windows.Foundation.Size ViewSize => ABI.Windows.UI.Xaml.Hosting.IDesignerAppViewMethods.ViewSize(_objRef_Windows_UI_Xaml_Hosting_IDesignerAppView);
 public global::Windows.UI.Xaml.Hosting.DesignerAppViewState ViewState => ABI.Windows.UI.Xaml.Hosting.IDesignerAppViewMethods.ViewState(_objRef_Windows_UI_Xaml_Hosting_IDesignerAppView);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDisposableObjectReference()
+        {
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+                return _disposableObjRef;
+        }
     }
 }

@@ -27,6 +27,37 @@ namespace Windows.UI.Xaml.Hosting
         /// The object reference for the default interface.
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationRequest => NativeObjectReference;
+
+        public XamlSourceFocusNavigationRequest(global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason reason)
+            : this(new CreateInstance_1Args(reason))
+        {
+        }
+
+        private XamlSourceFocusNavigationRequest(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.UI.Xaml.Hosting.IXamlSourceFocusNavigationRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public XamlSourceFocusNavigationRequest(global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason reason, global::Windows.Foundation.Rect hintRect)
+            : this(new CreateInstanceWithHintRect_2Args(reason, hintRect))
+        {
+        }
+
+        private XamlSourceFocusNavigationRequest(CreateInstanceWithHintRect_2Args args)
+            : base(CreateInstanceWithHintRect_2.Instance, typeof(global::Windows.UI.Xaml.Hosting.IXamlSourceFocusNavigationRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public XamlSourceFocusNavigationRequest(global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason reason, global::Windows.Foundation.Rect hintRect, global::System.Guid correlationId)
+            : this(new CreateInstanceWithHintRectAndCorrelationId_3Args(reason, hintRect, correlationId))
+        {
+        }
+
+        private XamlSourceFocusNavigationRequest(CreateInstanceWithHintRectAndCorrelationId_3Args args)
+            : base(CreateInstanceWithHintRectAndCorrelationId_3.Instance, typeof(global::Windows.UI.Xaml.Hosting.IXamlSourceFocusNavigationRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Creates a <see cref="global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationRequest"/> instance from a native object reference.
         /// </summary>
@@ -76,6 +107,18 @@ namespace Windows.UI.Xaml.Hosting
             {
             }
             public static readonly CreateInstance_1 Instance = new CreateInstance_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationRequest.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationRequest.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.reason, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
             private readonly ref struct CreateInstance_1Args(global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason reason)
             {
@@ -87,6 +130,18 @@ namespace Windows.UI.Xaml.Hosting
             {
             }
             public static readonly CreateInstanceWithHintRect_2 Instance = new CreateInstanceWithHintRect_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationRequest.CreateInstanceWithHintRect_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationRequest.CreateInstanceWithHintRect_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, global::Windows.Foundation.Rect, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.reason, args.hintRect, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
             private readonly ref struct CreateInstanceWithHintRect_2Args(global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason reason, global::Windows.Foundation.Rect hintRect)
             {
@@ -99,6 +154,18 @@ namespace Windows.UI.Xaml.Hosting
             {
             }
             public static readonly CreateInstanceWithHintRectAndCorrelationId_3 Instance = new CreateInstanceWithHintRectAndCorrelationId_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationRequest.CreateInstanceWithHintRectAndCorrelationId_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationRequest.CreateInstanceWithHintRectAndCorrelationId_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationRequestFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, global::Windows.Foundation.Rect, global::System.Guid, void**, int>)(*(void***)thisPtr)[8])(thisPtr, (int)args.reason, args.hintRect, args.correlationId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
             private readonly ref struct CreateInstanceWithHintRectAndCorrelationId_3Args(global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationReason reason, global::Windows.Foundation.Rect hintRect, global::System.Guid correlationId)
             {
@@ -106,5 +173,7 @@ namespace Windows.UI.Xaml.Hosting
                 public readonly global::Windows.Foundation.Rect hintRect = hintRect;
                 public readonly global::System.Guid correlationId = correlationId;
             }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationRequestFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationRequest", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationRequestFactory);
     }
 }

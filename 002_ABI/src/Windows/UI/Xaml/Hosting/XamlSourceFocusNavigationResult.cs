@@ -23,6 +23,17 @@ namespace Windows.UI.Xaml.Hosting
         /// The object reference for the default interface.
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationResult => NativeObjectReference;
+
+        public XamlSourceFocusNavigationResult(bool focusMoved)
+            : this(new CreateInstance_1Args(focusMoved))
+        {
+        }
+
+        private XamlSourceFocusNavigationResult(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.UI.Xaml.Hosting.IXamlSourceFocusNavigationResult).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Creates a <see cref="global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationResult"/> instance from a native object reference.
         /// </summary>
@@ -56,10 +67,24 @@ namespace Windows.UI.Xaml.Hosting
             {
             }
             public static readonly CreateInstance_1 Instance = new CreateInstance_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationResult.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationResult.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationResultFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.focusMoved ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
             private readonly ref struct CreateInstance_1Args(bool focusMoved)
             {
                 public readonly bool focusMoved = focusMoved;
             }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationResultFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Hosting.XamlSourceFocusNavigationResult", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Hosting_IXamlSourceFocusNavigationResultFactory);
     }
 }

@@ -57,5 +57,19 @@ namespace Windows.UI.Xaml.Input
         /// Gets the virtual key that corresponds to the physical key pressed.
         /// </summary>
         public global::Windows.System.VirtualKey OriginalKey => global::ABI.Windows.UI.Xaml.Input.IKeyRoutedEventArgs2Methods.OriginalKey(_objRef_Windows_UI_Xaml_Input_IKeyRoutedEventArgs2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateI2Ref()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Input_IKeyRoutedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IKeyRoutedEventArgs2), null);
+            return __objRef_Windows_UI_Xaml_Input_IKeyRoutedEventArgs2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateI3Ref()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Input_IKeyRoutedEventArgs3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IKeyRoutedEventArgs3), null);
+            return __objRef_Windows_UI_Xaml_Input_IKeyRoutedEventArgs3;
+        }
     }
 }

@@ -109,5 +109,14 @@ namespace Windows.UI.Xaml.Input
             get => global::ABI.Windows.UI.Xaml.Input.IKeyboardAcceleratorMethods.ScopeOwner(_objRef_Windows_UI_Xaml_Input_IKeyboardAccelerator);
             set => global::ABI.Windows.UI.Xaml.Input.IKeyboardAcceleratorMethods.ScopeOwner(_objRef_Windows_UI_Xaml_Input_IKeyboardAccelerator, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIDefaultReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Input_IKeyboardAccelerator, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Input.IKeyboardAccelerator).GUID), null);
+            return __objRef_Windows_UI_Xaml_Input_IKeyboardAccelerator;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IKeyboardAcceleratorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.KeyboardAccelerator", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IKeyboardAcceleratorStatics);
     }
 }

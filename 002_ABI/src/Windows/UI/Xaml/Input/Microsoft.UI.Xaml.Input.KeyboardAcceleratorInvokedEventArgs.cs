@@ -43,5 +43,12 @@ namespace Windows.UI.Xaml.Input
         /// Gets a KeyboardAccelerator instance that provides the reference to the corresponding control and its associated logic and properties.
         /// </summary>
         public global::Windows.UI.Xaml.Input.KeyboardAccelerator KeyboardAccelerator => global::ABI.Windows.UI.Xaml.Input.IKeyboardAcceleratorInvokedEventArgs2Methods.KeyboardAccelerator(_objRef_Windows_UI_Xaml_Input_IKeyboardAcceleratorInvokedEventArgs2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateI2Ref()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Input_IKeyboardAcceleratorInvokedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IKeyboardAcceleratorInvokedEventArgs2), null);
+            return __objRef_Windows_UI_Xaml_Input_IKeyboardAcceleratorInvokedEventArgs2;
+        }
     }
 }

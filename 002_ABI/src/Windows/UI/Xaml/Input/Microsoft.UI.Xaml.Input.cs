@@ -17,6 +17,12 @@ namespace Windows.UI.Xaml.Input
     public sealed class HoldingRoutedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IHoldingRoutedEventArgs => base.NativeObjectReference;
+
+        public HoldingRoutedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_HoldingRoutedEventArgs, typeof(global::Windows.UI.Xaml.Input.IHoldingRoutedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal HoldingRoutedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -150,6 +156,12 @@ namespace Windows.UI.Xaml.Input
     public sealed class InputScope : global::Windows.UI.Xaml.DependencyObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IInputScope => base.NativeObjectReference;
+
+        public InputScope()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_InputScope, typeof(global::Windows.UI.Xaml.Input.IInputScope).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal InputScope(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -189,6 +201,22 @@ namespace Windows.UI.Xaml.Input
     public sealed class InputScopeName : global::Windows.UI.Xaml.DependencyObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IInputScopeName => base.NativeObjectReference;
+
+        public InputScopeName(global::Windows.UI.Xaml.Input.InputScopeNameValue nameValue)
+            : this(new CreateInstance_1Args(nameValue))
+        {
+        }
+
+        private InputScopeName(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.UI.Xaml.Input.IInputScopeName).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public InputScopeName()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_InputScopeName, typeof(global::Windows.UI.Xaml.Input.IInputScopeName).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal InputScopeName(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -238,5 +266,7 @@ namespace Windows.UI.Xaml.Input
         {
             public static readonly CreateInstance_1 Instance = new CreateInstance_1();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IInputScopeNameFactory => _cachedFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.InputScopeName", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IInputScopeNameFactory);
     }
 }

@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Input
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IAccessKeyDisplayDismissedEventArgs => NativeObjectReference;
 
+        public AccessKeyDisplayDismissedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_AccessKeyDisplayDismissedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IAccessKeyDisplayDismissedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal AccessKeyDisplayDismissedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {

@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Input
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IAccessKeyDisplayRequestedEventArgs => NativeObjectReference;
 
+        public AccessKeyDisplayRequestedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_AccessKeyDisplayRequestedEventArgs, typeof(global::Windows.UI.Xaml.Input.IAccessKeyDisplayRequestedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal AccessKeyDisplayRequestedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {

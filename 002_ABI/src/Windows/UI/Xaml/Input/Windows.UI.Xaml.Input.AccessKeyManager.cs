@@ -67,5 +67,9 @@ namespace Windows.UI.Xaml.Input
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IAccessKeyManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.AccessKeyManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IAccessKeyManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IAccessKeyManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.AccessKeyManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IAccessKeyManagerStatics2);
     }
 }

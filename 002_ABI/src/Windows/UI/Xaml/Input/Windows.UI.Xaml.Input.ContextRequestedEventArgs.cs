@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Input
     public sealed class ContextRequestedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IContextRequestedEventArgs => NativeObjectReference;
+
+        public ContextRequestedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_ContextRequestedEventArgs, typeof(global::Windows.UI.Xaml.Input.IContextRequestedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ContextRequestedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

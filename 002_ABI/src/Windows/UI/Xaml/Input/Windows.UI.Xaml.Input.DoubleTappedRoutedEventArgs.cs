@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Input
     public sealed class DoubleTappedRoutedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IDoubleTappedRoutedEventArgs => NativeObjectReference;
+
+        public DoubleTappedRoutedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_DoubleTappedRoutedEventArgs, typeof(global::Windows.UI.Xaml.Input.IDoubleTappedRoutedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal DoubleTappedRoutedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Input
     public sealed class FindNextElementOptions : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IFindNextElementOptions => NativeObjectReference;
+
+        public FindNextElementOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_FindNextElementOptions, typeof(global::Windows.UI.Xaml.Input.IFindNextElementOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal FindNextElementOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -18,6 +18,12 @@ public sealed class ManipulationStartingRoutedEventArgs : global::Windows.UI.Xam
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IManipulationStartingRoutedEventArgs => NativeObjectReference;
 
+    public ManipulationStartingRoutedEventArgs()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_ManipulationStartingRoutedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IManipulationStartingRoutedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>Initializes a new instance of the <see cref="ManipulationStartingRoutedEventArgs"/> class.</summary>
     /// <param name="nativeObjectReference">An object reference to the native WinRT object.</param>
     /// <remarks>

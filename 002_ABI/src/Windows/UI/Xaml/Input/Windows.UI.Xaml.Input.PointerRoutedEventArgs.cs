@@ -66,5 +66,12 @@ public sealed partial class PointerRoutedEventArgs : global::Windows.UI.Xaml.Rou
     /// <para> A pointer object, which is a <see cref="Windows.UI.Xaml.Input.Pointer"/>. </para>
     /// </summary>
     public global::Windows.UI.Xaml.Input.Pointer Pointer => global::ABI.Windows.UI.Xaml.Input.IPointerRoutedEventArgsMethods.Pointer(_objRef_Windows_UI_Xaml_Input_IPointerRoutedEventArgs);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIPointerRoutedEventArgs2ObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iPointerRoutedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IPointerRoutedEventArgs2), null);
+        return _iPointerRoutedEventArgs2;
+    }
 }
 }

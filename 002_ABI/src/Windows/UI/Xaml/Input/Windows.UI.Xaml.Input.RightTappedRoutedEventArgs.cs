@@ -18,6 +18,12 @@ public sealed class RightTappedRoutedEventArgs : global::Windows.UI.Xaml.RoutedE
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IRightTappedRoutedEventArgs => NativeObjectReference;
 
+    public RightTappedRoutedEventArgs()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_RightTappedRoutedEventArgs, typeof(global::Windows.UI.Xaml.Input.IRightTappedRoutedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>Initializes a new instance of the <see cref="RightTappedRoutedEventArgs"/> class.</summary>
     /// <param name="nativeObjectReference">An object reference to the native WinRT object.</param>
     /// <remarks>

@@ -43,6 +43,17 @@ public partial class StandardUICommand : global::Windows.UI.Xaml.Input.XamlUICom
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IStandardUICommand { get => _iStandardUICommand ?? CreateIStandardUICommandObjectReference(); init => _iStandardUICommand = value; }
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IStandardUICommand2 => _iStandardUICommand2 ?? CreateIStandardUICommand2ObjectReference();
 
+    protected StandardUICommand(global::Windows.UI.Xaml.Input.StandardUICommandKind kind)
+        : this(new CreateInstanceWithKind_3Args(kind))
+    {
+    }
+
+    private StandardUICommand(CreateInstanceWithKind_3Args args)
+        : base(CreateInstanceWithKind_3.Instance, typeof(global::Windows.UI.Xaml.Input.IStandardUICommand).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+
     /// <summary>Initializes a new instance of the <see cref="StandardUICommand" /> class.</summary>
     /// <param name="nativeObjectReference">An object reference to the native WinRT object.</param>
     protected internal StandardUICommand(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -98,5 +109,23 @@ public partial class StandardUICommand : global::Windows.UI.Xaml.Input.XamlUICom
     /// <para> The <see cref="Windows.UI.Xaml.Input.StandardUICommandKind.None"/> kind is the default. </para>
     /// </remarks>
     public global::Windows.UI.Xaml.Input.StandardUICommandKind Kind { get => global::ABI.Windows.UI.Xaml.Input.IStandardUICommandMethods.Kind(_objRef_Windows_UI_Xaml_Input_IStandardUICommand); set => global::ABI.Windows.UI.Xaml.Input.IStandardUICommand2Methods.Kind(_objRef_Windows_UI_Xaml_Input_IStandardUICommand2, value); }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IStandardUICommandFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.StandardUICommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IStandardUICommandFactory);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIStandardUICommandObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iStandardUICommand, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Input.IStandardUICommand).GUID), null);
+        return _iStandardUICommand;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIStandardUICommand2ObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iStandardUICommand2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IStandardUICommand2), null);
+        return _iStandardUICommand2;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IStandardUICommandStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.StandardUICommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IStandardUICommandStatics);
 }
 }

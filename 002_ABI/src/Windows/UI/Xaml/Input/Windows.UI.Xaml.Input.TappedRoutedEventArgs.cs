@@ -18,6 +18,12 @@ public sealed class TappedRoutedEventArgs : global::Windows.UI.Xaml.RoutedEventA
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_ITappedRoutedEventArgs => NativeObjectReference;
 
+    public TappedRoutedEventArgs()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_TappedRoutedEventArgs, typeof(global::Windows.UI.Xaml.Input.ITappedRoutedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>Initializes a new instance of the <see cref="TappedRoutedEventArgs"/> class.</summary>
     /// <param name="nativeObjectReference">An object reference to the native WinRT object.</param>
     /// <remarks>

@@ -209,5 +209,20 @@ public string Label
             set => ABI.Windows.UI.Xaml.Input.IXamlUICommandMethods.Label(_objRef_Windows_UI_Xaml_Input_IXamlUICommand,value);
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI()
+        {
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _xamlUICommandObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IXamlUICommand), null);
+                return _xamlUICommandObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetCommandObjectReference()
+        {
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _commandObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_Windows_Input_ICommand), null);
+                return _commandObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IXamlUICommandStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.XamlUICommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IXamlUICommandStatics);
     }
 }

@@ -88,6 +88,20 @@ namespace Windows.UI.Xaml.Input
         /// <inheritdoc cref="global::Windows.UI.Xaml.Input.ILosingFocusEventArgs.OldFocusedElement"/>
         public global::Windows.UI.Xaml.DependencyObject OldFocusedElement =>
     global::ABI.Windows.UI.Xaml.Input.ILosingFocusEventArgsMethods.OldFocusedElement(_objRef_Windows_UI_Xaml_Input_ILosingFocusEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_UI_Xaml_Input_ILosingFocusEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Input_ILosingFocusEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_ILosingFocusEventArgs2), null);
+            return __objRef_Windows_UI_Xaml_Input_ILosingFocusEventArgs2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_UI_Xaml_Input_ILosingFocusEventArgs3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Input_ILosingFocusEventArgs3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_ILosingFocusEventArgs3), null);
+            return __objRef_Windows_UI_Xaml_Input_ILosingFocusEventArgs3;
+        }
     }
 }
 
@@ -117,6 +131,12 @@ namespace Windows.UI.Xaml.Input
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IManipulationCompletedRoutedEventArgs => NativeObjectReference;
+
+        public ManipulationCompletedRoutedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_ManipulationCompletedRoutedEventArgs, typeof(global::Windows.UI.Xaml.Input.IManipulationCompletedRoutedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal ManipulationCompletedRoutedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -189,6 +209,12 @@ namespace Windows.UI.Xaml.Input
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IManipulationDeltaRoutedEventArgs => NativeObjectReference;
+
+        public ManipulationDeltaRoutedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_ManipulationDeltaRoutedEventArgs, typeof(global::Windows.UI.Xaml.Input.IManipulationDeltaRoutedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal ManipulationDeltaRoutedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -271,6 +297,12 @@ namespace Windows.UI.Xaml.Input
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IManipulationInertiaStartingRoutedEventArgs => NativeObjectReference;
+
+        public ManipulationInertiaStartingRoutedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_ManipulationInertiaStartingRoutedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IManipulationInertiaStartingRoutedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal ManipulationInertiaStartingRoutedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -359,6 +391,22 @@ namespace Windows.UI.Xaml.Input
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IManipulationPivot => NativeObjectReference;
 
+        public ManipulationPivot(global::Windows.Foundation.Point center, double radius)
+            : this(new CreateInstanceWithCenterAndRadius_2Args(center, radius))
+        {
+        }
+
+        private ManipulationPivot(CreateInstanceWithCenterAndRadius_2Args args)
+            : base(CreateInstanceWithCenterAndRadius_2.Instance, typeof(global::Windows.UI.Xaml.Input.IManipulationPivot).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ManipulationPivot()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Input_ManipulationPivot, typeof(global::Windows.UI.Xaml.Input.IManipulationPivot).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ManipulationPivot(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -401,7 +449,21 @@ namespace Windows.UI.Xaml.Input
         sealed unsafe class CreateInstanceWithCenterAndRadius_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstanceWithCenterAndRadius_2 Instance = new CreateInstanceWithCenterAndRadius_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Input.ManipulationPivot.CreateInstanceWithCenterAndRadius_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Input.ManipulationPivot.CreateInstanceWithCenterAndRadius_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Input_IManipulationPivotFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, double, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.center, args.radius, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IManipulationPivotFactory => _manipulationPivotFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Input.ManipulationPivot", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IManipulationPivotFactory);
     }
 }
 
@@ -502,5 +564,11 @@ namespace Windows.UI.Xaml.Input
         public global::Windows.Foundation.Point Position =>
     global::ABI.Windows.UI.Xaml.Input.IManipulationStartedRoutedEventArgsMethods.Position(_objRef_Windows_UI_Xaml_Input_IManipulationStartedRoutedEventArgs);
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Input_IManipulationStartedRoutedEventArgs, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Input.IManipulationStartedRoutedEventArgs).GUID), null);
+            return __objRef_Windows_UI_Xaml_Input_IManipulationStartedRoutedEventArgs;
+        }
     }
 }

@@ -30,5 +30,7 @@ namespace Windows.UI.Xaml.Markup
 
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Markup_IXamlMarkupHelperStatics => _objRef_Windows_UI_Xaml_Markup_IXamlMarkupHelperStatics_Cache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Markup.XamlMarkupHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Markup_IXamlMarkupHelperStatics);
     }
 }

@@ -41,5 +41,7 @@ namespace Windows.UI.Xaml.Markup
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Markup_IXamlReaderStatics => _objRef_Windows_UI_Xaml_Markup_IXamlReaderStatics_Cache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Markup.XamlReader", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Markup_IXamlReaderStatics);
     }
 }

@@ -114,6 +114,8 @@ namespace Windows.UI.Xaml.Media
 
         public global::Windows.Foundation.Rect Bounds { get => global::ABI.Windows.UI.Xaml.Media.IGeometryMethods.Bounds(_objRef_Windows_UI_Xaml_Media_IGeometry); }
         public global::Windows.UI.Xaml.Media.Transform Transform { get => global::ABI.Windows.UI.Xaml.Media.IGeometryMethods.Transform(_objRef_Windows_UI_Xaml_Media_IGeometry); set => global::ABI.Windows.UI.Xaml.Media.IGeometryMethods.Transform(_objRef_Windows_UI_Xaml_Media_IGeometry,value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGeometryStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Geometry", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGeometryStatics);
     }
 }
 #pragma warning restore CS0169

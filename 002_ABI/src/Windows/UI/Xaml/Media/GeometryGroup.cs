@@ -26,6 +26,12 @@ namespace Windows.UI.Xaml.Media
     public sealed partial class GeometryGroup : global::Windows.UI.Xaml.Media.Geometry
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGeometryGroup => NativeObjectReference;
+
+        public GeometryGroup()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_GeometryGroup, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGeometryGroup, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>
         /// Creates a <see cref="GeometryGroup"/> instance representing an existing WinRT object.
@@ -62,6 +68,8 @@ namespace Windows.UI.Xaml.Media
 
         public global::Windows.UI.Xaml.Media.GeometryCollection Children { get => global::ABI.Windows.UI.Xaml.Media.IGeometryGroupMethods.Children(_objRef_Windows_UI_Xaml_Media_IGeometryGroup); set => global::ABI.Windows.UI.Xaml.Media.IGeometryGroupMethods.Children(_objRef_Windows_UI_Xaml_Media_IGeometryGroup,value); }
         public global::Windows.UI.Xaml.Media.FillRule FillRule { get => global::ABI.Windows.UI.Xaml.Media.IGeometryGroupMethods.FillRule(_objRef_Windows_UI_Xaml_Media_IGeometryGroup); set => global::ABI.Windows.UI.Xaml.Media.IGeometryGroupMethods.FillRule(_objRef_Windows_UI_Xaml_Media_IGeometryGroup,value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGeometryGroupStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.GeometryGroup", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGeometryGroupStatics);
     }
 }
 #pragma warning restore CS0169

@@ -118,6 +118,8 @@ namespace Windows.UI.Xaml.Media
         public global::Windows.UI.Xaml.Media.GradientStopCollection GradientStops { get => global::ABI.Windows.UI.Xaml.Media.IGradientBrushMethods.GradientStops(_objRef_Windows_UI_Xaml_Media_IGradientBrush); set => global::ABI.Windows.UI.Xaml.Media.IGradientBrushMethods.GradientStops(_objRef_Windows_UI_Xaml_Media_IGradientBrush,value); }
         public global::Windows.UI.Xaml.Media.BrushMappingMode MappingMode { get => global::ABI.Windows.UI.Xaml.Media.IGradientBrushMethods.MappingMode(_objRef_Windows_UI_Xaml_Media_IGradientBrush); set => global::ABI.Windows.UI.Xaml.Media.IGradientBrushMethods.MappingMode(_objRef_Windows_UI_Xaml_Media_IGradientBrush,value); }
         public global::Windows.UI.Xaml.Media.GradientSpreadMethod SpreadMethod { get => global::ABI.Windows.UI.Xaml.Media.IGradientBrushMethods.SpreadMethod(_objRef_Windows_UI_Xaml_Media_IGradientBrush); set => global::ABI.Windows.UI.Xaml.Media.IGradientBrushMethods.SpreadMethod(_objRef_Windows_UI_Xaml_Media_IGradientBrush,value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGradientBrushStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.GradientBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGradientBrushStatics);
     }
 }
 #pragma warning restore CS0169

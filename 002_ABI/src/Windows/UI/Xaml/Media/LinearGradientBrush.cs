@@ -40,6 +40,22 @@ namespace Windows.UI.Xaml.Media
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ILinearGradientBrush => this.NativeObjectReference;
 
+        public LinearGradientBrush(global::Windows.UI.Xaml.Media.GradientStopCollection gradientStopCollection, double angle)
+            : this(new CreateInstanceWithGradientStopCollectionAndAngle_2Args(gradientStopCollection, angle))
+        {
+        }
+
+        private LinearGradientBrush(CreateInstanceWithGradientStopCollectionAndAngle_2Args args)
+            : base(GradientAngleFactoryCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ILinearGradientBrush, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LinearGradientBrush()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_LinearGradientBrush, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ILinearGradientBrush, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Only wraps a native object that already exists; nothing new is created on the native
         /// side here, and the base constructor keeps the reference.
@@ -148,6 +164,23 @@ namespace Windows.UI.Xaml.Media
         private sealed class GradientAngleFactoryCallback : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly GradientAngleFactoryCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.LinearGradientBrush.CreateInstanceWithGradientStopCollectionAndAngle_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.LinearGradientBrush.CreateInstanceWithGradientStopCollectionAndAngle_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_ILinearGradientBrushFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __gradientStopCollection = global::ABI.Windows.UI.Xaml.Media.GradientStopCollectionMarshaller.ConvertToUnmanaged(args.gradientStopCollection);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, double, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __gradientStopCollection.GetThisPtrUnsafe(), args.angle, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ILinearGradientBrushFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.LinearGradientBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ILinearGradientBrushFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ILinearGradientBrushStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.LinearGradientBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ILinearGradientBrushStatics);
     }
 }

@@ -36,6 +36,12 @@ namespace Windows.UI.Xaml.Media
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IMatrix3DProjection => this.NativeObjectReference;
 
+        public Matrix3DProjection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Matrix3DProjection, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IMatrix3DProjection, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Only wraps a native projection that already exists.
         /// </summary>
@@ -93,5 +99,7 @@ namespace Windows.UI.Xaml.Media
             // single cells.
             set => ABI.Windows.UI.Xaml.Media.IMatrix3DProjectionMethods.ProjectionMatrix(_objRef_Windows_UI_Xaml_Media_IMatrix3DProjection, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IMatrix3DProjectionStatics => __objRef_Windows_UI_Xaml_Media_IMatrix3DProjectionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Matrix3DProjection", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IMatrix3DProjectionStatics);
     }
 }

@@ -33,6 +33,12 @@ namespace Windows.UI.Xaml.Media
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IMatrixTransform => this.NativeObjectReference;
 
+        public MatrixTransform()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_MatrixTransform, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IMatrixTransform, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Only wraps a native transform that already exists.
         /// </summary>
@@ -89,5 +95,7 @@ namespace Windows.UI.Xaml.Media
             // sent to the native side in one call.
             set => ABI.Windows.UI.Xaml.Media.IMatrixTransformMethods.Matrix(_objRef_Windows_UI_Xaml_Media_IMatrixTransform, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IMatrixTransformStatics => __objRef_Windows_UI_Xaml_Media_IMatrixTransformStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.MatrixTransform", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IMatrixTransformStatics);
     }
 }

@@ -14,6 +14,12 @@ public sealed partial class GradientStop :
     {
         get => this.NativeObjectReference;
     }
+
+    public GradientStop()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_GradientStop, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGradientStop, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal GradientStop(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     { }
 
@@ -51,6 +57,8 @@ public sealed partial class GradientStop :
         get => ABI.Windows.UI.Xaml.Media.IGradientStopMethods.Offset(_objRef_Windows_UI_Xaml_Media_IGradientStop);
         set => ABI.Windows.UI.Xaml.Media.IGradientStopMethods.Offset(_objRef_Windows_UI_Xaml_Media_IGradientStop, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGradientStopStatics => _statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.GradientStop", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGradientStopStatics);
 }
 [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.GradientStopCollection")]
@@ -104,6 +112,12 @@ public sealed partial class GradientStopCollection :
     {
         get => _enumerableObjRef ?? CreateEnumerableObjectReference();
     }
+
+    public GradientStopCollection()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_GradientStopCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_GradientStop>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal GradientStopCollection(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     { }
 
@@ -183,6 +197,13 @@ public sealed partial class GradientStopCollection :
         get => this[index];
         set => this[index] = value;
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_GradientStop_(null)), null);
+        return _enumerableObjRef;
+    }
 }
 [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.ImageBrush")]
@@ -208,6 +229,12 @@ public sealed partial class ImageBrush :
     {
         get => __eventSource_ImageOpened ?? _eventSource_ImageOpened_Source();
     }
+
+    public ImageBrush()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_ImageBrush, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IImageBrush, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal ImageBrush(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     { }
 
@@ -257,6 +284,8 @@ public sealed partial class ImageBrush :
         global::System.Threading.Interlocked.CompareExchange(ref __eventSource_ImageOpened, new ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Media_IImageBrush, 10), null);
         return __eventSource_ImageOpened;
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IImageBrushStatics => _statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.ImageBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IImageBrushStatics);
 }
 [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.ImageSource")]
@@ -294,6 +323,13 @@ public partial class ImageSource :
     {
         return _objRef_Windows_UI_Xaml_Media_IImageSource.AsValue();
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Media_IImageSource, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IImageSource), null);
+        return __objRef_Windows_UI_Xaml_Media_IImageSource;
+    }
 }
 [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.LineGeometry")]
@@ -309,6 +345,12 @@ public sealed partial class LineGeometry :
     {
         get => this.NativeObjectReference;
     }
+
+    public LineGeometry()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_LineGeometry, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ILineGeometry, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal LineGeometry(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     { }
 
@@ -345,6 +387,8 @@ public sealed partial class LineGeometry :
         get => ABI.Windows.UI.Xaml.Media.ILineGeometryMethods.StartPoint(_objRef_Windows_UI_Xaml_Media_ILineGeometry);
         set => ABI.Windows.UI.Xaml.Media.ILineGeometryMethods.StartPoint(_objRef_Windows_UI_Xaml_Media_ILineGeometry, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ILineGeometryStatics => _statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.LineGeometry", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ILineGeometryStatics);
 }
 [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.LineSegment")]
@@ -360,6 +404,12 @@ public sealed partial class LineSegment :
     {
         get => this.NativeObjectReference;
     }
+
+    public LineSegment()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_LineSegment, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ILineSegment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal LineSegment(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     { }
 
@@ -387,4 +437,6 @@ public sealed partial class LineSegment :
         get => ABI.Windows.UI.Xaml.Media.ILineSegmentMethods.Point(_objRef_Windows_UI_Xaml_Media_ILineSegment);
         set => ABI.Windows.UI.Xaml.Media.ILineSegmentMethods.Point(_objRef_Windows_UI_Xaml_Media_ILineSegment, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ILineSegmentStatics => _statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.LineSegment", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ILineSegmentStatics);
 }

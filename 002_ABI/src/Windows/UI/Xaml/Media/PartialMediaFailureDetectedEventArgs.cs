@@ -37,6 +37,12 @@ namespace Windows.UI.Xaml.Media
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs2 => __objRef_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs2 ?? GetExtendedErrorReference();
 
+        public PartialMediaFailureDetectedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PartialMediaFailureDetectedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Only wraps a native arguments object that already exists.
         /// </summary>
@@ -89,6 +95,13 @@ namespace Windows.UI.Xaml.Media
         {
             // Returns the enum value that the native object reports on each access.
             get => ABI.Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgsMethods.StreamKind(_objRef_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetExtendedErrorReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs2), null);
+            return __objRef_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs2;
         }
     }
 }

@@ -40,6 +40,12 @@ namespace Windows.UI.Xaml.Media
             get => __objRef_System_Collections_Generic_IEnumerable_PathFigure_ ?? Make_objRef_System_Collections_Generic_IEnumerable_PathFigure_();
         }
 
+        public PathFigureCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PathFigureCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_PathFigure>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Instances are made only by wrapping an existing native reference. The base constructor
         /// keeps it as NativeObjectReference, which the list members below then pass to their
@@ -259,5 +265,12 @@ namespace Windows.UI.Xaml.Media
 
         /// <inheritdoc />
         global::Windows.UI.Xaml.Media.PathFigure global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.PathFigure>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IEnumerable_PathFigure_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_PathFigure_, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable_PathFigure_), null);
+            return __objRef_System_Collections_Generic_IEnumerable_PathFigure_;
+        }
     }
 }

@@ -28,6 +28,12 @@ namespace Windows.UI.Xaml.Media
         {
             get => NativeObjectReference;
         }
+
+        public PathGeometry()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PathGeometry, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPathGeometry, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal PathGeometry(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -31,6 +31,12 @@ namespace Windows.UI.Xaml.Media
             }
         }
 
+        public PointCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PointCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_Foundation_Point>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PointCollection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {

@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Media
             }
         }
 
+        public PolyBezierSegment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PolyBezierSegment, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPolyBezierSegment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PolyBezierSegment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -47,5 +53,7 @@ namespace Windows.UI.Xaml.Media
             get => ABI.Windows.UI.Xaml.Media.IPolyBezierSegmentMethods.Points(_objRef_Windows_UI_Xaml_Media_IPolyBezierSegment);
             set => ABI.Windows.UI.Xaml.Media.IPolyBezierSegmentMethods.Points(_objRef_Windows_UI_Xaml_Media_IPolyBezierSegment, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IPolyBezierSegmentStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.PolyBezierSegment", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPolyBezierSegmentStatics);
     }
 }

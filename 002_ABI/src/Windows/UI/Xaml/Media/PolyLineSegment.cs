@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Media
             }
         }
 
+        public PolyLineSegment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PolyLineSegment, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPolyLineSegment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PolyLineSegment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -47,5 +53,7 @@ namespace Windows.UI.Xaml.Media
             get => ABI.Windows.UI.Xaml.Media.IPolyLineSegmentMethods.Points(_objRef_Windows_UI_Xaml_Media_IPolyLineSegment);
             set => ABI.Windows.UI.Xaml.Media.IPolyLineSegmentMethods.Points(_objRef_Windows_UI_Xaml_Media_IPolyLineSegment, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IPolyLineSegmentStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.PolyLineSegment", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPolyLineSegmentStatics);
     }
 }

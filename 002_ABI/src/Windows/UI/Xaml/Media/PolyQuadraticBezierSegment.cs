@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Media
             }
         }
 
+        public PolyQuadraticBezierSegment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PolyQuadraticBezierSegment, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPolyQuadraticBezierSegment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PolyQuadraticBezierSegment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -47,5 +53,7 @@ namespace Windows.UI.Xaml.Media
             get => ABI.Windows.UI.Xaml.Media.IPolyQuadraticBezierSegmentMethods.Points(_objRef_Windows_UI_Xaml_Media_IPolyQuadraticBezierSegment);
             set => ABI.Windows.UI.Xaml.Media.IPolyQuadraticBezierSegmentMethods.Points(_objRef_Windows_UI_Xaml_Media_IPolyQuadraticBezierSegment, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IPolyQuadraticBezierSegmentStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.PolyQuadraticBezierSegment", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPolyQuadraticBezierSegmentStatics);
     }
 }

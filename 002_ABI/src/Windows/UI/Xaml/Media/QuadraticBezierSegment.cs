@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Media
             }
         }
 
+        public QuadraticBezierSegment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_QuadraticBezierSegment, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IQuadraticBezierSegment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal QuadraticBezierSegment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -55,5 +61,7 @@ namespace Windows.UI.Xaml.Media
             get => ABI.Windows.UI.Xaml.Media.IQuadraticBezierSegmentMethods.Point2(_objRef_Windows_UI_Xaml_Media_IQuadraticBezierSegment);
             set => ABI.Windows.UI.Xaml.Media.IQuadraticBezierSegmentMethods.Point2(_objRef_Windows_UI_Xaml_Media_IQuadraticBezierSegment, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IQuadraticBezierSegmentStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.QuadraticBezierSegment", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IQuadraticBezierSegmentStatics);
     }
 }

@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Media
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IRateChangedRoutedEventArgs => NativeObjectReference;
 
+        public RateChangedRoutedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_RateChangedRoutedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IRateChangedRoutedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal RateChangedRoutedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

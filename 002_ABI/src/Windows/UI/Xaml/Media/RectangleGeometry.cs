@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Media
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IRectangleGeometry => NativeObjectReference;
 
+        public RectangleGeometry()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_RectangleGeometry, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IRectangleGeometry, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal RectangleGeometry(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -57,5 +63,7 @@ namespace Windows.UI.Xaml.Media
             get => global::ABI.Windows.UI.Xaml.Media.IRectangleGeometryMethods.Rect(_objRef_Windows_UI_Xaml_Media_IRectangleGeometry);
             set => global::ABI.Windows.UI.Xaml.Media.IRectangleGeometryMethods.Rect(_objRef_Windows_UI_Xaml_Media_IRectangleGeometry, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IRectangleGeometryStatics => _staticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.RectangleGeometry", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IRectangleGeometryStatics);
     }
 }

@@ -92,5 +92,12 @@ namespace Windows.UI.Xaml.Media
         {
             return _objRef_Windows_UI_Xaml_Media_IRevealBackgroundBrush.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ObjRef_Windows_UI_Xaml_Media_IRevealBackgroundBrush()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IRevealBackgroundBrush), null);
+            return _defaultInterfaceObjRef;
+        }
     }
 }

@@ -182,5 +182,14 @@ namespace Windows.UI.Xaml.Media
             get => global::ABI.Windows.UI.Xaml.Media.IRevealBrushMethods.TargetTheme(_objRef_Windows_UI_Xaml_Media_IRevealBrush);
             set => global::ABI.Windows.UI.Xaml.Media.IRevealBrushMethods.TargetTheme(_objRef_Windows_UI_Xaml_Media_IRevealBrush, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ObjRef_Windows_UI_Xaml_Media_IRevealBrush()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IRevealBrush), null);
+            return _defaultInterfaceObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IRevealBrushStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.RevealBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IRevealBrushStatics);
     }
 }

@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Media
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IRotateTransform => NativeObjectReference;
 
+        public RotateTransform()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_RotateTransform, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IRotateTransform, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal RotateTransform(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -95,5 +101,7 @@ namespace Windows.UI.Xaml.Media
             get => global::ABI.Windows.UI.Xaml.Media.IRotateTransformMethods.CenterY(_objRef_Windows_UI_Xaml_Media_IRotateTransform);
             set => global::ABI.Windows.UI.Xaml.Media.IRotateTransformMethods.CenterY(_objRef_Windows_UI_Xaml_Media_IRotateTransform, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IRotateTransformStatics => _staticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.RotateTransform", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IRotateTransformStatics);
     }
 }

@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Media
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IScaleTransform => NativeObjectReference;
 
+        public ScaleTransform()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_ScaleTransform, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IScaleTransform, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ScaleTransform(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -114,5 +120,7 @@ namespace Windows.UI.Xaml.Media
             get => global::ABI.Windows.UI.Xaml.Media.IScaleTransformMethods.ScaleY(_objRef_Windows_UI_Xaml_Media_IScaleTransform);
             set => global::ABI.Windows.UI.Xaml.Media.IScaleTransformMethods.ScaleY(_objRef_Windows_UI_Xaml_Media_IScaleTransform, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IScaleTransformStatics => _staticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.ScaleTransform", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IScaleTransformStatics);
     }
 }

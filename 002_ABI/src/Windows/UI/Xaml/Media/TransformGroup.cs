@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Media
     public sealed partial class TransformGroup :
         global::Windows.UI.Xaml.Media.Transform
     {
+
+        public TransformGroup()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_TransformGroup, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITransformGroup, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TransformGroup(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
@@ -60,6 +66,8 @@ namespace Windows.UI.Xaml.Media
                 return global::ABI.Windows.UI.Xaml.Media.ITransformGroupMethods.Value(_objRef_Windows_UI_Xaml_Media_ITransformGroup);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ITransformGroupStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.TransformGroup", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITransformGroupStatics);
     }
 }
 #pragma warning restore 0169

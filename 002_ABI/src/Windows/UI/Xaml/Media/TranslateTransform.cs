@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Media
     public sealed partial class TranslateTransform :
         global::Windows.UI.Xaml.Media.Transform
     {
+
+        public TranslateTransform()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_TranslateTransform, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITranslateTransform, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TranslateTransform(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
@@ -70,6 +76,8 @@ namespace Windows.UI.Xaml.Media
                 global::ABI.Windows.UI.Xaml.Media.ITranslateTransformMethods.Y(_objRef_Windows_UI_Xaml_Media_ITranslateTransform, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ITranslateTransformStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.TranslateTransform", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITranslateTransformStatics);
     }
 }
 #pragma warning restore 0169

@@ -62,6 +62,12 @@ namespace Windows.UI.Xaml.Media
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IVisualTreeHelperStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.VisualTreeHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IVisualTreeHelperStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IVisualTreeHelperStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.VisualTreeHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IVisualTreeHelperStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IVisualTreeHelperStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.VisualTreeHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IVisualTreeHelperStatics3);
     }
 }
 #pragma warning restore 0169

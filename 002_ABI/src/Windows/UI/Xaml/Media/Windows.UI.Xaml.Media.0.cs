@@ -67,6 +67,12 @@ namespace Windows.UI.Xaml.Media
             get => field ??= _objRef_System_Collections_Generic_IList_double_.As(in IID_System_Collections_Generic_IEnumerable_double_(null));
         }
 
+        public DoubleCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_DoubleCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<double>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DoubleCollection(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -283,6 +289,12 @@ namespace Windows.UI.Xaml.Media
             get => base.NativeObjectReference;
         }
 
+        public EllipseGeometry()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_EllipseGeometry, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IEllipseGeometry, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal EllipseGeometry(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -358,6 +370,8 @@ namespace Windows.UI.Xaml.Media
             get => global::ABI.Windows.UI.Xaml.Media.IEllipseGeometryMethods.RadiusY(_objRef_Windows_UI_Xaml_Media_IEllipseGeometry);
             set => global::ABI.Windows.UI.Xaml.Media.IEllipseGeometryMethods.RadiusY(_objRef_Windows_UI_Xaml_Media_IEllipseGeometry, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IEllipseGeometryStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.EllipseGeometry", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IEllipseGeometryStatics);
     }
 }
 namespace Windows.UI.Xaml.Media
@@ -377,6 +391,17 @@ namespace Windows.UI.Xaml.Media
             get => field ??= base.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamily);
             init;
         }
+
+        protected FontFamily(string familyName)
+            : this(new CreateInstanceWithName_3Args(familyName))
+        {
+        }
+
+        private FontFamily(CreateInstanceWithName_3Args args)
+            : base(CreateInstanceWithNameCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamily, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>
         /// Used by projection code only.
@@ -478,6 +503,35 @@ namespace Windows.UI.Xaml.Media
             }
 
             public static readonly CreateInstanceWithNameCallback Instance = new CreateInstanceWithNameCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.FontFamily.CreateInstanceWithName_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.FontFamily.CreateInstanceWithName_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_IFontFamilyFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __familyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.familyName);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __familyName, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__familyName);
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyStatics2);
         }    }
 }
 namespace Windows.UI.Xaml.Media

@@ -38,6 +38,13 @@ namespace Windows.UI.Xaml.Media
         {
             return _objRef_Windows_UI_Xaml_Media_IShadow.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateShadowInterfaceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _shadowInterfaceReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IShadow), null);
+            return _shadowInterfaceReference;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Media.SkewTransform")]
@@ -47,6 +54,12 @@ namespace Windows.UI.Xaml.Media
     public sealed unsafe partial class SkewTransform : global::Windows.UI.Xaml.Media.Transform
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ISkewTransform => NativeObjectReference;
+
+        public SkewTransform()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_SkewTransform, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ISkewTransform, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SkewTransform(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -116,6 +129,8 @@ namespace Windows.UI.Xaml.Media
             get => global::ABI.Windows.UI.Xaml.Media.ISkewTransformMethods.CenterY(_objRef_Windows_UI_Xaml_Media_ISkewTransform);
             set => global::ABI.Windows.UI.Xaml.Media.ISkewTransformMethods.CenterY(_objRef_Windows_UI_Xaml_Media_ISkewTransform, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ISkewTransformStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.SkewTransform", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ISkewTransformStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Media.SolidColorBrush")]
@@ -126,6 +141,22 @@ namespace Windows.UI.Xaml.Media
     public sealed unsafe partial class SolidColorBrush : global::Windows.UI.Xaml.Media.Brush
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ISolidColorBrush => NativeObjectReference;
+
+        public SolidColorBrush(global::Windows.UI.Color color)
+            : this(new CreateInstanceWithColor_1Args(color))
+        {
+        }
+
+        private SolidColorBrush(CreateInstanceWithColor_1Args args)
+            : base(CreateInstanceWithColor_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ISolidColorBrush, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public SolidColorBrush()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_SolidColorBrush, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ISolidColorBrush, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SolidColorBrush(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -167,7 +198,23 @@ namespace Windows.UI.Xaml.Media
         private sealed unsafe partial class CreateInstanceWithColor_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstanceWithColor_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.SolidColorBrush.CreateInstanceWithColor_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.SolidColorBrush.CreateInstanceWithColor_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_ISolidColorBrushFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Color, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.color, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ISolidColorBrushFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.SolidColorBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ISolidColorBrushFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ISolidColorBrushStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.SolidColorBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ISolidColorBrushStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Media.ThemeShadow")]
@@ -211,6 +258,13 @@ namespace Windows.UI.Xaml.Media
         public global::Windows.UI.Xaml.Media.UIElementWeakCollection Receivers
         {
             get => global::ABI.Windows.UI.Xaml.Media.IThemeShadowMethods.Receivers(_objRef_Windows_UI_Xaml_Media_IThemeShadow);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateThemeShadowInterfaceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _themeShadowInterfaceReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IThemeShadow), null);
+            return _themeShadowInterfaceReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -292,6 +346,15 @@ namespace Windows.UI.Xaml.Media
             get => global::ABI.Windows.UI.Xaml.Media.ITileBrushMethods.Stretch(_objRef_Windows_UI_Xaml_Media_ITileBrush);
             set => global::ABI.Windows.UI.Xaml.Media.ITileBrushMethods.Stretch(_objRef_Windows_UI_Xaml_Media_ITileBrush, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTileBrushInterfaceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _tileBrushInterfaceReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITileBrush), null);
+            return _tileBrushInterfaceReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ITileBrushStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.TileBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITileBrushStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Media.TimelineMarker")]
@@ -301,6 +364,12 @@ namespace Windows.UI.Xaml.Media
     public sealed unsafe partial class TimelineMarker : global::Windows.UI.Xaml.DependencyObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ITimelineMarker => NativeObjectReference;
+
+        public TimelineMarker()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_TimelineMarker, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITimelineMarker, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TimelineMarker(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -356,5 +425,7 @@ namespace Windows.UI.Xaml.Media
             get => global::ABI.Windows.UI.Xaml.Media.ITimelineMarkerMethods.Type(_objRef_Windows_UI_Xaml_Media_ITimelineMarker);
             set => global::ABI.Windows.UI.Xaml.Media.ITimelineMarkerMethods.Type(_objRef_Windows_UI_Xaml_Media_ITimelineMarker, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ITimelineMarkerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.TimelineMarker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITimelineMarkerStatics);
     }
 }

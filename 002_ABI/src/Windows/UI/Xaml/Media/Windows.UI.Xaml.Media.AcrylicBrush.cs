@@ -155,5 +155,9 @@ namespace Windows.UI.Xaml.Media
         /// Gets or sets how long the brush takes to animate any changes to its tint.
         /// </summary>
         public global::System.TimeSpan TintTransitionDuration { get => global::ABI.Windows.UI.Xaml.Media.IAcrylicBrushMethods.TintTransitionDuration(_objRef_Windows_UI_Xaml_Media_IAcrylicBrush); set => global::ABI.Windows.UI.Xaml.Media.IAcrylicBrushMethods.TintTransitionDuration(_objRef_Windows_UI_Xaml_Media_IAcrylicBrush, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IAcrylicBrushStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.AcrylicBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IAcrylicBrushStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IAcrylicBrushStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.AcrylicBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IAcrylicBrushStatics2);
     }
 }

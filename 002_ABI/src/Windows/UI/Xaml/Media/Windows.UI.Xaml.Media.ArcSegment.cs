@@ -23,6 +23,12 @@ namespace Windows.UI.Xaml.Media
             get => NativeObjectReference;
         }
 
+        public ArcSegment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_ArcSegment, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IArcSegment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ArcSegment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -91,5 +97,7 @@ namespace Windows.UI.Xaml.Media
         /// Gets or sets a value that specifies whether the arc sweep is clockwise (True) or counterclockwise (False).
         /// </summary>
         public global::Windows.UI.Xaml.Media.SweepDirection SweepDirection { get => global::ABI.Windows.UI.Xaml.Media.IArcSegmentMethods.SweepDirection(_objRef_Windows_UI_Xaml_Media_IArcSegment); set => global::ABI.Windows.UI.Xaml.Media.IArcSegmentMethods.SweepDirection(_objRef_Windows_UI_Xaml_Media_IArcSegment, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IArcSegmentStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.ArcSegment", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IArcSegmentStatics);
     }
 }

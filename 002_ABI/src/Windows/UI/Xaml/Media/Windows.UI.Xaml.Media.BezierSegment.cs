@@ -23,6 +23,12 @@ namespace Windows.UI.Xaml.Media
             get => NativeObjectReference;
         }
 
+        public BezierSegment()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_BezierSegment, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IBezierSegment, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BezierSegment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -76,5 +82,6 @@ namespace Windows.UI.Xaml.Media
         /// </summary>
         public global::Windows.Foundation.Point Point3 { get => global::ABI.Windows.UI.Xaml.Media.IBezierSegmentMethods.Point3(_objRef_Windows_UI_Xaml_Media_IBezierSegment); set => global::ABI.Windows.UI.Xaml.Media.IBezierSegmentMethods.Point3(_objRef_Windows_UI_Xaml_Media_IBezierSegment, value); }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IBezierSegmentStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.BezierSegment", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IBezierSegmentStatics);
     }
 }

@@ -22,6 +22,12 @@ namespace Windows.UI.Xaml.Media
             get => NativeObjectReference;
         }
 
+        public BitmapCache()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_BitmapCache, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IBitmapCache, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BitmapCache(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -162,5 +162,7 @@ namespace Windows.UI.Xaml.Media
         /// Gets or sets the transform effect applied to a <see cref="Brush"/> that has an absolute mapping mode.
         /// </summary>
         public global::Windows.UI.Xaml.Media.Transform Transform { get => global::ABI.Windows.UI.Xaml.Media.IBrushMethods.Transform(_objRef_Windows_UI_Xaml_Media_IBrush); set => global::ABI.Windows.UI.Xaml.Media.IBrushMethods.Transform(_objRef_Windows_UI_Xaml_Media_IBrush, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IBrushStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Brush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IBrushStatics);
     }
 }

@@ -108,6 +108,12 @@ namespace Windows.UI.Xaml.Media
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_PathSegment_ => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_PathSegment_ => _objRef_System_Collections_Generic_IEnumerable_PathSegment__FromCtor ?? _objRef_System_Collections_Generic_IEnumerable_PathSegment__Attach();
 
+        public PathSegmentCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PathSegmentCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_PathSegment>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PathSegmentCollection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -206,6 +212,13 @@ namespace Windows.UI.Xaml.Media
         {
             get => this[index];
             set => this[index] = value;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_PathSegment__Attach()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_Collections_Generic_IEnumerable_PathSegment__FromCtor, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_PathSegment_(null)), null);
+            return _objRef_System_Collections_Generic_IEnumerable_PathSegment__FromCtor;
         }
     }
 }

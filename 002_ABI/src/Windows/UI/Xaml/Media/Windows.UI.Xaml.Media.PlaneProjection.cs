@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Media
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IPlaneProjection => NativeObjectReference;
 
+        public PlaneProjection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PlaneProjection, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPlaneProjection, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PlaneProjection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {
@@ -243,5 +249,7 @@ namespace Windows.UI.Xaml.Media
             get => ABI.Windows.UI.Xaml.Media.IPlaneProjectionMethods.RotationZ(_objRef_Windows_UI_Xaml_Media_IPlaneProjection);
             set => ABI.Windows.UI.Xaml.Media.IPlaneProjectionMethods.RotationZ(_objRef_Windows_UI_Xaml_Media_IPlaneProjection, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IPlaneProjectionStatics => _objRef_Windows_UI_Xaml_Media_IPlaneProjectionStatics__cached ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.PlaneProjection", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPlaneProjectionStatics);
     }
 }

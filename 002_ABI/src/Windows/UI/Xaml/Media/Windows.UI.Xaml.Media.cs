@@ -115,6 +115,12 @@ namespace Windows.UI.Xaml.Media
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Brush_ => __objRef_System_Collections_Generic_IEnumerable_Brush_ ?? MakeObjRef_System_Collections_Generic_IEnumerable_Brush_();
 
+        public BrushCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_BrushCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Brush>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// The only constructor is internal and wraps a native object that already exists; it does
         /// not activate a new one.
@@ -243,6 +249,13 @@ namespace Windows.UI.Xaml.Media
             get => this[index];
             set => this[index] = value;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_System_Collections_Generic_IEnumerable_Brush_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Brush_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Brush_(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_Brush_;
+        }
     }
 
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -332,6 +345,13 @@ namespace Windows.UI.Xaml.Media
         {
             return _objRef_Windows_UI_Xaml_Media_ICacheMode.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Media_ICacheMode()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Media_ICacheMode, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ICacheMode), null);
+            return __objRef_Windows_UI_Xaml_Media_ICacheMode;
+        }
     }
 
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -417,5 +437,9 @@ namespace Windows.UI.Xaml.Media
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ICompositionTargetStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.CompositionTarget", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ICompositionTargetStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ICompositionTargetStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.CompositionTarget", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ICompositionTargetStatics3);
     }
 }

@@ -7,6 +7,12 @@ namespace Windows.UI.Xaml.Media
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>))]
     public sealed partial class TimelineMarkerCollection : global::WindowsRuntime.WindowsRuntimeObject, System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.TimelineMarker>>
     {
+
+        public TimelineMarkerCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_TimelineMarkerCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_TimelineMarker>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TimelineMarkerCollection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -112,6 +118,13 @@ namespace Windows.UI.Xaml.Media
             get => this[index];
             set => this[index] = value;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_TimelineMarker__), null);
+            return _enumerableObjectReference;
+        }
     }
 }
 namespace Windows.UI.Xaml.Media
@@ -123,6 +136,12 @@ namespace Windows.UI.Xaml.Media
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Media.ITimelineMarkerRoutedEventArgs))]
     public sealed class TimelineMarkerRoutedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {
+
+        public TimelineMarkerRoutedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_TimelineMarkerRoutedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITimelineMarkerRoutedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TimelineMarkerRoutedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -203,6 +222,13 @@ namespace Windows.UI.Xaml.Media
         protected override bool IsOverridableInterface(in global::System.Guid iid)
         {
             return base.IsOverridableInterface(in iid);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTransformObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _transformObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ITransform), null);
+            return _transformObjectReference;
         }
     }
 }

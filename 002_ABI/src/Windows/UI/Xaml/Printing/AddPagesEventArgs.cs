@@ -59,6 +59,12 @@ public sealed class AddPagesEventArgs : global::WindowsRuntime.WindowsRuntimeObj
         get => NativeObjectReference;
     }
 
+    public AddPagesEventArgs()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Printing_AddPagesEventArgs, typeof(global::Windows.UI.Xaml.Printing.IAddPagesEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Initializes a new instance of the <see cref="AddPagesEventArgs"/> class.
     /// </summary>

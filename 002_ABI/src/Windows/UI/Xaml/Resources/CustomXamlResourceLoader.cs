@@ -93,6 +93,12 @@ public unsafe partial class CustomXamlResourceLoader :
     /// </summary>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Resources_ICustomXamlResourceLoaderOverrides => _iCustomXamlResourceLoaderOverridesObjectReference ?? CreateICustomXamlResourceLoaderOverridesObjectReference();
 
+    protected CustomXamlResourceLoader()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed), _objRef_Windows_UI_Xaml_Resources_CustomXamlResourceLoader, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Resources_ICustomXamlResourceLoader, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Initializes a new instance of the <see cref="CustomXamlResourceLoader"/> class.
     /// </summary>
@@ -158,4 +164,20 @@ public unsafe partial class CustomXamlResourceLoader :
             activationFactoryCallback, iid, marshalingType, additionalParameters)
     {
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateICustomXamlResourceLoaderObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iCustomXamlResourceLoaderObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Resources_ICustomXamlResourceLoader), null);
+        return _iCustomXamlResourceLoaderObjectReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateICustomXamlResourceLoaderOverridesObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iCustomXamlResourceLoaderOverridesObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides).GUID), null);
+        return _iCustomXamlResourceLoaderOverridesObjectReference;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Resources_ICustomXamlResourceLoaderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Resources.CustomXamlResourceLoader", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Resources_ICustomXamlResourceLoaderStatics);
 }

@@ -58,6 +58,15 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     internal static partial class SwipeModeReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SwipeModeReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static unsafe nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
 

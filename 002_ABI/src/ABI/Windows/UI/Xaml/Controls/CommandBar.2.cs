@@ -50,6 +50,31 @@ namespace ABI.Windows.UI.Xaml.Controls
     /// </summary>
     public static unsafe partial class ICommandBarElement2Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICommandBarElement2Vftbl Vftbl;
+
+        static unsafe ICommandBarElement2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsInOverflow_0 = &Do_Abi_get_IsInOverflow_0;
+            Vftbl.get_DynamicOverflowOrder_1 = &Do_Abi_get_DynamicOverflowOrder_1;
+            Vftbl.put_DynamicOverflowOrder_2 = &Do_Abi_put_DynamicOverflowOrder_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICommandBarElement2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, byte*, int> get_IsInOverflow_0;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_DynamicOverflowOrder_1;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> put_DynamicOverflowOrder_2;
+        }
+
         /// <summary>
         /// Gets the vtable for the ICommandBarElement2 projection.
         /// </summary>
@@ -144,6 +169,29 @@ namespace ABI.Windows.UI.Xaml.Controls
     /// </summary>
     public static unsafe partial class ICommandBarElementImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICommandBarElementVftbl Vftbl;
+
+        static unsafe ICommandBarElementImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsCompact_0 = &Do_Abi_get_IsCompact_0;
+            Vftbl.put_IsCompact_1 = &Do_Abi_put_IsCompact_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICommandBarElementVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, byte*, int> get_IsCompact_0;
+            public delegate* unmanaged[MemberFunction]<void*, byte, int> put_IsCompact_1;
+        }
+
         /// <summary>
         /// Gets the vtable for the ICommandBarElement projection.
         /// </summary>

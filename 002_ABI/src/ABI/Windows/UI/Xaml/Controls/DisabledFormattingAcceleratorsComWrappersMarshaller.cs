@@ -74,6 +74,15 @@ internal sealed unsafe class DisabledFormattingAcceleratorsComWrappersMarshaller
 /// </summary>
 internal static unsafe partial class DisabledFormattingAcceleratorsReferenceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe DisabledFormattingAcceleratorsReferenceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the address of the vtable.
     /// </summary>

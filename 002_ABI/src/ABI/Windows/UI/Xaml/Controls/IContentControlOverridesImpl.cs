@@ -7,6 +7,31 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public unsafe static partial class IContentControlOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IContentControlOverridesVftbl Vftbl;
+
+        static unsafe IContentControlOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnContentChanged_0 = &Do_Abi_OnContentChanged_0;
+            Vftbl.OnContentTemplateChanged_1 = &Do_Abi_OnContentTemplateChanged_1;
+            Vftbl.OnContentTemplateSelectorChanged_2 = &Do_Abi_OnContentTemplateSelectorChanged_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IContentControlOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnContentChanged_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnContentTemplateChanged_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnContentTemplateSelectorChanged_2;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

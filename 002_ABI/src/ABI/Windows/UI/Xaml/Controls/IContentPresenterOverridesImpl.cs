@@ -10,6 +10,29 @@ namespace ABI.Windows.UI.Xaml.Controls
     /// </summary>
     public static unsafe partial class IContentPresenterOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IContentPresenterOverridesVftbl Vftbl;
+
+        static unsafe IContentPresenterOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnContentTemplateChanged_0 = &Do_Abi_OnContentTemplateChanged_0;
+            Vftbl.OnContentTemplateSelectorChanged_1 = &Do_Abi_OnContentTemplateSelectorChanged_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IContentPresenterOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnContentTemplateChanged_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnContentTemplateSelectorChanged_1;
+        }
+
         /// <summary>
         /// Gets the implementation vtable for <see cref="global::Windows.UI.Xaml.Controls.IContentPresenterOverrides"/>.
         /// </summary>

@@ -23,6 +23,31 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static unsafe partial class IControlOverrides6Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IControlOverrides6Vftbl Vftbl;
+
+        static unsafe IControlOverrides6Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnPreviewKeyDown_0 = &Do_Abi_OnPreviewKeyDown_0;
+            Vftbl.OnPreviewKeyUp_1 = &Do_Abi_OnPreviewKeyUp_1;
+            Vftbl.OnCharacterReceived_2 = &Do_Abi_OnCharacterReceived_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IControlOverrides6Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnPreviewKeyDown_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnPreviewKeyUp_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnCharacterReceived_2;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -231,6 +231,33 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static unsafe partial class IToggleSwitchOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IToggleSwitchOverridesVftbl Vftbl;
+
+        static unsafe IToggleSwitchOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnToggled_0 = &Do_Abi_OnToggled_0;
+            Vftbl.OnOnContentChanged_1 = &Do_Abi_OnOnContentChanged_1;
+            Vftbl.OnOffContentChanged_2 = &Do_Abi_OnOffContentChanged_2;
+            Vftbl.OnHeaderChanged_3 = &Do_Abi_OnHeaderChanged_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IToggleSwitchOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> OnToggled_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnOnContentChanged_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnOffContentChanged_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnHeaderChanged_3;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -296,6 +323,31 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static unsafe partial class IVirtualizingPanelOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IVirtualizingPanelOverridesVftbl Vftbl;
+
+        static unsafe IVirtualizingPanelOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnItemsChanged_0 = &Do_Abi_OnItemsChanged_0;
+            Vftbl.OnClearChildren_1 = &Do_Abi_OnClearChildren_1;
+            Vftbl.BringIndexIntoView_2 = &Do_Abi_BringIndexIntoView_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IVirtualizingPanelOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> OnItemsChanged_0;
+            public delegate* unmanaged[MemberFunction]<void*, int> OnClearChildren_1;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> BringIndexIntoView_2;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -347,6 +399,27 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static unsafe partial class IVirtualizingStackPanelOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IVirtualizingStackPanelOverridesVftbl Vftbl;
+
+        static unsafe IVirtualizingStackPanelOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnCleanUpVirtualizedItem_0 = &Do_Abi_OnCleanUpVirtualizedItem_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IVirtualizingStackPanelOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnCleanUpVirtualizedItem_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

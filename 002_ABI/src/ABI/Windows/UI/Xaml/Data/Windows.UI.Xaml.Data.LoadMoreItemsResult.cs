@@ -57,6 +57,15 @@ namespace ABI.Windows.UI.Xaml.Data
 
     internal static partial class LoadMoreItemsResultReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe LoadMoreItemsResultReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Data.LoadMoreItemsResult&gt;</c>.
         /// </summary>
@@ -219,6 +228,15 @@ namespace ABI.Windows.UI.Xaml.Data
 {
     internal static partial class RelativeSourceModeReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe RelativeSourceModeReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Data.RelativeSourceMode&gt;</c>.
         /// </summary>
@@ -334,6 +352,15 @@ namespace ABI.Windows.UI.Xaml.Data
 {
     internal static partial class UpdateSourceTriggerReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UpdateSourceTriggerReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Data.UpdateSourceTrigger&gt;</c>.
         /// </summary>

@@ -162,6 +162,15 @@ namespace ABI.Windows.UI.Xaml.Documents
 {
 	internal static unsafe partial class LogicalDirectionReferenceVtable
 	{
+		[global::System.Runtime.CompilerServices.FixedAddressValueType]
+		private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+		static unsafe LogicalDirectionReferenceVtable()
+		{
+			*(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+			Vftbl.Value = &get_Value;
+		}
+
 		public static nint Vtable
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -510,6 +519,15 @@ namespace ABI.Windows.UI.Xaml.Documents
 {
 	internal static unsafe partial class TextRangeReferenceVtable
 	{
+		[global::System.Runtime.CompilerServices.FixedAddressValueType]
+		private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+		static unsafe TextRangeReferenceVtable()
+		{
+			*(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+			Vftbl.Value = &get_Value;
+		}
+
 		public static nint Vtable
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -660,6 +678,15 @@ namespace ABI.Windows.UI.Xaml.Documents
 {
 	internal static unsafe partial class UnderlineStyleReferenceVtable
 	{
+		[global::System.Runtime.CompilerServices.FixedAddressValueType]
+		private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+		static unsafe UnderlineStyleReferenceVtable()
+		{
+			*(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+			Vftbl.Value = &get_Value;
+		}
+
 		public static nint Vtable
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

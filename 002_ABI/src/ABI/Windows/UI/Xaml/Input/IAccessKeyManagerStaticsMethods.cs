@@ -21,6 +21,14 @@ namespace ABI.Windows.UI.Xaml.Input
         public static EventHandlerEventSource<object, object> IsDisplayModeEnabledChanged(object thisObject, WindowsRuntimeObjectReference thisReference) => _IsDisplayModeEnabledChanged.GetOrAdd<WindowsRuntimeObjectReference>(thisObject, static (object _, WindowsRuntimeObjectReference b) => Unsafe.As<EventHandlerEventSource<object, object>>(CreateDisplayModeEventSource(b, 7)), thisReference);
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, object>> InitializeDisplayModeEnabledChangedSources() { Interlocked.CompareExchange(ref displayModeEnabledChangedSources, new ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, object>>(), null); return global::System.Threading.Volatile.Read(ref displayModeEnabledChangedSources)!; }
+
+        public static unsafe void ExitDisplayMode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[9])(thisPtr);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }
 #nullable disable

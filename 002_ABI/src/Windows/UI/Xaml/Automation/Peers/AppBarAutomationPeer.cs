@@ -22,6 +22,17 @@ namespace Windows.UI.Xaml.Automation.Peers
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider => __objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider ?? MakeObjRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider => __objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider ?? MakeObjRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider => __objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider ?? MakeObjRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider();
+
+        protected AppBarAutomationPeer(global::Windows.UI.Xaml.Controls.AppBar owner)
+            : this(new CreateInstanceWithOwnerArgs(owner))
+        {
+        }
+
+        private AppBarAutomationPeer(CreateInstanceWithOwnerArgs args)
+            : base(CreateInstanceWithOwnerCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         protected internal AppBarAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             if (GetType() == typeof(global::Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer))
@@ -65,6 +76,60 @@ namespace Windows.UI.Xaml.Automation.Peers
         {
             public CreateInstanceWithOwnerCallback() { }
             public static readonly global::Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer.CreateInstanceWithOwnerCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer.CreateInstanceWithOwnerArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer.CreateInstanceWithOwnerArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.AppBarMarshaller.ConvertToUnmanaged(args.owner);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeerFactory => _staticObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.AppBarAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer), null);
+            return __objRef_Windows_UI_Xaml_Automation_Peers_IAppBarAutomationPeer;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider).GUID), null);
+            return __objRef_Windows_UI_Xaml_Automation_Provider_IToggleProvider;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider).GUID), null);
+            return __objRef_Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Provider_IWindowProvider), null);
+            return __objRef_Windows_UI_Xaml_Automation_Provider_IWindowProvider;
         }
     }
 }

@@ -20,6 +20,17 @@ namespace Windows.UI.Xaml.Automation.Peers
             get => _invokeProviderObjectReference ?? CreateInvokeProviderObjectReference();
         }
 
+        public AutoSuggestBoxAutomationPeer(global::Windows.UI.Xaml.Controls.AutoSuggestBox owner)
+            : this(new CreateInstanceWithOwner_1Args(owner))
+        {
+        }
+
+        private AutoSuggestBoxAutomationPeer(CreateInstanceWithOwner_1Args args)
+            : base(AutoSuggestBoxActivationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutoSuggestBoxAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>Initializes a new instance of the <see cref="global::Windows.UI.Xaml.Automation.Peers.AutoSuggestBoxAutomationPeer" /> class for unmarshaling in activation.</summary>
         internal AutoSuggestBoxAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -57,6 +68,28 @@ namespace Windows.UI.Xaml.Automation.Peers
         private sealed class AutoSuggestBoxActivationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly AutoSuggestBoxActivationCallback Instance = new AutoSuggestBoxActivationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.AutoSuggestBoxAutomationPeer.CreateInstanceWithOwner_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.AutoSuggestBoxAutomationPeer.CreateInstanceWithOwner_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IAutoSuggestBoxAutomationPeerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.AutoSuggestBoxMarshaller.ConvertToUnmanaged(args.owner);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAutoSuggestBoxAutomationPeerFactory => _sharedObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.AutoSuggestBoxAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutoSuggestBoxAutomationPeerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateInvokeProviderObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _invokeProviderObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider).GUID), null);
+            return _invokeProviderObjectReference;
         }
     }
 }

@@ -716,6 +716,136 @@ namespace Windows.UI.Xaml.Automation.Peers
             return IsDialogCore();
         }
         public global::Windows.UI.Xaml.Automation.Peers.AutomationPeer EventsSource { get => global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeerMethods.EventsSource(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeer); set => global::ABI.Windows.UI.Xaml.Automation.Peers.IAutomationPeerMethods.EventsSource(_objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeer, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmi()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer), null);
+            return _automationPeerReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmj()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeer2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer2), null);
+            return _automationPeer2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmk()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeer3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer3), null);
+            return _automationPeer3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hml()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeer4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer4), null);
+            return _automationPeer4Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmm()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeer5Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer5), null);
+            return _automationPeer5Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmn()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeer6Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer6), null);
+            return _automationPeer6Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmo()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeer7Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer7), null);
+            return _automationPeer7Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmp()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeer8Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer8), null);
+            return _automationPeer8Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmq()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeer9Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer9), null);
+            return _automationPeer9Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmr()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerProtectedReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerProtected), null);
+            return _automationPeerProtectedReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hms()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerOverridesReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides), null);
+            return _automationPeerOverridesReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmt()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerOverrides2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides2), null);
+            return _automationPeerOverrides2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmu()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerOverrides3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides3), null);
+            return _automationPeerOverrides3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmv()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerOverrides4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides4), null);
+            return _automationPeerOverrides4Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmw()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerOverrides5Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides5), null);
+            return _automationPeerOverrides5Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmx()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerOverrides6Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides6), null);
+            return _automationPeerOverrides6Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmy()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerOverrides8Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides8), null);
+            return _automationPeerOverrides8Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hmz()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _automationPeerOverrides9Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides9), null);
+            return _automationPeerOverrides9Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.AutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.AutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerStatics3);
     }
 }
 #pragma warning restore 0108

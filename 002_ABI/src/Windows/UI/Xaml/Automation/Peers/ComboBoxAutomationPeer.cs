@@ -21,6 +21,17 @@ public partial class ComboBoxAutomationPeer : Windows.UI.Xaml.Automation.Peers.S
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Windows_UI_Xaml_Automation_Provider_IValueProvider => _valueProviderObjectReference ?? MakeValueProviderObjectReference();
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Windows_UI_Xaml_Automation_Provider_IExpandCollapseProvider => _expandCollapseProviderObjectReference ?? MakeExpandCollapseProviderObjectReference();
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Windows_UI_Xaml_Automation_Provider_IWindowProvider => _windowProviderObjectReference ?? MakeWindowProviderObjectReference();
+
+    protected ComboBoxAutomationPeer(global::Windows.UI.Xaml.Controls.ComboBox owner)
+        : this(new CreateInstanceWithOwner_3Args(owner))
+    {
+    }
+
+    private ComboBoxAutomationPeer(CreateInstanceWithOwner_3Args args)
+        : base(CreateInstanceWithOwner_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IComboBoxAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
     /// <summary>Initializes a new instance of the <see cref="ComboBoxAutomationPeer"/> class from a native object reference.</summary>
     /// <param name="nativeObjectReference">The native object reference.</param>
     protected internal ComboBoxAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
@@ -194,6 +205,32 @@ public partial class ComboBoxAutomationPeer : Windows.UI.Xaml.Automation.Peers.S
         public CreateInstanceWithOwner_3()
         {
         }
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+        {
+            innerInterface = null;
+            retval = null;
+            ref global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer.CreateInstanceWithOwner_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer.CreateInstanceWithOwner_3Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IComboBoxAutomationPeerFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.ComboBoxMarshaller.ConvertToUnmanaged(args.owner);
+            void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            void* __innerInterface = null;
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                innerInterface = __innerInterface;
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+            }
+        }
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IComboBoxAutomationPeerFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IComboBoxAutomationPeerFactory);
 }
 #pragma warning restore

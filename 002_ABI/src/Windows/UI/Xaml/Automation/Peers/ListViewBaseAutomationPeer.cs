@@ -28,6 +28,17 @@ namespace Windows.UI.Xaml.Automation.Peers
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IDropTargetProvider => _dropTargetProviderObjectReference ?? CreateDropTargetProviderObjectReference();
 
+        protected ListViewBaseAutomationPeer(global::Windows.UI.Xaml.Controls.ListViewBase owner)
+            : this(new CreateInstanceWithOwner_3Args(owner))
+        {
+        }
+
+        private ListViewBaseAutomationPeer(CreateInstanceWithOwner_3Args args)
+            : base(CreateInstanceWithOwner_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IListViewBaseAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         protected internal ListViewBaseAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             if (GetType() == typeof(ListViewBaseAutomationPeer))
@@ -86,6 +97,46 @@ namespace Windows.UI.Xaml.Automation.Peers
                 public CreateInstanceWithOwner_3()
                 {
                 }
+
+                public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+                {
+                    innerInterface = null;
+                    retval = null;
+                    ref global::Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer.CreateInstanceWithOwner_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer.CreateInstanceWithOwner_3Args>();
+                    using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IListViewBaseAutomationPeerFactory.AsValue();
+                    void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                    using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.ListViewBaseMarshaller.ConvertToUnmanaged(args.owner);
+                    void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                    void* __innerInterface = null;
+                    void* __retval = null;
+                    try
+                    {
+                        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                        innerInterface = __innerInterface;
+                        retval = __retval;
+                    }
+                    finally
+                    {
+                        global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                    }
+                }
             }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IListViewBaseAutomationPeerFactory => _staticObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IListViewBaseAutomationPeerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IListViewBaseAutomationPeer), null);
+            return _defaultObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDropTargetProviderObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _dropTargetProviderObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IDropTargetProvider).GUID), null);
+            return _dropTargetProviderObjectReference;
+        }
     }
 }

@@ -71,5 +71,33 @@ namespace Windows.UI.Xaml.Automation.Peers
         public double VerticalViewSize => global::ABI.Windows.UI.Xaml.Automation.Provider.IScrollProviderMethods.VerticalViewSize(_objRef_Windows_UI_Xaml_Automation_Provider_IScrollProvider);
 
         public bool VerticallyScrollable => global::ABI.Windows.UI.Xaml.Automation.Provider.IScrollProviderMethods.VerticallyScrollable(_objRef_Windows_UI_Xaml_Automation_Provider_IScrollProvider);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSelectionProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _selectionProviderReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider).GUID), null);
+            return _selectionProviderReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeItemContainerProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemContainerProviderReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IItemContainerProvider).GUID), null);
+            return _itemContainerProviderReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeExpandCollapseProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _expandCollapseProviderReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider).GUID), null);
+            return _expandCollapseProviderReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeScrollProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollProviderReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Provider_IScrollProvider), null);
+            return _scrollProviderReference;
+        }
     }
 }

@@ -43,5 +43,19 @@ namespace Windows.UI.Xaml.Automation.Peers
         public bool IsSelected => global::ABI.Windows.UI.Xaml.Automation.Provider.ISelectionItemProviderMethods.IsSelected(_objRef_Windows_UI_Xaml_Automation_Provider_ISelectionItemProvider);
 
         public global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple? SelectionContainer => global::ABI.Windows.UI.Xaml.Automation.Provider.ISelectionItemProviderMethods.SelectionContainer(_objRef_Windows_UI_Xaml_Automation_Provider_ISelectionItemProvider);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeScrollItemProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollItemProviderReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IScrollItemProvider).GUID), null);
+            return _scrollItemProviderReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSelectionItemProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _selectionItemProviderReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Provider_ISelectionItemProvider), null);
+            return _selectionItemProviderReference;
+        }
     }
 }

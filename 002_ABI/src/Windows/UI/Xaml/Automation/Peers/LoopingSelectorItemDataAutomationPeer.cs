@@ -28,5 +28,12 @@ namespace Windows.UI.Xaml.Automation.Peers
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider>.GetInterface() => _objRef_Windows_UI_Xaml_Automation_Provider_IVirtualizedItemProvider.AsValue();
 
         public void Realize() => global::ABI.Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProviderMethods.Realize(_objRef_Windows_UI_Xaml_Automation_Provider_IVirtualizedItemProvider);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeVirtualizedItemProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _virtualizedItemProviderReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider).GUID), null);
+            return _virtualizedItemProviderReference;
+        }
     }
 }

@@ -76,5 +76,26 @@ namespace Windows.UI.Xaml.Automation.Peers
         public bool VerticallyScrollable => global::ABI.Windows.UI.Xaml.Automation.Provider.IScrollProviderMethods.VerticallyScrollable(_objRef_Windows_UI_Xaml_Automation_Provider_IScrollProvider);
 
         public double ZoomLevel => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProvider2Methods.ZoomLevel(_objRef_Windows_UI_Xaml_Automation_Provider_ITransformProvider2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeScrollProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollProviderReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Provider_IScrollProvider), null);
+            return _scrollProviderReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTransformProvider2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _transformProvider2Reference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).GUID), null);
+            return _transformProvider2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTransformProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _transformProviderReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Provider_ITransformProvider), null);
+            return _transformProviderReference;
+        }
     }
 }

@@ -31,6 +31,17 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
         }
 
+        public PivotAutomationPeer(global::Windows.UI.Xaml.Controls.Pivot owner)
+            : this(new CreateInstanceWithOwner_1Args(owner))
+        {
+        }
+
+        private PivotAutomationPeer(CreateInstanceWithOwner_1Args args)
+            : base(PivotOwnerFactory.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IPivotAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal PivotAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -118,6 +129,33 @@ namespace Windows.UI.Xaml.Automation.Peers
             public PivotOwnerFactory()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.PivotAutomationPeer.CreateInstanceWithOwner_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.PivotAutomationPeer.CreateInstanceWithOwner_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IPivotAutomationPeerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.PivotMarshaller.ConvertToUnmanaged(args.owner);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSelectionProviderObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_Windows_UI_Xaml_Automation_Provider_ISelectionProvider, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.ISelectionProvider).GUID), null);
+            return _inner_objRef_Windows_UI_Xaml_Automation_Provider_ISelectionProvider;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeScrollProviderObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inner_objRef_Windows_UI_Xaml_Automation_Provider_IScrollProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Provider_IScrollProvider), null);
+            return _inner_objRef_Windows_UI_Xaml_Automation_Provider_IScrollProvider;
         }
     }
 }

@@ -13,6 +13,17 @@ public unsafe partial class TreeViewListAutomationPeer : global::Windows.UI.Xaml
         init;
     }
 
+    protected TreeViewListAutomationPeer(global::Windows.UI.Xaml.Controls.TreeViewList owner)
+        : this(new CreateInstanceWithOwner_3Args(owner))
+    {
+    }
+
+    private TreeViewListAutomationPeer(CreateInstanceWithOwner_3Args args)
+        : base(CreateInstanceWithOwner_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+
     /// <summary>Creates an <see cref="TreeViewListAutomationPeer"/> instance representing an existing unmanaged WinRT object.</summary>
     /// <param name="nativeObjectReference">A reference to a native WinRT object, which must have a compatible WinRT object type.</param>
     protected internal TreeViewListAutomationPeer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -76,6 +87,30 @@ public unsafe partial class TreeViewListAutomationPeer : global::Windows.UI.Xaml
     private sealed unsafe class CreateInstanceWithOwner_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
     {
         public static readonly CreateInstanceWithOwner_3 Instance = new CreateInstanceWithOwner_3();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+        {
+            innerInterface = null;
+            retval = null;
+            ref global::Windows.UI.Xaml.Automation.Peers.TreeViewListAutomationPeer.CreateInstanceWithOwner_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.TreeViewListAutomationPeer.CreateInstanceWithOwner_3Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeerFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.TreeViewListMarshaller.ConvertToUnmanaged(args.owner);
+            void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            void* __innerInterface = null;
+            void* __retval = null;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                innerInterface = __innerInterface;
+                retval = __retval;
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+            }
+        }
     }
 
     /// <inheritdoc/>
@@ -91,4 +126,6 @@ public unsafe partial class TreeViewListAutomationPeer : global::Windows.UI.Xaml
     {
         return _objRef_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeer.AsValue();
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeerFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.TreeViewListAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeerFactory);
 }

@@ -12,6 +12,32 @@ namespace Windows.UI.Xaml.Automation.Peers
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Xaml_Automation_Peers_AutomationPeerAnnotation_statics;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation => NativeObjectReference;
+
+        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.Peers.AnnotationType type)
+            : this(new CreateWithTypeCallbackArgs(type))
+        {
+        }
+
+        private AutomationPeerAnnotation(CreateWithTypeCallbackArgs args)
+            : base(CreateWithTypeCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AutomationPeerAnnotation(global::Windows.UI.Xaml.Automation.Peers.AnnotationType type, global::Windows.UI.Xaml.Automation.Peers.AutomationPeer peer)
+            : this(new CreateWithPeerCallbackArgs(type, peer))
+        {
+        }
+
+        private AutomationPeerAnnotation(CreateWithPeerCallbackArgs args)
+            : base(CreateWithPeerCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public AutomationPeerAnnotation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Automation_Peers_AutomationPeerAnnotation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Creates a <see cref="AutomationPeerAnnotation"/> instance representing an existing native WindowsRuntime object.
         /// </summary>
@@ -97,6 +123,8 @@ namespace Windows.UI.Xaml.Automation.Peers
 
             public static readonly CreateWithPeerCallback Instance = new CreateWithPeerCallback();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationStatics);
     }
 }
 namespace Windows.UI.Xaml.Automation.Peers
@@ -117,6 +145,17 @@ namespace Windows.UI.Xaml.Automation.Peers
             init => _buttonAutomationPeerReference = value;
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IInvokeProvider => _invokeProviderReference ?? MakeInvokeProviderReference();
+
+        protected ButtonAutomationPeer(global::Windows.UI.Xaml.Controls.Button owner)
+            : this(new CreateWithButtonOwnerCallbackArgs(owner))
+        {
+        }
+
+        private ButtonAutomationPeer(CreateWithButtonOwnerCallbackArgs args)
+            : base(CreateWithButtonOwnerCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IButtonAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="ButtonAutomationPeer"/> instance representing an existing native WindowsRuntime object.
@@ -185,6 +224,46 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
 
             public static readonly CreateWithButtonOwnerCallback Instance = new CreateWithButtonOwnerCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer.CreateWithButtonOwnerCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer.CreateWithButtonOwnerCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IButtonAutomationPeerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.ButtonMarshaller.ConvertToUnmanaged(args.owner);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IButtonAutomationPeerFactory => _objRef_Windows_UI_Xaml_Automation_Peers_ButtonAutomationPeer_statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IButtonAutomationPeerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeButtonAutomationPeerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _buttonAutomationPeerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IButtonAutomationPeer), null);
+            return _buttonAutomationPeerReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeInvokeProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _invokeProviderReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider).GUID), null);
+            return _invokeProviderReference;
         }
     }
 }
@@ -204,6 +283,17 @@ namespace Windows.UI.Xaml.Automation.Peers
             get => _buttonBaseAutomationPeerReference ?? MakeButtonBaseAutomationPeerReference();
             init => _buttonBaseAutomationPeerReference = value;
         }
+
+        protected ButtonBaseAutomationPeer(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase owner)
+            : this(new CreateWithButtonBaseOwnerCallbackArgs(owner))
+        {
+        }
+
+        private ButtonBaseAutomationPeer(CreateWithButtonBaseOwnerCallbackArgs args)
+            : base(CreateWithButtonBaseOwnerCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IButtonBaseAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Creates a <see cref="ButtonBaseAutomationPeer"/> instance representing an existing native WindowsRuntime object.
         /// </summary>
@@ -261,6 +351,39 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
 
             public static readonly CreateWithButtonBaseOwnerCallback Instance = new CreateWithButtonBaseOwnerCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer.CreateWithButtonBaseOwnerCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer.CreateWithButtonBaseOwnerCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_IButtonBaseAutomationPeerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.Primitives.ButtonBaseMarshaller.ConvertToUnmanaged(args.owner);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_IButtonBaseAutomationPeerFactory => _objRef_Windows_UI_Xaml_Automation_Peers_ButtonBaseAutomationPeer_statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.ButtonBaseAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IButtonBaseAutomationPeerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeButtonBaseAutomationPeerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _buttonBaseAutomationPeerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_IButtonBaseAutomationPeer), null);
+            return _buttonBaseAutomationPeerReference;
         }
     }
 }
@@ -284,6 +407,17 @@ namespace Windows.UI.Xaml.Automation.Peers
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IInvokeProvider => _invokeProviderReference ?? MakeInvokeProviderReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Provider_IValueProvider => _valueProviderReference ?? MakeValueProviderReference();
+
+        protected CalendarDatePickerAutomationPeer(global::Windows.UI.Xaml.Controls.CalendarDatePicker owner)
+            : this(new CreateWithCalendarOwnerCallbackArgs(owner))
+        {
+        }
+
+        private CalendarDatePickerAutomationPeer(CreateWithCalendarOwnerCallbackArgs args)
+            : base(CreateWithCalendarOwnerCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ICalendarDatePickerAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="CalendarDatePickerAutomationPeer"/> instance representing an existing native WindowsRuntime object.
@@ -369,6 +503,53 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
 
             public static readonly CreateWithCalendarOwnerCallback Instance = new CreateWithCalendarOwnerCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.CalendarDatePickerAutomationPeer.CreateWithCalendarOwnerCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.CalendarDatePickerAutomationPeer.CreateWithCalendarOwnerCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_ICalendarDatePickerAutomationPeerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.CalendarDatePickerMarshaller.ConvertToUnmanaged(args.owner);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_ICalendarDatePickerAutomationPeerFactory => _objRef_Windows_UI_Xaml_Automation_Peers_CalendarDatePickerAutomationPeer_statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.CalendarDatePickerAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ICalendarDatePickerAutomationPeerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeCalendarDatePickerAutomationPeerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _calendarDatePickerAutomationPeerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ICalendarDatePickerAutomationPeer), null);
+            return _calendarDatePickerAutomationPeerReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeInvokeProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _invokeProviderReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider).GUID), null);
+            return _invokeProviderReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeValueProviderReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _valueProviderReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Automation.Provider.IValueProvider).GUID), null);
+            return _valueProviderReference;
         }
     }
 }
@@ -388,6 +569,17 @@ namespace Windows.UI.Xaml.Automation.Peers
             get => _captureElementAutomationPeerReference ?? MakeCaptureElementAutomationPeerReference();
             init => _captureElementAutomationPeerReference = value;
         }
+
+        protected CaptureElementAutomationPeer(global::Windows.UI.Xaml.Controls.CaptureElement owner)
+            : this(new CreateWithCaptureOwnerCallbackArgs(owner))
+        {
+        }
+
+        private CaptureElementAutomationPeer(CreateWithCaptureOwnerCallbackArgs args)
+            : base(CreateWithCaptureOwnerCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ICaptureElementAutomationPeer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Creates a <see cref="CaptureElementAutomationPeer"/> instance representing an existing native WindowsRuntime object.
         /// </summary>
@@ -445,6 +637,39 @@ namespace Windows.UI.Xaml.Automation.Peers
             }
 
             public static readonly CreateWithCaptureOwnerCallback Instance = new CreateWithCaptureOwnerCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Automation.Peers.CaptureElementAutomationPeer.CreateWithCaptureOwnerCallbackArgs args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Automation.Peers.CaptureElementAutomationPeer.CreateWithCaptureOwnerCallbackArgs>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Automation_Peers_ICaptureElementAutomationPeerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __owner = global::ABI.Windows.UI.Xaml.Controls.CaptureElementMarshaller.ConvertToUnmanaged(args.owner);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __owner.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_ICaptureElementAutomationPeerFactory => _objRef_Windows_UI_Xaml_Automation_Peers_CaptureElementAutomationPeer_statics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.CaptureElementAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ICaptureElementAutomationPeerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeCaptureElementAutomationPeerReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _captureElementAutomationPeerReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ICaptureElementAutomationPeer), null);
+            return _captureElementAutomationPeerReference;
         }
     }
 }

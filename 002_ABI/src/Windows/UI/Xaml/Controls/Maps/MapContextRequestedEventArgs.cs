@@ -36,6 +36,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// object share one reference.
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapContextRequestedEventArgs => NativeObjectReference;
+
+        public MapContextRequestedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapContextRequestedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapContextRequestedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal, so instances are built only inside this assembly, around a native reference
         /// that already exists.

@@ -114,5 +114,14 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             return _objRef_Windows_UI_Xaml_Controls_Maps_IMapModel3D.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIMapModel3DObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMapModel3DObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapModel3D), null);
+            return _iMapModel3DObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapModel3DStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapModel3D", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapModel3DStatics);
     }
 }

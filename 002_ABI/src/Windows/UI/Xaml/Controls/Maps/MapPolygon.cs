@@ -42,6 +42,12 @@ namespace Windows.UI.Xaml.Controls.Maps
                 return _iMapPolygon2ObjectReference ?? CreateIMapPolygon2ObjectReference();
             }
         }
+
+        public MapPolygon()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapPolygon, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapPolygon).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal only, so managed callers never construct a polygon directly; they receive one
         /// wrapped around a native object.
@@ -187,5 +193,14 @@ namespace Windows.UI.Xaml.Controls.Maps
                 global::ABI.Windows.UI.Xaml.Controls.Maps.IMapPolygonMethods.StrokeThickness(_objRef_Windows_UI_Xaml_Controls_Maps_IMapPolygon, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIMapPolygon2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMapPolygon2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapPolygon2), null);
+            return _iMapPolygon2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapPolygonStatics => _iMapPolygonStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapPolygon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapPolygonStatics);
     }
 }

@@ -29,6 +29,12 @@ namespace Windows.UI.Xaml.Controls.Maps
                 return NativeObjectReference;
             }
         }
+
+        public MapPolyline()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapPolyline, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapPolyline).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Reachable only from this assembly; instances come from wrapping native objects.
         /// </summary>
@@ -136,5 +142,7 @@ namespace Windows.UI.Xaml.Controls.Maps
                 global::ABI.Windows.UI.Xaml.Controls.Maps.IMapPolylineMethods.StrokeThickness(_objRef_Windows_UI_Xaml_Controls_Maps_IMapPolyline, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapPolylineStatics => _iMapPolylineStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapPolyline", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapPolylineStatics);
     }
 }

@@ -22,6 +22,12 @@ namespace Windows.UI.Xaml.Controls.Maps
                 return NativeObjectReference;
             }
         }
+
+        public MapRightTappedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapRightTappedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapRightTappedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal, so instances exist only as wrappers around native objects handed to managed
         /// code.

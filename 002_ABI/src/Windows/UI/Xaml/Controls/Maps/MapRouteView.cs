@@ -35,6 +35,17 @@ namespace Windows.UI.Xaml.Controls.Maps
                 _iMapRouteViewObjectReference = value;
             }
         }
+
+        protected MapRouteView(global::Windows.Services.Maps.MapRoute route)
+            : this(new CreateInstanceWithMapRoute_3Args(route))
+        {
+        }
+
+        private MapRouteView(CreateInstanceWithMapRoute_3Args args)
+            : base(CreateInstanceWithMapRoute_3.Instance, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapRouteView).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         /// <summary>
         /// Caches the native reference as the default interface only when the object is exactly
         /// MapRouteView. For a subclass, the getter above supplies the reference on first use.
@@ -145,6 +156,39 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed class CreateInstanceWithMapRoute_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly global::Windows.UI.Xaml.Controls.Maps.MapRouteView.CreateInstanceWithMapRoute_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.MapRouteView.CreateInstanceWithMapRoute_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.MapRouteView.CreateInstanceWithMapRoute_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_IMapRouteViewFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __route = global::ABI.Windows.Services.Maps.MapRouteMarshaller.ConvertToUnmanaged(args.route);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __route.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapRouteViewFactory => _mapRouteViewActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapRouteView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapRouteViewFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIMapRouteViewObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iMapRouteViewObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapRouteView).GUID), null);
+            return _iMapRouteViewObjectReference;
         }
     }
 }

@@ -59,5 +59,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid) => base.IsOverridableInterface(iid);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapStyleSheetStatics => _cachedStaticObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapStyleSheet", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapStyleSheetStatics);
     }
 }

@@ -267,5 +267,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             get=> IMapStyleSheetEntriesStaticsMethods.WaterRoute(_objRef_Windows_UI_Xaml_Controls_Maps_IMapStyleSheetEntriesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapStyleSheetEntriesStatics => _cachedStaticObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapStyleSheetEntries", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapStyleSheetEntriesStatics);
     }
 }

@@ -23,5 +23,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             get=> IMapStyleSheetEntryStatesStaticsMethods.Selected(_objRef_Windows_UI_Xaml_Controls_Maps_IMapStyleSheetEntryStatesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapStyleSheetEntryStatesStatics => _cachedStaticObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapStyleSheetEntryStates", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapStyleSheetEntryStatesStatics);
     }
 }

@@ -24,6 +24,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             get => this._cachedEventArgs2ObjectReference ?? hih();
         }
+
+        public MapTargetCameraChangedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapTargetCameraChangedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTargetCameraChangedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapTargetCameraChangedEventArgs(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference){}
         private static unsafe WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_MapTargetCameraChangedEventArgs
         {
@@ -44,6 +50,13 @@ namespace Windows.UI.Xaml.Controls.Maps
         public unsafe global::Windows.UI.Xaml.Controls.Maps.MapCameraChangeReason ChangeReason
         {
             get=>IMapTargetCameraChangedEventArgs2Methods.ChangeReason(_objRef_Windows_UI_Xaml_Controls_Maps_IMapTargetCameraChangedEventArgs2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference hih()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedEventArgs2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTargetCameraChangedEventArgs2), null);
+            return _cachedEventArgs2ObjectReference;
         }
     }
 }

@@ -21,6 +21,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             get => this.NativeObjectReference; 
         }
+
+        public MapTileBitmapRequest()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapTileBitmapRequest, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapTileBitmapRequest(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference){}
         private static unsafe WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_MapTileBitmapRequest
         {

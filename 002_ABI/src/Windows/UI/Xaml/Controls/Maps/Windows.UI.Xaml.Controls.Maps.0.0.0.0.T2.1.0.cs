@@ -30,6 +30,12 @@ namespace Windows.UI.Xaml.Controls.Maps
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference
             _objRef_Windows_UI_Xaml_Controls_Maps_IMapElement3D => base.NativeObjectReference;
+
+        public MapElement3D()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapElement3D, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElement3D).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapElement3D(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference
             nativeObjectReference) : base(nativeObjectReference) { }
 private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_MapElement3D
@@ -97,5 +103,7 @@ private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectRefere
             set => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapElement3DMethods.Scale(
                 _objRef_Windows_UI_Xaml_Controls_Maps_IMapElement3D, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapElement3DStatics => _IMapElement3DStaticsMember ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapElement3D", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapElement3DStatics);
     }
 }

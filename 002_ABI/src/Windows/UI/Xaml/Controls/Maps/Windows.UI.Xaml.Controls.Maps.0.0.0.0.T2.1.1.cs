@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Controls.Maps
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference
             _objRef_Windows_UI_Xaml_Controls_Maps_IMapElementClickEventArgs => base.NativeObjectReference;
+
+        public MapElementClickEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapElementClickEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementClickEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapElementClickEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference
             nativeObjectReference) : base(nativeObjectReference) { }
 private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_MapElementClickEventArgs

@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Controls.Maps
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference
             _objRef_Windows_UI_Xaml_Controls_Maps_IMapElementPointerExitedEventArgs => base.NativeObjectReference;
+
+        public MapElementPointerExitedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapElementPointerExitedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementPointerExitedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapElementPointerExitedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference
             nativeObjectReference) : base(nativeObjectReference) { }
 private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_MapElementPointerExitedEventArgs

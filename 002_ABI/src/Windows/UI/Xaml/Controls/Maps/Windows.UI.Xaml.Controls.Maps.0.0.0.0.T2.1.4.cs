@@ -34,6 +34,12 @@ private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::W
 private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapElementsLayer, global::Windows.UI.Xaml.Controls.Maps.MapElementsLayerPointerExitedEventArgs> _eventSource_MapElementPointerExited { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get => _MapElementPointerExited ?? ( global::System.Threading.Interlocked.CompareExchange(ref _MapElementPointerExited, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Maps.MapElementsLayer, global::Windows.UI.Xaml.Controls.Maps.MapElementsLayerPointerExitedEventArgs>>(
                     GetMapElementPointerExitedEventSource(_objRef_Windows_UI_Xaml_Controls_Maps_IMapElementsLayer, 12)), null) ?? _MapElementPointerExited);
 }
+
+        public MapElementsLayer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapElementsLayer, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapElementsLayer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference
             nativeObjectReference) : base(nativeObjectReference) { }
 private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_MapElementsLayer
@@ -101,5 +107,7 @@ private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectRefere
             set => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapElementsLayerMethods.MapElements(
                 _objRef_Windows_UI_Xaml_Controls_Maps_IMapElementsLayer, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapElementsLayerStatics => _IMapElementsLayerStaticsMember ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapElementsLayer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapElementsLayerStatics);
     }
 }

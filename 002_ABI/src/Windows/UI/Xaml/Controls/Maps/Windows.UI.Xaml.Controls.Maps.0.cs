@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapElementsLayerClickEventArgs => base.NativeObjectReference;
 
+        public MapElementsLayerClickEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapElementsLayerClickEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerClickEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="MapElementsLayerClickEventArgs"/> from an existing native object reference.</summary>
         /// <param name="nativeObjectReference">The native object to base the <see cref="MapElementsLayerClickEventArgs"/> on.</param>
         internal MapElementsLayerClickEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }

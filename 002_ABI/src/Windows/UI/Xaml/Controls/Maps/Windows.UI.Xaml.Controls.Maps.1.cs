@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapElementsLayerContextRequestedEventArgs => base.NativeObjectReference;
 
+        public MapElementsLayerContextRequestedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapElementsLayerContextRequestedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerContextRequestedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="MapElementsLayerContextRequestedEventArgs"/> from an existing native object reference.</summary>
         /// <param name="nativeObjectReference">The native object to base the <see cref="MapElementsLayerContextRequestedEventArgs"/> on.</param>
         internal MapElementsLayerContextRequestedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }

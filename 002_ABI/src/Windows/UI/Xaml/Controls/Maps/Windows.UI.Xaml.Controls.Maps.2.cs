@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapElementsLayerPointerEnteredEventArgs => base.NativeObjectReference;
 
+        public MapElementsLayerPointerEnteredEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapElementsLayerPointerEnteredEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerPointerEnteredEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="MapElementsLayerPointerEnteredEventArgs"/> from an existing native object reference.</summary>
         /// <param name="nativeObjectReference">The native object to base the <see cref="MapElementsLayerPointerEnteredEventArgs"/> on.</param>
         internal MapElementsLayerPointerEnteredEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }

@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapElementsLayerPointerExitedEventArgs => base.NativeObjectReference;
 
+        public MapElementsLayerPointerExitedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapElementsLayerPointerExitedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapElementsLayerPointerExitedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="MapElementsLayerPointerExitedEventArgs"/> from an existing native object reference.</summary>
         /// <param name="nativeObjectReference">The native object to base the <see cref="MapElementsLayerPointerExitedEventArgs"/> on.</param>
         internal MapElementsLayerPointerExitedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }

@@ -22,6 +22,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapIcon => base.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapIcon2 => _mapIcon2ObjectReference ?? CreateMapIcon2ObjectReference();
 
+        public MapIcon()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapIcon, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapIcon).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="MapIcon"/> from an existing native object reference.</summary>
         /// <param name="nativeObjectReference">The native object to base the <see cref="MapIcon"/> on.</param>
         internal MapIcon(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
@@ -107,5 +113,16 @@ namespace Windows.UI.Xaml.Controls.Maps
             get => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapIconMethods.Title(_objRef_Windows_UI_Xaml_Controls_Maps_IMapIcon);
             set => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapIconMethods.Title(_objRef_Windows_UI_Xaml_Controls_Maps_IMapIcon, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMapIcon2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mapIcon2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapIcon2), null);
+            return _mapIcon2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapIconStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapIcon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapIconStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapIconStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapIcon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapIconStatics);
     }
 }

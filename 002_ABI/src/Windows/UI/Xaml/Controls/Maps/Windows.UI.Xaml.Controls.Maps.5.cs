@@ -9,6 +9,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _mapTileBitmapRequestDeferralActivationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileBitmapRequestDeferral => NativeObjectReference;
+
+        public MapTileBitmapRequestDeferral()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapTileBitmapRequestDeferral, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestDeferral).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapTileBitmapRequestDeferral(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -47,6 +53,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _mapTileBitmapRequestedEventArgsActivationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileBitmapRequestedEventArgs => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileBitmapRequestedEventArgs2 => _mapTileBitmapRequestedEventArgs2ObjectReference ?? InitializeMapTileBitmapRequestedEventArgs2ObjectReference();
+
+        public MapTileBitmapRequestedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapTileBitmapRequestedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapTileBitmapRequestedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -90,6 +102,13 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapTileBitmapRequestedEventArgsMethods.ZoomLevel(_objRef_Windows_UI_Xaml_Controls_Maps_IMapTileBitmapRequestedEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeMapTileBitmapRequestedEventArgs2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mapTileBitmapRequestedEventArgs2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileBitmapRequestedEventArgs2), null);
+            return _mapTileBitmapRequestedEventArgs2ObjectReference;
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls.Maps
@@ -132,6 +151,13 @@ namespace Windows.UI.Xaml.Controls.Maps
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileDataSource.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeMapTileDataSourceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mapTileDataSourceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileDataSource), null);
+            return _mapTileDataSourceObjectReference;
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls.Maps
@@ -150,6 +176,47 @@ namespace Windows.UI.Xaml.Controls.Maps
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _mapTileSourceFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSource { get => _mapTileSourceObjectReference ?? InitializeMapTileSourceObjectReference(); init => _mapTileSourceObjectReference = value; }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSource2 => _mapTileSource2ObjectReference ?? InitializeMapTileSource2ObjectReference();
+
+        protected MapTileSource(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource dataSource)
+            : this(new CreateInstanceWithDataSource_3Args(dataSource))
+        {
+        }
+
+        private MapTileSource(CreateInstanceWithDataSource_3Args args)
+            : base(CreateInstanceWithDataSource_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        protected MapTileSource(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource dataSource, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange zoomLevelRange)
+            : this(new CreateInstanceWithDataSourceAndZoomRange_4Args(dataSource, zoomLevelRange))
+        {
+        }
+
+        private MapTileSource(CreateInstanceWithDataSourceAndZoomRange_4Args args)
+            : base(CreateInstanceWithDataSourceAndZoomRange_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        protected MapTileSource(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource dataSource, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange zoomLevelRange, global::Windows.Devices.Geolocation.GeoboundingBox bounds)
+            : this(new CreateInstanceWithDataSourceZoomRangeAndBounds_5Args(dataSource, zoomLevelRange, bounds))
+        {
+        }
+
+        private MapTileSource(CreateInstanceWithDataSourceZoomRangeAndBounds_5Args args)
+            : base(CreateInstanceWithDataSourceZoomRangeAndBounds_5.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        protected MapTileSource(global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource dataSource, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange zoomLevelRange, global::Windows.Devices.Geolocation.GeoboundingBox bounds, int tileSizeInPixels)
+            : this(new CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize_6Args(dataSource, zoomLevelRange, bounds, tileSizeInPixels))
+        {
+        }
+
+        private MapTileSource(CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize_6Args args)
+            : base(CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize_6.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         protected internal MapTileSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             if (GetType() == typeof(global::Windows.UI.Xaml.Controls.Maps.MapTileSource))
@@ -368,6 +435,30 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed partial class CreateInstanceWithDataSource_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSource_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSource_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSource_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __dataSource = global::ABI.Windows.UI.Xaml.Controls.Maps.MapTileDataSourceMarshaller.ConvertToUnmanaged(args.dataSource);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __dataSource.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
         private readonly ref struct CreateInstanceWithDataSourceAndZoomRange_4Args
         {
@@ -382,6 +473,30 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed partial class CreateInstanceWithDataSourceAndZoomRange_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceAndZoomRange_4 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceAndZoomRange_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceAndZoomRange_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __dataSource = global::ABI.Windows.UI.Xaml.Controls.Maps.MapTileDataSourceMarshaller.ConvertToUnmanaged(args.dataSource);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange, void*, void**, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __dataSource.GetThisPtrUnsafe(), args.zoomLevelRange, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
         private readonly ref struct CreateInstanceWithDataSourceZoomRangeAndBounds_5Args
         {
@@ -398,6 +513,31 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed partial class CreateInstanceWithDataSourceZoomRangeAndBounds_5 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceZoomRangeAndBounds_5 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceZoomRangeAndBounds_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceZoomRangeAndBounds_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __dataSource = global::ABI.Windows.UI.Xaml.Controls.Maps.MapTileDataSourceMarshaller.ConvertToUnmanaged(args.dataSource);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __bounds = global::ABI.Windows.Devices.Geolocation.GeoboundingBoxMarshaller.ConvertToUnmanaged(args.bounds);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange, void*, void*, void**, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __dataSource.GetThisPtrUnsafe(), args.zoomLevelRange, __bounds.GetThisPtrUnsafe(), __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
         private readonly ref struct CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize_6Args
         {
@@ -416,6 +556,51 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed partial class CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize_6 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize_6 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize_6Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.MapTileSource.CreateInstanceWithDataSourceZoomRangeBoundsAndTileSize_6Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __dataSource = global::ABI.Windows.UI.Xaml.Controls.Maps.MapTileDataSourceMarshaller.ConvertToUnmanaged(args.dataSource);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __bounds = global::ABI.Windows.Devices.Geolocation.GeoboundingBoxMarshaller.ConvertToUnmanaged(args.bounds);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.UI.Xaml.Controls.Maps.MapZoomLevelRange, void*, int, void*, void**, void**, int>)(*(void***)thisPtr)[9])(thisPtr, __dataSource.GetThisPtrUnsafe(), args.zoomLevelRange, __bounds.GetThisPtrUnsafe(), args.tileSizeInPixels, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSourceFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapTileSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSourceFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeMapTileSourceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mapTileSourceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSource), null);
+            return _mapTileSourceObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeMapTileSource2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mapTileSource2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSource2), null);
+            return _mapTileSource2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapTileSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSourceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileSourceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapTileSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileSourceStatics2);
     }
 }

@@ -20,6 +20,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapItemsControl => base.NativeObjectReference;
 
+        public MapItemsControl()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapItemsControl, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapItemsControl).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="MapItemsControl"/> from an existing native object reference.</summary>
         /// <param name="nativeObjectReference">The native object to base the <see cref="MapItemsControl"/> on.</param>
         internal MapItemsControl(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
@@ -81,5 +87,7 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapItemsControlStaticsMethods.ItemsSourceProperty(_objRef_Windows_UI_Xaml_Controls_Maps_IMapItemsControlStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapItemsControlStatics => _mapItemsControlStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapItemsControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapItemsControlStatics);
     }
 }

@@ -93,5 +93,14 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapLayerStaticsMethods.ZIndexProperty(_objRef_Windows_UI_Xaml_Controls_Maps_IMapLayerStatics);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Maps.IMapLayer).GUID), null);
+            return _defaultInterfaceObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapLayerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapLayer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapLayerStatics);
     }
 }

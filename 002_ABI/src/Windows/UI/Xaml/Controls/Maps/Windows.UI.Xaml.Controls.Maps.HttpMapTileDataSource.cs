@@ -33,6 +33,17 @@ namespace Windows.UI.Xaml.Controls.Maps
             get => _uriRequestedEventSource ?? InitializeUriRequestedEventSource();
         }
 
+        protected HttpMapTileDataSource(string uriFormatString)
+            : this(new CreateInstanceWithUriFormatString_3Args(uriFormatString))
+        {
+        }
+
+        private HttpMapTileDataSource(CreateInstanceWithUriFormatString_3Args args)
+            : base(CreateInstanceWithUriFormatString_3.Instance, typeof(global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <inheritdoc cref="global::Windows.UI.Xaml.Controls.Maps.HttpMapTileDataSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         protected internal HttpMapTileDataSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -124,6 +135,40 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed class CreateInstanceWithUriFormatString_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly CreateInstanceWithUriFormatString_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.HttpMapTileDataSource.CreateInstanceWithUriFormatString_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.HttpMapTileDataSource.CreateInstanceWithUriFormatString_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_IHttpMapTileDataSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __uriFormatString = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.uriFormatString);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uriFormatString, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__uriFormatString);
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IHttpMapTileDataSourceFactory => _objRefHttpMapTileDataSource ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.HttpMapTileDataSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IHttpMapTileDataSourceFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefIHttpMapTileDataSource()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIHttpMapTileDataSource, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Maps.IHttpMapTileDataSource).GUID), null);
+            return _objRefIHttpMapTileDataSource;
         }
     }
 }

@@ -33,6 +33,17 @@ namespace Windows.UI.Xaml.Controls.Maps
             get => _uriRequestedEventSource ?? InitializeUriRequestedEventSource();
         }
 
+        protected LocalMapTileDataSource(string uriFormatString)
+            : this(new CreateInstanceWithUriFormatString_3Args(uriFormatString))
+        {
+        }
+
+        private LocalMapTileDataSource(CreateInstanceWithUriFormatString_3Args args)
+            : base(CreateInstanceWithUriFormatString_3.Instance, typeof(global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <inheritdoc cref="global::Windows.UI.Xaml.Controls.Maps.LocalMapTileDataSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         protected internal LocalMapTileDataSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -111,6 +122,40 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed class CreateInstanceWithUriFormatString_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly CreateInstanceWithUriFormatString_3 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.LocalMapTileDataSource.CreateInstanceWithUriFormatString_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.LocalMapTileDataSource.CreateInstanceWithUriFormatString_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_ILocalMapTileDataSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __uriFormatString = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.uriFormatString);
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uriFormatString, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__uriFormatString);
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_ILocalMapTileDataSourceFactory => _objRefLocalMapTileDataSource ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.LocalMapTileDataSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_ILocalMapTileDataSourceFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefILocalMapTileDataSource()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefILocalMapTileDataSource, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Maps.ILocalMapTileDataSource).GUID), null);
+            return _objRefILocalMapTileDataSource;
         }
     }
 }

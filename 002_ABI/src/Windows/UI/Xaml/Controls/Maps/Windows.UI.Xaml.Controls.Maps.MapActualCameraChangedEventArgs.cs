@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRefIMapActualCameraChangedEventArgs2;
 
+        public MapActualCameraChangedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapActualCameraChangedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MapActualCameraChangedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -42,6 +48,13 @@ namespace Windows.UI.Xaml.Controls.Maps
         public global::Windows.UI.Xaml.Controls.Maps.MapCameraChangeReason ChangeReason
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangedEventArgs2Methods.ChangeReason(_objRef_Windows_UI_Xaml_Controls_Maps_IMapActualCameraChangedEventArgs2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefIMapActualCameraChangedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapActualCameraChangedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapActualCameraChangedEventArgs2), null);
+            return _objRefIMapActualCameraChangedEventArgs2;
         }
     }
 }

@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRefIMapActualCameraChangingEventArgs2;
 
+        public MapActualCameraChangingEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapActualCameraChangingEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MapActualCameraChangingEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -42,6 +48,13 @@ namespace Windows.UI.Xaml.Controls.Maps
         public global::Windows.UI.Xaml.Controls.Maps.MapCameraChangeReason ChangeReason
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Maps.IMapActualCameraChangingEventArgs2Methods.ChangeReason(_objRef_Windows_UI_Xaml_Controls_Maps_IMapActualCameraChangingEventArgs2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefIMapActualCameraChangingEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapActualCameraChangingEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapActualCameraChangingEventArgs2), null);
+            return _objRefIMapActualCameraChangingEventArgs2;
         }
     }
 }

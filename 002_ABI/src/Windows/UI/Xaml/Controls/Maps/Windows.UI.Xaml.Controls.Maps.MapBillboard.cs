@@ -16,6 +16,17 @@ namespace Windows.UI.Xaml.Controls.Maps
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRefIMapBillboardStatics;
 
+        public MapBillboard(global::Windows.UI.Xaml.Controls.Maps.MapCamera camera)
+            : this(new CreateInstanceFromCamera_1Args(camera))
+        {
+        }
+
+        private MapBillboard(CreateInstanceFromCamera_1Args args)
+            : base(CreateInstanceFromCamera_1.Instance, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapBillboard).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal MapBillboard(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -97,5 +108,9 @@ namespace Windows.UI.Xaml.Controls.Maps
         {
             public static readonly CreateInstanceFromCamera_1 Instance = new();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapBillboardFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapBillboard", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapBillboardFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapBillboardStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapBillboard", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapBillboardStatics);
     }
 }

@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Controls.Maps
             get => NativeObjectReference;
         }
 
+        public MapControlBusinessLandmarkClickEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapControlBusinessLandmarkClickEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapControlBusinessLandmarkClickEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MapControlBusinessLandmarkClickEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -40,6 +40,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlTransitFeatureClickEventArgs => NativeObjectReference;
 
+        public MapControlTransitFeatureClickEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapControlTransitFeatureClickEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapControlTransitFeatureClickEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Internal, so outside callers cannot build one; instances come from an existing native
         /// reference.

@@ -28,6 +28,12 @@ namespace Windows.UI.Xaml.Controls.Maps
 
         // Default interface reference
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlTransitFeaturePointerExitedEventArgs => base.NativeObjectReference;
+
+        public MapControlTransitFeaturePointerExitedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapControlTransitFeaturePointerExitedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapControlTransitFeaturePointerExitedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapControlTransitFeaturePointerExitedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

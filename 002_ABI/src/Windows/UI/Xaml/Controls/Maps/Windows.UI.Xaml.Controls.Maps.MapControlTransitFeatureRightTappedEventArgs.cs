@@ -28,6 +28,12 @@ namespace Windows.UI.Xaml.Controls.Maps
 
         // Default interface reference
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlTransitFeatureRightTappedEventArgs => base.NativeObjectReference;
+
+        public MapControlTransitFeatureRightTappedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapControlTransitFeatureRightTappedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapControlTransitFeatureRightTappedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapControlTransitFeatureRightTappedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

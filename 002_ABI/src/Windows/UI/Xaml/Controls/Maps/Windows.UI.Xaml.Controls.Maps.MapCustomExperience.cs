@@ -51,5 +51,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_Maps_IMapCustomExperience.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __default_interface_objRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapCustomExperience), null);
+            return __default_interface_objRef;
+        }
     }
 }

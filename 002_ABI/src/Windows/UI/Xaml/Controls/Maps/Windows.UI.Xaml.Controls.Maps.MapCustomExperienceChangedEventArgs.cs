@@ -29,6 +29,12 @@ namespace Windows.UI.Xaml.Controls.Maps
 
         // Default interface reference
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapCustomExperienceChangedEventArgs => base.NativeObjectReference;
+
+        public MapCustomExperienceChangedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapCustomExperienceChangedEventArgs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapCustomExperienceChangedEventArgs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapCustomExperienceChangedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

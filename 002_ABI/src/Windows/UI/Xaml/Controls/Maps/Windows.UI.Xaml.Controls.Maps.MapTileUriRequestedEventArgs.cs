@@ -21,6 +21,12 @@ namespace Windows.UI.Xaml.Controls.Maps
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileUriRequestedEventArgs => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapTileUriRequestedEventArgs2 => _eventArgs2Reference ?? GetReferenceForQI();
+
+        public MapTileUriRequestedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapTileUriRequestedEventArgs, typeof(global::Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MapTileUriRequestedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         { }
@@ -76,6 +82,13 @@ namespace Windows.UI.Xaml.Controls.Maps
             {
                 return ABI.Windows.UI.Xaml.Controls.Maps.IMapTileUriRequestedEventArgsMethods.ZoomLevel(_objRef_Windows_UI_Xaml_Controls_Maps_IMapTileUriRequestedEventArgs);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _eventArgs2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapTileUriRequestedEventArgs2), null);
+            return _eventArgs2Reference;
         }
     }
 }

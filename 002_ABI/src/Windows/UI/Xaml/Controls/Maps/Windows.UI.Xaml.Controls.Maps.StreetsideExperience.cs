@@ -19,6 +19,27 @@ namespace Windows.UI.Xaml.Controls.Maps
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IStreetsideExperience => NativeObjectReference;
+
+        public StreetsideExperience(global::Windows.UI.Xaml.Controls.Maps.StreetsidePanorama panorama)
+            : this(new CreateInstanceWithPanorama_1Args(panorama))
+        {
+        }
+
+        private StreetsideExperience(CreateInstanceWithPanorama_1Args args)
+            : base(CreateInstanceWithPanorama_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IStreetsideExperience, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public StreetsideExperience(global::Windows.UI.Xaml.Controls.Maps.StreetsidePanorama panorama, double headingInDegrees, double pitchInDegrees, double fieldOfViewInDegrees)
+            : this(new CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4Args(panorama, headingInDegrees, pitchInDegrees, fieldOfViewInDegrees))
+        {
+        }
+
+        private StreetsideExperience(CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4Args args)
+            : base(CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IStreetsideExperience, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal StreetsideExperience(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         { }
@@ -105,6 +126,19 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed class CreateInstanceWithPanorama_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstanceWithPanorama_1 Instance = new CreateInstanceWithPanorama_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.StreetsideExperience.CreateInstanceWithPanorama_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.StreetsideExperience.CreateInstanceWithPanorama_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_IStreetsideExperienceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __panorama = global::ABI.Windows.UI.Xaml.Controls.Maps.StreetsidePanoramaMarshaller.ConvertToUnmanaged(args.panorama);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __panorama.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4Args
         {
@@ -123,6 +157,21 @@ namespace Windows.UI.Xaml.Controls.Maps
         private sealed class CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4 Instance = new CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Maps.StreetsideExperience.CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Maps.StreetsideExperience.CreateInstanceWithPanoramaHeadingPitchAndFieldOfView_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Maps_IStreetsideExperienceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __panorama = global::ABI.Windows.UI.Xaml.Controls.Maps.StreetsidePanoramaMarshaller.ConvertToUnmanaged(args.panorama);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, double, double, double, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __panorama.GetThisPtrUnsafe(), args.headingInDegrees, args.pitchInDegrees, args.fieldOfViewInDegrees, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IStreetsideExperienceFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.StreetsideExperience", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IStreetsideExperienceFactory);
     }
 }

@@ -43,5 +43,7 @@ namespace Windows.UI.Xaml.Controls.Maps
                 return ABI.Windows.UI.Xaml.Controls.Maps.IStreetsidePanoramaMethods.Location(_objRef_Windows_UI_Xaml_Controls_Maps_IStreetsidePanorama);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IStreetsidePanoramaStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.StreetsidePanorama", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IStreetsidePanoramaStatics);
     }
 }

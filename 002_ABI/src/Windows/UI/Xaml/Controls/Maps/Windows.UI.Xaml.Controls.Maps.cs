@@ -97,5 +97,12 @@ namespace Windows.UI.Xaml.Controls.Maps
                 null);
             return _bitmapRequestedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeCustomMapTileDataSourceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _customMapTileDataSourceObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Maps.ICustomMapTileDataSource).GUID), null);
+            return _customMapTileDataSourceObjectReference;
+        }
     }
 }

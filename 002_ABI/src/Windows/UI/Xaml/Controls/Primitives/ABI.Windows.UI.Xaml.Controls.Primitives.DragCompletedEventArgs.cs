@@ -17,6 +17,17 @@ namespace Windows.UI.Xaml.Controls.Primitives
             init => field = value;
         }
 
+        protected DragCompletedEventArgs(double horizontalChange, double verticalChange, bool canceled)
+            : this(new CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5Args(horizontalChange, verticalChange, canceled))
+        {
+        }
+
+        private DragCompletedEventArgs(CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5Args args)
+            : base(CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5.Instance, typeof(global::Windows.UI.Xaml.Controls.Primitives.IDragCompletedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>Creates the <see cref="global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs"/> instance from existing native object.</summary>
         /// <param name="nativeObjectReference">Object reference created by the projection runtime.</param>
         protected internal DragCompletedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -74,6 +85,29 @@ namespace Windows.UI.Xaml.Controls.Primitives
         private sealed unsafe partial class CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5 Instance = new CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs.CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs.CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, double, double, byte, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.horizontalChange, args.verticalChange, args.canceled ? (byte)1 : (byte)0, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
         private readonly ref struct CreateInstanceWithHorizontalChangeVerticalChangeAndCanceled_5Args
         {
@@ -89,5 +123,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
             }
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgsFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgsFactory);
     }
 }

@@ -17,6 +17,17 @@ namespace Windows.UI.Xaml.Controls.Primitives
             init => field = value;
         }
 
+        protected DragStartedEventArgs(double horizontalOffset, double verticalOffset)
+            : this(new CreateInstanceWithHorizontalOffsetAndVerticalOffset_4Args(horizontalOffset, verticalOffset))
+        {
+        }
+
+        private DragStartedEventArgs(CreateInstanceWithHorizontalOffsetAndVerticalOffset_4Args args)
+            : base(CreateInstanceWithHorizontalOffsetAndVerticalOffset_4.Instance, typeof(global::Windows.UI.Xaml.Controls.Primitives.IDragStartedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>Creates the <see cref="global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs"/> instance from existing native object.</summary>
         /// <param name="nativeObjectReference">Object reference created by the projection runtime.</param>
         protected internal DragStartedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -69,6 +80,29 @@ namespace Windows.UI.Xaml.Controls.Primitives
         private sealed unsafe partial class CreateInstanceWithHorizontalOffsetAndVerticalOffset_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
         {
             public static readonly CreateInstanceWithHorizontalOffsetAndVerticalOffset_4 Instance = new CreateInstanceWithHorizontalOffsetAndVerticalOffset_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs.CreateInstanceWithHorizontalOffsetAndVerticalOffset_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs.CreateInstanceWithHorizontalOffsetAndVerticalOffset_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, double, double, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.horizontalOffset, args.verticalOffset, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
         }
         private readonly ref struct CreateInstanceWithHorizontalOffsetAndVerticalOffset_4Args
         {
@@ -82,5 +116,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
             }
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgsFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgsFactory);
     }
 }

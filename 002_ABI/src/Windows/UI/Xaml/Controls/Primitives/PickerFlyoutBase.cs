@@ -63,5 +63,21 @@ namespace Windows.UI.Xaml.Controls.Primitives
         protected virtual bool ShouldShowConfirmationButtons()
         => global::ABI.Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBaseOverridesMethods.ShouldShowConfirmationButtons(_objRef_Windows_UI_Xaml_Controls_Primitives_IPickerFlyoutBaseOverrides);
         bool global::Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBaseOverrides.ShouldShowConfirmationButtons() => ShouldShowConfirmationButtons();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePickerFlyoutBaseObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pickerFlyoutBaseObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPickerFlyoutBase), null);
+            return _pickerFlyoutBaseObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePickerFlyoutBaseOverridesObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pickerFlyoutBaseOverridesObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBaseOverrides).GUID), null);
+            return _pickerFlyoutBaseOverridesObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IPickerFlyoutBaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.PickerFlyoutBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPickerFlyoutBaseStatics);
     }
 }

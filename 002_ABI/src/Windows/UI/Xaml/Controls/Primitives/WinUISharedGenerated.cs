@@ -260,6 +260,13 @@ namespace Windows.UI.Xaml.Controls.Primitives
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IComboBoxTemplateSettingsMethods.SelectedItemDirection(_objRef_Windows_UI_Xaml_Controls_Primitives_IComboBoxTemplateSettings);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefForComposition()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_Primitives_IComboBoxTemplateSettings2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IComboBoxTemplateSettings2), null);
+            return __objRef_Windows_UI_Xaml_Controls_Primitives_IComboBoxTemplateSettings2;
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls.Primitives

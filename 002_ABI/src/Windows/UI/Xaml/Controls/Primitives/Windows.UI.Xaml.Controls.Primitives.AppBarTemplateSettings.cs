@@ -30,6 +30,13 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public double NegativeCompactVerticalDelta => global::ABI.Windows.UI.Xaml.Controls.Primitives.IAppBarTemplateSettings2Methods.NegativeCompactVerticalDelta(_objRef_Windows_UI_Xaml_Controls_Primitives_IAppBarTemplateSettings2);
         public double NegativeHiddenVerticalDelta => global::ABI.Windows.UI.Xaml.Controls.Primitives.IAppBarTemplateSettings2Methods.NegativeHiddenVerticalDelta(_objRef_Windows_UI_Xaml_Controls_Primitives_IAppBarTemplateSettings2);
         public double NegativeMinimalVerticalDelta => global::ABI.Windows.UI.Xaml.Controls.Primitives.IAppBarTemplateSettings2Methods.NegativeMinimalVerticalDelta(_objRef_Windows_UI_Xaml_Controls_Primitives_IAppBarTemplateSettings2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IAppBarTemplateSettings2_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_Primitives_IAppBarTemplateSettings2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IAppBarTemplateSettings2), null);
+            return __objRef_Windows_UI_Xaml_Controls_Primitives_IAppBarTemplateSettings2;
+        }
     }
 }
 #pragma warning restore CS0169

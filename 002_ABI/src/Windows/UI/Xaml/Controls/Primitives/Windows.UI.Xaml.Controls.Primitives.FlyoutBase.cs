@@ -428,5 +428,71 @@ namespace Windows.UI.Xaml.Controls.Primitives
             _ = global::System.Threading.Interlocked.CompareExchange(ref this.eventSourceClosing, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase, global::Windows.UI.Xaml.Controls.Primitives.FlyoutBaseClosingEventArgs>>(ReadClosingEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase2, 15)), null);
             return eventSourceClosing;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIFlyoutBase, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase).GUID), null);
+            return objRefIFlyoutBase;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIFlyoutBase2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase2), null);
+            return objRefIFlyoutBase2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIFlyoutBase3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase3), null);
+            return objRefIFlyoutBase3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIFlyoutBase4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase4), null);
+            return objRefIFlyoutBase4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIFlyoutBase5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase5), null);
+            return objRefIFlyoutBase5;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase6()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIFlyoutBase6, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase6), null);
+            return objRefIFlyoutBase6;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseOverrides()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIFlyoutBaseOverrides, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseOverrides).GUID), null);
+            return objRefIFlyoutBaseOverrides;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseOverrides4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIFlyoutBaseOverrides4, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseOverrides4).GUID), null);
+            return objRefIFlyoutBaseOverrides4;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.FlyoutBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.FlyoutBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.FlyoutBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.FlyoutBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.FlyoutBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics6);
     }
 }

@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IScrollEventArgs => NativeObjectReference;
+
+        public ScrollEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_ScrollEventArgs, typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ScrollEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {}
         /// <inheritdoc/>

@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverter => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IValueConverter => field ??= global::ABI.Windows.UI.Xaml.Data.IValueConverterMethods.AsInterface(_objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverter);
+
+        public JumpListItemBackgroundConverter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_JumpListItemBackgroundConverter, typeof(global::Windows.UI.Xaml.Controls.Primitives.IJumpListItemBackgroundConverter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Creates an instance of <see cref="global::Windows.UI.Xaml.Controls.Primitives.JumpListItemBackgroundConverter"/> using the provided <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/>.
         /// </summary>
@@ -78,6 +84,8 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IJumpListItemBackgroundConverterMethods.Enabled(_objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverter);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IJumpListItemBackgroundConverterMethods.Enabled(_objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverter, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.JumpListItemBackgroundConverter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IJumpListItemBackgroundConverterStatics);
     }
     /// <summary>
     /// Class implementing <see cref="global::Windows.UI.Xaml.Controls.Primitives.JumpListItemForegroundConverter"/>.
@@ -91,6 +99,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverter => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IValueConverter => field ??= global::ABI.Windows.UI.Xaml.Data.IValueConverterMethods.AsInterface(_objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverter);
+
+        public JumpListItemForegroundConverter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_JumpListItemForegroundConverter, typeof(global::Windows.UI.Xaml.Controls.Primitives.IJumpListItemForegroundConverter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Creates an instance of <see cref="global::Windows.UI.Xaml.Controls.Primitives.JumpListItemForegroundConverter"/> using the provided <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/>.
         /// </summary>
@@ -154,6 +168,8 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IJumpListItemForegroundConverterMethods.Enabled(_objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverter);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IJumpListItemForegroundConverterMethods.Enabled(_objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverter, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.JumpListItemForegroundConverter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IJumpListItemForegroundConverterStatics);
     }
     /// <summary>
     /// Class implementing <see cref="global::Windows.UI.Xaml.Controls.Primitives.LayoutInformation"/>.
@@ -211,5 +227,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ILayoutInformationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.LayoutInformation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ILayoutInformationStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ILayoutInformationStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.LayoutInformation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ILayoutInformationStatics2);
     }
 }

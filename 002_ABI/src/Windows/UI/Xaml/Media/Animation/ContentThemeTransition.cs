@@ -34,6 +34,12 @@ public sealed partial class ContentThemeTransition : global::Windows.UI.Xaml.Med
         }
     }
 
+    public ContentThemeTransition()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ContentThemeTransition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IContentThemeTransition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Creates a <see cref="global::Windows.UI.Xaml.Media.Animation.ContentThemeTransition"/> instance representing an existing WinRT object.
     /// </summary>
@@ -88,4 +94,6 @@ public sealed partial class ContentThemeTransition : global::Windows.UI.Xaml.Med
         get => global::ABI.Windows.UI.Xaml.Media.Animation.IContentThemeTransitionMethods.VerticalOffset(_objRef_Windows_UI_Xaml_Media_Animation_IContentThemeTransition);
         set => global::ABI.Windows.UI.Xaml.Media.Animation.IContentThemeTransitionMethods.VerticalOffset(_objRef_Windows_UI_Xaml_Media_Animation_IContentThemeTransition, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IContentThemeTransitionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ContentThemeTransition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IContentThemeTransitionStatics);
 }

@@ -36,6 +36,12 @@ public sealed partial class ContinuumNavigationTransitionInfo : global::Windows.
         }
     }
 
+    public ContinuumNavigationTransitionInfo()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ContinuumNavigationTransitionInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IContinuumNavigationTransitionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Creates a <see cref="global::Windows.UI.Xaml.Media.Animation.ContinuumNavigationTransitionInfo"/> instance representing an existing WinRT object.
     /// </summary>
@@ -164,4 +170,6 @@ public sealed partial class ContinuumNavigationTransitionInfo : global::Windows.
         // reference to it.
         set => global::ABI.Windows.UI.Xaml.Media.Animation.IContinuumNavigationTransitionInfoMethods.ExitElement(_objRef_Windows_UI_Xaml_Media_Animation_IContinuumNavigationTransitionInfo, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IContinuumNavigationTransitionInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ContinuumNavigationTransitionInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IContinuumNavigationTransitionInfoStatics);
 }

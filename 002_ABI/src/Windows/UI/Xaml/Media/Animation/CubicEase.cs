@@ -32,6 +32,12 @@ public sealed class CubicEase : global::Windows.UI.Xaml.Media.Animation.EasingFu
         }
     }
 
+    public CubicEase()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_CubicEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ICubicEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Creates a <see cref="global::Windows.UI.Xaml.Media.Animation.CubicEase"/> instance representing an existing WinRT object.
     /// </summary>

@@ -35,6 +35,12 @@ public class DirectConnectedAnimationConfiguration : global::Windows.UI.Xaml.Med
         }
     }
 
+    protected DirectConnectedAnimationConfiguration()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed), _objRef_Windows_UI_Xaml_Media_Animation_DirectConnectedAnimationConfiguration, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDirectConnectedAnimationConfiguration, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Creates a <see cref="global::Windows.UI.Xaml.Media.Animation.DirectConnectedAnimationConfiguration"/> instance representing an existing WinRT object.
     /// </summary>

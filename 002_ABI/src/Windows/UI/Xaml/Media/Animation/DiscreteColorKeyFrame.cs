@@ -33,6 +33,12 @@ public sealed class DiscreteColorKeyFrame : global::Windows.UI.Xaml.Media.Animat
         }
     }
 
+    public DiscreteColorKeyFrame()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DiscreteColorKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDiscreteColorKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Creates a <see cref="global::Windows.UI.Xaml.Media.Animation.DiscreteColorKeyFrame"/> instance representing an existing WinRT object.
     /// </summary>

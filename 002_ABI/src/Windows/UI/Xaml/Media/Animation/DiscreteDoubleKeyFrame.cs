@@ -10,6 +10,12 @@ public sealed class DiscreteDoubleKeyFrame : global::Windows.UI.Xaml.Media.Anima
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
     /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.IDiscreteDoubleKeyFrame" path="*"/>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDiscreteDoubleKeyFrame => NativeObjectReference;
+
+    public DiscreteDoubleKeyFrame()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DiscreteDoubleKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDiscreteDoubleKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     /// <summary>Initializes a new instance of the <see cref="DiscreteDoubleKeyFrame"/> class.</summary>
     /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
     internal DiscreteDoubleKeyFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

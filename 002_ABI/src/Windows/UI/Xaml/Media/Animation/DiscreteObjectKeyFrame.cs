@@ -10,6 +10,12 @@ public sealed class DiscreteObjectKeyFrame : global::Windows.UI.Xaml.Media.Anima
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
     /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.IDiscreteObjectKeyFrame" path="*"/>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDiscreteObjectKeyFrame => NativeObjectReference;
+
+    public DiscreteObjectKeyFrame()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DiscreteObjectKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDiscreteObjectKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     /// <summary>Initializes a new instance of the <see cref="DiscreteObjectKeyFrame"/> class.</summary>
     /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
     internal DiscreteObjectKeyFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

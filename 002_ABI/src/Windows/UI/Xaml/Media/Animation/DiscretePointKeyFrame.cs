@@ -10,6 +10,12 @@ public sealed class DiscretePointKeyFrame : global::Windows.UI.Xaml.Media.Animat
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
     /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.IDiscretePointKeyFrame" path="*"/>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDiscretePointKeyFrame => NativeObjectReference;
+
+    public DiscretePointKeyFrame()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DiscretePointKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDiscretePointKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     /// <summary>Initializes a new instance of the <see cref="DiscretePointKeyFrame"/> class.</summary>
     /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
     internal DiscretePointKeyFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -51,4 +51,6 @@ internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceVal
         get => global::ABI.Windows.UI.Xaml.Media.Animation.IDoubleKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame);
         set => global::ABI.Windows.UI.Xaml.Media.Animation.IDoubleKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DoubleKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrameStatics);
 }

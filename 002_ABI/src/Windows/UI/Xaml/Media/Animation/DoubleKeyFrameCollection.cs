@@ -61,6 +61,12 @@ namespace Windows.UI.Xaml.Media.Animation
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<Windows.UI.Xaml.Media.Animation.DoubleKeyFrame> IEnumerableMethods_DoubleKeyFrame_GetEnumerator([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-Animation-DoubleKeyFrame>Methods, WinRT.Interop")] object methods, WindowsRuntimeObjectReference objRef);
 
+        public DoubleKeyFrameCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DoubleKeyFrameCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Animation_DoubleKeyFrame>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DoubleKeyFrameCollection(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DoubleKeyFrameCollection
@@ -158,5 +164,15 @@ namespace Windows.UI.Xaml.Media.Animation
         }
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         Windows.UI.Xaml.Media.Animation.DoubleKeyFrame global::System.Collections.Generic.IList<Windows.UI.Xaml.Media.Animation.DoubleKeyFrame>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_DoubleKeyFrame_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_DoubleKeyFrame_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_DoubleKeyFrame_(null)), null);
+            return _enumerableObjRef;
+        }
     }
 }

@@ -14,6 +14,12 @@ namespace Windows.UI.Xaml.Media.Animation
     {
         private static WindowsRuntimeObjectReference _activationFactoryObjRef;
 
+        public DrillInNavigationTransitionInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DrillInNavigationTransitionInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDrillInNavigationTransitionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DrillInNavigationTransitionInfo(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DrillInNavigationTransitionInfo

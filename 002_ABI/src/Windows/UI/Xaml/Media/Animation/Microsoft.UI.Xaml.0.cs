@@ -76,6 +76,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPopupThemeTransition => this.NativeObjectReference;
 
+        public PopupThemeTransition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PopupThemeTransition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPopupThemeTransition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PopupThemeTransition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -112,6 +118,8 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IPopupThemeTransitionMethods.FromVerticalOffset(_objRef_Windows_UI_Xaml_Media_Animation_IPopupThemeTransition);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IPopupThemeTransitionMethods.FromVerticalOffset(_objRef_Windows_UI_Xaml_Media_Animation_IPopupThemeTransition, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPopupThemeTransitionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PopupThemeTransition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPopupThemeTransitionStatics);
     }
     /// <summary>
     /// Defines the PowerEase class.
@@ -139,6 +147,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPowerEase => this.NativeObjectReference;
 
+        public PowerEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PowerEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPowerEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PowerEase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -162,6 +176,8 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IPowerEaseMethods.Power(_objRef_Windows_UI_Xaml_Media_Animation_IPowerEase);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IPowerEaseMethods.Power(_objRef_Windows_UI_Xaml_Media_Animation_IPowerEase, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPowerEaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PowerEase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPowerEaseStatics);
     }
     /// <summary>
     /// Defines the QuadraticEase class.
@@ -188,6 +204,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// Gets the default <see cref="global::Windows.UI.Xaml.Media.Animation.IQuadraticEase"/> implementation for this 'class'.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IQuadraticEase => this.NativeObjectReference;
+
+        public QuadraticEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_QuadraticEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IQuadraticEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal QuadraticEase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -225,6 +247,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IQuarticEase => this.NativeObjectReference;
 
+        public QuarticEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_QuarticEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IQuarticEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal QuarticEase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -261,6 +289,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IQuinticEase => this.NativeObjectReference;
 
+        public QuinticEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_QuinticEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IQuinticEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal QuinticEase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -296,6 +330,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// Gets the default <see cref="global::Windows.UI.Xaml.Media.Animation.IReorderThemeTransition"/> implementation for this 'class'.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IReorderThemeTransition => this.NativeObjectReference;
+
+        public ReorderThemeTransition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ReorderThemeTransition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IReorderThemeTransition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal ReorderThemeTransition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -414,6 +454,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition2 => _IRepositionThemeTransition2 ?? _objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition_As_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition2();
 
+        public RepositionThemeTransition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_RepositionThemeTransition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal RepositionThemeTransition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -437,6 +483,15 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IRepositionThemeTransition2Methods.IsStaggeringEnabled(_objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition2);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IRepositionThemeTransition2Methods.IsStaggeringEnabled(_objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition_As_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IRepositionThemeTransition2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransition2), null);
+            return _IRepositionThemeTransition2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransitionStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.RepositionThemeTransition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IRepositionThemeTransitionStatics2);
     }
     /// <summary>
     /// Defines the SineEase class.
@@ -463,6 +518,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// Gets the default <see cref="global::Windows.UI.Xaml.Media.Animation.ISineEase"/> implementation for this 'class'.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISineEase => this.NativeObjectReference;
+
+        public SineEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_SineEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISineEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal SineEase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -505,6 +566,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo2 => _ISlideNavigationTransitionInfo2 ?? _objRef_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo_As_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo2();
 
+        public SlideNavigationTransitionInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_SlideNavigationTransitionInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal SlideNavigationTransitionInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -528,5 +595,14 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.ISlideNavigationTransitionInfo2Methods.Effect(_objRef_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo2);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.ISlideNavigationTransitionInfo2Methods.Effect(_objRef_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo_As_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _ISlideNavigationTransitionInfo2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfo2), null);
+            return _ISlideNavigationTransitionInfo2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfoStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.SlideNavigationTransitionInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISlideNavigationTransitionInfoStatics2);
     }
 }

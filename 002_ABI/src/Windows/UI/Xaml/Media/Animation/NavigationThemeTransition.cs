@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Media.Animation
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_INavigationThemeTransition => base.NativeObjectReference;
 
+        public NavigationThemeTransition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_NavigationThemeTransition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_INavigationThemeTransition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal NavigationThemeTransition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -51,5 +57,6 @@ return global::ABI.Windows.UI.Xaml.Media.Animation.INavigationThemeTransitionSta
         }
 
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_INavigationThemeTransitionStatics => __objRef_Windows_UI_Xaml_Media_Animation_INavigationThemeTransitionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.NavigationThemeTransition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_INavigationThemeTransitionStatics);
     }
 }

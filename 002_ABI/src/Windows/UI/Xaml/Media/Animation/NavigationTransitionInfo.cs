@@ -66,5 +66,19 @@ internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceVal
         {
             SetNavigationStateCore(navigationState);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __query_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfo()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfo_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfo), null);
+            return __objRef_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfo_backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __query_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfoOverrides()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfoOverrides_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfoOverrides), null);
+            return __objRef_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfoOverrides_backing;
+        }
     }
 }

@@ -68,5 +68,14 @@ internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceVal
             get => ABI.Windows.UI.Xaml.Media.Animation.IObjectKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IObjectKeyFrame);
             set => ABI.Windows.UI.Xaml.Media.Animation.IObjectKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IObjectKeyFrame, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __query_Windows_UI_Xaml_Media_Animation_IObjectKeyFrame()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Media_Animation_IObjectKeyFrame_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IObjectKeyFrame), null);
+            return __objRef_Windows_UI_Xaml_Media_Animation_IObjectKeyFrame_backing;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IObjectKeyFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ObjectKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IObjectKeyFrameStatics);
     }
 }

@@ -34,6 +34,12 @@ namespace Windows.UI.Xaml.Media.Animation
             }
         }
 
+        public SplineColorKeyFrame()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_SplineColorKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISplineColorKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Wraps a native object that already exists rather than creating one, and hands the
         /// reference unchanged to the ColorKeyFrame base.
@@ -109,5 +115,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 global::ABI.Windows.UI.Xaml.Media.Animation.ISplineColorKeyFrameMethods.KeySpline(_objRef_Windows_UI_Xaml_Media_Animation_ISplineColorKeyFrame, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISplineColorKeyFrameStatics => _factory_Windows_UI_Xaml_Media_Animation_ISplineColorKeyFrameStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.SplineColorKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISplineColorKeyFrameStatics);
     }
 }

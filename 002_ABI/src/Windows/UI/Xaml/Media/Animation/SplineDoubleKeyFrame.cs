@@ -33,6 +33,12 @@ namespace Windows.UI.Xaml.Media.Animation
             }
         }
 
+        public SplineDoubleKeyFrame()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_SplineDoubleKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISplineDoubleKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Builds a wrapper around an existing native key frame; the reference goes straight to the
         /// base and is not copied or checked here.
@@ -107,5 +113,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 global::ABI.Windows.UI.Xaml.Media.Animation.ISplineDoubleKeyFrameMethods.KeySpline(_objRef_Windows_UI_Xaml_Media_Animation_ISplineDoubleKeyFrame, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISplineDoubleKeyFrameStatics => _factory_Windows_UI_Xaml_Media_Animation_ISplineDoubleKeyFrameStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISplineDoubleKeyFrameStatics);
     }
 }

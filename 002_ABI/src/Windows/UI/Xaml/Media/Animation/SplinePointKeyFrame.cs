@@ -35,6 +35,12 @@ namespace Windows.UI.Xaml.Media.Animation
             }
         }
 
+        public SplinePointKeyFrame()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_SplinePointKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISplinePointKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Only wraps a native point key frame that already exists; the base receives the reference
         /// as given.
@@ -108,5 +114,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 global::ABI.Windows.UI.Xaml.Media.Animation.ISplinePointKeyFrameMethods.KeySpline(_objRef_Windows_UI_Xaml_Media_Animation_ISplinePointKeyFrame, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISplinePointKeyFrameStatics => _factory_Windows_UI_Xaml_Media_Animation_ISplinePointKeyFrameStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.SplinePointKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISplinePointKeyFrameStatics);
     }
 }

@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Media.Animation
         // IEntranceNavigationTransitionInfo
         /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.EntranceNavigationTransitionInfo"/> object.</summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEntranceNavigationTransitionInfo => NativeObjectReference;
+
+        public EntranceNavigationTransitionInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_EntranceNavigationTransitionInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEntranceNavigationTransitionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref='global::Windows.UI.Xaml.Media.Animation.EntranceNavigationTransitionInfo'/>class.</summary>
         internal EntranceNavigationTransitionInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -55,5 +61,7 @@ namespace Windows.UI.Xaml.Media.Animation
         protected override global::System.Boolean HasUnwrappableNativeObjectReference => true;
         /// <summary>Returns whether the native COM object allows its <see cref="TAbiDefaultInterface"/> to be overridden.</summary>
         protected override global::System.Boolean IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEntranceNavigationTransitionInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.EntranceNavigationTransitionInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEntranceNavigationTransitionInfoStatics);
     }
 }

@@ -22,6 +22,12 @@ namespace Windows.UI.Xaml.Media.Animation
     {
         private WindowsRuntimeObjectReference _enumerableObjectReference;
 
+        public ObjectKeyFrameCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ObjectKeyFrameCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Animation_ObjectKeyFrame>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ObjectKeyFrameCollection(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -146,6 +152,13 @@ namespace Windows.UI.Xaml.Media.Animation
         {
             get => this[index];
             set => this[index] = value;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_ObjectKeyFrame_(null)), null);
+            return _enumerableObjectReference;
         }
     }
 }

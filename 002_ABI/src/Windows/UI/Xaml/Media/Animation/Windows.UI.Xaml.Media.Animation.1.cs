@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Media.Animation
         // IEntranceThemeTransition
         /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.EntranceThemeTransition"/> object.</summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEntranceThemeTransition => NativeObjectReference;
+
+        public EntranceThemeTransition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_EntranceThemeTransition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEntranceThemeTransition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref='global::Windows.UI.Xaml.Media.Animation.EntranceThemeTransition'/>class.</summary>
         internal EntranceThemeTransition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -93,5 +99,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 global::ABI.Windows.UI.Xaml.Media.Animation.IEntranceThemeTransitionMethods.IsStaggeringEnabled(_objRef_Windows_UI_Xaml_Media_Animation_IEntranceThemeTransition, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEntranceThemeTransitionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.EntranceThemeTransition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEntranceThemeTransitionStatics);
     }
 }

@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Media.Animation
         // ILinearPointKeyFrame
         /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame"/> object.</summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ILinearPointKeyFrame => NativeObjectReference;
+
+        public LinearPointKeyFrame()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_LinearPointKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ILinearPointKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref='global::Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame'/>class.</summary>
         internal LinearPointKeyFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -46,8 +46,16 @@ namespace Windows.UI.Xaml.Media.Animation
 
         protected override bool IsOverridableInterface(in Guid iid) => base.IsOverridableInterface(in iid);
 
+        public PaneThemeTransition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PaneThemeTransition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPaneThemeTransition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PaneThemeTransition(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPaneThemeTransitionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PaneThemeTransition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPaneThemeTransitionStatics);
     }
 }

@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Media.Animation
         // IExponentialEase
         /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.ExponentialEase"/> object.</summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IExponentialEase => NativeObjectReference;
+
+        public ExponentialEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ExponentialEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IExponentialEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref='global::Windows.UI.Xaml.Media.Animation.ExponentialEase'/>class.</summary>
         internal ExponentialEase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -53,5 +59,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 global::ABI.Windows.UI.Xaml.Media.Animation.IExponentialEaseMethods.Exponent(_objRef_Windows_UI_Xaml_Media_Animation_IExponentialEase, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IExponentialEaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ExponentialEase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IExponentialEaseStatics);
     }
 }

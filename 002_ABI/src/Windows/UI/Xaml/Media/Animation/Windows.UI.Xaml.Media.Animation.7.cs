@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Media.Animation
         // IKeySpline
         /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.KeySpline"/> object.</summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IKeySpline => NativeObjectReference;
+
+        public KeySpline()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_KeySpline, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IKeySpline, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref='global::Windows.UI.Xaml.Media.Animation.KeySpline'/>class.</summary>
         internal KeySpline(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Media.Animation
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IBackEase => base.NativeObjectReference;
 
+        public BackEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_BackEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IBackEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BackEase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -61,5 +67,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => ABI.Windows.UI.Xaml.Media.Animation.IBackEaseMethods.Amplitude(_objRef_Windows_UI_Xaml_Media_Animation_IBackEase);
             set => ABI.Windows.UI.Xaml.Media.Animation.IBackEaseMethods.Amplitude(_objRef_Windows_UI_Xaml_Media_Animation_IBackEase, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IBackEaseStatics => _objRef_Windows_UI_Xaml_Media_Animation_IBackEaseStatics_field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.BackEase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IBackEaseStatics);
     }
 }

@@ -63,5 +63,12 @@ namespace Windows.UI.Xaml.Media.Animation
         {
             return _objRef_Windows_UI_Xaml_Media_Animation_IBasicConnectedAnimationConfiguration.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Media_Animation_IBasicConnectedAnimationConfiguration_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IBasicConnectedAnimationConfiguration), null);
+            return _objRef_Windows_UI_Xaml_Media_Animation_IBasicConnectedAnimationConfiguration_field;
+        }
     }
 }

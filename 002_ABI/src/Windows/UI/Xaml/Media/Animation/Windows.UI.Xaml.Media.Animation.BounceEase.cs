@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Media.Animation
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IBounceEase => base.NativeObjectReference;
 
+        public BounceEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_BounceEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IBounceEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal BounceEase(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -73,5 +79,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => ABI.Windows.UI.Xaml.Media.Animation.IBounceEaseMethods.Bounciness(_objRef_Windows_UI_Xaml_Media_Animation_IBounceEase);
             set => ABI.Windows.UI.Xaml.Media.Animation.IBounceEaseMethods.Bounciness(_objRef_Windows_UI_Xaml_Media_Animation_IBounceEase, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IBounceEaseStatics => _objRef_Windows_UI_Xaml_Media_Animation_IBounceEaseStatics_field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.BounceEase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IBounceEaseStatics);
     }
 }

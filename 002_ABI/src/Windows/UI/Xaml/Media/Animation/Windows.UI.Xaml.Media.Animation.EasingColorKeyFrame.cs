@@ -20,6 +20,12 @@ namespace Windows.UI.Xaml.Media.Animation
         }
         public new static global::Windows.UI.Xaml.DependencyProperty EasingFunctionProperty { get => global::ABI.Windows.UI.Xaml.Media.Animation.IEasingColorKeyFrameStaticsMethods.EasingFunctionProperty(_objRef_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrameStatics); }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrame => NativeObjectReference;
+
+        public EasingColorKeyFrame()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_EasingColorKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EasingColorKeyFrame(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference
             ) : base(nativeObjectReference)
@@ -35,5 +41,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IEasingColorKeyFrameMethods.EasingFunction(_objRef_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrame);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IEasingColorKeyFrameMethods.EasingFunction(_objRef_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrame,value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.EasingColorKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrameStatics);
     }
 }

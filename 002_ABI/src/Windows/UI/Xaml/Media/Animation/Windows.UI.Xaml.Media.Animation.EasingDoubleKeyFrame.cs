@@ -20,6 +20,12 @@ namespace Windows.UI.Xaml.Media.Animation
         }
         public new static global::Windows.UI.Xaml.DependencyProperty EasingFunctionProperty { get => global::ABI.Windows.UI.Xaml.Media.Animation.IEasingDoubleKeyFrameStaticsMethods.EasingFunctionProperty(_objRef_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrameStatics); }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrame => NativeObjectReference;
+
+        public EasingDoubleKeyFrame()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_EasingDoubleKeyFrame, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrame, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EasingDoubleKeyFrame(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference
             ) : base(nativeObjectReference)
@@ -35,5 +41,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IEasingDoubleKeyFrameMethods.EasingFunction(_objRef_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrame);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IEasingDoubleKeyFrameMethods.EasingFunction(_objRef_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrame,value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrameStatics);
     }
 }

@@ -71,5 +71,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IEasingFunctionBaseMethods.EasingMode(_objRef_Windows_UI_Xaml_Media_Animation_IEasingFunctionBase);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IEasingFunctionBaseMethods.EasingMode(_objRef_Windows_UI_Xaml_Media_Animation_IEasingFunctionBase,value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEasingFunctionBaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.EasingFunctionBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEasingFunctionBaseStatics);
     }
 }

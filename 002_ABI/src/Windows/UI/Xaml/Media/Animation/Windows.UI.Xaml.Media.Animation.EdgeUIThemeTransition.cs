@@ -20,6 +20,12 @@ namespace Windows.UI.Xaml.Media.Animation
         }
         public new static global::Windows.UI.Xaml.DependencyProperty EdgeProperty { get => global::ABI.Windows.UI.Xaml.Media.Animation.IEdgeUIThemeTransitionStaticsMethods.EdgeProperty(_objRef_Windows_UI_Xaml_Media_Animation_IEdgeUIThemeTransitionStatics); }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEdgeUIThemeTransition => NativeObjectReference;
+
+        public EdgeUIThemeTransition()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_EdgeUIThemeTransition, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEdgeUIThemeTransition, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal EdgeUIThemeTransition(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference
             ) : base(nativeObjectReference)
@@ -35,5 +41,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IEdgeUIThemeTransitionMethods.Edge(_objRef_Windows_UI_Xaml_Media_Animation_IEdgeUIThemeTransition);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IEdgeUIThemeTransitionMethods.Edge(_objRef_Windows_UI_Xaml_Media_Animation_IEdgeUIThemeTransition,value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEdgeUIThemeTransitionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.EdgeUIThemeTransition", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEdgeUIThemeTransitionStatics);
     }
 }

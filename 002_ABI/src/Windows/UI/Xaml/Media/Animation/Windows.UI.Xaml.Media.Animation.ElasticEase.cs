@@ -21,6 +21,12 @@ namespace Windows.UI.Xaml.Media.Animation
         public new static global::Windows.UI.Xaml.DependencyProperty OscillationsProperty { get => global::ABI.Windows.UI.Xaml.Media.Animation.IElasticEaseStaticsMethods.OscillationsProperty(_objRef_Windows_UI_Xaml_Media_Animation_IElasticEaseStatics); }
         public new static global::Windows.UI.Xaml.DependencyProperty SpringinessProperty { get => global::ABI.Windows.UI.Xaml.Media.Animation.IElasticEaseStaticsMethods.SpringinessProperty(_objRef_Windows_UI_Xaml_Media_Animation_IElasticEaseStatics); }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IElasticEase => NativeObjectReference;
+
+        public ElasticEase()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ElasticEase, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IElasticEase, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ElasticEase(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference
             ) : base(nativeObjectReference)
@@ -41,5 +47,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IElasticEaseMethods.Springiness(_objRef_Windows_UI_Xaml_Media_Animation_IElasticEase);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IElasticEaseMethods.Springiness(_objRef_Windows_UI_Xaml_Media_Animation_IElasticEase,value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IElasticEaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ElasticEase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IElasticEaseStatics);
     }
 }

@@ -23,6 +23,12 @@ namespace Windows.UI.Xaml.Media.Animation
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
 
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISuppressNavigationTransitionInfo => NativeObjectReference;
+
+        public SuppressNavigationTransitionInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_SuppressNavigationTransitionInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISuppressNavigationTransitionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref="SuppressNavigationTransitionInfo"/> class.</summary>
         internal SuppressNavigationTransitionInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -143,6 +143,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_ => __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_ ?? Initialize_objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_();
 
+        public TimelineCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_TimelineCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Animation_Timeline>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Wraps an existing native object reference. The base class receives it as
         /// NativeObjectReference, which the list members then use. Because this constructor is
@@ -236,5 +242,15 @@ namespace Windows.UI.Xaml.Media.Animation
 
         /// <inheritdoc/>
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_;
+        }
     }
 }

@@ -103,5 +103,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// subclass instance the first call triggers the lazy initializer.
         /// </summary>
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Media_Animation_ITransition.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_UI_Xaml_Media_Animation_ITransition()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Media_Animation_ITransition, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ITransition), null);
+            return __objRef_Windows_UI_Xaml_Media_Animation_ITransition;
+        }
     }
 }

@@ -117,6 +117,15 @@ namespace Windows.UI.Xaml.Media.Animation
             get => ABI.Windows.UI.Xaml.Media.Animation.IColorKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame);
             set => ABI.Windows.UI.Xaml.Media.Animation.IColorKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrame, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IColorKeyFrame), null);
+            return _defaultInterfaceObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IColorKeyFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ColorKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IColorKeyFrameStatics);
     }
 }
 namespace Windows.UI.Xaml.Media.Animation
@@ -159,6 +168,12 @@ namespace Windows.UI.Xaml.Media.Animation
         private static extern global::System.Collections.Generic.IEnumerator<ColorKeyFrame> IEnumerableMethods_ColorKeyFrame_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-Animation-ColorKeyFrame>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_ColorKeyFrame_ => this.NativeObjectReference;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_ColorKeyFrame_ => _enumerableObjectReference ?? CreateEnumerableObjectReference();
+
+        public ColorKeyFrameCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ColorKeyFrameCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Animation_ColorKeyFrame>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ColorKeyFrameCollection(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -231,6 +246,13 @@ namespace Windows.UI.Xaml.Media.Animation
             get => this[index];
             set => this[index] = value;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_ColorKeyFrame_(null)), null);
+            return _enumerableObjectReference;
+        }
     }
 }
 namespace Windows.UI.Xaml.Media.Animation
@@ -243,6 +265,12 @@ namespace Windows.UI.Xaml.Media.Animation
     public sealed partial class CommonNavigationTransitionInfo : NavigationTransitionInfo
     {
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfo => this.NativeObjectReference;
+
+        public CommonNavigationTransitionInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_CommonNavigationTransitionInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal CommonNavigationTransitionInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -290,6 +318,8 @@ namespace Windows.UI.Xaml.Media.Animation
             get => ABI.Windows.UI.Xaml.Media.Animation.ICommonNavigationTransitionInfoMethods.IsStaggeringEnabled(_objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfo);
             set => ABI.Windows.UI.Xaml.Media.Animation.ICommonNavigationTransitionInfoMethods.IsStaggeringEnabled(_objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfo, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.CommonNavigationTransitionInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ICommonNavigationTransitionInfoStatics);
     }
 }
 namespace Windows.UI.Xaml.Media.Animation

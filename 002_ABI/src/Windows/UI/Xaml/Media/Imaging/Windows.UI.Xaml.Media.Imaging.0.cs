@@ -373,6 +373,17 @@ namespace Windows.UI.Xaml.Media.Imaging
             get => ABI.Windows.UI.Xaml.Media.Imaging.IWriteableBitmapMethods.PixelBuffer(_objRef_Windows_UI_Xaml_Media_Imaging_IWriteableBitmap);
         }
 
+        public WriteableBitmap(int pixelWidth, int pixelHeight)
+            : this(new CreateInstanceWithDimensions_2Args(pixelWidth, pixelHeight))
+        {
+        }
+
+        private WriteableBitmap(CreateInstanceWithDimensions_2Args args)
+            : base(WriteableDimensionsFactory.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IWriteableBitmap, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal WriteableBitmap(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -401,6 +412,20 @@ namespace Windows.UI.Xaml.Media.Imaging
             {
             }
             public static readonly WriteableDimensionsFactory Instance = new WriteableDimensionsFactory();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.Imaging.WriteableBitmap.CreateInstanceWithDimensions_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.Imaging.WriteableBitmap.CreateInstanceWithDimensions_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_IWriteableBitmapFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.pixelWidth, args.pixelHeight, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IWriteableBitmapFactory => __objRef_ActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.WriteableBitmap", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IWriteableBitmapFactory);
     }
 }

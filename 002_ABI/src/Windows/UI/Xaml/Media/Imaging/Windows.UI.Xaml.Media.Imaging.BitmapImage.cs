@@ -21,6 +21,22 @@ namespace Windows.UI.Xaml.Media.Imaging
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage => base.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage2 => _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage2__field ?? EnsureObjRefIBitmapImage2();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage3 => _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage3__field ?? EnsureObjRefIBitmapImage3();
+
+        public BitmapImage(global::System.Uri uriSource)
+            : this(new CreateInstanceWithUriSource_1Args(uriSource))
+        {
+        }
+
+        private BitmapImage(CreateInstanceWithUriSource_1Args args)
+            : base(CreateInstanceWithUriSource_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public BitmapImage()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Imaging_BitmapImage, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal BitmapImage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -293,6 +309,41 @@ namespace Windows.UI.Xaml.Media.Imaging
             {
             }
             public static readonly CreateInstanceWithUriSource_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Media.Imaging.BitmapImage.CreateInstanceWithUriSource_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Media.Imaging.BitmapImage.CreateInstanceWithUriSource_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImageFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __uriSource = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.uriSource);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uriSource.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImageFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.BitmapImage", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImageFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference EnsureObjRefIBitmapImage2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImage2), null);
+            return _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage2__field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference EnsureObjRefIBitmapImage3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage3__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImage3), null);
+            return _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImage3__field;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImageStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.BitmapImage", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImageStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImageStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.BitmapImage", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImageStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImageStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.BitmapImage", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImageStatics2);
     }
 }

@@ -120,5 +120,14 @@ namespace Windows.UI.Xaml.Media.Imaging
         {
             get => global::ABI.Windows.UI.Xaml.Media.Imaging.IBitmapSourceMethods.@PixelWidth(_objRef_Windows_UI_Xaml_Media_Imaging_IBitmapSource);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference EnsureObjRefIBitmapSource()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapSource__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapSource), null);
+            return _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapSource__field;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.BitmapSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapSourceStatics);
     }
 }

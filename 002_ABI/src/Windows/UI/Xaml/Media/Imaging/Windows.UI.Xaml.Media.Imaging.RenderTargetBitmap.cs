@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Media.Imaging
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_RenderTargetBitmap__field;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IRenderTargetBitmapStatics__field;
+
+        public RenderTargetBitmap()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Imaging_RenderTargetBitmap, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IRenderTargetBitmap, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal unsafe RenderTargetBitmap(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -118,5 +124,7 @@ namespace Windows.UI.Xaml.Media.Imaging
         {
             get => global::ABI.Windows.UI.Xaml.Media.Imaging.IRenderTargetBitmapMethods.@PixelWidth(_objRef_Windows_UI_Xaml_Media_Imaging_IRenderTargetBitmap);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IRenderTargetBitmapStatics => _objRef_Windows_UI_Xaml_Media_Imaging_IRenderTargetBitmapStatics__field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IRenderTargetBitmapStatics);
     }
 }

@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Media.Imaging
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable__field;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_SoftwareBitmapSource__field;
+
+        public SoftwareBitmapSource()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Imaging_SoftwareBitmapSource, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_ISoftwareBitmapSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal unsafe SoftwareBitmapSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -75,6 +81,13 @@ namespace Windows.UI.Xaml.Media.Imaging
         public void Dispose()
         {
             global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference EnsureObjRefIDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRef_System_IDisposable__field;
         }
     }
 }

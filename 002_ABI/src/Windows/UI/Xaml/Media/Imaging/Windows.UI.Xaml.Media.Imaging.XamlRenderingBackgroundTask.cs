@@ -79,5 +79,19 @@ namespace Windows.UI.Xaml.Media.Imaging
             ABI.Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverridesMethods.OnRun(_objRef_Windows_UI_Xaml_Media_Imaging_IXamlRenderingBackgroundTaskOverrides, taskInstance);
         }
         void global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides.OnRun(global::Windows.ApplicationModel.Background.IBackgroundTaskInstance taskInstance) => OnRun(taskInstance);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Media_Imaging_IXamlRenderingBackgroundTask_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IXamlRenderingBackgroundTask), null);
+            return _objRef_Windows_UI_Xaml_Media_Imaging_IXamlRenderingBackgroundTask_field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateOverridesInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Media_Imaging_IXamlRenderingBackgroundTaskOverrides_field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IXamlRenderingBackgroundTaskOverrides), null);
+            return _objRef_Windows_UI_Xaml_Media_Imaging_IXamlRenderingBackgroundTaskOverrides_field;
+        }
     }
 }

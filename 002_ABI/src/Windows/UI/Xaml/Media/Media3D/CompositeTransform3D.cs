@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Media.Media3D
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Media3D_ICompositeTransform3D => base.NativeObjectReference;
 
+        public CompositeTransform3D()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Media3D_CompositeTransform3D, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Media3D_ICompositeTransform3D, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="CompositeTransform3D"/> class.
         /// </summary>
@@ -253,5 +259,7 @@ namespace Windows.UI.Xaml.Media.Media3D
             get => global::ABI.Windows.UI.Xaml.Media.Media3D.ICompositeTransform3DMethods.TranslateZ(this._objRef_Windows_UI_Xaml_Media_Media3D_ICompositeTransform3D);
             set => global::ABI.Windows.UI.Xaml.Media.Media3D.ICompositeTransform3DMethods.TranslateZ(this._objRef_Windows_UI_Xaml_Media_Media3D_ICompositeTransform3D, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Media3D_ICompositeTransform3DStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Media3D.CompositeTransform3D", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Media3D_ICompositeTransform3DStatics);
     }
 }

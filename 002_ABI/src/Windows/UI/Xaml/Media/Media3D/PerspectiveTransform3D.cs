@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Media.Media3D
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Media3D_IPerspectiveTransform3D => base.NativeObjectReference;
 
+        public PerspectiveTransform3D()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Media3D_PerspectiveTransform3D, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Media3D_IPerspectiveTransform3D, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PerspectiveTransform3D"/> class.
         /// </summary>
@@ -91,5 +97,7 @@ namespace Windows.UI.Xaml.Media.Media3D
             get => global::ABI.Windows.UI.Xaml.Media.Media3D.IPerspectiveTransform3DMethods.OffsetY(this._objRef_Windows_UI_Xaml_Media_Media3D_IPerspectiveTransform3D);
             set => global::ABI.Windows.UI.Xaml.Media.Media3D.IPerspectiveTransform3DMethods.OffsetY(this._objRef_Windows_UI_Xaml_Media_Media3D_IPerspectiveTransform3D, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Media3D_IPerspectiveTransform3DStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Media3D.PerspectiveTransform3D", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Media3D_IPerspectiveTransform3DStatics);
     }
 }

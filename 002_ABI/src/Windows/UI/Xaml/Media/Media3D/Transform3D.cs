@@ -73,5 +73,12 @@ namespace Windows.UI.Xaml.Media.Media3D
         {
             return this._objRef_Windows_UI_Xaml_Media_Media3D_ITransform3D.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Init()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _transform3DObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Media3D_ITransform3D), null);
+            return _transform3DObjectReference;
+        }
     }
 }

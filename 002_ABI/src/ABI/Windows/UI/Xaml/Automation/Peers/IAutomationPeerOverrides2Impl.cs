@@ -18,6 +18,27 @@ public static unsafe partial class IAutomationPeerOverrides2Impl
     /// <returns>The converted, unmanaged value.</returns>
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue ConvertAutomationPeerReadOnlyListToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-Xaml-Automation-Peers-AutomationPeer>Marshaller, WinRT.Interop")] object marshaller, IReadOnlyList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> value);
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IAutomationPeerOverrides2Vftbl Vftbl;
+
+    static unsafe IAutomationPeerOverrides2Impl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.ShowContextMenuCore_0 = &Do_Abi_ShowContextMenuCore_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IAutomationPeerOverrides2Vftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, int> ShowContextMenuCore_0;
+    }
+
 
     /// <summary>
     /// Gets the address of the vtable for <see cref="global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides2"/>.

@@ -10,6 +10,27 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers;
 /// <inheritdoc cref="global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides4"/>
 public static unsafe partial class IAutomationPeerOverrides4Impl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IAutomationPeerOverrides4Vftbl Vftbl;
+
+    static unsafe IAutomationPeerOverrides4Impl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.GetLandmarkTypeCore_0 = &Do_Abi_GetLandmarkTypeCore_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IAutomationPeerOverrides4Vftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, AutomationLandmarkType*, int> GetLandmarkTypeCore_0;
+    }
+
     /// <summary>
     /// Gets the address of the vtable for <see cref="global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides4"/>.
     /// </summary>

@@ -36,6 +36,29 @@ public static unsafe partial class IAutomationPeerOverrides5Impl
     /// <returns>The converted, unmanaged value.</returns>
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern WindowsRuntimeObjectReferenceValue ConvertPeersToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Automation-Peers-AutomationPeer>Marshaller, WinRT.Interop")] object marshaller, IEnumerable<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> value);
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IAutomationPeerOverrides5Vftbl Vftbl;
+
+    static unsafe IAutomationPeerOverrides5Impl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.IsPeripheralCore_0 = &Do_Abi_IsPeripheralCore_0;
+        Vftbl.IsDataValidForFormCore_1 = &Do_Abi_IsDataValidForFormCore_1;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IAutomationPeerOverrides5Vftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> IsPeripheralCore_0;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> IsDataValidForFormCore_1;
+    }
+
 
     /// <summary>
     /// Gets the address of the vtable for <see cref="global::Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5"/>.

@@ -15,6 +15,27 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static partial class ITextRangeProvider2Impl 
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ITextRangeProvider2Vftbl Vftbl;
+
+        static unsafe ITextRangeProvider2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ShowContextMenu_0 = &Do_Abi_ShowContextMenu_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ITextRangeProvider2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> ShowContextMenu_0;
+        }
+
 
 
         public static unsafe nint Vtable

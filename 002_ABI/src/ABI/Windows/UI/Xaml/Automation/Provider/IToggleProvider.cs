@@ -16,6 +16,29 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static partial class IToggleProviderImpl 
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IToggleProviderVftbl Vftbl;
+
+        static unsafe IToggleProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ToggleState_0 = &Do_Abi_get_ToggleState_0;
+            Vftbl.Toggle_1 = &Do_Abi_Toggle_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IToggleProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Automation.ToggleState*, int> get_ToggleState_0;
+            public delegate* unmanaged[MemberFunction]<void*, int> Toggle_1;
+        }
+
 
 
         public static unsafe nint Vtable

@@ -16,6 +16,37 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static partial class ITransformProviderImpl 
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ITransformProviderVftbl Vftbl;
+
+        static unsafe ITransformProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CanMove_0 = &Do_Abi_get_CanMove_0;
+            Vftbl.get_CanResize_1 = &Do_Abi_get_CanResize_1;
+            Vftbl.get_CanRotate_2 = &Do_Abi_get_CanRotate_2;
+            Vftbl.Move_3 = &Do_Abi_Move_3;
+            Vftbl.Resize_4 = &Do_Abi_Resize_4;
+            Vftbl.Rotate_5 = &Do_Abi_Rotate_5;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ITransformProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_CanMove_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_CanResize_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_CanRotate_2;
+            public delegate* unmanaged[MemberFunction]<void*, double, double, int> Move_3;
+            public delegate* unmanaged[MemberFunction]<void*, double, double, int> Resize_4;
+            public delegate* unmanaged[MemberFunction]<void*, double, int> Rotate_5;
+        }
+
 
 
         public static unsafe nint Vtable

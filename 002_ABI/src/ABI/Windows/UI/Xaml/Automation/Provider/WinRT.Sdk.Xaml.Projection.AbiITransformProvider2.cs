@@ -31,6 +31,37 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static unsafe partial class ITransformProvider2Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ITransformProvider2Vftbl Vftbl;
+
+        static unsafe ITransformProvider2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CanZoom_0 = &Do_Abi_get_CanZoom_0;
+            Vftbl.get_ZoomLevel_1 = &Do_Abi_get_ZoomLevel_1;
+            Vftbl.get_MaxZoom_2 = &Do_Abi_get_MaxZoom_2;
+            Vftbl.get_MinZoom_3 = &Do_Abi_get_MinZoom_3;
+            Vftbl.Zoom_4 = &Do_Abi_Zoom_4;
+            Vftbl.ZoomByUnit_5 = &Do_Abi_ZoomByUnit_5;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ITransformProvider2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_CanZoom_0;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_ZoomLevel_1;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_MaxZoom_2;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_MinZoom_3;
+            public delegate* unmanaged[MemberFunction]<void*, double, int> Zoom_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Automation.ZoomUnit, int> ZoomByUnit_5;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -28,6 +28,43 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static unsafe partial class IWindowProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWindowProviderVftbl Vftbl;
+
+        static unsafe IWindowProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsModal_0 = &Do_Abi_get_IsModal_0;
+            Vftbl.get_IsTopmost_1 = &Do_Abi_get_IsTopmost_1;
+            Vftbl.get_Maximizable_2 = &Do_Abi_get_Maximizable_2;
+            Vftbl.get_Minimizable_3 = &Do_Abi_get_Minimizable_3;
+            Vftbl.get_InteractionState_4 = &Do_Abi_get_InteractionState_4;
+            Vftbl.get_VisualState_5 = &Do_Abi_get_VisualState_5;
+            Vftbl.Close_6 = &Do_Abi_Close_6;
+            Vftbl.SetVisualState_7 = &Do_Abi_SetVisualState_7;
+            Vftbl.WaitForInputIdle_8 = &Do_Abi_WaitForInputIdle_8;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWindowProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsModal_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsTopmost_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_Maximizable_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_Minimizable_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Automation.WindowInteractionState*, int> get_InteractionState_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Automation.WindowVisualState*, int> get_VisualState_5;
+            public delegate* unmanaged[MemberFunction]<void*, int> Close_6;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Automation.WindowVisualState, int> SetVisualState_7;
+            public delegate* unmanaged[MemberFunction]<void*, int, bool*, int> WaitForInputIdle_8;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -103,6 +103,39 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static partial class IRangeValueProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IRangeValueProviderVftbl Vftbl;
+
+        static unsafe IRangeValueProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsReadOnly_0 = &Do_Abi_get_IsReadOnly_0;
+            Vftbl.get_LargeChange_1 = &Do_Abi_get_LargeChange_1;
+            Vftbl.get_Maximum_2 = &Do_Abi_get_Maximum_2;
+            Vftbl.get_Minimum_3 = &Do_Abi_get_Minimum_3;
+            Vftbl.get_SmallChange_4 = &Do_Abi_get_SmallChange_4;
+            Vftbl.get_Value_5 = &Do_Abi_get_Value_5;
+            Vftbl.SetValue_6 = &Do_Abi_SetValue_6;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IRangeValueProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsReadOnly_0;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_LargeChange_1;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_Maximum_2;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_Minimum_3;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_SmallChange_4;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_Value_5;
+            public delegate* unmanaged[MemberFunction]<void*, double, int> SetValue_6;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -243,6 +276,27 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static partial class IScrollItemProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IScrollItemProviderVftbl Vftbl;
+
+        static unsafe IScrollItemProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ScrollIntoView_0 = &Do_Abi_ScrollIntoView_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IScrollItemProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> ScrollIntoView_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -334,6 +388,41 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 
     public static partial class IScrollProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IScrollProviderVftbl Vftbl;
+
+        static unsafe IScrollProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_HorizontallyScrollable_0 = &Do_Abi_get_HorizontallyScrollable_0;
+            Vftbl.get_HorizontalScrollPercent_1 = &Do_Abi_get_HorizontalScrollPercent_1;
+            Vftbl.get_HorizontalViewSize_2 = &Do_Abi_get_HorizontalViewSize_2;
+            Vftbl.get_VerticallyScrollable_3 = &Do_Abi_get_VerticallyScrollable_3;
+            Vftbl.get_VerticalScrollPercent_4 = &Do_Abi_get_VerticalScrollPercent_4;
+            Vftbl.get_VerticalViewSize_5 = &Do_Abi_get_VerticalViewSize_5;
+            Vftbl.Scroll_6 = &Do_Abi_Scroll_6;
+            Vftbl.SetScrollPercent_7 = &Do_Abi_SetScrollPercent_7;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IScrollProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_HorizontallyScrollable_0;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_HorizontalScrollPercent_1;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_HorizontalViewSize_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_VerticallyScrollable_3;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_VerticalScrollPercent_4;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_VerticalViewSize_5;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Automation.ScrollAmount, global::Windows.UI.Xaml.Automation.ScrollAmount, int> Scroll_6;
+            public delegate* unmanaged[MemberFunction]<void*, double, double, int> SetScrollPercent_7;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -6,6 +6,27 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
         internal static extern unsafe void ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.UI.Xaml.Automation.Provider.<<#Windows>IRawElementProviderSimple>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple> span, out uint length, out void** data);
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern unsafe void ConvertToUnmanaged2([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<string> span, out uint length, out void** data);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IDragProviderVftbl Vftbl;
+
+        static unsafe IDragProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsGrabbed_0 = &Do_Abi_get_IsGrabbed_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IDragProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsGrabbed_0;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <see cref="global::Windows.UI.Xaml.Automation.Provider.IDragProvider"/>.
         /// </summary>
@@ -73,6 +94,31 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     }
     public static partial class IExpandCollapseProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IExpandCollapseProviderVftbl Vftbl;
+
+        static unsafe IExpandCollapseProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ExpandCollapseState_0 = &Do_Abi_get_ExpandCollapseState_0;
+            Vftbl.Collapse_1 = &Do_Abi_Collapse_1;
+            Vftbl.Expand_2 = &Do_Abi_Expand_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IExpandCollapseProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Automation.ExpandCollapseState*, int> get_ExpandCollapseState_0;
+            public delegate* unmanaged[MemberFunction]<void*, int> Collapse_1;
+            public delegate* unmanaged[MemberFunction]<void*, int> Expand_2;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <see cref="global::Windows.UI.Xaml.Automation.Provider.IExpandCollapseProvider"/>.
         /// </summary>
@@ -243,6 +289,29 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     }
     public static partial class IGridProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IGridProviderVftbl Vftbl;
+
+        static unsafe IGridProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ColumnCount_0 = &Do_Abi_get_ColumnCount_0;
+            Vftbl.get_RowCount_1 = &Do_Abi_get_RowCount_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IGridProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_ColumnCount_0;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_RowCount_1;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <see cref="global::Windows.UI.Xaml.Automation.Provider.IGridProvider"/>.
         /// </summary>
@@ -303,6 +372,27 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     }
     public static partial class IInvokeProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IInvokeProviderVftbl Vftbl;
+
+        static unsafe IInvokeProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Invoke_0 = &Do_Abi_Invoke_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IInvokeProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> Invoke_0;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed vtable for <see cref="global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider"/>.
         /// </summary>

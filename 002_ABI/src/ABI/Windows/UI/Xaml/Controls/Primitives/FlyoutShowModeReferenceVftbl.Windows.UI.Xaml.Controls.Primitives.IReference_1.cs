@@ -2,6 +2,15 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives;
 
 internal static partial class FlyoutShowModeReferenceVftbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe FlyoutShowModeReferenceVftbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// A pointer to the shared CCW vtable for <c>Windows.Foundation.IReference&lt;Windows.UI.Xaml.Controls.Primitives.FlyoutShowMode&gt;</c>, including <c>IInspectable</c>, managed support interfaces and <c>IWeakReferenceSource</c>.
     /// </summary>

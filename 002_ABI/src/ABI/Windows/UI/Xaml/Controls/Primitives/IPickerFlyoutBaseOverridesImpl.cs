@@ -23,6 +23,29 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 
     public static unsafe partial class IPickerFlyoutBaseOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPickerFlyoutBaseOverridesVftbl Vftbl;
+
+        static unsafe IPickerFlyoutBaseOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnConfirmed_0 = &Do_Abi_OnConfirmed_0;
+            Vftbl.ShouldShowConfirmationButtons_1 = &Do_Abi_ShouldShowConfirmationButtons_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPickerFlyoutBaseOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int> OnConfirmed_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> ShouldShowConfirmationButtons_1;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -23,6 +23,31 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 
     public static unsafe partial class IRangeBaseOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IRangeBaseOverridesVftbl Vftbl;
+
+        static unsafe IRangeBaseOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnMinimumChanged_0 = &Do_Abi_OnMinimumChanged_0;
+            Vftbl.OnMaximumChanged_1 = &Do_Abi_OnMaximumChanged_1;
+            Vftbl.OnValueChanged_2 = &Do_Abi_OnValueChanged_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IRangeBaseOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, double, double, int> OnMinimumChanged_0;
+            public delegate* unmanaged[MemberFunction]<void*, double, double, int> OnMaximumChanged_1;
+            public delegate* unmanaged[MemberFunction]<void*, double, double, int> OnValueChanged_2;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

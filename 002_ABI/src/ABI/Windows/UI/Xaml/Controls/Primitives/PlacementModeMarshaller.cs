@@ -37,6 +37,15 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
     internal static partial class PlacementModeReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PlacementModeReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed object vtable.
         /// </summary>
@@ -187,6 +196,15 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
 	internal static partial class PopupPlacementModeReferenceImpl
 	{
+		[global::System.Runtime.CompilerServices.FixedAddressValueType]
+		private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+		static unsafe PopupPlacementModeReferenceImpl()
+		{
+			*(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+			Vftbl.Value = &get_Value;
+		}
+
 		/// <summary>
 		/// Gets a pointer to the managed object vtable.
 		/// </summary>
@@ -458,6 +476,24 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
     internal static partial class RangeBaseValueChangedEventHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static RangeBaseValueChangedEventHandlerVftbl Vftbl;
+
+        static unsafe RangeBaseValueChangedEventHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct RangeBaseValueChangedEventHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed object vtable.
         /// </summary>
@@ -497,6 +533,15 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
     internal static partial class RangeBaseValueChangedEventHandlerReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe RangeBaseValueChangedEventHandlerReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the managed object vtable.
         /// </summary>

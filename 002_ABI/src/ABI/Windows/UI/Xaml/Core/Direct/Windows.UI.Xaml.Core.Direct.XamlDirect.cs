@@ -163,6 +163,15 @@ namespace ABI.Windows.UI.Xaml.Core.Direct
 {
     internal static partial class XamlEventIndexReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe XamlEventIndexReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Core.Direct.XamlEventIndex&gt;</c>.
         /// </summary>
@@ -278,6 +287,15 @@ namespace ABI.Windows.UI.Xaml.Core.Direct
 {
     internal static partial class XamlPropertyIndexReferenceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe XamlPropertyIndexReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable for <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Core.Direct.XamlPropertyIndex&gt;</c>.
         /// </summary>

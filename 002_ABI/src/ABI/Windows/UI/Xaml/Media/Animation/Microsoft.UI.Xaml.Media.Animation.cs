@@ -257,6 +257,15 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 
     internal static partial class ClockStateVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ClockStateVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable => (nint) Unsafe.AsPointer(in Vftbl);
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvMemberFunction)})]
         public static unsafe int get_Value(void* thisPtr, void* result)

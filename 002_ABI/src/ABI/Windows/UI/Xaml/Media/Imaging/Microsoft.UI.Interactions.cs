@@ -13,6 +13,27 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
 
     public static partial class IXamlRenderingBackgroundTaskOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXamlRenderingBackgroundTaskOverridesVftbl Vftbl;
+
+        static unsafe IXamlRenderingBackgroundTaskOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.OnRun_0 = &Do_Abi_OnRun_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXamlRenderingBackgroundTaskOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnRun_0;
+        }
+
 
 
         public static unsafe nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
@@ -257,6 +278,15 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
 
     internal static partial class SvgImageSourceLoadStatusVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SvgImageSourceLoadStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable => (nint) Unsafe.AsPointer(in Vftbl);
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvMemberFunction)})]
         public static unsafe int get_Value(void* thisPtr, void* result)

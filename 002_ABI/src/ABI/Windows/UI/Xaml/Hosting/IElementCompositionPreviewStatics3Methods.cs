@@ -1,0 +1,14 @@
+namespace ABI.Windows.UI.Xaml.Hosting
+{
+    internal static class IElementCompositionPreviewStatics3Methods
+    {
+        public static unsafe void GetAppWindowContent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.WindowManagement.AppWindow appWindow)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __appWindow = global::ABI.Windows.UI.WindowManagement.AppWindowMarshaller.ConvertToUnmanaged(appWindow);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __appWindow.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace ABI.Windows.UI.Xaml.Hosting
+{
+    internal static class IElementCompositionPreviewStaticsMethods
+    {
+        public static unsafe global::Windows.UI.Composition.CompositionPropertySet GetScrollViewerManipulationPropertySet(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Controls.ScrollViewer scrollViewer)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __scrollViewer = global::ABI.Windows.UI.Xaml.Controls.ScrollViewerMarshaller.ConvertToUnmanaged(scrollViewer);
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[9])(thisPtr, __scrollViewer.GetThisPtrUnsafe(), &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.UI.Composition.CompositionPropertySetMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+    }
+}
