@@ -31,8 +31,11 @@ public static partial class IApplicationOverrides2Impl
         public delegate* unmanaged[MemberFunction]<void*, void*, int> OnBackgroundActivated_0;
     }
 
-    [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
     private static unsafe int Do_Abi_OnBackgroundActivated_0(void* thisPtr, void* args)
     {

@@ -47,8 +47,11 @@ public static partial class IApplicationOverridesImpl
         public delegate* unmanaged[MemberFunction]<void*, void*, int> OnWindowCreated_8;
     }
 
-    [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
     private static unsafe int Do_Abi_OnActivated_0(void* thisPtr, void* args)
     {

@@ -37,8 +37,11 @@ public static partial class IDataTemplateExtensionImpl
         public delegate* unmanaged[MemberFunction]<void*, void*, int*, int> ProcessBindings_2;
     }
 
-    [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
     private static unsafe int Do_Abi_ResetTemplate_0(void* thisPtr)
     {

@@ -11,8 +11,11 @@ namespace ABI.Windows.UI.Xaml;
 
 public static partial class IElementFactoryImpl
 {
-    [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
     private static unsafe int Do_Abi_RecycleElement_1(void* thisPtr, void* args)
     {

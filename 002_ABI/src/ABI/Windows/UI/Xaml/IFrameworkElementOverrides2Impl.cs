@@ -31,8 +31,11 @@ public static partial class IFrameworkElementOverrides2Impl
         public delegate* unmanaged[MemberFunction]<void*, void*, bool, bool*, int> GoToElementStateCore_0;
     }
 
-    [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
     private static unsafe int Do_Abi_GoToElementStateCore_0(void* thisPtr, void* stateName, bool useTransitions, bool* result)
     {

@@ -36,8 +36,11 @@ public static partial class IFrameworkElementOverridesImpl
         public delegate* unmanaged[MemberFunction]<void*, int> OnApplyTemplate_2;
     }
 
-    [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
     private static unsafe int Do_Abi_MeasureOverride_0(void* thisPtr, Size availableSize, Size* result)
     {

@@ -33,8 +33,11 @@ public static partial class IUIElementOverrides9Impl
         public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> PopulatePropertyInfoOverride_0;
     }
 
-    [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
     private static unsafe int Do_Abi_PopulatePropertyInfoOverride_0(void* thisPtr, void* propertyName, void* animationPropertyInfo)
     {

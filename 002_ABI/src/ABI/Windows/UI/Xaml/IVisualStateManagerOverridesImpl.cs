@@ -32,8 +32,11 @@ public static partial class IVisualStateManagerOverridesImpl
         public delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, bool, bool*, int> GoToStateCore_0;
     }
 
-    [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static unsafe nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
     private static unsafe int Do_Abi_GoToStateCore_0(void* thisPtr, void* control, void* templateRoot, void* stateName, void* group, void* state, bool useTransitions, bool* result)
     {

@@ -67,8 +67,11 @@ namespace ABI.Windows.UI.Xaml.Controls
             Vftbl.Value = &get_Value;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static unsafe nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)

@@ -83,8 +83,11 @@ namespace ABI.Windows.UI.Xaml.Controls
             public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static unsafe nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         private unsafe static int Invoke(void* thisPtr, void* sender, void* e)
@@ -112,8 +115,11 @@ namespace ABI.Windows.UI.Xaml.Controls
             Vftbl.Value = &get_Value;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static unsafe nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
