@@ -1,6 +1,6 @@
 /*
  * Written from its callers (Control and IControlOverridesImpl), members in the Impl's slot order; the
- * files give no GUID for it, so its IID is the one .NET derives from the type (typeof(IControlOverrides).GUID).
+ * files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
  */
 using System;
 using Windows.UI.Xaml.Input;
@@ -8,6 +8,7 @@ using Windows.UI.Xaml.Input;
 namespace Windows.UI.Xaml.Controls
 {
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("AAB00AEB-C9BB-5D3E-AC47-5BBC464C28D0")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IControlOverrides
     {
