@@ -147,5 +147,20 @@ namespace Windows.UI.Xaml
         {
             get => global::ABI.Windows.UI.Xaml.IDependencyObjectMethods.Dispatcher(_default);
         }
+    
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IDependencyObject).GUID), null);
+            return _defaultObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDependencyObject2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _dependencyObject2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IDependencyObject2), null);
+            return _dependencyObject2ObjectReference;
+        }
     }
 }

@@ -911,5 +911,78 @@ namespace Windows.UI.Xaml
             Interlocked.CompareExchange(ref _eventSourceCache_EffectiveViewportChanged, Unsafe.As<EventHandlerEventSource<Windows.UI.Xaml.FrameworkElement, Windows.UI.Xaml.EffectiveViewportChangedEventArgs>>(CreateEffectiveViewportChangedEventSource(_objRef_Windows_UI_Xaml_IFrameworkElement7, 7)), null);
             return _eventSourceCache_EffectiveViewportChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElement()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElement, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IFrameworkElement).GUID), null);
+            return _objRefCache_IFrameworkElement;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElement2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElement2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElement2), null);
+            return _objRefCache_IFrameworkElement2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElement3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElement3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElement3), null);
+            return _objRefCache_IFrameworkElement3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElement4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElement4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElement4), null);
+            return _objRefCache_IFrameworkElement4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElement6()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElement6, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElement6), null);
+            return _objRefCache_IFrameworkElement6;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElement7()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElement7, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElement7), null);
+            return _objRefCache_IFrameworkElement7;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElementProtected7()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElementProtected7, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElementProtected7), null);
+            return _objRefCache_IFrameworkElementProtected7;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElementOverrides()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElementOverrides, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IFrameworkElementOverrides).GUID), null);
+            return _objRefCache_IFrameworkElementOverrides;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElementOverrides2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElementOverrides2, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IFrameworkElementOverrides2).GUID), null);
+            return _objRefCache_IFrameworkElementOverrides2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkElementStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.FrameworkElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElementStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkElementStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.FrameworkElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElementStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkElementStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.FrameworkElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElementStatics6);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkElementStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.FrameworkElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElementStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkElementStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.FrameworkElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkElementStatics2);
     }
 }

@@ -105,5 +105,28 @@ namespace Windows.UI.Xaml.Controls
         public int DynamicOverflowOrder { get => global::ABI.Windows.UI.Xaml.Controls.ICommandBarElement2Methods.DynamicOverflowOrder(_objRef_Windows_UI_Xaml_Controls_ICommandBarElement2); set => global::ABI.Windows.UI.Xaml.Controls.ICommandBarElement2Methods.DynamicOverflowOrder(_objRef_Windows_UI_Xaml_Controls_ICommandBarElement2, value); }
         public bool IsCompact { get => global::ABI.Windows.UI.Xaml.Controls.ICommandBarElementMethods.IsCompact(_objRef_Windows_UI_Xaml_Controls_ICommandBarElement); set => global::ABI.Windows.UI.Xaml.Controls.ICommandBarElementMethods.IsCompact(_objRef_Windows_UI_Xaml_Controls_ICommandBarElement, value); }
         public bool IsInOverflow { get => global::ABI.Windows.UI.Xaml.Controls.ICommandBarElement2Methods.IsInOverflow(_objRef_Windows_UI_Xaml_Controls_ICommandBarElement2); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAppBarElementContainerObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appBarElementContainerObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarElementContainer), null);
+            return _appBarElementContainerObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCommandBarElementObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _commandBarElementObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ICommandBarElement).GUID), null);
+            return _commandBarElementObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCommandBarElement2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _commandBarElement2ObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ICommandBarElement2).GUID), null);
+            return _commandBarElement2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAppBarElementContainerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AppBarElementContainer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarElementContainerStatics);
     }
 }

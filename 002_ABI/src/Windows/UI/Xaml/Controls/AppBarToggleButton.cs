@@ -126,5 +126,53 @@ namespace Windows.UI.Xaml.Controls
         public string Label { get => global::ABI.Windows.UI.Xaml.Controls.IAppBarToggleButtonMethods.Label(_objRef_Windows_UI_Xaml_Controls_IAppBarToggleButton); set => global::ABI.Windows.UI.Xaml.Controls.IAppBarToggleButtonMethods.Label(_objRef_Windows_UI_Xaml_Controls_IAppBarToggleButton, value); }
         public global::Windows.UI.Xaml.Controls.CommandBarLabelPosition LabelPosition { get => global::ABI.Windows.UI.Xaml.Controls.IAppBarToggleButton3Methods.LabelPosition(_objRef_Windows_UI_Xaml_Controls_IAppBarToggleButton3); set => global::ABI.Windows.UI.Xaml.Controls.IAppBarToggleButton3Methods.LabelPosition(_objRef_Windows_UI_Xaml_Controls_IAppBarToggleButton3, value); }
         public global::Windows.UI.Xaml.Controls.Primitives.AppBarToggleButtonTemplateSettings TemplateSettings { get => global::ABI.Windows.UI.Xaml.Controls.IAppBarToggleButton5Methods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IAppBarToggleButton5); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAppBarToggleButtonObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appBarToggleButtonObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarToggleButton), null);
+            return _appBarToggleButtonObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAppBarToggleButton3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appBarToggleButton3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarToggleButton3), null);
+            return _appBarToggleButton3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAppBarToggleButton4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appBarToggleButton4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarToggleButton4), null);
+            return _appBarToggleButton4ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAppBarToggleButton5ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _appBarToggleButton5ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarToggleButton5), null);
+            return _appBarToggleButton5ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCommandBarElementObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _commandBarElementObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ICommandBarElement).GUID), null);
+            return _commandBarElementObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCommandBarElement2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _commandBarElement2ObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ICommandBarElement2).GUID), null);
+            return _commandBarElement2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAppBarToggleButtonStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AppBarToggleButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarToggleButtonStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAppBarToggleButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AppBarToggleButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarToggleButtonStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAppBarToggleButtonStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AppBarToggleButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAppBarToggleButtonStatics4);
     }
 }

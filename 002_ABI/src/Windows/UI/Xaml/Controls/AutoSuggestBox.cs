@@ -22,6 +22,12 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBox { get => NativeObjectReference; }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBox2 { get => _objRefIAutoSuggestBox2 ?? CreateIAutoSuggestBox2Reference(); } private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBox3 { get => _objRefIAutoSuggestBox3 ?? CreateIAutoSuggestBox3Reference(); } private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBox4 { get => _objRefIAutoSuggestBox4 ?? CreateIAutoSuggestBox4Reference(); }
+
+        public AutoSuggestBox()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_AutoSuggestBox, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBox, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AutoSuggestBox(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -229,5 +235,34 @@ namespace Windows.UI.Xaml.Controls
             _ = global::System.Threading.Interlocked.CompareExchange(ref _querySubmittedSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.AutoSuggestBox, global::Windows.UI.Xaml.Controls.AutoSuggestBoxQuerySubmittedEventArgs>>(GetQuerySubmittedSource(_objRef_Windows_UI_Xaml_Controls_IAutoSuggestBox2, 8)), null);
             return _querySubmittedSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIAutoSuggestBox2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIAutoSuggestBox2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBox2), null);
+            return _objRefIAutoSuggestBox2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIAutoSuggestBox3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIAutoSuggestBox3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBox3), null);
+            return _objRefIAutoSuggestBox3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIAutoSuggestBox4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIAutoSuggestBox4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBox4), null);
+            return _objRefIAutoSuggestBox4;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AutoSuggestBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBoxStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AutoSuggestBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBoxStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AutoSuggestBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBoxStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IAutoSuggestBoxStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.AutoSuggestBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IAutoSuggestBoxStatics2);
     }
 }

@@ -78,5 +78,23 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IBitmapIconMethods.UriSource(_objRef_Windows_UI_Xaml_Controls_IBitmapIcon);
             set => global::ABI.Windows.UI.Xaml.Controls.IBitmapIconMethods.UriSource(_objRef_Windows_UI_Xaml_Controls_IBitmapIcon, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIBitmapIconReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iBitmapIconReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBitmapIcon), null);
+            return _iBitmapIconReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIBitmapIcon2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iBitmapIcon2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBitmapIcon2), null);
+            return _iBitmapIcon2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IBitmapIconStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.BitmapIcon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBitmapIconStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IBitmapIconStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.BitmapIcon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBitmapIconStatics);
     }
 }

@@ -27,6 +27,12 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _statics2Reference;
 
+        public Border()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Border, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBorder, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Border(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -146,5 +152,16 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IBorderMethods.Padding(_objRef_Windows_UI_Xaml_Controls_IBorder);
             set => global::ABI.Windows.UI.Xaml.Controls.IBorderMethods.Padding(_objRef_Windows_UI_Xaml_Controls_IBorder, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIBorder2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iBorder2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBorder2), null);
+            return _iBorder2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IBorderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Border", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBorderStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IBorderStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Border", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IBorderStatics2);
     }
 }

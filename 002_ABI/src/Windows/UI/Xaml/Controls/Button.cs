@@ -67,5 +67,19 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IButtonWithFlyoutMethods.Flyout(_objRef_Windows_UI_Xaml_Controls_IButtonWithFlyout);
             set => global::ABI.Windows.UI.Xaml.Controls.IButtonWithFlyoutMethods.Flyout(_objRef_Windows_UI_Xaml_Controls_IButtonWithFlyout, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIButtonReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iButtonReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IButton), null);
+            return _iButtonReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIButtonWithFlyoutReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iButtonWithFlyoutReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IButtonWithFlyout), null);
+            return _iButtonWithFlyoutReference;
+        }
     }
 }

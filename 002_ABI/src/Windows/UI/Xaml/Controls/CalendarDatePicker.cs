@@ -545,6 +545,33 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref eventSourceOpened, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(CreateOpenedEventSource(_objRef_Windows_UI_Xaml_Controls_ICalendarDatePicker, 42)), null);
             return eventSourceOpened;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefICalendarDatePicker()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefICalendarDatePicker, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarDatePicker), null);
+            return objRefICalendarDatePicker;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefICalendarDatePicker2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefICalendarDatePicker2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarDatePicker2), null);
+            return objRefICalendarDatePicker2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefICalendarDatePicker3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefICalendarDatePicker3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarDatePicker3), null);
+            return objRefICalendarDatePicker3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICalendarDatePickerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CalendarDatePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarDatePickerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICalendarDatePickerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CalendarDatePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarDatePickerStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICalendarDatePickerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CalendarDatePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarDatePickerStatics2);
     }
 }
 #pragma warning restore CS1734 // XML comment has a param tag

@@ -724,5 +724,23 @@ namespace Windows.UI.Xaml.Controls
             _ = global::System.Threading.Interlocked.CompareExchange(ref _selectedDatesChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<EventHandlerEventSource<CalendarView, CalendarViewSelectedDatesChangedEventArgs>>(GetSelectedDatesChangedEventSource(_objRef_Windows_UI_Xaml_Controls_ICalendarView, 108)), null);
             return _selectedDatesChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCalendarViewObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _calendarViewObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarView), null);
+            return _calendarViewObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCalendarView2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _calendarView2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarView2), null);
+            return _calendarView2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICalendarViewStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CalendarView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarViewStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICalendarViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CalendarView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarViewStatics);
     }
 }

@@ -110,5 +110,6 @@ namespace Windows.UI.Xaml.Controls
 
         public global::Windows.UI.Xaml.Media.Animation.TransitionCollection ContentTransitions { get => global::ABI.Windows.UI.Xaml.Controls.IContentControlMethods.ContentTransitions(_objRef_Windows_UI_Xaml_Controls_IContentControl); set => global::ABI.Windows.UI.Xaml.Controls.IContentControlMethods.ContentTransitions(_objRef_Windows_UI_Xaml_Controls_IContentControl, value); }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentControlStatics);
     }
 }

@@ -251,5 +251,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.VerticalContentAlignment(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.VerticalContentAlignment(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenterStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenterStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenterStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenterStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenterStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenterStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenterStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenterStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenterStatics2);
     }
 }

@@ -22,25 +22,25 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl
         {
-            get => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControl();
+            get => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControl();
             init => field = value;
         }
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl2 => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControl2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl2 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControl2();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl3 => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControl3();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl3 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControl3();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl4 => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControl4();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl4 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControl4();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl5 => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControl5();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl5 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControl5();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl7 => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControl7();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControl7 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControl7();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlProtected => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControlProtected();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlProtected => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControlProtected();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlOverrides => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControlOverrides();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlOverrides => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControlOverrides();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlOverrides6 => field ?? _get_objRef_Windows_UI_Xaml_Controls_IControlOverrides6();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlOverrides6 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IControlOverrides6();
 
         private global::ABI.Windows.UI.Xaml.DependencyPropertyChangedEventHandlerEventSource _eventSource_IsEnabledChanged => __eventSource_IsEnabledChanged ?? MakeEventSource_IsEnabledChanged();
 
@@ -59,6 +59,11 @@ namespace Windows.UI.Xaml.Controls
         internal extern static object AccessFocusEngagedEventSource(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference,
             int index);
+
+        protected Control()
+            : this(CreateInstance_0.Instance, typeof(global::Windows.UI.Xaml.Controls.IControl).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, default)
+        {
+        }
 
         protected internal Control(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -933,5 +938,96 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IControl4Methods.XYFocusUp(_objRef_Windows_UI_Xaml_Controls_IControl4);
             set => global::ABI.Windows.UI.Xaml.Controls.IControl4Methods.XYFocusUp(_objRef_Windows_UI_Xaml_Controls_IControl4, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Control", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControlStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Control", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControlStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Control", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControlStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlStatics7 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Control", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControlStatics7);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Control", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControlStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Control", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControlStatics2);
+    
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControl()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IControl).GUID);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControl2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControl2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControl3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControl3);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControl4()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControl4);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControl5()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControl5);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControl7()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControl7);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControlProtected()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControlProtected);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControlOverrides()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IControlOverrides).GUID);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControlOverrides6()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IControlOverrides6).GUID);
+        }
+    
+
+        /// <summary>
+        /// The activation callback used to create an instance through <c>IControlFactory.CreateInstance</c>.
+        /// </summary>
+        private sealed class CreateInstance_0 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            public static readonly CreateInstance_0 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_IControlFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IControlFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Control", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IControlFactory);
     }
 }

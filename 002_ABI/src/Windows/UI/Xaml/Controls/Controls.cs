@@ -156,6 +156,12 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutItemMethods.Text(_objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItem);
             set => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutItemMethods.Text(_objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItem, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuFlyoutItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutItemStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItemStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuFlyoutItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutItemStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItemStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuFlyoutItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutItemStatics3);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.MenuFlyoutItemBase")]
@@ -317,6 +323,8 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutPresenter2Methods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IMenuFlyoutPresenter2);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutPresenterStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuFlyoutPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutPresenterStatics3);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.MenuFlyoutSeparator")]
@@ -395,6 +403,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed partial class MenuFlyoutSubItem : global::Windows.UI.Xaml.Controls.MenuFlyoutItemBase
 
     {
+
+        public MenuFlyoutSubItem()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_MenuFlyoutSubItem, typeof(global::Windows.UI.Xaml.Controls.IMenuFlyoutSubItem).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal MenuFlyoutSubItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {
@@ -457,5 +471,9 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutSubItemMethods.Text(_objRef_Windows_UI_Xaml_Controls_IMenuFlyoutSubItem);
             set => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutSubItemMethods.Text(_objRef_Windows_UI_Xaml_Controls_IMenuFlyoutSubItem, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutSubItemStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuFlyoutSubItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutSubItemStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutSubItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuFlyoutSubItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutSubItemStatics);
     }
 }

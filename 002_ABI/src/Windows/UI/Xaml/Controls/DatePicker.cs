@@ -280,5 +280,32 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_SelectedDateChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.DatePicker, global::Windows.UI.Xaml.Controls.DatePickerSelectedValueChangedEventArgs>>(GetSelectedDateChangedSourceFromNative(_objRef_Windows_UI_Xaml_Controls_IDatePicker3, 8)), null);
             return __eventSource_SelectedDateChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _CreateObjRef_Windows_UI_Xaml_Controls_IDatePicker()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IDatePicker, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePicker), null);
+            return __objRef_Windows_UI_Xaml_Controls_IDatePicker;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _CreateObjRef_Windows_UI_Xaml_Controls_IDatePicker2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IDatePicker2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePicker2), null);
+            return __objRef_Windows_UI_Xaml_Controls_IDatePicker2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _CreateObjRef_Windows_UI_Xaml_Controls_IDatePicker3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IDatePicker3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePicker3), null);
+            return __objRef_Windows_UI_Xaml_Controls_IDatePicker3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.DatePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.DatePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.DatePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerStatics3);
     }
 }

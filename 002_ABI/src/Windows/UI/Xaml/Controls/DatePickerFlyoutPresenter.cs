@@ -37,5 +37,14 @@ namespace Windows.UI.Xaml.Controls
         /// </returns>
         /// <see href="https://docs.microsoft.com/uwp/api/Windows.UI.Xaml.Controls.DatePickerFlyoutPresenter.IsDefaultShadowEnabled">Documentation on docs.microsoft.com</see>
         public bool IsDefaultShadowEnabled { get => ABI.Windows.UI.Xaml.Controls.IDatePickerFlyoutPresenter2Methods.IsDefaultShadowEnabled(_objRef_Windows_UI_Xaml_Controls_IDatePickerFlyoutPresenter2); set => ABI.Windows.UI.Xaml.Controls.IDatePickerFlyoutPresenter2Methods.IsDefaultShadowEnabled(_objRef_Windows_UI_Xaml_Controls_IDatePickerFlyoutPresenter2, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_winrtDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __m_winrtDefaultInterface_winrtDefaultInterface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerFlyoutPresenter2), null);
+            return __m_winrtDefaultInterface_winrtDefaultInterface;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDatePickerFlyoutPresenterStatics2 => __Windows_UI_Xaml_Controls_IDatePickerFlyoutPresenterStatics2_obj ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.DatePickerFlyoutPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDatePickerFlyoutPresenterStatics2);
     }
 }

@@ -289,5 +289,21 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.SemanticZoomOwner(_objRef_Windows_UI_Xaml_Controls_ISemanticZoomInformation);
             set => global::ABI.Windows.UI.Xaml.Controls.ISemanticZoomInformationMethods.SemanticZoomOwner(_objRef_Windows_UI_Xaml_Controls_ISemanticZoomInformation, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefIHub()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIHub, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IHub), null);
+            return _objRefIHub;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefISemanticZoomInformation()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefISemanticZoomInformation, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISemanticZoomInformation), null);
+            return _objRefISemanticZoomInformation;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IHubStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Hub", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IHubStatics);
     }
 }

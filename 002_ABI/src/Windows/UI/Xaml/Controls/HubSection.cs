@@ -135,5 +135,14 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IHubSectionMethods.IsHeaderInteractive(_objRef_Windows_UI_Xaml_Controls_IHubSection);
             set => global::ABI.Windows.UI.Xaml.Controls.IHubSectionMethods.IsHeaderInteractive(_objRef_Windows_UI_Xaml_Controls_IHubSection, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefIHubSection()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIHubSection, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IHubSection), null);
+            return _objRefIHubSection;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IHubSectionStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.HubSection", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IHubSectionStatics);
     }
 }

@@ -74,5 +74,14 @@ namespace Windows.UI.Xaml.Controls
             get { return global::ABI.Windows.UI.Xaml.Controls.IIconSourceElementMethods.IconSource(_objRef_Windows_UI_Xaml_Controls_IIconSourceElement); }
             set { global::ABI.Windows.UI.Xaml.Controls.IIconSourceElementMethods.IconSource(_objRef_Windows_UI_Xaml_Controls_IIconSourceElement, value); }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIconSourceElementObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iconSourceElementObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IIconSourceElement), null);
+            return _iconSourceElementObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IIconSourceElementStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.IconSourceElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IIconSourceElementStatics);
     }
 }

@@ -13,6 +13,12 @@ namespace Windows.UI.Xaml.Controls
         private ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource _imageOpenedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _imageStaticsObjectReference;
 
+        public Image()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Image, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IImage, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal Image(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -178,5 +184,21 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref _imageOpenedEventSource, eventSource, null);
             return _imageOpenedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeImage2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _image2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IImage2), null);
+            return _image2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeImage3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _image3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IImage3), null);
+            return _image3ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IImageStatics => _imageStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Image", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IImageStatics);
     }
 }

@@ -60,5 +60,12 @@ namespace Windows.UI.Xaml.Controls
         {
             get { return global::ABI.Windows.UI.Xaml.Controls.IInkCanvasMethods.InkPresenter(_objRef_Windows_UI_Xaml_Controls_IInkCanvas); }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeInkCanvasObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inkCanvasObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkCanvas), null);
+            return _inkCanvasObjectReference;
+        }
     }
 }

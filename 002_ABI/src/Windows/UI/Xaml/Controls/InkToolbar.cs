@@ -377,5 +377,11 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref _isStencilButtonCheckedChangedSource, source, null);
             return _isStencilButtonCheckedChangedSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarStatics3);
     }
 }

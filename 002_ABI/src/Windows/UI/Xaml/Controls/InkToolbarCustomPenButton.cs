@@ -71,6 +71,8 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarCustomPenButtonMethods.CustomPen(this._objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButton);
             set => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarCustomPenButtonMethods.CustomPen(this._objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButton, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarCustomPenButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButtonStatics);
     }
 }
 #pragma warning restore 0108

@@ -63,6 +63,8 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarCustomToolButtonMethods.ConfigurationContent(this._objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButton);
             set => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarCustomToolButtonMethods.ConfigurationContent(this._objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButton, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarCustomToolButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButtonStatics);
     }
 }
 #pragma warning restore 0108

@@ -65,6 +65,8 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarEraserButton2Methods.IsClearAllVisible(this._objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2);
             set => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarEraserButton2Methods.IsClearAllVisible(this._objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButtonStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarEraserButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButtonStatics2);
     }
 }
 #pragma warning restore 0108

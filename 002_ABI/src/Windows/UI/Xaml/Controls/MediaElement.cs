@@ -35,6 +35,12 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.MediaElement, global::Windows.UI.Xaml.Media.PartialMediaFailureDetectedEventArgs> _eventSource_PartialMediaFailureDetected => field ?? (global::System.Threading.Interlocked.CompareExchange(ref field, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.MediaElement, global::Windows.UI.Xaml.Media.PartialMediaFailureDetectedEventArgs>>(CreateEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_IMediaElement3, 8)), null) ?? field);
 
+        public MediaElement()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_MediaElement, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaElement, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal MediaElement(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -532,5 +538,23 @@ namespace Windows.UI.Xaml.Controls
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Xaml-Controls-MediaElement|<#Windows>Windows-UI-Xaml-Media-PartialMediaFailureDetectedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIMediaElement2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMediaElement2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaElement2), null);
+            return _objRefIMediaElement2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIMediaElement3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMediaElement3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaElement3), null);
+            return _objRefIMediaElement3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaElementStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaElementStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaElementStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaElementStatics2);
     }
 }

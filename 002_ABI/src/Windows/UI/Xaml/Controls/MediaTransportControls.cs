@@ -459,5 +459,41 @@ namespace Windows.UI.Xaml.Controls
                 null);
             return _thumbnailRequestedEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMediaTransportControlsObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaTransportControlsObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControls), null);
+            return _mediaTransportControlsObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMediaTransportControls2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaTransportControls2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControls2), null);
+            return _mediaTransportControls2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMediaTransportControls3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaTransportControls3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControls3), null);
+            return _mediaTransportControls3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeMediaTransportControls4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaTransportControls4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControls4), null);
+            return _mediaTransportControls4ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaTransportControlsStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaTransportControls", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControlsStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaTransportControlsStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaTransportControls", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControlsStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaTransportControlsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaTransportControls", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControlsStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaTransportControlsStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaTransportControls", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControlsStatics3);
     }
 }

@@ -195,6 +195,12 @@ namespace Windows.UI.Xaml.Controls
             return base.IsOverridableInterface(iid);
         }
 
+        public PasswordBox()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_PasswordBox, typeof(global::Windows.UI.Xaml.Controls.IPasswordBox).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <inheritdoc cref="global::WindowsRuntime.WindowsRuntimeObject.WindowsRuntimeObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         internal PasswordBox(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -389,5 +395,41 @@ namespace Windows.UI.Xaml.Controls
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Xaml-Controls-PasswordBox|<#Windows>Windows-UI-Xaml-Controls-PasswordBoxPasswordChangingEventArgs>, WinRT.Interop")]
         internal static extern object GetPasswordChangingEventSourceField(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _FromAbi_Windows_UI_Xaml_Controls_IPasswordBox2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _passwordBox2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPasswordBox2), null);
+            return _passwordBox2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _FromAbi_Windows_UI_Xaml_Controls_IPasswordBox3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _passwordBox3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPasswordBox3), null);
+            return _passwordBox3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _FromAbi_Windows_UI_Xaml_Controls_IPasswordBox4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _passwordBox4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPasswordBox4), null);
+            return _passwordBox4ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _FromAbi_Windows_UI_Xaml_Controls_IPasswordBox5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _passwordBox5ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPasswordBox5), null);
+            return _passwordBox5ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPasswordBoxStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PasswordBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPasswordBoxStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPasswordBoxStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PasswordBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPasswordBoxStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPasswordBoxStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PasswordBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPasswordBoxStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPasswordBoxStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PasswordBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPasswordBoxStatics);
     }
 }

@@ -76,5 +76,14 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IPathIconMethods.Data(_objRef_Windows_UI_Xaml_Controls_IPathIcon);
             set => global::ABI.Windows.UI.Xaml.Controls.IPathIconMethods.Data(_objRef_Windows_UI_Xaml_Controls_IPathIcon, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _FromAbi_Windows_UI_Xaml_Controls_IPathIcon()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pathIconObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IPathIcon).GUID), null);
+            return _pathIconObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPathIconStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PathIcon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPathIconStatics);
     }
 }

@@ -191,5 +191,23 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => this.GetType() == typeof(global::Windows.UI.Xaml.Controls.RelativePanel);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => this._objRef_Windows_UI_Xaml_Controls_IRelativePanel.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIRelativePanelObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _relativePanelObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IRelativePanel).GUID), null);
+            return _relativePanelObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIRelativePanel2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _relativePanel2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRelativePanel2), null);
+            return _relativePanel2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRelativePanelStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RelativePanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRelativePanelStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRelativePanelStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RelativePanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRelativePanelStatics2);
     }
 }

@@ -106,6 +106,24 @@ namespace Windows.UI.Xaml.Controls
         public double CompactPaneLength => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemMethods.CompactPaneLength(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem);
         public global::Windows.UI.Xaml.Controls.IconElement Icon { get => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemMethods.Icon(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem); set => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemMethods.Icon(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem, value); }
         public bool SelectsOnInvoked { get => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItem2Methods.SelectsOnInvoked(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem2); set => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItem2Methods.SelectsOnInvoked(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem2, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.INavigationViewItem).GUID), null);
+            return _defaultInterfaceObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateItem2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _item2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItem2), null);
+            return _item2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.NavigationViewItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewItemStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.NavigationViewItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemStatics2);
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -168,6 +186,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(NavigationViewItemBase);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_INavigationViewItemBase.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemBase), null);
+            return _defaultInterfaceObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -231,6 +256,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(NavigationViewItemHeader);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_INavigationViewItemHeader.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemHeader), null);
+            return _defaultInterfaceObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -343,6 +375,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(NavigationViewItemSeparator);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_INavigationViewItemSeparator.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemSeparator), null);
+            return _defaultInterfaceObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -406,6 +445,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(NavigationViewList);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_INavigationViewList.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewList), null);
+            return _defaultInterfaceObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

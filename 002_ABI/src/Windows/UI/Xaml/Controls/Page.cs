@@ -105,5 +105,21 @@ namespace Windows.UI.Xaml.Controls
             get => IPageMethods.TopAppBar(_objRef_Windows_UI_Xaml_Controls_IPage);
             set => IPageMethods.TopAppBar(_objRef_Windows_UI_Xaml_Controls_IPage, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForInterface0()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IPage, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IPage).GUID), null);
+            return __objRef_Windows_UI_Xaml_Controls_IPage;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForInterface1()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IPageOverrides, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPageOverrides), null);
+            return __objRef_Windows_UI_Xaml_Controls_IPageOverrides;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPageStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Page", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPageStatics);
     }
 }

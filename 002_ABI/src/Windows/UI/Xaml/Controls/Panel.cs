@@ -91,5 +91,21 @@ namespace Windows.UI.Xaml.Controls
         {
             get => IPanelMethods.IsItemsHost(_objRef_Windows_UI_Xaml_Controls_IPanel);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForInterface0()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IPanel, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IPanel).GUID), null);
+            return __objRef_Windows_UI_Xaml_Controls_IPanel;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForInterface1()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IPanel2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPanel2), null);
+            return __objRef_Windows_UI_Xaml_Controls_IPanel2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPanelStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Panel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPanelStatics);
     }
 }

@@ -262,5 +262,11 @@ namespace Windows.UI.Xaml.Controls
             get => ABI.Windows.UI.Xaml.Controls.IPivotMethods.TitleTemplate(_objRef_Windows_UI_Xaml_Controls_IPivot);
             set => ABI.Windows.UI.Xaml.Controls.IPivotMethods.TitleTemplate(_objRef_Windows_UI_Xaml_Controls_IPivot, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Pivot", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivotStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Pivot", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivotStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Pivot", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivotStatics2);
     }
 }

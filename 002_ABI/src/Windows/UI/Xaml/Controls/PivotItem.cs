@@ -60,5 +60,7 @@ namespace Windows.UI.Xaml.Controls
             get => ABI.Windows.UI.Xaml.Controls.IPivotItemMethods.Header(_objRef_Windows_UI_Xaml_Controls_IPivotItem);
             set => ABI.Windows.UI.Xaml.Controls.IPivotItemMethods.Header(_objRef_Windows_UI_Xaml_Controls_IPivotItem, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PivotItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivotItemStatics);
     }
 }

@@ -187,5 +187,14 @@ namespace Windows.UI.Xaml.Controls
                 null);
             return _refreshStateChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IRefreshVisualizer).GUID), null);
+            return _defaultObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRefreshVisualizerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RefreshVisualizer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRefreshVisualizerStatics);
     }
 }

@@ -644,5 +644,77 @@ namespace Windows.UI.Xaml.Controls
                 null);
             return _selectionChangingEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeRichEditBoxObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _richEditBoxObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBox), null);
+            return _richEditBoxObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeRichEditBox2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _richEditBox2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBox2), null);
+            return _richEditBox2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeRichEditBox3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _richEditBox3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBox3), null);
+            return _richEditBox3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeRichEditBox4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _richEditBox4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBox4), null);
+            return _richEditBox4ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeRichEditBox5ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _richEditBox5ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBox5), null);
+            return _richEditBox5ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeRichEditBox6ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _richEditBox6ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBox6), null);
+            return _richEditBox6ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeRichEditBox7ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _richEditBox7ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBox7), null);
+            return _richEditBox7ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeRichEditBox8ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _richEditBox8ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBox8), null);
+            return _richEditBox8ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichEditBoxStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichEditBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichEditBoxStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichEditBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxStatics6);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichEditBoxStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichEditBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichEditBoxStatics7 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichEditBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxStatics7);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichEditBoxStatics8 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichEditBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxStatics8);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichEditBoxStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichEditBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichEditBoxStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichEditBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichEditBoxStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichEditBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichEditBoxStatics5);
     }
 }

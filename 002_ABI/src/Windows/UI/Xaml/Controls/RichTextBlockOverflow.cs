@@ -40,6 +40,12 @@ namespace Windows.UI.Xaml.Controls
             return _IsTextTrimmedChanged;
         }
 
+        public RichTextBlockOverflow()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_RichTextBlockOverflow, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichTextBlockOverflow, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal RichTextBlockOverflow(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -162,5 +168,25 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IRichTextBlockOverflowMethods.Padding(_objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflow);
             set => global::ABI.Windows.UI.Xaml.Controls.IRichTextBlockOverflowMethods.Padding(_objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflow, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflow2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflow2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichTextBlockOverflow2), null);
+            return __objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflow2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflow3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflow3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichTextBlockOverflow3), null);
+            return __objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflow3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflowStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichTextBlockOverflow", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichTextBlockOverflowStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflowStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichTextBlockOverflow", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichTextBlockOverflowStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRichTextBlockOverflowStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RichTextBlockOverflow", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRichTextBlockOverflowStatics2);
     }
 }

@@ -37,6 +37,12 @@ namespace Windows.UI.Xaml.Controls
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
 
+        public ScrollContentPresenter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ScrollContentPresenter, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IScrollContentPresenter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ScrollContentPresenter(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -153,5 +159,14 @@ namespace Windows.UI.Xaml.Controls
         {
             get => ABI.Windows.UI.Xaml.Controls.IScrollContentPresenterMethods.ViewportWidth(_objRef_Windows_UI_Xaml_Controls_IScrollContentPresenter);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeScrollContentPresenter2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollContentPresenter2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IScrollContentPresenter2), null);
+            return _scrollContentPresenter2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IScrollContentPresenterStatics2 => _scrollContentPresenterStatics2ObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ScrollContentPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IScrollContentPresenterStatics2);
     }
 }

@@ -235,5 +235,7 @@ namespace Windows.UI.Xaml.Controls
             Interlocked.CompareExchange(ref __eventSource_SuggestionsRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.SearchBox, global::Windows.UI.Xaml.Controls.SearchBoxSuggestionsRequestedEventArgs>>(Get_SuggestionsRequested(_objRef_Windows_UI_Xaml_Controls_ISearchBox, 20)), null);
             return __eventSource_SuggestionsRequested;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISearchBoxStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SearchBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISearchBoxStatics);
     }
 }

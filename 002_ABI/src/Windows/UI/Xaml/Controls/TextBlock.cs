@@ -24,6 +24,12 @@ public sealed partial class TextBlock : global::Windows.UI.Xaml.FrameworkElement
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? s_objRef_Windows_UI_Xaml_Controls_ITextBlockStatics6;
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? s_objRef_Windows_UI_Xaml_Controls_ITextBlockStatics7;
 
+    public TextBlock()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_TextBlock, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlock, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Initializes a new instance of the <see cref="TextBlock"/> class.
     /// </summary>
@@ -368,5 +374,59 @@ public sealed partial class TextBlock : global::Windows.UI.Xaml.FrameworkElement
         get => global::ABI.Windows.UI.Xaml.Controls.ITextBlockMethods.TextWrapping(_objRef_Windows_UI_Xaml_Controls_ITextBlock);
         set => global::ABI.Windows.UI.Xaml.Controls.ITextBlockMethods.TextWrapping(_objRef_Windows_UI_Xaml_Controls_ITextBlock, value);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_ITextBlock2()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlock2), null);
+        return m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock2;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_ITextBlock3()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlock3), null);
+        return m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock3;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_ITextBlock4()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlock4), null);
+        return m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock4;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_ITextBlock5()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlock5), null);
+        return m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock5;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_ITextBlock6()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock6, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlock6), null);
+        return m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock6;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Controls_ITextBlock7()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock7, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlock7), null);
+        return m_ObjRef_Windows_UI_Xaml_Controls_ITextBlock7;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITextBlockStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TextBlock", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlockStatics);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITextBlockStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TextBlock", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlockStatics6);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITextBlockStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TextBlock", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlockStatics2);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITextBlockStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TextBlock", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlockStatics3);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITextBlockStatics7 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TextBlock", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlockStatics7);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITextBlockStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TextBlock", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITextBlockStatics5);
 }
 #pragma warning restore CA1416

@@ -36,6 +36,12 @@ namespace Windows.UI.Xaml.Controls
             get => _toggledEventSource ?? CreateToggledEventSource();
         }
 
+        public ToggleSwitch()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ToggleSwitch, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IToggleSwitch, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ToggleSwitch(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -192,5 +198,13 @@ namespace Windows.UI.Xaml.Controls
             return _toggledEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateToggleSwitchOverridesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _toggleSwitchOverridesObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IToggleSwitchOverrides).GUID), null);
+            return _toggleSwitchOverridesObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IToggleSwitchStatics => _toggleSwitchStaticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ToggleSwitch", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IToggleSwitchStatics);
     }
 }

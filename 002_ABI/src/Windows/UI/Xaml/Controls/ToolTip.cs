@@ -185,5 +185,22 @@ namespace Windows.UI.Xaml.Controls
             return _openedEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateToolTipObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _toolTipObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IToolTip).GUID), null);
+            return _toolTipObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateToolTip2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _toolTip2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IToolTip2), null);
+            return _toolTip2ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IToolTipStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ToolTip", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IToolTipStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IToolTipStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ToolTip", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IToolTipStatics2);
     }
 }

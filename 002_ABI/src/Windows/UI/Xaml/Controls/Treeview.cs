@@ -440,5 +440,23 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_DragItemsStarting, eventSource, null);
             return __eventSource_DragItemsStarting;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_UI_Xaml_Controls_ITreeView()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_ITreeView, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ITreeView).GUID), null);
+            return __objRef_Windows_UI_Xaml_Controls_ITreeView;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_UI_Xaml_Controls_ITreeView2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_ITreeView2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeView2), null);
+            return __objRef_Windows_UI_Xaml_Controls_ITreeView2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TreeView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TreeView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewStatics);
     }
 }

@@ -156,5 +156,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ITwoPaneViewMethods.WideModeConfiguration(_objRef_Windows_UI_Xaml_Controls_ITwoPaneView);
             set => global::ABI.Windows.UI.Xaml.Controls.ITwoPaneViewMethods.WideModeConfiguration(_objRef_Windows_UI_Xaml_Controls_ITwoPaneView, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITwoPaneViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TwoPaneView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITwoPaneViewStatics);
     }
 }

@@ -145,4 +145,13 @@ public partial class UserControl : Control
         get => global::ABI.Windows.UI.Xaml.Controls.IUserControlMethods.Content(_objRef_Windows_UI_Xaml_Controls_IUserControl);
         set => global::ABI.Windows.UI.Xaml.Controls.IUserControlMethods.Content(_objRef_Windows_UI_Xaml_Controls_IUserControl, value);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference EnsureObjectReferenceValue_Windows_UI_Xaml_Controls_IUserControl()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _global_Windows_UI_Xaml_Controls_IUserControlObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IUserControl).GUID), null);
+        return _global_Windows_UI_Xaml_Controls_IUserControlObjRef;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IUserControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.UserControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IUserControlStatics);
 }

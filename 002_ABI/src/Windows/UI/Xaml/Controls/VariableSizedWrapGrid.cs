@@ -35,6 +35,12 @@ public sealed partial class VariableSizedWrapGrid : Panel
         get => NativeObjectReference;
     }
 
+    public VariableSizedWrapGrid()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_VariableSizedWrapGrid, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IVariableSizedWrapGrid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Creates a <see cref="global::Windows.UI.Xaml.Controls.VariableSizedWrapGrid"/> instance representing an existing COM interface pointer.
     /// </summary>
@@ -187,4 +193,6 @@ public sealed partial class VariableSizedWrapGrid : Panel
         get => global::ABI.Windows.UI.Xaml.Controls.IVariableSizedWrapGridMethods.VerticalChildrenAlignment(_objRef_Windows_UI_Xaml_Controls_IVariableSizedWrapGrid);
         set => global::ABI.Windows.UI.Xaml.Controls.IVariableSizedWrapGridMethods.VerticalChildrenAlignment(_objRef_Windows_UI_Xaml_Controls_IVariableSizedWrapGrid, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IVariableSizedWrapGridStatics => _global_Windows_UI_Xaml_Controls_IVariableSizedWrapGridStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.VariableSizedWrapGrid", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IVariableSizedWrapGridStatics);
 }

@@ -36,6 +36,12 @@ public sealed partial class Viewbox : global::Windows.UI.Xaml.FrameworkElement
         get => NativeObjectReference;
     }
 
+    public Viewbox()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Viewbox, typeof(global::Windows.UI.Xaml.Controls.IViewbox).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Creates a <see cref="global::Windows.UI.Xaml.Controls.Viewbox"/> instance representing an existing COM interface pointer.
     /// </summary>
@@ -107,4 +113,6 @@ public sealed partial class Viewbox : global::Windows.UI.Xaml.FrameworkElement
         get => global::ABI.Windows.UI.Xaml.Controls.IViewboxMethods.StretchDirection(_objRef_Windows_UI_Xaml_Controls_IViewbox);
         set => global::ABI.Windows.UI.Xaml.Controls.IViewboxMethods.StretchDirection(_objRef_Windows_UI_Xaml_Controls_IViewbox, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IViewboxStatics => _global_Windows_UI_Xaml_Controls_IViewboxStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Viewbox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IViewboxStatics);
 }

@@ -151,6 +151,33 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref _selectedTimeChangedEventSource, source, null);
             return _selectedTimeChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_UI_Xaml_Controls_ITimePicker()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefITimePicker, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ITimePicker).GUID), null);
+            return _objRefITimePicker;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_UI_Xaml_Controls_ITimePicker2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefITimePicker2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITimePicker2), null);
+            return _objRefITimePicker2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_UI_Xaml_Controls_ITimePicker3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefITimePicker3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITimePicker3), null);
+            return _objRefITimePicker3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITimePickerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TimePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITimePickerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITimePickerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TimePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITimePickerStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITimePickerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TimePicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITimePickerStatics3);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.TimePickerFlyout")]
@@ -276,6 +303,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ITimePickerFlyoutPresenter2Methods.IsDefaultShadowEnabled(_objRef_Windows_UI_Xaml_Controls_ITimePickerFlyoutPresenter2);
             set => global::ABI.Windows.UI.Xaml.Controls.ITimePickerFlyoutPresenter2Methods.IsDefaultShadowEnabled(_objRef_Windows_UI_Xaml_Controls_ITimePickerFlyoutPresenter2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_UI_Xaml_Controls_ITimePickerFlyoutPresenter2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefITimePickerFlyoutPresenter2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITimePickerFlyoutPresenter2), null);
+            return _objRefITimePickerFlyoutPresenter2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITimePickerFlyoutPresenterStatics2 => _timePickerFlyoutPresenterStatics2ObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TimePickerFlyoutPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITimePickerFlyoutPresenterStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.TimePickerSelectedValueChangedEventArgs")]

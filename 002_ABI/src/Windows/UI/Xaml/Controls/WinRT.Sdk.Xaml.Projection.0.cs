@@ -118,6 +118,15 @@ namespace Windows.UI.Xaml.Controls
 
             return _clickEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSplitButtonObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _splitButtonObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ISplitButton).GUID), null);
+            return _splitButtonObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISplitButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SplitButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISplitButtonStatics);
     }
 
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

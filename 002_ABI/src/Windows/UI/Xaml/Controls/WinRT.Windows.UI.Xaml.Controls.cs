@@ -177,6 +177,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IMediaPlayerElementMethods.TransportControls(_objRef_Windows_UI_Xaml_Controls_IMediaPlayerElement);
             set => global::ABI.Windows.UI.Xaml.Controls.IMediaPlayerElementMethods.TransportControls(_objRef_Windows_UI_Xaml_Controls_IMediaPlayerElement, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaPlayerElement), null);
+            return _defaultInterfaceObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaPlayerElementStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaPlayerElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaPlayerElementStatics);
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -294,5 +303,14 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IMediaPlayerPresenterMethods.Stretch(_objRef_Windows_UI_Xaml_Controls_IMediaPlayerPresenter);
             set => global::ABI.Windows.UI.Xaml.Controls.IMediaPlayerPresenterMethods.Stretch(_objRef_Windows_UI_Xaml_Controls_IMediaPlayerPresenter, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMediaPlayerPresenter).GUID), null);
+            return _defaultInterfaceObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaPlayerPresenterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaPlayerPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaPlayerPresenterStatics);
     }
 }

@@ -56,5 +56,12 @@ namespace Windows.UI.Xaml.Controls
         {
             return _objRef_Windows_UI_Xaml_Controls_IDropDownButton.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIDropDownButtonObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows__CUI__CXaml__CControls__CIDropDownButton, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IDropDownButton), null);
+            return _objRef_Windows__CUI__CXaml__CControls__CIDropDownButton;
+        }
     }
 }

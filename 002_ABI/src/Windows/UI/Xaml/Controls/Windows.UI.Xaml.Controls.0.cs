@@ -316,5 +316,30 @@ namespace Windows.UI.Xaml.Controls
         private static WindowsRuntimeObjectReference? _objRefContentDialogStatics;
         private static WindowsRuntimeObjectReference? _objRefContentDialogStatics2;
         private static WindowsRuntimeObjectReference? _objRefContentDialogStatics3;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefContentDialog()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefContentDialog, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentDialog), null);
+            return _objRefContentDialog;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefContentDialog2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefContentDialog2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentDialog2), null);
+            return _objRefContentDialog2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefContentDialog3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefContentDialog3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentDialog3), null);
+            return _objRefContentDialog3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentDialogStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentDialog", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentDialogStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentDialogStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentDialog", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentDialogStatics);
     }
 }

@@ -64,5 +64,21 @@ namespace Windows.UI.Xaml.Controls
         #region Automatically Implemented methods
         public bool UseTouchAnimationsForAllNavigation { get => global::ABI.Windows.UI.Xaml.Controls.IFlipView2Methods.UseTouchAnimationsForAllNavigation(_objRef_Windows_UI_Xaml_Controls_IFlipView2); set => global::ABI.Windows.UI.Xaml.Controls.IFlipView2Methods.UseTouchAnimationsForAllNavigation(_objRef_Windows_UI_Xaml_Controls_IFlipView2, value); }
         #endregion
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIFlipViewObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows__CUI__CXaml__CControls__CIFlipView, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFlipView), null);
+            return _objRef_Windows__CUI__CXaml__CControls__CIFlipView;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIFlipView2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows__CUI__CXaml__CControls__CIFlipView2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFlipView2), null);
+            return _objRef_Windows__CUI__CXaml__CControls__CIFlipView2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IFlipViewStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.FlipView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFlipViewStatics2);
     }
 }

@@ -143,6 +143,56 @@ namespace Windows.UI.Xaml.Controls
         [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object GetVerticalSnapPointsEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdk()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stackPanelObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IStackPanel).GUID), null);
+            return _stackPanelObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdl()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stackPanel2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IStackPanel2), null);
+            return _stackPanel2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdm()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stackPanel4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IStackPanel4), null);
+            return _stackPanel4ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdn()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _stackPanel5ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IStackPanel5), null);
+            return _stackPanel5ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdo()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollSnapPointsInfoObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
+            return _scrollSnapPointsInfoObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdp()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _insertionPanelObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInsertionPanel), null);
+            return _insertionPanelObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IStackPanelStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.StackPanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IStackPanelStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IStackPanelStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.StackPanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IStackPanelStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IStackPanelStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.StackPanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IStackPanelStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IStackPanelStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.StackPanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IStackPanelStatics4);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -279,5 +329,19 @@ namespace Windows.UI.Xaml.Controls
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_ISwapChainBackgroundPanel.AsValue();
         public global::Windows.UI.Core.CoreIndependentInputSource CreateCoreIndependentInputSource(global::Windows.UI.Core.CoreInputDeviceTypes deviceTypes) => ABI.Windows.UI.Xaml.Controls.ISwapChainBackgroundPanel2Methods.CreateCoreIndependentInputSource(_objRef_Windows_UI_Xaml_Controls_ISwapChainBackgroundPanel2, deviceTypes);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gec()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _swapChainBackgroundPanelObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISwapChainBackgroundPanel), null);
+            return _swapChainBackgroundPanelObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ged()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _swapChainBackgroundPanel2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISwapChainBackgroundPanel2), null);
+            return _swapChainBackgroundPanel2ObjectReference;
+        }
     }
 }

@@ -108,6 +108,15 @@ namespace Windows.UI.Xaml.Controls
                 null);
             return _CompositionScaleChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gei()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_ISwapChainPanelValue, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISwapChainPanel), null);
+            return _objRef_Windows_UI_Xaml_Controls_ISwapChainPanelValue;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISwapChainPanelStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SwapChainPanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISwapChainPanelStatics);
     }
 
 }

@@ -130,5 +130,22 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ITreeViewItemMethods.TreeViewItemTemplateSettings(_objRef_Windows_UI_Xaml_Controls_ITreeViewItem);
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTreeViewItemReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _treeViewItemReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewItem), null);
+            return _treeViewItemReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTreeViewItem2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _treeViewItem2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewItem2), null);
+            return _treeViewItem2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TreeViewItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewItemStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewItemStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TreeViewItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewItemStatics2);
     }
 }

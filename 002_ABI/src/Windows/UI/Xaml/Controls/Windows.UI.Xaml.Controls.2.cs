@@ -329,6 +329,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IColorPickerMethods.PreviousColor(_objRef_Windows_UI_Xaml_Controls_IColorPicker);
             set => global::ABI.Windows.UI.Xaml.Controls.IColorPickerMethods.PreviousColor(_objRef_Windows_UI_Xaml_Controls_IColorPicker, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDefaultReference_Windows_UI_Xaml_Controls_IColorPicker()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IColorPicker).GUID), null);
+            return _defaultInterfaceReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IColorPickerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ColorPicker", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IColorPickerStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.ColumnDefinition")]

@@ -129,6 +129,15 @@ namespace Windows.UI.Xaml.Controls
                 ABI.Windows.UI.Xaml.Controls.ISwipeControlMethods.TopItems(_objRef_Windows_UI_Xaml_Controls_ISwipeControl, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference geo()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_ISwipeControlValue, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ISwipeControl).GUID), null);
+            return _objRef_Windows_UI_Xaml_Controls_ISwipeControlValue;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISwipeControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SwipeControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISwipeControlStatics);
     }
 
 }

@@ -36,5 +36,11 @@ namespace Windows.UI.Xaml.Controls
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_ITreeViewList.AsValue();
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTreeViewListReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _treeViewListReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewList), null);
+            return _treeViewListReference;
+        }
     }
 }

@@ -244,6 +244,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IHyperlinkButtonMethods.NavigateUri(_objRef_Windows_UI_Xaml_Controls_IHyperlinkButton);
             set => global::ABI.Windows.UI.Xaml.Controls.IHyperlinkButtonMethods.NavigateUri(_objRef_Windows_UI_Xaml_Controls_IHyperlinkButton, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IHyperlinkButton), null);
+            return _defaultInterfaceObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IHyperlinkButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.HyperlinkButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IHyperlinkButtonStatics);
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -308,6 +317,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IIconElementMethods.Foreground(_objRef_Windows_UI_Xaml_Controls_IIconElement);
             set => global::ABI.Windows.UI.Xaml.Controls.IIconElementMethods.Foreground(_objRef_Windows_UI_Xaml_Controls_IIconElement, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IIconElement), null);
+            return _defaultInterfaceObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IIconElementStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.IconElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IIconElementStatics);
     }
 }
 namespace Windows.UI.Xaml.Controls

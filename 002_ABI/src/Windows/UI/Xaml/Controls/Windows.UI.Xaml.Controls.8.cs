@@ -80,6 +80,15 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuBarMethods.Items(_objRef_Windows_UI_Xaml_Controls_IMenuBar);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuBarReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuBarReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuBar).GUID), null);
+            return _menuBarReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuBarStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuBarStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.MenuBarItem")]
@@ -139,6 +148,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuBarItemMethods.Title(_objRef_Windows_UI_Xaml_Controls_IMenuBarItem);
             set => global::ABI.Windows.UI.Xaml.Controls.IMenuBarItemMethods.Title(_objRef_Windows_UI_Xaml_Controls_IMenuBarItem, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuBarItemReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuBarItemReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuBarItem).GUID), null);
+            return _menuBarItemReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuBarItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuBarItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuBarItemStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.MenuBarItemFlyout")]

@@ -203,6 +203,8 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IProgressBarMethods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IProgressBar);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressBarStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ProgressBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IProgressBarStatics);
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -224,6 +226,12 @@ namespace Windows.UI.Xaml.Controls
         /// A <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance holding a reference to an instance of the native type for <c>"Windows.UI.Xaml.Controls.IProgressRing"</c>.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressRing => NativeObjectReference;
+
+        public ProgressRing()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ProgressRing, typeof(global::Windows.UI.Xaml.Controls.IProgressRing).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="ProgressRing"/> instance from a given <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance representing a native WinRT object.
@@ -272,6 +280,8 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IProgressRingMethods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IProgressRing);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressRingStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ProgressRing", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IProgressRingStatics);
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -387,6 +397,8 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IRadioButtonMethods.GroupName(_objRef_Windows_UI_Xaml_Controls_IRadioButton);
             set => global::ABI.Windows.UI.Xaml.Controls.IRadioButtonMethods.GroupName(_objRef_Windows_UI_Xaml_Controls_IRadioButton, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRadioButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RadioButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRadioButtonStatics);
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -610,5 +622,7 @@ namespace Windows.UI.Xaml.Controls
                 null);
             return _valueChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRatingControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RatingControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingControlStatics);
     }
 }

@@ -327,5 +327,66 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IComboBox6Methods.TextBoxStyle(_objRef_Windows_UI_Xaml_Controls_IComboBox6);
             set => global::ABI.Windows.UI.Xaml.Controls.IComboBox6Methods.TextBoxStyle(_objRef_Windows_UI_Xaml_Controls_IComboBox6,value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateComboBoxObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _comboBoxObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBox), null);
+            return _comboBoxObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateComboBox2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _comboBox2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBox2), null);
+            return _comboBox2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateComboBox3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _comboBox3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBox3), null);
+            return _comboBox3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateComboBox4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _comboBox4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBox4), null);
+            return _comboBox4ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateComboBox5ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _comboBox5ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBox5), null);
+            return _comboBox5ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateComboBox6ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _comboBox6ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBox6), null);
+            return _comboBox6ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateComboBoxOverridesObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _comboBoxOverridesObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IComboBoxOverrides).GUID), null);
+            return _comboBoxOverridesObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IComboBoxStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ComboBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBoxStatics6);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IComboBoxStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ComboBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBoxStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IComboBoxStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ComboBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBoxStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IComboBoxStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ComboBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBoxStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IComboBoxStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ComboBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBoxStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IComboBoxStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ComboBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBoxStatics4);
     };
 }

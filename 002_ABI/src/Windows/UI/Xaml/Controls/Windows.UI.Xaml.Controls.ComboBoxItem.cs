@@ -47,5 +47,12 @@ namespace Windows.UI.Xaml.Controls
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_IComboBoxItem.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateComboBoxItemObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _comboBoxItemObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IComboBoxItem), null);
+            return _comboBoxItemObjRef;
+        }
     };
 }

@@ -125,5 +125,32 @@ namespace Windows.UI.Xaml.Controls
                 null);
             return _dynamicOverflowItemsChangingEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_ABI_Windows_UI_Xaml_Controls_ICommandBar_From_Windows_UI_Xaml_Controls_CommandBar()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCommandBarObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ICommandBar).GUID), null);
+            return _iCommandBarObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_ABI_Windows_UI_Xaml_Controls_ICommandBar2_From_Windows_UI_Xaml_Controls_CommandBar()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCommandBar2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICommandBar2), null);
+            return _iCommandBar2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_ABI_Windows_UI_Xaml_Controls_ICommandBar3_From_Windows_UI_Xaml_Controls_CommandBar()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCommandBar3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICommandBar3), null);
+            return _iCommandBar3ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICommandBarStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CommandBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICommandBarStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICommandBarStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CommandBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICommandBarStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICommandBarStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CommandBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICommandBarStatics);
     }
 }

@@ -40,5 +40,12 @@ namespace Windows.UI.Xaml.Controls
         }
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
             => _objRef_Windows_UI_Xaml_Controls_ICommandBarOverflowPresenter.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_ABI_Windows_UI_Xaml_Controls_ICommandBarOverflowPresenter_From_Windows_UI_Xaml_Controls_CommandBarOverflowPresenter()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCommandBarOverflowPresenterObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICommandBarOverflowPresenter), null);
+            return _iCommandBarOverflowPresenterObjRef;
+        }
     }
 }

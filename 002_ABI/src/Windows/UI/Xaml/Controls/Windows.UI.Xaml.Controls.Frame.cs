@@ -538,5 +538,53 @@ namespace Windows.UI.Xaml.Controls
                 ABI.Windows.UI.Xaml.Controls.IFrameMethods.SourcePageType(_objRef_Windows_UI_Xaml_Controls_IFrame, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIFrameReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iFrameReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFrame), null);
+            return _iFrameReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIFrame2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iFrame2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFrame2), null);
+            return _iFrame2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIFrame3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iFrame3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFrame3), null);
+            return _iFrame3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIFrame4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iFrame4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFrame4), null);
+            return _iFrame4Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIFrame5Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iFrame5Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFrame5), null);
+            return _iFrame5Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateINavigateReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iNavigateReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.INavigate).GUID), null);
+            return _iNavigateReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Frame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFrameStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IFrameStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Frame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFrameStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IFrameStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Frame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IFrameStatics5);
     }
 }

@@ -285,5 +285,41 @@ namespace Windows.UI.Xaml.Controls
                 global::ABI.Windows.UI.Xaml.Controls.IGrid3Methods.RowSpacing(_objRef_Windows_UI_Xaml_Controls_IGrid3, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIGridObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGridObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGrid), null);
+            return _iGridObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIGrid2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGrid2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGrid2), null);
+            return _iGrid2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIGrid3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGrid3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGrid3), null);
+            return _iGrid3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIGrid4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGrid4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGrid4), null);
+            return _iGrid4ObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IGridStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Grid", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGridStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IGridStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Grid", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGridStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IGridStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Grid", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGridStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IGridStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Grid", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGridStatics3);
     }
 }

@@ -73,5 +73,12 @@ namespace Windows.UI.Xaml.Controls
         {
             return _objRef_Windows_UI_Xaml_Controls_IGridView.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIGridViewObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGridViewObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGridView), null);
+            return _iGridViewObjectReference;
+        }
     }
 }

@@ -73,5 +73,12 @@ namespace Windows.UI.Xaml.Controls
         {
             return _objRef_Windows_UI_Xaml_Controls_IGridViewHeaderItem.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIGridViewHeaderItemObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGridViewHeaderItemObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGridViewHeaderItem), null);
+            return _iGridViewHeaderItemObjectReference;
+        }
     }
 }

@@ -82,5 +82,12 @@ namespace Windows.UI.Xaml.Controls
                 return global::ABI.Windows.UI.Xaml.Controls.IGridViewItemMethods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IGridViewItem);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIGridViewItemObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGridViewItemObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGridViewItem), null);
+            return _iGridViewItemObjectReference;
+        }
     }
 }

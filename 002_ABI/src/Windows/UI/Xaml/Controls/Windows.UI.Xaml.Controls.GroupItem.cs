@@ -73,5 +73,12 @@ namespace Windows.UI.Xaml.Controls
         {
             return _objRef_Windows_UI_Xaml_Controls_IGroupItem.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIGroupItemObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iGroupItemObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IGroupItem), null);
+            return _iGroupItemObjectReference;
+        }
     }
 }

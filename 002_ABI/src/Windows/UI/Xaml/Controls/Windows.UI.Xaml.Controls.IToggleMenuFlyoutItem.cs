@@ -99,4 +99,13 @@ public partial class ToggleMenuFlyoutItem : global::Windows.UI.Xaml.Controls.Men
         get => global::ABI.Windows.UI.Xaml.Controls.IToggleMenuFlyoutItemMethods.IsChecked(_objRef_Windows_UI_Xaml_Controls_IToggleMenuFlyoutItem);
         set => global::ABI.Windows.UI.Xaml.Controls.IToggleMenuFlyoutItemMethods.IsChecked(_objRef_Windows_UI_Xaml_Controls_IToggleMenuFlyoutItem, value);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Controls_IToggleMenuFlyoutItem()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IToggleMenuFlyoutItem, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IToggleMenuFlyoutItem).GUID), null);
+        return __objRef_Windows_UI_Xaml_Controls_IToggleMenuFlyoutItem;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IToggleMenuFlyoutItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IToggleMenuFlyoutItemStatics);
 }

@@ -117,4 +117,11 @@ public partial class ToggleSplitButton : global::Windows.UI.Xaml.Controls.SplitB
         get => global::ABI.Windows.UI.Xaml.Controls.IToggleSplitButtonMethods.IsChecked(_objRef_Windows_UI_Xaml_Controls_IToggleSplitButton);
         set => global::ABI.Windows.UI.Xaml.Controls.IToggleSplitButtonMethods.IsChecked(_objRef_Windows_UI_Xaml_Controls_IToggleSplitButton, value);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Controls_IToggleSplitButton()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_IToggleSplitButton, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IToggleSplitButton).GUID), null);
+        return __objRef_Windows_UI_Xaml_Controls_IToggleSplitButton;
+    }
 }

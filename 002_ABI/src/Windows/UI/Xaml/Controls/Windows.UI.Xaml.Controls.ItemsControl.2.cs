@@ -316,5 +316,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>Gets or sets an object source used to generate the content of the <see cref="global::Windows.UI.Xaml.Controls.ItemsControl"/>.</summary>
         /// <value>An object that contains items used to generate the content of the control. The default is <see langword="null"/>.</value>
         public object ItemsSource { get => IItemsControlMethods.ItemsSource(_objRef_Windows_UI_Xaml_Controls_IItemsControl); set => IItemsControlMethods.ItemsSource(_objRef_Windows_UI_Xaml_Controls_IItemsControl, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ItemsControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsControlStatics);
     }
 }

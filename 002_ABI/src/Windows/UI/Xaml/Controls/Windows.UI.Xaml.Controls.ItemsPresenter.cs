@@ -29,6 +29,12 @@ namespace Windows.UI.Xaml.Controls
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsPresenter2 => _itemsPresenter2ObjRef ?? InitializeItemsPresenter2ObjRef();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IScrollSnapPointsInfo => _scrollSnapPointsInfoObjRef ?? InitializeScrollSnapPointsInfoObjRef();
 
+        public ItemsPresenter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ItemsPresenter, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsPresenter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="ItemsPresenter"/> instance representing an existing WinRT object.
         /// </summary>
@@ -187,5 +193,23 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref _verticalSnapPointsChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(GetVerticalSnapPointsEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IScrollSnapPointsInfo, 10)), null);
             return _verticalSnapPointsChangedEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeItemsPresenter2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemsPresenter2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsPresenter2), null);
+            return _itemsPresenter2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeScrollSnapPointsInfoObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollSnapPointsInfoObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
+            return _scrollSnapPointsInfoObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsPresenterStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ItemsPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsPresenterStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsPresenterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ItemsPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsPresenterStatics);
     }
 }

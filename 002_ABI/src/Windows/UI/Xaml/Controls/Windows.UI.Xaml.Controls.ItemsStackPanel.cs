@@ -17,6 +17,12 @@ namespace Windows.UI.Xaml.Controls
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsStackPanel => base.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsStackPanel2 => _itemsStackPanel2ObjRef ?? InitializeItemsStackPanel2ObjRef();
 
+        public ItemsStackPanel()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ItemsStackPanel, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsStackPanel, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="ItemsStackPanel"/> instance representing an existing WinRT object.
         /// </summary>
@@ -127,5 +133,16 @@ namespace Windows.UI.Xaml.Controls
 
         /// <inheritdoc cref="global::ABI.Windows.UI.Xaml.Controls.IItemsStackPanel.ScrollingDirection"/>
         public global::Windows.UI.Xaml.Controls.PanelScrollingDirection ScrollingDirection => global::ABI.Windows.UI.Xaml.Controls.IItemsStackPanelMethods.ScrollingDirection(_objRef_Windows_UI_Xaml_Controls_IItemsStackPanel);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeItemsStackPanel2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _itemsStackPanel2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsStackPanel2), null);
+            return _itemsStackPanel2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsStackPanelStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ItemsStackPanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsStackPanelStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsStackPanelStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ItemsStackPanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsStackPanelStatics);
     }
 }

@@ -22,6 +22,12 @@ public sealed partial class ItemsWrapGrid : global::Windows.UI.Xaml.Controls.Pan
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsWrapGridStatics_backing;
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsWrapGridStatics2_backing;
 
+    public ItemsWrapGrid()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ItemsWrapGrid, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsWrapGrid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     // Constructor for the native instantiation API.
     internal ItemsWrapGrid(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
@@ -251,4 +257,15 @@ public sealed partial class ItemsWrapGrid : global::Windows.UI.Xaml.Controls.Pan
     {
         return global::ABI.Windows.UI.Xaml.Controls.IItemsWrapGridMethods.ScrollingDirection(_objRef_Windows_UI_Xaml_Controls_IItemsWrapGrid);
     }}
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIItemsWrapGrid2()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_IItemsWrapGrid2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsWrapGrid2), null);
+        return _objRef_Windows_UI_Xaml_Controls_IItemsWrapGrid2_backing;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsWrapGridStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ItemsWrapGrid", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsWrapGridStatics2);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsWrapGridStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ItemsWrapGrid", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsWrapGridStatics);
 }

@@ -154,4 +154,22 @@ public partial class ListBox : global::Windows.UI.Xaml.Controls.Primitives.Selec
     {
         global::ABI.Windows.UI.Xaml.Controls.IListBox2Methods.SingleSelectionFollowsFocus(_objRef_Windows_UI_Xaml_Controls_IListBox2, value);
     }}
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIListBox()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_IListBox_backing, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IListBox).GUID), null);
+        return _objRef_Windows_UI_Xaml_Controls_IListBox_backing;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIListBox2()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_IListBox2_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListBox2), null);
+        return _objRef_Windows_UI_Xaml_Controls_IListBox2_backing;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IListBoxStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ListBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListBoxStatics);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IListBoxStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ListBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListBoxStatics2);
 }

@@ -79,4 +79,11 @@ public partial class ListBoxItem : global::Windows.UI.Xaml.Controls.Primitives.S
     /// <summary>Gets whether the type implements the specified interface.</summary>
     protected override bool IsOverridableInterface(in global::System.Guid iid)
         => base.IsOverridableInterface(in iid);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIListBoxItem()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_IListBoxItem_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListBoxItem), null);
+        return _objRef_Windows_UI_Xaml_Controls_IListBoxItem_backing;
+    }
 }

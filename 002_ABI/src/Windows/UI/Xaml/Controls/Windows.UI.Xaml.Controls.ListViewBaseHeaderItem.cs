@@ -64,5 +64,12 @@ namespace Windows.UI.Xaml.Controls
         {
             return _objRef_Windows_UI_Xaml_Controls_IListViewBaseHeaderItem.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitFastIOForIListViewBaseHeaderItem()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListViewBaseHeaderItem), null);
+            return _defaultObjectReference;
+        }
     }
 }

@@ -73,5 +73,12 @@ namespace Windows.UI.Xaml.Controls
         {
             get => ABI.Windows.UI.Xaml.Controls.IListViewItemMethods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IListViewItem);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitFastIOForIListViewItem()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IListViewItem).GUID), null);
+            return _defaultObjectReference;
+        }
     }
 }

@@ -462,5 +462,32 @@ namespace Windows.UI.Xaml.Controls
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _navigationView3ObjRef;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationView3 => _navigationView3ObjRef ?? Initialize_Windows_UI_Xaml_Controls_INavigationView3();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_Windows_UI_Xaml_Controls_INavigationView()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _navigationViewObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationView), null);
+            return _navigationViewObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_Windows_UI_Xaml_Controls_INavigationView2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _navigationView2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationView2), null);
+            return _navigationView2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_Windows_UI_Xaml_Controls_INavigationView3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _navigationView3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationView3), null);
+            return _navigationView3ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.NavigationView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.NavigationView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.NavigationView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewStatics2);
     }
 }

@@ -331,5 +331,14 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IParallaxViewMethods.VerticalSourceStartOffset(_objRef_Windows_UI_Xaml_Controls_IParallaxView);
             set => global::ABI.Windows.UI.Xaml.Controls.IParallaxViewMethods.VerticalSourceStartOffset(_objRef_Windows_UI_Xaml_Controls_IParallaxView, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IParallaxView), null);
+            return _defaultInterfaceObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IParallaxViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ParallaxView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IParallaxViewStatics);
     }
 }

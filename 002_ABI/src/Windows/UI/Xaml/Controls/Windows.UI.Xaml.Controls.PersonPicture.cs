@@ -89,5 +89,14 @@ namespace Windows.UI.Xaml.Controls
         public bool PreferSmallImage { get => global::ABI.Windows.UI.Xaml.Controls.IPersonPictureMethods.PreferSmallImage(_objRef_Windows_UI_Xaml_Controls_IPersonPicture); set => global::ABI.Windows.UI.Xaml.Controls.IPersonPictureMethods.PreferSmallImage(_objRef_Windows_UI_Xaml_Controls_IPersonPicture, value); }
         /// <summary>Gets or sets the profile picture of the person.</summary>
         public global::Windows.UI.Xaml.Media.ImageSource ProfilePicture { get => global::ABI.Windows.UI.Xaml.Controls.IPersonPictureMethods.ProfilePicture(_objRef_Windows_UI_Xaml_Controls_IPersonPicture); set => global::ABI.Windows.UI.Xaml.Controls.IPersonPictureMethods.ProfilePicture(_objRef_Windows_UI_Xaml_Controls_IPersonPicture, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDefaultInterfaceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IPersonPicture).GUID), null);
+            return _defaultInterfaceReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPersonPictureStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PersonPicture", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPersonPictureStatics);
     }
 }

@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactoryObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _staticsObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISemanticZoom => NativeObjectReference;
+
+        public SemanticZoom()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_SemanticZoom, typeof(global::Windows.UI.Xaml.Controls.ISemanticZoom).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.Controls.SemanticZoom" /> instance representing an existing native WinRT object of type 'Windows.UI.Xaml.Controls.SemanticZoom'.</summary>
         internal SemanticZoom(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -89,6 +95,8 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_ViewChangeStartedField, new ABI.Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_ISemanticZoom, 14), null);
             return _eventSource_ViewChangeStartedField;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISemanticZoomStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SemanticZoom", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISemanticZoomStatics);
     }
 }
 #pragma warning restore

@@ -212,5 +212,14 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_BackClick_backing, eventSource, null);
             return _eventSource_BackClick_backing;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ISettingsFlyout()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Xaml_Controls_ISettingsFlyout_backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISettingsFlyout), null);
+            return _objRef_Windows_UI_Xaml_Controls_ISettingsFlyout_backing;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISettingsFlyoutStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SettingsFlyout", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISettingsFlyoutStatics);
     }
 }

@@ -223,5 +223,30 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.ISplitViewMethods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_ISplitView);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeISplitViewObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefISplitView, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISplitView), null);
+            return _objRefISplitView;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeISplitView2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefISplitView2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISplitView2), null);
+            return _objRefISplitView2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeISplitView3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefISplitView3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISplitView3), null);
+            return _objRefISplitView3;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISplitViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SplitView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISplitViewStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISplitViewStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SplitView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISplitViewStatics2);
     }
 }

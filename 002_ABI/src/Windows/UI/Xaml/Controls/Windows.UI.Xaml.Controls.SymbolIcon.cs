@@ -10,6 +10,12 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISymbolIcon => NativeObjectReference;
 
+        public SymbolIcon()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_SymbolIcon, typeof(global::Windows.UI.Xaml.Controls.ISymbolIcon).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.Controls.SymbolIcon"/> instance for an existing native object.</summary>
         /// <param name="nativeObjectReference">The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> to wrap.</param>
         internal SymbolIcon(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -68,5 +74,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ISymbolIconMethods.Symbol(_objRef_Windows_UI_Xaml_Controls_ISymbolIcon);
             set => global::ABI.Windows.UI.Xaml.Controls.ISymbolIconMethods.Symbol(_objRef_Windows_UI_Xaml_Controls_ISymbolIcon, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISymbolIconStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SymbolIcon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISymbolIconStatics);
     }
 }

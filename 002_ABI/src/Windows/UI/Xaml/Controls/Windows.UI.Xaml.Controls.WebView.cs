@@ -133,6 +133,22 @@ namespace Windows.UI.Xaml.Controls
         private EventHandlerEventSource<WebView, WebViewSeparateProcessLostEventArgs> _eventSource_SeparateProcessLost => _separateProcessLostSource ?? CreateSeparateProcessLostSource();
         private EventHandlerEventSource<WebView, WebViewWebResourceRequestedEventArgs> _eventSource_WebResourceRequested => _webResourceRequestedSource ?? CreateWebResourceRequestedSource();
 
+        public WebView(global::Windows.UI.Xaml.Controls.WebViewExecutionMode executionMode)
+            : this(new CreateInstanceWithExecutionMode_1Args(executionMode))
+        {
+        }
+
+        private WebView(CreateInstanceWithExecutionMode_1Args args)
+            : base(CreateInstanceWithExecutionMode_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebView, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public WebView()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_WebView, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebView, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal WebView(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -464,7 +480,73 @@ namespace Windows.UI.Xaml.Controls
             {
             }
             public static readonly CreateInstanceWithExecutionMode_1 Instance = new CreateInstanceWithExecutionMode_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Xaml.Controls.WebView.CreateInstanceWithExecutionMode_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Xaml.Controls.WebView.CreateInstanceWithExecutionMode_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_IWebViewFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.executionMode, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.WebView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebViewFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIWebView2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iWebView2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebView2), null);
+            return _iWebView2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIWebView3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iWebView3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebView3), null);
+            return _iWebView3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIWebView4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iWebView4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebView4), null);
+            return _iWebView4Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIWebView5Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iWebView5Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebView5), null);
+            return _iWebView5Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIWebView6Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iWebView6Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebView6), null);
+            return _iWebView6Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIWebView7Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iWebView7Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebView7), null);
+            return _iWebView7Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.WebView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebViewStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.WebView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebViewStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.WebView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebViewStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.WebView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebViewStatics3);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWebViewStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.WebView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWebViewStatics5);
     }
 }
 #pragma warning restore

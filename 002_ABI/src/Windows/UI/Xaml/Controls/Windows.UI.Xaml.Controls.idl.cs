@@ -100,6 +100,15 @@ namespace Windows.UI.Xaml.Controls
             global::System.Threading.Interlocked.CompareExchange(ref _eventSourceValue_Unchecked, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkToolbarFlyoutItem, global::System.Object>>(CreateEventSource_Unchecked(_objRef_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItem, 12)), null);
             return _eventSourceValue_Unchecked;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItem()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefValue_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItem, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItem), null);
+            return _objRefValue_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItem;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarFlyoutItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItemStatics);
     }
 #pragma warning restore CS0169
 }
@@ -147,6 +156,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_IInkToolbarHighlighterButton.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Controls_IInkToolbarHighlighterButton()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefValue_Windows_UI_Xaml_Controls_IInkToolbarHighlighterButton, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarHighlighterButton), null);
+            return _objRefValue_Windows_UI_Xaml_Controls_IInkToolbarHighlighterButton;
+        }
     }
 #pragma warning restore CS0169
 }
@@ -261,6 +277,15 @@ namespace Windows.UI.Xaml.Controls
         {
             get => ABI.Windows.UI.Xaml.Controls.IInkToolbarMenuButtonMethods.MenuKind(_objRef_Windows_UI_Xaml_Controls_IInkToolbarMenuButton);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Controls_IInkToolbarMenuButton()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefValue_Windows_UI_Xaml_Controls_IInkToolbarMenuButton, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarMenuButton), null);
+            return _objRefValue_Windows_UI_Xaml_Controls_IInkToolbarMenuButton;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarMenuButtonStatics => _objRefCache_Windows_UI_Xaml_Controls_IInkToolbarMenuButtonStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarMenuButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarMenuButtonStatics);
     }
 #pragma warning restore CS0169
 }
@@ -361,6 +386,15 @@ namespace Windows.UI.Xaml.Controls
             get => ABI.Windows.UI.Xaml.Controls.IInkToolbarPenButtonMethods.SelectedStrokeWidth(_objRef_Windows_UI_Xaml_Controls_IInkToolbarPenButton);
             set => ABI.Windows.UI.Xaml.Controls.IInkToolbarPenButtonMethods.SelectedStrokeWidth(_objRef_Windows_UI_Xaml_Controls_IInkToolbarPenButton, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Controls_IInkToolbarPenButton()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefValue_Windows_UI_Xaml_Controls_IInkToolbarPenButton, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarPenButton), null);
+            return _objRefValue_Windows_UI_Xaml_Controls_IInkToolbarPenButton;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPenButtonStatics => _objRefCache_Windows_UI_Xaml_Controls_IInkToolbarPenButtonStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPenButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarPenButtonStatics);
     }
 #pragma warning restore CS0169
 }

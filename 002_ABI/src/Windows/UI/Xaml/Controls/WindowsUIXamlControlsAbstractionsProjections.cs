@@ -42,6 +42,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ICalendarViewDayItemMethods.IsBlackout(_objRef_Windows_UI_Xaml_Controls_ICalendarViewDayItem);
             set => global::ABI.Windows.UI.Xaml.Controls.ICalendarViewDayItemMethods.IsBlackout(_objRef_Windows_UI_Xaml_Controls_ICalendarViewDayItem, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ems()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref emp, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarViewDayItem), null);
+            return emp;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICalendarViewDayItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CalendarViewDayItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICalendarViewDayItemStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs")]
@@ -135,6 +144,15 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(Canvas);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_ICanvas.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference emw()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref emt, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICanvas), null);
+            return emt;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICanvasStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Canvas", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICanvasStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.CaptureElement")]
@@ -144,6 +162,12 @@ namespace Windows.UI.Xaml.Controls
     public sealed partial class CaptureElement : global::Windows.UI.Xaml.FrameworkElement
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICaptureElement => NativeObjectReference;
+
+        public CaptureElement()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_CaptureElement, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICaptureElement, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal CaptureElement(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -164,6 +188,8 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.ICaptureElementMethods.Stretch(_objRef_Windows_UI_Xaml_Controls_ICaptureElement);
             set => global::ABI.Windows.UI.Xaml.Controls.ICaptureElementMethods.Stretch(_objRef_Windows_UI_Xaml_Controls_ICaptureElement, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ICaptureElementStatics => emy ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.CaptureElement", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICaptureElementStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.CheckBox")]
@@ -197,6 +223,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(CheckBox);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_ICheckBox.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference enb()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref emz, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ICheckBox), null);
+            return emz;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.ChoosingGroupHeaderContainerEventArgs")]

@@ -19,6 +19,12 @@ public sealed partial class Glyphs : global::Windows.UI.Xaml.FrameworkElement
     private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IGlyphs => NativeObjectReference;
     private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IGlyphs2 => _glyphs2ObjectReference ?? MakeGlyphs2ObjectReference();
 
+    public Glyphs()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Documents_Glyphs, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IGlyphs, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     internal Glyphs(WindowsRuntimeObjectReference nativeObjectReference)
         : base(nativeObjectReference)
     {
@@ -102,4 +108,15 @@ public sealed partial class Glyphs : global::Windows.UI.Xaml.FrameworkElement
         get => global::ABI.Windows.UI.Xaml.Documents.IGlyphsMethods.UnicodeString(_objRef_Windows_UI_Xaml_Documents_IGlyphs); 
         set => global::ABI.Windows.UI.Xaml.Documents.IGlyphsMethods.UnicodeString(_objRef_Windows_UI_Xaml_Documents_IGlyphs, value);
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeGlyphs2ObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _glyphs2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IGlyphs2), null);
+        return _glyphs2ObjectReference;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IGlyphsStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Glyphs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IGlyphsStatics2);
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Documents_IGlyphsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Documents.Glyphs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Documents_IGlyphsStatics);
 }

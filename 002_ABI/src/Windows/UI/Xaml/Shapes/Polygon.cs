@@ -87,6 +87,12 @@ public sealed partial class Polygon : global::Windows.UI.Xaml.Shapes.Shape
         get => NativeObjectReference;
     }
 
+    public Polygon()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Shapes_Polygon, typeof(global::Windows.UI.Xaml.Shapes.IPolygon).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Initializes a new instance of the <see cref="Polygon"/> class.
     /// </summary>
@@ -94,4 +100,6 @@ public sealed partial class Polygon : global::Windows.UI.Xaml.Shapes.Shape
     internal Polygon(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IPolygonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Shapes.Polygon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IPolygonStatics);
 }

@@ -87,6 +87,12 @@ public sealed partial class Polyline : global::Windows.UI.Xaml.Shapes.Shape
         get => NativeObjectReference;
     }
 
+    public Polyline()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Shapes_Polyline, typeof(global::Windows.UI.Xaml.Shapes.IPolyline).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Initializes a new instance of the <see cref="Polyline"/> class.
     /// </summary>
@@ -94,4 +100,6 @@ public sealed partial class Polyline : global::Windows.UI.Xaml.Shapes.Shape
     internal Polyline(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IPolylineStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Shapes.Polyline", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IPolylineStatics);
 }

@@ -87,6 +87,12 @@ public sealed partial class Rectangle : global::Windows.UI.Xaml.Shapes.Shape
         get => NativeObjectReference;
     }
 
+    public Rectangle()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Shapes_Rectangle, typeof(global::Windows.UI.Xaml.Shapes.IRectangle).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Initializes a new instance of the <see cref="Rectangle"/> class.
     /// </summary>
@@ -94,4 +100,6 @@ public sealed partial class Rectangle : global::Windows.UI.Xaml.Shapes.Shape
     internal Rectangle(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IRectangleStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Shapes.Rectangle", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IRectangleStatics);
 }

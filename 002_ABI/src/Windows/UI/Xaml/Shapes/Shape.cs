@@ -263,6 +263,12 @@ public unsafe partial class Shape : global::Windows.UI.Xaml.FrameworkElement
     /// </summary>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IShape2 => _iShape2ObjectReference ?? CreateIShape2ObjectReference();
 
+    protected Shape()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed), _objRef_Windows_UI_Xaml_Shapes_Shape, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IShape, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     /// <summary>
     /// Initializes a new instance of the <see cref="Shape"/> class.
     /// </summary>
@@ -328,4 +334,20 @@ public unsafe partial class Shape : global::Windows.UI.Xaml.FrameworkElement
             activationFactoryCallback, in iid, marshalingType, additionalParameters)
     {
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIShapeObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iShapeObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IShape), null);
+        return _iShapeObjectReference;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIShape2ObjectReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _iShape2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IShape2), null);
+        return _iShape2ObjectReference;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IShapeStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Shapes.Shape", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IShapeStatics);
 }

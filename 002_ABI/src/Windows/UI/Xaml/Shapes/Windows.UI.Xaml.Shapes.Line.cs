@@ -29,6 +29,12 @@ namespace Windows.UI.Xaml.Shapes
         /// </summary>
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_Line => field is { IsInCurrentContext: true } ? field : (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Shapes.Line"));
 
+        public Line()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Shapes_Line, typeof(global::Windows.UI.Xaml.Shapes.ILine).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <inheritdoc />
         internal Line(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -70,5 +76,7 @@ namespace Windows.UI.Xaml.Shapes
             get => global::ABI.Windows.UI.Xaml.Shapes.ILineMethods.Y2(_objRef_Windows_UI_Xaml_Shapes_ILine);
             set => global::ABI.Windows.UI.Xaml.Shapes.ILineMethods.Y2(_objRef_Windows_UI_Xaml_Shapes_ILine, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_ILineStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Shapes.Line", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_ILineStatics);
     }
 }

@@ -68,5 +68,7 @@ namespace Windows.UI.Xaml.Shapes
             get => global::ABI.Windows.UI.Xaml.Shapes.IPathMethods.Data(_objRef_Windows_UI_Xaml_Shapes_IPath);
             set => global::ABI.Windows.UI.Xaml.Shapes.IPathMethods.Data(_objRef_Windows_UI_Xaml_Shapes_IPath, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IPathStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Shapes.Path", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IPathStatics);
     }
 }

@@ -308,6 +308,12 @@ namespace Windows.UI.Xaml.Controls.Maps
             }
         }
 
+        public MapControl()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Maps_MapControl, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControl, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal MapControl(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -1198,5 +1204,68 @@ namespace Windows.UI.Xaml.Controls.Maps
                 global::ABI.Windows.UI.Xaml.Controls.Maps.IMapControlMethods.ZoomLevel(_objRef_Windows_UI_Xaml_Controls_Maps_IMapControl, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMapControl2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapControl2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControl2), null);
+            return _objRefIMapControl2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMapControl3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapControl3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControl3), null);
+            return _objRefIMapControl3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMapControl4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapControl4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControl4), null);
+            return _objRefIMapControl4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMapControl5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapControl5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControl5), null);
+            return _objRefIMapControl5;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMapControl6()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapControl6, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControl6), null);
+            return _objRefIMapControl6;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMapControl7()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapControl7, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControl7), null);
+            return _objRefIMapControl7;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIMapControl8()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIMapControl8, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControl8), null);
+            return _objRefIMapControl8;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControlStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControlStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControlStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlStatics8 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControlStatics8);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlStatics6 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControlStatics6);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControlStatics5);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Maps_IMapControlStatics7 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Maps.MapControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Maps_IMapControlStatics7);
     }
 }

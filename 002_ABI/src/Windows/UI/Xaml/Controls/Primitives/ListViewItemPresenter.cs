@@ -422,5 +422,41 @@ namespace Windows.UI.Xaml.Controls.Primitives
         {
             return _objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _derivedSealed_objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter), null);
+            return _derivedSealed_objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIListViewItemPresenter2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _derivedSealed_objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter2), null);
+            return _derivedSealed_objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIListViewItemPresenter3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _derivedSealed_objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter3), null);
+            return _derivedSealed_objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIListViewItemPresenter4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _derivedSealed_objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter4), null);
+            return _derivedSealed_objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenter4;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenterStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenterStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenterStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenterStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenterStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenterStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IListViewItemPresenterStatics3);
     }
 }

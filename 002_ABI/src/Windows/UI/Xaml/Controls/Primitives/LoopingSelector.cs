@@ -118,5 +118,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => ILoopingSelectorMethods.ShouldLoop(_objRef_Windows_UI_Xaml_Controls_Primitives_ILoopingSelector);
             set => ILoopingSelectorMethods.ShouldLoop(_objRef_Windows_UI_Xaml_Controls_Primitives_ILoopingSelector, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ILoopingSelectorStatics => __objRef_Windows_UI_Xaml_Controls_Primitives_ILoopingSelectorStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.LoopingSelector", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ILoopingSelectorStatics);
     }
 }

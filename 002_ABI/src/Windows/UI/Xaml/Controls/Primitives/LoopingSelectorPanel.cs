@@ -91,5 +91,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
         {
             get => IScrollSnapPointsInfoMethods.AreVerticalSnapPointsRegular(_objRef_Windows_UI_Xaml_Controls_Primitives_IScrollSnapPointsInfo);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIScrollSnapPointsInfoObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IScrollSnapPointsInfo_ComposeNonBlittable, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
+            return __IScrollSnapPointsInfo_ComposeNonBlittable;
+        }
     }
 }

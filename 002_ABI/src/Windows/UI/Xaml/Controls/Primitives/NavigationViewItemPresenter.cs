@@ -87,5 +87,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => INavigationViewItemPresenterMethods.Icon(_objRef_Windows_UI_Xaml_Controls_Primitives_INavigationViewItemPresenter);
             set => INavigationViewItemPresenterMethods.Icon(_objRef_Windows_UI_Xaml_Controls_Primitives_INavigationViewItemPresenter, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __default, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.INavigationViewItemPresenter).GUID), null);
+            return __default;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_INavigationViewItemPresenterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.NavigationViewItemPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_INavigationViewItemPresenterStatics);
     }
 }

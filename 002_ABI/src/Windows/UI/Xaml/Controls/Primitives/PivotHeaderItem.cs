@@ -47,5 +47,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
         {
             return _objRef_Windows_UI_Xaml_Controls_Primitives_IPivotHeaderItem.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePivotHeaderItemObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pivotHeaderItemObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPivotHeaderItem), null);
+            return _pivotHeaderItemObjRef;
+        }
     }
 }

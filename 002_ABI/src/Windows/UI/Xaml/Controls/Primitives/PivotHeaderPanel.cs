@@ -9,6 +9,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_PivotHeaderPanel => field is { IsInCurrentContext: true } ? field : (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.PivotHeaderPanel"));
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IPivotHeaderPanel => NativeObjectReference;
+
+        public PivotHeaderPanel()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_PivotHeaderPanel, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPivotHeaderPanel, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal PivotHeaderPanel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {

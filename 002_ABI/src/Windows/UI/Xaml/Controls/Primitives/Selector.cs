@@ -117,5 +117,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public object SelectedItem { get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorMethods.SelectedItem(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector); set => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorMethods.SelectedItem(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector, value); }
         public object SelectedValue { get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorMethods.SelectedValue(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector); set => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorMethods.SelectedValue(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector, value); }
         public string SelectedValuePath { get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorMethods.SelectedValuePath(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector); set => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorMethods.SelectedValuePath(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.Selector", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ISelectorStatics);
     }
 }

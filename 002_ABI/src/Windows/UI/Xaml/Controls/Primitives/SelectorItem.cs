@@ -66,5 +66,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         protected override bool IsOverridableInterface(in Guid iid) => base.IsOverridableInterface(in iid);
         internal WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItem.AsValue();
         public bool IsSelected { get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorItemMethods.IsSelected(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItem); set => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorItemMethods.IsSelected(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItem, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.SelectorItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ISelectorItemStatics);
     }
 }

@@ -26,6 +26,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
             ABI.Windows.UI.Xaml.Controls.Primitives.DragDeltaEventHandlerEventSource CreateEventSource_DragDelta() => Interlocked.CompareExchange(ref _dragDeltaEventSource, new ABI.Windows.UI.Xaml.Controls.Primitives.DragDeltaEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IThumb, 9), null) ?? _dragDeltaEventSource;
         private ABI.Windows.UI.Xaml.Controls.Primitives.DragStartedEventHandlerEventSource _eventSource_DragStarted => _dragStartedEventSource ?? CreateEventSource_DragStarted();[MethodImpl(MethodImplOptions.NoInlining)]
             ABI.Windows.UI.Xaml.Controls.Primitives.DragStartedEventHandlerEventSource CreateEventSource_DragStarted() => Interlocked.CompareExchange(ref _dragStartedEventSource, new ABI.Windows.UI.Xaml.Controls.Primitives.DragStartedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IThumb, 7), null) ?? _dragStartedEventSource;
+
+        public Thumb()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_Thumb, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IThumb, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal Thumb(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -53,5 +59,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public event global::Windows.UI.Xaml.Controls.Primitives.DragDeltaEventHandler DragDelta { add => _eventSource_DragDelta.Subscribe(value); remove => _eventSource_DragDelta.Unsubscribe(value); }
         public event global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventHandler DragStarted { add => _eventSource_DragStarted.Subscribe(value); remove => _eventSource_DragStarted.Unsubscribe(value); }
         public bool IsDragging { get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IThumbMethods.IsDragging(_objRef_Windows_UI_Xaml_Controls_Primitives_IThumb); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IThumbStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.Thumb", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IThumbStatics);
     }
 }

@@ -16,6 +16,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private static WindowsRuntimeObjectReference _staticsObjectReference;
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ITickBar => NativeObjectReference;
+
+        public TickBar()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_TickBar, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ITickBar, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal TickBar(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -39,5 +45,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid) => base.IsOverridableInterface(in iid);
         public global::Windows.UI.Xaml.Media.Brush Fill { get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ITickBarMethods.Fill(_objRef_Windows_UI_Xaml_Controls_Primitives_ITickBar); set => global::ABI.Windows.UI.Xaml.Controls.Primitives.ITickBarMethods.Fill(_objRef_Windows_UI_Xaml_Controls_Primitives_ITickBar, value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ITickBarStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.TickBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ITickBarStatics);
     }
 }

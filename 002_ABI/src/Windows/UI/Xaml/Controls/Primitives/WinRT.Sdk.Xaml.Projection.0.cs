@@ -236,5 +236,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IGridViewItemPresenterMethods.SelectionCheckMarkVisualEnabled(_objRef_Windows_UI_Xaml_Controls_Primitives_IGridViewItemPresenter);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IGridViewItemPresenterMethods.SelectionCheckMarkVisualEnabled(_objRef_Windows_UI_Xaml_Controls_Primitives_IGridViewItemPresenter, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IGridViewItemPresenter), null);
+            return _defaultInterfaceObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IGridViewItemPresenterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.GridViewItemPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IGridViewItemPresenterStatics);
     }
 }

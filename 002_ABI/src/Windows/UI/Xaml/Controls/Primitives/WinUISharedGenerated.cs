@@ -194,6 +194,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorSpectrumMethods.Shape(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorSpectrumMethods.Shape(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefForConstructor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IColorSpectrum).GUID), null);
+            return __objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrumStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ColorSpectrum", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IColorSpectrumStatics);
     }
 }
 namespace Windows.UI.Xaml.Controls.Primitives
@@ -324,6 +333,13 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public global::Windows.UI.Xaml.Controls.Primitives.CommandBarFlyoutCommandBarTemplateSettings FlyoutTemplateSettings
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ICommandBarFlyoutCommandBarMethods.FlyoutTemplateSettings(_objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarFlyoutCommandBar);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRefForConstructor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarFlyoutCommandBar, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.ICommandBarFlyoutCommandBar).GUID), null);
+            return __objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarFlyoutCommandBar;
         }
     }
 }

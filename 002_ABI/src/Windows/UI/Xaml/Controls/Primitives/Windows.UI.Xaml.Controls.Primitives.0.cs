@@ -36,6 +36,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> _eventSource_Opened => openedEventSource ?? InitOpenedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> _eventSource_ActualPlacementChanged => actualPlacementChangedEventSource ?? InitActualPlacementChangedEventSource();
 
+        public Popup()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_Popup, typeof(global::Windows.UI.Xaml.Controls.Primitives.IPopup).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="Popup" /> instance from a native object reference.</summary>
         /// <remarks>This method is used as part of the marshalling infrastructure.</remarks>
         internal Popup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : 
@@ -231,5 +237,34 @@ namespace Windows.UI.Xaml.Controls.Primitives
             global::System.Threading.Interlocked.CompareExchange(ref actualPlacementChangedEventSource, source, null);
             return actualPlacementChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitPopup2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref popup2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPopup2), null);
+            return popup2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitPopup3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref popup3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPopup3), null);
+            return popup3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitPopup4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref popup4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPopup4), null);
+            return popup4ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IPopupStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.Popup", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPopupStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IPopupStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.Popup", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPopupStatics4);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IPopupStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.Popup", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPopupStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IPopupStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.Popup", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPopupStatics3);
     }
 }

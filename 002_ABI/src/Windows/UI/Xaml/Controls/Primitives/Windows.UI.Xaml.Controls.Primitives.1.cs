@@ -40,6 +40,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> _eventSource_HorizontalSnapPointsChanged => horizontalSnapPointsChangedEventSource ?? InitHorizontalSnapPointsChangedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> _eventSource_VerticalSnapPointsChanged => verticalSnapPointsChangedEventSource ?? InitVerticalSnapPointsChangedEventSource();
 
+        public PivotPanel()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_PivotPanel, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IPivotPanel, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="PivotPanel" /> instance from a native object reference.</summary>
         /// <remarks>This method is used as part of the marshalling infrastructure.</remarks>
         internal PivotPanel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : 
@@ -113,6 +119,13 @@ namespace Windows.UI.Xaml.Controls.Primitives
             var source = global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(GetVerticalSnapPointsEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IScrollSnapPointsInfo, 10));
             global::System.Threading.Interlocked.CompareExchange(ref verticalSnapPointsChangedEventSource, source, null);
             return verticalSnapPointsChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitScrollSnapPointsInfoObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref scrollSnapPointsInfoObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
+            return scrollSnapPointsInfoObjRef;
         }
     }
 }

@@ -194,6 +194,22 @@ namespace Windows.UI.Xaml.Controls.Primitives
             global::System.Threading.Interlocked.CompareExchange(ref _uncheckedEventSource, new global::ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IToggleButton, 12), null);
             return _uncheckedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeToggleButtonObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _toggleButtonObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IToggleButton), null);
+            return _toggleButtonObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeToggleButtonOverridesObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _toggleButtonOverridesObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IToggleButtonOverrides), null);
+            return _toggleButtonOverridesObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IToggleButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ToggleButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IToggleButtonStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.Primitives.ToggleSwitchTemplateSettings")]

@@ -80,6 +80,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_Click, new ABI.Windows.UI.Xaml.RoutedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IButtonBase, 14), null);
             return __eventSource_Click!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IButtonBase_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Xaml_Controls_Primitives_IButtonBase, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IButtonBase).GUID), null);
+            return __objRef_Windows_UI_Xaml_Controls_Primitives_IButtonBase;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IButtonBaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ButtonBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IButtonBaseStatics);
     }
 }
 #pragma warning restore CS0169

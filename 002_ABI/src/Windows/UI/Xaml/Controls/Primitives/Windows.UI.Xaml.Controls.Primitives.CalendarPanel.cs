@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_UI_Xaml_Controls_Primitives_CalendarPanel;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICalendarPanel => NativeObjectReference;
+
+        public CalendarPanel()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_CalendarPanel, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ICalendarPanel, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal CalendarPanel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) 
             : base(nativeObjectReference)
         {

@@ -105,5 +105,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorPickerSliderMethods.ColorChannel(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorPickerSlider);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorPickerSliderMethods.ColorChannel(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorPickerSlider, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIColorPickerSliderObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iColorPickerSliderObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IColorPickerSlider).GUID), null);
+            return _iColorPickerSliderObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IColorPickerSliderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ColorPickerSlider", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IColorPickerSliderStatics);
     }
 }

@@ -179,5 +179,21 @@ namespace Windows.UI.Xaml.Controls.Primitives
             global::System.Threading.Interlocked.CompareExchange(ref m__eventSource_ValueChanged, new global::ABI.Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IRangeBase, 16), null);
             return m__eventSource_ValueChanged;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetRef_Windows_UI_Xaml_Controls_Primitives_IRangeBase()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref m__objRef_Windows_UI_Xaml_Controls_Primitives_IRangeBase, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IRangeBase), null);
+            return m__objRef_Windows_UI_Xaml_Controls_Primitives_IRangeBase;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetRef_IRangeBaseOverrides()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref m__objRef_Windows_UI_Xaml_Controls_Primitives_IRangeBaseOverrides, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IRangeBaseOverrides), null);
+            return m__objRef_Windows_UI_Xaml_Controls_Primitives_IRangeBaseOverrides;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IRangeBaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.RangeBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IRangeBaseStatics);
     }
 }

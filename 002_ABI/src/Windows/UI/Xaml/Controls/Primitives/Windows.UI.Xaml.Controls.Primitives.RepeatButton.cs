@@ -8,6 +8,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
     public sealed partial class RepeatButton : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IRepeatButton => NativeObjectReference;
+
+        public RepeatButton()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_RepeatButton, typeof(global::Windows.UI.Xaml.Controls.Primitives.IRepeatButton).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal RepeatButton(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {}
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_RepeatButton
@@ -47,5 +53,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IRepeatButtonMethods.Interval(_objRef_Windows_UI_Xaml_Controls_Primitives_IRepeatButton);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IRepeatButtonMethods.Interval(_objRef_Windows_UI_Xaml_Controls_Primitives_IRepeatButton, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IRepeatButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.RepeatButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IRepeatButtonStatics);
     }
 }

@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => m__eventSource_Scroll ?? MakeEventSource_Scroll();
         }
 
+        public ScrollBar()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_Primitives_ScrollBar, typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollBar).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ScrollBar(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {}
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ScrollBar
@@ -76,5 +82,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             global::System.Threading.Interlocked.CompareExchange(ref m__eventSource_Scroll, new global::ABI.Windows.UI.Xaml.Controls.Primitives.ScrollEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_IScrollBar, 12), null);
             return m__eventSource_Scroll;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IScrollBarStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.ScrollBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IScrollBarStatics);
     }
 }
