@@ -1,50 +1,36 @@
 #!/usr/bin/env python3
 """Writes 002_ABI/src/ABI/InterfaceIIDs.cs: one field for each global::ABI.InterfaceIIDs.IID_Windows_... name the
-files of 002_ABI use (IReference names left out). An interface declared in 002 (or public in 001) gives
-typeof(I).GUID; any other name gets the GUID derived from its runtime name (SHA-1, version 5 layout), which
-interfaces the files give no GUID for carry too. Run from the repository root after the names change."""
+files of 002_ABI use (IReference names left out). At run time an interface of that name in 002 or 001 gives
+its GUID (found by name, so that the table compiles while interfaces are left out); any other name gets the
+GUID derived from its runtime name (SHA-1, version 5 layout), which interfaces the files give no GUID for
+carry too. Run from the repository root after the names change."""
 import os, re
 
 ROOT = "002_ABI/src"
 OUT = os.path.join(ROOT, "ABI/InterfaceIIDs.cs")
 USE = re.compile(r"ABI\.InterfaceIIDs\.IID_(Windows_[A-Za-z0-9_]+)")
-NS = re.compile(r"\s*namespace\s+([\w.]+)")
-IFACE = re.compile(r"\s*(public|internal)?\s*(partial\s+)?interface\s+(\w+)\s*(:|$|\{)")
+used = set()
+for folder, _, files in os.walk(ROOT):
+    for name in files:
+        path = os.path.join(folder, name)
+        if name.endswith(".cs") and path != OUT:
+            used.update(USE.findall(open(path, errors="ignore").read()))
 
-declared, used = {}, set()
-for root in (ROOT, "001_ABI/src"):
-    for folder, _, files in os.walk(root):
-        for name in files:
-            path = os.path.join(folder, name)
-            if not name.endswith(".cs") or path == OUT:
-                continue
-            ns = None
-            for line in open(path, errors="ignore"):
-                if root == ROOT:
-                    used.update(USE.findall(line))
-                m = NS.match(line)
-                if m:
-                    ns = m.group(1)
-                    continue
-                m = IFACE.match(line)
-                if m and ns and (root == ROOT or m.group(1) == "public"):
-                    declared.setdefault(f"{ns}.{m.group(3)}", root)
-
-typed, derived = [], []
-for name in sorted(used):
-    if name.endswith("Reference"):
-        continue
-    full = name.replace("_", ".")
-    (typed if full in declared else derived).append((name, full))
+names = sorted(n for n in used if not n.endswith("Reference"))
 
 with open(OUT, "w") as f:
-    f.write("// Stand-in for the IID table that the files name as ABI.InterfaceIIDs (made per app by the build tool): the GUID of the projected interface where one is declared, else a GUID derived from the interface's runtime name.\n")
+    f.write("// Stand-in for the IID table that the files name as ABI.InterfaceIIDs (made per app by the build tool): the GUID of the projected interface of that name where one is declared, else a GUID derived from the interface's runtime name.\n")
     f.write("namespace ABI\n{\n    internal static class InterfaceIIDs\n    {\n")
-    for name, full in typed:
-        f.write(f"        internal static readonly global::System.Guid IID_{name} = typeof(global::{full}).GUID;\n")
-    for name, full in derived:
-        f.write(f"        internal static readonly global::System.Guid IID_{name} = FromName(\"{full}\");\n")
+    for name in names:
+        f.write(f"        internal static readonly global::System.Guid IID_{name} = Get(\"{name.replace('_', '.')}\");\n")
     f.write("""
+        /// <summary>The GUID of the interface of that runtime name in this assembly or 001_ABI, else the one derived from the name.</summary>
+        private static global::System.Guid Get(string name)
+        {
+            global::System.Type type = typeof(InterfaceIIDs).Assembly.GetType(name) ?? global::System.Type.GetType(name + ", 001_ABI");
+            return type is { IsInterface: true } ? type.GUID : FromName(name);
+        }
+
         /// <summary>A name-based (version 5 layout, SHA-1) GUID of an interface's runtime name, for interfaces the files declare no type for.</summary>
         private static global::System.Guid FromName(string name)
         {
@@ -56,4 +42,4 @@ with open(OUT, "w") as f:
     }
 }
 """)
-print(f"{len(typed)} from declared interfaces, {len(derived)} derived from names")
+print(f"{len(names)} IIDs")
