@@ -448,11 +448,6 @@ internal static class Activation
                     {
                         continue;
                     }
-                    if (field.IsImplicitlyDeclared)
-                    {
-                        skipped.Add($"{_type.ToDisplayString()}.{helperName}: caches in the property's own backing field ('field'), which a helper can't set");
-                        continue;
-                    }
                     string iid = InterfaceIid(property.Identifier.ValueText["_objRef_".Length..]);
                     if (iid is null)
                     {
@@ -461,6 +456,19 @@ internal static class Activation
                     }
                     string i1 = _indent, i2 = _indent + _unit;
                     StringBuilder sb = new();
+                    if (field.IsImplicitlyDeclared)
+                    {
+                        // The property's own backing field ('field'), which a helper can't set: the property
+                        // caches what the helper returns ('field ??= Helper()').
+                        _edits.Replace(coalesce.SyntaxTree, coalesce.OperatorToken.Span, "??=");
+                        sb.Append(i1).Append($"private {Rt}WindowsRuntimeObjectReference {helperName}()").Append(_nl);
+                        sb.Append(i1).Append('{').Append(_nl);
+                        sb.Append(i2).Append($"return NativeObjectReference.As({iid});").Append(_nl);
+                        sb.Append(i1).Append('}').Append(_nl);
+                        AddAtEnd(helperName, sb.ToString());
+                        written++;
+                        continue;
+                    }
                     sb.Append(i1).Append("[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]").Append(_nl);
                     sb.Append(i1).Append($"private {Rt}WindowsRuntimeObjectReference {helperName}()").Append(_nl);
                     sb.Append(i1).Append('{').Append(_nl);
