@@ -19,7 +19,7 @@ namespace Windows.UI.Xaml
   {
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkTemplate
     {
-      get => field ?? GetReferenceForQI();
+      get => field ??= GetReferenceForQI();
       init => field = value;
     }
     protected internal FrameworkTemplate(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -44,5 +44,10 @@ namespace Windows.UI.Xaml
     protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(FrameworkTemplate);
     protected override bool IsOverridableInterface(in Guid iid) => base.IsOverridableInterface(in iid);
     internal WindowsRuntimeObjectReferenceValue GetDefaultInterface()  => _objRef_Windows_UI_Xaml_IFrameworkTemplate.AsValue();
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI()
+    {
+      return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IFrameworkTemplate);
+    }
   }
 }

@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml
   public sealed partial class FrameworkView : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Core.IFrameworkView, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Core.IFrameworkView>
   {
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkView => NativeObjectReference;
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IFrameworkView => field ?? GetReferenceForQI();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IFrameworkView => field ??= GetReferenceForQI();
     WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Core.IFrameworkView>.GetInterface() => _objRef_Windows_ApplicationModel_Core_IFrameworkView.AsValue();
 
     public FrameworkView()
@@ -60,6 +60,11 @@ namespace Windows.UI.Xaml
     public  void Uninitialize()
     {
       ABI.Windows.ApplicationModel.Core.IFrameworkViewMethods.Uninitialize(_objRef_Windows_ApplicationModel_Core_IFrameworkView);
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI()
+    {
+      return NativeObjectReference.As(typeof(global::Windows.ApplicationModel.Core.IFrameworkView).GUID);
     }
   }
 }

@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml
   public sealed partial class FrameworkViewSource : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Core.IFrameworkViewSource, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Core.IFrameworkViewSource>
   {
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IFrameworkViewSource => NativeObjectReference;
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IFrameworkViewSource => field ?? GetReferenceForQI();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Core_IFrameworkViewSource => field ??= GetReferenceForQI();
     WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Core.IFrameworkViewSource>.GetInterface() => _objRef_Windows_ApplicationModel_Core_IFrameworkViewSource.AsValue();
 
     public FrameworkViewSource()
@@ -44,6 +44,11 @@ namespace Windows.UI.Xaml
     public  global::Windows.ApplicationModel.Core.IFrameworkView CreateView()
     {
       return ABI.Windows.ApplicationModel.Core.IFrameworkViewSourceMethods.CreateView(_objRef_Windows_ApplicationModel_Core_IFrameworkViewSource);
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI()
+    {
+      return NativeObjectReference.As(typeof(global::Windows.ApplicationModel.Core.IFrameworkViewSource).GUID);
     }
   }
 }

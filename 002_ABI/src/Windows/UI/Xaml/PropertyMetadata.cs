@@ -18,7 +18,7 @@ namespace Windows.UI.Xaml
   {
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IPropertyMetadata
     {
-      get => field ?? GetReferenceForQI();
+      get => field ??= GetReferenceForQI();
       init => field = value;
     }
 
@@ -176,5 +176,10 @@ namespace Windows.UI.Xaml
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IPropertyMetadataFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.PropertyMetadata", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IPropertyMetadataFactory);
 
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IPropertyMetadataStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.PropertyMetadata", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_IPropertyMetadataStatics);
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI()
+    {
+      return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IPropertyMetadata).GUID);
+    }
   }
 }

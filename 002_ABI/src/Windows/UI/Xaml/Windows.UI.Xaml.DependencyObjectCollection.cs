@@ -15,7 +15,7 @@ public partial class DependencyObjectCollection : global::Windows.UI.Xaml.Depend
     
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Collections_IObservableVector_DependencyObject_
     {
-        get => field ?? InitObjRef_Windows_Foundation_Collections_IObservableVector_DependencyObject_();
+        get => field ??= InitObjRef_Windows_Foundation_Collections_IObservableVector_DependencyObject_();
         init => field = value;
     }
 
@@ -63,12 +63,12 @@ public partial class DependencyObjectCollection : global::Windows.UI.Xaml.Depend
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IList'1<<#Windows>Windows-UI-Xaml-DependencyObject>")]
     static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_DependencyObject_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_DependencyObject_ => field ?? InitObjRef_System_Collections_Generic_IList_DependencyObject_();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_DependencyObject_ => field ??= InitObjRef_System_Collections_Generic_IList_DependencyObject_();
 
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-DependencyObject>")]
     static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_DependencyObject_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_DependencyObject_ => field ?? InitObjRef_System_Collections_Generic_IEnumerable_DependencyObject_();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_DependencyObject_ => field ??= InitObjRef_System_Collections_Generic_IEnumerable_DependencyObject_();
 
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
     static extern int IListMethods_DependencyObject_Count([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-DependencyObject>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
@@ -151,4 +151,19 @@ public partial class DependencyObjectCollection : global::Windows.UI.Xaml.Depend
     /// <param name="index">The index of the element to access.</param>
     /// <returns>The requested element.</returns>
     global::Windows.UI.Xaml.DependencyObject global::System.Collections.Generic.IList<global::Windows.UI.Xaml.DependencyObject>.this[int index] { get => this[index]; set => this[index] = value; }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Foundation_Collections_IObservableVector_DependencyObject_()
+    {
+        return NativeObjectReference.As(in IID_Windows_Foundation_Collections_IObservableVector_DependencyObject_(null));
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_System_Collections_Generic_IList_DependencyObject_()
+    {
+        return NativeObjectReference.As(in IID_System_Collections_Generic_IList_DependencyObject_(null));
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_System_Collections_Generic_IEnumerable_DependencyObject_()
+    {
+        return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_DependencyObject_(null));
+    }
 }

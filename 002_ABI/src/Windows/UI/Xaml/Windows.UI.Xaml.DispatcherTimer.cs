@@ -12,7 +12,7 @@ public partial class DispatcherTimer : global::WindowsRuntime.WindowsRuntimeObje
 {
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_IDispatcherTimer
     {
-        get => field ?? InitObjRef_Windows_UI_Xaml_IDispatcherTimer();
+        get => field ??= InitObjRef_Windows_UI_Xaml_IDispatcherTimer();
         init => field = value;
     }
 
@@ -72,5 +72,10 @@ public partial class DispatcherTimer : global::WindowsRuntime.WindowsRuntimeObje
     public bool IsEnabled
     {
         get => global::ABI.Windows.UI.Xaml.IDispatcherTimerMethods.IsEnabled(_objRef_Windows_UI_Xaml_IDispatcherTimer);
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_UI_Xaml_IDispatcherTimer()
+    {
+        return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IDispatcherTimer).GUID);
     }
 }

@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml
     public sealed partial class Setter : global::Windows.UI.Xaml.SetterBase
     {
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetter { get => NativeObjectReference; }
-        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetter2 => field ?? CreateISetter2ObjectReference();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetter2 => field ??= CreateISetter2ObjectReference();
 
         public Setter(global::Windows.UI.Xaml.DependencyProperty targetProperty, object value)
             : this(new CreateInstance_2Args(targetProperty, value))
@@ -114,6 +114,11 @@ namespace Windows.UI.Xaml
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetterFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Setter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_ISetterFactory);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateISetter2ObjectReference()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_ISetter2);
+        }
     }
 }
 #pragma warning restore

@@ -9,7 +9,7 @@ namespace Windows.UI.Xaml
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.ISetterBase))]
     public partial class SetterBase : global::Windows.UI.Xaml.DependencyObject
     {
-        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetterBase { get => field ?? CreateISetterBaseObjectReference(); init => field = value; }
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetterBase { get => field ??= CreateISetterBaseObjectReference(); init => field = value; }
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.SetterBase"/> instance from a native object reference.</summary>
         /// <param name="nativeObjectReference">The native object reference to create the <see cref="global::Windows.UI.Xaml.SetterBase"/> instance from.</param>
         /// <exception cref="global::System.ArgumentNullException"><paramref name="nativeObjectReference"/> is <see langword="null"/>.</exception>
@@ -50,6 +50,11 @@ namespace Windows.UI.Xaml
         /// <returns>The value of the <c>IsSealed</c> property.</returns>
         /// <exception cref="global::System.Runtime.InteropServices.COMException">An error occurred calling the underlying method.</exception>
         public bool IsSealed => global::ABI.Windows.UI.Xaml.ISetterBaseMethods.IsSealed(_objRef_Windows_UI_Xaml_ISetterBase);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateISetterBaseObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.ISetterBase).GUID);
+        }
     }
 }
 #pragma warning restore

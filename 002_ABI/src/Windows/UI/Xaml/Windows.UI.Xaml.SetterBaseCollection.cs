@@ -76,8 +76,8 @@ namespace Windows.UI.Xaml
             [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-SetterBase>Methods, WinRT.Interop")] object _,
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_ISetterBaseCollection { get => NativeObjectReference; }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_SetterBase_ => field ?? CreateIListObjectReference();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_SetterBase_ => field ?? CreateIEnumerableObjectReference();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_SetterBase_ => field ??= CreateIListObjectReference();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_SetterBase_ => field ??= CreateIEnumerableObjectReference();
 
         public SetterBaseCollection()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_SetterBaseCollection, typeof(global::Windows.UI.Xaml.ISetterBaseCollection).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
@@ -184,6 +184,16 @@ namespace Windows.UI.Xaml
         {
             get => this[index];
             set => this[index] = value;
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIListObjectReference()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IList_SetterBase_(null));
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIEnumerableObjectReference()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_SetterBase_(null));
         }
     }
 }

@@ -13,13 +13,13 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryReference;
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentControl {
-            get => field ?? _IContentControlReference();
+            get => field ??= _IContentControlReference();
             init => field = value;
         }
 
-        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentControl2 => field ?? _IContentControl2Reference();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentControl2 => field ??= _IContentControl2Reference();
 
-        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentControlOverrides => field ?? _IContentControlOverridesReference();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentControlOverrides => field ??= _IContentControlOverridesReference();
 
         protected internal ContentControl(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -111,5 +111,20 @@ namespace Windows.UI.Xaml.Controls
         public global::Windows.UI.Xaml.Media.Animation.TransitionCollection ContentTransitions { get => global::ABI.Windows.UI.Xaml.Controls.IContentControlMethods.ContentTransitions(_objRef_Windows_UI_Xaml_Controls_IContentControl); set => global::ABI.Windows.UI.Xaml.Controls.IContentControlMethods.ContentTransitions(_objRef_Windows_UI_Xaml_Controls_IContentControl, value); }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentControlStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IContentControlReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IContentControl).GUID);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IContentControl2Reference()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentControl2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IContentControlOverridesReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IContentControlOverrides).GUID);
+        }
     }
 }

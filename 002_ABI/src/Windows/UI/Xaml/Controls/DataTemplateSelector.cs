@@ -12,7 +12,7 @@ namespace Windows.UI.Xaml.Controls
 #endif
     partial class DataTemplateSelector : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides>, global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2>, global::Windows.UI.Xaml.IElementFactory, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.IElementFactory>
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDataTemplateSelector { get => field ?? GetAndOverwriteDefaultInterfaceObject(); init; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDataTemplateSelector { get => field ??= GetAndOverwriteDefaultInterfaceObject(); init; }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDataTemplateSelector2 => field ?? GetAndOverwriteInterfaceObject<global::Windows.UI.Xaml.Controls.IDataTemplateSelector2>();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDataTemplateSelectorOverrides => field ?? GetAndOverwriteInterfaceObject<global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides>();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IDataTemplateSelectorOverrides2 => field ?? GetAndOverwriteInterfaceObject<global::Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2>();
@@ -101,5 +101,10 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         /// <param name="args">Event arguments that provide details about related events.</param>
         public unsafe void RecycleElement(global::Windows.UI.Xaml.ElementFactoryRecycleArgs args) => global::ABI.Windows.UI.Xaml.IElementFactoryMethods.RecycleElement(_objRef_Windows_UI_Xaml_IElementFactory, args);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetAndOverwriteDefaultInterfaceObject()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IDataTemplateSelector).GUID);
+        }
     }
 }

@@ -15,11 +15,11 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPen
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPen__FromBase();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPen__FromBase();
             init;
         }
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenOverrides => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenOverrides__FromBase();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenOverrides => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenOverrides__FromBase();
 
         protected internal InkToolbarCustomPen(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -73,6 +73,16 @@ namespace Windows.UI.Xaml.Controls
         }
         /// <inheritdoc />
         unsafe global::Windows.UI.Input.Inking.InkDrawingAttributes global::ABI.Windows.UI.Xaml.Controls.IInkToolbarCustomPenOverrides.CreateInkDrawingAttributesCore(global::Windows.UI.Xaml.Media.Brush brush, double strokeWidth) => this.CreateInkDrawingAttributesCore(brush, strokeWidth);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPen__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPen);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenOverrides__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPenOverrides);
+        }
     }
 }
 #pragma warning restore 0108

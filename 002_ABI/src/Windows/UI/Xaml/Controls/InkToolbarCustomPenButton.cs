@@ -15,7 +15,7 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButton
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButton__FromBase();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButton__FromBase();
             init;
         }
 
@@ -73,6 +73,11 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarCustomPenButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButtonStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButton__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButton);
+        }
     }
 }
 #pragma warning restore 0108

@@ -15,7 +15,7 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToggleButton
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToggleButton__FromBase();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToggleButton__FromBase();
             init;
         }
 
@@ -52,6 +52,11 @@ namespace Windows.UI.Xaml.Controls
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
         {
             return this._objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToggleButton.AsValue();
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToggleButton__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomToggleButton);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButton
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButton__FromBase();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButton__FromBase();
             init;
         }
 
@@ -65,6 +65,11 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarCustomToolButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButtonStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButton__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButton);
+        }
     }
 }
 #pragma warning restore 0108

@@ -15,11 +15,11 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton__FromBase();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton__FromBase();
             init;
         }
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2 => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2__FromBase();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2 => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2__FromBase();
 
         protected internal InkToolbarEraserButton(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -67,6 +67,16 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButtonStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarEraserButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButtonStatics2);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButton);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2);
+        }
     }
 }
 #pragma warning restore 0108

@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml.Controls
         /// Gets the <see cref="WindowsRuntimeObjectReference"/> for the <see cref="IPivot"/> interface.
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivot
         {
-            get => field ?? _Initialize_Windows_UI_Xaml_Controls_IPivot();
+            get => field ??= _Initialize_Windows_UI_Xaml_Controls_IPivot();
             init => field = value;
         }
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
@@ -34,11 +34,11 @@ namespace Windows.UI.Xaml.Controls
         internal static extern object ReadPivotItemUnloadingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivot2
         {
-            get => field ?? _Initialize_Windows_UI_Xaml_Controls_IPivot2();
+            get => field ??= _Initialize_Windows_UI_Xaml_Controls_IPivot2();
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivot3
         {
-            get => field ?? _Initialize_Windows_UI_Xaml_Controls_IPivot3();
+            get => field ??= _Initialize_Windows_UI_Xaml_Controls_IPivot3();
         }
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.Pivot, global::Windows.UI.Xaml.Controls.PivotItemEventArgs>
             _eventSource_PivotItemLoaded => _pivotItemLoadedSource ?? _Initialize_eventSource_PivotItemLoaded();
@@ -268,5 +268,20 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Pivot", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivotStatics3);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Pivot", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivotStatics2);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Initialize_Windows_UI_Xaml_Controls_IPivot()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivot);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Initialize_Windows_UI_Xaml_Controls_IPivot2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivot2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Initialize_Windows_UI_Xaml_Controls_IPivot3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivot3);
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace Windows.UI.Xaml.Controls
         /// Gets the <see cref="WindowsRuntimeObjectReference"/> for the <see cref="IPivotItem"/> interface.
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotItem
         {
-            get => field ?? _Initialize_Windows_UI_Xaml_Controls_IPivotItem();
+            get => field ??= _Initialize_Windows_UI_Xaml_Controls_IPivotItem();
             init => field = value;
         }
         /// <summary>
@@ -62,5 +62,10 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.PivotItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IPivotItemStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Initialize_Windows_UI_Xaml_Controls_IPivotItem()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IPivotItem).GUID);
+        }
     }
 }

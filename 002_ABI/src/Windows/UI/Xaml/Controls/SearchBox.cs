@@ -38,7 +38,7 @@ namespace Windows.UI.Xaml.Controls
         internal static extern object Get_SuggestionsRequested(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISearchBox
         {
-            get => field ?? GetReferenceForQI();
+            get => field ??= GetReferenceForQI();
             init => field = value;
         }
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.SearchBox, global::Windows.UI.Xaml.RoutedEventArgs> _eventSource_PrepareForFocusOnKeyboardInput => __eventSource_PrepareForFocusOnKeyboardInput ?? MakeEventSource_PrepareForFocusOnKeyboardInput();
@@ -237,5 +237,10 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISearchBoxStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SearchBox", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISearchBoxStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISearchBox);
+        }
     }
 }

@@ -44,7 +44,7 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewNode
         {
-            get => field ?? Make__objRef_Windows_UI_Xaml_Controls_ITreeViewNode();
+            get => field ??= Make__objRef_Windows_UI_Xaml_Controls_ITreeViewNode();
             init => field = value;
         }
 
@@ -94,5 +94,10 @@ namespace Windows.UI.Xaml.Controls
         public global::Windows.UI.Xaml.Controls.TreeViewNode Parent => global::ABI.Windows.UI.Xaml.Controls.ITreeViewNodeMethods.Parent(_objRef_Windows_UI_Xaml_Controls_ITreeViewNode);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITreeViewNodeStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TreeViewNode", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITreeViewNodeStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_UI_Xaml_Controls_ITreeViewNode()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ITreeViewNode).GUID);
+        }
     }
 }

@@ -43,7 +43,7 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITwoPaneView
         {
-            get => field ?? Make__objRef_Windows_UI_Xaml_Controls_ITwoPaneView();
+            get => field ??= Make__objRef_Windows_UI_Xaml_Controls_ITwoPaneView();
             init => field = value;
         }
 
@@ -158,5 +158,10 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ITwoPaneViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.TwoPaneView", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ITwoPaneViewStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_UI_Xaml_Controls_ITwoPaneView()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ITwoPaneView).GUID);
+        }
     }
 }

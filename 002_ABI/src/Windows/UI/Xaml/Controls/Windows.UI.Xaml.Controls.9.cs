@@ -83,7 +83,7 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressBar
         {
-            get => field ?? CreateIProgressBarObjectReference();
+            get => field ??= CreateIProgressBarObjectReference();
             init;
         }
 
@@ -205,6 +205,11 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressBarStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ProgressBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IProgressBarStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIProgressBarObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IProgressBar).GUID);
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -304,7 +309,7 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRadioButton
         {
-            get => field ?? CreateIRadioButtonObjectReference();
+            get => field ??= CreateIRadioButtonObjectReference();
             init;
         }
 
@@ -399,6 +404,11 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRadioButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RadioButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRadioButtonStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIRadioButtonObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IRadioButton).GUID);
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -423,7 +433,7 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRatingControl
         {
-            get => field ?? CreateIRatingControlObjectReference();
+            get => field ??= CreateIRatingControlObjectReference();
             init;
         }
 
@@ -624,5 +634,10 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRatingControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RatingControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingControlStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIRatingControlObjectReference()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingControl);
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace Windows.UI.Xaml.Controls
     public partial class ListView : global::Windows.UI.Xaml.Controls.ListViewBase
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IListView { get => field ?? __query(); init; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IListView { get => field ??= __query(); init; }
         protected internal ListView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             if (this.GetType() == typeof(ListView)) { _objRef_Windows_UI_Xaml_Controls_IListView = base.NativeObjectReference; }
@@ -29,5 +29,10 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => this.GetType() == typeof(ListView);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() { return _objRef_Windows_UI_Xaml_Controls_IListView.AsValue(); }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __query()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListView);
+        }
     }
 }

@@ -56,11 +56,11 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISwipeItems
         {
-            get => field ?? MakeObjRef_Windows_UI_Xaml_Controls_ISwipeItems();
+            get => field ??= MakeObjRef_Windows_UI_Xaml_Controls_ISwipeItems();
             init => field = value;
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Controls_SwipeItem_ => field ?? MakeObjRef_System_Collections_Generic_IList_SwipeItem_();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Controls_SwipeItem_ => field ?? MakeObjRef_System_Collections_Generic_IEnumerable_SwipeItem_();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Controls_SwipeItem_ => field ??= MakeObjRef_System_Collections_Generic_IList_SwipeItem_();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Controls_SwipeItem_ => field ??= MakeObjRef_System_Collections_Generic_IEnumerable_SwipeItem_();
 
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.Controls.SwipeItems"/> instance for an existing native object.</summary>
         /// <param name="nativeObjectReference">The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> to wrap.</param>
@@ -194,5 +194,26 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISwipeItemsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SwipeItems", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISwipeItemsStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Controls_ISwipeItems()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ISwipeItems).GUID);
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_Windows_UI_Xaml_Controls_SwipeItem_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_Windows_UI_Xaml_Controls_SwipeItem_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_System_Collections_Generic_IList_SwipeItem_()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IList_Windows_UI_Xaml_Controls_SwipeItem_(null));
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Controls_SwipeItem_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Controls_SwipeItem_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_System_Collections_Generic_IEnumerable_SwipeItem_()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Controls_SwipeItem_(null));
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISymbolIconSource
         {
-            get => field ?? MakeObjRef_Windows_UI_Xaml_Controls_ISymbolIconSource();
+            get => field ??= MakeObjRef_Windows_UI_Xaml_Controls_ISymbolIconSource();
             init => field = value;
         }
 
@@ -71,5 +71,10 @@ namespace Windows.UI.Xaml.Controls
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_ISymbolIconSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.SymbolIconSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ISymbolIconSourceStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Xaml_Controls_ISymbolIconSource()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.ISymbolIconSource).GUID);
+        }
     }
 }

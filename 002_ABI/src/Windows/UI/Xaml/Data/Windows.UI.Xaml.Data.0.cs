@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Data
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IItemIndexRange
         {
-            get => field ?? GetDefaultInterfaceObjectReference();
+            get => field ??= GetDefaultInterfaceObjectReference();
             init;
         }
 
@@ -134,5 +134,10 @@ namespace Windows.UI.Xaml.Data
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IItemIndexRangeFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Data.ItemIndexRange", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_IItemIndexRangeFactory);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDefaultInterfaceObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Data.IItemIndexRange).GUID);
+        }
     }
 }

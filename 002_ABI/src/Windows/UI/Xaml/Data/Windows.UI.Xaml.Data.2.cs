@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Data
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_IRelativeSource
         {
-            get => field ?? GetDefaultInterfaceObjectReference();
+            get => field ??= GetDefaultInterfaceObjectReference();
             init;
         }
         /// <summary>Creates a <see cref="RelativeSource"/> instance from a native object reference.</summary>
@@ -70,6 +70,11 @@ namespace Windows.UI.Xaml.Data
         {
             get => global::ABI.Windows.UI.Xaml.Data.IRelativeSourceMethods.Mode(_objRef_Windows_UI_Xaml_Data_IRelativeSource);
             set => global::ABI.Windows.UI.Xaml.Data.IRelativeSourceMethods.Mode(_objRef_Windows_UI_Xaml_Data_IRelativeSource, value);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDefaultInterfaceObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Data.IRelativeSource).GUID);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Data
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_ICurrentChangingEventArgs
         {
-            get => field ?? GetDefaultInterfaceObjectReference();
+            get => field ??= GetDefaultInterfaceObjectReference();
             init;
         }
 
@@ -129,5 +129,10 @@ namespace Windows.UI.Xaml.Data
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Data_ICurrentChangingEventArgsFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Data.CurrentChangingEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Data_ICurrentChangingEventArgsFactory);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDefaultInterfaceObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Data.ICurrentChangingEventArgs).GUID);
+        }
     }
 }

@@ -75,7 +75,7 @@ namespace Windows.UI.Xaml.Documents
         /// <summary>
         /// Gets the <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance for the <see cref="global::System.Collections.Generic.IEnumerable{T}"/> interface in Windows Runtime, specific to the native platform on which the application is currently running.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Inline_ => field ?? MakeObjectReference_System_Collections_Generic_IEnumerable_Inline_();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Inline_ => field ??= MakeObjectReference_System_Collections_Generic_IEnumerable_Inline_();
 
         /// <summary>
         /// Initializes a new instance of the <see cref="InlineCollection"/> class.
@@ -223,5 +223,10 @@ namespace Windows.UI.Xaml.Documents
 
         /// <inheritdoc/>
         global::Windows.UI.Xaml.Documents.Inline global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Documents.Inline>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_System_Collections_Generic_IEnumerable_Inline_()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Inline_(null));
+        }
     }
 }

@@ -12,8 +12,8 @@ namespace Windows.UI.Xaml.Input
     public sealed partial class GettingFocusEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IGettingFocusEventArgs => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IGettingFocusEventArgs2 => field ?? _Windows_UI_Xaml_Input_IGettingFocusEventArgs2();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IGettingFocusEventArgs3 => field ?? _Windows_UI_Xaml_Input_IGettingFocusEventArgs3();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IGettingFocusEventArgs2 => field ??= _Windows_UI_Xaml_Input_IGettingFocusEventArgs2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Input_IGettingFocusEventArgs3 => field ??= _Windows_UI_Xaml_Input_IGettingFocusEventArgs3();
         internal GettingFocusEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -64,6 +64,16 @@ namespace Windows.UI.Xaml.Input
         public global::Windows.UI.Xaml.DependencyObject? OldFocusedElement
         {
             get => global::ABI.Windows.UI.Xaml.Input.IGettingFocusEventArgsMethods.OldFocusedElement(_objRef_Windows_UI_Xaml_Input_IGettingFocusEventArgs);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Windows_UI_Xaml_Input_IGettingFocusEventArgs2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IGettingFocusEventArgs2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Windows_UI_Xaml_Input_IGettingFocusEventArgs3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Input_IGettingFocusEventArgs3);
         }
     }
 }

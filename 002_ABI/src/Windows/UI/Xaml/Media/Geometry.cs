@@ -24,7 +24,7 @@ namespace Windows.UI.Xaml.Media
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.UI.Xaml.Media.IGeometry))]
     public partial class Geometry : global::Windows.UI.Xaml.DependencyObject
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGeometry { get => field ?? InitFallbackObjRef(); init; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGeometry { get => field ??= InitFallbackObjRef(); init; }
         
         /// <summary>
         /// Creates a <see cref="Geometry"/> instance representing an existing WinRT object.
@@ -116,6 +116,11 @@ namespace Windows.UI.Xaml.Media
         public global::Windows.UI.Xaml.Media.Transform Transform { get => global::ABI.Windows.UI.Xaml.Media.IGeometryMethods.Transform(_objRef_Windows_UI_Xaml_Media_IGeometry); set => global::ABI.Windows.UI.Xaml.Media.IGeometryMethods.Transform(_objRef_Windows_UI_Xaml_Media_IGeometry,value); }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGeometryStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Geometry", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGeometryStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitFallbackObjRef()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGeometry);
+        }
     }
 }
 #pragma warning restore CS0169

@@ -72,7 +72,7 @@ namespace Windows.UI.Xaml.Media
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.UI.Xaml.Media.Geometry> IEnumerableMethods_Geometry_GetEnumerator([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-Geometry>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_Geometry_ => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Geometry_ => field ?? InitFallbackObjRef();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Geometry_ => field ??= InitFallbackObjRef();
 
         public GeometryCollection()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_GeometryCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Geometry>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
@@ -209,6 +209,11 @@ namespace Windows.UI.Xaml.Media
         {
             get => this[index];
             set => this[index] = value;
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitFallbackObjRef()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Geometry_(null));
         }
     }
 }

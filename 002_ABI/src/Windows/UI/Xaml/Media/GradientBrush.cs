@@ -25,7 +25,7 @@ namespace Windows.UI.Xaml.Media
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.UI.Xaml.Media.IGradientBrush))]
     public partial class GradientBrush : global::Windows.UI.Xaml.Media.Brush
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGradientBrush { get => field ?? InitFallbackObjRef(); init; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGradientBrush { get => field ??= InitFallbackObjRef(); init; }
         
         /// <summary>
         /// Creates a <see cref="GradientBrush"/> instance representing an existing WinRT object.
@@ -120,6 +120,11 @@ namespace Windows.UI.Xaml.Media
         public global::Windows.UI.Xaml.Media.GradientSpreadMethod SpreadMethod { get => global::ABI.Windows.UI.Xaml.Media.IGradientBrushMethods.SpreadMethod(_objRef_Windows_UI_Xaml_Media_IGradientBrush); set => global::ABI.Windows.UI.Xaml.Media.IGradientBrushMethods.SpreadMethod(_objRef_Windows_UI_Xaml_Media_IGradientBrush,value); }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IGradientBrushStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.GradientBrush", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGradientBrushStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitFallbackObjRef()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IGradientBrush);
+        }
     }
 }
 #pragma warning restore CS0169

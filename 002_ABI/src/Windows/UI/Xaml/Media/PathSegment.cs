@@ -24,7 +24,7 @@ namespace Windows.UI.Xaml.Media
         {
             // When the field was never set, as happens for any derived instance, each read calls
             // Make_objRef_Windows_UI_Xaml_Media_IPathSegment instead.
-            get => field ?? Make_objRef_Windows_UI_Xaml_Media_IPathSegment();
+            get => field ??= Make_objRef_Windows_UI_Xaml_Media_IPathSegment();
             // With an init accessor on a private property, the value can only be assigned inside
             // this class during construction and stays fixed afterwards.
             init;
@@ -138,5 +138,10 @@ namespace Windows.UI.Xaml.Media
         /// The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue"/> for the default interface.
         /// </returns>
         internal WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Media_IPathSegment.AsValue();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Xaml_Media_IPathSegment()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IPathSegment);
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace Windows.UI.Xaml.Shapes
         /// stored, as for subclass instances built by these constructors, each read calls
         /// GetReferenceForQI_Windows_UI_Xaml_Shapes_IPath.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IPath { get => field ?? GetReferenceForQI_Windows_UI_Xaml_Shapes_IPath(); init; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IPath { get => field ??= GetReferenceForQI_Windows_UI_Xaml_Shapes_IPath(); init; }
 
         /// <inheritdoc />
         protected internal Path(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -70,5 +70,10 @@ namespace Windows.UI.Xaml.Shapes
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Shapes_IPathStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Shapes.Path", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Shapes_IPathStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetReferenceForQI_Windows_UI_Xaml_Shapes_IPath()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Shapes.IPath).GUID);
+        }
     }
 }

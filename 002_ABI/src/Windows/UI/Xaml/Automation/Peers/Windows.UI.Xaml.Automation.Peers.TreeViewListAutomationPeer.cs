@@ -9,7 +9,7 @@ public unsafe partial class TreeViewListAutomationPeer : global::Windows.UI.Xaml
 {
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeer
     {
-        get => field ?? MakeObjectReference();
+        get => field ??= MakeObjectReference();
         init;
     }
 
@@ -128,4 +128,9 @@ public unsafe partial class TreeViewListAutomationPeer : global::Windows.UI.Xaml
     }
 
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeerFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Automation.Peers.TreeViewListAutomationPeer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeerFactory);
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference()
+    {
+        return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeer);
+    }
 }

@@ -11,11 +11,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings => NativeObjectReference;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings2 => field ?? _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings2_Initialize();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings2 => field ??= _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings2_Initialize();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings3 => field ?? _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings3_Initialize();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings3 => field ??= _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings3_Initialize();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings4 => field ?? _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings4_Initialize();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings4 => field ??= _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings4_Initialize();
 
         internal CommandBarTemplateSettings(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -89,5 +89,19 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ICommandBarTemplateSettings4Methods.OverflowContentMinimalYTranslation(_objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings4);
         }
 
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings2_Initialize()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings3_Initialize()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings3);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings4_Initialize()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings4);
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgs
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgs_Initialize();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgs_Initialize();
             init => field = value;
         }
 
@@ -124,5 +124,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgsFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.DragCompletedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgsFactory);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgs_Initialize()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IDragCompletedEventArgs).GUID);
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragDeltaEventArgs
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_Primitives_IDragDeltaEventArgs_Initialize();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_Primitives_IDragDeltaEventArgs_Initialize();
             init => field = value;
         }
 
@@ -117,5 +117,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragDeltaEventArgsFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.DragDeltaEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IDragDeltaEventArgsFactory);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragDeltaEventArgs_Initialize()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IDragDeltaEventArgs).GUID);
+        }
     }
 }

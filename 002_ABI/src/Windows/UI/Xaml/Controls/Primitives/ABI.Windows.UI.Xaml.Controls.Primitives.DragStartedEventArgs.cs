@@ -13,7 +13,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgs
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgs_Initialize();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgs_Initialize();
             init => field = value;
         }
 
@@ -117,5 +117,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgsFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.DragStartedEventArgs", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgsFactory);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgs_Initialize()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IDragStartedEventArgs).GUID);
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private ABI.Windows.UI.Xaml.Controls.SelectionChangedEventHandlerEventSource _selectionChangedEventSource;
         private static WindowsRuntimeObjectReference _staticsObjectReference;
-        private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ISelector { get => field ?? CreateDefaultObjectReference(); init; }
+        private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ISelector { get => field ??= CreateDefaultObjectReference(); init; }
         private ABI.Windows.UI.Xaml.Controls.SelectionChangedEventHandlerEventSource _eventSource_SelectionChanged => _selectionChangedEventSource ?? CreateEventSource_SelectionChanged();[MethodImpl(MethodImplOptions.NoInlining)]
             ABI.Windows.UI.Xaml.Controls.SelectionChangedEventHandlerEventSource CreateEventSource_SelectionChanged() => Interlocked.CompareExchange(ref _selectionChangedEventSource, new ABI.Windows.UI.Xaml.Controls.SelectionChangedEventHandlerEventSource(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector, 16), null) ?? _selectionChangedEventSource;
         /// <summary>
@@ -119,5 +119,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public string SelectedValuePath { get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorMethods.SelectedValuePath(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector); set => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorMethods.SelectedValuePath(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelector, value); }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.Selector", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ISelectorStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultObjectReference()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ISelector);
+        }
     }
 }

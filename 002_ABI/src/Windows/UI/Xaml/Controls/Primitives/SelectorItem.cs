@@ -16,7 +16,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private static WindowsRuntimeObjectReference _factoryObjectReference;
         private static WindowsRuntimeObjectReference _staticsObjectReference;
-        private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItem { get => field ?? CreateDefaultObjectReference(); init; }
+        private WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItem { get => field ??= CreateDefaultObjectReference(); init; }
         /// <summary>
         /// Initializes a new instance of the <see cref="global::Windows.UI.Xaml.Controls.Primitives.SelectorItem"/> class.
         /// </summary>
@@ -68,5 +68,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public bool IsSelected { get => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorItemMethods.IsSelected(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItem); set => global::ABI.Windows.UI.Xaml.Controls.Primitives.ISelectorItemMethods.IsSelected(_objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItem, value); }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_ISelectorItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Primitives.SelectorItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_Primitives_ISelectorItemStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.ISelectorItem).GUID);
+        }
     }
 }

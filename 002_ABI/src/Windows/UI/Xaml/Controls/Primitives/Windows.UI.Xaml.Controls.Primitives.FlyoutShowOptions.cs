@@ -20,7 +20,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticObjectReference;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutShowOptions { get => field ?? CreateDefaultInterfaceObjectReference(); init; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutShowOptions { get => field ??= CreateDefaultInterfaceObjectReference(); init; }
 
         protected internal FlyoutShowOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -71,6 +71,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IFlyoutShowOptionsMethods.ShowMode(_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutShowOptions);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IFlyoutShowOptionsMethods.ShowMode(_objRef_Windows_UI_Xaml_Controls_Primitives_IFlyoutShowOptions, value);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.Primitives.IFlyoutShowOptions).GUID);
         }
     }
 }

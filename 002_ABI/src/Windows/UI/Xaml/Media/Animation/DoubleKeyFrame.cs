@@ -10,7 +10,7 @@ public partial class DoubleKeyFrame : global::Windows.UI.Xaml.DependencyObject
     /// <summary>Defines an implementation of the <see cref="global::Windows.UI.Xaml.Media.Animation.IDoubleKeyFrame"/> exclusive interface.</summary>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame
     {
-        get => field ?? _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame_Derived();
+        get => field ??= _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame_Derived();
         init => field = value;
     }
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DoubleKeyFrame;
@@ -53,4 +53,9 @@ internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceVal
     }
 
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DoubleKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrameStatics);
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame_Derived()
+    {
+        return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame);
+    }
 }

@@ -10,10 +10,10 @@ namespace Windows.UI.Xaml.Media.Animation
     {
         // IGravityConnectedAnimationConfiguration
         /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration"/> object.</summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration { get => field ?? Create_objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration(); init => field = value; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration { get => field ??= Create_objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration(); init => field = value; }
         // IGravityConnectedAnimationConfiguration2
         /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration"/> object.</summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration2 => field ?? Create_objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration2 => field ??= Create_objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration2();
         /// <summary>Initializes a new instance of the <see cref='global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration'/>class.</summary>
         protected internal GravityConnectedAnimationConfiguration(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -71,6 +71,16 @@ namespace Windows.UI.Xaml.Media.Animation
             {
                 global::ABI.Windows.UI.Xaml.Media.Animation.IGravityConnectedAnimationConfiguration2Methods.IsShadowEnabled(_objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration2, value);
             }
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Create_objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Create_objRef_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration2);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Windows.UI.Xaml.Media.Animation
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEasingFunctionBase
         {
-            get => field ?? MakeObjectReference();
+            get => field ??= MakeObjectReference();
             init;
         }
 
@@ -73,5 +73,10 @@ namespace Windows.UI.Xaml.Media.Animation
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IEasingFunctionBaseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.EasingFunctionBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEasingFunctionBaseStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IEasingFunctionBase);
+        }
     }
 }
