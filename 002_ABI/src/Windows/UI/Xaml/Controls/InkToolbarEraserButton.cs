@@ -15,11 +15,11 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton
         {
-            get => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton__FromBase();
+            get => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton__FromBase();
             init;
         }
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2 => field ?? _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2__FromBase();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2 => field ??= _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2__FromBase();
 
         protected internal InkToolbarEraserButton(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -64,6 +64,18 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarEraserButton2Methods.IsClearAllVisible(this._objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2);
             set => global::ABI.Windows.UI.Xaml.Controls.IInkToolbarEraserButton2Methods.IsClearAllVisible(this._objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2, value);
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButtonStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarEraserButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButtonStatics2);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButton);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2__FromBase()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2);
         }
     }
 }

@@ -10,7 +10,7 @@ public partial class DoubleKeyFrame : global::Windows.UI.Xaml.DependencyObject
     /// <summary>Defines an implementation of the <see cref="global::Windows.UI.Xaml.Media.Animation.IDoubleKeyFrame"/> exclusive interface.</summary>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame
     {
-        get => field ?? _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame_Derived();
+        get => field ??= _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame_Derived();
         init => field = value;
     }
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DoubleKeyFrame;
@@ -50,5 +50,12 @@ internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceVal
     {
         get => global::ABI.Windows.UI.Xaml.Media.Animation.IDoubleKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame);
         set => global::ABI.Windows.UI.Xaml.Media.Animation.IDoubleKeyFrameMethods.Value(_objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame, value);
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrameStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DoubleKeyFrame", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrameStatics);
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame_Derived()
+    {
+        return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame);
     }
 }
