@@ -13,7 +13,7 @@ namespace ABI.Windows.Foundation
         }
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
-        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Foundation-IMemoryBufferReference|object>, WinRT.Interop")]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#WinRT.Runtime>EventHandlerEventSource'2<<#Windows>Windows-Foundation-IMemoryBufferReference|object>, WinRT.Interop")]
         private static extern object ClosedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.IMemoryBufferReference, object>> _closedSources = new();

@@ -3,7 +3,7 @@ namespace ABI.Windows.System
     internal static class IAppDiagnosticInfo3Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.AppActivationResult> ConvertToManaged_IAsyncOperation_AppActivationResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-AppActivationResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.AppActivationResult> ConvertToManaged_IAsyncOperation_AppActivationResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-System-AppActivationResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.AppActivationResult> LaunchAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

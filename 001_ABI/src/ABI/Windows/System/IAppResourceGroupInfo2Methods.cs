@@ -3,7 +3,7 @@ namespace ABI.Windows.System
     internal static class IAppResourceGroupInfo2Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.AppExecutionStateChangeResult> ConvertToManaged_IAsyncOperation_AppExecutionStateChangeResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-AppExecutionStateChangeResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.AppExecutionStateChangeResult> ConvertToManaged_IAsyncOperation_AppExecutionStateChangeResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-System-AppExecutionStateChangeResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.AppExecutionStateChangeResult> StartResumeAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.System
     internal static class IProcessLauncherStaticsMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.ProcessLauncherResult> ConvertToManaged_IAsyncOperation_ProcessLauncherResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-ProcessLauncherResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.ProcessLauncherResult> ConvertToManaged_IAsyncOperation_ProcessLauncherResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-System-ProcessLauncherResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.ProcessLauncherResult> RunToCompletionAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string fileName, string args)
         {

@@ -6,7 +6,7 @@ namespace ABI.Windows.Devices.Bluetooth
         private static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Bluetooth.Rfcomm.RfcommDeviceService> ConvertToManaged_IReadOnlyList_RfcommDeviceService([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Devices-Bluetooth-Rfcomm-RfcommDeviceService>Marshaller, WinRT.Interop")] object _, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.Streams.IBuffer> ConvertToManaged_IReadOnlyList_IBuffer([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#CsWinRT>Windows-Storage-Streams-IBuffer>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.Streams.IBuffer> ConvertToManaged_IReadOnlyList_IBuffer([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#WinRT.Runtime>Windows-Storage-Streams-IBuffer>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe ulong BluetoothAddress(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -256,7 +256,7 @@ namespace ABI.Windows.Devices.Display
         internal static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Display.DisplayMonitor> DisplayMonitorPendingAccessor([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-Display-DisplayMonitor>Marshaller, WinRT.Interop")] object _, void* thisPtr);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Display.DisplayMonitor> ConvertToManaged_IAsyncOperation_DisplayMonitor([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-Display-DisplayMonitor>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Display.DisplayMonitor> ConvertToManaged_IAsyncOperation_DisplayMonitor([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Devices-Display-DisplayMonitor>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe string GetDeviceSelector(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

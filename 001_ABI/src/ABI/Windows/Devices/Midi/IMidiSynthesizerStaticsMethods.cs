@@ -3,7 +3,7 @@ namespace ABI.Windows.Devices.Midi
     internal static class IMidiSynthesizerStaticsMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Midi.MidiSynthesizer> ConvertToManaged_IAsyncOperation_MidiSynthesizer([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-Midi-MidiSynthesizer>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Midi.MidiSynthesizer> ConvertToManaged_IAsyncOperation_MidiSynthesizer([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Devices-Midi-MidiSynthesizer>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Midi.MidiSynthesizer> CreateAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

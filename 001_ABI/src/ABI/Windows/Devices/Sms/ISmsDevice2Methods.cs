@@ -3,7 +3,7 @@ namespace ABI.Windows.Devices.Sms
     internal static class ISmsDevice2Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Sms.SmsSendMessageResult> ConvertToManaged_IAsyncOperation_SmsSendMessageResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-Sms-SmsSendMessageResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Sms.SmsSendMessageResult> ConvertToManaged_IAsyncOperation_SmsSendMessageResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Devices-Sms-SmsSendMessageResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Devices.Sms.SmsEncodedLength CalculateLength(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Devices.Sms.ISmsMessageBase message)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.Devices.Sms
     internal static class ISmsDeviceMessageStoreMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Sms.ISmsMessage> ConvertToManaged_IAsyncOperation_ISmsMessage([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-Sms-ISmsMessage>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.Sms.ISmsMessage> ConvertToManaged_IAsyncOperation_ISmsMessage([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Devices-Sms-ISmsMessage>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncAction DeleteMessageAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, uint messageId)
         {

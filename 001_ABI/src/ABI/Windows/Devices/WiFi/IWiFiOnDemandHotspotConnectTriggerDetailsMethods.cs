@@ -3,7 +3,7 @@ namespace ABI.Windows.Devices.WiFi
     internal static class IWiFiOnDemandHotspotConnectTriggerDetailsMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.WiFi.WiFiOnDemandHotspotConnectionResult> ConvertToManaged_IAsyncOperation_WiFiOnDemandHotspotConnectionResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-WiFi-WiFiOnDemandHotspotConnectionResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.WiFi.WiFiOnDemandHotspotConnectionResult> ConvertToManaged_IAsyncOperation_WiFiOnDemandHotspotConnectionResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Devices-WiFi-WiFiOnDemandHotspotConnectionResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.WiFi.WiFiOnDemandHotspotConnectionResult> ConnectAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.Security.Isolation
     internal static class IIsolatedWindowsEnvironment3Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFileResult> ConvertToManaged_IAsyncOperation_IsolatedWindowsEnvironmentShareFileResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Security-Isolation-IsolatedWindowsEnvironmentShareFileResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Security.Isolation.IsolatedWindowsEnvironmentShareFileResult> ConvertToManaged_IAsyncOperation_IsolatedWindowsEnvironmentShareFileResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Security-Isolation-IsolatedWindowsEnvironmentShareFileResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Security.Isolation.IsolatedWindowsEnvironmentUserInfo GetUserInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.Security.Isolation
     internal static class IIsolatedWindowsEnvironmentUserInfo2Methods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperationWithProgress<bool, global::Windows.Security.Isolation.IsolatedWindowsEnvironmentSignInProgress> ConvertToManaged_IAsyncOperationWithProgress_bool_IsolatedWindowsEnvironmentSignInProgress([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperationWithProgress'2<bool|<#Windows>Windows-Security-Isolation-IsolatedWindowsEnvironmentSignInProgress>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperationWithProgress<bool, global::Windows.Security.Isolation.IsolatedWindowsEnvironmentSignInProgress> ConvertToManaged_IAsyncOperationWithProgress_bool_IsolatedWindowsEnvironmentSignInProgress([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperationWithProgress'2<bool|<#Windows>Windows-Security-Isolation-IsolatedWindowsEnvironmentSignInProgress>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperationWithProgress<bool, global::Windows.Security.Isolation.IsolatedWindowsEnvironmentSignInProgress> TryWaitForSignInWithProgressAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -23,7 +23,7 @@ namespace ABI.Windows.System.Preview
         internal static extern unsafe IAsyncOperation<global::Windows.System.Preview.TwoPanelHingedDevicePosturePreviewReading> psx([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-Preview-TwoPanelHingedDevicePosturePreviewReading>Marshaller, WinRT.Interop")] object? _, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.Preview.TwoPanelHingedDevicePosturePreviewReading> ConvertToManaged_IAsyncOperation_TwoPanelHingedDevicePosturePreviewReading([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-Preview-TwoPanelHingedDevicePosturePreviewReading>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.Preview.TwoPanelHingedDevicePosturePreviewReading> ConvertToManaged_IAsyncOperation_TwoPanelHingedDevicePosturePreviewReading([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-System-Preview-TwoPanelHingedDevicePosturePreviewReading>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.Preview.TwoPanelHingedDevicePosturePreviewReading> GetCurrentPostureAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
@@ -50,7 +50,7 @@ namespace ABI.Windows.System.Preview
         internal static extern unsafe IAsyncOperation<global::Windows.System.Preview.TwoPanelHingedDevicePosturePreview> psy([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-Preview-TwoPanelHingedDevicePosturePreview>Marshaller, WinRT.Interop")] object? _, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.Preview.TwoPanelHingedDevicePosturePreview> ConvertToManaged_IAsyncOperation_TwoPanelHingedDevicePosturePreview([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-System-Preview-TwoPanelHingedDevicePosturePreview>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.Preview.TwoPanelHingedDevicePosturePreview> ConvertToManaged_IAsyncOperation_TwoPanelHingedDevicePosturePreview([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-System-Preview-TwoPanelHingedDevicePosturePreview>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.System.Preview.TwoPanelHingedDevicePosturePreview> GetDefaultAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.Devices.WiFiDirect.Services
     internal static class IWiFiDirectServiceStaticsMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.WiFiDirect.Services.WiFiDirectService> ConvertToManaged_IAsyncOperation_WiFiDirectService([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectService>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.WiFiDirect.Services.WiFiDirectService> ConvertToManaged_IAsyncOperation_WiFiDirectService([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectService>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe string GetSelector(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string serviceName)
         {
