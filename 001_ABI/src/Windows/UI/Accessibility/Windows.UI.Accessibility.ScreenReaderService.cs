@@ -23,8 +23,15 @@ namespace Windows.UI.Accessibility
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Accessibility.ScreenReaderService, global::Windows.UI.Accessibility.ScreenReaderPositionChangedEventArgs> _screenReaderPositionChangedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Accessibility-ScreenReaderService|<#Windows>Windows-UI-Accessibility-ScreenReaderPositionChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetScreenReaderPositionChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        public ScreenReaderService()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Accessibility_ScreenReaderService, in global::ABI.InterfaceIIDs.IID_Windows_UI_Accessibility_IScreenReaderService, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal ScreenReaderService(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -26,6 +26,17 @@ namespace Windows.UI.ApplicationSettings
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Popups_IUICommand { get => base.NativeObjectReference; }
 
+        public SettingsCommand(object settingsCommandId, string label, global::Windows.UI.Popups.UICommandInvokedHandler handler)
+            : this(new CreateSettingsCommand_3Args(settingsCommandId, label, handler))
+        {
+        }
+
+        private SettingsCommand(CreateSettingsCommand_3Args args)
+            : base(CreateSettingsCommand_3.Instance, typeof(global::Windows.UI.Popups.IUICommand).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         ///     Creates a <see cref="SettingsCommand"/> instance from a managed object.
         /// </summary>
@@ -87,6 +98,32 @@ namespace Windows.UI.ApplicationSettings
             public CreateSettingsCommand_3()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.ApplicationSettings.SettingsCommand.CreateSettingsCommand_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.ApplicationSettings.SettingsCommand.CreateSettingsCommand_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_ApplicationSettings_ISettingsCommandFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __settingsCommandId = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(args.settingsCommandId);
+                void* __label = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.label);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __handler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.handler, global::ABI.Windows.UI.Popups.UICommandInvokedHandlerImpl.Vtable);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __settingsCommandId.GetThisPtrUnsafe(), __label, __handler.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__label);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_ISettingsCommandFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.SettingsCommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_ISettingsCommandFactory);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_ISettingsCommandStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.SettingsCommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_ISettingsCommandStatics);
     }
 }

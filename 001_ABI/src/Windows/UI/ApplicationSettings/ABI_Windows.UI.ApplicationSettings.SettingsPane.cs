@@ -67,5 +67,7 @@ namespace Windows.UI.ApplicationSettings
 
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_ISettingsPaneStatics => _settingsPaneStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.SettingsPane", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_ISettingsPaneStatics);
     }
 }

@@ -26,6 +26,17 @@ namespace Windows.UI.ApplicationSettings
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IWebAccountCommand { get => base.NativeObjectReference; }
 
+        public WebAccountCommand(global::Windows.Security.Credentials.WebAccount webAccount, global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler invoked, global::Windows.UI.ApplicationSettings.SupportedWebAccountActions actions)
+            : this(new CreateWebAccountCommand_3Args(webAccount, invoked, actions))
+        {
+        }
+
+        private WebAccountCommand(CreateWebAccountCommand_3Args args)
+            : base(CreateWebAccountCommand_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IWebAccountCommand, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         ///     Creates a <see cref="WebAccountCommand"/> instance from a managed object.
         /// </summary>
@@ -76,5 +87,7 @@ namespace Windows.UI.ApplicationSettings
             {
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IWebAccountCommandFactory => _webAccountCommandFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.WebAccountCommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IWebAccountCommandFactory);
     }
 }

@@ -23,6 +23,17 @@ namespace Windows.UI.ApplicationSettings
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IWebAccountProviderCommand { get => base.NativeObjectReference; }
 
+        public WebAccountProviderCommand(global::Windows.Security.Credentials.WebAccountProvider webAccountProvider, global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler invoked)
+            : this(new CreateWebAccountProviderCommand_2Args(webAccountProvider, invoked))
+        {
+        }
+
+        private WebAccountProviderCommand(CreateWebAccountProviderCommand_2Args args)
+            : base(CreateWebAccountProviderCommand_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IWebAccountProviderCommand, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         ///     Creates a <see cref="WebAccountProviderCommand"/> instance from a managed object.
         /// </summary>
@@ -66,5 +77,7 @@ namespace Windows.UI.ApplicationSettings
             {
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IWebAccountProviderCommandFactory => _webAccountProviderCommandFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.WebAccountProviderCommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IWebAccountProviderCommandFactory);
     }
 }

@@ -39,6 +39,7 @@ namespace Windows.UI.ApplicationSettings
         /// WinRT.Interop assembly. It takes the native reference and an index and returns the
         /// source typed as object, so the caller must cast it.
         /// </summary>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-ApplicationSettings-AccountsSettingsPane|<#Windows>Windows-UI-ApplicationSettings-AccountsSettingsPaneCommandsRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IAccountsSettingsPane => NativeObjectReference;
@@ -180,6 +181,19 @@ namespace Windows.UI.ApplicationSettings
         {
             public CreateCredentialCommand_1() : base() { }
             public static readonly global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommand_1 Instance = new global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommand_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommand_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommand_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_ApplicationSettings_ICredentialCommandFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __passwordCredential = global::ABI.Windows.Security.Credentials.PasswordCredentialMarshaller.ConvertToUnmanaged(args.passwordCredential);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __passwordCredential.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         /// <summary>
@@ -209,6 +223,27 @@ namespace Windows.UI.ApplicationSettings
             public CreateCredentialCommandWithHandler_2() : base() { }
             public static readonly global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommandWithHandler_2 Instance = new global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommandWithHandler_2();
         }
+
+        public CredentialCommand(global::Windows.Security.Credentials.PasswordCredential passwordCredential)
+            : this(new CreateCredentialCommand_1Args(passwordCredential))
+        {
+        }
+
+        private CredentialCommand(CreateCredentialCommand_1Args args)
+            : base(CreateCredentialCommand_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_ICredentialCommand, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public CredentialCommand(global::Windows.Security.Credentials.PasswordCredential passwordCredential, global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler deleted)
+            : this(new CreateCredentialCommandWithHandler_2Args(passwordCredential, deleted))
+        {
+        }
+
+        private CredentialCommand(CreateCredentialCommandWithHandler_2Args args)
+            : base(CreateCredentialCommandWithHandler_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_ICredentialCommand, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal CredentialCommand(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -227,6 +262,8 @@ namespace Windows.UI.ApplicationSettings
         {
             get => global::ABI.Windows.UI.ApplicationSettings.ICredentialCommandMethods.PasswordCredential(_objRef_Windows_UI_ApplicationSettings_ICredentialCommand);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_ICredentialCommandFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.CredentialCommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_ICredentialCommandFactory);
     }
 }
 #pragma warning restore CA1416

@@ -26,38 +26,55 @@ namespace Windows.UI.Composition
     {
         private WindowsRuntimeObjectReference _enumerableObjectReference;
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IDictionary_string__string_")]
         private static extern ref readonly Guid IID_System_Collections_Generic_IDictionary_string__string_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__")]
         private static extern ref readonly Guid IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Keys")]
         private static extern ICollection<string> IDictionaryMethods_string_string_Keys([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Values")]
         private static extern ICollection<string> IDictionaryMethods_string_string_Values([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Count")]
         private static extern int IDictionaryMethods_string_string_Count([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Item")]
         private static extern string IDictionaryMethods_string_string_Item([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, string key);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Item")]
         private static extern void IDictionaryMethods_string_string_Item([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, string key, string value);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Add")]
         private static extern void IDictionaryMethods_string_string_Add([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, string key, string value);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ContainsKey")]
         private static extern bool IDictionaryMethods_string_string_ContainsKey([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, string key);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Remove")]
         private static extern bool IDictionaryMethods_string_string_Remove([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, string key);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "TryGetValue")]
         private static extern bool IDictionaryMethods_string_string_TryGetValue([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, string key, out string value);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Add")]
         private static extern void IDictionaryMethods_string_string_Add([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, KeyValuePair<string, string> item);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Clear")]
         private static extern void IDictionaryMethods_string_string_Clear([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Contains")]
         private static extern bool IDictionaryMethods_string_string_Contains([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, KeyValuePair<string, string> item);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CopyTo")]
         private static extern void IDictionaryMethods_string_string_CopyTo([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, WindowsRuntimeObjectReference enumObjRef, KeyValuePair<string, string>[] array, int arrayIndex);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "Remove")]
         private static extern bool IDictionaryMethods_string_string_Remove([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|string>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef, KeyValuePair<string, string> item);
 
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern IEnumerator<KeyValuePair<string, string>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__string__GetEnumerator([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|string>>Methods, WinRT.Interop")] object _, WindowsRuntimeObjectReference objRef);
 
         private WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IDictionary_string__string_ => NativeObjectReference;
@@ -107,5 +124,12 @@ namespace Windows.UI.Composition
         public IEnumerator<KeyValuePair<string, string>> GetEnumerator() => IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__string__GetEnumerator(null, _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__);
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__(null)), null);
+            return _enumerableObjectReference;
+        }
     }
 }

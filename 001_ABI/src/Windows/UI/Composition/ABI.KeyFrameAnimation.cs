@@ -86,5 +86,26 @@ namespace Windows.UI.Composition
         public int KeyFrameCount => global::ABI.Windows.UI.Composition.IKeyFrameAnimationMethods.KeyFrameCount(_objRef_Windows_UI_Composition_IKeyFrameAnimation);
 
         public AnimationStopBehavior StopBehavior { get => global::ABI.Windows.UI.Composition.IKeyFrameAnimationMethods.StopBehavior(_objRef_Windows_UI_Composition_IKeyFrameAnimation); set => global::ABI.Windows.UI.Composition.IKeyFrameAnimationMethods.StopBehavior(_objRef_Windows_UI_Composition_IKeyFrameAnimation, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeKeyFrameAnimationObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _keyFrameAnimationObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IKeyFrameAnimation), null);
+            return _keyFrameAnimationObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeKeyFrameAnimation2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _keyFrameAnimation2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IKeyFrameAnimation2), null);
+            return _keyFrameAnimation2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeKeyFrameAnimation3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _keyFrameAnimation3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IKeyFrameAnimation3), null);
+            return _keyFrameAnimation3ObjectReference;
+        }
     }
 }

@@ -33,5 +33,12 @@ namespace Windows.UI.Composition
         public CompositionEffectBrush Effect { get => global::ABI.Windows.UI.Composition.ILayerVisualMethods.Effect(_objRef_Windows_UI_Composition_ILayerVisual); set => global::ABI.Windows.UI.Composition.ILayerVisualMethods.Effect(_objRef_Windows_UI_Composition_ILayerVisual, value); }
 
         public global::Windows.UI.Composition.CompositionShadow Shadow { get => global::ABI.Windows.UI.Composition.ILayerVisual2Methods.Shadow(_objRef_Windows_UI_Composition_ILayerVisual2); set => global::ABI.Windows.UI.Composition.ILayerVisual2Methods.Shadow(_objRef_Windows_UI_Composition_ILayerVisual2, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeLayerVisual2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _layerVisual2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ILayerVisual2), null);
+            return _layerVisual2ObjectReference;
+        }
     }
 }

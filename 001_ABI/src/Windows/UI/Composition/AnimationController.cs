@@ -59,5 +59,7 @@ namespace Windows.UI.Composition
             get => IAnimationControllerMethods.ProgressBehavior(_objRef_Windows_UI_Composition_IAnimationController);
             set => IAnimationControllerMethods.ProgressBehavior(_objRef_Windows_UI_Composition_IAnimationController, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAnimationControllerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.AnimationController", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IAnimationControllerStatics);
     }
 }

@@ -136,5 +136,7 @@ namespace Windows.UI.Composition
         {
             return _objRef_Windows_UI_Composition_ICompositionEasingFunction.AsValue();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionEasingFunctionStatics => __objRef_Windows_UI_Composition_ICompositionEasingFunctionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.CompositionEasingFunction", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionEasingFunctionStatics);
     }
 }

@@ -27,6 +27,17 @@ namespace Windows.UI.Composition
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionEffectSourceParameter => NativeObjectReference;
         private WindowsRuntimeObjectReference _objRef_Windows_Graphics_Effects_IGraphicsEffectSource => __objRef_Windows_Graphics_Effects_IGraphicsEffectSource ?? (__objRef_Windows_Graphics_Effects_IGraphicsEffectSource = GetInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>());
 
+        public CompositionEffectSourceParameter(string name)
+            : this(new Create_1Args(name))
+        {
+        }
+
+        private CompositionEffectSourceParameter(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionEffectSourceParameter, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <inheritdoc cref="WindowsRuntimeObject(WindowsRuntimeObjectReference)" />
         internal CompositionEffectSourceParameter(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -74,6 +85,28 @@ namespace Windows.UI.Composition
 
             /// <summary>Gets a singleton instance of this callback wrapper.</summary>
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Composition.CompositionEffectSourceParameter.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Composition.CompositionEffectSourceParameter.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Composition_ICompositionEffectSourceParameterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionEffectSourceParameterFactory => __objRef_Windows_UI_Composition_ICompositionEffectSourceParameterFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.CompositionEffectSourceParameter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionEffectSourceParameterFactory);
     }
 }

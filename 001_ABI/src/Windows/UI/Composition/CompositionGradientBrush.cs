@@ -153,6 +153,20 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.ICompositionGradientBrushMethods.TransformMatrix(_objRef_Windows_UI_Composition_ICompositionGradientBrush);
             set => global::ABI.Windows.UI.Composition.ICompositionGradientBrushMethods.TransformMatrix(_objRef_Windows_UI_Composition_ICompositionGradientBrush, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGradientBrushObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gradientBrushObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionGradientBrush), null);
+            return _gradientBrushObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGradientBrush2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _gradientBrush2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionGradientBrush2), null);
+            return _gradientBrush2ObjRef;
+        }
     }
 }
 #pragma warning restore CS0169, CS0649, CS1573, CS0169, CS8981, CA1416

@@ -17,6 +17,7 @@ namespace Windows.UI.Composition
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _graphicsDevice4ObjRef;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Composition.CompositionGraphicsDevice, global::Windows.UI.Composition.RenderingDeviceReplacedEventArgs>? _renderingDeviceReplacedSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Composition-CompositionGraphicsDevice|<#Windows>Windows-UI-Composition-RenderingDeviceReplacedEventArgs>, WinRT.Interop")]
         internal static extern object GetRenderingDeviceReplacedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -86,6 +87,27 @@ namespace Windows.UI.Composition
         public unsafe Windows.Foundation.IAsyncOperation<global::Windows.UI.Composition.ICompositionSurface> CaptureAsync(global::Windows.UI.Composition.Visual captureVisual, global::Windows.Graphics.SizeInt32 size, Windows.Graphics.DirectX.DirectXPixelFormat pixelFormat, Windows.Graphics.DirectX.DirectXAlphaMode alphaMode, float sdrBoost)
         {
             return global::ABI.Windows.UI.Composition.ICompositionGraphicsDevice4Methods.CaptureAsync(_objRef_Windows_UI_Composition_ICompositionGraphicsDevice4, captureVisual, size, pixelFormat, alphaMode, sdrBoost);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGraphicsDevice2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _graphicsDevice2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionGraphicsDevice2), null);
+            return _graphicsDevice2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGraphicsDevice3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _graphicsDevice3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionGraphicsDevice3), null);
+            return _graphicsDevice3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateGraphicsDevice4ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _graphicsDevice4ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionGraphicsDevice4), null);
+            return _graphicsDevice4ObjRef;
         }
     }
 }

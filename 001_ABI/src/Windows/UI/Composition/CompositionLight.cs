@@ -98,6 +98,27 @@ namespace Windows.UI.Composition
         {
             get => global::ABI.Windows.UI.Composition.ICompositionLightMethods.Targets(_objRef_Windows_UI_Composition_ICompositionLight);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLightObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lightObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionLight), null);
+            return _lightObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLight2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _light2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionLight2), null);
+            return _light2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLight3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _light3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionLight3), null);
+            return _light3ObjRef;
+        }
     }
 }
 #pragma warning restore CS0169, CS0649, CS1573, CS0169, CS8981, CA1416

@@ -67,6 +67,13 @@ namespace Windows.UI.Composition
         {
             get => global::ABI.Windows.UI.Composition.ICompositionMipmapSurfaceMethods.SizeInt32(_objRef_Windows_UI_Composition_ICompositionMipmapSurface);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSurfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _surfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionSurface), null);
+            return _surfaceObjRef;
+        }
     }
 }
 #pragma warning restore CS0169, CS0649, CS1573, CS0169, CS8981, CA1416

@@ -139,6 +139,8 @@ namespace Windows.UI.Composition
         {
             get => ABI.Windows.UI.Composition.ICompositionObjectMethods.Properties(_objRef_Windows_UI_Composition_ICompositionObject);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObjectStatics => _ICompositionObjectStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.CompositionObject", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionObjectStatics);
     }
 }
 #pragma warning restore 0437

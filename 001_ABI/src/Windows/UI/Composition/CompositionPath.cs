@@ -29,6 +29,17 @@ namespace Windows.UI.Composition
         private static WindowsRuntimeObjectReference _ICompositionPathFactory;
 
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionPath => NativeObjectReference;
+
+        public CompositionPath(global::Windows.Graphics.IGeometrySource2D source)
+            : this(new Create_1Args(source))
+        {
+        }
+
+        private CompositionPath(Create_1Args args)
+            : base(PathFactoryCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionPath, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal CompositionPath(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -51,6 +62,8 @@ namespace Windows.UI.Composition
             public PathFactoryCallback() { }
             public static readonly PathFactoryCallback Instance = new PathFactoryCallback();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionPathFactory => _ICompositionPathFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.CompositionPath", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionPathFactory);
     }
 }
 #pragma warning restore 0437

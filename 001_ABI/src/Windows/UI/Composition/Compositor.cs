@@ -54,6 +54,12 @@ namespace Windows.UI.Composition
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositorWithBlurredWallpaperBackdropBrush => __objRef_Windows_UI_Composition_ICompositorWithBlurredWallpaperBackdropBrush ?? MakeObjectReference_ICompositorWithBlurredWallpaperBackdropBrush();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositor8 => __objRef_Windows_UI_Composition_ICompositor8 ?? MakeObjectReference_ICompositor8();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => __objRef_System_IDisposable ?? MakeObjectReference_IDisposable();
+
+        public Compositor()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Composition_Compositor, in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositor, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal Compositor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -435,5 +441,91 @@ namespace Windows.UI.Composition
                 global::ABI.Windows.UI.Composition.ICompositor5Methods.GlobalPlaybackRate(this._objRef_Windows_UI_Composition_ICompositor5, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositor2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositor2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositor2), null);
+            return __objRef_Windows_UI_Composition_ICompositor2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositor3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositor3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositor3), null);
+            return __objRef_Windows_UI_Composition_ICompositor3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositor4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositor4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositor4), null);
+            return __objRef_Windows_UI_Composition_ICompositor4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositor5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositor5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositor5), null);
+            return __objRef_Windows_UI_Composition_ICompositor5;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositor6()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositor6, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositor6), null);
+            return __objRef_Windows_UI_Composition_ICompositor6;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositorWithProjectedShadow()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositorWithProjectedShadow, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositorWithProjectedShadow), null);
+            return __objRef_Windows_UI_Composition_ICompositorWithProjectedShadow;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositorWithRadialGradient()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositorWithRadialGradient, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositorWithRadialGradient), null);
+            return __objRef_Windows_UI_Composition_ICompositorWithRadialGradient;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositorWithVisualSurface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositorWithVisualSurface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositorWithVisualSurface), null);
+            return __objRef_Windows_UI_Composition_ICompositorWithVisualSurface;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositor7()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositor7, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositor7), null);
+            return __objRef_Windows_UI_Composition_ICompositor7;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositorWithBlurredWallpaperBackdropBrush()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositorWithBlurredWallpaperBackdropBrush, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositorWithBlurredWallpaperBackdropBrush), null);
+            return __objRef_Windows_UI_Composition_ICompositorWithBlurredWallpaperBackdropBrush;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_ICompositor8()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_ICompositor8, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositor8), null);
+            return __objRef_Windows_UI_Composition_ICompositor8;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositorStatics => __objRef_Windows_UI_Composition_ICompositorStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Compositor", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositorStatics);
     }
 }

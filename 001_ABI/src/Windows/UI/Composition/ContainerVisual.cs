@@ -60,5 +60,12 @@ namespace Windows.UI.Composition
                 return global::ABI.Windows.UI.Composition.IContainerVisualMethods.Children(this._objRef_Windows_UI_Composition_IContainerVisual);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_IContainerVisual()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Composition_IContainerVisual, NativeObjectReference.As(typeof(global::Windows.UI.Composition.IContainerVisual).GUID), null);
+            return __objRef_Windows_UI_Composition_IContainerVisual;
+        }
     }
 }

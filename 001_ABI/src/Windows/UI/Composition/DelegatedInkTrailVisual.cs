@@ -75,6 +75,8 @@ namespace Windows.UI.Composition
         {
             global::ABI.Windows.UI.Composition.IDelegatedInkTrailVisualMethods.StartNewTrail(_objRef_Windows_UI_Composition_IDelegatedInkTrailVisual, color);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IDelegatedInkTrailVisualStatics => _objRefStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.DelegatedInkTrailVisual", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IDelegatedInkTrailVisualStatics);
     }
 }
 #pragma warning restore CS0169, CS0649, CS1734, IDE0008, IDE0011, IDE0051, IDE0055, IDE1006

@@ -126,6 +126,13 @@ namespace Windows.UI.Composition
                 global::ABI.Windows.UI.Composition.IDropShadow2Methods.SourcePolicy(_objRef_Windows_UI_Composition_IDropShadow2, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefDropShadow2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDropShadow2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IDropShadow2), null);
+            return _objRefDropShadow2;
+        }
     }
 }
 #pragma warning restore CS0169, CS0649, CS1734, IDE0008, IDE0011, IDE0051, IDE0055, IDE1006

@@ -212,6 +212,20 @@ namespace Windows.UI.Composition
         {
             return IDictionaryMethods_string_ICompositionAnimationBase_Remove(null, this._objRef_System_Collections_Generic_IDictionary_string__ICompositionAnimationBase_!, item);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefEnumerable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefEnumerable, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__ICompositionAnimationBase__(null)), null);
+            return _objRefEnumerable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefDictionary()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDictionary, NativeObjectReference.As(in IID_System_Collections_Generic_IDictionary_string__ICompositionAnimationBase_(null)), null);
+            return _objRefDictionary;
+        }
     }
 }
 #pragma warning restore CS0169, CS0649, CS1734, IDE0008, IDE0011, IDE0051, IDE0055, IDE1006

@@ -283,5 +283,7 @@ namespace Windows.UI.Composition
             global::System.Threading.Interlocked.CompareExchange(ref _Changed, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Composition.CompositionCapabilities, object>>(GetEventSourceByIndex(_objRef_Windows_UI_Composition_ICompositionCapabilities, 8)), null);
             return _Changed;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionCapabilitiesStatics => _factory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.CompositionCapabilities", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionCapabilitiesStatics);
     }
 }

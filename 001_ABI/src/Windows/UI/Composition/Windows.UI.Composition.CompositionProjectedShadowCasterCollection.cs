@@ -52,5 +52,14 @@ namespace Windows.UI.Composition
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         public int Count => ABI.Windows.UI.Composition.ICompositionProjectedShadowCasterCollectionMethods.Count(_objRef_Windows_UI_Composition_ICompositionProjectedShadowCasterCollection);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowCaster_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowCaster_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowCaster_(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowCaster_;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionProjectedShadowCasterCollectionStatics => __objRef_Windows_UI_Composition_ICompositionProjectedShadowCasterCollectionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.CompositionProjectedShadowCasterCollection", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionProjectedShadowCasterCollectionStatics);
     }
 }

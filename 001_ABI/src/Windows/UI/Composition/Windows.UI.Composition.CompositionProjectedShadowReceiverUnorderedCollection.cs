@@ -43,5 +43,12 @@ namespace Windows.UI.Composition
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         public int Count => ABI.Windows.UI.Composition.ICompositionProjectedShadowReceiverUnorderedCollectionMethods.Count(_objRef_Windows_UI_Composition_ICompositionProjectedShadowReceiverUnorderedCollection);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowReceiver_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowReceiver_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowReceiver_(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Composition_CompositionProjectedShadowReceiver_;
+        }
     }
 }

@@ -59,5 +59,12 @@ namespace Windows.UI.Composition
         public void InsertBoolean(string propertyName, bool value) => ABI.Windows.UI.Composition.ICompositionPropertySet2Methods.InsertBoolean(_objRef_Windows_UI_Composition_ICompositionPropertySet2, propertyName, value);
 
         public global::Windows.UI.Composition.CompositionGetValueStatus TryGetBoolean(string propertyName, out bool value) => ABI.Windows.UI.Composition.ICompositionPropertySet2Methods.TryGetBoolean(_objRef_Windows_UI_Composition_ICompositionPropertySet2, propertyName, out value);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Composition_ICompositionPropertySet2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_Composition_ICompositionPropertySet2_, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionPropertySet2), null);
+            return _objRef_Windows_UI_Composition_ICompositionPropertySet2_;
+        }
     }
 }

@@ -45,5 +45,12 @@ namespace Windows.UI.Composition
         {
             return _objRef_Windows_UI_Composition_ICompositionShadow.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCompositionShadowObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _compositionShadowObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionShadow), null);
+            return _compositionShadowObjRef;
+        }
     }
 }

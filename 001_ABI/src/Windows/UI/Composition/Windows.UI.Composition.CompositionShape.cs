@@ -85,5 +85,12 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.ICompositionShapeMethods.TransformMatrix(_objRef_Windows_UI_Composition_ICompositionShape);
             set => global::ABI.Windows.UI.Composition.ICompositionShapeMethods.TransformMatrix(_objRef_Windows_UI_Composition_ICompositionShape, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCompositionShapeObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _compositionShapeObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionShape), null);
+            return _compositionShapeObjRef;
+        }
     }
 }

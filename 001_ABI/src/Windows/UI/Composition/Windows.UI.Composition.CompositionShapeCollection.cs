@@ -129,5 +129,12 @@ namespace Windows.UI.Composition
             return GetEnumerator();
         }
         global::Windows.UI.Composition.CompositionShape global::System.Collections.Generic.IList<global::Windows.UI.Composition.CompositionShape>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_CompositionShape_(null)), null);
+            return _enumerableObjRef;
+        }
     }
 }

@@ -160,5 +160,12 @@ namespace Windows.UI.Composition
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         float global::System.Collections.Generic.IList<float>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjRef, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_float_(null)), null);
+            return _enumerableObjRef;
+        }
     }
 }

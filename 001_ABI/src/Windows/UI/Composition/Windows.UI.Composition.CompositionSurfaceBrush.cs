@@ -108,5 +108,19 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.ICompositionSurfaceBrushMethods.VerticalAlignmentRatio(_objRef_Windows_UI_Composition_ICompositionSurfaceBrush);
             set => global::ABI.Windows.UI.Composition.ICompositionSurfaceBrushMethods.VerticalAlignmentRatio(_objRef_Windows_UI_Composition_ICompositionSurfaceBrush, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSurfaceBrush2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _surfaceBrush2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionSurfaceBrush2), null);
+            return _surfaceBrush2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSurfaceBrush3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _surfaceBrush3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionSurfaceBrush3), null);
+            return _surfaceBrush3ObjRef;
+        }
     }
 }

@@ -91,5 +91,12 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.ICompositionTargetMethods.Root(_objRef_Windows_UI_Composition_ICompositionTarget);
             set => global::ABI.Windows.UI.Composition.ICompositionTargetMethods.Root(_objRef_Windows_UI_Composition_ICompositionTarget, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTargetObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _targetObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Composition.ICompositionTarget).GUID), null);
+            return _targetObjRef;
+        }
     }
 }

@@ -117,5 +117,19 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.ICompositionTextureMethods.SourceRect(_objRef_Windows_UI_Composition_ICompositionTexture);
             set => global::ABI.Windows.UI.Composition.ICompositionTextureMethods.SourceRect(_objRef_Windows_UI_Composition_ICompositionTexture, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTextureObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _textureObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Composition.ICompositionTexture).GUID), null);
+            return _textureObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSurfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _surfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionSurface), null);
+            return _surfaceObjRef;
+        }
     }
 }

@@ -82,5 +82,12 @@ namespace Windows.UI.Composition
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Composition_ICompositionTransform.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateTransformObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _transformObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionTransform), null);
+            return _transformObjRef;
+        }
     }
 }

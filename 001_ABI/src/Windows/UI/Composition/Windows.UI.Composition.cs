@@ -61,6 +61,13 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.INaturalMotionAnimationMethods.StopBehavior(_objRef_Windows_UI_Composition_INaturalMotionAnimation);
             set => global::ABI.Windows.UI.Composition.INaturalMotionAnimationMethods.StopBehavior(_objRef_Windows_UI_Composition_INaturalMotionAnimation, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateNaturalMotionAnimationObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _naturalMotionAnimationObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Composition.INaturalMotionAnimation).GUID), null);
+            return _naturalMotionAnimationObjectReference;
+        }
     }
     [WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassNameAttribute("Windows.UI.Composition.PathKeyFrameAnimation")]
@@ -139,6 +146,20 @@ namespace Windows.UI.Composition
         {
             get => global::ABI.Windows.UI.Composition.IPointLightMethods.QuadraticAttenuation(_objRef_Windows_UI_Composition_IPointLight);
             set => global::ABI.Windows.UI.Composition.IPointLightMethods.QuadraticAttenuation(_objRef_Windows_UI_Composition_IPointLight, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePointLight2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pointLight2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IPointLight2), null);
+            return _pointLight2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePointLight3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pointLight3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IPointLight3), null);
+            return _pointLight3ObjectReference;
         }
     }
     [WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -326,6 +347,13 @@ namespace Windows.UI.Composition
         {
             get => global::ABI.Windows.UI.Composition.IScalarNaturalMotionAnimationMethods.InitialVelocity(_objRef_Windows_UI_Composition_IScalarNaturalMotionAnimation);
             set => global::ABI.Windows.UI.Composition.IScalarNaturalMotionAnimationMethods.InitialVelocity(_objRef_Windows_UI_Composition_IScalarNaturalMotionAnimation, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateScalarNaturalMotionAnimationObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scalarNaturalMotionAnimationObjectReference, NativeObjectReference.As(typeof(global::Windows.UI.Composition.IScalarNaturalMotionAnimation).GUID), null);
+            return _scalarNaturalMotionAnimationObjectReference;
         }
     }
     [WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

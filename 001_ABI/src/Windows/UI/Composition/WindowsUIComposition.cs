@@ -220,6 +220,20 @@ namespace Windows.UI.Composition
                 global::ABI.Windows.UI.Composition.ISpotLightMethods.QuadraticAttenuation(_objRef_Windows_UI_Composition_ISpotLight, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSpotLight2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _spotLight2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ISpotLight2), null);
+            return _spotLight2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSpotLight3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _spotLight3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ISpotLight3), null);
+            return _spotLight3Reference;
+        }
     }
 }
 namespace Windows.UI.Composition
@@ -377,6 +391,13 @@ namespace Windows.UI.Composition
             {
                 global::ABI.Windows.UI.Composition.ISpriteVisual2Methods.Shadow(_objRef_Windows_UI_Composition_ISpriteVisual2, value);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSpriteVisual2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _spriteVisual2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ISpriteVisual2), null);
+            return _spriteVisual2Reference;
         }
     }
 }
@@ -576,6 +597,13 @@ namespace Windows.UI.Composition
             {
                 global::ABI.Windows.UI.Composition.IVector2NaturalMotionAnimationMethods.InitialVelocity(_objRef_Windows_UI_Composition_IVector2NaturalMotionAnimation, value);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeVector2NaturalMotionAnimationReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _vector2NaturalMotionAnimationReference, NativeObjectReference.As(typeof(global::Windows.UI.Composition.IVector2NaturalMotionAnimation).GUID), null);
+            return _vector2NaturalMotionAnimationReference;
         }
     }
 }

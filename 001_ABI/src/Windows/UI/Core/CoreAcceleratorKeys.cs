@@ -21,6 +21,7 @@ namespace Windows.UI.Core
     public sealed class CoreAcceleratorKeys : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.UI.Core.ICoreAcceleratorKeys, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Core.ICoreAcceleratorKeys>
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Core.CoreDispatcher, global::Windows.UI.Core.AcceleratorKeyEventArgs> _acceleratorKeyActivatedEventSource;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Core-CoreDispatcher|<#Windows>Windows-UI-Core-AcceleratorKeyEventArgs>, WinRT.Interop")]
         internal static extern object GetAcceleratorKeyEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreAcceleratorKeys => this.NativeObjectReference;

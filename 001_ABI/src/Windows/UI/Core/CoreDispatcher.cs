@@ -109,5 +109,25 @@ namespace Windows.UI.Core
             return __eventSource_AcceleratorKeyActivated!;
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Core_ICoreAcceleratorKeys()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICoreAcceleratorKeys, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICoreAcceleratorKeys).GUID), null);
+            return __objRef_Windows_UI_Core_ICoreAcceleratorKeys;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Core_ICoreDispatcherWithTaskPriority()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICoreDispatcherWithTaskPriority, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreDispatcherWithTaskPriority), null);
+            return __objRef_Windows_UI_Core_ICoreDispatcherWithTaskPriority;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Core_ICoreDispatcher2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICoreDispatcher2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreDispatcher2), null);
+            return __objRef_Windows_UI_Core_ICoreDispatcher2;
+        }
     }
 }

@@ -276,6 +276,27 @@ namespace Windows.UI.Core
         [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Core-ICorePointerRedirector|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object CreatePointerRoutedToEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Core_ICorePointerInputSource()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICorePointerInputSource, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICorePointerInputSource), null);
+            return __objRef_Windows_UI_Core_ICorePointerInputSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Core_ICorePointerInputSource2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICorePointerInputSource2, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICorePointerInputSource2).GUID), null);
+            return __objRef_Windows_UI_Core_ICorePointerInputSource2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Core_ICorePointerRedirector()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICorePointerRedirector, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICorePointerRedirector).GUID), null);
+            return __objRef_Windows_UI_Core_ICorePointerRedirector;
+        }
     }
 }
 #pragma warning restore

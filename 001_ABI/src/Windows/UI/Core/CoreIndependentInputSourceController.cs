@@ -81,5 +81,14 @@ namespace Windows.UI.Core
         }
 
         public global::Windows.UI.Core.CoreIndependentInputSource Source => ABI.Windows.UI.Core.ICoreIndependentInputSourceControllerMethods.Source(_objRef_Windows_UI_Core_ICoreIndependentInputSourceController);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefSystemIDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefSystemIDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRefSystemIDisposable;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreIndependentInputSourceControllerStatics => _objRefStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Core.CoreIndependentInputSourceController", in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreIndependentInputSourceControllerStatics);
     }
 }

@@ -45,6 +45,26 @@ namespace Windows.UI.Core
         private sealed class CreateWithTitle_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithTitle_1 Instance = new CreateWithTitle_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Core.CoreWindowDialog.CreateWithTitle_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Core.CoreWindowDialog.CreateWithTitle_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Core_ICoreWindowDialogFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __title = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.title);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __title, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__title);
+                }
+            }
         }
         /// <summary>
         /// Stays null until the first subscribe or unsubscribe on Showing; once filled it holds the
@@ -69,6 +89,22 @@ namespace Windows.UI.Core
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "cba")]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-CoreWindowPopupShowingEventArgs>, WinRT.Interop")]
         internal static extern object GetShowingEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        public CoreWindowDialog(string title)
+            : this(new CreateWithTitle_1Args(title))
+        {
+        }
+
+        private CoreWindowDialog(CreateWithTitle_1Args args)
+            : base(CreateWithTitle_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreWindowDialog, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public CoreWindowDialog()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Core_CoreWindowDialog, in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreWindowDialog, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Only reachable from inside this assembly, so a wrapper is built around a native
@@ -216,6 +252,8 @@ namespace Windows.UI.Core
             get => ABI.Windows.UI.Core.ICoreWindowDialogMethods.Title(_objRef_Windows_UI_Core_ICoreWindowDialog);
             set => ABI.Windows.UI.Core.ICoreWindowDialogMethods.Title(_objRef_Windows_UI_Core_ICoreWindowDialog, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreWindowDialogFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Core.CoreWindowDialog", in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreWindowDialogFactory);
     }
     /// <summary>
     /// Binds the plain window event data class to its runtime name, with ICoreWindowEventArgs as
@@ -393,6 +431,15 @@ namespace Windows.UI.Core
             get => ABI.Windows.UI.Core.ICoreWindowResizeManagerLayoutCapabilityMethods.ShouldWaitForLayoutCompletion(_objRef_Windows_UI_Core_ICoreWindowResizeManagerLayoutCapability);
             set => ABI.Windows.UI.Core.ICoreWindowResizeManagerLayoutCapabilityMethods.ShouldWaitForLayoutCompletion(_objRef_Windows_UI_Core_ICoreWindowResizeManagerLayoutCapability, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateLayoutCapabilityObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _layoutCapabilityObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreWindowResizeManagerLayoutCapability), null);
+            return _layoutCapabilityObjectReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreWindowResizeManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Core.CoreWindowResizeManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreWindowResizeManagerStatics);
     }
     /// <summary>
     /// Binds the argument class of idle-dispatch callbacks to its runtime name.

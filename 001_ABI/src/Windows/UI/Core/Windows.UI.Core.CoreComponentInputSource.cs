@@ -507,5 +507,54 @@ namespace Windows.UI.Core
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Core.ICoreInputSourceBase>.GetInterface() => _objRef_Windows_UI_Core_ICoreInputSourceBase.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializePointerInputSourceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pointerInputSourceReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICorePointerInputSource), null);
+            return _pointerInputSourceReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeKeyboardInputSourceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _keyboardInputSourceReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreKeyboardInputSource), null);
+            return _keyboardInputSourceReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeTouchHitTestingReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _touchHitTestingReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreTouchHitTesting), null);
+            return _touchHitTestingReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeComponentFocusableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _componentFocusableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreComponentFocusable), null);
+            return _componentFocusableReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeClosestInteractiveBoundsRequestedReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _closestInteractiveBoundsRequestedReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreClosestInteractiveBoundsRequested), null);
+            return _closestInteractiveBoundsRequestedReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeKeyboardInputSource2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _keyboardInputSource2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreKeyboardInputSource2), null);
+            return _keyboardInputSource2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializePointerInputSource2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pointerInputSource2Reference, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICorePointerInputSource2).GUID), null);
+            return _pointerInputSource2Reference;
+        }
     }
 }

@@ -124,5 +124,12 @@ namespace Windows.UI.Core
             // rather than comparing for equality.
             get => IPointerEventArgsMethods.KeyModifiers(_objRef_Windows_UI_Core_IPointerEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjectReference_Windows_UI_Core_ICoreWindowEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_UI_Core_ICoreWindowEventArgsReference, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICoreWindowEventArgs).GUID), null);
+            return _Windows_UI_Core_ICoreWindowEventArgsReference;
+        }
     }
 }

@@ -76,6 +76,7 @@ namespace Windows.UI.Core
         /// <param name="nativeObjectReference">The object reference for the native interface exposing the event.</param>
         /// <param name="index">The vtable index of the event's add method.</param>
         /// <returns>The event source instance.</returns>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-UI-Core-BackRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetBackRequestedEventSourceByIndex(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -160,5 +161,14 @@ namespace Windows.UI.Core
             // GetBackRequestedEventSourceByIndex returning the type its attribute declares.
             return _BackRequested;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjectReference_Windows_UI_Core_ISystemNavigationManager2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_UI_Core_ISystemNavigationManager2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ISystemNavigationManager2), null);
+            return _Windows_UI_Core_ISystemNavigationManager2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ISystemNavigationManagerStatics => _Windows_UI_Core_ISystemNavigationManagerStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Core.SystemNavigationManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ISystemNavigationManagerStatics);
     }
 }

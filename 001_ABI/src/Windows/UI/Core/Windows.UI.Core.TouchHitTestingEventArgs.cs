@@ -137,5 +137,12 @@ namespace Windows.UI.Core
             // so a later get returns whatever the native side now holds.
             set => ITouchHitTestingEventArgsMethods.ProximityEvaluation(_objRef_Windows_UI_Core_ITouchHitTestingEventArgs, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjectReference_Windows_UI_Core_ICoreWindowEventArgs()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Windows_UI_Core_ICoreWindowEventArgsReference, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICoreWindowEventArgs).GUID), null);
+            return _Windows_UI_Core_ICoreWindowEventArgsReference;
+        }
     }
 }

@@ -69,6 +69,20 @@ namespace Windows.UI.Core
                 return ABI.Windows.UI.Core.IAcceleratorKeyEventArgsMethods.VirtualKey(_objRef_Windows_UI_Core_IAcceleratorKeyEventArgs);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreWindowEventArgs_Initializer()
+        {
+           _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICoreWindowEventArgs, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICoreWindowEventArgs).GUID), null);
+           return __objRef_Windows_UI_Core_ICoreWindowEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_IAcceleratorKeyEventArgs2_Initializer()
+        {
+           _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_IAcceleratorKeyEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_IAcceleratorKeyEventArgs2), null);
+           return __objRef_Windows_UI_Core_IAcceleratorKeyEventArgs2;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Core.AutomationProviderRequestedEventArgs")]
@@ -117,6 +131,13 @@ namespace Windows.UI.Core
             {
                 ABI.Windows.UI.Core.ICoreWindowEventArgsMethods.Handled(_objRef_Windows_UI_Core_ICoreWindowEventArgs, value);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreWindowEventArgs_Initializer()
+        {
+           _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICoreWindowEventArgs, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICoreWindowEventArgs).GUID), null);
+           return __objRef_Windows_UI_Core_ICoreWindowEventArgs;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -199,6 +220,13 @@ namespace Windows.UI.Core
             {
                 return ABI.Windows.UI.Core.ICharacterReceivedEventArgsMethods.KeyStatus(_objRef_Windows_UI_Core_ICharacterReceivedEventArgs);
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreWindowEventArgs_Initializer()
+        {
+           _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Core_ICoreWindowEventArgs, NativeObjectReference.As(typeof(global::Windows.UI.Core.ICoreWindowEventArgs).GUID), null);
+           return __objRef_Windows_UI_Core_ICoreWindowEventArgs;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

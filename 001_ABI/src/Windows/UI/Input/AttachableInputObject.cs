@@ -96,5 +96,19 @@ namespace Windows.UI.Input
         {
             global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Input_IAttachableInputObject()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Input_IAttachableInputObject, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IAttachableInputObject), null);
+            return __objRef_Windows_UI_Input_IAttachableInputObject;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
     }
 }

@@ -69,5 +69,12 @@ namespace Windows.UI.Input
                 return global::ABI.Windows.UI.Input.ICrossSlidingEventArgsMethods.Position(_objRef_Windows_UI_Input_ICrossSlidingEventArgs);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Input_ICrossSlidingEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Input_ICrossSlidingEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_ICrossSlidingEventArgs2), null);
+            return __objRef_Windows_UI_Input_ICrossSlidingEventArgs2;
+        }
     }
 }

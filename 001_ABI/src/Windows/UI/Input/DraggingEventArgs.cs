@@ -63,5 +63,12 @@ namespace Windows.UI.Input
                 return global::ABI.Windows.UI.Input.IDraggingEventArgsMethods.Position(_objRef_Windows_UI_Input_IDraggingEventArgs);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Input_IDraggingEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Input_IDraggingEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IDraggingEventArgs2), null);
+            return __objRef_Windows_UI_Input_IDraggingEventArgs2;
+        }
     }
 }

@@ -86,5 +86,7 @@ namespace Windows.UI.Input
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-EdgeGesture|<#Windows>Windows-UI-Input-EdgeGestureEventArgs>, WinRT.Interop")]
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         internal static extern object CreateEventSource_Starting(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IEdgeGestureStatics => __objRef_Windows_UI_Input_IEdgeGestureStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.EdgeGesture", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IEdgeGestureStatics);
     }
 }

@@ -47,5 +47,12 @@ namespace Windows.UI.Input
         {
             get => global::ABI.Windows.UI.Input.IHoldingEventArgsMethods.Position(_objRef_Windows_UI_Input_IHoldingEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Input_IHoldingEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _holdingEventArgs2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IHoldingEventArgs2), null);
+            return _holdingEventArgs2ObjRef;
+        }
     }
 }

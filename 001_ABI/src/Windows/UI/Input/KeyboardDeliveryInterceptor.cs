@@ -71,5 +71,7 @@ namespace Windows.UI.Input
             global::System.Threading.Interlocked.CompareExchange(ref _keyUpEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.KeyboardDeliveryInterceptor, global::Windows.UI.Core.KeyEventArgs>>(GetKeyUpEventSource(_objRef_Windows_UI_Input_IKeyboardDeliveryInterceptor, 10)), null);
             return _keyUpEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IKeyboardDeliveryInterceptorStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.KeyboardDeliveryInterceptor", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IKeyboardDeliveryInterceptorStatics);
     }
 }

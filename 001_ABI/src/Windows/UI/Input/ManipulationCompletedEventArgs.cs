@@ -51,5 +51,12 @@ namespace Windows.UI.Input
         {
             get => global::ABI.Windows.UI.Input.IManipulationCompletedEventArgsMethods.Velocities(_objRef_Windows_UI_Input_IManipulationCompletedEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Input_IManipulationCompletedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _manipulationCompletedEventArgs2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IManipulationCompletedEventArgs2), null);
+            return _manipulationCompletedEventArgs2ObjRef;
+        }
     }
 }

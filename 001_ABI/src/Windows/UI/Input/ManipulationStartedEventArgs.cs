@@ -43,5 +43,12 @@ namespace Windows.UI.Input
         {
             get => global::ABI.Windows.UI.Input.IManipulationStartedEventArgsMethods.Position(_objRef_Windows_UI_Input_IManipulationStartedEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Input_IManipulationStartedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _manipulationStartedEventArgs2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IManipulationStartedEventArgs2), null);
+            return _manipulationStartedEventArgs2ObjRef;
+        }
     }
 }

@@ -55,5 +55,12 @@ namespace Windows.UI.Input
         {
             get => global::ABI.Windows.UI.Input.IManipulationUpdatedEventArgsMethods.Velocities(_objRef_Windows_UI_Input_IManipulationUpdatedEventArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Input_IManipulationUpdatedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _manipulationUpdatedEventArgs2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IManipulationUpdatedEventArgs2), null);
+            return _manipulationUpdatedEventArgs2ObjRef;
+        }
     }
 }

@@ -49,5 +49,12 @@ namespace Windows.UI.Input
                 return ABI.Windows.UI.Input.IRightTappedEventArgsMethods.Position(_objRef_Windows_UI_Input_IRightTappedEventArgs);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Input_IRightTappedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Input_IRightTappedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRightTappedEventArgs2), null);
+            return __objRef_Windows_UI_Input_IRightTappedEventArgs2;
+        }
     }
 }

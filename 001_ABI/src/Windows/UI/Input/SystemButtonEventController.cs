@@ -97,5 +97,7 @@ namespace Windows.UI.Input
             _ = global::System.Threading.Interlocked.CompareExchange(ref _SystemFunctionLockIndicatorChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.SystemButtonEventController, global::Windows.UI.Input.SystemFunctionLockIndicatorChangedEventArgs>>(ReadLockIndicatorChangedEventSource(_objRef_Windows_UI_Input_ISystemButtonEventController, 12)), null);
             return _SystemFunctionLockIndicatorChanged;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_ISystemButtonEventControllerStatics => __objRef_Windows_UI_Input_ISystemButtonEventControllerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.SystemButtonEventController", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_ISystemButtonEventControllerStatics);
     }
 }

@@ -19,12 +19,16 @@ namespace Windows.UI.Input
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.TouchpadGesturesController, global::Windows.UI.Core.PointerEventArgs> _event_PointerReleased;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-TouchpadGesturesController|<#Windows>Windows-UI-Input-TouchpadGlobalActionEventArgs>, WinRT.Interop")]
         internal static extern object ReadGlobalActionPerformedSourceAbi(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-TouchpadGesturesController|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object ReadPointerMovedSourceAbi(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-TouchpadGesturesController|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object ReadPointerPressedSourceAbi(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-TouchpadGesturesController|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object ReadPointerReleasedSourceAbi(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -95,5 +99,7 @@ namespace Windows.UI.Input
             global::System.Threading.Interlocked.CompareExchange(ref _event_PointerReleased, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.TouchpadGesturesController, global::Windows.UI.Core.PointerEventArgs>>(ReadPointerReleasedSourceAbi(_objRef_Windows_UI_Input_ITouchpadGesturesController, 14)), null);
             return _event_PointerReleased;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_ITouchpadGesturesControllerStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.TouchpadGesturesController", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_ITouchpadGesturesControllerStatics);
     }
 }

@@ -17,30 +17,39 @@ namespace Windows.UI.Input
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.GestureRecognizer, global::Windows.UI.Input.ManipulationUpdatedEventArgs> _manipulationUpdatedEventSource;
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.GestureRecognizer, global::Windows.UI.Input.RightTappedEventArgs> _rightTappedEventSource;
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.GestureRecognizer, global::Windows.UI.Input.TappedEventArgs> _tappedEventSource;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-CrossSlidingEventArgs>, WinRT.Interop")]
         internal static extern object ReadCrossSlidingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-DraggingEventArgs>, WinRT.Interop")]
         internal static extern object ReadDraggingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-HoldingEventArgs>, WinRT.Interop")]
         internal static extern object ReadHoldingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-ManipulationCompletedEventArgs>, WinRT.Interop")]
         internal static extern object ReadManipulationCompletedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-ManipulationInertiaStartingEventArgs>, WinRT.Interop")]
         internal static extern object ReadManipulationInertiaStartingSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-ManipulationStartedEventArgs>, WinRT.Interop")]
         internal static extern object ReadManipulationStartedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-ManipulationUpdatedEventArgs>, WinRT.Interop")]
         internal static extern object ReadManipulationUpdatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-RightTappedEventArgs>, WinRT.Interop")]
         internal static extern object ReadRightTappedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-GestureRecognizer|<#Windows>Windows-UI-Input-TappedEventArgs>, WinRT.Interop")]
         internal static extern object ReadTappedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -55,6 +64,12 @@ namespace Windows.UI.Input
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.GestureRecognizer, global::Windows.UI.Input.ManipulationUpdatedEventArgs> _eventSource_ManipulationUpdated => _manipulationUpdatedEventSource ?? CreateManipulationUpdatedEventSource();
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.GestureRecognizer, global::Windows.UI.Input.RightTappedEventArgs> _eventSource_RightTapped => _rightTappedEventSource ?? CreateRightTappedEventSource();
         global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.GestureRecognizer, global::Windows.UI.Input.TappedEventArgs> _eventSource_Tapped => _tappedEventSource ?? CreateTappedEventSource();
+
+        public GestureRecognizer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_GestureRecognizer, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IGestureRecognizer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal GestureRecognizer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -184,6 +199,13 @@ namespace Windows.UI.Input
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _tappedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.GestureRecognizer, global::Windows.UI.Input.TappedEventArgs>>(ReadTappedSource(_objRef_Windows_UI_Input_IGestureRecognizer, 46)), null);
             return _tappedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIGestureRecognizer2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _cachedObjRefIGestureRecognizer2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IGestureRecognizer2), null);
+            return _cachedObjRefIGestureRecognizer2;
         }
     }
 }

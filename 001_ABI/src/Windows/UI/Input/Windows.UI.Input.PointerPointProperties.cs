@@ -232,5 +232,12 @@ namespace Windows.UI.Input
                 return global::ABI.Windows.UI.Input.IPointerPointProperties2Methods.ZDistance(_objRef_Windows_UI_Input_IPointerPointProperties2);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePointerPointProperties2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pointerPointProperties2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IPointerPointProperties2), null);
+            return _pointerPointProperties2Reference;
+        }
     }
 }

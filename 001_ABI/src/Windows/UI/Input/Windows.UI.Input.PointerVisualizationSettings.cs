@@ -60,5 +60,7 @@ namespace Windows.UI.Input
                 global::ABI.Windows.UI.Input.IPointerVisualizationSettingsMethods.IsContactFeedbackEnabled(_objRef_Windows_UI_Input_IPointerVisualizationSettings, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IPointerVisualizationSettingsStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.PointerVisualizationSettings", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IPointerVisualizationSettingsStatics);
     }
 }

@@ -228,5 +228,14 @@ namespace Windows.UI.Input
             Interlocked.CompareExchange(ref _buttonReleasedEventSource, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.RadialController, global::Windows.UI.Input.RadialControllerButtonReleasedEventArgs>>(AccessButtonReleasedEventSource(_objRef_Windows_UI_Input_IRadialController2, 10)), null);
             return _buttonReleasedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Input_IRadialController2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefRadialController2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialController2), null);
+            return _objRefRadialController2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IRadialControllerStatics => _objRefRadialControllerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.RadialController", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialControllerStatics);
     }
 }

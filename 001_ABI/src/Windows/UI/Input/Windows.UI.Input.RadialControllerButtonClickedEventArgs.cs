@@ -28,5 +28,12 @@ namespace Windows.UI.Input
         {
             get => ABI.Windows.UI.Input.IRadialControllerButtonClickedEventArgs2Methods.SimpleHapticsController(_objRef_Windows_UI_Input_IRadialControllerButtonClickedEventArgs2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_Input_IRadialControllerButtonClickedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefButtonClickedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialControllerButtonClickedEventArgs2), null);
+            return _objRefButtonClickedEventArgs2;
+        }
     }
 }

@@ -113,6 +113,12 @@ public sealed unsafe class PhysicalGestureRecognizer : global::WindowsRuntime.Wi
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-PhysicalGestureRecognizer|<#Windows>Windows-UI-Input-TappedEventArgs>, WinRT.Interop")]
     internal static extern object GetTappedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    public PhysicalGestureRecognizer()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_PhysicalGestureRecognizer, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IPhysicalGestureRecognizer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
+
     internal PhysicalGestureRecognizer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }
@@ -213,4 +219,13 @@ public sealed unsafe partial class PointerPoint : global::WindowsRuntime.Windows
     public unsafe ulong Timestamp { get => ABI.Windows.UI.Input.IPointerPointMethods.Timestamp(_objRef_Windows_UI_Input_IPointerPoint); }
     public bool IsPhysicalPositionSupported { get => ABI.Windows.UI.Input.IPointerPointPhysicalPositionMethods.IsPhysicalPositionSupported(_objRef_Windows_UI_Input_IPointerPointPhysicalPosition); }
     public unsafe Windows.Foundation.Point PhysicalPosition { get => ABI.Windows.UI.Input.IPointerPointPhysicalPositionMethods.PhysicalPosition(_objRef_Windows_UI_Input_IPointerPointPhysicalPosition); }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePointerPointPhysicalPositionReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __IPointerPointPhysicalPosition, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IPointerPointPhysicalPosition), null);
+        return __IPointerPointPhysicalPosition;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IPointerPointStatics => __IPointerPointStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.PointerPoint", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IPointerPointStatics);
 }

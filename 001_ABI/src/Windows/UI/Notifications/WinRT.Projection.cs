@@ -15,6 +15,32 @@ namespace Windows.UI.Notifications
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_INotificationData => NativeObjectReference;
 
+        public NotificationData(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>> initialValues)
+            : this(new CreateNotificationData_1Args(initialValues))
+        {
+        }
+
+        private NotificationData(CreateNotificationData_1Args args)
+            : base(CreateNotificationData_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_INotificationData, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public NotificationData(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>> initialValues, uint sequenceNumber)
+            : this(new CreateNotificationData_2Args(initialValues, sequenceNumber))
+        {
+        }
+
+        private NotificationData(CreateNotificationData_2Args args)
+            : base(CreateNotificationData_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_INotificationData, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public NotificationData()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Notifications_NotificationData, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_INotificationData, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal NotificationData(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -61,8 +87,22 @@ namespace Windows.UI.Notifications
 
         private sealed unsafe class CreateNotificationData_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue MarshalInitialValues([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|string>>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>> value);
             public static readonly CreateNotificationData_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.NotificationData.CreateNotificationData_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.NotificationData.CreateNotificationData_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_INotificationDataFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __initialValues = MarshalInitialValues(null, args.initialValues);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __initialValues.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateNotificationData_2Args
@@ -78,9 +118,25 @@ namespace Windows.UI.Notifications
 
         private sealed unsafe class CreateNotificationData_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue MarshalInitialValues([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|string>>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>> value);
             public static readonly CreateNotificationData_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.NotificationData.CreateNotificationData_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.NotificationData.CreateNotificationData_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_INotificationDataFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __initialValues = MarshalInitialValues(null, args.initialValues);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __initialValues.GetThisPtrUnsafe(), args.sequenceNumber, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_INotificationDataFactory => _lazyInitFactoryObjRef_Windows_UI_Notifications_NotificationData ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.NotificationData", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_INotificationDataFactory);
     }
 }
 
@@ -145,6 +201,17 @@ namespace Windows.UI.Notifications
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IScheduledTileNotification => NativeObjectReference;
 
+        public ScheduledTileNotification(global::Windows.Data.Xml.Dom.XmlDocument content, global::System.DateTimeOffset deliveryTime)
+            : this(new CreateScheduledTileNotification_2Args(content, deliveryTime))
+        {
+        }
+
+        private ScheduledTileNotification(CreateScheduledTileNotification_2Args args)
+            : base(CreateScheduledTileNotification_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IScheduledTileNotification, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal ScheduledTileNotification(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -201,7 +268,23 @@ namespace Windows.UI.Notifications
         private sealed unsafe class CreateScheduledTileNotification_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateScheduledTileNotification_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.ScheduledTileNotification.CreateScheduledTileNotification_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.ScheduledTileNotification.CreateScheduledTileNotification_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_IScheduledTileNotificationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __content = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(args.content);
+                global::ABI.System.DateTimeOffset __deliveryTime = global::ABI.System.DateTimeOffsetMarshaller.ConvertToUnmanaged(args.deliveryTime);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::ABI.System.DateTimeOffset, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __content.GetThisPtrUnsafe(), __deliveryTime, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IScheduledTileNotificationFactory => _lazyInitObjRef_Windows_UI_Notifications_ScheduledTileNotification ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.ScheduledTileNotification", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IScheduledTileNotificationFactory);
     }
 }
 
@@ -230,6 +313,27 @@ namespace Windows.UI.Notifications
             _lazyObjRef_Windows_UI_Notifications_IScheduledToastNotification3 ?? MakeObjRef_Windows_UI_Notifications_IScheduledToastNotification3();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IScheduledToastNotification4 =>
             _lazyObjRef_Windows_UI_Notifications_IScheduledToastNotification4 ?? MakeObjRef_Windows_UI_Notifications_IScheduledToastNotification4();
+
+        public ScheduledToastNotification(global::Windows.Data.Xml.Dom.XmlDocument content, global::System.DateTimeOffset deliveryTime)
+            : this(new CreateScheduledToastNotification_2Args(content, deliveryTime))
+        {
+        }
+
+        private ScheduledToastNotification(CreateScheduledToastNotification_2Args args)
+            : base(CreateScheduledToastNotification_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IScheduledToastNotification, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public ScheduledToastNotification(global::Windows.Data.Xml.Dom.XmlDocument content, global::System.DateTimeOffset deliveryTime, global::System.TimeSpan snoozeInterval, uint maximumSnoozeCount)
+            : this(new CreateScheduledToastNotificationRecurring_4Args(content, deliveryTime, snoozeInterval, maximumSnoozeCount))
+        {
+        }
+
+        private ScheduledToastNotification(CreateScheduledToastNotificationRecurring_4Args args)
+            : base(CreateScheduledToastNotificationRecurring_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IScheduledToastNotification, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal ScheduledToastNotification(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -327,6 +431,20 @@ namespace Windows.UI.Notifications
         private sealed unsafe class CreateScheduledToastNotification_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateScheduledToastNotification_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.ScheduledToastNotification.CreateScheduledToastNotification_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.ScheduledToastNotification.CreateScheduledToastNotification_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_IScheduledToastNotificationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __content = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(args.content);
+                global::ABI.System.DateTimeOffset __deliveryTime = global::ABI.System.DateTimeOffsetMarshaller.ConvertToUnmanaged(args.deliveryTime);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::ABI.System.DateTimeOffset, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __content.GetThisPtrUnsafe(), __deliveryTime, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateScheduledToastNotificationRecurring_4Args
@@ -347,6 +465,44 @@ namespace Windows.UI.Notifications
         private sealed unsafe class CreateScheduledToastNotificationRecurring_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateScheduledToastNotificationRecurring_4 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.ScheduledToastNotification.CreateScheduledToastNotificationRecurring_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.ScheduledToastNotification.CreateScheduledToastNotificationRecurring_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_IScheduledToastNotificationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __content = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(args.content);
+                global::ABI.System.DateTimeOffset __deliveryTime = global::ABI.System.DateTimeOffsetMarshaller.ConvertToUnmanaged(args.deliveryTime);
+                global::ABI.System.TimeSpan __snoozeInterval = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.snoozeInterval);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::ABI.System.DateTimeOffset, global::ABI.System.TimeSpan, uint, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __content.GetThisPtrUnsafe(), __deliveryTime, __snoozeInterval, args.maximumSnoozeCount, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IScheduledToastNotificationFactory => _lazyInitObjRef_Windows_UI_Notifications_ScheduledToastNotification ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.ScheduledToastNotification", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IScheduledToastNotificationFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Notifications_IScheduledToastNotification2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazyObjRef_Windows_UI_Notifications_IScheduledToastNotification2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IScheduledToastNotification2), null);
+            return _lazyObjRef_Windows_UI_Notifications_IScheduledToastNotification2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Notifications_IScheduledToastNotification3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazyObjRef_Windows_UI_Notifications_IScheduledToastNotification3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IScheduledToastNotification3), null);
+            return _lazyObjRef_Windows_UI_Notifications_IScheduledToastNotification3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_Notifications_IScheduledToastNotification4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazyObjRef_Windows_UI_Notifications_IScheduledToastNotification4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IScheduledToastNotification4), null);
+            return _lazyObjRef_Windows_UI_Notifications_IScheduledToastNotification4;
         }
     }
 }
@@ -442,6 +598,17 @@ namespace Windows.UI.Notifications
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_ITileFlyoutNotification => NativeObjectReference;
 
+        public TileFlyoutNotification(global::Windows.Data.Xml.Dom.XmlDocument content)
+            : this(new CreateTileFlyoutNotification_1Args(content))
+        {
+        }
+
+        private TileFlyoutNotification(CreateTileFlyoutNotification_1Args args)
+            : base(CreateTileFlyoutNotification_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_ITileFlyoutNotification, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal TileFlyoutNotification(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -476,7 +643,22 @@ namespace Windows.UI.Notifications
         private sealed unsafe class CreateTileFlyoutNotification_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateTileFlyoutNotification_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.TileFlyoutNotification.CreateTileFlyoutNotification_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.TileFlyoutNotification.CreateTileFlyoutNotification_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_ITileFlyoutNotificationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __content = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(args.content);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __content.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_ITileFlyoutNotificationFactory => _lazyInitObjRef_Windows_UI_Notifications_TileFlyoutNotification ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.TileFlyoutNotification", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_ITileFlyoutNotificationFactory);
     }
 }
 
@@ -510,6 +692,8 @@ namespace Windows.UI.Notifications
         {
             return global::ABI.Windows.UI.Notifications.ITileFlyoutUpdateManagerStaticsMethods.GetTemplateContent(_objRef_Windows_UI_Notifications_ITileFlyoutUpdateManagerStatics, type);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_ITileFlyoutUpdateManagerStatics => _lazyInitObjRef_Windows_UI_Notifications_ITileFlyoutUpdateManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.TileFlyoutUpdateManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_ITileFlyoutUpdateManagerStatics);
     }
 }
 

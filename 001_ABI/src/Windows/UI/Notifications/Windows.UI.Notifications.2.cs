@@ -17,6 +17,17 @@ namespace Windows.UI.Notifications
             get => NativeObjectReference;
         }
 
+        public TileNotification(global::Windows.Data.Xml.Dom.XmlDocument content)
+            : this(new CreateTileNotification_1Args(content))
+        {
+        }
+
+        private TileNotification(CreateTileNotification_1Args args)
+            : base(CreateTileNotification_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_ITileNotification, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="TileNotification"/> instance representing an existing instance of the object.
         /// </summary>
@@ -58,7 +69,22 @@ namespace Windows.UI.Notifications
         private sealed class CreateTileNotification_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateTileNotification_1 Instance = new CreateTileNotification_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.TileNotification.CreateTileNotification_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.TileNotification.CreateTileNotification_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_ITileNotificationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __content = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(args.content);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __content.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_ITileNotificationFactory => _objRef_Windows__CUI__CNotifications__CITileNotification ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.TileNotification", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_ITileNotificationFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
@@ -86,6 +112,10 @@ namespace Windows.UI.Notifications
         {
             return global::ABI.Windows.UI.Notifications.ITileUpdateManagerStatics2Methods.GetForUser(_objRef_Windows_UI_Notifications_ITileUpdateManagerStatics2, user);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_ITileUpdateManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.TileUpdateManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_ITileUpdateManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_ITileUpdateManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.TileUpdateManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_ITileUpdateManagerStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Notifications.TileUpdateManagerForUser")]
@@ -224,6 +254,13 @@ namespace Windows.UI.Notifications
         {
             get => global::ABI.Windows.UI.Notifications.ITileUpdaterMethods.Setting(_objRef_Windows_UI_Notifications_ITileUpdater);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeTileUpdater2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows__CUI__CNotifications__CITileUpdater2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_ITileUpdater2), null);
+            return _objRef_Windows__CUI__CNotifications__CITileUpdater2;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Notifications.ToastActivatedEventArgs")]
@@ -265,6 +302,13 @@ namespace Windows.UI.Notifications
         {
             get => global::ABI.Windows.UI.Notifications.IToastActivatedEventArgs2Methods.UserInput(_objRef_Windows_UI_Notifications_IToastActivatedEventArgs2);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeToastActivatedEventArgs2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows__CUI__CNotifications__CIToastActivatedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastActivatedEventArgs2), null);
+            return _objRef_Windows__CUI__CNotifications__CIToastActivatedEventArgs2;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Notifications.ToastCollection")]
@@ -278,6 +322,17 @@ namespace Windows.UI.Notifications
         {
             get => NativeObjectReference;
         }
+
+        public ToastCollection(string collectionId, string displayName, string launchArgs, global::System.Uri iconUri)
+            : this(new CreateInstance_4Args(collectionId, displayName, launchArgs, iconUri))
+        {
+        }
+
+        private ToastCollection(CreateInstance_4Args args)
+            : base(CreateInstance_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastCollection, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="ToastCollection"/> instance representing an existing instance of the object.
@@ -331,7 +386,34 @@ namespace Windows.UI.Notifications
         private sealed class CreateInstance_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_4 Instance = new CreateInstance_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.ToastCollection.CreateInstance_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.ToastCollection.CreateInstance_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_IToastCollectionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __collectionId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.collectionId);
+                void* __displayName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.displayName);
+                void* __launchArgs = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.launchArgs);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __iconUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.iconUri);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __collectionId, __displayName, __launchArgs, __iconUri.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__collectionId);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__displayName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__launchArgs);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastCollectionFactory => _objRef_Windows__CUI__CNotifications__CIToastCollection ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.ToastCollection", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastCollectionFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Notifications.ToastCollectionManager")]

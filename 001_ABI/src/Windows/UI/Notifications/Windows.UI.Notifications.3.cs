@@ -27,6 +27,7 @@ namespace Windows.UI.Notifications
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotification, global::Windows.UI.Notifications.ToastDismissedEventArgs> _dismissedEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotification, global::Windows.UI.Notifications.ToastFailedEventArgs> _failedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Notifications-ToastNotification|object>, WinRT.Interop")]
         internal static extern object GetActivatedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotification, object> _eventSource_Activated => _activatedEventSource ?? MakeActivatedEventSource();
@@ -38,6 +39,7 @@ namespace Windows.UI.Notifications
             return _activatedEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Notifications-ToastNotification|<#Windows>Windows-UI-Notifications-ToastDismissedEventArgs>, WinRT.Interop")]
         internal static extern object GetDismissedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotification, global::Windows.UI.Notifications.ToastDismissedEventArgs> _eventSource_Dismissed => _dismissedEventSource ?? MakeDismissedEventSource();
@@ -49,6 +51,7 @@ namespace Windows.UI.Notifications
             return _dismissedEventSource;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Notifications-ToastNotification|<#Windows>Windows-UI-Notifications-ToastFailedEventArgs>, WinRT.Interop")]
         internal static extern object GetFailedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotification, global::Windows.UI.Notifications.ToastFailedEventArgs> _eventSource_Failed => _failedEventSource ?? MakeFailedEventSource();
@@ -59,6 +62,17 @@ namespace Windows.UI.Notifications
             global::System.Threading.Interlocked.CompareExchange(ref _failedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotification, global::Windows.UI.Notifications.ToastFailedEventArgs>>(GetFailedEventSource(_objRef_Windows_UI_Notifications_IToastNotification, 13)), null);
             return _failedEventSource;
         }
+
+        public ToastNotification(global::Windows.Data.Xml.Dom.XmlDocument content)
+            : this(new CreateToastNotification_1Args(content))
+        {
+        }
+
+        private ToastNotification(CreateToastNotification_1Args args)
+            : base(CreateToastNotification_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotification, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         /// <summary>Initializes a new instance of <see cref="global::Windows.UI.Notifications.ToastNotification"/>.</summary>
         internal ToastNotification(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -83,6 +97,19 @@ namespace Windows.UI.Notifications
         private unsafe sealed class CreateToastNotification_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateToastNotification_1 Instance = new CreateToastNotification_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.ToastNotification.CreateToastNotification_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.ToastNotification.CreateToastNotification_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_IToastNotificationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __content = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(args.content);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __content.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         /// <summary>Gets an object that allows subscribing to the <see cref="Activated"/> event.</summary>
         public event global::System.EventHandler<global::Windows.UI.Notifications.ToastNotification, object> Activated
@@ -151,6 +178,8 @@ namespace Windows.UI.Notifications
             get => global::ABI.Windows.UI.Notifications.IToastNotification2Methods.Tag(_objRef_Windows_UI_Notifications_IToastNotification2);
             set => global::ABI.Windows.UI.Notifications.IToastNotification2Methods.Tag(_objRef_Windows_UI_Notifications_IToastNotification2, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationFactory => _activationFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.ToastNotification", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Notifications.ToastNotificationActionTriggerDetail")]
@@ -369,6 +398,7 @@ namespace Windows.UI.Notifications
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotificationManagerForUser, object> _notificationModeChangedEventSource;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Notifications-ToastNotificationManagerForUser|object>, WinRT.Interop")]
         internal static extern object GetNotificationModeChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotificationManagerForUser, object> _eventSource_NotificationModeChanged => _notificationModeChangedEventSource ?? MakeNotificationModeChangedEventSource();

@@ -79,6 +79,20 @@ namespace Windows.UI.Notifications
             _ = global::System.Threading.Interlocked.CompareExchange(ref __eventSource_ScheduledToastNotificationShowing, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotifier, global::Windows.UI.Notifications.ScheduledToastNotificationShowingEventArgs>>(CreateScheduledToastShowingSource(_objRef_Windows_UI_Notifications_IToastNotifier3, 6)), null);
             return __eventSource_ScheduledToastNotificationShowing;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotifier2_Initializer()
+        {
+           _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Notifications_IToastNotifier2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotifier2), null);
+           return __objRef_Windows_UI_Notifications_IToastNotifier2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotifier3_Initializer()
+        {
+           _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Notifications_IToastNotifier3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotifier3), null);
+           return __objRef_Windows_UI_Notifications_IToastNotifier3;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Notifications.UserNotification")]

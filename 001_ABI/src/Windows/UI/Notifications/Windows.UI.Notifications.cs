@@ -60,6 +60,17 @@ namespace Windows.UI.Notifications
     public sealed class BadgeNotification : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IBadgeNotification => NativeObjectReference!;
+
+        public BadgeNotification(global::Windows.Data.Xml.Dom.XmlDocument content)
+            : this(new CreateBadgeNotification_1Args(content))
+        {
+        }
+
+        private BadgeNotification(CreateBadgeNotification_1Args args)
+            : base(CreateBadgeNotification_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IBadgeNotification, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal BadgeNotification(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid)
@@ -90,7 +101,22 @@ namespace Windows.UI.Notifications
             {
             }
             public static readonly CreateBadgeNotification_1 Instance = new CreateBadgeNotification_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Notifications.BadgeNotification.CreateBadgeNotification_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Notifications.BadgeNotification.CreateBadgeNotification_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Notifications_IBadgeNotificationFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __content = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(args.content);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __content.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IBadgeNotificationFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.BadgeNotification", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IBadgeNotificationFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]

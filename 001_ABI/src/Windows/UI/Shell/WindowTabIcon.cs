@@ -38,5 +38,7 @@ namespace Windows.UI.Shell
         public static global::Windows.UI.Shell.WindowTabIcon CreateFromFontGlyph(string glyph, string fontFamily, global::System.Uri fontUri) => global::ABI.Windows.UI.Shell.IWindowTabIconStaticsMethods.CreateFromFontGlyph(_objRef_Windows_UI_Shell_IWindowTabIconStatics, glyph, fontFamily, fontUri);
         public static global::Windows.UI.Shell.WindowTabIcon CreateFromImage(global::Windows.Storage.Streams.IRandomAccessStreamReference image) => global::ABI.Windows.UI.Shell.IWindowTabIconStaticsMethods.CreateFromImage(_objRef_Windows_UI_Shell_IWindowTabIconStatics, image);
         protected override bool HasUnwrappableNativeObjectReference => true;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_IWindowTabIconStatics => __objRef_Windows_UI_Shell_IWindowTabIconStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.WindowTabIcon", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_IWindowTabIconStatics);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;}
 }

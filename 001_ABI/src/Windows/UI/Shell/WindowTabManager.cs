@@ -124,5 +124,7 @@ namespace Windows.UI.Shell
             _ = global::System.Threading.Interlocked.CompareExchange(ref _TabThumbnailRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Shell.WindowTabManager, global::Windows.UI.Shell.WindowTabThumbnailRequestedEventArgs>>(GetThumbnailRequestedSourceHandle(_objRef_Windows_UI_Shell_IWindowTabManager, 14)), null);
             return _TabThumbnailRequested;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_IWindowTabManagerStatics => __objRef_Windows_UI_Shell_IWindowTabManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.WindowTabManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_IWindowTabManagerStatics);
         public global::Windows.UI.Shell.WindowTabCollection Tabs => global::ABI.Windows.UI.Shell.IWindowTabManagerMethods.Tabs(_objRef_Windows_UI_Shell_IWindowTabManager);}
 }

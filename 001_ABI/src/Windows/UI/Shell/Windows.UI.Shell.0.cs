@@ -77,6 +77,7 @@ namespace Windows.UI.Shell
             remove => _eventSource_CommandRequested.Unsubscribe(value);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-ShareWindowCommandSource|<#Windows>Windows-UI-Shell-ShareWindowCommandEventArgs>, WinRT.Interop")]
         internal static extern object ReadInvokedEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -86,6 +87,7 @@ namespace Windows.UI.Shell
             global::System.Threading.Interlocked.CompareExchange(ref __CommandInvoked, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.UI.Shell.ShareWindowCommandSource, Windows.UI.Shell.ShareWindowCommandEventArgs>>(ReadInvokedEventSource(_objRef_Windows_UI_Shell_IShareWindowCommandSource, 11)), null);
             return __CommandInvoked;
         }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-ShareWindowCommandSource|<#Windows>Windows-UI-Shell-ShareWindowCommandEventArgs>, WinRT.Interop")]
         internal static extern object ReadRequestedEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -95,6 +97,8 @@ namespace Windows.UI.Shell
             global::System.Threading.Interlocked.CompareExchange(ref __CommandRequested, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.UI.Shell.ShareWindowCommandSource, Windows.UI.Shell.ShareWindowCommandEventArgs>>(ReadRequestedEventSource(_objRef_Windows_UI_Shell_IShareWindowCommandSource, 9)), null);
             return __CommandRequested;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_IShareWindowCommandSourceStatics => __objRef_Windows_UI_Shell_IShareWindowCommandSourceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.ShareWindowCommandSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_IShareWindowCommandSourceStatics);
     }
 }
 namespace Windows.UI.Shell
@@ -150,6 +154,15 @@ namespace Windows.UI.Shell
         }
         public bool IsPinningAllowed => global::ABI.Windows.UI.Shell.ITaskbarManagerMethods.IsPinningAllowed(_objRef_Windows_UI_Shell_ITaskbarManager);
         public bool IsSupported => global::ABI.Windows.UI.Shell.ITaskbarManagerMethods.IsSupported(_objRef_Windows_UI_Shell_ITaskbarManager);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_Windows_UI_Shell_ITaskbarManager2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_Shell_ITaskbarManager2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_ITaskbarManager2), null);
+            return __objRef_Windows_UI_Shell_ITaskbarManager2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_ITaskbarManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.TaskbarManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_ITaskbarManagerStatics);
     }
 }
 namespace Windows.UI.Shell
@@ -163,6 +176,12 @@ namespace Windows.UI.Shell
     {
         static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Shell_WindowTab;
         WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_IWindowTab => NativeObjectReference;
+
+        public WindowTab()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Shell_WindowTab, typeof(global::Windows.UI.Shell.IWindowTab).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal WindowTab(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_WindowTab
         {
@@ -230,32 +249,46 @@ namespace Windows.UI.Shell
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_ => __objRef_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_ ?? MakeObjectReference_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_();
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_ => __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_ ?? MakeObjectReference_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_WindowTab_")]
         static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_WindowTab_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_WindowTab_")]
         static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_WindowTab_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
         static extern int IListMethods_WindowTab_Count([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
         static extern global::Windows.UI.Shell.WindowTab IListMethods_WindowTab_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
         static extern void IListMethods_WindowTab_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index, global::Windows.UI.Shell.WindowTab value);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IndexOf")]
         static extern int IListMethods_WindowTab_IndexOf([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Shell.WindowTab item);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Insert")]
         static extern void IListMethods_WindowTab_Insert([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index, global::Windows.UI.Shell.WindowTab item);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "RemoveAt")]
         static extern void IListMethods_WindowTab_RemoveAt([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Add")]
         static extern void IListMethods_WindowTab_Add([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Shell.WindowTab item);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Clear")]
         static extern void IListMethods_WindowTab_Clear([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Contains")]
         static extern bool IListMethods_WindowTab_Contains([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Shell.WindowTab item);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CopyTo")]
         static extern void IListMethods_WindowTab_CopyTo([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Shell.WindowTab[] array, int arrayIndex);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Remove")]
         static extern bool IListMethods_WindowTab_Remove([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Shell.WindowTab item);
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         static extern global::System.Collections.Generic.IEnumerator<global::Windows.UI.Shell.WindowTab> IEnumerableMethods_WindowTab_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Shell-WindowTab>Methods, WinRT.Interop")] object _, WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
         internal WindowTabCollection(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
 
@@ -323,5 +356,25 @@ namespace Windows.UI.Shell
             return GetEnumerator();
         }
         global::Windows.UI.Shell.WindowTab global::System.Collections.Generic.IList<global::Windows.UI.Shell.WindowTab>.this[int index] { get => this[index]; set => this[index] = value; }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_, NativeObjectReference.As(in IID_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_(null)), null);
+            return __objRef_System_Collections_Generic_IList_Windows_UI_Shell_WindowTab_;
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Shell_WindowTab_;
+        }
     }
 }

@@ -9,6 +9,8 @@ namespace Windows.UI.Shell
         {
             return global::ABI.Windows.UI.Shell.IAdaptiveCardBuilderStaticsMethods.CreateAdaptiveCardFromJson(_objRef_Windows_UI_Shell_IAdaptiveCardBuilderStatics, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_IAdaptiveCardBuilderStatics => _objRef_Windows_UI_Shell_AdaptiveCardBuilder ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.AdaptiveCardBuilder", typeof(global::Windows.UI.Shell.IAdaptiveCardBuilderStatics).GUID);
     }
 }
 namespace Windows.UI.Shell
@@ -47,6 +49,7 @@ namespace Windows.UI.Shell
     {
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Shell.FocusSessionManager, object> __eventSource_IsFocusActiveChanged;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_FocusSessionManager;
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-FocusSessionManager|object>, WinRT.Interop")]
         internal static extern object GetNativeEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_IFocusSessionManager => NativeObjectReference;
@@ -101,6 +104,8 @@ namespace Windows.UI.Shell
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_IsFocusActiveChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Shell.FocusSessionManager, object>>(GetNativeEventSource(_objRef_Windows_UI_Shell_IFocusSessionManager, 11)), null);
             return __eventSource_IsFocusActiveChanged;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_IFocusSessionManagerStatics => _objRef_Windows_UI_Shell_FocusSessionManager ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.FocusSessionManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_IFocusSessionManagerStatics);
     }
 }
 namespace Windows.UI.Shell
@@ -114,6 +119,12 @@ namespace Windows.UI.Shell
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Shell_SecurityAppManager;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_ISecurityAppManager => NativeObjectReference;
+
+        public SecurityAppManager()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Shell_SecurityAppManager, typeof(global::Windows.UI.Shell.ISecurityAppManager).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SecurityAppManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -80,6 +80,7 @@ namespace Windows.UI.StartScreen
             set => global::ABI.Windows.UI.StartScreen.IJumpListMethods.SystemGroupKind(_objRef_Windows_UI_StartScreen_IJumpList, value);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_StartScreen_IJumpListStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.StartScreen.JumpList", in global::ABI.InterfaceIIDs.IID_Windows_UI_StartScreen_IJumpListStatics);
     }
 }
 namespace Windows.UI.StartScreen
@@ -191,5 +192,7 @@ namespace Windows.UI.StartScreen
         /// Gets the 'Windows.UI.StartScreen.IJumpListItem.RemovedByUser' property.
         /// </summary>
         public bool RemovedByUser => global::ABI.Windows.UI.StartScreen.IJumpListItemMethods.RemovedByUser(_objRef_Windows_UI_StartScreen_IJumpListItem);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_StartScreen_IJumpListItemStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.StartScreen.JumpListItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_StartScreen_IJumpListItemStatics);
     }
 }

@@ -83,6 +83,27 @@ namespace Windows.UI.StartScreen
             get => global::ABI.Windows.UI.StartScreen.ISecondaryTileVisualElementsMethods.Wide310x150Logo(_objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements);
             set => global::ABI.Windows.UI.StartScreen.ISecondaryTileVisualElementsMethods.Wide310x150Logo(_objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_StartScreen_ISecondaryTileVisualElements2), null);
+            return __objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_StartScreen_ISecondaryTileVisualElements3), null);
+            return __objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_StartScreen_ISecondaryTileVisualElements4), null);
+            return __objRef_Windows_UI_StartScreen_ISecondaryTileVisualElements4;
+        }
     }
 }
 namespace Windows.UI.StartScreen
@@ -135,6 +156,15 @@ namespace Windows.UI.StartScreen
         {
             get => global::ABI.Windows.UI.StartScreen.IStartScreenManagerMethods.User(_objRef_Windows_UI_StartScreen_IStartScreenManager);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_StartScreen_IStartScreenManager2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_StartScreen_IStartScreenManager2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_StartScreen_IStartScreenManager2), null);
+            return __objRef_Windows_UI_StartScreen_IStartScreenManager2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_StartScreen_IStartScreenManagerStatics => _objRef_Windows_UI_StartScreen_StartScreenManager ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.StartScreen.StartScreenManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_StartScreen_IStartScreenManagerStatics);
     }
 }
 namespace Windows.UI.StartScreen
@@ -168,6 +198,13 @@ namespace Windows.UI.StartScreen
         {
             get => global::ABI.Windows.UI.StartScreen.ITileMixedRealityModelMethods.Uri(_objRef_Windows_UI_StartScreen_ITileMixedRealityModel);
             set => global::ABI.Windows.UI.StartScreen.ITileMixedRealityModelMethods.Uri(_objRef_Windows_UI_StartScreen_ITileMixedRealityModel, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_StartScreen_ITileMixedRealityModel2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_StartScreen_ITileMixedRealityModel2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_StartScreen_ITileMixedRealityModel2), null);
+            return __objRef_Windows_UI_StartScreen_ITileMixedRealityModel2;
         }
     }
 }

@@ -27,6 +27,12 @@ namespace Windows.UI.Text
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Text_IContentLinkInfo => NativeObjectReference;
 
+        public ContentLinkInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Text_ContentLinkInfo, typeof(global::Windows.UI.Text.IContentLinkInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <inheritdoc cref="WindowsRuntime.WindowsRuntimeObject(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)"/>
         internal ContentLinkInfo(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -390,6 +396,27 @@ namespace Windows.UI.Text
             get => global::ABI.Windows.UI.Text.ITextDocumentMethods.UndoLimit(_objRef_Windows_UI_Text_ITextDocument);
             set => global::ABI.Windows.UI.Text.ITextDocumentMethods.UndoLimit(_objRef_Windows_UI_Text_ITextDocument, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDocument2NativeObject()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_ITextDocument2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_ITextDocument2), null);
+            return __objRef_ITextDocument2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDocument3NativeObject()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_ITextDocument3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_ITextDocument3), null);
+            return __objRef_ITextDocument3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDocument4NativeObject()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_ITextDocument4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_ITextDocument4), null);
+            return __objRef_ITextDocument4;
+        }
     }
 }
 
@@ -709,6 +736,13 @@ namespace Windows.UI.Text
             get => global::ABI.Windows.UI.Text.ITextRangeMethods.Text(_objRef_Windows_UI_Text_ITextRange);
             set => global::ABI.Windows.UI.Text.ITextRangeMethods.Text(_objRef_Windows_UI_Text_ITextRange, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetRichEditTextNativeObject()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_IRichEditTextRange, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_IRichEditTextRange), null);
+            return __objRef_IRichEditTextRange;
+        }
     }
 }
 
@@ -771,6 +805,8 @@ namespace Windows.UI.Text
         {
             get => global::ABI.Windows.UI.Text.ITextConstantsStaticsMethods.UndefinedInt32Value(_objRef_Windows_UI_Text_ITextConstantsStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Text_ITextConstantsStatics => __objRef_ITextConstantsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Text.TextConstants", in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_ITextConstantsStatics);
     }
 }
 

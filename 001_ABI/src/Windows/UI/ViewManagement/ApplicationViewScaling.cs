@@ -69,5 +69,6 @@ namespace Windows.UI.ViewManagement
             return false;
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IApplicationViewScalingStatics => _objRef_Windows_UI_ViewManagement_IApplicationViewScalingStaticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.ApplicationViewScaling", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IApplicationViewScalingStatics);
     }
 }

@@ -106,5 +106,11 @@ namespace Windows.UI.ViewManagement
         {
             return ABI.Windows.UI.ViewManagement.IApplicationViewSwitcherStatics3Methods.TryShowAsViewModeAsync(_objRef_Windows_UI_ViewManagement_IApplicationViewSwitcherStatics3, viewId, viewMode, viewModePreferences);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IApplicationViewSwitcherStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.ApplicationViewSwitcher", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IApplicationViewSwitcherStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IApplicationViewSwitcherStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.ApplicationViewSwitcher", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IApplicationViewSwitcherStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IApplicationViewSwitcherStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.ApplicationViewSwitcher", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IApplicationViewSwitcherStatics3);
     }
 }

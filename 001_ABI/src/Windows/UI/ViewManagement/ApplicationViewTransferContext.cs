@@ -11,6 +11,12 @@ namespace Windows.UI.ViewManagement
     public sealed partial class ApplicationViewTransferContext : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IApplicationViewTransferContext => NativeObjectReference;
+
+        public ApplicationViewTransferContext()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_ViewManagement_ApplicationViewTransferContext, typeof(global::Windows.UI.ViewManagement.IApplicationViewTransferContext).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ApplicationViewTransferContext(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -42,5 +48,7 @@ namespace Windows.UI.ViewManagement
             get => global::ABI.Windows.UI.ViewManagement.IApplicationViewTransferContextMethods.ViewId(_objRef_Windows_UI_ViewManagement_IApplicationViewTransferContext);
             set => global::ABI.Windows.UI.ViewManagement.IApplicationViewTransferContextMethods.ViewId(_objRef_Windows_UI_ViewManagement_IApplicationViewTransferContext, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IApplicationViewTransferContextStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.ApplicationViewTransferContext", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IApplicationViewTransferContextStatics);
     }
 }

@@ -71,5 +71,23 @@ namespace Windows.UI.ViewManagement
             _ = global::System.Threading.Interlocked.CompareExchange(ref _showingEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.ViewManagement.InputPane, global::Windows.UI.ViewManagement.InputPaneVisibilityEventArgs?>>(ReadShowingEventSource(_objRef_Windows_UI_ViewManagement_IInputPane, 6)), null);
             return _showingEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_UI_ViewManagement_IInputPane2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inputPane2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IInputPane2), null);
+            return _inputPane2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get__objRef_Windows_UI_ViewManagement_IInputPaneControl()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inputPaneControlObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IInputPaneControl), null);
+            return _inputPaneControlObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IInputPaneStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.InputPane", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IInputPaneStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IInputPaneStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.InputPane", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IInputPaneStatics2);
     }
 }

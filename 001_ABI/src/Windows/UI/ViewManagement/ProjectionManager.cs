@@ -21,5 +21,9 @@ namespace Windows.UI.ViewManagement
             return global::ABI.Windows.UI.ViewManagement.IProjectionManagerStaticsMethods.StopProjectingAsync(_objRef_Windows_UI_ViewManagement_IProjectionManagerStatics, projectionViewId, anchorViewId);
         }
         public static event global::System.EventHandler<object> ProjectionDisplayAvailableChanged { add => global::ABI.Windows.UI.ViewManagement.IProjectionManagerStaticsMethods.ProjectionDisplayAvailableChanged(_objRef_Windows_UI_ViewManagement_IProjectionManagerStatics, _objRef_Windows_UI_ViewManagement_IProjectionManagerStatics).Subscribe(value); remove => global::ABI.Windows.UI.ViewManagement.IProjectionManagerStaticsMethods.ProjectionDisplayAvailableChanged(_objRef_Windows_UI_ViewManagement_IProjectionManagerStatics, _objRef_Windows_UI_ViewManagement_IProjectionManagerStatics).Unsubscribe(value); }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IProjectionManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.ProjectionManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IProjectionManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IProjectionManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.ProjectionManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IProjectionManagerStatics2);
     }
 }

@@ -53,5 +53,13 @@ namespace Windows.UI.ViewManagement
             }
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_UI_ViewManagement_IUIViewSettingsPreferredInteractionMode()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_UI_ViewManagement_IUIViewSettingsPreferredInteractionMode, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IUIViewSettingsPreferredInteractionMode), null);
+            return __objRef_Windows_UI_ViewManagement_IUIViewSettingsPreferredInteractionMode;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IUIViewSettingsStatics => __objRef_Windows_UI_ViewManagement_IUIViewSettingsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.UIViewSettings", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IUIViewSettingsStatics);
     }
 }

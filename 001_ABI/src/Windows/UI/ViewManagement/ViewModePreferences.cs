@@ -54,6 +54,7 @@ public sealed partial class ViewModePreferences : global::WindowsRuntime.Windows
         set => global::ABI.Windows.UI.ViewManagement.IViewModePreferencesMethods.ViewSizePreference(_objRef_Windows_UI_ViewManagement_IViewModePreferences, value);
     }
 
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_IViewModePreferencesStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.ViewModePreferences", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IViewModePreferencesStatics);
 }
 #pragma warning restore CA1416
 #pragma warning restore 8305

@@ -75,6 +75,27 @@ namespace Windows.UI.WebUI
         public global::Windows.ApplicationModel.Activation.SplashScreen SplashScreen => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.SplashScreen(this._objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
         /// <inheritdoc cref="global::Windows.ApplicationModel.Activation.IContactActivatedEventArgs.Verb"/>
         public string Verb => global::ABI.Windows.ApplicationModel.Activation.IContactActivatedEventArgsMethods.Verb(this._objRef_Windows_ApplicationModel_Activation_IContactActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeContactActivatedEventArgsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _contactActivatedEventArgsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IContactActivatedEventArgs), null);
+            return _contactActivatedEventArgsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeActivatedEventArgsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _activatedEventArgsObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _activatedEventArgsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeActivatedEventArgsDeferralObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _activatedEventArgsDeferralObjRef, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return _activatedEventArgsDeferralObjRef;
+        }
     }
 }
 #pragma warning restore 0108

@@ -63,5 +63,33 @@ namespace Windows.UI.WebUI
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference m_Windows_ApplicationModel_Activation_IActivatedEventArgs;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference m_Windows_ApplicationModel_Activation_IFileSavePickerActivatedEventArgs2;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference m_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_ApplicationModel_Activation_IActivatedEventArgs_Impl()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref m_Windows_ApplicationModel_Activation_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return m_Windows_ApplicationModel_Activation_IActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_ApplicationModel_Activation_IFileSavePickerActivatedEventArgs2_Impl()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref m_Windows_ApplicationModel_Activation_IFileSavePickerActivatedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IFileSavePickerActivatedEventArgs2), null);
+            return m_Windows_ApplicationModel_Activation_IFileSavePickerActivatedEventArgs2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_UI_WebUI_IActivatedEventArgsDeferral_Impl()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref m_Windows_UI_WebUI_IActivatedEventArgsDeferral, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return m_Windows_UI_WebUI_IActivatedEventArgsDeferral;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser_Impl()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref m_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return m_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser;
+        }
     }
 }

@@ -199,6 +199,20 @@ namespace Windows.UI.WebUI
                 ABI.Windows.UI.WebUI.IHtmlPrintDocumentSourceMethods.TopMargin(_objRef_Windows_UI_WebUI_IHtmlPrintDocumentSource, value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePrintDocumentSourceReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _printDocumentSourceReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintDocumentSource), null);
+            return _printDocumentSourceReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
     }
     /// <summary>
     /// Event args for leaving the background. They expose only a deferral, which a handler takes to

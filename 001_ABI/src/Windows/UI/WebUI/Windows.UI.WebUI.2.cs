@@ -158,6 +158,48 @@ namespace Windows.UI.WebUI
 
         /// <inheritdoc />
         public global::Windows.System.User User => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs__backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs__backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IPrelaunchActivatedEventArgs__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Activation_IPrelaunchActivatedEventArgs__backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IPrelaunchActivatedEventArgs), null);
+            return _objRef_Windows_ApplicationModel_Activation_IPrelaunchActivatedEventArgs__backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs__backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs), null);
+            return _objRef_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs__backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__backing, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser__backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser__backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs2__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs2__backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs2), null);
+            return _objRef_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs2__backing;
+        }
     }
 }
 
@@ -266,6 +308,34 @@ namespace Windows.UI.WebUI
 
         /// <inheritdoc />
         public string TileId => global::ABI.Windows.ApplicationModel.Activation.ILaunchActivatedEventArgsMethods.TileId(_objRef_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs__backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs), null);
+            return _objRef_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs__backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs__backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs__backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs__backing, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs), null);
+            return _objRef_Windows_ApplicationModel_Activation_IApplicationViewActivatedEventArgs__backing;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__backing, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__backing;
+        }
     }
 }
 
@@ -340,6 +410,13 @@ namespace Windows.UI.WebUI
 
         /// <inheritdoc />
         public global::Windows.ApplicationModel.Activation.SplashScreen SplashScreen => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.SplashScreen(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__ctor()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__backing, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return _objRef_Windows_UI_WebUI_IActivatedEventArgsDeferral__backing;
+        }
     }
 }
 

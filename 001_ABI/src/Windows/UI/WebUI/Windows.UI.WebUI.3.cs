@@ -83,6 +83,26 @@ namespace Windows.UI.WebUI
         /// <inheritdoc cref="global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser.User" />
         public global::Windows.System.User User => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IActivatedEventArgs_BackcastedIID()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _IActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IActivatedEventArgsWithUser_BackcastedIID()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            return _IActivatedEventArgsWithUser;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IActivatedEventArgsDeferral_BackcastedIID()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IActivatedEventArgsDeferral, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return _IActivatedEventArgsDeferral;
+        }
     }
 }
 namespace Windows.UI.WebUI
@@ -122,6 +142,20 @@ namespace Windows.UI.WebUI
 
         /// <inheritdoc cref="global::Windows.ApplicationModel.Activation.IPrint3DWorkflowActivatedEventArgs.Workflow" />
         public global::Windows.Devices.Printers.Extensions.Print3DWorkflow Workflow => global::ABI.Windows.ApplicationModel.Activation.IPrint3DWorkflowActivatedEventArgsMethods.Workflow(_objRef_Windows_ApplicationModel_Activation_IPrint3DWorkflowActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IActivatedEventArgs_BackcastedIID()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _IActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IActivatedEventArgsDeferral_BackcastedIID()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IActivatedEventArgsDeferral, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return _IActivatedEventArgsDeferral;
+        }
     }
 }
 namespace Windows.UI.WebUI
@@ -161,6 +195,20 @@ namespace Windows.UI.WebUI
 
         /// <inheritdoc cref="global::Windows.ApplicationModel.Activation.IActivatedEventArgs.SplashScreen" />
         public global::Windows.ApplicationModel.Activation.SplashScreen SplashScreen => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.SplashScreen(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IActivatedEventArgs_BackcastedIID()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            return _IActivatedEventArgs;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IActivatedEventArgsDeferral_BackcastedIID()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IActivatedEventArgsDeferral, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return _IActivatedEventArgsDeferral;
+        }
     }
 }
 namespace Windows.UI.WebUI
@@ -194,5 +242,12 @@ namespace Windows.UI.WebUI
 
         /// <inheritdoc cref="global::Windows.ApplicationModel.Activation.IActivatedEventArgs.SplashScreen" />
         public global::Windows.ApplicationModel.Activation.SplashScreen SplashScreen => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMethods.SplashScreen(_objRef_Windows_ApplicationModel_Activation_IActivatedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference IActivatedEventArgsDeferral_BackcastedIID()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IActivatedEventArgsDeferral, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+            return _IActivatedEventArgsDeferral;
+        }
     }
 }

@@ -56,4 +56,32 @@ public sealed partial class WebUIAppointmentsProviderShowTimeFrameActivatedEvent
     public global::System.DateTimeOffset TimeToShow => global::ABI.Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgsMethods.TimeToShow(this._objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderShowTimeFrameActivatedEventArgs);
     public global::Windows.System.User User => global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsWithUserMethods.User(this._objRef_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser);
     public string Verb => global::ABI.Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgsMethods.Verb(this._objRef_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Init_objRef_IAppointmentsProviderActivatedEventArgs()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_IAppointmentsProviderActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs), null);
+        return __objRef_IAppointmentsProviderActivatedEventArgs;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Init_objRef_IActivatedEventArgs()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+        return __objRef_IActivatedEventArgs;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Init_objRef_IActivatedEventArgsDeferral()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_IActivatedEventArgsDeferral, NativeObjectReference.As(typeof(global::Windows.UI.WebUI.IActivatedEventArgsDeferral).GUID), null);
+        return __objRef_IActivatedEventArgsDeferral;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Init_objRef_IActivatedEventArgsWithUser()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+        return __objRef_IActivatedEventArgsWithUser;
+    }
 }

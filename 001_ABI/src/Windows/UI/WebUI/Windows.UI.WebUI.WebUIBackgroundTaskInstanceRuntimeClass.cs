@@ -48,4 +48,11 @@ public sealed partial class WebUIBackgroundTaskInstanceRuntimeClass :
     public uint SuspendedCount => global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskInstanceMethods.SuspendedCount(this._objRef_Windows_ApplicationModel_Background_IBackgroundTaskInstance);
     public global::Windows.ApplicationModel.Background.BackgroundTaskRegistration Task => global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskInstanceMethods.Task(this._objRef_Windows_ApplicationModel_Background_IBackgroundTaskInstance);
     public object TriggerDetails => global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskInstanceMethods.TriggerDetails(this._objRef_Windows_ApplicationModel_Background_IBackgroundTaskInstance);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __Init_objRef_IBackgroundTaskInstance()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_IBackgroundTaskInstance, NativeObjectReference.As(typeof(global::Windows.ApplicationModel.Background.IBackgroundTaskInstance).GUID), null);
+        return __objRef_IBackgroundTaskInstance;
+    }
 }

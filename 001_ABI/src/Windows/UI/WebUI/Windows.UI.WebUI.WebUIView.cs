@@ -575,4 +575,20 @@ public sealed partial class WebUIView : global::WindowsRuntime.WindowsRuntimeObj
         global::System.Threading.Interlocked.CompareExchange(ref _webResourceRequestedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlWebResourceRequestedEventArgs>>(WebResourceRequestedSourceAccessor(_objRef_Windows_Web_UI_IWebViewControl, 61)), null);
         return _webResourceRequestedEventSource;
     }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeWebViewControlObjRef()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _webViewControlObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_IWebViewControl), null);
+        return _webViewControlObjRef;
+    }
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeWebViewControl2ObjRef()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _webViewControl2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_UI_IWebViewControl2), null);
+        return _webViewControl2ObjRef;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WebUI_IWebUIViewStatics => _webUIViewStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.WebUI.WebUIView", in global::ABI.InterfaceIIDs.IID_Windows_UI_WebUI_IWebUIViewStatics);
 }

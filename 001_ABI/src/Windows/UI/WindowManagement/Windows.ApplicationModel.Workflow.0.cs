@@ -420,6 +420,12 @@ namespace Windows.UI.WindowManagement
                 return __Windows_UI_WindowManagement_CompactOverlayPresentationConfiguration = WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.WindowManagement.CompactOverlayPresentationConfiguration");
             }
         }
+
+        public CompactOverlayPresentationConfiguration()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_WindowManagement_CompactOverlayPresentationConfiguration, in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_ICompactOverlayPresentationConfiguration, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Goes through the protected internal base constructor. Because GetType() there is this
         /// subclass, the base leaves its own interface field unset.

@@ -16,6 +16,12 @@ namespace Windows.UI.WindowManagement
     {
         private static WindowsRuntimeObjectReference _activationFactoryCache;
         private WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_IDefaultPresentationConfiguration => NativeObjectReference;
+
+        public DefaultPresentationConfiguration()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_WindowManagement_DefaultPresentationConfiguration, in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_IDefaultPresentationConfiguration, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Creates a new <see cref="global::Windows.UI.WindowManagement.DefaultPresentationConfiguration"/> instance from a native object reference.
         /// </summary>
@@ -49,6 +55,7 @@ namespace Windows.UI.WindowManagement
     public sealed class DisplayRegion : WindowsRuntimeObject
     {
         private EventHandlerEventSource<global::Windows.UI.WindowManagement.DisplayRegion, object> __Changed_event;
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-WindowManagement-DisplayRegion|object>, WinRT.Interop")]
         internal static extern object GetEventSourceByIndex(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_IDisplayRegion => NativeObjectReference;
@@ -110,6 +117,12 @@ namespace Windows.UI.WindowManagement
     {
         private static WindowsRuntimeObjectReference _activationFactoryCache;
         private WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_IFullScreenPresentationConfiguration => NativeObjectReference;
+
+        public FullScreenPresentationConfiguration()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_WindowManagement_FullScreenPresentationConfiguration, in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_IFullScreenPresentationConfiguration, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Creates a new <see cref="global::Windows.UI.WindowManagement.FullScreenPresentationConfiguration"/> instance from a native object reference.
         /// </summary>
@@ -149,6 +162,8 @@ namespace Windows.UI.WindowManagement
         {
             return global::ABI.Windows.UI.WindowManagement.IWindowServicesStaticsMethods.FindAllTopLevelWindowIds(_objRef_Windows_UI_WindowManagement_IWindowServicesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_IWindowServicesStatics => _windowServicesStaticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.WindowManagement.WindowServices", in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_IWindowServicesStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WindowManagement.WindowingEnvironment")]
@@ -159,6 +174,7 @@ namespace Windows.UI.WindowManagement
     {
         private EventHandlerEventSource<global::Windows.UI.WindowManagement.WindowingEnvironment, global::Windows.UI.WindowManagement.WindowingEnvironmentChangedEventArgs> __Changed_event;
         private static WindowsRuntimeObjectReference _windowingEnvironmentStaticsCache;
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-WindowManagement-WindowingEnvironment|<#Windows>Windows-UI-WindowManagement-WindowingEnvironmentChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetEventSourceByIndex(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_IWindowingEnvironment => NativeObjectReference;
@@ -213,6 +229,8 @@ namespace Windows.UI.WindowManagement
             Interlocked.CompareExchange(ref __Changed_event, Unsafe.As<EventHandlerEventSource<global::Windows.UI.WindowManagement.WindowingEnvironment, global::Windows.UI.WindowManagement.WindowingEnvironmentChangedEventArgs>>(GetEventSourceByIndex(_objRef_Windows_UI_WindowManagement_IWindowingEnvironment, 9)), null);
             return __Changed_event;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_IWindowingEnvironmentStatics => _windowingEnvironmentStaticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.WindowManagement.WindowingEnvironment", in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_IWindowingEnvironmentStatics);
     }
     /// <summary>
     /// Holds information about a windowing environment that was added.
@@ -322,6 +340,8 @@ namespace Windows.UI.WindowManagement.Preview
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_Preview_IWindowManagementPreviewStatics => _windowManagementPreviewStaticsCache ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.WindowManagement.Preview.WindowManagementPreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_Preview_IWindowManagementPreviewStatics);
     }
 }
 namespace Windows.UI.WebUI

@@ -213,5 +213,7 @@ namespace Windows.UI.WindowManagement
         global::System.Threading.Interlocked.CompareExchange(ref _Closed, global::System.Runtime.CompilerServices.Unsafe.As<EventHandlerEventSource<global::Windows.UI.WindowManagement.AppWindow, global::Windows.UI.WindowManagement.AppWindowClosedEventArgs>>(ClosedEventSourceAccessor(_objRef_Windows_UI_WindowManagement_IAppWindow, 31)), comparand: null);
         return _Closed!;
       }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_IAppWindowStatics => _IAppWindowStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.WindowManagement.AppWindow", in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_IAppWindowStatics);
   }
 }

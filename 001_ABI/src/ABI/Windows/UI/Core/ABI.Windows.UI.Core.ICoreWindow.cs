@@ -222,6 +222,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._activatedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.WindowActivatedEventArgs> ToManagedWindowActivatedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-WindowActivatedEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -253,6 +254,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._automationProviderRequestedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.AutomationProviderRequestedEventArgs> ToManagedAutomationProviderRequestedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-AutomationProviderRequestedEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -284,6 +286,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._characterReceivedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.CharacterReceivedEventArgs> ToManagedCharacterReceivedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-CharacterReceivedEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -315,6 +318,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._closedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.CoreWindowEventArgs> ToManagedWindowClosedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-CoreWindowEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -346,6 +350,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._inputEnabledTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.InputEnabledEventArgs> ToManagedInputEnabledHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-InputEnabledEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -377,6 +382,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._keyDownTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.KeyEventArgs> ToManagedKeyDownHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-KeyEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -408,6 +414,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._keyUpTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.KeyEventArgs> ToManagedKeyUpHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-KeyEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -439,6 +446,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._pointerCaptureLostTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.PointerEventArgs> ToManagedPointerCaptureLostHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-PointerEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -470,6 +478,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._pointerEnteredTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.PointerEventArgs> ToManagedPointerEnteredHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-PointerEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -501,6 +510,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._pointerExitedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.PointerEventArgs> ToManagedPointerExitedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-PointerEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -532,6 +542,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._pointerMovedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.PointerEventArgs> ToManagedPointerMovedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-PointerEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -563,6 +574,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._pointerPressedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.PointerEventArgs> ToManagedPointerPressedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-PointerEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -594,6 +606,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._pointerReleasedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.PointerEventArgs> ToManagedPointerReleasedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-PointerEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -625,6 +638,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._pointerWheelChangedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.PointerEventArgs> ToManagedPointerWheelChangedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-PointerEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -656,6 +670,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._sizeChangedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.WindowSizeChangedEventArgs> ToManagedSizeChangedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-WindowSizeChangedEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -687,6 +702,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._touchHitTestingTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.TouchHitTestingEventArgs> ToManagedTouchHitTestingHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-TouchHitTestingEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
@@ -718,6 +734,7 @@ public static partial class ICoreWindowImpl
         return global::System.Threading.Volatile.Read(ref global::ABI.Windows.UI.Core.ICoreWindowImpl._visibilityChangedTable)!;
     }
 
+    [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
     internal static extern unsafe EventHandler<CoreWindow, global::Windows.UI.Core.VisibilityChangedEventArgs> ToManagedVisibilityChangedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreWindow|<#Windows>Windows-UI-Core-VisibilityChangedEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]

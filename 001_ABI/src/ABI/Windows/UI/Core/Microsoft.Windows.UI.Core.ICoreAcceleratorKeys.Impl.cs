@@ -7,6 +7,7 @@ namespace ABI.Windows.UI.Core
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.UI.Core.ICoreAcceleratorKeys, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.UI.Core.CoreDispatcher, global::Windows.UI.Core.AcceleratorKeyEventArgs>>>? _AcceleratorKeyActivatedTable;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.UI.Core.CoreDispatcher, global::Windows.UI.Core.AcceleratorKeyEventArgs> MarshalAcceleratorKeyEventHandler([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Core-CoreDispatcher|<#Windows>Windows-UI-Core-AcceleratorKeyEventArgs>Marshaller, WinRT.Interop")] object marshaller, void* value);
 
         public static unsafe nint Vtable

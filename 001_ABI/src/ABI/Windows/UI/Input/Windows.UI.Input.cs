@@ -12,6 +12,15 @@ namespace ABI.Windows.UI.Input
     /// <summary>Vtable for boxed Windows.UI.Input.EdgeGestureKind values.</summary>
     internal static partial class EdgeGestureKindVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe EdgeGestureKindVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>Gets the vtable entry to use as the default instance of this COM object type.</summary>
         /// <remarks>This field should only be used for creating a <see cref="System.Runtime.InteropServices.ComWrappers"/> instance. Use <see href="https://learn.microsoft.com/dotnet/api/system.runtime.compilerservices.unsafe.asref">Unsafe.AsRef(in Vtable)</see> if a more efficient option is available.</remarks>
         public static unsafe nint Vtable
@@ -59,6 +68,15 @@ namespace ABI.Windows.UI.Input
     /// <summary>Vtable for boxed Windows.UI.Input.GazeInputAccessStatus values.</summary>
     internal static partial class GazeInputAccessStatusVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GazeInputAccessStatusVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>Gets the vtable entry to use as the default instance of this COM object type.</summary>
         /// <remarks>This field should only be used for creating a <see cref="System.Runtime.InteropServices.ComWrappers"/> instance. Use <see href="https://learn.microsoft.com/dotnet/api/system.runtime.compilerservices.unsafe.asref">Unsafe.AsRef(in Vtable)</see> if a more efficient option is available.</remarks>
         public static unsafe nint Vtable
@@ -131,6 +149,15 @@ namespace ABI.Windows.UI.Input
     /// <summary>Vtable for boxed Windows.UI.Input.GestureSettings values.</summary>
     internal static partial class GestureSettingsVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe GestureSettingsVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>Gets the vtable entry to use as the default instance of this COM object type.</summary>
         /// <remarks>This field should only be used for creating a <see cref="System.Runtime.InteropServices.ComWrappers"/> instance. Use <see href="https://learn.microsoft.com/dotnet/api/system.runtime.compilerservices.unsafe.asref">Unsafe.AsRef(in Vtable)</see> if a more efficient option is available.</remarks>
         public static unsafe nint Vtable
@@ -203,6 +230,15 @@ namespace ABI.Windows.UI.Input
     /// <summary>Vtable for boxed Windows.UI.Input.HoldingState values.</summary>
     internal static partial class HoldingStateVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe HoldingStateVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>Gets the vtable entry to use as the default instance of this COM object type.</summary>
         /// <remarks>This field should only be used for creating a <see cref="System.Runtime.InteropServices.ComWrappers"/> instance. Use <see href="https://learn.microsoft.com/dotnet/api/system.runtime.compilerservices.unsafe.asref">Unsafe.AsRef(in Vtable)</see> if a more efficient option is available.</remarks>
         public static unsafe nint Vtable
@@ -328,6 +364,15 @@ namespace ABI.Windows.UI.Input
     /// <summary>Vtable for boxed Windows.UI.Input.InputActivationState values.</summary>
     internal static partial class InputActivationStateVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe InputActivationStateVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>Gets the vtable entry to use as the default instance of this COM object type.</summary>
         /// <remarks>This field should only be used for creating a <see cref="System.Runtime.InteropServices.ComWrappers"/> instance. Use <see href="https://learn.microsoft.com/dotnet/api/system.runtime.compilerservices.unsafe.asref">Unsafe.AsRef(in Vtable)</see> if a more efficient option is available.</remarks>
         public static unsafe nint Vtable

@@ -207,6 +207,15 @@ internal sealed class MessageDialogOptionsComWrappersMarshallerAttribute : Windo
 /// </summary>
 internal static partial class MessageDialogOptionsImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe MessageDialogOptionsImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the vtable for the current <c>IReference&lt;Windows.UI.Popups.MessageDialogOptions&gt;</c> value.
     /// </summary>
@@ -282,6 +291,15 @@ internal sealed class PlacementComWrappersMarshallerAttribute : WindowsRuntimeCo
 /// </summary>
 internal static partial class PlacementImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PlacementImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the vtable for the current <c>IReference&lt;Windows.UI.Popups.Placement&gt;</c> value.
     /// </summary>

@@ -40,6 +40,15 @@ namespace ABI.Windows.UI.Shell
 
     internal static partial class SecurityAppKindImpl
     {
+            [global::System.Runtime.CompilerServices.FixedAddressValueType]
+            private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+            static unsafe SecurityAppKindImpl()
+            {
+                    *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+                    Vftbl.Value = &get_Value;
+            }
+
             public static unsafe nint Vtable
             {
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -118,6 +127,15 @@ namespace ABI.Windows.UI.Shell
 
     internal static partial class SecurityAppStateImpl
     {
+            [global::System.Runtime.CompilerServices.FixedAddressValueType]
+            private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+            static unsafe SecurityAppStateImpl()
+            {
+                    *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+                    Vftbl.Value = &get_Value;
+            }
+
             public static unsafe nint Vtable
             {
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -23,6 +23,15 @@ internal sealed class ForegroundTextComWrappersMarshallerAttribute : global::Win
 /// <inheritdoc cref="ForegroundTextComWrappersMarshallerAttribute"/>
 internal static class ForegroundTextVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ForegroundTextVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the address of the vtable.
     /// </summary>

@@ -39,6 +39,15 @@ internal sealed class TileMixedRealityModelActivationBehaviorComWrappersMarshall
 /// <inheritdoc cref="TileMixedRealityModelActivationBehaviorComWrappersMarshallerAttribute"/>
 internal static class TileMixedRealityModelActivationBehaviorVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe TileMixedRealityModelActivationBehaviorVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the address of the vtable.
     /// </summary>

@@ -15,6 +15,15 @@ namespace ABI.Windows.UI.StartScreen
 {
     internal static partial class TileOptionsImpl
     {
+            [global::System.Runtime.CompilerServices.FixedAddressValueType]
+            private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+            static unsafe TileOptionsImpl()
+            {
+                    *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+                    Vftbl.Value = &get_Value;
+            }
+
             public static unsafe nint Vtable
             {
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -70,6 +79,15 @@ namespace ABI.Windows.UI.StartScreen
 
     internal static partial class TileSizeImpl
     {
+            [global::System.Runtime.CompilerServices.FixedAddressValueType]
+            private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+            static unsafe TileSizeImpl()
+            {
+                    *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+                    Vftbl.Value = &get_Value;
+            }
+
             public static unsafe nint Vtable
             {
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]

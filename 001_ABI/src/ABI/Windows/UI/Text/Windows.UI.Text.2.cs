@@ -54,6 +54,15 @@ namespace ABI.Windows.UI.Text
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}"/>
     internal static partial class RangeGravityVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe RangeGravityVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}.Vtable"/>
         public static unsafe nint Vtable
         {
@@ -122,6 +131,15 @@ namespace ABI.Windows.UI.Text
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}"/>
     internal static partial class RichEditMathModeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe RichEditMathModeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}.Vtable"/>
         public static unsafe nint Vtable
         {
@@ -266,6 +284,15 @@ namespace ABI.Windows.UI.Text
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}"/>
     internal static partial class SelectionOptionsVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SelectionOptionsVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}.Vtable"/>
         public static unsafe nint Vtable
         {
@@ -334,6 +361,15 @@ namespace ABI.Windows.UI.Text
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}"/>
     internal static partial class SelectionTypeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SelectionTypeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}.Vtable"/>
         public static unsafe nint Vtable
         {
@@ -402,6 +438,15 @@ namespace ABI.Windows.UI.Text
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}"/>
     internal static partial class TabAlignmentVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TabAlignmentVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.ReferenceImpl{T}.Vtable"/>
         public static unsafe nint Vtable
         {

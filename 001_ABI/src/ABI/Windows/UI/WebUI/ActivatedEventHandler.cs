@@ -51,6 +51,24 @@ internal sealed class ActivatedEventHandlerComWrappersMarshallerAttribute : glob
 /// </summary>
 internal static partial class ActivatedEventHandlerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static ActivatedEventHandlerVftbl Vftbl;
+
+    static unsafe ActivatedEventHandlerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        Vftbl.Invoke = &Invoke;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct ActivatedEventHandlerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+    }
+
     /// <summary>
     /// Gets a pointer to the <c>ActivatedEventHandler</c> implementation.
     /// </summary>
@@ -89,6 +107,15 @@ internal static partial class ActivatedEventHandlerImpl
 /// </summary>
 internal static partial class ActivatedEventHandlerReference
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe ActivatedEventHandlerReference()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets a pointer to the <c>IReference&lt;ActivatedEventHandler&gt;</c> implementation.
     /// </summary>

@@ -8,6 +8,7 @@ internal static class IWebUIActivationStatics4Methods
 
     private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.WebUI.NewWebUIViewCreatedEventArgs>>? newWebUIViewCreatedTable;
 
+    [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-UI-WebUI-NewWebUIViewCreatedEventArgs>, WinRT.Interop")]
     internal static extern object GetNewWebUIViewCreatedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 

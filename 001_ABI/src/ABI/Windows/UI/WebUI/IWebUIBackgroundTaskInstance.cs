@@ -8,6 +8,29 @@ using global::WindowsRuntime.InteropServices.Marshalling;
 using static global::System.Runtime.InteropServices.ComWrappers;
 public static unsafe partial class IWebUIBackgroundTaskInstanceImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IWebUIBackgroundTaskInstanceVftbl Vftbl;
+
+    static unsafe IWebUIBackgroundTaskInstanceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_Succeeded_0 = &Do_Abi_get_Succeeded_0;
+        Vftbl.put_Succeeded_1 = &Do_Abi_put_Succeeded_1;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IWebUIBackgroundTaskInstanceVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_Succeeded_0;
+        public delegate* unmanaged[MemberFunction]<void*, bool, int> put_Succeeded_1;
+    }
+
     public static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

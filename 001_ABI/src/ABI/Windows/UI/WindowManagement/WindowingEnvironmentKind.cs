@@ -44,6 +44,15 @@ internal sealed class WindowingEnvironmentKindComWrappersMarshallerAttribute : g
 /// </summary>
 internal static partial class WindowingEnvironmentKindReference
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe WindowingEnvironmentKindReference()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets a pointer to the <c>IReference&lt;WindowingEnvironmentKind&gt;</c> implementation.
     /// </summary>

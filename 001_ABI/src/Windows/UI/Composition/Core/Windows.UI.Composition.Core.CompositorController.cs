@@ -23,8 +23,15 @@ namespace Windows.UI.Composition.Core
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Composition.Core.CompositorController, object> _commitNeededEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjectReference;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Composition-Core-CompositorController|object>, WinRT.Interop")]
         internal static extern object GetCommitNeededEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        public CompositorController()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Composition_Core_CompositorController, typeof(global::Windows.UI.Composition.Core.ICompositorController).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal CompositorController(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -82,6 +89,13 @@ namespace Windows.UI.Composition.Core
         {
             global::System.Threading.Interlocked.CompareExchange(ref _commitNeededEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Composition.Core.CompositorController, object>>(GetCommitNeededEventSource(_objRef_Windows_UI_Composition_Core_ICompositorController, 9)), null);
             return _commitNeededEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
         }
     }
 }

@@ -122,5 +122,7 @@ namespace Windows.UI.Composition.Diagnostics
             // No IID is served by the default activation factory.
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Diagnostics_ICompositionDebugSettingsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Diagnostics.CompositionDebugSettings", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Diagnostics_ICompositionDebugSettingsStatics);
     }
 }

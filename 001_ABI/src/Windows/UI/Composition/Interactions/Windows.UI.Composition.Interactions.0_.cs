@@ -330,5 +330,9 @@ namespace Windows.UI.Composition.Interactions
         {
             return this._objRef_Windows_UI_Composition_Interactions_ICompositionInteractionSource.AsValue();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Interactions.VisualInteractionSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Interactions.VisualInteractionSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics2);
     }
 }

@@ -41,5 +41,7 @@ namespace Windows.UI.Composition.Interactions
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaMotionMethods.Motion(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaMotion);
             set => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaMotionMethods.Motion(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaMotion, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaMotionStatics => _objRef_Windows__CUI__CComposition__CInteractions__CInteractionTrackerInertiaMotion__CWinRT_Interop_IInteractionTrackerInertiaMotionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Interactions.InteractionTrackerInertiaMotion", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaMotionStatics);
     }
 }

@@ -41,5 +41,7 @@ namespace Windows.UI.Composition.Interactions
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaNaturalMotionMethods.NaturalMotion(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaNaturalMotion);
             set => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaNaturalMotionMethods.NaturalMotion(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaNaturalMotion, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaNaturalMotionStatics => _objRef_Windows__CUI__CComposition__CInteractions__CInteractionTrackerInertiaNaturalMotion__CWinRT_Interop_IInteractionTrackerInertiaNaturalMotionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Interactions.InteractionTrackerInertiaNaturalMotion", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaNaturalMotionStatics);
     }
 }

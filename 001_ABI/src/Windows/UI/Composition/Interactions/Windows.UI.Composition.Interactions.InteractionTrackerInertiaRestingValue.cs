@@ -41,5 +41,7 @@ namespace Windows.UI.Composition.Interactions
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaRestingValueMethods.RestingValue(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaRestingValue);
             set => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaRestingValueMethods.RestingValue(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaRestingValue, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaRestingValueStatics => _objRef_Windows__CUI__CComposition__CInteractions__CInteractionTrackerInertiaRestingValue__CWinRT_Interop_IInteractionTrackerInertiaRestingValueStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Interactions.InteractionTrackerInertiaRestingValue", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaRestingValueStatics);
     }
 }

@@ -74,5 +74,19 @@ namespace Windows.UI.Composition.Interactions
         {
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaStateEnteredArgsMethods.ScaleVelocityInPercentPerSecond(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateArgs2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _args2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs2), null);
+            return _args2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateArgs3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _args3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs3), null);
+            return _args3ObjRef;
+        }
     }
 }

@@ -40,5 +40,12 @@ namespace Windows.UI.Composition.Interactions
         {
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInteractingStateEnteredArgsMethods.RequestId(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInteractingStateEnteredArgs);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateArgs2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _args2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IInteractionTrackerInteractingStateEnteredArgs2), null);
+            return _args2ObjRef;
+        }
     }
 }

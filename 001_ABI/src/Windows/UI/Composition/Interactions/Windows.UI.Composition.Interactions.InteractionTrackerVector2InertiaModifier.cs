@@ -52,5 +52,12 @@ namespace Windows.UI.Composition.Interactions
         {
             return _objRef_Windows_UI_Composition_Interactions_IInteractionTrackerVector2InertiaModifier.AsValue();
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IInteractionTrackerVector2InertiaModifier), null);
+            return _defaultInterfaceObjRef;
+        }
     }
 }

@@ -41,5 +41,7 @@ namespace Windows.UI.Composition.Interactions
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerVector2InertiaNaturalMotionMethods.NaturalMotion(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerVector2InertiaNaturalMotion);
             set => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerVector2InertiaNaturalMotionMethods.NaturalMotion(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerVector2InertiaNaturalMotion, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Interactions_IInteractionTrackerVector2InertiaNaturalMotionStatics => _objRef_Windows__CUI__CComposition__CInteractions__CInteractionTrackerVector2InertiaNaturalMotion__CWinRT_Interop_IInteractionTrackerVector2InertiaNaturalMotionStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Interactions.InteractionTrackerVector2InertiaNaturalMotion", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IInteractionTrackerVector2InertiaNaturalMotionStatics);
     }
 }

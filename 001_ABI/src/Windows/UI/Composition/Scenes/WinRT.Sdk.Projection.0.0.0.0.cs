@@ -179,6 +179,20 @@ namespace Windows.UI.Composition.Scenes
             set => this[index] = value;
         }
         #endregion
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSceneNodeCollectionObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _sceneNodeCollectionObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneNodeCollection), null);
+            return _sceneNodeCollectionObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateEnumerableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_SceneNode_(null)), null);
+            return _enumerableObjectReference;
+        }
     }
 }
 namespace Windows.UI.Composition.Scenes
@@ -238,6 +252,13 @@ namespace Windows.UI.Composition.Scenes
         internal WindowsRuntimeObjectReferenceValue GetDefaultInterface()
         {
             return _objRef_Windows_UI_Composition_Scenes_ISceneObject.AsValue();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSceneObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _sceneObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneObject), null);
+            return _sceneObjectReference;
         }
     }
 }
@@ -361,6 +382,13 @@ namespace Windows.UI.Composition.Scenes
             get => ABI.Windows.UI.Composition.Scenes.IScenePbrMaterialMethods.OcclusionStrength(_objRef_Windows_UI_Composition_Scenes_IScenePbrMaterial);
             set => ABI.Windows.UI.Composition.Scenes.IScenePbrMaterialMethods.OcclusionStrength(_objRef_Windows_UI_Composition_Scenes_IScenePbrMaterial, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePbrMaterialObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _pbrMaterialObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_IScenePbrMaterial), null);
+            return _pbrMaterialObjectReference;
+        }
     }
 }
 namespace Windows.UI.Composition.Scenes
@@ -420,6 +448,13 @@ namespace Windows.UI.Composition.Scenes
         internal WindowsRuntimeObjectReferenceValue GetDefaultInterface()
         {
             return _objRef_Windows_UI_Composition_Scenes_ISceneRendererComponent.AsValue();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRendererComponentObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _rendererComponentObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneRendererComponent), null);
+            return _rendererComponentObjectReference;
         }
     }
 }
@@ -485,6 +520,8 @@ namespace Windows.UI.Composition.Scenes
             set => ABI.Windows.UI.Composition.Scenes.ISceneSurfaceMaterialInputMethods.WrappingVMode(_objRef_Windows_UI_Composition_Scenes_ISceneSurfaceMaterialInput, value);
         }
         #endregion
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneSurfaceMaterialInputStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Scenes.SceneSurfaceMaterialInput", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneSurfaceMaterialInputStatics);
     }
 }
 namespace Windows.UI.Composition.Scenes
@@ -530,5 +567,7 @@ namespace Windows.UI.Composition.Scenes
             set => ABI.Windows.UI.Composition.Scenes.ISceneVisualMethods.Root(_objRef_Windows_UI_Composition_Scenes_ISceneVisual, value);
         }
         #endregion
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneVisualStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Scenes.SceneVisual", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneVisualStatics);
     }
 }

@@ -361,6 +361,8 @@ namespace Windows.UI.Composition.Scenes
         {
             get => global::ABI.Windows.UI.Composition.Scenes.ISceneMeshRendererComponentMethods.UVMappings(_objRef_Windows_UI_Composition_Scenes_ISceneMeshRendererComponent);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneMeshRendererComponentStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Scenes.SceneMeshRendererComponent", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneMeshRendererComponentStatics);
     }
 
     /// <summary>
@@ -523,5 +525,7 @@ namespace Windows.UI.Composition.Scenes
         {
             get => global::ABI.Windows.UI.Composition.Scenes.ISceneNodeMethods.Transform(_objRef_Windows_UI_Composition_Scenes_ISceneNode);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneNodeStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Scenes.SceneNode", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneNodeStatics);
     }
 }

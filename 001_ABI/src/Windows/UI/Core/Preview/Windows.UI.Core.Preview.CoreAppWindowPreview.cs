@@ -67,5 +67,7 @@ namespace Windows.UI.Core.Preview
             // is treated as overridable.
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics => _Windows_UI_Core_Preview_ICoreAppWindowPreviewStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Core.Preview.CoreAppWindowPreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics);
     }
 }

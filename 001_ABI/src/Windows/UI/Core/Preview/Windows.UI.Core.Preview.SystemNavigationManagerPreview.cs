@@ -54,6 +54,7 @@ namespace Windows.UI.Core.Preview
         /// <param name="nativeObjectReference">The object reference for the native interface exposing the event.</param>
         /// <param name="index">The vtable index of the event's add method.</param>
         /// <returns>The event source instance.</returns>
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<<#Windows>Windows-UI-Core-Preview-SystemNavigationCloseRequestedPreviewEventArgs>, WinRT.Interop")]
         internal static extern object GetCloseRequestedEventSourceByIndex(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -123,5 +124,7 @@ namespace Windows.UI.Core.Preview
             // GetCloseRequestedEventSourceByIndex returning the declared event source type.
             return _CloseRequested;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics => _Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Core.Preview.SystemNavigationManagerPreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics);
     }
 }

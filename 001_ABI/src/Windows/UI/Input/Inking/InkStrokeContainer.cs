@@ -32,6 +32,12 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_IInkStrokeContainer3
             => _IInkStrokeContainer3Ref ?? _GetRef_IInkStrokeContainer3()!;
 
+        public InkStrokeContainer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Inking_InkStrokeContainer, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStrokeContainer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal InkStrokeContainer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
         {

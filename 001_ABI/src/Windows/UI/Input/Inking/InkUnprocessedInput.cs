@@ -30,6 +30,7 @@ namespace Windows.UI.Input.Inking
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Input.Inking.IInkUnprocessedInput))]
     public sealed class InkUnprocessedInput : global::WindowsRuntime.WindowsRuntimeObject
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-InkUnprocessedInput|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerEnteredEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -43,6 +44,7 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _pointerEnteredEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _eventSource_PointerEntered => _pointerEnteredEventSource ?? InitializePointerEnteredEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-InkUnprocessedInput|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerExitedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -56,6 +58,7 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _pointerExitedEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _eventSource_PointerExited => _pointerExitedEventSource ?? InitializePointerExitedEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-InkUnprocessedInput|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerHoveredEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -69,6 +72,7 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _pointerHoveredEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _eventSource_PointerHovered => _pointerHoveredEventSource ?? InitializePointerHoveredEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-InkUnprocessedInput|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerLostEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -82,6 +86,7 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _pointerLostEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _eventSource_PointerLost => _pointerLostEventSource ?? InitializePointerLostEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-InkUnprocessedInput|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerMovedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -95,6 +100,7 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _pointerMovedEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _eventSource_PointerMoved => _pointerMovedEventSource ?? InitializePointerMovedEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-InkUnprocessedInput|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerPressedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -108,6 +114,7 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _pointerPressedEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<InkUnprocessedInput, global::Windows.UI.Core.PointerEventArgs> _eventSource_PointerPressed => _pointerPressedEventSource ?? InitializePointerPressedEventSource();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-InkUnprocessedInput|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerReleasedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -48,6 +48,27 @@ namespace Windows.UI.Input.Inking
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPoint => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPoint2 => field ??= this.NativeObjectReference.AsType<global::Windows.UI.Input.Inking.IInkPoint2>();
+
+        public InkPoint(global::Windows.Foundation.Point position, float pressure)
+            : this(new CreateInkPoint_2Args(position, pressure))
+        {
+        }
+
+        private InkPoint(CreateInkPoint_2Args args)
+            : base(InkPointCreationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPoint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public InkPoint(global::Windows.Foundation.Point position, float pressure, float tiltX, float tiltY, ulong timestamp)
+            : this(new CreateInkPointWithTiltAndTimestamp_5Args(position, pressure, tiltX, tiltY, timestamp))
+        {
+        }
+
+        private InkPoint(CreateInkPointWithTiltAndTimestamp_5Args args)
+            : base(InkPointWithTiltCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPoint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal InkPoint(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -76,6 +97,18 @@ namespace Windows.UI.Input.Inking
         sealed class InkPointCreationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly InkPointCreationCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Input.Inking.InkPoint.CreateInkPoint_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Input.Inking.InkPoint.CreateInkPoint_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Input_Inking_IInkPointFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, float, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.position, args.pressure, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         readonly ref struct CreateInkPointWithTiltAndTimestamp_5Args
         {
@@ -96,7 +129,21 @@ namespace Windows.UI.Input.Inking
         sealed class InkPointWithTiltCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly InkPointWithTiltCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Input.Inking.InkPoint.CreateInkPointWithTiltAndTimestamp_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Input.Inking.InkPoint.CreateInkPointWithTiltAndTimestamp_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Input_Inking_IInkPointFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, float, float, float, ulong, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.position, args.pressure, args.tiltX, args.tiltY, args.timestamp, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_IInkPointFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Inking.InkPoint", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPointFactory);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Input.Inking.InkPresenter")]
@@ -183,6 +230,17 @@ namespace Windows.UI.Input.Inking
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenterProtractor => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenterStencil => field ??= this.NativeObjectReference.AsType<global::Windows.UI.Input.Inking.IInkPresenterStencil>();
+
+        public InkPresenterProtractor(global::Windows.UI.Input.Inking.InkPresenter inkPresenter)
+            : this(new Create_1Args(inkPresenter))
+        {
+        }
+
+        private InkPresenterProtractor(Create_1Args args)
+            : base(ProtractorCreationCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPresenterProtractor, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal InkPresenterProtractor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -268,6 +326,21 @@ namespace Windows.UI.Input.Inking
         sealed class ProtractorCreationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly ProtractorCreationCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Input.Inking.InkPresenterProtractor.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Input.Inking.InkPresenterProtractor.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Input_Inking_IInkPresenterProtractorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __inkPresenter = global::ABI.Windows.UI.Input.Inking.InkPresenterMarshaller.ConvertToUnmanaged(args.inkPresenter);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __inkPresenter.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_IInkPresenterProtractorFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Inking.InkPresenterProtractor", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPresenterProtractorFactory);
     }
 }

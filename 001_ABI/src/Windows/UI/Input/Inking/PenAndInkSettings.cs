@@ -57,5 +57,7 @@ namespace Windows.UI.Input.Inking
         public bool IsTouchHandwritingEnabled => global::ABI.Windows.UI.Input.Inking.IPenAndInkSettingsMethods.IsTouchHandwritingEnabled(_objRef_Windows_UI_Input_Inking_IPenAndInkSettings);
         public global::Windows.UI.Input.Inking.PenHandedness PenHandedness => global::ABI.Windows.UI.Input.Inking.IPenAndInkSettingsMethods.PenHandedness(_objRef_Windows_UI_Input_Inking_IPenAndInkSettings);
         public bool UserConsentsToHandwritingTelemetryCollection => global::ABI.Windows.UI.Input.Inking.IPenAndInkSettingsMethods.UserConsentsToHandwritingTelemetryCollection(_objRef_Windows_UI_Input_Inking_IPenAndInkSettings);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_IPenAndInkSettingsStatics => _penAndInkSettingsStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Inking.PenAndInkSettings", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IPenAndInkSettingsStatics);
     }
 }

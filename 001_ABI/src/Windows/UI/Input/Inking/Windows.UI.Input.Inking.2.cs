@@ -25,6 +25,12 @@ namespace Windows.UI.Input.Inking
                 return NativeObjectReference;
             }
         }
+
+        public InkRecognizerContainer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Inking_InkRecognizerContainer, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkRecognizerContainer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal, so a container wrapper is only ever built around a native reference that
         /// already exists.

@@ -205,5 +205,25 @@ namespace Windows.UI.Input.Inking
             }
         }
     
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIInkStroke2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IInkStroke2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStroke2), null);
+            return __IInkStroke2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIInkStroke3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IInkStroke3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStroke3), null);
+            return __IInkStroke3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIInkStroke4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IInkStroke4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStroke4), null);
+            return __IInkStroke4;
+        }
     }
 }

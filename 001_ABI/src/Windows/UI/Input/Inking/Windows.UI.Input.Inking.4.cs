@@ -49,6 +49,12 @@ namespace Windows.UI.Input.Inking
                 return __IInkStrokeBuilder3 ?? MakeIInkStrokeBuilder3Reference();
             }
         }
+
+        public InkStrokeBuilder()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Inking_InkStrokeBuilder, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStrokeBuilder, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>
         /// Internal, so a builder wrapper is only created around an existing native reference.
         /// </summary>
@@ -127,5 +133,18 @@ namespace Windows.UI.Input.Inking
             return global::ABI.Windows.UI.Input.Inking.IInkStrokeBuilder3Methods.CreateStrokeFromInkPoints(_objRef_Windows_UI_Input_Inking_IInkStrokeBuilder3, inkPoints, transform, strokeStartedTime, strokeDuration);
         }
     
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIInkStrokeBuilder2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IInkStrokeBuilder2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStrokeBuilder2), null);
+            return __IInkStrokeBuilder2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeIInkStrokeBuilder3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IInkStrokeBuilder3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStrokeBuilder3), null);
+            return __IInkStrokeBuilder3;
+        }
     }
 }

@@ -31,6 +31,17 @@ namespace Windows.UI.Input.Spatial
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.UI.Input.Spatial.SpatialGestureRecognizer, Windows.UI.Input.Spatial.SpatialTappedEventArgs> _Tapped;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_activationFactory;
 
+        public SpatialGestureRecognizer(global::Windows.UI.Input.Spatial.SpatialGestureSettings settings)
+            : this(new Create_1Args(settings))
+        {
+        }
+
+        private SpatialGestureRecognizer(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialGestureRecognizer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal SpatialGestureRecognizer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         protected override bool HasUnwrappableNativeObjectReference
@@ -340,5 +351,7 @@ namespace Windows.UI.Input.Spatial
         {
             public static readonly Create_1 Instance = new();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialGestureRecognizerFactory => _objRef_activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Spatial.SpatialGestureRecognizer", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialGestureRecognizerFactory);
     }
 }

@@ -36,5 +36,19 @@ namespace Windows.UI.Input.Spatial
         public global::Windows.Devices.Haptics.SimpleHapticsController SimpleHapticsController => global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionControllerMethods.SimpleHapticsController(_objRef_Windows_UI_Input_Spatial_ISpatialInteractionController);
         public ushort VendorId => global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionControllerMethods.VendorId(_objRef_Windows_UI_Input_Spatial_ISpatialInteractionController);
         public ushort Version => global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionControllerMethods.Version(_objRef_Windows_UI_Input_Spatial_ISpatialInteractionController);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReferenceController2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefController2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialInteractionController2), null);
+            return _objRefController2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReferenceController3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefController3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialInteractionController3), null);
+            return _objRefController3;
+        }
     }
 }

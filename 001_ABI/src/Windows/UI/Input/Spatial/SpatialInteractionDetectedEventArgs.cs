@@ -27,5 +27,12 @@ namespace Windows.UI.Input.Spatial
         public global::Windows.UI.Input.Spatial.SpatialInteraction Interaction => global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionDetectedEventArgsMethods.Interaction(_objRef_Windows_UI_Input_Spatial_ISpatialInteractionDetectedEventArgs);
         public global::Windows.UI.Input.Spatial.SpatialInteractionSource InteractionSource => global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionDetectedEventArgs2Methods.InteractionSource(_objRef_Windows_UI_Input_Spatial_ISpatialInteractionDetectedEventArgs2);
         public global::Windows.UI.Input.Spatial.SpatialInteractionSourceKind InteractionSourceKind => global::ABI.Windows.UI.Input.Spatial.ISpatialInteractionDetectedEventArgsMethods.InteractionSourceKind(_objRef_Windows_UI_Input_Spatial_ISpatialInteractionDetectedEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReferenceDetectedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefDetectedEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialInteractionDetectedEventArgs2), null);
+            return _objRefDetectedEventArgs2;
+        }
     }
 }

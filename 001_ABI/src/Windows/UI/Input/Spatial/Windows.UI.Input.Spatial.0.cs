@@ -238,6 +238,10 @@ namespace Windows.UI.Input.Spatial
             add => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.UI.Input.Spatial.SpatialInteractionManager, global::Windows.UI.Input.Spatial.SpatialInteractionSourceEventArgs>>)_eventSource_SourceUpdated).Subscribe(value);
             remove => ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.UI.Input.Spatial.SpatialInteractionManager, global::Windows.UI.Input.Spatial.SpatialInteractionSourceEventArgs>>)_eventSource_SourceUpdated).Unsubscribe(value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialInteractionManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Spatial.SpatialInteractionManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialInteractionManagerStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialInteractionManagerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Spatial.SpatialInteractionManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialInteractionManagerStatics2);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Spatial.SpatialInteractionSourceEventArgs")]
@@ -285,5 +289,12 @@ namespace Windows.UI.Input.Spatial
         /// ABI helper again, because nothing is cached in this class.
         /// </summary>
         public global::Windows.UI.Input.Spatial.SpatialInteractionSourceState State => ABI.Windows.UI.Input.Spatial.ISpatialInteractionSourceEventArgsMethods.State(_objRef_Windows_UI_Input_Spatial_ISpatialInteractionSourceEventArgs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeSourceEventArgs2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _sourceEventArgs2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialInteractionSourceEventArgs2), null);
+            return _sourceEventArgs2ObjectReference;
+        }
     }
 }

@@ -66,5 +66,7 @@ namespace Windows.UI.Notifications.Management
             _ = global::System.Threading.Interlocked.CompareExchange(ref __eventSource_NotificationChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.Management.UserNotificationListener, global::Windows.UI.Notifications.UserNotificationChangedEventArgs>>(CreateNotificationChangedSource(_objRef_Windows_UI_Notifications_Management_IUserNotificationListener, 8)), null);
             return __eventSource_NotificationChanged;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_Management_IUserNotificationListenerStatics => __objRef_Windows_UI_Notifications_Management_IUserNotificationListenerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.Management.UserNotificationListener", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_Management_IUserNotificationListenerStatics);
     }
 }

@@ -14,5 +14,7 @@ namespace Windows.UI.Notifications.Preview
         {
             ABI.Windows.UI.Notifications.Preview.IToastOcclusionManagerPreviewStaticsMethods.SetToastWindowMargin(_objRef_Windows_UI_Notifications_Preview_IToastOcclusionManagerPreviewStatics, appWindowId, margin);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_Preview_IToastOcclusionManagerPreviewStatics => __IToastOcclusionManagerPreviewStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.Preview.ToastOcclusionManagerPreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_Preview_IToastOcclusionManagerPreviewStatics);
     }
 }

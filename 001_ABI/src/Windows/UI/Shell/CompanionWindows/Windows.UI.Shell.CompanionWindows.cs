@@ -16,6 +16,12 @@ namespace Windows.UI.Shell.CompanionWindows
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Shell.CompanionWindows.ICompanionWindowCoordinator))]
     public sealed unsafe partial class CompanionWindowCoordinator : WindowsRuntimeObject
     {
+
+        public CompanionWindowCoordinator()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Shell_CompanionWindows_CompanionWindowCoordinator, typeof(global::Windows.UI.Shell.CompanionWindows.ICompanionWindowCoordinator).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal CompanionWindowCoordinator(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -66,6 +72,7 @@ namespace Windows.UI.Shell.CompanionWindows
             get => ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowCoordinatorMethods.CompanionWindowId(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowCoordinator);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowCoordinatorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.CompanionWindows.CompanionWindowCoordinator", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_CompanionWindows_ICompanionWindowCoordinatorStatics);
     }
 }
 namespace Windows.UI.Shell.CompanionWindows
@@ -111,6 +118,7 @@ namespace Windows.UI.Shell.CompanionWindows
             get => ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowRequestMethods.RequestingWindowId(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowRequest);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowRequestStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.CompanionWindows.CompanionWindowRequest", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_CompanionWindows_ICompanionWindowRequestStatics);
     }
 }
 namespace Windows.UI.Shell.CompanionWindows

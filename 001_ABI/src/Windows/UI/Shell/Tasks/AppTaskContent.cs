@@ -44,5 +44,7 @@ namespace Windows.UI.Shell.Tasks
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;public void AddButton(string text, global::System.Uri actionUri) => global::ABI.Windows.UI.Shell.Tasks.IAppTaskContentMethods.AddButton(_objRef_Windows_UI_Shell_Tasks_IAppTaskContent, text, actionUri);
         public void SetTextInput(string placeholderText, string actionUriTemplate) => global::ABI.Windows.UI.Shell.Tasks.IAppTaskContentMethods.SetTextInput(_objRef_Windows_UI_Shell_Tasks_IAppTaskContent, placeholderText, actionUriTemplate);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_Tasks_IAppTaskContentStatics => __objRef_Windows_UI_Shell_Tasks_IAppTaskContentStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.Tasks.AppTaskContent", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_Tasks_IAppTaskContentStatics);
         public void SetQuestion(string question) => global::ABI.Windows.UI.Shell.Tasks.IAppTaskContentMethods.SetQuestion(_objRef_Windows_UI_Shell_Tasks_IAppTaskContent, question);}
 }

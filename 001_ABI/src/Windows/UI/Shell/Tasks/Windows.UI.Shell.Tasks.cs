@@ -16,6 +16,12 @@ namespace Windows.UI.Shell.Tasks
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Shell.Tasks.IAppTaskInfo))]
     public sealed unsafe partial class AppTaskInfo : WindowsRuntimeObject
     {
+
+        public AppTaskInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Shell_Tasks_AppTaskInfo, typeof(global::Windows.UI.Shell.Tasks.IAppTaskInfo).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal AppTaskInfo(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -121,6 +127,7 @@ namespace Windows.UI.Shell.Tasks
             get => ABI.Windows.UI.Shell.Tasks.IAppTaskInfoMethods.Title(_objRef_Windows_UI_Shell_Tasks_IAppTaskInfo);
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_Tasks_IAppTaskInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.Tasks.AppTaskInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_Tasks_IAppTaskInfoStatics);
     }
 }
 namespace Windows.UI.Shell.Tasks
@@ -133,6 +140,17 @@ namespace Windows.UI.Shell.Tasks
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Shell.Tasks.IAppTaskResultAsset))]
     public sealed unsafe class AppTaskResultAsset : WindowsRuntimeObject
     {
+
+        public AppTaskResultAsset(string name, string context, global::System.Uri iconUri, global::System.Uri assetUri)
+            : this(new CreateInstance_4Args(name, context, iconUri, assetUri))
+        {
+        }
+
+        private AppTaskResultAsset(CreateInstance_4Args args)
+            : base(CreateInstance_4.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_Tasks_IAppTaskResultAsset, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal AppTaskResultAsset(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -157,6 +175,32 @@ namespace Windows.UI.Shell.Tasks
         private sealed class CreateInstance_4 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_4 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Shell.Tasks.AppTaskResultAsset.CreateInstance_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Shell.Tasks.AppTaskResultAsset.CreateInstance_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Shell_Tasks_IAppTaskResultAssetFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __context = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.context);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __iconUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.iconUri);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __assetUri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.assetUri);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, __context, __iconUri.GetThisPtrUnsafe(), __assetUri.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__context);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_Tasks_IAppTaskResultAssetFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.Tasks.AppTaskResultAsset", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_Tasks_IAppTaskResultAssetFactory);
     }
 }

@@ -41,5 +41,12 @@ namespace Windows.UI.Text.Core
         {
             get => ABI.Windows.UI.Text.Core.ICoreTextLayoutRequestMethods.Range(_objRef_Windows_UI_Text_Core_ICoreTextLayoutRequest);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_ICoreTextLayoutRequest2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRef_ICoreTextLayoutRequest2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_Core_ICoreTextLayoutRequest2), null);
+            return objRef_ICoreTextLayoutRequest2;
+        }
     }
 }

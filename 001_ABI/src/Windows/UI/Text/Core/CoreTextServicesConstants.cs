@@ -16,5 +16,7 @@ namespace Windows.UI.Text.Core
         {
             get => ABI.Windows.UI.Text.Core.ICoreTextServicesStaticsMethods.HiddenCharacter(_objRef_Windows_UI_Text_Core_ICoreTextServicesStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Text_Core_ICoreTextServicesStatics => objRef_ICoreTextServicesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Text.Core.CoreTextServicesConstants", in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_Core_ICoreTextServicesStatics);
     }
 }

@@ -17,6 +17,7 @@ namespace Windows.UI.Text.Core
     {
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Text.Core.CoreTextServicesManager, object> inputLanguageChangedEventSource;
         private static WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_ICoreTextServicesManagerStatics;
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Text-Core-CoreTextServicesManager|object>, WinRT.Interop")]
         internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Text_Core_ICoreTextServicesManager => NativeObjectReference;
@@ -48,5 +49,7 @@ namespace Windows.UI.Text.Core
             _ = global::System.Threading.Interlocked.CompareExchange(ref inputLanguageChangedEventSource, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Text.Core.CoreTextServicesManager, object>>(GetEventSource(_objRef_Windows_UI_Text_Core_ICoreTextServicesManager, 7)), null);
             return inputLanguageChangedEventSource;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Text_Core_ICoreTextServicesManagerStatics => objRef_ICoreTextServicesManagerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Text.Core.CoreTextServicesManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Text_Core_ICoreTextServicesManagerStatics);
     }
 }

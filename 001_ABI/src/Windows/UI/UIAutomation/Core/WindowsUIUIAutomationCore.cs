@@ -114,6 +114,8 @@ namespace Windows.UI.UIAutomation.Core
         {
             global::ABI.Windows.UI.UIAutomation.Core.ICoreAutomationRegistrarStaticsMethods.UnregisterAnnotationType(_objRef_Windows_UI_UIAutomation_Core_ICoreAutomationRegistrarStatics, registration);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_Core_ICoreAutomationRegistrarStatics => _registrarStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.UIAutomation.Core.CoreAutomationRegistrar", in global::ABI.InterfaceIIDs.IID_Windows_UI_UIAutomation_Core_ICoreAutomationRegistrarStatics);
     }
 }
 
@@ -131,6 +133,12 @@ namespace Windows.UI.UIAutomation.Core
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_Core_CoreAutomationRemoteOperation => _activationFactoryReference?.IsInCurrentContext == true ? _activationFactoryReference : (_activationFactoryReference = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.UIAutomation.Core.CoreAutomationRemoteOperation"));
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_Core_ICoreAutomationRemoteOperation => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_Core_ICoreAutomationRemoteOperation2 => _remoteOperation2Reference ?? abnl();
+
+        public CoreAutomationRemoteOperation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_UIAutomation_Core_CoreAutomationRemoteOperation, typeof(global::Windows.UI.UIAutomation.Core.ICoreAutomationRemoteOperation).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal CoreAutomationRemoteOperation(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -159,6 +167,13 @@ namespace Windows.UI.UIAutomation.Core
         public void ImportConnectionBoundObject(global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationOperandId operandId, global::Windows.UI.UIAutomation.AutomationConnectionBoundObject connectionBoundObject)
         {
             global::ABI.Windows.UI.UIAutomation.Core.ICoreAutomationRemoteOperation2Methods.ImportConnectionBoundObject(_objRef_Windows_UI_UIAutomation_Core_ICoreAutomationRemoteOperation2, operandId, connectionBoundObject);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference abnl()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _remoteOperation2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_UIAutomation_Core_ICoreAutomationRemoteOperation2), null);
+            return _remoteOperation2Reference;
         }
     }
 }
@@ -208,6 +223,27 @@ namespace Windows.UI.UIAutomation.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_Core_IRemoteAutomationClientSession => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.UIAutomation.Core.RemoteAutomationClientSession,global::Windows.UI.UIAutomation.Core.RemoteAutomationConnectionRequestedEventArgs> _eventSource_ConnectionRequested => _connectionRequestedSource ?? CreateConnectionRequestedSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.UIAutomation.Core.RemoteAutomationClientSession,global::Windows.UI.UIAutomation.Core.RemoteAutomationDisconnectedEventArgs> _eventSource_Disconnected => _disconnectedSource ?? CreateDisconnectedSource();
+
+        public RemoteAutomationClientSession(string name)
+            : this(new CreateInstance_1Args(name))
+        {
+        }
+
+        private RemoteAutomationClientSession(CreateInstance_1Args args)
+            : base(CreateByNameCallback.Instance, typeof(global::Windows.UI.UIAutomation.Core.IRemoteAutomationClientSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public RemoteAutomationClientSession(string name, global::System.Guid sessionId)
+            : this(new CreateInstance2_2Args(name, sessionId))
+        {
+        }
+
+        private RemoteAutomationClientSession(CreateInstance2_2Args args)
+            : base(CreateInstance2_2.Instance, typeof(global::Windows.UI.UIAutomation.Core.IRemoteAutomationClientSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal RemoteAutomationClientSession(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -242,6 +278,7 @@ namespace Windows.UI.UIAutomation.Core
                 return global::ABI.Windows.UI.UIAutomation.Core.IRemoteAutomationClientSessionMethods.SessionId(_objRef_Windows_UI_UIAutomation_Core_IRemoteAutomationClientSession);
             }
         }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-UIAutomation-Core-RemoteAutomationClientSession|<#Windows>Windows-UI-UIAutomation-Core-RemoteAutomationConnectionRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetConnectionRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -250,6 +287,7 @@ namespace Windows.UI.UIAutomation.Core
             global::System.Threading.Interlocked.CompareExchange(ref _connectionRequestedSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.UIAutomation.Core.RemoteAutomationClientSession,global::Windows.UI.UIAutomation.Core.RemoteAutomationConnectionRequestedEventArgs>>(GetConnectionRequestedSource(_objRef_Windows_UI_UIAutomation_Core_IRemoteAutomationClientSession, 10)), null);
             return _connectionRequestedSource;
         }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-UIAutomation-Core-RemoteAutomationClientSession|<#Windows>Windows-UI-UIAutomation-Core-RemoteAutomationDisconnectedEventArgs>, WinRT.Interop")]
         internal static extern object GetDisconnectedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -266,6 +304,26 @@ namespace Windows.UI.UIAutomation.Core
         private sealed class CreateByNameCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateByNameCallback Instance = new CreateByNameCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.UIAutomation.Core.RemoteAutomationClientSession.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.UIAutomation.Core.RemoteAutomationClientSession.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_UIAutomation_Core_IRemoteAutomationClientSessionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
         private readonly ref struct CreateInstance2_2Args
         {
@@ -276,7 +334,29 @@ namespace Windows.UI.UIAutomation.Core
         private sealed class CreateInstance2_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance2_2 Instance = new CreateInstance2_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.UIAutomation.Core.RemoteAutomationClientSession.CreateInstance2_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.UIAutomation.Core.RemoteAutomationClientSession.CreateInstance2_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_UIAutomation_Core_IRemoteAutomationClientSessionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Guid, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __name, args.sessionId, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_Core_IRemoteAutomationClientSessionFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.UIAutomation.Core.RemoteAutomationClientSession", in global::ABI.InterfaceIIDs.IID_Windows_UI_UIAutomation_Core_IRemoteAutomationClientSessionFactory);
     }
 }
 
@@ -348,6 +428,8 @@ namespace Windows.UI.UIAutomation.Core
         {
             global::ABI.Windows.UI.UIAutomation.Core.IRemoteAutomationServerStaticsMethods.ReportSession(_objRef_Windows_UI_UIAutomation_Core_IRemoteAutomationServerStatics, sessionId);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_UIAutomation_Core_IRemoteAutomationServerStatics => _serverStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.UIAutomation.Core.RemoteAutomationServer", in global::ABI.InterfaceIIDs.IID_Windows_UI_UIAutomation_Core_IRemoteAutomationServerStatics);
     }
 }
 

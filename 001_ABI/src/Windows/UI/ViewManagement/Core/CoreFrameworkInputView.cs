@@ -97,6 +97,8 @@ public sealed partial class CoreFrameworkInputView : global::WindowsRuntime.Wind
         _ = global::System.Threading.Interlocked.CompareExchange(ref _primaryViewAnimationStartingEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.ViewManagement.Core.CoreFrameworkInputView, global::Windows.UI.ViewManagement.Core.CoreFrameworkInputViewAnimationStartingEventArgs>>(GetAnimationStartingSource(_objRef_Windows_UI_ViewManagement_Core_ICoreFrameworkInputView, 6)), null);
         return _primaryViewAnimationStartingEventSource;
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_Core_ICoreFrameworkInputViewStatics => staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.Core.CoreFrameworkInputView", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_Core_ICoreFrameworkInputViewStatics);
 }
 #pragma warning restore CA1416
 #pragma warning restore 8305

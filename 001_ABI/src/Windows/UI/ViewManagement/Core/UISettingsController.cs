@@ -56,5 +56,7 @@ namespace Windows.UI.ViewManagement.Core
         {
             global::ABI.Windows.UI.ViewManagement.Core.IUISettingsControllerMethods.SetTextScaleFactor(_objRef_Windows_UI_ViewManagement_Core_IUISettingsController, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_Core_IUISettingsControllerStatics => __objRef_Windows_UI_ViewManagement_Core_IUISettingsControllerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.Core.UISettingsController", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_Core_IUISettingsControllerStatics);
     }
 }

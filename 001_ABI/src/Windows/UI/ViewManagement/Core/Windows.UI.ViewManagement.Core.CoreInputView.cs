@@ -266,5 +266,37 @@ namespace Windows.UI.ViewManagement.Core
                 global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<global::Windows.UI.ViewManagement.Core.CoreInputView, object>>>(_eventSource_SupportedKindsChanged ?? Make_EventSource_SupportedKindsChanged()).Unsubscribe(value);
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ObjRef_ICoreInputView2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _m_objrefForwarderICoreInputView2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_Core_ICoreInputView2), null);
+            return _m_objrefForwarderICoreInputView2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ObjRef_ICoreInputView3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _m_objrefForwarderICoreInputView3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_Core_ICoreInputView3), null);
+            return _m_objrefForwarderICoreInputView3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ObjRef_ICoreInputView4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _m_objrefForwarderICoreInputView4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_Core_ICoreInputView4), null);
+            return _m_objrefForwarderICoreInputView4;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ObjRef_ICoreInputView5()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _m_objrefForwarderICoreInputView5, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_Core_ICoreInputView5), null);
+            return _m_objrefForwarderICoreInputView5;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_Core_ICoreInputViewStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.Core.CoreInputView", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_Core_ICoreInputViewStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ViewManagement_Core_ICoreInputViewStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ViewManagement.Core.CoreInputView", in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_Core_ICoreInputViewStatics2);
     }
 }

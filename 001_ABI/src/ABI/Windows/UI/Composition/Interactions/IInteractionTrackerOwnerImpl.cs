@@ -30,6 +30,37 @@ using global::System.Numerics;
 [EditorBrowsable(EditorBrowsableState.Never)]
 public static unsafe partial class IInteractionTrackerOwnerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IInteractionTrackerOwnerVftbl Vftbl;
+
+    static unsafe IInteractionTrackerOwnerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.CustomAnimationStateEntered_0 = &Do_Abi_CustomAnimationStateEntered_0;
+        Vftbl.IdleStateEntered_1 = &Do_Abi_IdleStateEntered_1;
+        Vftbl.InertiaStateEntered_2 = &Do_Abi_InertiaStateEntered_2;
+        Vftbl.InteractingStateEntered_3 = &Do_Abi_InteractingStateEntered_3;
+        Vftbl.RequestIgnored_4 = &Do_Abi_RequestIgnored_4;
+        Vftbl.ValuesChanged_5 = &Do_Abi_ValuesChanged_5;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IInteractionTrackerOwnerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> CustomAnimationStateEntered_0;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> IdleStateEntered_1;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> InertiaStateEntered_2;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> InteractingStateEntered_3;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> RequestIgnored_4;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> ValuesChanged_5;
+    }
+
     /// <summary>Gets the implementation vtable dispatch pointer.</summary>
     public static nint Vtable
     {

@@ -317,6 +317,15 @@ namespace ABI.Windows.UI.Input.Inking
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE0079:Remove unnecessary suppression", Justification = "The using statement is guaranteed to be unused for some project projections, but generated source files are shared across projections.")]
     internal static unsafe partial class InkDrawingAttributesKindReference
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe InkDrawingAttributesKindReference()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -450,6 +459,15 @@ namespace ABI.Windows.UI.Input.Inking
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE0079:Remove unnecessary suppression", Justification = "The using statement is guaranteed to be unused for some project projections, but generated source files are shared across projections.")]
     internal static unsafe partial class InkHighContrastAdjustmentReference
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe InkHighContrastAdjustmentReference()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

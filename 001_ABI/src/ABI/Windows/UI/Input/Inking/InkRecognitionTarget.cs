@@ -28,6 +28,15 @@ namespace ABI.Windows.UI.Input.Inking
     }
     internal static partial class InkRecognitionTargetVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe InkRecognitionTargetVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public unsafe static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

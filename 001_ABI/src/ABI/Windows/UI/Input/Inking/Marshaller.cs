@@ -9,6 +9,15 @@ namespace ABI.Windows.UI.Input.Inking;
 
 internal static partial class PenHandednessVtbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PenHandednessVtbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/> value for the implemented interfaces.
     /// </summary>
@@ -70,6 +79,15 @@ internal sealed unsafe class PenTipShapeComWrappersMarshallerAttribute : Windows
 
 internal static partial class PenTipShapeVtbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe PenTipShapeVtbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/> value for the implemented interfaces.
     /// </summary>

@@ -11,6 +11,15 @@ namespace ABI.Windows.UI.Input.Spatial;
 
 internal static unsafe partial class SpatialInteractionSourcePositionAccuracyVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe SpatialInteractionSourcePositionAccuracyVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]

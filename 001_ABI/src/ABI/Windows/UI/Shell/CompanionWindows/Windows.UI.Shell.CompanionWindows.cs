@@ -128,6 +128,15 @@ internal sealed class CompanionWindowRequestResultStatusComWrappersMarshallerAtt
 /// </summary>
 internal static partial class CompanionWindowRequestResultStatusImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe CompanionWindowRequestResultStatusImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// Gets the vtable for the current <c>IReference&lt;Windows.UI.Shell.CompanionWindows.CompanionWindowRequestResultStatus&gt;</c> value.
     /// </summary>

@@ -38,6 +38,27 @@ namespace ABI.Windows.UI.UIAutomation.Core
     /// <inheritdoc cref="global::Windows.UI.UIAutomation.Core.ICoreAutomationConnectionBoundObjectProvider"/>
     public static unsafe partial class ICoreAutomationConnectionBoundObjectProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICoreAutomationConnectionBoundObjectProviderVftbl Vftbl;
+
+        static unsafe ICoreAutomationConnectionBoundObjectProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsComThreadingRequired_0 = &Do_Abi_get_IsComThreadingRequired_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICoreAutomationConnectionBoundObjectProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsComThreadingRequired_0;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable.
         /// </summary>

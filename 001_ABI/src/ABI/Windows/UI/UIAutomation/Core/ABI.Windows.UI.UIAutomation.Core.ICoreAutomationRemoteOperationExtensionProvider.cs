@@ -43,6 +43,29 @@ namespace ABI.Windows.UI.UIAutomation.Core
     /// <inheritdoc cref="global::Windows.UI.UIAutomation.Core.ICoreAutomationRemoteOperationExtensionProvider"/>
     public static unsafe partial class ICoreAutomationRemoteOperationExtensionProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICoreAutomationRemoteOperationExtensionProviderVftbl Vftbl;
+
+        static unsafe ICoreAutomationRemoteOperationExtensionProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CallExtension_0 = &Do_Abi_CallExtension_0;
+            Vftbl.IsExtensionSupported_1 = &Do_Abi_IsExtensionSupported_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICoreAutomationRemoteOperationExtensionProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid, void*, uint, global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationOperandId*, int> CallExtension_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid, bool*, int> IsExtensionSupported_1;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable.
         /// </summary>

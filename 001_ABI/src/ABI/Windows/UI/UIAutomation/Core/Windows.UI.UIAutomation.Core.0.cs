@@ -45,6 +45,15 @@ namespace ABI.Windows.UI.UIAutomation.Core
     /// <inheritdoc cref="global::Windows.UI.UIAutomation.Core.AutomationAnnotationTypeRegistration"/>
     internal static unsafe partial class AutomationAnnotationTypeRegistrationVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe AutomationAnnotationTypeRegistrationVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable.
         /// </summary>

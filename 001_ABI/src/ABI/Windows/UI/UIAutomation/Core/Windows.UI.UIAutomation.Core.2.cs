@@ -45,6 +45,15 @@ namespace ABI.Windows.UI.UIAutomation.Core
     /// <inheritdoc cref="global::Windows.UI.UIAutomation.Core.AutomationRemoteOperationOperandId"/>
     internal static unsafe partial class AutomationRemoteOperationOperandIdVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe AutomationRemoteOperationOperandIdVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// Gets a pointer to the vtable.
         /// </summary>

@@ -22,6 +22,12 @@ namespace Windows.UI.Input.Inking.Analysis
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Analysis_IInkAnalyzer => NativeObjectReference;
+
+        public InkAnalyzer()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Inking_Analysis_InkAnalyzer, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Analysis_IInkAnalyzer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal InkAnalyzer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

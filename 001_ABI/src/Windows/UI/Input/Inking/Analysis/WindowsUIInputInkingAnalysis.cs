@@ -85,6 +85,13 @@ namespace Windows.UI.Input.Inking.Analysis
         {
             get => global::ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.RotatedBoundingRect(_objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __conditionalIface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode), null);
+            return __conditionalIface;
+        }
     }
 }
 namespace Windows.UI.Input.Inking.Analysis
@@ -166,6 +173,13 @@ namespace Windows.UI.Input.Inking.Analysis
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.Foundation.Point> RotatedBoundingRect
         {
             get => global::ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.RotatedBoundingRect(_objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __conditionalIface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode), null);
+            return __conditionalIface;
         }
     }
 }
@@ -322,6 +336,13 @@ namespace Windows.UI.Input.Inking.Analysis
         {
             get => global::ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.RotatedBoundingRect(_objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __conditionalIface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode), null);
+            return __conditionalIface;
+        }
     }
 }
 namespace Windows.UI.Input.Inking.Analysis
@@ -439,6 +460,13 @@ namespace Windows.UI.Input.Inking.Analysis
         {
             get => global::ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.RotatedBoundingRect(_objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __conditionalIface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode), null);
+            return __conditionalIface;
+        }
     }
 }
 namespace Windows.UI.Input.Inking.Analysis
@@ -520,6 +548,13 @@ namespace Windows.UI.Input.Inking.Analysis
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.Foundation.Point> RotatedBoundingRect
         {
             get => global::ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.RotatedBoundingRect(_objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetOrCreateObjectReferenceForDefaultInterface()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __conditionalIface, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode), null);
+            return __conditionalIface;
         }
     }
 }

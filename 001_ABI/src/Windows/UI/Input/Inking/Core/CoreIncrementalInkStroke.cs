@@ -33,6 +33,17 @@ namespace Windows.UI.Input.Inking.Core
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjRef;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Core_ICoreIncrementalInkStroke => this.NativeObjectReference;
 
+        public CoreIncrementalInkStroke(global::Windows.UI.Input.Inking.InkDrawingAttributes drawingAttributes, global::System.Numerics.Matrix3x2 pointTransform)
+            : this(new Create_2Args(drawingAttributes, pointTransform))
+        {
+        }
+
+        private CoreIncrementalInkStroke(Create_2Args args)
+            : base(Create_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Core_ICoreIncrementalInkStroke, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="CoreIncrementalInkStroke"/> instance representing an existing WinRT object that is being projected into managed code.
         /// </summary>
@@ -75,5 +86,7 @@ namespace Windows.UI.Input.Inking.Core
                 this.pointTransform = pointTransform;
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Core_ICoreIncrementalInkStrokeFactory => _activationFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Inking.Core.CoreIncrementalInkStroke", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Core_ICoreIncrementalInkStrokeFactory);
     }
 }

@@ -39,6 +39,7 @@ namespace Windows.UI.Input.Inking.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Core_ICoreInkIndependentInputSource2 =>
             _objRefICoreInkIndependentInputSource2 ?? InitializeObjRefICoreInkIndependentInputSource2();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-Core-CoreInkIndependentInputSource|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerEnteringEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -59,6 +60,7 @@ namespace Windows.UI.Input.Inking.Core
             remove => _eventSource_PointerEntering.Unsubscribe(value);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-Core-CoreInkIndependentInputSource|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerExitingEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -79,6 +81,7 @@ namespace Windows.UI.Input.Inking.Core
             remove => _eventSource_PointerExiting.Unsubscribe(value);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-Core-CoreInkIndependentInputSource|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerHoveringEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -99,6 +102,7 @@ namespace Windows.UI.Input.Inking.Core
             remove => _eventSource_PointerHovering.Unsubscribe(value);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-Core-CoreInkIndependentInputSource|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerLostEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -119,6 +123,7 @@ namespace Windows.UI.Input.Inking.Core
             remove => _eventSource_PointerLost.Unsubscribe(value);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-Core-CoreInkIndependentInputSource|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerMovingEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -139,6 +144,7 @@ namespace Windows.UI.Input.Inking.Core
             remove => _eventSource_PointerMoving.Unsubscribe(value);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-Core-CoreInkIndependentInputSource|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerPressingEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -159,6 +165,7 @@ namespace Windows.UI.Input.Inking.Core
             remove => _eventSource_PointerPressing.Unsubscribe(value);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-Core-CoreInkIndependentInputSource|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
         internal static extern object GetPointerReleasingEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -189,6 +196,15 @@ namespace Windows.UI.Input.Inking.Core
             get => global::ABI.Windows.UI.Input.Inking.Core.ICoreInkIndependentInputSource2Methods.PointerCursor(_objRef_Windows_UI_Input_Inking_Core_ICoreInkIndependentInputSource2);
             set => global::ABI.Windows.UI.Input.Inking.Core.ICoreInkIndependentInputSource2Methods.PointerCursor(_objRef_Windows_UI_Input_Inking_Core_ICoreInkIndependentInputSource2, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRefICoreInkIndependentInputSource2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefICoreInkIndependentInputSource2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Core_ICoreInkIndependentInputSource2), null);
+            return _objRefICoreInkIndependentInputSource2;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Core_ICoreInkIndependentInputSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Inking.Core.CoreInkIndependentInputSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Core_ICoreInkIndependentInputSourceStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -199,6 +215,12 @@ namespace Windows.UI.Input.Inking.Core
     public sealed class CoreInkPresenterHost : global::WindowsRuntime.WindowsRuntimeObject
 #pragma warning restore CA1001
     {
+
+        public CoreInkPresenterHost()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Inking_Core_CoreInkPresenterHost, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Core_ICoreInkPresenterHost, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal CoreInkPresenterHost(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Core_ICoreInkPresenterHost => NativeObjectReference;

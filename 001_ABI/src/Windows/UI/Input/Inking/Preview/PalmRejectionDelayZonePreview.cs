@@ -53,5 +53,7 @@ namespace Windows.UI.Input.Inking.Preview
         /// <returns><see langword="true"/> if the interface is overridable; <see langword="false"/> otherwise</returns>
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Preview_IPalmRejectionDelayZonePreviewStatics => _palmRejectionDelayZonePreviewStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Inking.Preview.PalmRejectionDelayZonePreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_Preview_IPalmRejectionDelayZonePreviewStatics);
     }
 }

@@ -11,6 +11,22 @@ namespace Windows.UI.Input.Preview.Injection
     public sealed class InjectedInputGamepadInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Injection_IInjectedInputGamepadInfo => base.NativeObjectReference;
+
+        public InjectedInputGamepadInfo(global::Windows.Gaming.Input.GamepadReading reading)
+            : this(new CreateInstance_1Args(reading))
+        {
+        }
+
+        private InjectedInputGamepadInfo(CreateInstance_1Args args)
+            : base(GamepadInfoCreateCallback.Instance, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_Injection_IInjectedInputGamepadInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public InjectedInputGamepadInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Preview_Injection_InjectedInputGamepadInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_Injection_IInjectedInputGamepadInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>
         /// Creates a <see cref="InjectedInputGamepadInfo"/> instance representing an existing Windows Runtime object of the same type.
@@ -94,6 +110,20 @@ namespace Windows.UI.Input.Preview.Injection
         private sealed class GamepadInfoCreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly GamepadInfoCreateCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Input.Preview.Injection.InjectedInputGamepadInfo.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Input.Preview.Injection.InjectedInputGamepadInfo.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Input_Preview_Injection_IInjectedInputGamepadInfoFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Gaming.Input.GamepadReading, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.reading, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Injection_IInjectedInputGamepadInfoFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Preview.Injection.InjectedInputGamepadInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_Injection_IInjectedInputGamepadInfoFactory);
     }
 }

@@ -11,6 +11,12 @@ namespace Windows.UI.Input.Preview.Injection
     public sealed class InjectedInputKeyboardInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Injection_IInjectedInputKeyboardInfo => base.NativeObjectReference;
+
+        public InjectedInputKeyboardInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Preview_Injection_InjectedInputKeyboardInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_Injection_IInjectedInputKeyboardInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>
         /// Creates a <see cref="InjectedInputKeyboardInfo"/> instance representing an existing Windows Runtime object of the same type.

@@ -11,6 +11,12 @@ namespace Windows.UI.Input.Preview.Injection
     public sealed class InjectedInputMouseInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Injection_IInjectedInputMouseInfo => base.NativeObjectReference;
+
+        public InjectedInputMouseInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Preview_Injection_InjectedInputMouseInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_Injection_IInjectedInputMouseInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>
         /// Creates a <see cref="InjectedInputMouseInfo"/> instance representing an existing Windows Runtime object of the same type.

@@ -11,6 +11,12 @@ namespace Windows.UI.Input.Preview.Injection
     public sealed class InjectedInputPenInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Injection_IInjectedInputPenInfo => base.NativeObjectReference;
+
+        public InjectedInputPenInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Preview_Injection_InjectedInputPenInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_Injection_IInjectedInputPenInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>
         /// Creates a <see cref="InjectedInputPenInfo"/> instance representing an existing Windows Runtime object of the same type.

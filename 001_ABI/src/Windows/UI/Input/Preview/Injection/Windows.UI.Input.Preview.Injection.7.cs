@@ -11,6 +11,12 @@ namespace Windows.UI.Input.Preview.Injection
     public sealed class InjectedInputTouchInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Injection_IInjectedInputTouchInfo => base.NativeObjectReference;
+
+        public InjectedInputTouchInfo()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Preview_Injection_InjectedInputTouchInfo, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_Injection_IInjectedInputTouchInfo, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         
         /// <summary>
         /// Creates a <see cref="InjectedInputTouchInfo"/> instance representing an existing Windows Runtime object of the same type.

@@ -29,33 +29,43 @@ public sealed class KeyboardInputProcessor : global::WindowsRuntime.WindowsRunti
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.Preview.Text.KeyboardInputProcessor, global::Windows.UI.Input.Preview.Text.TextBoxContentChangedEventArgs>? _textBoxContentChangedEventSource;
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.Preview.Text.KeyboardInputProcessor, global::Windows.UI.Input.Preview.Text.TextBoxInfoChangedEventArgs>? _textBoxInfoChangedEventSource;
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|object>, WinRT.Interop")]
     internal static extern object GetActivatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|object>, WinRT.Interop")]
     internal static extern object GetCompositionTerminatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|<#Windows>Windows-UI-Input-Preview-Text-ConversionModeChangedEventArgs>, WinRT.Interop")]
     internal static extern object GetConversionModeChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|object>, WinRT.Interop")]
     internal static extern object GetDeactivatedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|<#Windows>Windows-UI-Input-Preview-Text-FocusEnteredEventArgs>, WinRT.Interop")]
     internal static extern object GetFocusEnteredSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|object>, WinRT.Interop")]
     internal static extern object GetFocusRemovedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|<#Windows>Windows-UI-Input-Preview-Text-KeyEventReceivedEventArgs>, WinRT.Interop")]
     internal static extern object GetKeyEventReceivedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|<#Windows>Windows-UI-Input-Preview-Text-ReconversionRequestedEventArgs>, WinRT.Interop")]
     internal static extern object GetReconversionRequestedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|<#Windows>Windows-UI-Input-Preview-Text-TextBoxContentChangedEventArgs>, WinRT.Interop")]
     internal static extern object GetTextBoxContentChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
     [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-KeyboardInputProcessor|<#Windows>Windows-UI-Input-Preview-Text-TextBoxInfoChangedEventArgs>, WinRT.Interop")]
     internal static extern object GetTextBoxInfoChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 

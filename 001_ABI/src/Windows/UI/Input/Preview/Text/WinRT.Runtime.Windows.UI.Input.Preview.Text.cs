@@ -44,6 +44,7 @@ namespace Windows.UI.Input.Preview.Text
             return _CompositionTerminated;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-TextInputProvider|object>, WinRT.Interop")]
         internal static extern object GetCompositionTerminatedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -56,6 +57,7 @@ namespace Windows.UI.Input.Preview.Text
             return _FocusEntered;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-TextInputProvider|<#Windows>Windows-UI-Input-Preview-Text-FocusEnteredEventArgs>, WinRT.Interop")]
         internal static extern object GetFocusEnteredSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -68,6 +70,7 @@ namespace Windows.UI.Input.Preview.Text
             return _FocusRemoved;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-TextInputProvider|object>, WinRT.Interop")]
         internal static extern object GetFocusRemovedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -80,6 +83,7 @@ namespace Windows.UI.Input.Preview.Text
             return _InputDelegationModeChanged;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-TextInputProvider|<#Windows>Windows-UI-Input-Preview-Text-InputDelegationModeChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetInputDelegationModeChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -92,6 +96,7 @@ namespace Windows.UI.Input.Preview.Text
             return _ReconversionRequested;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-TextInputProvider|<#Windows>Windows-UI-Input-Preview-Text-ReconversionRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetReconversionRequestedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -104,6 +109,7 @@ namespace Windows.UI.Input.Preview.Text
             return _TextBoxContentChanged;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-TextInputProvider|<#Windows>Windows-UI-Input-Preview-Text-TextBoxContentChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetTextBoxContentChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -116,6 +122,7 @@ namespace Windows.UI.Input.Preview.Text
             return _TextBoxInfoChanged;
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Preview-Text-TextInputProvider|<#Windows>Windows-UI-Input-Preview-Text-TextBoxInfoChangedEventArgs>, WinRT.Interop")]
         internal static extern object GetTextBoxInfoChangedSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 

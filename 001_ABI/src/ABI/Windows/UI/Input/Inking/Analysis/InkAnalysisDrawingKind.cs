@@ -8,6 +8,15 @@ namespace ABI.Windows.UI.Input.Inking.Analysis
     [global::WindowsRuntime.InteropServices.ReferenceImplVftbl(typeof(InkAnalysisDrawingKindComInterfaceEntries), "Value")]
     internal static partial class InkAnalysisDrawingKindReferenceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe InkAnalysisDrawingKindReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>Gets the vtable for <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/>.</summary>
         public static unsafe nint Vtable
         {

@@ -26,6 +26,15 @@ internal unsafe partial interface InkAnalysisNodeKindComInterfaceEntries;
 [global::WindowsRuntime.InteropServices.ReferenceImplVftbl(typeof(InkAnalysisNodeKindComInterfaceEntries), "Value")]
 internal static partial class InkAnalysisNodeKindReferenceVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe InkAnalysisNodeKindReferenceVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>Gets the vtable for <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/>.</summary>
     public static unsafe nint Vtable
     {

@@ -26,6 +26,15 @@ internal unsafe partial interface InkAnalysisStatusComInterfaceEntries;
 [global::WindowsRuntime.InteropServices.ReferenceImplVftbl(typeof(InkAnalysisStatusComInterfaceEntries), "Value")]
 internal static partial class InkAnalysisStatusReferenceVtable
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe InkAnalysisStatusReferenceVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>Gets the vtable for <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/>.</summary>
     public static unsafe nint Vtable
     {

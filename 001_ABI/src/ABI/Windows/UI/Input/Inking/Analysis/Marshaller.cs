@@ -35,6 +35,29 @@ public static class IInkAnalysisNodeMarshaller
 
 public static unsafe partial class IInkAnalysisNodeImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IInkAnalysisNodeVftbl Vftbl;
+
+    static unsafe IInkAnalysisNodeImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_Id_0 = &Do_Abi_get_Id_0;
+        Vftbl.get_Kind_1 = &Do_Abi_get_Kind_1;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IInkAnalysisNodeVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_Id_0;
+        public delegate* unmanaged[MemberFunction]<void*, InkAnalysisNodeKind*, int> get_Kind_1;
+    }
+
     public static nint Vtable
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

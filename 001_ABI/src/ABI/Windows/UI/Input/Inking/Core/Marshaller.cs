@@ -111,6 +111,15 @@ internal sealed unsafe class CoreWetStrokeDispositionComWrappersMarshallerAttrib
 
 internal static partial class CoreWetStrokeDispositionVtbl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe CoreWetStrokeDispositionVtbl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     /// <summary>
     /// The <see cref="global::WindowsRuntime.InteropServices.ReferenceVftbl"/> value for the implemented interfaces.
     /// </summary>

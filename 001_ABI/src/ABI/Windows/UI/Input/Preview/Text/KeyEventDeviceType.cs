@@ -36,6 +36,15 @@ namespace ABI.Windows.UI.Input.Preview.Text
 
     internal static partial class KeyEventDeviceTypeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe KeyEventDeviceTypeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         /// <summary>
         /// The vtable to use with reference marshalling for <see cref="global::Windows.UI.Input.Preview.Text.KeyEventDeviceType"/>.
         /// </summary>
