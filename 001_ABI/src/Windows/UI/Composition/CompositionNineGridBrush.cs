@@ -7,7 +7,6 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WindowsRuntime.Interop;
 using Windows.UI.Composition;
 
 // CompositionNineGridBrush

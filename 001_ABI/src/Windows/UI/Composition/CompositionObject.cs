@@ -8,7 +8,6 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WindowsRuntime.Interop;
 using Windows.UI.Composition;
 
 // CompositionObject

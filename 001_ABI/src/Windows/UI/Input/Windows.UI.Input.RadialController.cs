@@ -1,4 +1,3 @@
-using ABI.WindowsRuntime.InteropServices;
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Specialized;

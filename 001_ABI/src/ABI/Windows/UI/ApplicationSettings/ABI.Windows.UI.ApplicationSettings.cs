@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WindowsRuntime;
-using WindowsRuntime.Marshalling;
+using WindowsRuntime.InteropServices.Marshalling;
 using WindowsRuntime.InteropServices;
 
 #pragma warning disable CS0169, CS0649

@@ -1,4 +1,3 @@
-using ABI.WindowsRuntime.InteropServices;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using ABI.WindowsRuntime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.Marshalling;

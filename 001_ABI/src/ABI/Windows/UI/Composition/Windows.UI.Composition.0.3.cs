@@ -70,7 +70,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionMaskBrush)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionMaskBrushComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionMaskBrush")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionMaskBrush")]
     internal sealed class CompositionMaskBrushComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -95,7 +95,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionMipmapSurface)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionMipmapSurfaceComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionMipmapSurface")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionMipmapSurface")]
     internal sealed class CompositionMipmapSurfaceComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -120,7 +120,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionNineGridBrush)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionNineGridBrushComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionNineGridBrush")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionNineGridBrush")]
     internal sealed class CompositionNineGridBrushComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -145,7 +145,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionObject)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<CompositionObjectComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionObject")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionObject")]
     internal sealed class CompositionObjectComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -170,7 +170,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionPath)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionPathComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionPath")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionPath")]
     internal sealed class CompositionPathComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -195,7 +195,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionPathGeometry)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionPathGeometryComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionPathGeometry")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionPathGeometry")]
     internal sealed class CompositionPathGeometryComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -220,7 +220,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionProjectedShadow)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionProjectedShadowComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadow")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadow")]
     internal sealed class CompositionProjectedShadowComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -245,7 +245,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionProjectedShadowCaster)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionProjectedShadowCasterComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadowCaster")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadowCaster")]
     internal sealed class CompositionProjectedShadowCasterAbi : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -270,7 +270,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionProjectedShadowCasterCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionProjectedShadowCasterCollectionComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadowCasterCollection")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadowCasterCollection")]
     internal sealed class CompositionProjectedShadowCasterCollectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -295,7 +295,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionProjectedShadowReceiver)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionProjectedShadowReceiverComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadowReceiver")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadowReceiver")]
     internal sealed class CompositionProjectedShadowReceiverComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -320,7 +320,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionProjectedShadowReceiverUnorderedCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionProjectedShadowReceiverUnorderedCollectionComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadowReceiverUnorderedCollection")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionProjectedShadowReceiverUnorderedCollection")]
     internal sealed class CompositionProjectedShadowReceiverUnorderedCollectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -345,7 +345,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionPropertySet)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionPropertySetComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionPropertySet")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionPropertySet")]
     internal sealed class CompositionPropertySetComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -370,7 +370,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionRadialGradientBrush)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionRadialGradientBrushComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionRadialGradientBrush")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionRadialGradientBrush")]
     internal sealed class CompositionRadialGradientBrushComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -395,7 +395,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionRectangleGeometry)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionRectangleGeometryComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionRectangleGeometry")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionRectangleGeometry")]
     internal sealed class CompositionRectangleGeometryComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -420,7 +420,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionRoundedRectangleGeometry)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionRoundedRectangleGeometryComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionRoundedRectangleGeometry")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionRoundedRectangleGeometry")]
     internal sealed class CompositionRoundedRectangleGeometryComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -445,7 +445,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionScopedBatch)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionScopedBatchComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionScopedBatch")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionScopedBatch")]
     internal sealed class CompositionScopedBatchComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -470,7 +470,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionShadow)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<CompositionShadowComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionShadow")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionShadow")]
     internal sealed class CompositionShadowComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -495,7 +495,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionShape)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<CompositionShapeComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionShape")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionShape")]
     internal sealed class CompositionShapeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
@@ -520,7 +520,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionShapeCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionShapeCollectionComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionShapeCollection")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionShapeCollection")]
     internal sealed class CompositionShapeCollectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IID_System_Collections_Generic_IList_global__Windows_UI_Composition_CompositionShape_")]
@@ -549,7 +549,7 @@ namespace ABI.Windows.UI.Composition
             => (global::Windows.UI.Composition.CompositionSpriteShape)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CompositionSpriteShapeComWrappersCallback>(value);
     }
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WindowsRuntime.Xaml.Projection.Generator", "0.0.0.0")]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Composition.CompositionSpriteShape")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.CompositionSpriteShape")]
     internal sealed class CompositionSpriteShapeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }

@@ -64,7 +64,7 @@ namespace ABI.Windows.UI.Text
                 __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).EndKey(unit, extend);
                 *result = __result;
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -83,7 +83,7 @@ namespace ABI.Windows.UI.Text
                 __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).HomeKey(unit, extend);
                 *result = __result;
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -102,7 +102,7 @@ namespace ABI.Windows.UI.Text
                 __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).MoveDown(unit, count, extend);
                 *result = __result;
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -121,7 +121,7 @@ namespace ABI.Windows.UI.Text
                 __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).MoveLeft(unit, count, extend);
                 *result = __result;
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -140,7 +140,7 @@ namespace ABI.Windows.UI.Text
                 __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).MoveRight(unit, count, extend);
                 *result = __result;
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -159,7 +159,7 @@ namespace ABI.Windows.UI.Text
                 __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).MoveUp(unit, count, extend);
                 *result = __result;
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -174,7 +174,7 @@ namespace ABI.Windows.UI.Text
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).TypeText(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(value));
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -189,7 +189,7 @@ namespace ABI.Windows.UI.Text
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Options = value;
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -208,7 +208,7 @@ namespace ABI.Windows.UI.Text
                 __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Options;
                 *(uint*)value = (uint)(__value);
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -227,7 +227,7 @@ namespace ABI.Windows.UI.Text
                 __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Text.ITextSelection>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Type;
                 *(int*)value = (int)(__value);
 
-                return global::WindowsRuntime.InteropServices.ExceptionErrorCode.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {

@@ -13,7 +13,7 @@ namespace Windows.UI.Composition.Desktop
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Desktop.DesktopWindowTarget")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     [global::ABI.Windows.UI.Composition.Desktop.DesktopWindowTargetComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Desktop.IDesktopWindowTarget))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Desktop.IDesktopWindowTarget))]
     public sealed class DesktopWindowTarget :
         global::Windows.UI.Composition.CompositionTarget
     {

@@ -16,7 +16,7 @@ namespace Windows.UI.Composition.Diagnostics
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Diagnostics.CompositionDebugHeatMaps")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     [global::ABI.Windows.UI.Composition.Diagnostics.CompositionDebugHeatMapsComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugHeatMaps))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugHeatMaps))]
     public sealed class CompositionDebugHeatMaps :
         global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -85,7 +85,7 @@ namespace Windows.UI.Composition.Diagnostics
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Diagnostics.CompositionDebugSettings")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     [global::ABI.Windows.UI.Composition.Diagnostics.CompositionDebugSettingsComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugSettings))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugSettings))]
     public sealed partial class CompositionDebugSettings :
         global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -15,7 +15,7 @@ namespace Windows.UI.Composition.Interactions
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Interactions.VisualInteractionSource")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::ABI.Windows.UI.Composition.Interactions.VisualInteractionSourceComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Interactions.IVisualInteractionSource))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Interactions.IVisualInteractionSource))]
     public partial class VisualInteractionSource :
         global::Windows.UI.Composition.CompositionObject,
         global::Windows.UI.Composition.Interactions.ICompositionInteractionSource,

@@ -6,7 +6,6 @@ using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using WindowsRuntime.Interop;
 using Windows.Foundation.Metadata;
 using Windows.Storage.Streams;
 using Windows.UI.Shell.Tasks;

@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Input.Inking.Analysis;
 
 /// <inheritdoc cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisInkBullet"/>
 [global::WindowsRuntimeMetadata]
-[global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisInkBullet")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisInkBullet")]
 public static class InkAnalysisInkBulletMarshaller
 {
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeMarshaller.ConvertToUnmanaged"/>

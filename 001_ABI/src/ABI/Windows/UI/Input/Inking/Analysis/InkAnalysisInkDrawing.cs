@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Input.Inking.Analysis;
 
 /// <inheritdoc cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisInkDrawing"/>
 [global::WindowsRuntimeMetadata]
-[global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisInkDrawing")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisInkDrawing")]
 public static class InkAnalysisInkDrawingMarshaller
 {
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeMarshaller.ConvertToUnmanaged"/>

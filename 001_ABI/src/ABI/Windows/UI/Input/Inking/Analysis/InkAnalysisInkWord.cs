@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Input.Inking.Analysis;
 
 /// <inheritdoc cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisInkWord"/>
 [global::WindowsRuntimeMetadata]
-[global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisInkWord")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisInkWord")]
 public static class InkAnalysisInkWordMarshaller
 {
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeMarshaller.ConvertToUnmanaged"/>

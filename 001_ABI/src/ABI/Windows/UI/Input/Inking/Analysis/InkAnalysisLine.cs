@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Input.Inking.Analysis;
 
 /// <inheritdoc cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine"/>
 [global::WindowsRuntimeMetadata]
-[global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisLine")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisLine")]
 public static class InkAnalysisLineMarshaller
 {
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeMarshaller.ConvertToUnmanaged"/>

@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Input.Inking.Analysis;
 
 /// <inheritdoc cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisListItem"/>
 [global::WindowsRuntimeMetadata]
-[global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisListItem")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisListItem")]
 public static class InkAnalysisListItemMarshaller
 {
     /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.IWindowsRuntimeMarshaller.ConvertToUnmanaged"/>
