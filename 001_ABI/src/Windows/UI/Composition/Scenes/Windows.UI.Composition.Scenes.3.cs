@@ -18,7 +18,7 @@ namespace Windows.UI.Composition.Scenes
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(Windows.Foundation.UniversalApiContract), 524288)]
     internal interface ISceneSurfaceMaterialInput
     {
-        global::Windows.UI.Composition.Scenes.CompositionBitmapInterpolationMode BitmapInterpolationMode { get; set; }
+        global::Windows.UI.Composition.CompositionBitmapInterpolationMode BitmapInterpolationMode { get; set; }
         global::Windows.UI.Composition.ICompositionSurface Surface { get; set; }
         global::Windows.UI.Composition.Scenes.SceneWrappingMode WrappingUMode { get; set; }
         global::Windows.UI.Composition.Scenes.SceneWrappingMode WrappingVMode { get; set; }

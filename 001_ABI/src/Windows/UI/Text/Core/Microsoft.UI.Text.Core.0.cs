@@ -115,7 +115,7 @@ namespace Windows.UI.Text.Core
 
         global::Windows.UI.ViewManagement.UIElementType? UnderlineColor { get; }
 
-        global::Windows.UI.Text.Core.UnderlineType? UnderlineType { get; }
+        global::Windows.UI.Text.UnderlineType? UnderlineType { get; }
 
         global::Windows.Foundation.Deferral GetDeferral();
     }

@@ -1,0 +1,9 @@
+// Stand-in: the enum SettingsEdgeLocation that the files use, written from its callers (they name no members).
+
+namespace Windows.UI.ApplicationSettings
+{
+    [global::WindowsRuntime.WindowsRuntimeReferenceTypeAttribute(typeof(global::System.Nullable<SettingsEdgeLocation>))]
+    public enum SettingsEdgeLocation
+    {
+    }
+}
