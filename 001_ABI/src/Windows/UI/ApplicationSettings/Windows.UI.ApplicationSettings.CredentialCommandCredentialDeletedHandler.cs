@@ -1,0 +1,6 @@
+// Stand-in: the delegate CredentialCommandCredentialDeletedHandler that the files use, written from its callers (its IID is not known to them).
+
+namespace Windows.UI.ApplicationSettings
+{
+    public delegate void CredentialCommandCredentialDeletedHandler(global::Windows.UI.ApplicationSettings.CredentialCommand command);
+}
