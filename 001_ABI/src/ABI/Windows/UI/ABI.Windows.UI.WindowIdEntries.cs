@@ -7,7 +7,7 @@ namespace ABI.Windows.UI
     internal static class WindowIdEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static WindowIdEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.ApplicationSettings
     internal static class WebAccountActionInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static WebAccountActionInterfaceEntries()
         {

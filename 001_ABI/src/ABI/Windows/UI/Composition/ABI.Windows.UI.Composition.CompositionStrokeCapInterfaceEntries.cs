@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Composition
     internal static class CompositionStrokeCapInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static CompositionStrokeCapInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Composition
     internal static class CompositionStrokeLineJoinInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static CompositionStrokeLineJoinInterfaceEntries()
         {

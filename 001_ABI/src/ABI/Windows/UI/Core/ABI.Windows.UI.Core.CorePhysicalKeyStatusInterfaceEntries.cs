@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Core
     internal static class CorePhysicalKeyStatusInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static CorePhysicalKeyStatusInterfaceEntries()
         {

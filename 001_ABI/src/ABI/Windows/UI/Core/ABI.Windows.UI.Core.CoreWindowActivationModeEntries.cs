@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Core
     internal static class CoreWindowActivationModeEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static CoreWindowActivationModeEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Input
     internal static class HoldingStateInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static HoldingStateInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Input
     internal static class ManipulationDeltaInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static ManipulationDeltaInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Input
     internal static class ManipulationVelocitiesInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static ManipulationVelocitiesInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Input
     internal static class PointerUpdateKindInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static PointerUpdateKindInterfaceEntries()
         {

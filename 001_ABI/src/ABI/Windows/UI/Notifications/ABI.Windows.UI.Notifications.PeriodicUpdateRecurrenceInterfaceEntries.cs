@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Notifications
     internal static class PeriodicUpdateRecurrenceInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static PeriodicUpdateRecurrenceInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Shell
     internal static class ShareWindowCommandEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static ShareWindowCommandEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.StartScreen
     internal static class JumpListSystemGroupKindEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static JumpListSystemGroupKindEntries()
         {

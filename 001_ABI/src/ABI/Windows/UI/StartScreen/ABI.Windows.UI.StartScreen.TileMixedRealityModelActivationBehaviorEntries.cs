@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.StartScreen
     internal static class TileMixedRealityModelActivationBehaviorEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static TileMixedRealityModelActivationBehaviorEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Text
     internal static class SelectionTypeInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static SelectionTypeInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.WebUI
     internal static class PrintContentInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static PrintContentInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Composition.Diagnostics
     internal static class CompositionDebugOverdrawContentKindsEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static CompositionDebugOverdrawContentKindsEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Composition.Effects
     internal static class SceneLightingEffectReflectanceModelEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static SceneLightingEffectReflectanceModelEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Composition.Interactions
     internal static class VisualInteractionSourceRedirectionModeEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static VisualInteractionSourceRedirectionModeEntries()
         {

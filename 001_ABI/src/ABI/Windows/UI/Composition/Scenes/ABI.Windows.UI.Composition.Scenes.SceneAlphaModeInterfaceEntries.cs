@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Composition.Scenes
     internal static class SceneAlphaModeInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static SceneAlphaModeInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Composition.Scenes
     internal static class SceneAttributeSemanticInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static SceneAttributeSemanticInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Core.AnimationMetrics
     internal static class AnimationEffectInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static AnimationEffectInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Core.AnimationMetrics
     internal static class AnimationEffectTargetInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static AnimationEffectTargetInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Input.Inking
     internal static class InkInputRightDragActionInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static InkInputRightDragActionInterfaceEntries()
         {

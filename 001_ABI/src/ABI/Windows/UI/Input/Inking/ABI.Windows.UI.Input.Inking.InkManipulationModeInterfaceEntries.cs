@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Input.Inking
     internal static class InkManipulationModeInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static InkManipulationModeInterfaceEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Input.Inking
     internal static class InkPresenterPredefinedConfigurationInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static InkPresenterPredefinedConfigurationInterfaceEntries()
         {

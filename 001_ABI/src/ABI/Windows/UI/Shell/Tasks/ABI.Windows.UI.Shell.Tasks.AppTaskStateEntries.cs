@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Shell.Tasks
     internal static class AppTaskStateEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static AppTaskStateEntries()
         {

@@ -7,7 +7,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
     internal static class TextBoxContentAttributeInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
         static TextBoxContentAttributeInterfaceEntries()
         {

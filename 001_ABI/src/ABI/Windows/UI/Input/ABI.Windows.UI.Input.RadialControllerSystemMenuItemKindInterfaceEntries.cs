@@ -1,18 +1,18 @@
-// Stand-in: the interface entries of a boxed Windows.UI.Composition.Desktop.SettingsEdgeLocation (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+// Stand-in: the interface entries of a boxed Windows.UI.Input.RadialControllerSystemMenuItemKind (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
-namespace ABI.Windows.UI.Composition.Desktop
+namespace ABI.Windows.UI.Input
 {
-    internal static class SettingsEdgeLocationInterfaceEntries
+    internal static class RadialControllerSystemMenuItemKindInterfaceEntries
     {
         [FixedAddressValueType]
-        public static readonly ReferenceInterfaceEntries Entries;
+        public static ReferenceInterfaceEntries Entries;
 
-        static SettingsEdgeLocationInterfaceEntries()
+        static RadialControllerSystemMenuItemKindInterfaceEntries()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Composition.Desktop.SettingsEdgeLocation));
-            Entries.IReferenceValue.Vtable = SettingsEdgeLocationReferenceImpl.Vtable;
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.UI.Input.RadialControllerSystemMenuItemKind));
+            Entries.IReferenceValue.Vtable = RadialControllerSystemMenuItemKindReferenceVtable.Vtable;
             Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
             Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
