@@ -22,7 +22,7 @@ internal sealed class TouchpadGlobalActionComWrappersMarshallerAttribute : Windo
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
 
-        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::TouchpadGlobalActionInterfaceEntries.Entries);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in TouchpadGlobalActionInterfaceEntries.Entries);
     }
 }
 

@@ -32,7 +32,7 @@ internal sealed class TouchpadGlobalGestureKindsComWrappersMarshallerAttribute :
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
 
-        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::TouchpadGlobalGestureKindsInterfaceEntries.Entries);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in TouchpadGlobalGestureKindsInterfaceEntries.Entries);
     }
 }
 

@@ -23,7 +23,7 @@ namespace ABI.Windows.UI.WebUI
         public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::BackgroundActivatedEventHandlerInterfaceEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref BackgroundActivatedEventHandlerInterfaceEntries.Entries);
         }
     }
     internal static partial class BackgroundActivatedEventHandlerImpl
@@ -181,7 +181,7 @@ namespace ABI.Windows.UI.WebUI
         public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::EnteredBackgroundEventHandlerInterfaceEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref EnteredBackgroundEventHandlerInterfaceEntries.Entries);
         }
     }
     internal static partial class EnteredBackgroundEventHandlerImpl

@@ -63,7 +63,7 @@ internal sealed class SpatialGestureSettingsComWrappersMarshallerAttribute : Win
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
 
-        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::SpatialGestureSettingsInterfaceEntries.Entries);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in SpatialGestureSettingsInterfaceEntries.Entries);
     }
 }
 

@@ -17,7 +17,7 @@ namespace ABI.Windows.UI.Input.Preview.Injection
         /// <inheritdoc/>
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::InjectedInputButtonChangeKindInterfaceEntries.Entries);
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref InjectedInputButtonChangeKindInterfaceEntries.Entries);
             {
                 count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
                 return entries;

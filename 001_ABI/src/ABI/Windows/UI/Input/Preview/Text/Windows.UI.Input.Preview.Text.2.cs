@@ -26,7 +26,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         /// <inheritdoc/>
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::TextConversionModeInterfaceEntries.Entries);
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref TextConversionModeInterfaceEntries.Entries);
             {
                 count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
                 return entries;
@@ -187,7 +187,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         /// <inheritdoc/>
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::TextInputServiceSubscriptionInterfaceEntries.Entries);
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref TextInputServiceSubscriptionInterfaceEntries.Entries);
             {
                 count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
                 return entries;
@@ -258,7 +258,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         /// <inheritdoc/>
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::TextStyleInterfaceEntries.Entries);
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref TextStyleInterfaceEntries.Entries);
             {
                 count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
                 return entries;
@@ -329,7 +329,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         /// <inheritdoc/>
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::TextStyleAttributesInterfaceEntries.Entries);
+            global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* entries = (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref TextStyleAttributesInterfaceEntries.Entries);
             {
                 count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
                 return entries;

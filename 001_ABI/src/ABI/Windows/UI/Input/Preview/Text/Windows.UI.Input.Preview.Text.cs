@@ -98,7 +98,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::TextBoxFeaturesInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextBoxFeaturesInterfaceEntries.Entries);
         }
     }
     internal static partial class TextBoxFeaturesVtable
@@ -157,7 +157,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::TextBoxIdInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextBoxIdInterfaceEntries.Entries);
         }
     }
     internal static partial class TextBoxIdVtable
@@ -258,7 +258,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::TextBoxSettingsInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextBoxSettingsInterfaceEntries.Entries);
         }
     }
     internal static partial class TextBoxSettingsVtable
@@ -317,7 +317,7 @@ namespace ABI.Windows.UI.Input.Preview.Text
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::TextChangeSourceInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextChangeSourceInterfaceEntries.Entries);
         }
     }
     internal static partial class TextChangeSourceVtable
