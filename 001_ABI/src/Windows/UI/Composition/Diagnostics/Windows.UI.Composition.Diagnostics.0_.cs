@@ -16,7 +16,7 @@ namespace Windows.UI.Composition.Diagnostics
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Diagnostics.CompositionDebugHeatMaps")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     [global::ABI.Windows.UI.Composition.Diagnostics.CompositionDebugHeatMapsComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugHeatMaps))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugHeatMaps))]
     public sealed class CompositionDebugHeatMaps :
         global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -85,7 +85,7 @@ namespace Windows.UI.Composition.Diagnostics
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Diagnostics.CompositionDebugSettings")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     [global::ABI.Windows.UI.Composition.Diagnostics.CompositionDebugSettingsComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugSettings))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Diagnostics.ICompositionDebugSettings))]
     public sealed partial class CompositionDebugSettings :
         global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -122,5 +122,7 @@ namespace Windows.UI.Composition.Diagnostics
             // No IID is served by the default activation factory.
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Diagnostics_ICompositionDebugSettingsStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Diagnostics.CompositionDebugSettings", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Diagnostics_ICompositionDebugSettingsStatics);
     }
 }

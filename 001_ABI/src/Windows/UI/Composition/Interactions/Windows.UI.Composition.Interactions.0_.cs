@@ -15,7 +15,7 @@ namespace Windows.UI.Composition.Interactions
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Interactions.VisualInteractionSource")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::ABI.Windows.UI.Composition.Interactions.VisualInteractionSourceComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Interactions.IVisualInteractionSource))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.Interactions.IVisualInteractionSource))]
     public partial class VisualInteractionSource :
         global::Windows.UI.Composition.CompositionObject,
         global::Windows.UI.Composition.Interactions.ICompositionInteractionSource,
@@ -330,5 +330,9 @@ namespace Windows.UI.Composition.Interactions
         {
             return this._objRef_Windows_UI_Composition_Interactions_ICompositionInteractionSource.AsValue();
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Interactions.VisualInteractionSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Composition.Interactions.VisualInteractionSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics2);
     }
 }

@@ -23,6 +23,15 @@ namespace ABI.Windows.UI.Input.Preview.Text
     }
     internal static partial class TextBoxContentAttributeVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TextBoxContentAttributeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -89,11 +98,20 @@ namespace ABI.Windows.UI.Input.Preview.Text
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::TextBoxFeaturesInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextBoxFeaturesInterfaceEntries.Entries);
         }
     }
     internal static partial class TextBoxFeaturesVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TextBoxFeaturesVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -139,11 +157,20 @@ namespace ABI.Windows.UI.Input.Preview.Text
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::TextBoxIdInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextBoxIdInterfaceEntries.Entries);
         }
     }
     internal static partial class TextBoxIdVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TextBoxIdVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -231,11 +258,20 @@ namespace ABI.Windows.UI.Input.Preview.Text
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::TextBoxSettingsInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextBoxSettingsInterfaceEntries.Entries);
         }
     }
     internal static partial class TextBoxSettingsVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TextBoxSettingsVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -281,11 +317,20 @@ namespace ABI.Windows.UI.Input.Preview.Text
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(in global::TextChangeSourceInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in TextChangeSourceInterfaceEntries.Entries);
         }
     }
     internal static partial class TextChangeSourceVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe TextChangeSourceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
