@@ -36,5 +36,7 @@ namespace Windows.Foundation
                 return global::ABI.Windows.Foundation.IGuidHelperStaticsMethods.Empty(_objRef_Windows_Foundation_IGuidHelperStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IGuidHelperStatics => _guidHelperStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.GuidHelper", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_IGuidHelperStatics);
     }
 }

@@ -202,5 +202,7 @@ namespace Windows.Foundation
         {
             return ABI.Windows.Foundation.IPropertyValueStaticsMethods.CreateRectArray(_objRef_Windows_Foundation_IPropertyValueStatics, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IPropertyValueStatics => __objRef_Windows_Foundation_IPropertyValueStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.PropertyValue", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_IPropertyValueStatics);
     }
 }

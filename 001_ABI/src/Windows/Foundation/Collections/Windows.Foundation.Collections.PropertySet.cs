@@ -15,33 +15,52 @@ namespace Windows.Foundation.Collections
         #region IObservableMap
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Collections_IObservableMap_string__object_ => _objRef_Windows_Foundation_Collections_IObservableMap_string__object___field ?? _objRef_Windows_Foundation_Collections_IObservableMap_string__object___fromQI();
         private ABI.Windows.Foundation.Collections.MapChangedEventHandlerEventSource<string, object> _eventSource_MapChanged => _eventSource_MapChanged__field ?? _eventSource_MapChanged__fromQI();
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_Collections_IObservableMap_string__object_")]
         private static extern ref readonly global::System.Guid IID_Windows_Foundation_Collections_IObservableMap_string__object_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
         #endregion
         #region IDictionary
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IDictionary_string__object_ => _objRef_System_Collections_Generic_IDictionary_string__object___field ?? _objRef_System_Collections_Generic_IDictionary_string__object___fromQI();
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IDictionary_string__object_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IDictionary_string__object_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Keys")]
         private static extern global::System.Collections.Generic.ICollection<string> IDictionaryMethods_string_object_Keys([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Values")]
         private static extern global::System.Collections.Generic.ICollection<object> IDictionaryMethods_string_object_Values([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
         private static extern int IDictionaryMethods_string_object_Count([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
         private static extern object IDictionaryMethods_string_object_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, string key);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
         private static extern void IDictionaryMethods_string_object_Item([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, string key, object value);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Add")]
         private static extern void IDictionaryMethods_string_object_Add([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, string key, object value);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ContainsKey")]
         private static extern bool IDictionaryMethods_string_object_ContainsKey([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, string key);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Remove")]
         private static extern bool IDictionaryMethods_string_object_Remove([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, string key);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "TryGetValue")]
         private static extern bool IDictionaryMethods_string_object_TryGetValue([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, string key, out object value);
         #endregion
         #region ICollection
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Add")]
         private static extern void IDictionaryMethods_string_object_Add([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.Collections.Generic.KeyValuePair<string, object> item);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Clear")]
         private static extern void IDictionaryMethods_string_object_Clear([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Contains")]
         private static extern bool IDictionaryMethods_string_object_Contains([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.Collections.Generic.KeyValuePair<string, object> item);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CopyTo")]
         private static extern void IDictionaryMethods_string_object_CopyTo([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference enumObjRef, global::System.Collections.Generic.KeyValuePair<string, object>[] array, int arrayIndex);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Remove")]
         private static extern bool IDictionaryMethods_string_object_Remove([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IDictionary'2<string|object>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::System.Collections.Generic.KeyValuePair<string, object> item);
         #endregion
         #region IEnumerable
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__ => _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object___field ?? _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object___fromQI();
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
         private static extern global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, object>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__object__GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|object>>Methods, WinRT.Interop")] object thisObj, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
         #endregion
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.Collections.<#CsWinRT>MapChangedEventHandler'2<string|object>, WinRT.Interop")]
         internal static extern object GetEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Collections_PropertySet
@@ -57,6 +76,12 @@ namespace Windows.Foundation.Collections
             }
         }
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Collections_IPropertySet => NativeObjectReference;
+
+        public PropertySet()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Foundation_Collections_PropertySet, typeof(global::Windows.Foundation.Collections.IPropertySet).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal PropertySet(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -91,6 +116,27 @@ namespace Windows.Foundation.Collections
             object eventSource = GetEventSourceObject(_objRef_Windows_Foundation_Collections_IObservableMap_string__object_, 6);
             global::System.Threading.Interlocked.CompareExchange(ref _eventSource_MapChanged__field, global::System.Runtime.CompilerServices.Unsafe.As<ABI.Windows.Foundation.Collections.MapChangedEventHandlerEventSource<string, object>>(eventSource), null);
             return _eventSource_MapChanged__field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Collections_IObservableMap_string__object___fromQI()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Foundation_Collections_IObservableMap_string__object___field, NativeObjectReference.As(in IID_Windows_Foundation_Collections_IObservableMap_string__object_(null)), null);
+            return _objRef_Windows_Foundation_Collections_IObservableMap_string__object___field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IDictionary_string__object___fromQI()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_Collections_Generic_IDictionary_string__object___field, NativeObjectReference.As(in IID_System_Collections_Generic_IDictionary_string__object_(null)), null);
+            return _objRef_System_Collections_Generic_IDictionary_string__object___field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object___fromQI()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object___field, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__(null)), null);
+            return _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object___field;
         }
     }
 }

@@ -106,6 +106,12 @@ namespace Windows.Foundation.Collections
                 Interlocked.CompareExchange(ref _lazy_eventSource_MapChanged, Unsafe.As<ABI.Windows.Foundation.Collections.MapChangedEventHandlerEventSource<String, String>>(GetMapChangedHandlerObject(_objRef_Windows_Foundation_Collections_IObservableMap_string__string_, 6)), null) ??
                 _lazy_eventSource_MapChanged;
         }
+
+        public StringMap()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Foundation_Collections_StringMap, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IDictionary<string, string>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal StringMap(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -25,6 +25,27 @@ namespace Windows.Foundation.Diagnostics
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_LoggingActivity__field;
 
+        public LoggingActivity(string activityName, global::Windows.Foundation.Diagnostics.ILoggingChannel loggingChannel)
+            : this(new CreateLoggingActivity_2Args(activityName, loggingChannel))
+        {
+        }
+
+        private LoggingActivity(CreateLoggingActivity_2Args args)
+            : base(CreateLoggingActivity_2.Instance, typeof(global::Windows.Foundation.Diagnostics.ILoggingActivity).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LoggingActivity(string activityName, global::Windows.Foundation.Diagnostics.ILoggingChannel loggingChannel, global::Windows.Foundation.Diagnostics.LoggingLevel level)
+            : this(new CreateLoggingActivityWithLevel_3Args(activityName, loggingChannel, level))
+        {
+        }
+
+        private LoggingActivity(CreateLoggingActivityWithLevel_3Args args)
+            : base(CreateLoggingActivityWithLevel_3.Instance, typeof(global::Windows.Foundation.Diagnostics.ILoggingActivity).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal LoggingActivity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -147,6 +168,27 @@ namespace Windows.Foundation.Diagnostics
         private sealed class CreateLoggingActivity_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateLoggingActivity_2 Instance = new CreateLoggingActivity_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Foundation.Diagnostics.LoggingActivity.CreateLoggingActivity_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Foundation.Diagnostics.LoggingActivity.CreateLoggingActivity_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Foundation_Diagnostics_ILoggingActivityFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __activityName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.activityName);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __loggingChannel = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.Diagnostics.ILoggingChannel>.ConvertToUnmanaged(args.loggingChannel);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __activityName, __loggingChannel.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__activityName);
+                }
+            }
         }
 
         private readonly ref struct CreateLoggingActivityWithLevel_3Args
@@ -164,6 +206,50 @@ namespace Windows.Foundation.Diagnostics
         private sealed class CreateLoggingActivityWithLevel_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateLoggingActivityWithLevel_3 Instance = new CreateLoggingActivityWithLevel_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Foundation.Diagnostics.LoggingActivity.CreateLoggingActivityWithLevel_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Foundation.Diagnostics.LoggingActivity.CreateLoggingActivityWithLevel_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Foundation_Diagnostics_ILoggingActivityFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __activityName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.activityName);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __loggingChannel = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.Diagnostics.ILoggingChannel>.ConvertToUnmanaged(args.loggingChannel);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __activityName, __loggingChannel.GetThisPtrUnsafe(), (int)args.level, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__activityName);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_ILoggingActivityFactory => _objRef_Windows_Foundation_Diagnostics_LoggingActivity__field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.Diagnostics.LoggingActivity", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_ILoggingActivityFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Objref_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRef_System_IDisposable__field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Objref_Windows_Foundation_Diagnostics_ILoggingActivity2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Foundation_Diagnostics_ILoggingActivity2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_ILoggingActivity2), null);
+            return _objRef_Windows_Foundation_Diagnostics_ILoggingActivity2__field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Objref_Windows_Foundation_Diagnostics_ILoggingTarget()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Foundation_Diagnostics_ILoggingTarget__field, NativeObjectReference.As(typeof(global::Windows.Foundation.Diagnostics.ILoggingTarget).GUID), null);
+            return _objRef_Windows_Foundation_Diagnostics_ILoggingTarget__field;
         }
     }
 }

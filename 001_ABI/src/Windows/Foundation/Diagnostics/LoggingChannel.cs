@@ -7,6 +7,7 @@ namespace Windows.Foundation.Diagnostics
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(Windows.Foundation.Diagnostics.ILoggingChannel))]
     unsafe public sealed partial class LoggingChannel : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Foundation.Diagnostics.ILoggingChannel, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.Diagnostics.ILoggingChannel>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>, global::Windows.Foundation.Diagnostics.ILoggingTarget, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.Diagnostics.ILoggingTarget>
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Foundation-Diagnostics-ILoggingChannel|object>, WinRT.Interop")]
         internal static extern object get_EventSource_LoggingEnabled_0(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_ILoggingChannel
@@ -33,6 +34,42 @@ namespace Windows.Foundation.Diagnostics
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Factory__field;
+
+        public LoggingChannel(string name)
+            : this(new Create_1Args(name))
+        {
+        }
+
+        private LoggingChannel(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Foundation.Diagnostics.ILoggingChannel).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LoggingChannel(string name, global::Windows.Foundation.Diagnostics.LoggingChannelOptions options)
+            : this(new CreateWithOptions_2Args(name, options))
+        {
+        }
+
+        private LoggingChannel(CreateWithOptions_2Args args)
+            : base(CreateWithOptions_2.Instance, typeof(global::Windows.Foundation.Diagnostics.ILoggingChannel).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LoggingChannel(string name, global::Windows.Foundation.Diagnostics.LoggingChannelOptions options, global::System.Guid id)
+            : this(new CreateWithOptionsAndId_3Args(name, options, id))
+        {
+        }
+
+        private LoggingChannel(CreateWithOptionsAndId_3Args args)
+            : base(CreateWithOptionsAndId_3.Instance, typeof(global::Windows.Foundation.Diagnostics.ILoggingChannel).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LoggingChannel()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Foundation_Diagnostics_LoggingChannel, typeof(global::Windows.Foundation.Diagnostics.ILoggingChannel).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         internal LoggingChannel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -100,6 +137,26 @@ namespace Windows.Foundation.Diagnostics
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Foundation.Diagnostics.LoggingChannel.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Foundation.Diagnostics.LoggingChannel.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Foundation_Diagnostics_ILoggingChannelFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
 
         private readonly ref struct CreateWithOptions_2Args
@@ -115,6 +172,27 @@ namespace Windows.Foundation.Diagnostics
         private sealed class CreateWithOptions_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithOptions_2 Instance = new CreateWithOptions_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Foundation.Diagnostics.LoggingChannel.CreateWithOptions_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Foundation.Diagnostics.LoggingChannel.CreateWithOptions_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Foundation_Diagnostics_ILoggingChannelFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __options = global::ABI.Windows.Foundation.Diagnostics.LoggingChannelOptionsMarshaller.ConvertToUnmanaged(args.options);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __name, __options.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
 
         private readonly ref struct CreateWithOptionsAndId_3Args
@@ -132,6 +210,27 @@ namespace Windows.Foundation.Diagnostics
         private sealed class CreateWithOptionsAndId_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithOptionsAndId_3 Instance = new CreateWithOptionsAndId_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Foundation.Diagnostics.LoggingChannel.CreateWithOptionsAndId_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Foundation.Diagnostics.LoggingChannel.CreateWithOptionsAndId_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Foundation_Diagnostics_ILoggingChannelFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __options = global::ABI.Windows.Foundation.Diagnostics.LoggingChannelOptionsMarshaller.ConvertToUnmanaged(args.options);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, global::System.Guid, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __name, __options.GetThisPtrUnsafe(), args.id, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
@@ -232,6 +331,29 @@ namespace Windows.Foundation.Diagnostics
                 global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.ILoggingChannel, object>>(get_EventSource_LoggingEnabled_0(_objRef_Windows_Foundation_Diagnostics_ILoggingChannel, 13)),
                 null);
             return _eventSource_LoggingEnabled__field;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_ILoggingChannelFactory => _objRef_Factory__field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.Diagnostics.LoggingChannel", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_ILoggingChannelFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Objref_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRef_System_IDisposable__field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Objref_Windows_Foundation_Diagnostics_ILoggingChannel2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Foundation_Diagnostics_ILoggingChannel2__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_ILoggingChannel2), null);
+            return _objRef_Windows_Foundation_Diagnostics_ILoggingChannel2__field;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Objref_Windows_Foundation_Diagnostics_ILoggingTarget()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Foundation_Diagnostics_ILoggingTarget__field, NativeObjectReference.As(typeof(global::Windows.Foundation.Diagnostics.ILoggingTarget).GUID), null);
+            return _objRef_Windows_Foundation_Diagnostics_ILoggingTarget__field;
         }
     }
 }

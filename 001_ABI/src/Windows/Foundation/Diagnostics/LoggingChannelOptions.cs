@@ -12,6 +12,22 @@ namespace Windows.Foundation.Diagnostics
             get => base.NativeObjectReference;
         }
 
+        public LoggingChannelOptions(global::System.Guid group)
+            : this(new Create_1Args(group))
+        {
+        }
+
+        private LoggingChannelOptions(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Foundation.Diagnostics.ILoggingChannelOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LoggingChannelOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Foundation_Diagnostics_LoggingChannelOptions, typeof(global::Windows.Foundation.Diagnostics.ILoggingChannelOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal LoggingChannelOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -47,6 +63,18 @@ namespace Windows.Foundation.Diagnostics
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Foundation.Diagnostics.LoggingChannelOptions.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Foundation.Diagnostics.LoggingChannelOptions.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Foundation_Diagnostics_ILoggingChannelOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.group, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         public global::System.Guid Group
@@ -60,5 +88,7 @@ namespace Windows.Foundation.Diagnostics
                 global::ABI.Windows.Foundation.Diagnostics.ILoggingChannelOptionsMethods.Group(_objRef_Windows_Foundation_Diagnostics_ILoggingChannelOptions, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_ILoggingChannelOptionsFactory => _objRef_Factory__field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.Diagnostics.LoggingChannelOptions", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_ILoggingChannelOptionsFactory);
     }
 }

@@ -22,6 +22,22 @@ namespace Windows.Foundation.Diagnostics
             }
         }
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_ILoggingOptions => NativeObjectReference;
+
+        public LoggingOptions(long keywords)
+            : this(new CreateWithKeywords_1Args(keywords))
+        {
+        }
+
+        private LoggingOptions(CreateWithKeywords_1Args args)
+            : base(CreateWithKeywords_1.Instance, typeof(global::Windows.Foundation.Diagnostics.ILoggingOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public LoggingOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Foundation_Diagnostics_LoggingOptions, typeof(global::Windows.Foundation.Diagnostics.ILoggingOptions).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal LoggingOptions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -67,6 +83,20 @@ namespace Windows.Foundation.Diagnostics
         {
             public CreateWithKeywords_1() { }
             public static readonly CreateWithKeywords_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Foundation.Diagnostics.LoggingOptions.CreateWithKeywords_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Foundation.Diagnostics.LoggingOptions.CreateWithKeywords_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Foundation_Diagnostics_ILoggingOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, long, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.keywords, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_ILoggingOptionsFactory => _objRef_Windows_Foundation_Diagnostics_ILoggingOptionsFactory__field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.Diagnostics.LoggingOptions", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_ILoggingOptionsFactory);
     }
 }

@@ -21,6 +21,12 @@ namespace Windows.Foundation.Diagnostics
             }
         }
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_IErrorReportingSettings => NativeObjectReference;
+
+        public RuntimeBrokerErrorSettings()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Foundation_Diagnostics_RuntimeBrokerErrorSettings, typeof(global::Windows.Foundation.Diagnostics.IErrorReportingSettings).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal RuntimeBrokerErrorSettings(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;

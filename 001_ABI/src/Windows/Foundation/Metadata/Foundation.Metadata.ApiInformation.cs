@@ -116,4 +116,6 @@ public static partial class ApiInformation
 	{
 		return ABI.Windows.Foundation.Metadata.IApiInformationStaticsMethods.IsApiContractPresent(_objRef_Windows_Foundation_Metadata_IApiInformationStatics, contractName, majorVersion, minorVersion);
 	}
+
+	private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Metadata_IApiInformationStatics => __objRef_Windows_Foundation_Metadata_IApiInformationStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.Metadata.ApiInformation", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Metadata_IApiInformationStatics);
 }

@@ -275,6 +275,8 @@ namespace Windows.Foundation.Diagnostics
             add => global::ABI.Windows.Foundation.Diagnostics.IAsyncCausalityTracerStaticsMethods.TracingStatusChanged(_objRef_Windows_Foundation_Diagnostics_IAsyncCausalityTracerStatics, _objRef_Windows_Foundation_Diagnostics_IAsyncCausalityTracerStatics).Subscribe(value);
             remove => global::ABI.Windows.Foundation.Diagnostics.IAsyncCausalityTracerStaticsMethods.TracingStatusChanged(_objRef_Windows_Foundation_Diagnostics_IAsyncCausalityTracerStatics, _objRef_Windows_Foundation_Diagnostics_IAsyncCausalityTracerStatics).Unsubscribe(value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_IAsyncCausalityTracerStatics => _objRef_Windows_Foundation_Diagnostics_IAsyncCausalityTracerStatics__ ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.Diagnostics.AsyncCausalityTracer", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_IAsyncCausalityTracerStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -299,6 +301,8 @@ namespace Windows.Foundation.Diagnostics
         public string Description => global::ABI.Windows.Foundation.Diagnostics.IErrorDetailsMethods.Description(_objRef_Windows_Foundation_Diagnostics_IErrorDetails);
         public global::System.Uri HelpUri => global::ABI.Windows.Foundation.Diagnostics.IErrorDetailsMethods.HelpUri(_objRef_Windows_Foundation_Diagnostics_IErrorDetails);
         public string LongDescription => global::ABI.Windows.Foundation.Diagnostics.IErrorDetailsMethods.LongDescription(_objRef_Windows_Foundation_Diagnostics_IErrorDetails);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_IErrorDetailsStatics => _objRef_Windows_Foundation_Diagnostics_IErrorDetailsStatics__ ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.Diagnostics.ErrorDetails", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_IErrorDetailsStatics);
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -323,6 +327,26 @@ namespace Windows.Foundation.Diagnostics
             public Create_1() { }
 
             public static readonly Create_1 Instance = new Create_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Foundation.Diagnostics.FileLoggingSession.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Foundation.Diagnostics.FileLoggingSession.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Foundation_Diagnostics_IFileLoggingSessionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_IFileLoggingSessionFactory__;
@@ -333,6 +357,17 @@ namespace Windows.Foundation.Diagnostics
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.Diagnostics.IFileLoggingSession>.GetInterface() => _objRef_Windows_Foundation_Diagnostics_IFileLoggingSession.AsValue();
+
+        public FileLoggingSession(string name)
+            : this(new Create_1Args(name))
+        {
+        }
+
+        private FileLoggingSession(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Foundation.Diagnostics.IFileLoggingSession).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal FileLoggingSession(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         public void AddLoggingChannel(global::Windows.Foundation.Diagnostics.ILoggingChannel loggingChannel)
@@ -358,6 +393,7 @@ namespace Windows.Foundation.Diagnostics
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs> _eventSource_LogFileGenerated => _eventSource_LogFileGenerated__ ?? Make_eventSource_LogFileGenerated();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Foundation.Diagnostics.IFileLoggingSession, global::Windows.Foundation.Diagnostics.LogFileGeneratedEventArgs> _eventSource_LogFileGenerated__;
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Foundation-Diagnostics-IFileLoggingSession|<#Windows>Windows-Foundation-Diagnostics-LogFileGeneratedEventArgs>, WinRT.Interop")]
         internal static extern object CreateEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -385,6 +421,15 @@ namespace Windows.Foundation.Diagnostics
         }
 
         public string Name => global::ABI.Windows.Foundation.Diagnostics.IFileLoggingSessionMethods.Name(_objRef_Windows_Foundation_Diagnostics_IFileLoggingSession);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_Diagnostics_IFileLoggingSessionFactory => _objRef_Windows_Foundation_Diagnostics_IFileLoggingSessionFactory__ ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Foundation.Diagnostics.FileLoggingSession", in global::ABI.InterfaceIIDs.IID_Windows_Foundation_Diagnostics_IFileLoggingSessionFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable__, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _objRef_System_IDisposable__;
+        }
     }
 
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

@@ -86,6 +86,27 @@ namespace Windows.Globalization.NumberFormatting
         WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.INumberRounderOption>.GetInterface() => _objRef_Windows_Globalization_NumberFormatting_INumberRounderOption.AsValue();
 
         WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Globalization.NumberFormatting.ISignedZeroOption>.GetInterface() => _objRef_Windows_Globalization_NumberFormatting_ISignedZeroOption.AsValue();
+
+        public CurrencyFormatter(string currencyCode)
+            : this(new CreateCurrencyFormatterCode_1Args(currencyCode))
+        {
+        }
+
+        private CurrencyFormatter(CreateCurrencyFormatterCode_1Args args)
+            : base(CreateCurrencyFormatterCode_1.Instance, typeof(global::Windows.Globalization.NumberFormatting.ICurrencyFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public CurrencyFormatter(string currencyCode, global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion)
+            : this(new CreateCurrencyFormatterCodeContext_3Args(currencyCode, languages, geographicRegion))
+        {
+        }
+
+        private CurrencyFormatter(CreateCurrencyFormatterCodeContext_3Args args)
+            : base(CreateCurrencyFormatterCodeContext_3.Instance, typeof(global::Windows.Globalization.NumberFormatting.ICurrencyFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         
         internal CurrencyFormatter(WindowsRuntimeObjectReference nativeReference) : base(nativeReference) { }
         
@@ -102,6 +123,26 @@ namespace Windows.Globalization.NumberFormatting
         unsafe sealed class CreateCurrencyFormatterCode_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateCurrencyFormatterCode_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.NumberFormatting.CurrencyFormatter.CreateCurrencyFormatterCode_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.NumberFormatting.CurrencyFormatter.CreateCurrencyFormatterCode_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_NumberFormatting_ICurrencyFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __currencyCode = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.currencyCode);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __currencyCode, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__currencyCode);
+                }
+            }
         }
 
         readonly ref struct CreateCurrencyFormatterCodeContext_3Args
@@ -121,6 +162,32 @@ namespace Windows.Globalization.NumberFormatting
             [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CreateMarshaler2")]
             internal static extern WindowsRuntimeObjectReferenceValue CreateMarshaler2([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly CreateCurrencyFormatterCodeContext_3 Instance = new();
+
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+            private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IEnumerable_string([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.NumberFormatting.CurrencyFormatter.CreateCurrencyFormatterCodeContext_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.NumberFormatting.CurrencyFormatter.CreateCurrencyFormatterCodeContext_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_NumberFormatting_ICurrencyFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __currencyCode = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.currencyCode);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = ConvertToUnmanaged_IEnumerable_string(null, args.languages);
+                void* __geographicRegion = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.geographicRegion);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __currencyCode, __languages.GetThisPtrUnsafe(), __geographicRegion, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__currencyCode);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__geographicRegion);
+                }
+            }
         }
 
         /// <summary>
@@ -230,6 +297,64 @@ namespace Windows.Globalization.NumberFormatting
         {
             get => global::ABI.Windows.Globalization.NumberFormatting.ISignificantDigitsOptionMethods.SignificantDigits(_objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsOption);
             set => global::ABI.Windows.Globalization.NumberFormatting.ISignificantDigitsOptionMethods.SignificantDigits(_objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsOption, value);
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_ICurrencyFormatterFactory => _ICurrencyFormatterFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.NumberFormatting.CurrencyFormatter", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_NumberFormatting_ICurrencyFormatterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_INumberParser()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _INumberParser, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberParser).GUID), null);
+            return _INumberParser;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_INumberFormatter2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _INumberFormatter2, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter2).GUID), null);
+            return _INumberFormatter2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_INumberFormatter()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _INumberFormatter, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter).GUID), null);
+            return _INumberFormatter;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_INumberFormatterOptions()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _INumberFormatterOptions, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatterOptions).GUID), null);
+            return _INumberFormatterOptions;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ICurrencyFormatter2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _ICurrencyFormatter2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Globalization_NumberFormatting_ICurrencyFormatter2), null);
+            return _ICurrencyFormatter2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ISignificantDigitsOption()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _ISignificantDigitsOption, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption).GUID), null);
+            return _ISignificantDigitsOption;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_INumberRounderOption()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _INumberRounderOption, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberRounderOption).GUID), null);
+            return _INumberRounderOption;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_ISignedZeroOption()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _ISignedZeroOption, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.ISignedZeroOption).GUID), null);
+            return _ISignedZeroOption;
         }
     }
 }

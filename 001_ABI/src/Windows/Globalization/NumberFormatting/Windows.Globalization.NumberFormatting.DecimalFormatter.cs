@@ -28,6 +28,22 @@ namespace Windows.Globalization.NumberFormatting
 		private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberRounderOption => _objRefINumberRounderOption ?? _objRef_Windows_Globalization_NumberFormatting_INumberRounderOption_Initialize();
 		private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_ISignedZeroOption => _objRefISignedZeroOption ?? _objRef_Windows_Globalization_NumberFormatting_ISignedZeroOption_Initialize();
 
+        public DecimalFormatter(global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion)
+            : this(new CreateDecimalFormatter_2Args(languages, geographicRegion))
+        {
+        }
+
+        private DecimalFormatter(CreateDecimalFormatter_2Args args)
+            : base(CreateDecimalFormatter_2.Instance, typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public DecimalFormatter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_NumberFormatting_DecimalFormatter, typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DecimalFormatter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -222,10 +238,76 @@ namespace Windows.Globalization.NumberFormatting
         }
         private sealed class CreateDecimalFormatter_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateDecimalFormatterWithLanguages( [System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, IEnumerable<string> value);
 
 
             public static readonly CreateDecimalFormatter_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.NumberFormatting.DecimalFormatter.CreateDecimalFormatter_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.NumberFormatting.DecimalFormatter.CreateDecimalFormatter_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_NumberFormatting_IDecimalFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = CreateDecimalFormatterWithLanguages(null, args.languages);
+                void* __geographicRegion = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.geographicRegion);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __languages.GetThisPtrUnsafe(), __geographicRegion, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__geographicRegion);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_IDecimalFormatterFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.NumberFormatting.DecimalFormatter", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_NumberFormatting_IDecimalFormatterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberFormatterOptions_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefINumberFormatterOptions, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatterOptions).GUID), null);
+            return _objRefINumberFormatterOptions;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberFormatter2_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefINumberFormatter2, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter2).GUID), null);
+            return _objRefINumberFormatter2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberParser_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefINumberParser, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberParser).GUID), null);
+            return _objRefINumberParser;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsOption_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefISignificantDigitsOption, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption).GUID), null);
+            return _objRefISignificantDigitsOption;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberRounderOption_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefINumberRounderOption, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberRounderOption).GUID), null);
+            return _objRefINumberRounderOption;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_ISignedZeroOption_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefISignedZeroOption, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.ISignedZeroOption).GUID), null);
+            return _objRefISignedZeroOption;
         }
     }
 }

@@ -17,6 +17,12 @@ namespace Windows.Globalization.NumberFormatting
 		private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberRounder => NativeObjectReference;
 		private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_IIncrementNumberRounder => _objRefIIncrementNumberRounder ?? _objRef_Windows_Globalization_NumberFormatting_IIncrementNumberRounder_Initialize();
 
+        public IncrementNumberRounder()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_NumberFormatting_IncrementNumberRounder, typeof(global::Windows.Globalization.NumberFormatting.INumberRounder).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal IncrementNumberRounder(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -85,5 +91,11 @@ namespace Windows.Globalization.NumberFormatting
             }
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_IIncrementNumberRounder_Initialize()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefIIncrementNumberRounder, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Globalization_NumberFormatting_IIncrementNumberRounder), null);
+            return _objRefIIncrementNumberRounder;
+        }
     }
 }

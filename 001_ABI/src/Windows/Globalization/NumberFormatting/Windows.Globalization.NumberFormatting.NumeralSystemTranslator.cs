@@ -16,6 +16,22 @@ namespace Windows.Globalization.NumberFormatting
     {
 		private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumeralSystemTranslator => NativeObjectReference;
 
+        public NumeralSystemTranslator(global::System.Collections.Generic.IEnumerable<string> languages)
+            : this(new Create_1Args(languages))
+        {
+        }
+
+        private NumeralSystemTranslator(Create_1Args args)
+            : base(Create_1.Instance, typeof(global::Windows.Globalization.NumberFormatting.INumeralSystemTranslator).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public NumeralSystemTranslator()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_NumberFormatting_NumeralSystemTranslator, typeof(global::Windows.Globalization.NumberFormatting.INumeralSystemTranslator).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal NumeralSystemTranslator(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -76,10 +92,26 @@ namespace Windows.Globalization.NumberFormatting
         }
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateTranslatorWithLanguages( [System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, IEnumerable<string> value);
 
 
             public static readonly Create_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.NumberFormatting.NumeralSystemTranslator.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.NumberFormatting.NumeralSystemTranslator.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_NumberFormatting_INumeralSystemTranslatorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = CreateTranslatorWithLanguages(null, args.languages);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __languages.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumeralSystemTranslatorFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.NumberFormatting.NumeralSystemTranslator", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_NumberFormatting_INumeralSystemTranslatorFactory);
     }
 }

@@ -31,6 +31,22 @@ namespace Windows.Globalization.NumberFormatting
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjRef;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _permilleFormatterFactoryObjRef;
 
+        public PermilleFormatter(global::System.Collections.Generic.IEnumerable<string> languages, string geographicRegion)
+            : this(new CreatePermilleFormatter_2Args(languages, geographicRegion))
+        {
+        }
+
+        private PermilleFormatter(CreatePermilleFormatter_2Args args)
+            : base(CreatePermilleFormatterCallback.Instance, typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PermilleFormatter()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_NumberFormatting_PermilleFormatter, typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PermilleFormatter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -254,11 +270,77 @@ namespace Windows.Globalization.NumberFormatting
 
         private sealed class CreatePermilleFormatterCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue MarshalLanguagesToNative(
                 [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")]
                 object marshaller,
                 global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly CreatePermilleFormatterCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Globalization.NumberFormatting.PermilleFormatter.CreatePermilleFormatter_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Globalization.NumberFormatting.PermilleFormatter.CreatePermilleFormatter_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Globalization_NumberFormatting_IPermilleFormatterFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __languages = MarshalLanguagesToNative(null, args.languages);
+                void* __geographicRegion = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.geographicRegion);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __languages.GetThisPtrUnsafe(), __geographicRegion, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__geographicRegion);
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_IPermilleFormatterFactory => _permilleFormatterFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.NumberFormatting.PermilleFormatter", in global::ABI.InterfaceIIDs.IID_Windows_Globalization_NumberFormatting_IPermilleFormatterFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeNumberFormatterOptionsObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _numberFormatterOptionsObjRef, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatterOptions).GUID), null);
+            return _numberFormatterOptionsObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeNumberFormatter2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _numberFormatter2ObjRef, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter2).GUID), null);
+            return _numberFormatter2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeNumberParserObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _numberParserObjRef, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberParser).GUID), null);
+            return _numberParserObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSignificantDigitsOptionObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _significantDigitsOptionObjRef, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.ISignificantDigitsOption).GUID), null);
+            return _significantDigitsOptionObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeNumberRounderOptionObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _numberRounderOptionObjRef, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.INumberRounderOption).GUID), null);
+            return _numberRounderOptionObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeSignedZeroOptionObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _signedZeroOptionObjRef, NativeObjectReference.As(typeof(global::Windows.Globalization.NumberFormatting.ISignedZeroOption).GUID), null);
+            return _signedZeroOptionObjRef;
         }
     }
 }

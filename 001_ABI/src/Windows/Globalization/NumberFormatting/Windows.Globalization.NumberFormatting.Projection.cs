@@ -14,6 +14,12 @@ namespace Windows.Globalization.NumberFormatting
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_Globalization_NumberFormatting_SignificantDigitsNumberRounder;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_INumberRounder => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder => __objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder ?? Make_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder_Rare();
+
+        public SignificantDigitsNumberRounder()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Globalization_NumberFormatting_SignificantDigitsNumberRounder, typeof(global::Windows.Globalization.NumberFormatting.INumberRounder).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal SignificantDigitsNumberRounder(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -69,6 +75,13 @@ namespace Windows.Globalization.NumberFormatting
         {
             get => global::ABI.Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounderMethods.SignificantDigits(_objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder);
             set => global::ABI.Windows.Globalization.NumberFormatting.ISignificantDigitsNumberRounderMethods.SignificantDigits(_objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder_Rare()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder), null);
+            return __objRef_Windows_Globalization_NumberFormatting_ISignificantDigitsNumberRounder;
         }
     }
 }

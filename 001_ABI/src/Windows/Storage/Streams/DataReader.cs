@@ -23,6 +23,17 @@ public sealed unsafe partial class DataReader : global::WindowsRuntime.WindowsRu
     private WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IDataReader => NativeObjectReference;
 
     private WindowsRuntimeObjectReference _objRef_System_IDisposable => disposableReference ?? InitializeDisposableReference();
+
+    public DataReader(global::Windows.Storage.Streams.IInputStream inputStream)
+        : this(new CreateDataReader_1Args(inputStream))
+    {
+    }
+
+    private DataReader(CreateDataReader_1Args args)
+        : base(CreateDataReader_1.Instance, typeof(global::Windows.Storage.Streams.IDataReader).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
     internal DataReader(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
     public static global::Windows.Storage.Streams.DataReader FromBuffer(global::Windows.Storage.Streams.IBuffer buffer) => ABI.Windows.Storage.Streams.IDataReaderStaticsMethods.FromBuffer(_objRef_Windows_Storage_Streams_IDataReaderStatics, buffer);
@@ -119,6 +130,29 @@ public sealed unsafe partial class DataReader : global::WindowsRuntime.WindowsRu
     private sealed class CreateDataReader_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly DataReader.CreateDataReader_1 Instance = new DataReader.CreateDataReader_1();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Storage.Streams.DataReader.CreateDataReader_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Streams.DataReader.CreateDataReader_1Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Streams_IDataReaderFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __inputStream = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IInputStream>.ConvertToUnmanaged(args.inputStream);
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __inputStream.GetThisPtrUnsafe(), &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            retval = __retval;
+        }
     }
 
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IDataReaderFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Streams.DataReader", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Streams_IDataReaderFactory);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+        return disposableReference;
+    }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IDataReaderStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Streams.DataReader", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Streams_IDataReaderStatics);
 }

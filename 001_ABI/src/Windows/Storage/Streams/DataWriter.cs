@@ -23,6 +23,22 @@ public sealed unsafe partial class DataWriter : global::WindowsRuntime.WindowsRu
     private WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IDataWriter => NativeObjectReference;
 
     private WindowsRuntimeObjectReference _objRef_System_IDisposable => disposableReference ?? InitializeDisposableReference();
+
+    public DataWriter(global::Windows.Storage.Streams.IOutputStream outputStream)
+        : this(new CreateDataWriter_1Args(outputStream))
+    {
+    }
+
+    private DataWriter(CreateDataWriter_1Args args)
+        : base(CreateDataWriter_1.Instance, typeof(global::Windows.Storage.Streams.IDataWriter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+    public DataWriter()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Storage_Streams_DataWriter, typeof(global::Windows.Storage.Streams.IDataWriter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal DataWriter(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
     private static WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_DataWriter
@@ -136,6 +152,27 @@ public sealed unsafe partial class DataWriter : global::WindowsRuntime.WindowsRu
     private sealed class CreateDataWriter_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly DataWriter.CreateDataWriter_1 Instance = new DataWriter.CreateDataWriter_1();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Storage.Streams.DataWriter.CreateDataWriter_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Storage.Streams.DataWriter.CreateDataWriter_1Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Storage_Streams_IDataWriterFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __outputStream = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IOutputStream>.ConvertToUnmanaged(args.outputStream);
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __outputStream.GetThisPtrUnsafe(), &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            retval = __retval;
+        }
     }
 
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IDataWriterFactory => factoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Streams.DataWriter", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Streams_IDataWriterFactory);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+        return disposableReference;
+    }
 }

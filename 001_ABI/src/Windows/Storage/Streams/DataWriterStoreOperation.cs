@@ -62,4 +62,10 @@ public sealed unsafe partial class DataWriterStoreOperation : global::WindowsRun
     /// <inheritdoc cref="global::Windows.Foundation.IAsyncInfo.Status"/>
     public global::Windows.Foundation.AsyncStatus Status => ABI.Windows.Foundation.IAsyncInfoMethods.Status(_objRef_Windows_Foundation_IAsyncInfo);
 
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeAsyncInfoReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref asyncInfoReference, NativeObjectReference.As(typeof(global::Windows.Foundation.IAsyncInfo).GUID), null);
+        return asyncInfoReference;
+    }
 }

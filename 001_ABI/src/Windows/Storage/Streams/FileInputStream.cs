@@ -33,4 +33,11 @@ public sealed unsafe partial class FileInputStream : global::WindowsRuntime.Wind
     WindowsRuntimeObjectReferenceValue IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
 
     public void Dispose() => ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+        return disposableReference;
+    }
 }

@@ -85,6 +85,27 @@ namespace Windows.Storage.Streams
             get => global::ABI.Windows.Storage.Streams.IRandomAccessStreamMethods.Size(_objRef_Windows_Storage_Streams_IRandomAccessStream);
             set => global::ABI.Windows.Storage.Streams.IRandomAccessStreamMethods.Size(_objRef_Windows_Storage_Streams_IRandomAccessStream, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeOutputStreamObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _outputStreamObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IOutputStream).GUID), null);
+            return _outputStreamObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeInputStreamObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _inputStreamObjRef, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IInputStream).GUID), null);
+            return _inputStreamObjRef;
+        }
     }
 }
 namespace Windows.Storage.Streams
@@ -135,5 +156,7 @@ namespace Windows.Storage.Streams
         {
             return global::ABI.Windows.Storage.Streams.IRandomAccessStreamReferenceMethods.OpenReadAsync(_objRef_Windows_Storage_Streams_IRandomAccessStreamReference);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IRandomAccessStreamReferenceStatics => _IRandomAccessStreamReferenceStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Streams.RandomAccessStreamReference", in global::ABI.InterfaceIIDs.IID_Windows_Storage_Streams_IRandomAccessStreamReferenceStatics);
     }
 }

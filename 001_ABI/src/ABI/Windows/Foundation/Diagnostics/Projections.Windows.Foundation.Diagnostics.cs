@@ -26,6 +26,7 @@ namespace ABI.Windows.Foundation.Diagnostics
             return global::System.Threading.Volatile.Read(ref _loggingEnabledTable);
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.Foundation.Diagnostics.ILoggingChannel, object> CreateLoggingEnabledHandler([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Foundation-Diagnostics-ILoggingChannel|object>Marshaller, WinRT.Interop")] object _, void* value);
 
         /// <summary>
@@ -239,6 +240,7 @@ namespace ABI.Windows.Foundation.Diagnostics
 {
     public static partial class ILoggingSessionImpl
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertStorageFileOperationToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
 
         /// <summary>
@@ -349,6 +351,39 @@ namespace ABI.Windows.Foundation.Diagnostics
 {
     public static partial class ILoggingTargetImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ILoggingTargetVftbl Vftbl;
+
+        static unsafe ILoggingTargetImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.IsEnabled_0 = &Do_Abi_IsEnabled_0;
+            Vftbl.IsEnabled_1 = &Do_Abi_IsEnabled_1;
+            Vftbl.IsEnabled_2 = &Do_Abi_IsEnabled_2;
+            Vftbl.LogEvent_3 = &Do_Abi_LogEvent_3;
+            Vftbl.LogEvent_4 = &Do_Abi_LogEvent_4;
+            Vftbl.LogEvent_5 = &Do_Abi_LogEvent_5;
+            Vftbl.LogEvent_6 = &Do_Abi_LogEvent_6;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ILoggingTargetVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> IsEnabled_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Diagnostics.LoggingLevel, bool*, int> IsEnabled_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Diagnostics.LoggingLevel, long, bool*, int> IsEnabled_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> LogEvent_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> LogEvent_4;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, global::Windows.Foundation.Diagnostics.LoggingLevel, int> LogEvent_5;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, global::Windows.Foundation.Diagnostics.LoggingLevel, void*, int> LogEvent_6;
+        }
+
         /// <summary>
         /// Gets the interface vtable.
         /// </summary>

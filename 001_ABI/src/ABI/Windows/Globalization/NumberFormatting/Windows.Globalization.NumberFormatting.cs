@@ -99,6 +99,37 @@ namespace ABI.Windows.Globalization.NumberFormatting
     }
     public static partial class INumberRounderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INumberRounderVftbl Vftbl;
+
+        static unsafe INumberRounderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.RoundInt32_0 = &Do_Abi_RoundInt32_0;
+            Vftbl.RoundUInt32_1 = &Do_Abi_RoundUInt32_1;
+            Vftbl.RoundInt64_2 = &Do_Abi_RoundInt64_2;
+            Vftbl.RoundUInt64_3 = &Do_Abi_RoundUInt64_3;
+            Vftbl.RoundSingle_4 = &Do_Abi_RoundSingle_4;
+            Vftbl.RoundDouble_5 = &Do_Abi_RoundDouble_5;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INumberRounderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int, int*, int> RoundInt32_0;
+            public delegate* unmanaged[MemberFunction]<void*, uint, uint*, int> RoundUInt32_1;
+            public delegate* unmanaged[MemberFunction]<void*, long, long*, int> RoundInt64_2;
+            public delegate* unmanaged[MemberFunction]<void*, ulong, ulong*, int> RoundUInt64_3;
+            public delegate* unmanaged[MemberFunction]<void*, float, float*, int> RoundSingle_4;
+            public delegate* unmanaged[MemberFunction]<void*, double, double*, int> RoundDouble_5;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -284,6 +315,29 @@ namespace ABI.Windows.Globalization.NumberFormatting
     }
     public static partial class ISignedZeroOptionImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISignedZeroOptionVftbl Vftbl;
+
+        static unsafe ISignedZeroOptionImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsZeroSigned_0 = &Do_Abi_get_IsZeroSigned_0;
+            Vftbl.put_IsZeroSigned_1 = &Do_Abi_put_IsZeroSigned_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISignedZeroOptionVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsZeroSigned_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_IsZeroSigned_1;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -343,6 +397,29 @@ namespace ABI.Windows.Globalization.NumberFormatting
     }
     public static partial class ISignificantDigitsOptionImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISignificantDigitsOptionVftbl Vftbl;
+
+        static unsafe ISignificantDigitsOptionImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_SignificantDigits_0 = &Do_Abi_get_SignificantDigits_0;
+            Vftbl.put_SignificantDigits_1 = &Do_Abi_put_SignificantDigits_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISignificantDigitsOptionVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_SignificantDigits_0;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> put_SignificantDigits_1;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

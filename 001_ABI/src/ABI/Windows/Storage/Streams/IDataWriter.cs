@@ -29,6 +29,71 @@ namespace ABI.Windows.Storage.Streams
         /// <returns>The <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue"/> instance for <paramref name="value"/>.</returns>
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetAsyncBoolMarshalledReference([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<bool>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<bool> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IDataWriterVftbl Vftbl;
+
+        static unsafe IDataWriterImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_UnstoredBufferLength_0 = &Do_Abi_get_UnstoredBufferLength_0;
+            Vftbl.get_UnicodeEncoding_1 = &Do_Abi_get_UnicodeEncoding_1;
+            Vftbl.put_UnicodeEncoding_2 = &Do_Abi_put_UnicodeEncoding_2;
+            Vftbl.get_ByteOrder_3 = &Do_Abi_get_ByteOrder_3;
+            Vftbl.put_ByteOrder_4 = &Do_Abi_put_ByteOrder_4;
+            Vftbl.WriteByte_5 = &Do_Abi_WriteByte_5;
+            Vftbl.WriteBytes_6 = &Do_Abi_WriteBytes_6;
+            Vftbl.WriteBuffer_7 = &Do_Abi_WriteBuffer_7;
+            Vftbl.WriteBuffer_8 = &Do_Abi_WriteBuffer_8;
+            Vftbl.WriteBoolean_9 = &Do_Abi_WriteBoolean_9;
+            Vftbl.WriteGuid_10 = &Do_Abi_WriteGuid_10;
+            Vftbl.WriteInt16_11 = &Do_Abi_WriteInt16_11;
+            Vftbl.WriteInt32_12 = &Do_Abi_WriteInt32_12;
+            Vftbl.WriteInt64_13 = &Do_Abi_WriteInt64_13;
+            Vftbl.WriteUInt16_14 = &Do_Abi_WriteUInt16_14;
+            Vftbl.WriteUInt32_15 = &Do_Abi_WriteUInt32_15;
+            Vftbl.WriteUInt64_16 = &Do_Abi_WriteUInt64_16;
+            Vftbl.WriteSingle_17 = &Do_Abi_WriteSingle_17;
+            Vftbl.WriteDouble_18 = &Do_Abi_WriteDouble_18;
+            Vftbl.WriteDateTime_19 = &Do_Abi_WriteDateTime_19;
+            Vftbl.WriteTimeSpan_20 = &Do_Abi_WriteTimeSpan_20;
+            Vftbl.WriteString_21 = &Do_Abi_WriteString_21;
+            Vftbl.MeasureString_22 = &Do_Abi_MeasureString_22;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IDataWriterVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_UnstoredBufferLength_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.UnicodeEncoding*, int> get_UnicodeEncoding_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.UnicodeEncoding, int> put_UnicodeEncoding_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.ByteOrder*, int> get_ByteOrder_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.ByteOrder, int> put_ByteOrder_4;
+            public delegate* unmanaged[MemberFunction]<void*, byte, int> WriteByte_5;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, int> WriteBytes_6;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> WriteBuffer_7;
+            public delegate* unmanaged[MemberFunction]<void*, void*, uint, uint, int> WriteBuffer_8;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> WriteBoolean_9;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid, int> WriteGuid_10;
+            public delegate* unmanaged[MemberFunction]<void*, short, int> WriteInt16_11;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> WriteInt32_12;
+            public delegate* unmanaged[MemberFunction]<void*, long, int> WriteInt64_13;
+            public delegate* unmanaged[MemberFunction]<void*, ushort, int> WriteUInt16_14;
+            public delegate* unmanaged[MemberFunction]<void*, uint, int> WriteUInt32_15;
+            public delegate* unmanaged[MemberFunction]<void*, ulong, int> WriteUInt64_16;
+            public delegate* unmanaged[MemberFunction]<void*, float, int> WriteSingle_17;
+            public delegate* unmanaged[MemberFunction]<void*, double, int> WriteDouble_18;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.DateTimeOffset, int> WriteDateTime_19;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.TimeSpan, int> WriteTimeSpan_20;
+            public delegate* unmanaged[MemberFunction]<void*, void*, uint*, int> WriteString_21;
+            public delegate* unmanaged[MemberFunction]<void*, void*, uint*, int> MeasureString_22;
+        }
+
 
 
         public static nint Vtable

@@ -27,6 +27,8 @@ namespace Windows.System.Power.Diagnostics
                 return ABI.Windows.System.Power.Diagnostics.IBackgroundEnergyDiagnosticsStaticsMethods.DeviceSpecificConversionFactor(_objRef_Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.Diagnostics.BackgroundEnergyDiagnostics", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics);
     }
 
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
@@ -52,5 +54,7 @@ namespace Windows.System.Power.Diagnostics
                 return ABI.Windows.System.Power.Diagnostics.IForegroundEnergyDiagnosticsStaticsMethods.DeviceSpecificConversionFactor(_objRef_Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.Diagnostics.ForegroundEnergyDiagnostics", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics);
     }
 }

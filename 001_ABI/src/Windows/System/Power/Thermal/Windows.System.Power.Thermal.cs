@@ -24,9 +24,11 @@ namespace Windows.System.Power.Thermal
         private EventHandlerEventSource<PowerThermalChannelDataConsumer, PowerThermalChannelDataReceivedEventArgs> _channelDataReceivedEventSource;
         private static WindowsRuntimeObjectReference _activationFactoryObjectReference;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-Power-Thermal-PowerThermalChannelDataConsumer|object>, WinRT.Interop")]
         internal static extern object GetBackEndStatusEventSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-Power-Thermal-PowerThermalChannelDataConsumer|<#Windows>Windows-System-Power-Thermal-PowerThermalChannelDataReceivedEventArgs>, WinRT.Interop")]
         internal static extern object GetChannelDataReceivedEventSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -49,6 +51,17 @@ namespace Windows.System.Power.Thermal
         {
             get { return _channelDataReceivedEventSource ?? CreateChannelDataReceivedEventSource(); }
         }
+
+        public PowerThermalChannelDataConsumer(global::System.ReadOnlySpan<global::Windows.System.Power.Thermal.PowerThermalChannelId> channelIds)
+            : this(new CreateInstance_1Args(channelIds))
+        {
+        }
+
+        private PowerThermalChannelDataConsumer(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.System.Power.Thermal.IPowerThermalChannelDataConsumer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal PowerThermalChannelDataConsumer(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -160,6 +173,30 @@ namespace Windows.System.Power.Thermal
         private sealed class CreateInstance_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.Power.Thermal.PowerThermalChannelDataConsumer.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_Power_Thermal_IPowerThermalChannelDataConsumerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                fixed (global::Windows.System.Power.Thermal.PowerThermalChannelId* __channelIds = args.channelIds)
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, global::Windows.System.Power.Thermal.PowerThermalChannelId*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (uint)args.channelIds.Length, __channelIds, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_Thermal_IPowerThermalChannelDataConsumerFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.Thermal.PowerThermalChannelDataConsumer", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_Thermal_IPowerThermalChannelDataConsumerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
         }
     }
 }
@@ -176,6 +213,7 @@ namespace Windows.System.Power.Thermal
         private EventHandlerEventSource<PowerThermalChannelDataProducer, object> _backEndStatusChangedEventSource;
         private static WindowsRuntimeObjectReference _activationFactoryObjectReference;
 
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-System-Power-Thermal-PowerThermalChannelDataProducer|object>, WinRT.Interop")]
         internal static extern object GetBackEndStatusEventSourceAccessor(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -193,6 +231,17 @@ namespace Windows.System.Power.Thermal
         {
             get { return _backEndStatusChangedEventSource ?? CreateBackEndStatusChangedEventSource(); }
         }
+
+        public PowerThermalChannelDataProducer(global::System.ReadOnlySpan<global::Windows.System.Power.Thermal.PowerThermalChannelId> channelIds)
+            : this(new CreateInstance_1Args(channelIds))
+        {
+        }
+
+        private PowerThermalChannelDataProducer(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, typeof(global::Windows.System.Power.Thermal.IPowerThermalChannelDataProducer).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
 
         internal PowerThermalChannelDataProducer(WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)
@@ -292,6 +341,30 @@ namespace Windows.System.Power.Thermal
         private sealed class CreateInstance_1 : WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.Power.Thermal.PowerThermalChannelDataProducer.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.Power.Thermal.PowerThermalChannelDataProducer.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_Power_Thermal_IPowerThermalChannelDataProducerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                fixed (global::Windows.System.Power.Thermal.PowerThermalChannelId* __channelIds = args.channelIds)
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, global::Windows.System.Power.Thermal.PowerThermalChannelId*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (uint)args.channelIds.Length, __channelIds, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_Thermal_IPowerThermalChannelDataProducerFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.Thermal.PowerThermalChannelDataProducer", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_Thermal_IPowerThermalChannelDataProducerFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
         }
     }
 }
@@ -373,6 +446,8 @@ namespace Windows.System.Power.Thermal
         {
             return false;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_Thermal_IPowerThermalChannelDiagnosticsStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.Thermal.PowerThermalChannelDiagnostics", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_Thermal_IPowerThermalChannelDiagnosticsStatics);
     }
 }
 namespace Windows.System.Power.Thermal
@@ -431,5 +506,7 @@ namespace Windows.System.Power.Thermal
         {
             return ABI.Windows.System.Power.Thermal.IPowerThermalChannelFinderStaticsMethods.FindChannels(_objRef_Windows_System_Power_Thermal_IPowerThermalChannelFinderStatics, channelInterfaceType);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_Thermal_IPowerThermalChannelFinderStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.Thermal.PowerThermalChannelFinder", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_Thermal_IPowerThermalChannelFinderStatics);
     }
 }

@@ -13,6 +13,37 @@ namespace Windows.System.Threading.Core
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Threading_Core_IPreallocatedWorkItem => NativeObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _preallocatedWorkItemFactory;
+
+        public PreallocatedWorkItem(global::Windows.System.Threading.WorkItemHandler handler)
+            : this(new CreateWorkItem_1Args(handler))
+        {
+        }
+
+        private PreallocatedWorkItem(CreateWorkItem_1Args args)
+            : base(CreateWorkItem_1.Instance, typeof(global::Windows.System.Threading.Core.IPreallocatedWorkItem).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PreallocatedWorkItem(global::Windows.System.Threading.WorkItemHandler handler, global::Windows.System.Threading.WorkItemPriority priority)
+            : this(new CreateWorkItemWithPriority_2Args(handler, priority))
+        {
+        }
+
+        private PreallocatedWorkItem(CreateWorkItemWithPriority_2Args args)
+            : base(CreateWorkItemWithPriority_2.Instance, typeof(global::Windows.System.Threading.Core.IPreallocatedWorkItem).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public PreallocatedWorkItem(global::Windows.System.Threading.WorkItemHandler handler, global::Windows.System.Threading.WorkItemPriority priority, global::Windows.System.Threading.WorkItemOptions options)
+            : this(new CreateWorkItemWithPriorityAndOptions_3Args(handler, priority, options))
+        {
+        }
+
+        private PreallocatedWorkItem(CreateWorkItemWithPriorityAndOptions_3Args args)
+            : base(CreateWorkItemWithPriorityAndOptions_3.Instance, typeof(global::Windows.System.Threading.Core.IPreallocatedWorkItem).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal PreallocatedWorkItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -44,6 +75,19 @@ namespace Windows.System.Threading.Core
             {
             }
 #pragma warning restore CA1822
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.Threading.Core.PreallocatedWorkItem.CreateWorkItem_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.Threading.Core.PreallocatedWorkItem.CreateWorkItem_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_Threading_Core_IPreallocatedWorkItemFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __handler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.handler, global::ABI.Windows.System.Threading.WorkItemHandlerImpl.Vtable);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __handler.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateWorkItemWithPriority_2Args
         {
@@ -63,6 +107,19 @@ namespace Windows.System.Threading.Core
             {
             }
 #pragma warning restore CA1822
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.Threading.Core.PreallocatedWorkItem.CreateWorkItemWithPriority_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.Threading.Core.PreallocatedWorkItem.CreateWorkItemWithPriority_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_Threading_Core_IPreallocatedWorkItemFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __handler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.handler, global::ABI.Windows.System.Threading.WorkItemHandlerImpl.Vtable);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __handler.GetThisPtrUnsafe(), (int)args.priority, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateWorkItemWithPriorityAndOptions_3Args
         {
@@ -84,6 +141,21 @@ namespace Windows.System.Threading.Core
             {
             }
 #pragma warning restore CA1822
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.System.Threading.Core.PreallocatedWorkItem.CreateWorkItemWithPriorityAndOptions_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.System.Threading.Core.PreallocatedWorkItem.CreateWorkItemWithPriorityAndOptions_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_System_Threading_Core_IPreallocatedWorkItemFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __handler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.handler, global::ABI.Windows.System.Threading.WorkItemHandlerImpl.Vtable);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, uint, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __handler.GetThisPtrUnsafe(), (int)args.priority, (uint)args.options, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Threading_Core_IPreallocatedWorkItemFactory => _preallocatedWorkItemFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Threading.Core.PreallocatedWorkItem", in global::ABI.InterfaceIIDs.IID_Windows_System_Threading_Core_IPreallocatedWorkItemFactory);
     }
 }

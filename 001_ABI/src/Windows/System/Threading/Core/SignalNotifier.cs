@@ -76,5 +76,7 @@ namespace Windows.System.Threading.Core
         {
             global::ABI.Windows.System.Threading.Core.ISignalNotifierMethods.Terminate(_objRef_Windows_System_Threading_Core_ISignalNotifier);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Threading_Core_ISignalNotifierStatics => _signalNotifierStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Threading.Core.SignalNotifier", in global::ABI.InterfaceIIDs.IID_Windows_System_Threading_Core_ISignalNotifierStatics);
     }
 }

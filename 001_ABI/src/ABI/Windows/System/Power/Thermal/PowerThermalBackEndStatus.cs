@@ -40,6 +40,15 @@ internal sealed unsafe class PowerThermalBackEndStatusComWrappersMarshallerAttri
 
 internal static partial class PowerThermalBackEndStatusVtable
 {
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+	static unsafe PowerThermalBackEndStatusVtable()
+	{
+		*(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+		Vftbl.Value = &get_Value;
+	}
+
 	public static unsafe nint Vtable
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
