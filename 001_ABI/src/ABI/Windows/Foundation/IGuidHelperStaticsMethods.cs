@@ -20,7 +20,7 @@ namespace ABI.Windows.Foundation
             fixed (global::System.Guid* __target = &target)
             fixed (global::System.Guid* __value = &value)
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, global::System.Guid*, byte*, int>)(*(void***)thisPtr)[7])(thisPtr, __target, __value, &__retval);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, global::System.Guid*, byte*, int>)(*(void***)thisPtr)[8])(thisPtr, __target, __value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
 
@@ -32,7 +32,7 @@ namespace ABI.Windows.Foundation
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             global::System.Guid __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int>)(*(void***)thisPtr)[8])(thisPtr, &__retval);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return __retval;
         }
