@@ -238,8 +238,8 @@ namespace Windows.Globalization.NumberFormatting
         }
         private sealed class CreateDecimalFormatter_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
-            [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-            internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateDecimalFormatterWithLanguages( [System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, IEnumerable<string> value);
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+            internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateDecimalFormatterWithLanguages( [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, IEnumerable<string> value);
 
 
             public static readonly CreateDecimalFormatter_2 Instance = new();

@@ -5,7 +5,7 @@ namespace Windows.System.Power;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Some WinRT-declared types and members exist for compatibility and are intentionally not used by this implementation.")]
 public static class PowerManager
 {
-    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_IPowerManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory(global::WindowsRuntime.InteropServices.WindowsRuntimeTypeName.Create<global::Windows.System.Power.PowerManager>());
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_IPowerManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.PowerManager", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_IPowerManagerStatics);
 
     /// <inheritdoc cref="Windows.System.Power.IPowerManagerStatics.BatteryStatus"/>
     public static global::Windows.System.Power.BatteryStatus BatteryStatus => ABI.Windows.System.Power.IPowerManagerStaticsMethods.BatteryStatus(_objRef_Windows_System_Power_IPowerManagerStatics);

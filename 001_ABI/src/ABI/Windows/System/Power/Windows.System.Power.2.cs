@@ -35,11 +35,11 @@ namespace ABI.Windows.System.Power
             return global::System.Threading.Volatile.Read(ref recentEnergyUsageReturnedToLowTable);
         }
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RecentEnergyUsageIncreased_3")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getIncreasedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RecentEnergyUsageReturnedToLow_4")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getReturnedToLowEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -148,11 +148,11 @@ namespace ABI.Windows.System.Power
             return global::System.Threading.Volatile.Read(ref recentEnergyUsageReturnedToLowTable);
         }
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RecentEnergyUsageIncreased_3")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getIncreasedEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RecentEnergyUsageReturnedToLow_4")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getReturnedToLowEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
@@ -271,23 +271,23 @@ namespace ABI.Windows.System.Power
             return global::System.Threading.Volatile.Read(ref remainingDischargeTimeChangedTable);
         }
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_BatteryStatusChanged_0")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getBatteryStatusSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_EnergySaverStatusChanged_1")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getEnergySaverStatusSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_PowerSupplyStatusChanged_2")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getPowerSupplyStatusSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RemainingChargePercentChanged_3")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getRemainingChargePercentSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_RemainingDischargeTimeChanged_4")]
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
         [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object getRemainingDischargeTimeSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
 

@@ -5,7 +5,6 @@ using System.Runtime.Versioning;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WindowsRuntime;
-using WindowsRuntime.Internal;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
 using ABI.Windows.System;
@@ -71,14 +70,14 @@ namespace ABI.Windows.System.Power
         {
             if ((nuint)(nint)result == 0)
             {
-                return global::WindowsRuntime.InteropServices.ExceptionHResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.System.Power.BatteryStatus __this = (global::Windows.System.Power.BatteryStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)__this;
-                return global::WindowsRuntime.InteropServices.ExceptionHResults.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -128,14 +127,14 @@ namespace ABI.Windows.System.Power
         {
             if ((nuint)(nint)result == 0)
             {
-                return global::WindowsRuntime.InteropServices.ExceptionHResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.System.Power.EnergySaverStatus __this = (global::Windows.System.Power.EnergySaverStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)__this;
-                return global::WindowsRuntime.InteropServices.ExceptionHResults.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
