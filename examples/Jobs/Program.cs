@@ -8,3 +8,16 @@ Guid empty = GuidHelper.Empty;
 Console.WriteLine($"  CreateNewGuid() = {created}");
 Console.WriteLine($"  Empty = {empty}");
 Console.WriteLine($"  Equals(created, created) = {GuidHelper.Equals(created, created)}, Equals(created, Empty) = {GuidHelper.Equals(created, empty)}");
+
+Console.WriteLine("Job 4, events: PowerManager.BatteryStatusChanged");
+int raised = 0;
+EventHandler<object> onBatteryStatusChanged = (sender, args) =>
+{
+    raised++;
+    Console.WriteLine($"  BatteryStatusChanged ran: BatteryStatus = {Windows.System.Power.PowerManager.BatteryStatus}, RemainingChargePercent = {Windows.System.Power.PowerManager.RemainingChargePercent}");
+};
+Windows.System.Power.PowerManager.BatteryStatusChanged += onBatteryStatusChanged;
+WindowsRuntime.Host.Battery.SetState(3, 42);
+Windows.System.Power.PowerManager.BatteryStatusChanged -= onBatteryStatusChanged;
+WindowsRuntime.Host.Battery.SetState(1, 41);
+Console.WriteLine($"  after removal the battery changed again: the handler ran {raised} time(s) in all; RemainingChargePercent = {Windows.System.Power.PowerManager.RemainingChargePercent}");

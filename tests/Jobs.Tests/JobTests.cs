@@ -1,7 +1,12 @@
 // One test a job of ../shared/JOBS.md, through the project's classes as examples/Jobs uses them.
 using System;
 using Windows.Foundation;
+using Windows.System.Power;
+using WindowsRuntime.Host;
 using Xunit;
+
+// The host stand-in's battery is one state for the whole process: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Jobs.Tests;
 
@@ -16,5 +21,20 @@ public class JobTests
         Assert.Equal(Guid.Empty, GuidHelper.Empty);
         Assert.True(GuidHelper.Equals(created, created));
         Assert.False(GuidHelper.Equals(created, GuidHelper.Empty));
+    }
+
+    [Fact]
+    public void Job4_Events_PowerManagerBatteryStatusChanged()
+    {
+        int raised = 0;
+        EventHandler<object> handler = (_, _) => raised++;
+
+        PowerManager.BatteryStatusChanged += handler;
+        Battery.SetState(3, 42);
+        PowerManager.BatteryStatusChanged -= handler;
+        Battery.SetState(1, 41);
+
+        Assert.Equal(1, raised);
+        Assert.Equal(41, PowerManager.RemainingChargePercent);
     }
 }
