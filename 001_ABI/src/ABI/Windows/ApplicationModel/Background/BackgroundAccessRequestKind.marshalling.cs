@@ -1,10 +1,10 @@
 namespace ABI.Windows.ApplicationModel.Background;
 #pragma warning disable
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using WindowsRuntime.InteropServices;
-using WindowsRuntime.InteropServices.Marshalling;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
 
 public static class BackgroundAccessRequestKindMarshaller
 {
@@ -27,6 +27,15 @@ internal sealed unsafe class BackgroundAccessRequestKindComWrappersMarshallerAtt
 }
 internal static partial class BackgroundAccessRequestKindImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe BackgroundAccessRequestKindImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

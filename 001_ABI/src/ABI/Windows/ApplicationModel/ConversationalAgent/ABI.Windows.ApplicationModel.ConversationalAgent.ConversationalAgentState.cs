@@ -43,6 +43,15 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
 
     internal static unsafe partial class StateVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe StateVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static nint Vtable => (nint)Unsafe.AsPointer(ref Vftbl);
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
@@ -60,7 +69,7 @@ namespace ABI.Windows.ApplicationModel.ConversationalAgent
                 *(int*)result = (int)unboxedValue;
                 return 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }

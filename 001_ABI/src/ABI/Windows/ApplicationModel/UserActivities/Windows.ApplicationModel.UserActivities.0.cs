@@ -12,7 +12,7 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
     }
 
@@ -191,16 +191,25 @@ namespace ABI.Windows.ApplicationModel.UserActivities
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserActivityStateInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserActivityStateInterfaceEntries.Entries);
         }
     }
 
     internal static partial class UserActivityStateVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UserActivityStateVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
 

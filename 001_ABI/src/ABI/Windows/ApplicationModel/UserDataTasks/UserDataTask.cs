@@ -79,15 +79,24 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
     }
     internal static unsafe partial class UserDataTaskDaysOfWeekVftbl
     {
-        public static System.IntPtr Vtable
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UserDataTaskDaysOfWeekVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static global::System.IntPtr Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return (System.IntPtr)Unsafe.AsPointer(ref Vftbl);
+                return (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)

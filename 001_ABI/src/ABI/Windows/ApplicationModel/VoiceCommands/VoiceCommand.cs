@@ -82,15 +82,24 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
     }
     internal static unsafe partial class VoiceCommandCompletionReasonVftbl
     {
-        public static System.IntPtr Vtable
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe VoiceCommandCompletionReasonVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static global::System.IntPtr Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return (System.IntPtr)Unsafe.AsPointer(ref Vftbl);
+                return (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -181,15 +190,24 @@ namespace ABI.Windows.ApplicationModel.VoiceCommands
     }
     internal static unsafe partial class VoiceCommandContentTileTypeVftbl
     {
-        public static System.IntPtr Vtable
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe VoiceCommandContentTileTypeVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static global::System.IntPtr Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
-                return (System.IntPtr)Unsafe.AsPointer(ref Vftbl);
+                return (global::System.IntPtr)Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)

@@ -16,16 +16,25 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts.Provider
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataAccountProviderOperationKindInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataAccountProviderOperationKindInterfaceEntries.Entries);
         }
     }
 
     internal static partial class UserDataAccountProviderOperationKindVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UserDataAccountProviderOperationKindVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
 
@@ -66,16 +75,25 @@ namespace ABI.Windows.ApplicationModel.UserDataAccounts.Provider
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataAccountProviderPartnerAccountKindInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref UserDataAccountProviderPartnerAccountKindInterfaceEntries.Entries);
         }
     }
 
     internal static partial class UserDataAccountProviderPartnerAccountKindVftbl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe UserDataAccountProviderPartnerAccountKindVftbl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
 
