@@ -28,7 +28,7 @@ internal static unsafe partial class SignalHandlerImpl
         public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
         public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
         public delegate* unmanaged[MemberFunction]<void*, uint> Release;
-        public delegate* unmanaged[MemberFunction]<void*, void*, bool, int> Invoke;
+        public delegate* unmanaged[MemberFunction]<void*, void*, byte, int> Invoke;
     }
 
     /// <summary>
@@ -48,16 +48,16 @@ internal static unsafe partial class SignalHandlerImpl
     /// <param name="timedOut">Input value for whether the signal was triggered due to a timeout.</param>
     /// <returns>The <c>HRESULT</c> for the operation.</returns>
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
-    private static int Invoke(void* thisPtr, void* signalNotifier, bool timedOut)
+    private static int Invoke(void* thisPtr, void* signalNotifier, byte timedOut)
     {
         try
         {
             global::Windows.System.Threading.Core.SignalHandler invoke = ComInterfaceDispatch.GetInstance<global::Windows.System.Threading.Core.SignalHandler>((ComInterfaceDispatch*)thisPtr);
             invoke(
                 ABI.Windows.System.Threading.Core.SignalNotifierMarshaller.ConvertToManaged(signalNotifier),
-                timedOut);
+                timedOut != 0);
 
-            return global::WindowsRuntime.ABI.System.Errors.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (global::System.Exception e)
         {

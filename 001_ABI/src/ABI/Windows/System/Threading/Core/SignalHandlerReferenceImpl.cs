@@ -39,14 +39,14 @@ internal static unsafe partial class SignalHandlerReferenceImpl
     {
         if (result == null)
         {
-            return global::WindowsRuntime.ABI.System.Errors.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
         {
             *(void**)result = SignalHandlerMarshaller.ConvertToUnmanaged((global::Windows.System.Threading.Core.SignalHandler)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
 
-            return global::WindowsRuntime.ABI.System.Errors.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (global::System.Exception e)
         {
