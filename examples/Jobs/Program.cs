@@ -21,3 +21,17 @@ WindowsRuntime.Host.Battery.SetState(3, 42);
 Windows.System.Power.PowerManager.BatteryStatusChanged -= onBatteryStatusChanged;
 WindowsRuntime.Host.Battery.SetState(1, 41);
 Console.WriteLine($"  after removal the battery changed again: the handler ran {raised} time(s) in all; RemainingChargePercent = {Windows.System.Power.PowerManager.RemainingChargePercent}");
+
+Console.WriteLine("Job 11, a delegate handed to the host: SignalNotifier.AttachToEvent");
+int signalled = 0;
+Windows.System.Threading.Core.SignalNotifier notifier = Windows.System.Threading.Core.SignalNotifier.AttachToEvent("jobs-ready", (sender, timedOut) =>
+{
+    signalled++;
+    Console.WriteLine($"  the handler ran: timedOut = {timedOut}, sender is {(sender is null ? "null" : "the notifier")}");
+});
+notifier.Enable();
+WindowsRuntime.Host.Signals.Set("jobs-ready");
+WindowsRuntime.Host.Signals.Set("jobs-other");
+notifier.Terminate();
+WindowsRuntime.Host.Signals.Set("jobs-ready");
+Console.WriteLine($"  signals: jobs-ready, jobs-other, jobs-ready after Terminate: the handler ran {signalled} time(s)");

@@ -2,6 +2,7 @@
 using System;
 using Windows.Foundation;
 using Windows.System.Power;
+using Windows.System.Threading.Core;
 using WindowsRuntime.Host;
 using Xunit;
 
@@ -36,5 +37,24 @@ public class JobTests
 
         Assert.Equal(1, raised);
         Assert.Equal(41, PowerManager.RemainingChargePercent);
+    }
+
+    [Fact]
+    public void Job11_Delegate_SignalNotifierAttachToEvent()
+    {
+        int signalled = 0;
+        SignalNotifier notifier = SignalNotifier.AttachToEvent("job11", (sender, timedOut) =>
+        {
+            Assert.NotNull(sender);
+            Assert.False(timedOut);
+            signalled++;
+        });
+
+        notifier.Enable();
+        Signals.Set("job11");
+        notifier.Terminate();
+        Signals.Set("job11");
+
+        Assert.Equal(1, signalled);
     }
 }

@@ -1,6 +1,8 @@
 // Tests of the rules, branches and error paths that the jobs rest on, through the project's classes.
 using System;
+using System.Threading.Tasks;
 using Windows.System.Power;
+using Windows.System.Threading.Core;
 using WindowsRuntime.Host;
 using Xunit;
 
@@ -25,5 +27,27 @@ public class RuleTests
 
         Assert.Equal(0, first);
         Assert.Equal(1, second);
+    }
+
+    [Fact]
+    public async Task Delegates_ATimeoutWithoutASignalCallsTheHandlerWithTimedOut()
+    {
+        TaskCompletionSource<bool> called = new(TaskCreationOptions.RunContinuationsAsynchronously);
+        SignalNotifier notifier = SignalNotifier.AttachToEvent("rule-timeout", (_, timedOut) => called.TrySetResult(timedOut), TimeSpan.FromMilliseconds(20));
+
+        notifier.Enable();
+        bool timedOut = await called.Task.WaitAsync(TimeSpan.FromSeconds(10));
+        notifier.Terminate();
+
+        Assert.True(timedOut);
+    }
+
+    [Fact]
+    public void Errors_ACallTheHostFailsThrowsTheMatchingException()
+    {
+        SignalNotifier notifier = SignalNotifier.AttachToEvent("rule-terminated", (_, _) => { });
+        notifier.Terminate();
+
+        Assert.Throws<InvalidOperationException>(notifier.Enable);
     }
 }
