@@ -108,7 +108,7 @@ namespace Windows.Foundation.Collections
         }
 
         public StringMap()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Foundation_Collections_StringMap, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IDictionary<string, string>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Foundation_Collections_StringMap, in IID_System_Collections_Generic_IDictionary_string__string_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 

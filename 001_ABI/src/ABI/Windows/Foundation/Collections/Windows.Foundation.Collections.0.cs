@@ -11,7 +11,6 @@ namespace ABI.Windows.Foundation.Collections
 
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
-    using global::Windows.UI.Xaml.Interop;
 
     [DynamicInterfaceCastableImplementation]
     [Guid("8A43ED9F-F4E6-4421-ACF9-1DAB2986820C")]
@@ -39,6 +38,9 @@ namespace ABI.Windows.Foundation.Collections
 
     public static partial class IPropertySetImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IInspectableVftbl Vftbl;
+
         static unsafe IPropertySetImpl()
         {
             *(IInspectableVftbl*)Unsafe.AsPointer(ref Vftbl) = *(IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
