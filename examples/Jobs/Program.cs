@@ -35,3 +35,25 @@ WindowsRuntime.Host.Signals.Set("jobs-other");
 notifier.Terminate();
 WindowsRuntime.Host.Signals.Set("jobs-ready");
 Console.WriteLine($"  signals: jobs-ready, jobs-other, jobs-ready after Terminate: the handler ran {signalled} time(s)");
+
+Console.WriteLine("Job 6, a collection: StringMap as IDictionary<string, string>");
+System.Collections.Generic.IDictionary<string, string> map = new Windows.Foundation.Collections.StringMap();
+map.Add("apple", "red");
+map["banana"] = "yellow";
+map["cherry"] = "dark red";
+Console.WriteLine($"  after adding apple, banana, cherry: Count = {map.Count}, map[\"banana\"] = {map["banana"]}");
+Console.WriteLine($"  Remove(\"apple\") = {map.Remove("apple")}, Remove(\"apple\") again = {map.Remove("apple")}, Count = {map.Count}");
+foreach (System.Collections.Generic.KeyValuePair<string, string> entry in map)
+{
+    Console.WriteLine($"  entry {entry.Key} = {entry.Value}");
+}
+
+Console.WriteLine("Job 8, an exception for a call that fails: a key that isn't in the map");
+try
+{
+    Console.WriteLine(map["durian"]);
+}
+catch (System.Collections.Generic.KeyNotFoundException exception)
+{
+    Console.WriteLine($"  map[\"durian\"] threw {exception.GetType().Name}: {exception.Message}");
+}

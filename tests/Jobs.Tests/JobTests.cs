@@ -1,6 +1,9 @@
 // One test a job of ../shared/JOBS.md, through the project's classes as examples/Jobs uses them.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Windows.Foundation;
+using Windows.Foundation.Collections;
 using Windows.System.Power;
 using Windows.System.Threading.Core;
 using WindowsRuntime.Host;
@@ -56,5 +59,31 @@ public class JobTests
         Signals.Set("job11");
 
         Assert.Equal(1, signalled);
+    }
+
+    [Fact]
+    public void Job6_Collection_StringMapAsIDictionary()
+    {
+        IDictionary<string, string> map = new StringMap();
+
+        map.Add("apple", "red");
+        map["banana"] = "yellow";
+        map["cherry"] = "dark red";
+        bool removed = map.Remove("apple");
+
+        Assert.True(removed);
+        Assert.Equal(2, map.Count);
+        Assert.Equal("yellow", map["banana"]);
+        Assert.Equal(["banana=yellow", "cherry=dark red"], map.Select(entry => $"{entry.Key}={entry.Value}").OrderBy(text => text));
+    }
+
+    [Fact]
+    public void Job8_Exception_AKeyThatIsNotInTheMap()
+    {
+        IDictionary<string, string> map = new StringMap { ["banana"] = "yellow" };
+
+        KeyNotFoundException exception = Assert.Throws<KeyNotFoundException>(() => map["durian"]);
+
+        Assert.Contains("durian", exception.Message);
     }
 }

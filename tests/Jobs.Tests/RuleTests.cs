@@ -1,6 +1,8 @@
 // Tests of the rules, branches and error paths that the jobs rest on, through the project's classes.
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
+using Windows.Foundation.Collections;
 using Windows.System.Power;
 using Windows.System.Threading.Core;
 using WindowsRuntime.Host;
@@ -49,5 +51,25 @@ public class RuleTests
         notifier.Terminate();
 
         Assert.Throws<InvalidOperationException>(notifier.Enable);
+    }
+
+    [Fact]
+    public void Maps_AMissingKeyIsNoFailureWhereTheCallAsksWhetherItIsThere()
+    {
+        IDictionary<string, string> map = new StringMap { ["banana"] = "yellow" };
+
+        Assert.False(map.TryGetValue("durian", out string value));
+        Assert.Null(value);
+        Assert.False(map.ContainsKey("durian"));
+        Assert.False(map.Remove("durian"));
+    }
+
+    [Fact]
+    public void Maps_AddOfAKeyThatIsThereThrowsAndKeepsTheValue()
+    {
+        IDictionary<string, string> map = new StringMap { ["banana"] = "yellow" };
+
+        Assert.Throws<ArgumentException>(() => map.Add("banana", "green"));
+        Assert.Equal("yellow", map["banana"]);
     }
 }
