@@ -149,6 +149,11 @@ public sealed class ValueSet : global::WindowsRuntime.WindowsRuntimeObject, glob
         return _default_IEnumerable_KeyValuePair_string_object__;
     }
 
+    public ValueSet()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _ValueSet, typeof(global::Windows.Foundation.Collections.IPropertySet).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     internal ValueSet(WindowsRuntimeObjectReference nativeObjectReference) :
         base(nativeObjectReference)
     {
