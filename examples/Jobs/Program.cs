@@ -57,3 +57,9 @@ catch (System.Collections.Generic.KeyNotFoundException exception)
 {
     Console.WriteLine($"  map[\"durian\"] threw {exception.GetType().Name}: {exception.Message}");
 }
+
+Console.WriteLine("Job 14, an object as another of its interfaces: ValueSet as IPropertySet");
+Windows.Foundation.Collections.IPropertySet properties = new Windows.Foundation.Collections.ValueSet();
+properties["name"] = "jobs";
+properties["count"] = 42;
+Console.WriteLine($"  Count = {properties.Count}, properties[\"name\"] = {properties["name"]}, properties[\"count\"] = {properties["count"]} ({properties["count"].GetType().Name})");

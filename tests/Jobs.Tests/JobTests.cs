@@ -86,4 +86,17 @@ public class JobTests
 
         Assert.Contains("durian", exception.Message);
     }
+
+    [Fact]
+    public void Job14_AnotherInterface_ValueSetAsIPropertySet()
+    {
+        IPropertySet properties = new ValueSet();
+
+        properties["name"] = "jobs";
+        properties["count"] = 42;
+
+        Assert.Equal(2, properties.Count);
+        Assert.Equal("jobs", properties["name"]);
+        Assert.Equal(42, Assert.IsType<int>(properties["count"]));
+    }
 }
