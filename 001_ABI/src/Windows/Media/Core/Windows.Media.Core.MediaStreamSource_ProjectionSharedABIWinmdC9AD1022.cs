@@ -60,6 +60,27 @@ namespace Windows.Media.Core
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.MediaStreamSource, global::Windows.Media.Core.MediaStreamSourceSwitchStreamsRequestedEventArgs> _eventSource_SwitchStreamsRequested => _switchStreamsRequestedEventSource ?? InitializeSwitchStreamsRequestedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.MediaStreamSource, global::Windows.Media.Core.MediaStreamSourceSampleRenderedEventArgs> _eventSource_SampleRendered => _sampleRenderedEventSource ?? InitializeSampleRenderedEventSource();
 
+        public MediaStreamSource(global::Windows.Media.Core.IMediaStreamDescriptor descriptor)
+            : this(new CreateFromDescriptor_1Args(descriptor))
+        {
+        }
+
+        private MediaStreamSource(CreateFromDescriptor_1Args args)
+            : base(CreateFromDescriptor_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public MediaStreamSource(global::Windows.Media.Core.IMediaStreamDescriptor descriptor, global::Windows.Media.Core.IMediaStreamDescriptor descriptor2)
+            : this(new CreateFromDescriptors_2Args(descriptor, descriptor2))
+        {
+        }
+
+        private MediaStreamSource(CreateFromDescriptors_2Args args)
+            : base(CreateFromDescriptors_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         internal MediaStreamSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -211,6 +232,19 @@ namespace Windows.Media.Core
             public CreateFromDescriptor_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Core.MediaStreamSource.CreateFromDescriptor_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Core.MediaStreamSource.CreateFromDescriptor_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Core_IMediaStreamSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __descriptor = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Core.IMediaStreamDescriptor>.ConvertToUnmanaged(args.descriptor);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __descriptor.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateFromDescriptors_2Args
@@ -232,6 +266,50 @@ namespace Windows.Media.Core
             public CreateFromDescriptors_2()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Core.MediaStreamSource.CreateFromDescriptors_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Core.MediaStreamSource.CreateFromDescriptors_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Core_IMediaStreamSourceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __descriptor = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Core.IMediaStreamDescriptor>.ConvertToUnmanaged(args.descriptor);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __descriptor2 = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Core.IMediaStreamDescriptor>.ConvertToUnmanaged(args.descriptor2);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __descriptor.GetThisPtrUnsafe(), __descriptor2.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaStreamSourceFactory => _activationFactoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.MediaStreamSource", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSourceFactory);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaSourceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaSourceObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSource), null);
+            return _mediaSourceObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaStreamSource2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaStreamSource2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource2), null);
+            return _mediaStreamSource2ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaStreamSource3ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaStreamSource3ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource3), null);
+            return _mediaStreamSource3ObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMediaStreamSource4ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _mediaStreamSource4ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaStreamSource4), null);
+            return _mediaStreamSource4ObjectReference;
         }
     }
 }

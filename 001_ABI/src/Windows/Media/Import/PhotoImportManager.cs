@@ -2,8 +2,6 @@ using ABI.Windows.Media.Import;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.Marshalling;
 using System.Collections.Generic;
-using WinRT;
-using WinRT.Interop;
 #pragma warning disable CS0169, CS0649, CS1998, CA1416
 namespace Windows.Media.Import
 {
@@ -25,5 +23,7 @@ namespace Windows.Media.Import
         {
             return ABI.Windows.Media.Import.IPhotoImportManagerStaticsMethods.GetPendingOperations(_objRef_Windows_Media_Import_IPhotoImportManagerStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Import_IPhotoImportManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Import.PhotoImportManager", in global::ABI.InterfaceIIDs.IID_Windows_Media_Import_IPhotoImportManagerStatics);
     }
 }

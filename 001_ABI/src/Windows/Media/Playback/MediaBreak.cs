@@ -69,6 +69,27 @@ namespace Windows.Media.Playback
                 return global::ABI.Windows.Media.Playback.IMediaBreakMethods.PresentationPosition(_objRef_Windows_Media_Playback_IMediaBreak);
             }
         }
+
+        public MediaBreak(global::Windows.Media.Playback.MediaBreakInsertionMethod insertionMethod)
+            : this(new Create_1Args(insertionMethod))
+        {
+        }
+
+        private MediaBreak(Create_1Args args)
+            : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaBreak, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+        public MediaBreak(global::Windows.Media.Playback.MediaBreakInsertionMethod insertionMethod, global::System.TimeSpan presentationPosition)
+            : this(new CreateWithPresentationPosition_2Args(insertionMethod, presentationPosition))
+        {
+        }
+
+        private MediaBreak(CreateWithPresentationPosition_2Args args)
+            : base(CreateWithPresentationPosition_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaBreak, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
         internal MediaBreak(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -92,6 +113,18 @@ namespace Windows.Media.Playback
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Playback.MediaBreak.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Playback.MediaBreak.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Playback_IMediaBreakFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.insertionMethod, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateWithPresentationPosition_2Args
         {
@@ -110,6 +143,21 @@ namespace Windows.Media.Playback
             public CreateWithPresentationPosition_2()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Playback.MediaBreak.CreateWithPresentationPosition_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Playback.MediaBreak.CreateWithPresentationPosition_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Playback_IMediaBreakFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                global::ABI.System.TimeSpan __presentationPosition = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.presentationPosition);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.insertionMethod, __presentationPosition, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaBreakFactory => _objRef_Windows_Media_Playback_MediaBreak_Lazy ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Playback.MediaBreak", in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaBreakFactory);
     }
 }

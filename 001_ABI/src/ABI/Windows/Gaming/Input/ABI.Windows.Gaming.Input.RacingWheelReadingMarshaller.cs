@@ -2,14 +2,14 @@
 
 namespace ABI.Windows.Gaming.Input
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.Marshalling;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
-    using WindowsRuntime.InteropServices.Marshalling;
-    using static System.Runtime.InteropServices.ComWrappers;
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using static global::System.Runtime.InteropServices.ComWrappers;
 
     /// <summary>
     /// Marshaller type for <see cref="global::Windows.Gaming.Input.RacingWheelReading" />.
@@ -38,6 +38,15 @@ namespace ABI.Windows.Gaming.Input
     
     internal static partial class RacingWheelReadingVtable
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe RacingWheelReadingVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
