@@ -22,20 +22,6 @@ Windows.System.Power.PowerManager.BatteryStatusChanged -= onBatteryStatusChanged
 WindowsRuntime.Host.Battery.SetState(1, 41);
 Console.WriteLine($"  after removal the battery changed again: the handler ran {raised} time(s) in all; RemainingChargePercent = {Windows.System.Power.PowerManager.RemainingChargePercent}");
 
-Console.WriteLine("Job 11, a delegate handed to the host: SignalNotifier.AttachToEvent");
-int signalled = 0;
-Windows.System.Threading.Core.SignalNotifier notifier = Windows.System.Threading.Core.SignalNotifier.AttachToEvent("jobs-ready", (sender, timedOut) =>
-{
-    signalled++;
-    Console.WriteLine($"  the handler ran: timedOut = {timedOut}, sender is {(sender is null ? "null" : "the notifier")}");
-});
-notifier.Enable();
-WindowsRuntime.Host.Signals.Set("jobs-ready");
-WindowsRuntime.Host.Signals.Set("jobs-other");
-notifier.Terminate();
-WindowsRuntime.Host.Signals.Set("jobs-ready");
-Console.WriteLine($"  signals: jobs-ready, jobs-other, jobs-ready after Terminate: the handler ran {signalled} time(s)");
-
 Console.WriteLine("Job 6, a collection: StringMap as IDictionary<string, string>");
 System.Collections.Generic.IDictionary<string, string> map = new Windows.Foundation.Collections.StringMap();
 map.Add("apple", "red");
@@ -57,6 +43,20 @@ catch (System.Collections.Generic.KeyNotFoundException exception)
 {
     Console.WriteLine($"  map[\"durian\"] threw {exception.GetType().Name}: {exception.Message}");
 }
+
+Console.WriteLine("Job 11, a delegate handed to the host: SignalNotifier.AttachToEvent");
+int signalled = 0;
+Windows.System.Threading.Core.SignalNotifier notifier = Windows.System.Threading.Core.SignalNotifier.AttachToEvent("jobs-ready", (sender, timedOut) =>
+{
+    signalled++;
+    Console.WriteLine($"  the handler ran: timedOut = {timedOut}, sender is {(sender is null ? "null" : "the notifier")}");
+});
+notifier.Enable();
+WindowsRuntime.Host.Signals.Set("jobs-ready");
+WindowsRuntime.Host.Signals.Set("jobs-other");
+notifier.Terminate();
+WindowsRuntime.Host.Signals.Set("jobs-ready");
+Console.WriteLine($"  signals: jobs-ready, jobs-other, jobs-ready after Terminate: the handler ran {signalled} time(s)");
 
 Console.WriteLine("Job 14, an object as another of its interfaces: ValueSet as IPropertySet");
 Windows.Foundation.Collections.IPropertySet properties = new Windows.Foundation.Collections.ValueSet();
