@@ -2,6 +2,30 @@ namespace ABI.Windows.Foundation
 {
     internal static class IPropertyValueStaticsMethods
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_string_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<string> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_string_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_object_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<object>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<object> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_object_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<object>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_DateTimeOffset_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<<#corlib>DateTimeOffset>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::System.DateTimeOffset> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_DateTimeOffset_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<<#corlib>DateTimeOffset>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_TimeSpan_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<<#corlib>TimeSpan>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::System.TimeSpan> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_TimeSpan_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<<#corlib>TimeSpan>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
         public static unsafe object CreateEmpty(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
@@ -585,6 +609,58 @@ namespace ABI.Windows.Foundation
             }
         }
 
+        public static unsafe object CreateStringArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.ReadOnlySpan<string> value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            ConvertToUnmanaged_string_Array(null, value, out uint __valueLength, out void* __value);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, void**, int>)(*(void***)thisPtr)[37])(thisPtr, __valueLength, __value, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                Free_string_Array(null, __valueLength, __value);
+            }
+
+            try
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe object CreateInspectableArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.ReadOnlySpan<object> value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            ConvertToUnmanaged_object_Array(null, value, out uint __valueLength, out void* __value);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, void**, int>)(*(void***)thisPtr)[38])(thisPtr, __valueLength, __value, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                Free_object_Array(null, __valueLength, __value);
+            }
+
+            try
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
         public static unsafe object CreateGuidArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.ReadOnlySpan<global::System.Guid> value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
@@ -594,6 +670,58 @@ namespace ABI.Windows.Foundation
             {
                 int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, global::System.Guid*, void**, int>)(*(void***)thisPtr)[39])(thisPtr, (uint)value.Length, __value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+
+            try
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe object CreateDateTimeArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.ReadOnlySpan<global::System.DateTimeOffset> value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            ConvertToUnmanaged_DateTimeOffset_Array(null, value, out uint __valueLength, out void* __value);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, void**, int>)(*(void***)thisPtr)[40])(thisPtr, __valueLength, __value, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                Free_DateTimeOffset_Array(null, __valueLength, __value);
+            }
+
+            try
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe object CreateTimeSpanArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.ReadOnlySpan<global::System.TimeSpan> value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            ConvertToUnmanaged_TimeSpan_Array(null, value, out uint __valueLength, out void* __value);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, void**, int>)(*(void***)thisPtr)[41])(thisPtr, __valueLength, __value, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                Free_TimeSpan_Array(null, __valueLength, __value);
             }
 
             try

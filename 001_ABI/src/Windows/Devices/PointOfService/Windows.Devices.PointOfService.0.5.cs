@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using Windows.Foundation;
@@ -114,5 +113,7 @@ namespace Windows.Devices.PointOfService
         {
             get => ABI.Windows.Devices.PointOfService.IPosPrinterCharacterSetIdsStaticsMethods.Utf16LE(_objRef_Windows_Devices_PointOfService_IPosPrinterCharacterSetIdsStatics);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IPosPrinterCharacterSetIdsStatics => __objRef_Windows_Devices_PointOfService_IPosPrinterCharacterSetIdsStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.PosPrinterCharacterSetIds", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinterCharacterSetIdsStatics);
     }
 }

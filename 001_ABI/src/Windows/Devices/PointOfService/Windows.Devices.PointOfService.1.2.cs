@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using Windows.Foundation;
@@ -66,6 +65,12 @@ namespace Windows.Devices.PointOfService
         global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IPosPrinterPrintOptions => this.NativeObjectReference;
+
+        public PosPrinterPrintOptions()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_PointOfService_PosPrinterPrintOptions, in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinterPrintOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>Initializes a new instance of the <see cref="PosPrinterPrintOptions"/> class for the provided object reference.</summary>
         /// <param name="nativeObjectReference">The object reference to wrap.</param>

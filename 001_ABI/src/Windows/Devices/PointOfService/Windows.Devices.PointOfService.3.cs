@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using Windows.Foundation;
@@ -244,6 +243,27 @@ namespace Windows.Devices.PointOfService
         public global::Windows.Foundation.IAsyncOperation<bool> ExecuteAsync()
         {
             return ABI.Windows.Devices.PointOfService.IPosPrinterJobMethods.ExecuteAsync(_objRef_Windows_Devices_PointOfService_IPosPrinterJob);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_Windows_Devices_PointOfService_IReceiptPrintJob2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_IReceiptPrintJob2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IReceiptPrintJob2), null);
+            return __objRef_Windows_Devices_PointOfService_IReceiptPrintJob2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_Windows_Devices_PointOfService_IReceiptOrSlipJob()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_IReceiptOrSlipJob, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IReceiptOrSlipJob), null);
+            return __objRef_Windows_Devices_PointOfService_IReceiptOrSlipJob;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_Windows_Devices_PointOfService_IPosPrinterJob()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_PointOfService_IPosPrinterJob, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IPosPrinterJob), null);
+            return __objRef_Windows_Devices_PointOfService_IPosPrinterJob;
         }
     }
 }

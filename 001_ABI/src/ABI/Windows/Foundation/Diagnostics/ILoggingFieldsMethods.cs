@@ -2,6 +2,24 @@ namespace ABI.Windows.Foundation.Diagnostics
 {
     internal static class ILoggingFieldsMethods
     {
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_string_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<string> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_string_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_DateTimeOffset_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<<#corlib>DateTimeOffset>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::System.DateTimeOffset> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_DateTimeOffset_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<<#corlib>DateTimeOffset>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_TimeSpan_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<<#corlib>TimeSpan>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::System.TimeSpan> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_TimeSpan_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<<#corlib>TimeSpan>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
         public static unsafe void Clear(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
@@ -1307,6 +1325,60 @@ namespace ABI.Windows.Foundation.Diagnostics
             }
         }
 
+        public static unsafe void AddStringArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<string> value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_string_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int>)(*(void***)thisPtr)[82])(thisPtr, __name, __valueLength, __value);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_string_Array(null, __valueLength, __value);
+            }
+        }
+
+        public static unsafe void AddStringArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<string> value, global::Windows.Foundation.Diagnostics.LoggingFieldFormat format)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_string_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int, int>)(*(void***)thisPtr)[83])(thisPtr, __name, __valueLength, __value, (int)format);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_string_Array(null, __valueLength, __value);
+            }
+        }
+
+        public static unsafe void AddStringArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<string> value, global::Windows.Foundation.Diagnostics.LoggingFieldFormat format, int tags)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_string_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int, int, int>)(*(void***)thisPtr)[84])(thisPtr, __name, __valueLength, __value, (int)format, tags);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_string_Array(null, __valueLength, __value);
+            }
+        }
+
         public static unsafe void AddGuid(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.Guid value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
@@ -1463,6 +1535,60 @@ namespace ABI.Windows.Foundation.Diagnostics
             }
         }
 
+        public static unsafe void AddDateTimeArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<global::System.DateTimeOffset> value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_DateTimeOffset_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int>)(*(void***)thisPtr)[94])(thisPtr, __name, __valueLength, __value);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_DateTimeOffset_Array(null, __valueLength, __value);
+            }
+        }
+
+        public static unsafe void AddDateTimeArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<global::System.DateTimeOffset> value, global::Windows.Foundation.Diagnostics.LoggingFieldFormat format)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_DateTimeOffset_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int, int>)(*(void***)thisPtr)[95])(thisPtr, __name, __valueLength, __value, (int)format);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_DateTimeOffset_Array(null, __valueLength, __value);
+            }
+        }
+
+        public static unsafe void AddDateTimeArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<global::System.DateTimeOffset> value, global::Windows.Foundation.Diagnostics.LoggingFieldFormat format, int tags)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_DateTimeOffset_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int, int, int>)(*(void***)thisPtr)[96])(thisPtr, __name, __valueLength, __value, (int)format, tags);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_DateTimeOffset_Array(null, __valueLength, __value);
+            }
+        }
+
         public static unsafe void AddTimeSpan(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.TimeSpan value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
@@ -1511,6 +1637,60 @@ namespace ABI.Windows.Foundation.Diagnostics
             finally
             {
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+            }
+        }
+
+        public static unsafe void AddTimeSpanArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<global::System.TimeSpan> value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_TimeSpan_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int>)(*(void***)thisPtr)[100])(thisPtr, __name, __valueLength, __value);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_TimeSpan_Array(null, __valueLength, __value);
+            }
+        }
+
+        public static unsafe void AddTimeSpanArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<global::System.TimeSpan> value, global::Windows.Foundation.Diagnostics.LoggingFieldFormat format)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_TimeSpan_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int, int>)(*(void***)thisPtr)[101])(thisPtr, __name, __valueLength, __value, (int)format);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_TimeSpan_Array(null, __valueLength, __value);
+            }
+        }
+
+        public static unsafe void AddTimeSpanArray(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name, global::System.ReadOnlySpan<global::System.TimeSpan> value, global::Windows.Foundation.Diagnostics.LoggingFieldFormat format, int tags)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
+            ConvertToUnmanaged_TimeSpan_Array(null, value, out uint __valueLength, out void* __value);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, int, int, int>)(*(void***)thisPtr)[102])(thisPtr, __name, __valueLength, __value, (int)format, tags);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                Free_TimeSpan_Array(null, __valueLength, __value);
             }
         }
 

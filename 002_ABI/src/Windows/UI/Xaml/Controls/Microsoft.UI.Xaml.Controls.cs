@@ -106,6 +106,24 @@ namespace Windows.UI.Xaml.Controls
         public double CompactPaneLength => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemMethods.CompactPaneLength(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem);
         public global::Windows.UI.Xaml.Controls.IconElement Icon { get => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemMethods.Icon(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem); set => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemMethods.Icon(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem, value); }
         public bool SelectsOnInvoked { get => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItem2Methods.SelectsOnInvoked(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem2); set => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItem2Methods.SelectsOnInvoked(_objRef_Windows_UI_Xaml_Controls_INavigationViewItem2, value); }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.INavigationViewItem).GUID), null);
+            return _defaultInterfaceObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateItem2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _item2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItem2), null);
+            return _item2ObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.NavigationViewItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewItemStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.NavigationViewItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemStatics2);
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -168,6 +186,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(NavigationViewItemBase);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_INavigationViewItemBase.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemBase), null);
+            return _defaultInterfaceObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -231,6 +256,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(NavigationViewItemHeader);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_INavigationViewItemHeader.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemHeader), null);
+            return _defaultInterfaceObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -243,6 +275,12 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs2 => _invokedEventArgs2ObjRef ?? CreateInvokedEventArgs2ObjRef();
+
+        public NavigationViewItemInvokedEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_NavigationViewItemInvokedEventArgs, typeof(global::Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal NavigationViewItemInvokedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) :
             base(nativeObjectReference)
         {
@@ -267,6 +305,13 @@ namespace Windows.UI.Xaml.Controls
         public global::Windows.UI.Xaml.Controls.NavigationViewItemBase InvokedItemContainer => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs2Methods.InvokedItemContainer(_objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs2);
         public bool IsSettingsInvoked => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgsMethods.IsSettingsInvoked(_objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs);
         public global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo RecommendedNavigationTransitionInfo => global::ABI.Windows.UI.Xaml.Controls.INavigationViewItemInvokedEventArgs2Methods.RecommendedNavigationTransitionInfo(_objRef_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateInvokedEventArgs2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _invokedEventArgs2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemInvokedEventArgs2), null);
+            return _invokedEventArgs2ObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -330,6 +375,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(NavigationViewItemSeparator);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_INavigationViewItemSeparator.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewItemSeparator), null);
+            return _defaultInterfaceObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
@@ -393,6 +445,13 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(NavigationViewList);
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_INavigationViewList.AsValue();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDefaultInterfaceObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _defaultInterfaceObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_INavigationViewList), null);
+            return _defaultInterfaceObjRef;
+        }
     }
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

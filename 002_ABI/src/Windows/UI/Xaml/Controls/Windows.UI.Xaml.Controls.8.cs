@@ -28,6 +28,8 @@ namespace Windows.UI.Xaml.Controls
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaTransportControlsHelper => base.NativeObjectReference;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMediaTransportControlsHelperStatics => _mediaTransportControlsHelperStaticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MediaTransportControlsHelper", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMediaTransportControlsHelperStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.MenuBar")]
@@ -78,6 +80,15 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuBarMethods.Items(_objRef_Windows_UI_Xaml_Controls_IMenuBar);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuBarReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuBarReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuBar).GUID), null);
+            return _menuBarReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuBarStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuBarStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.MenuBarItem")]
@@ -137,6 +148,15 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuBarItemMethods.Title(_objRef_Windows_UI_Xaml_Controls_IMenuBarItem);
             set => global::ABI.Windows.UI.Xaml.Controls.IMenuBarItemMethods.Title(_objRef_Windows_UI_Xaml_Controls_IMenuBarItem, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuBarItemReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuBarItemReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuBarItem).GUID), null);
+            return _menuBarItemReference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuBarItemStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuBarItem", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuBarItemStatics);
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.MenuBarItemFlyout")]
@@ -176,6 +196,13 @@ namespace Windows.UI.Xaml.Controls
         {
             get => _menuBarItemFlyoutReference ?? CreateMenuBarItemFlyoutReference();
             init => _menuBarItemFlyoutReference = value;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuBarItemFlyoutReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuBarItemFlyoutReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuBarItemFlyout), null);
+            return _menuBarItemFlyoutReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -238,6 +265,22 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutMethods.MenuFlyoutPresenterStyle(_objRef_Windows_UI_Xaml_Controls_IMenuFlyout);
             set => global::ABI.Windows.UI.Xaml.Controls.IMenuFlyoutMethods.MenuFlyoutPresenterStyle(_objRef_Windows_UI_Xaml_Controls_IMenuFlyout, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuFlyoutReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuFlyoutReference, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuFlyout).GUID), null);
+            return _menuFlyoutReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateMenuFlyout2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _menuFlyout2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyout2), null);
+            return _menuFlyout2Reference;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.MenuFlyout", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutStatics);
     }
 }
 #pragma warning restore

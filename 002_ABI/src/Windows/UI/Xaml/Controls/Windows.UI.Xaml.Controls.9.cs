@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IPivotItemEventArgs => NativeObjectReference;
 
+        public PivotItemEventArgs()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_PivotItemEventArgs, typeof(global::Windows.UI.Xaml.Controls.IPivotItemEventArgs).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Creates a <see cref="PivotItemEventArgs"/> instance from a given <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance representing a native WinRT object.
         /// </summary>
@@ -77,7 +83,7 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressBar
         {
-            get => field ?? CreateIProgressBarObjectReference();
+            get => field ??= CreateIProgressBarObjectReference();
             init;
         }
 
@@ -197,6 +203,13 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IProgressBarMethods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IProgressBar);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressBarStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ProgressBar", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IProgressBarStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIProgressBarObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IProgressBar).GUID);
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -218,6 +231,12 @@ namespace Windows.UI.Xaml.Controls
         /// A <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance holding a reference to an instance of the native type for <c>"Windows.UI.Xaml.Controls.IProgressRing"</c>.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressRing => NativeObjectReference;
+
+        public ProgressRing()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_ProgressRing, typeof(global::Windows.UI.Xaml.Controls.IProgressRing).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>
         /// Creates a <see cref="ProgressRing"/> instance from a given <see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> instance representing a native WinRT object.
@@ -266,6 +285,8 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IProgressRingMethods.TemplateSettings(_objRef_Windows_UI_Xaml_Controls_IProgressRing);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IProgressRingStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ProgressRing", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IProgressRingStatics);
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -288,7 +309,7 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRadioButton
         {
-            get => field ?? CreateIRadioButtonObjectReference();
+            get => field ??= CreateIRadioButtonObjectReference();
             init;
         }
 
@@ -381,6 +402,13 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IRadioButtonMethods.GroupName(_objRef_Windows_UI_Xaml_Controls_IRadioButton);
             set => global::ABI.Windows.UI.Xaml.Controls.IRadioButtonMethods.GroupName(_objRef_Windows_UI_Xaml_Controls_IRadioButton, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRadioButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RadioButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRadioButtonStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIRadioButtonObjectReference()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IRadioButton).GUID);
+        }
     }
 }
 namespace Windows.UI.Xaml.Controls
@@ -405,7 +433,7 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRatingControl
         {
-            get => field ?? CreateIRatingControlObjectReference();
+            get => field ??= CreateIRatingControlObjectReference();
             init;
         }
 
@@ -603,6 +631,13 @@ namespace Windows.UI.Xaml.Controls
                 global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Xaml.Controls.RatingControl, object>>(CreateValueChangedSource(_objRef_Windows_UI_Xaml_Controls_IRatingControl, index: 22)),
                 null);
             return _valueChangedEventSource;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IRatingControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.RatingControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingControlStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIRatingControlObjectReference()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IRatingControl);
         }
     }
 }

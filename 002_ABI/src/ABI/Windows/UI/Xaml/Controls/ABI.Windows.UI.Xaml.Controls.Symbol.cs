@@ -58,8 +58,20 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     internal static partial class SymbolReferenceImpl
     {
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static unsafe nint Vtable => (nint)Unsafe.AsPointer(in Vftbl);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe SymbolReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
