@@ -1,0 +1,65 @@
+// The start of the library: runs each job of ../shared/JOBS.md in turn against the host stand-in, with input it makes, and prints each result.
+using System;
+using Windows.Foundation;
+
+Console.WriteLine("Job 3, static members: GuidHelper");
+Guid created = GuidHelper.CreateNewGuid();
+Guid empty = GuidHelper.Empty;
+Console.WriteLine($"  CreateNewGuid() = {created}");
+Console.WriteLine($"  Empty = {empty}");
+Console.WriteLine($"  Equals(created, created) = {GuidHelper.Equals(created, created)}, Equals(created, Empty) = {GuidHelper.Equals(created, empty)}");
+
+Console.WriteLine("Job 4, events: PowerManager.BatteryStatusChanged");
+int raised = 0;
+EventHandler<object> onBatteryStatusChanged = (sender, args) =>
+{
+    raised++;
+    Console.WriteLine($"  BatteryStatusChanged ran: BatteryStatus = {Windows.System.Power.PowerManager.BatteryStatus}, RemainingChargePercent = {Windows.System.Power.PowerManager.RemainingChargePercent}");
+};
+Windows.System.Power.PowerManager.BatteryStatusChanged += onBatteryStatusChanged;
+WindowsRuntime.Host.Battery.SetState(3, 42);
+Windows.System.Power.PowerManager.BatteryStatusChanged -= onBatteryStatusChanged;
+WindowsRuntime.Host.Battery.SetState(1, 41);
+Console.WriteLine($"  after removal the battery changed again: the handler ran {raised} time(s) in all; RemainingChargePercent = {Windows.System.Power.PowerManager.RemainingChargePercent}");
+
+Console.WriteLine("Job 6, a collection: StringMap as IDictionary<string, string>");
+System.Collections.Generic.IDictionary<string, string> map = new Windows.Foundation.Collections.StringMap();
+map.Add("apple", "red");
+map["banana"] = "yellow";
+map["cherry"] = "dark red";
+Console.WriteLine($"  after adding apple, banana, cherry: Count = {map.Count}, map[\"banana\"] = {map["banana"]}");
+Console.WriteLine($"  Remove(\"apple\") = {map.Remove("apple")}, Remove(\"apple\") again = {map.Remove("apple")}, Count = {map.Count}");
+foreach (System.Collections.Generic.KeyValuePair<string, string> entry in map)
+{
+    Console.WriteLine($"  entry {entry.Key} = {entry.Value}");
+}
+
+Console.WriteLine("Job 8, an exception for a call that fails: a key that isn't in the map");
+try
+{
+    Console.WriteLine(map["durian"]);
+}
+catch (System.Collections.Generic.KeyNotFoundException exception)
+{
+    Console.WriteLine($"  map[\"durian\"] threw {exception.GetType().Name}: {exception.Message}");
+}
+
+Console.WriteLine("Job 11, a delegate handed to the host: SignalNotifier.AttachToEvent");
+int signalled = 0;
+Windows.System.Threading.Core.SignalNotifier notifier = Windows.System.Threading.Core.SignalNotifier.AttachToEvent("jobs-ready", (sender, timedOut) =>
+{
+    signalled++;
+    Console.WriteLine($"  the handler ran: timedOut = {timedOut}, sender is {(sender is null ? "null" : "the notifier")}");
+});
+notifier.Enable();
+WindowsRuntime.Host.Signals.Set("jobs-ready");
+WindowsRuntime.Host.Signals.Set("jobs-other");
+notifier.Terminate();
+WindowsRuntime.Host.Signals.Set("jobs-ready");
+Console.WriteLine($"  signals: jobs-ready, jobs-other, jobs-ready after Terminate: the handler ran {signalled} time(s)");
+
+Console.WriteLine("Job 14, an object as another of its interfaces: ValueSet as IPropertySet");
+Windows.Foundation.Collections.IPropertySet properties = new Windows.Foundation.Collections.ValueSet();
+properties["name"] = "jobs";
+properties["count"] = 42;
+Console.WriteLine($"  Count = {properties.Count}, properties[\"name\"] = {properties["name"]}, properties[\"count\"] = {properties["count"]} ({properties["count"].GetType().Name})");

@@ -1,0 +1,102 @@
+// One test a job of ../shared/JOBS.md, through the project's classes as examples/Jobs uses them.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.System.Power;
+using Windows.System.Threading.Core;
+using WindowsRuntime.Host;
+using Xunit;
+
+// The host stand-in's battery is one state for the whole process: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Jobs.Tests;
+
+public class JobTests
+{
+    [Fact]
+    public void Job3_StaticMembers_GuidHelper()
+    {
+        Guid created = GuidHelper.CreateNewGuid();
+
+        Assert.NotEqual(Guid.Empty, created);
+        Assert.Equal(Guid.Empty, GuidHelper.Empty);
+        Assert.True(GuidHelper.Equals(created, created));
+        Assert.False(GuidHelper.Equals(created, GuidHelper.Empty));
+    }
+
+    [Fact]
+    public void Job4_Events_PowerManagerBatteryStatusChanged()
+    {
+        int raised = 0;
+        EventHandler<object> handler = (_, _) => raised++;
+
+        PowerManager.BatteryStatusChanged += handler;
+        Battery.SetState(3, 42);
+        PowerManager.BatteryStatusChanged -= handler;
+        Battery.SetState(1, 41);
+
+        Assert.Equal(1, raised);
+        Assert.Equal(41, PowerManager.RemainingChargePercent);
+    }
+
+    [Fact]
+    public void Job11_Delegate_SignalNotifierAttachToEvent()
+    {
+        int signalled = 0;
+        SignalNotifier notifier = SignalNotifier.AttachToEvent("job11", (sender, timedOut) =>
+        {
+            Assert.NotNull(sender);
+            Assert.False(timedOut);
+            signalled++;
+        });
+
+        notifier.Enable();
+        Signals.Set("job11");
+        notifier.Terminate();
+        Signals.Set("job11");
+
+        Assert.Equal(1, signalled);
+    }
+
+    [Fact]
+    public void Job6_Collection_StringMapAsIDictionary()
+    {
+        IDictionary<string, string> map = new StringMap();
+
+        map.Add("apple", "red");
+        map["banana"] = "yellow";
+        map["cherry"] = "dark red";
+        bool removed = map.Remove("apple");
+
+        Assert.True(removed);
+        Assert.Equal(2, map.Count);
+        Assert.Equal("yellow", map["banana"]);
+        Assert.Equal(["banana=yellow", "cherry=dark red"], map.Select(entry => $"{entry.Key}={entry.Value}").OrderBy(text => text));
+    }
+
+    [Fact]
+    public void Job8_Exception_AKeyThatIsNotInTheMap()
+    {
+        IDictionary<string, string> map = new StringMap { ["banana"] = "yellow" };
+
+        KeyNotFoundException exception = Assert.Throws<KeyNotFoundException>(() => map["durian"]);
+
+        Assert.Contains("durian", exception.Message);
+    }
+
+    [Fact]
+    public void Job14_AnotherInterface_ValueSetAsIPropertySet()
+    {
+        IPropertySet properties = new ValueSet();
+
+        properties["name"] = "jobs";
+        properties["count"] = 42;
+
+        Assert.Equal(2, properties.Count);
+        Assert.Equal("jobs", properties["name"]);
+        Assert.Equal(42, Assert.IsType<int>(properties["count"]));
+    }
+}

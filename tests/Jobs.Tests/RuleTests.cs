@@ -1,0 +1,75 @@
+// Tests of the rules, branches and error paths that the jobs rest on, through the project's classes.
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Windows.Foundation.Collections;
+using Windows.System.Power;
+using Windows.System.Threading.Core;
+using WindowsRuntime.Host;
+using Xunit;
+
+namespace Jobs.Tests;
+
+public class RuleTests
+{
+    [Fact]
+    public void Events_RemovingOneOfTwoHandlersKeepsTheOther()
+    {
+        int first = 0;
+        int second = 0;
+        EventHandler<object> firstHandler = (_, _) => first++;
+        EventHandler<object> secondHandler = (_, _) => second++;
+
+        PowerManager.BatteryStatusChanged += firstHandler;
+        PowerManager.BatteryStatusChanged += secondHandler;
+        PowerManager.BatteryStatusChanged -= firstHandler;
+        Battery.SetState(2, 80);
+        PowerManager.BatteryStatusChanged -= secondHandler;
+        Battery.SetState(1, 79);
+
+        Assert.Equal(0, first);
+        Assert.Equal(1, second);
+    }
+
+    [Fact]
+    public async Task Delegates_ATimeoutWithoutASignalCallsTheHandlerWithTimedOut()
+    {
+        TaskCompletionSource<bool> called = new(TaskCreationOptions.RunContinuationsAsynchronously);
+        SignalNotifier notifier = SignalNotifier.AttachToEvent("rule-timeout", (_, timedOut) => called.TrySetResult(timedOut), TimeSpan.FromMilliseconds(20));
+
+        notifier.Enable();
+        bool timedOut = await called.Task.WaitAsync(TimeSpan.FromSeconds(10));
+        notifier.Terminate();
+
+        Assert.True(timedOut);
+    }
+
+    [Fact]
+    public void Errors_ACallTheHostFailsThrowsTheMatchingException()
+    {
+        SignalNotifier notifier = SignalNotifier.AttachToEvent("rule-terminated", (_, _) => { });
+        notifier.Terminate();
+
+        Assert.Throws<InvalidOperationException>(notifier.Enable);
+    }
+
+    [Fact]
+    public void Maps_AMissingKeyIsNoFailureWhereTheCallAsksWhetherItIsThere()
+    {
+        IDictionary<string, string> map = new StringMap { ["banana"] = "yellow" };
+
+        Assert.False(map.TryGetValue("durian", out string value));
+        Assert.Null(value);
+        Assert.False(map.ContainsKey("durian"));
+        Assert.False(map.Remove("durian"));
+    }
+
+    [Fact]
+    public void Maps_AddOfAKeyThatIsThereThrowsAndKeepsTheValue()
+    {
+        IDictionary<string, string> map = new StringMap { ["banana"] = "yellow" };
+
+        Assert.Throws<ArgumentException>(() => map.Add("banana", "green"));
+        Assert.Equal("yellow", map["banana"]);
+    }
+}
