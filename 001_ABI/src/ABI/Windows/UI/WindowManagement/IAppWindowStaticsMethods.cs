@@ -3,7 +3,7 @@ namespace ABI.Windows.UI.WindowManagement
     internal static class IAppWindowStaticsMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.UI.WindowManagement.AppWindow> ConvertToManaged_IAsyncOperation_AppWindow([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-UI-WindowManagement-AppWindow>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.UI.WindowManagement.AppWindow> ConvertToManaged_IAsyncOperation_AppWindow([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-UI-WindowManagement-AppWindow>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.UI.WindowManagement.AppWindow> TryCreateAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.UI.Shell.CompanionWindows
     internal static class ICompanionWindowCoordinatorMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.UI.Shell.CompanionWindows.CompanionWindowRequestResult> ConvertToManaged_IAsyncOperation_CompanionWindowRequestResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-UI-Shell-CompanionWindows-CompanionWindowRequestResult>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.UI.Shell.CompanionWindows.CompanionWindowRequestResult> ConvertToManaged_IAsyncOperation_CompanionWindowRequestResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-UI-Shell-CompanionWindows-CompanionWindowRequestResult>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.UI.Shell.CompanionWindows.CompanionWindowRequestResult> RequestWindowFromAppAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string appId)
         {

@@ -3,7 +3,7 @@ namespace ABI.Windows.UI.UIAutomation.Core
     internal static class IRemoteAutomationClientSessionMethods
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.UI.UIAutomation.Core.RemoteAutomationWindow> ConvertToManaged_IAsyncOperation_RemoteAutomationWindow([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-UI-UIAutomation-Core-RemoteAutomationWindow>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.UI.UIAutomation.Core.RemoteAutomationWindow> ConvertToManaged_IAsyncOperation_RemoteAutomationWindow([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-UI-UIAutomation-Core-RemoteAutomationWindow>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe void Start(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
