@@ -1,6 +1,7 @@
 // Replacement runtime: type signatures of projected types and the IIDs of parameterized interfaces computed from them.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
 
@@ -24,6 +25,33 @@ internal static class WindowsRuntimeTypeSignature
 
     /// <summary>Computes the IID of the instantiation that a parameterized type signature names.</summary>
     public static Guid CreateIID(string signature) => global::WindowsRuntime.Host.ParameterizedInterfaceIds.GetIid(signature);
+
+    /// <summary>
+    /// The runtime's parameterized interfaces that .NET types stand for: <c>IEnumerable&lt;T&gt;</c> for
+    /// <c>IIterable</c>, <c>IEnumerator&lt;T&gt;</c> for <c>IIterator</c>, <c>IReadOnlyList&lt;T&gt;</c> for
+    /// <c>IVectorView</c>, <c>IList&lt;T&gt;</c> for <c>IVector</c>, <c>IReadOnlyDictionary&lt;K, V&gt;</c> for
+    /// <c>IMapView</c>, <c>IDictionary&lt;K, V&gt;</c> for <c>IMap</c>, <c>KeyValuePair&lt;K, V&gt;</c> for
+    /// <c>IKeyValuePair</c>, <c>Nullable&lt;T&gt;</c> for <c>IReference</c>, and the two event handlers.
+    /// </summary>
+    private static readonly Dictionary<Type, Guid> GenericInterfaces = new()
+    {
+        [typeof(IEnumerable<>)] = new("faa585ea-6214-4217-afda-7f46de5869b3"),
+        [typeof(IEnumerator<>)] = new("6a79e863-4300-459a-9966-cbb660963ee1"),
+        [typeof(IReadOnlyList<>)] = new("bbe1fa4c-b0e3-4583-baef-1f1b2e483e56"),
+        [typeof(IList<>)] = new("913337e9-11a1-4345-a3a2-4e7f956e222d"),
+        [typeof(IReadOnlyDictionary<,>)] = new("e480ce40-a338-4ada-adcf-272272e48cb9"),
+        [typeof(IDictionary<,>)] = new("3c2925fe-8519-45c1-aa79-197b6718c1c1"),
+        [typeof(KeyValuePair<,>)] = new("02b51929-c1c4-4a7e-8940-0312b5c18500"),
+        [typeof(Nullable<>)] = PIID_IReference,
+        [typeof(EventHandler<>)] = new("9de1c535-6ae1-11e0-84e1-18a905bcc53f"),
+        [typeof(EventHandler<,>)] = new("9de1c534-6ae1-11e0-84e1-18a905bcc53f"),
+    };
+
+    /// <summary>Gets the IID of the parameterized interface a generic type definition stands for: a mapped .NET type, or a projected generic with its own [Guid].</summary>
+    private static Guid? GetGenericInterfaceIid(Type definition)
+        => GenericInterfaces.TryGetValue(definition, out Guid known) ? known
+            : definition.IsDefined(typeof(System.Runtime.InteropServices.GuidAttribute), inherit: false) ? definition.GUID
+            : null;
 
     /// <summary>Gets the type signature of a projected type.</summary>
     public static string GetSignature(Type type)
@@ -75,9 +103,18 @@ internal static class WindowsRuntimeTypeSignature
             return "struct(Windows.Foundation.HResult;i4)";
         }
 
-        if (Nullable.GetUnderlyingType(type) is Type underlying)
+        if (type.IsConstructedGenericType)
         {
-            return $"pinterface({{{PIID_IReference:D}}};{GetSignature(underlying)})";
+            Type definition = type.GetGenericTypeDefinition();
+            Guid piid = GetGenericInterfaceIid(definition) ?? throw new NotSupportedException($"The generic type '{definition}' has no runtime counterpart.");
+            StringBuilder builder = new("pinterface({");
+            builder.Append(piid.ToString("D")).Append('}');
+            foreach (Type argument in type.GetGenericArguments())
+            {
+                builder.Append(';').Append(GetSignature(argument));
+            }
+
+            return builder.Append(')').ToString();
         }
 
         if (type.Namespace == "System.Numerics" && type.IsValueType)
