@@ -68,7 +68,7 @@ public static unsafe class IInspectableImpl
         }
         catch (Exception e)
         {
-            return VtableErrors.GetHResult(e);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
         }
     }
 
@@ -116,7 +116,7 @@ public static unsafe class IInspectableImpl
         }
         catch (Exception e)
         {
-            return VtableErrors.GetHResult(e);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
         }
     }
 

@@ -37,7 +37,7 @@ public static unsafe class IStringableImpl
         }
         catch (Exception e)
         {
-            return VtableErrors.GetHResult(e);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
         }
     }
 }

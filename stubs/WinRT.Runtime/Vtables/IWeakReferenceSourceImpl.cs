@@ -45,7 +45,7 @@ public static unsafe class IWeakReferenceSourceImpl
         }
         catch (Exception e)
         {
-            return VtableErrors.GetHResult(e);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
         }
     }
 }
@@ -84,7 +84,7 @@ internal sealed unsafe class ManagedWeakReference(object target)
         }
         catch (Exception e)
         {
-            return VtableErrors.GetHResult(e);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
         }
     }
 
