@@ -11,7 +11,7 @@ namespace WindowsRuntime;
 /// </summary>
 public abstract unsafe class WindowsRuntimeObject
 {
-    private readonly ConcurrentDictionary<Guid, WindowsRuntimeObjectReference> _interfaces = new();
+    private ConcurrentDictionary<Guid, WindowsRuntimeObjectReference> _interfaces;
 
     /// <summary>Wraps an existing native object.</summary>
     protected WindowsRuntimeObject(WindowsRuntimeObjectReference nativeObjectReference)
@@ -103,6 +103,7 @@ public abstract unsafe class WindowsRuntimeObject
     internal WindowsRuntimeObjectReference GetObjectReferenceForType(Type interfaceType)
     {
         Guid iid = interfaceType.GUID;
-        return _interfaces.GetOrAdd(iid, static (id, self) => self.NativeObjectReference.As(in id), this);
+        ConcurrentDictionary<Guid, WindowsRuntimeObjectReference> interfaces = _interfaces ?? System.Threading.Interlocked.CompareExchange(ref _interfaces, new(), null) ?? _interfaces;
+        return interfaces.GetOrAdd(iid, static (id, self) => self.NativeObjectReference.As(in id), this);
     }
 }
