@@ -142,6 +142,14 @@ internal sealed class Marshalling
             plan.Marshaller = BoxesNullable ? ValueTypeMarshaller : BoxMarshaller(named.TypeArguments[0]);
             return plan;
         }
+        if (full == "System.Exception")
+        {
+            // An HRESULT (Windows.Foundation.HResult) crosses as its int, through the runtime's exception marshaller.
+            plan.Kind = PlanKind.ValueMarshaller;
+            plan.Marshaller = G + "WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller";
+            plan.Abi = "int";
+            return plan;
+        }
         if (named.TypeKind == TypeKind.Struct)
         {
             // A struct with an ABI form of its own goes through its marshaller.
