@@ -2,6 +2,9 @@ namespace ABI.Windows.Data.Text;
 
 public static class SelectableWordSegmentsTokenizingHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Data.Text.SelectableWordSegmentsTokenizingHandler value)
+        => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, SelectableWordSegmentsTokenizingHandlerImpl.Vtable);
+
     public static unsafe global::Windows.Data.Text.SelectableWordSegmentsTokenizingHandler ConvertToManaged(void* value)
         => (global::Windows.Data.Text.SelectableWordSegmentsTokenizingHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.Data.Text.SelectableWordSegmentsTokenizingHandlerComWrappersCallback>(value);
 }

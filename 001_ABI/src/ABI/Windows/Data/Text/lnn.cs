@@ -414,6 +414,11 @@ namespace ABI.Windows.Data.Text
 {
 public static class WordSegmentsTokenizingHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Data.Text.WordSegmentsTokenizingHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, WordSegmentsTokenizingHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.Data.Text.WordSegmentsTokenizingHandler ConvertToManaged(void* value)
     {
         return (global::Windows.Data.Text.WordSegmentsTokenizingHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.Data.Text.WordSegmentsTokenizingHandlerComWrappersCallback>(value)!;

@@ -4,7 +4,7 @@ namespace Windows.Data.Xml.Dom
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Data.Xml.Dom.XmlNamedNodeMap")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::ABI.Windows.Data.Xml.Dom.XmlNamedNodeMapComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Data.Xml.Dom.IXmlNamedNodeMap))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Data.Xml.Dom.IXmlNamedNodeMap))]
     /// <summary>
     /// A projected type.
     /// </summary>
@@ -148,7 +148,7 @@ namespace Windows.Data.Xml.Dom
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Data.Xml.Dom.XmlNodeList")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::ABI.Windows.Data.Xml.Dom.XmlNodeListComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Data.Xml.Dom.IXmlNodeList))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Data.Xml.Dom.IXmlNodeList))]
     /// <summary>
     /// A projected type.
     /// </summary>
@@ -242,7 +242,7 @@ namespace Windows.Data.Xml.Dom
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Data.Xml.Dom.XmlProcessingInstruction")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::ABI.Windows.Data.Xml.Dom.XmlProcessingInstructionComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeDefaultInterface(typeof(global::Windows.Data.Xml.Dom.IXmlProcessingInstruction))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Data.Xml.Dom.IXmlProcessingInstruction))]
     /// <summary>
     /// A projected type.
     /// </summary>
