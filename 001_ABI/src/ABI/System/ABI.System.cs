@@ -61,3 +61,8 @@ namespace ABI.System
         }
     }
 }
+
+// The files import the ABI namespace of the System.Numerics types (blittable, no marshaller of their own).
+namespace ABI.System.Numerics
+{
+}
