@@ -440,7 +440,7 @@ namespace Windows.Globalization
         }
         private sealed class CreateCalendarDefaultCalendarAndClock_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged", Parameters =["wrt:ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller", "typedef:System.Collections.Generic.IEnumerable<string>"])]
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly global::Windows.Globalization.Calendar.CreateCalendarDefaultCalendarAndClock_1 Instance = new();
 
@@ -465,7 +465,7 @@ namespace Windows.Globalization
         }
         private sealed class CreateCalendar_3 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged", Parameters =["wrt:ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller", "typedef:System.Collections.Generic.IEnumerable<string>"])]
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly global::Windows.Globalization.Calendar.CreateCalendar_3 Instance = new();
 
@@ -501,7 +501,7 @@ namespace Windows.Globalization
         }
         private sealed class CreateCalendarWithTimeZone_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged", Parameters =["wrt:ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller", "typedef:System.Collections.Generic.IEnumerable<string>"])]
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
             internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable`1<string>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<string> value);
             public static readonly global::Windows.Globalization.Calendar.CreateCalendarWithTimeZone_4 Instance = new();
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using WindowsRuntime;
-using WindowsRuntime.Internal;
 using static WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory;
 using ABI.Windows.Storage;
 namespace Windows.Storage

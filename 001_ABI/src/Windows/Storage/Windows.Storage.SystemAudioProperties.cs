@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using WindowsRuntime;
-using WindowsRuntime.Internal;
 using static WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory;
 using ABI.Windows.Storage;
 namespace Windows.Storage

@@ -93,7 +93,7 @@ namespace Windows.Globalization.NumberFormatting
         private sealed class Create_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-            internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateTranslatorWithLanguages( [System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, IEnumerable<string> value);
+            internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue CreateTranslatorWithLanguages( [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<string>Marshaller, WinRT.Interop")] object _, IEnumerable<string> value);
 
 
             public static readonly Create_1 Instance = new();

@@ -11,7 +11,6 @@ using global::System.Runtime.InteropServices.Marshalling;
 using global::System.Runtime.CompilerServices;
 using global::System.Threading;
 using global::WindowsRuntime;
-using global::WindowsRuntime.Internal;
 using global::WindowsRuntime.InteropServices;
 using global::WindowsRuntime.InteropServices.Marshalling;
 using global::System;

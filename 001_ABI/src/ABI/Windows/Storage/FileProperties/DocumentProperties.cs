@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.CompilerServices;
 using WindowsRuntime;
-using WindowsRuntime.Interop;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
 

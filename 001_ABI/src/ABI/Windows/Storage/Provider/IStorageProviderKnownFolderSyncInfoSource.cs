@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using WindowsRuntime.Internal;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;

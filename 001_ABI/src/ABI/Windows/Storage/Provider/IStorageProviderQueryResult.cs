@@ -6,7 +6,6 @@ using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using WindowsRuntime.Internal;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;

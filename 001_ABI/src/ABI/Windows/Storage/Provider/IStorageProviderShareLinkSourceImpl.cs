@@ -7,7 +7,6 @@ using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using WindowsRuntime.Internal;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 namespace ABI.Windows.Storage.Provider

@@ -4,7 +4,6 @@ using WindowsRuntime.InteropServices;
 using global::Windows.Storage.Provider;
 using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices.Marshalling;
-using global::ABI.WindowsRuntime.InteropServices;
 
 namespace ABI.Windows.Storage.Provider;
 

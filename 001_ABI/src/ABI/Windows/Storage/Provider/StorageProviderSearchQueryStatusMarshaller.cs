@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
-using ABI.WindowsRuntime.InteropServices;
 using global::Windows.Storage.Provider;
 using static System.Runtime.InteropServices.ComWrappers;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
-using ABI.WindowsRuntime.InteropServices;
 using global::Windows.Storage.Provider;
 
 namespace ABI.Windows.Storage.Provider;

@@ -5,7 +5,6 @@ using System.Runtime.Versioning;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WindowsRuntime;
-using WindowsRuntime.Internal;
 using WindowsRuntime.InteropServices;
 using ABI.Windows.System;
 

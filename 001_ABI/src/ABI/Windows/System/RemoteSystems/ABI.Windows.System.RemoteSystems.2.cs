@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WindowsRuntime;
-using WindowsRuntime.Marshalling;
+using WindowsRuntime.InteropServices.Marshalling;
 using WindowsRuntime.InteropServices;
 
 #nullable enable

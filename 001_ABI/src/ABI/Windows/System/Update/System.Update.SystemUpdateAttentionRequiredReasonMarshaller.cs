@@ -6,7 +6,6 @@ using Windows.Foundation;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
-using ABI.WindowsRuntime.InteropServices;
 using ABI.Windows.System.Update;
 namespace ABI.Windows.System.Update
 {

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Windows.Foundation;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using ABI.WindowsRuntime.InteropServices;
 using ABI.Windows.System.Update;
 namespace ABI.Windows.System.Update
 {

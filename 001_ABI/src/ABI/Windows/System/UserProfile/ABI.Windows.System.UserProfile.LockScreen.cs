@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
 using WindowsRuntime;
-using WindowsRuntime.Marshalling;
+using WindowsRuntime.InteropServices.Marshalling;
 using WindowsRuntime.InteropServices;
 
 #nullable enable

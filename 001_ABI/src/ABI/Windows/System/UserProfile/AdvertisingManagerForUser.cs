@@ -15,7 +15,6 @@ namespace ABI.Windows.System.UserProfile
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [WindowsRuntimeClassName("Windows.System.UserProfile.AdvertisingManagerForUser")]
-    [WindowsRuntimeMappedClassName("Windows.System.UserProfile.AdvertisingManagerForUser")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [ExcludeFromCodeCoverage]
     public static class AdvertisingManagerForUserMarshaller

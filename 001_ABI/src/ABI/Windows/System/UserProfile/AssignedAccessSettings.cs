@@ -15,7 +15,6 @@ namespace ABI.Windows.System.UserProfile
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [WindowsRuntimeClassName("Windows.System.UserProfile.AssignedAccessSettings")]
-    [WindowsRuntimeMappedClassName("Windows.System.UserProfile.AssignedAccessSettings")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [ExcludeFromCodeCoverage]
     public static class AssignedAccessSettingsMarshaller

@@ -15,7 +15,6 @@ namespace ABI.Windows.System.UserProfile
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [WindowsRuntimeClassName("Windows.System.UserProfile.DiagnosticsSettings")]
-    [WindowsRuntimeMappedClassName("Windows.System.UserProfile.DiagnosticsSettings")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [ExcludeFromCodeCoverage]
     public static class DiagnosticsSettingsMarshaller

@@ -15,7 +15,6 @@ namespace ABI.Windows.System.UserProfile
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [WindowsRuntimeClassName("Windows.System.UserProfile.FirstSignInSettings")]
-    [WindowsRuntimeMappedClassName("Windows.System.UserProfile.FirstSignInSettings")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [ExcludeFromCodeCoverage]
     public static class FirstSignInSettingsMarshaller

@@ -15,7 +15,6 @@ namespace ABI.Windows.System.UserProfile
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [WindowsRuntimeClassName("Windows.System.UserProfile.GlobalizationPreferencesForUser")]
-    [WindowsRuntimeMappedClassName("Windows.System.UserProfile.GlobalizationPreferencesForUser")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [ExcludeFromCodeCoverage]
     public static class GlobalizationPreferencesForUserMarshaller

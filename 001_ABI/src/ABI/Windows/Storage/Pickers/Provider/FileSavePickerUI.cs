@@ -4,7 +4,6 @@ using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using WindowsRuntime;
-using WindowsRuntime.Interop;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
 

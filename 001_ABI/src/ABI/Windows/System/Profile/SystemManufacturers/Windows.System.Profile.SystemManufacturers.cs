@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Versioning;
 using System.Runtime.CompilerServices;
 using WindowsRuntime;
-using WindowsRuntime.Internal;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
 using ABI.Windows.System;
