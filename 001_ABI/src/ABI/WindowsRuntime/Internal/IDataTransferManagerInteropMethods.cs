@@ -6,7 +6,7 @@ namespace ABI.WindowsRuntime.Internal
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, nint, int>)(*(void***)thisPtr)[6])(thisPtr, appWindow);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, nint, int>)(*(void***)thisPtr)[4])(thisPtr, appWindow);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
     }

@@ -14,7 +14,7 @@ namespace Windows.ApplicationModel.DataTransfer
     [SupportedOSPlatform("Windows10.0.10240.0")]
     public static class DataTransferManagerExtensions
     {
-        private static readonly global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objectReference;
+        private static readonly global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objectReference = global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.ApplicationModel.DataTransfer.DataTransferManager", new global::System.Guid("3A3DCD6C-3EAB-43DC-BCDE-45671CE800C8"));
 
         /// <summary>
         /// Invokes the native <c>ShowShareUIForWindow</c> method.
