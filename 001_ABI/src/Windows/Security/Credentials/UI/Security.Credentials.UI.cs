@@ -73,7 +73,7 @@ namespace Windows.Security.Credentials.UI
         /// Static and read-only, so it can only be assigned from a static constructor or an
         /// initializer of this class.
         /// </summary>
-        static readonly global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objectReference;
+        static readonly global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objectReference = global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Security.Credentials.UI.UserConsentVerifier", new global::System.Guid("39E050C3-4E74-441A-8DC0-B81104DF949C"));
 
         /// <summary>
         /// UnsafeAccessor binding to the static method with this name on the type named by
@@ -83,5 +83,15 @@ namespace Windows.Security.Credentials.UI
         /// </summary>
         [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IID_IAsyncOperation_UserConsentVerificationResult")]
         static extern ref readonly global::System.Guid IID_IAsyncOperation_UserConsentVerificationResult([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        /// <summary>
+        /// Invokes the native <c>RequestVerificationForWindowAsync</c> method.
+        /// </summary>
+        /// <param name="appWindow">The HWND of the window the request is shown for.</param>
+        /// <param name="message">The message shown to the user.</param>
+        public static global::Windows.Foundation.IAsyncOperation<UserConsentVerificationResult> RequestVerificationForWindowAsync(nint appWindow, string message)
+        {
+            return global::ABI.WindowsRuntime.Internal.IUserConsentVerifierInteropMethods.RequestVerificationForWindowAsync(objectReference, appWindow, message, in IID_IAsyncOperation_UserConsentVerificationResult(null));
+        }
     }
 }

@@ -208,7 +208,7 @@ namespace Windows.Security.Authentication.Web.Core
         /// Because the field is static readonly, it can be assigned only in a static initializer or
         /// a static constructor, and every user of the class shares it.
         /// </summary>
-        private static readonly global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objectReference;
+        private static readonly global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objectReference = global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Security.Authentication.Web.Core.WebAuthenticationCoreManager", new global::System.Guid("F4B8E804-811E-4436-B69C-44CB67B72084"));
 
         /// <summary>
         /// UnsafeAccessor with StaticMethod binds this extern to a static method of the same name
@@ -219,5 +219,26 @@ namespace Windows.Security.Authentication.Web.Core
         /// </summary>
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod)]
         private static extern ref readonly global::System.Guid IID_IAsyncOperation_WebTokenRequestResult([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object interfaceIIDs);
+
+        /// <summary>
+        /// Invokes the native <c>RequestTokenForWindowAsync</c> method.
+        /// </summary>
+        /// <param name="appWindow">The HWND of the window the request is shown for.</param>
+        /// <param name="request">The token request.</param>
+        public static global::Windows.Foundation.IAsyncOperation<WebTokenRequestResult> RequestTokenForWindowAsync(nint appWindow, WebTokenRequest request)
+        {
+            return global::ABI.WindowsRuntime.Internal.IWebAuthenticationCoreManagerInteropMethods.RequestTokenForWindowAsync(objectReference, appWindow, request, in IID_IAsyncOperation_WebTokenRequestResult(null));
+        }
+
+        /// <summary>
+        /// Invokes the native <c>RequestTokenWithWebAccountForWindowAsync</c> method.
+        /// </summary>
+        /// <param name="appWindow">The HWND of the window the request is shown for.</param>
+        /// <param name="request">The token request.</param>
+        /// <param name="webAccount">The account the token is for.</param>
+        public static global::Windows.Foundation.IAsyncOperation<WebTokenRequestResult> RequestTokenWithWebAccountForWindowAsync(nint appWindow, WebTokenRequest request, global::Windows.Security.Credentials.WebAccount webAccount)
+        {
+            return global::ABI.WindowsRuntime.Internal.IWebAuthenticationCoreManagerInteropMethods.RequestTokenWithWebAccountForWindowAsync(objectReference, appWindow, request, webAccount, in IID_IAsyncOperation_WebTokenRequestResult(null));
+        }
     }
 }
