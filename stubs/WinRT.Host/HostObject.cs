@@ -134,6 +134,17 @@ public abstract unsafe class HostObject
         return (nint)vtable;
     }
 
+    /// <summary>Makes the vtable of an interface derived from IUnknown alone: the IUnknown slots of host objects, then the given members from slot 3.</summary>
+    public static nint UnknownVtable(params ReadOnlySpan<nint> members)
+    {
+        nint* vtable = (nint*)NativeMemory.Alloc((nuint)((3 + members.Length) * sizeof(nint)));
+        vtable[0] = QueryInterfaceSlot;
+        vtable[1] = (nint)(delegate* unmanaged[MemberFunction]<void*, uint>)&NativeAddRef;
+        vtable[2] = (nint)(delegate* unmanaged[MemberFunction]<void*, uint>)&NativeRelease;
+        members.CopyTo(new Span<nint>(vtable + 3, members.Length));
+        return (nint)vtable;
+    }
+
     /// <summary>Calls QueryInterface (slot 0) on a native object.</summary>
     public static int QueryInterface(void* value, in Guid iid, out void* result)
     {

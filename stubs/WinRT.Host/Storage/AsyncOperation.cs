@@ -1,4 +1,4 @@
-// Part of the host stand-in: an asynchronous operation (IAsyncOperation<uint> or <bool>, IAsyncInfo) that runs on the thread pool.
+// Part of the host stand-in: an asynchronous operation (IAsyncOperation<uint>, <bool> or of a 32-bit enum, IAsyncInfo) that runs on the thread pool.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -28,12 +28,15 @@ internal sealed unsafe class AsyncOperation : HostObject
         (nint)(delegate* unmanaged[MemberFunction]<void*, int>)&Cancel,
         (nint)(delegate* unmanaged[MemberFunction]<void*, int>)&Close);
 
+    // An enum's GetResults writes the same four bytes as uint's.
+    private static readonly nint UInt32OperationVtable = Vtable(
+        (nint)(delegate* unmanaged[MemberFunction]<void*, void*, int>)&SetCompleted,
+        (nint)(delegate* unmanaged[MemberFunction]<void*, void**, int>)&GetCompleted,
+        (nint)(delegate* unmanaged[MemberFunction]<void*, uint*, int>)&GetResultsUInt32);
+
     private static readonly HostInterface[] UInt32Interfaces =
     [
-        new(IID_IAsyncOperation_UInt32, Vtable(
-            (nint)(delegate* unmanaged[MemberFunction]<void*, void*, int>)&SetCompleted,
-            (nint)(delegate* unmanaged[MemberFunction]<void*, void**, int>)&GetCompleted,
-            (nint)(delegate* unmanaged[MemberFunction]<void*, uint*, int>)&GetResultsUInt32)),
+        new(IID_IAsyncOperation_UInt32, UInt32OperationVtable),
         new(IID_IAsyncInfo, AsyncInfoVtable),
     ];
 
@@ -48,7 +51,6 @@ internal sealed unsafe class AsyncOperation : HostObject
 
     private static int nextId;
 
-    private readonly bool booleanResult;
     private readonly uint id = (uint)Interlocked.Increment(ref nextId);
     private int status;
     private uint result;
@@ -58,19 +60,23 @@ internal sealed unsafe class AsyncOperation : HostObject
     private bool handlerSet;
     private bool closed;
 
-    private AsyncOperation(string className, bool booleanResult)
-        : base(className, booleanResult ? BooleanInterfaces : UInt32Interfaces)
+    private AsyncOperation(string className, HostInterface[] interfaces)
+        : base(className, interfaces)
     {
-        this.booleanResult = booleanResult;
+        OperationIid = interfaces[0].Iid;
     }
 
-    private Guid OperationIid => booleanResult ? IID_IAsyncOperation_Boolean : IID_IAsyncOperation_UInt32;
+    private Guid OperationIid { get; }
 
     /// <summary>Starts an IAsyncOperation&lt;uint&gt; whose result the work computes on a thread-pool thread.</summary>
-    public static nint StartUInt32(string className, Func<uint> work) => Start(new AsyncOperation(className, false), work);
+    public static nint StartUInt32(string className, Func<uint> work) => Start(new AsyncOperation(className, UInt32Interfaces), work);
 
     /// <summary>Starts an IAsyncOperation&lt;bool&gt; whose result the work computes on a thread-pool thread.</summary>
-    public static nint StartBoolean(string className, Func<bool> work) => Start(new AsyncOperation(className, true), () => work() ? 1u : 0u);
+    public static nint StartBoolean(string className, Func<bool> work) => Start(new AsyncOperation(className, BooleanInterfaces), () => work() ? 1u : 0u);
+
+    /// <summary>Starts an IAsyncOperation of a 32-bit enum (<paramref name="iid"/> is its IID) whose result the work computes on a thread-pool thread.</summary>
+    public static nint StartInt32(string className, Guid iid, Func<int> work)
+        => Start(new AsyncOperation(className, [new(iid, UInt32OperationVtable), new(IID_IAsyncInfo, AsyncInfoVtable)]), () => (uint)work());
 
     private static nint Start(AsyncOperation operation, Func<uint> work)
     {
