@@ -3,9 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using WinRT;
-using WinRT.Interop;
-
 #pragma warning disable 168, 219, 414, 649
 
 namespace Windows.ApplicationModel.Calls {

@@ -11,7 +11,6 @@
  * lazily and atomically.
  */
 using ABI.System;
-using ABI.System.Numerics;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -2,9 +2,6 @@
  * Names the field a task query sorts by. The only member is DueDate.
  */
 using System;
-using System.Runtime.InteropServices.WindowsRuntime;
-using WinRT;
-
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
 #pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.

@@ -5,10 +5,7 @@
 using System;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using WinRT;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.WindowsRuntime;
-
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
 #pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using ABI.System;
-using ABI.System.Collections.Generic;
 using ABI.Windows.Foundation.Collections;
 using ABI.Windows.Storage.Pickers.Provider;
 using WindowsRuntime;

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.Marshalling;
 using ABI.System;
-using ABI.System.Collections.Generic;
 using ABI.Windows.Foundation.Collections;
 using ABI.Windows.Storage.Pickers.Provider;
 using WindowsRuntime;

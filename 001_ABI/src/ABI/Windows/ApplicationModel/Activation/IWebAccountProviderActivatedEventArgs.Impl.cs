@@ -1,6 +1,5 @@
 using System.Numerics;
 using System.Runtime.InteropServices;
-using ABI.WindowsRuntime.InteropServices;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using static WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory;

@@ -1,5 +1,4 @@
 using System.Numerics;
-using ABI.WindowsRuntime.InteropServices;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using static WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory;

@@ -1,9 +1,8 @@
 using System.Numerics;
-using ABI.WindowsRuntime.InteropServices;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using static WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory;
-using static WindowsRuntime.InteropServices.WindowsRuntimeObjectMarshaller;
+using static WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller;
 using static WindowsRuntime.InteropServices.WindowsRuntimeModuleActivationFactory;
 #pragma warning disable 
 namespace ABI.Windows.ApplicationModel.Activation

@@ -1,9 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.InteropServices.Marshalling;
-using System.Runtime.InteropServices.WindowsRuntime;
-using ABI.System.Collections.Generic;
-using ABI.System.Numerics;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using Windows.ApplicationModel.Calls;

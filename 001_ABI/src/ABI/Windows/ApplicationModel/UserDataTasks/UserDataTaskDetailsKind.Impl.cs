@@ -50,7 +50,6 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
 
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshaller]
     internal sealed class UserDataTaskDetailsKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
         public override unsafe void* GetOrCreateComInterfaceForObject(object value) => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);

@@ -6,6 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
+using global::WindowsRuntime;
 using global::WindowsRuntime.InteropServices;
 using global::WindowsRuntime.InteropServices.Marshalling;
 using ComInterfaceDispatch = System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
@@ -60,7 +61,6 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
 
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshaller]
     internal sealed class UserDataTaskListSyncStatusComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
         public override unsafe void* GetOrCreateComInterfaceForObject(object value) => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);

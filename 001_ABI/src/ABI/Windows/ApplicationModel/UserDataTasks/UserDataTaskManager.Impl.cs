@@ -4,12 +4,12 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.Marshalling;
+using global::WindowsRuntime;
 using global::WindowsRuntime.InteropServices;
 using global::WindowsRuntime.InteropServices.Marshalling;
 
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshaller]
     internal sealed class UserDataTaskManagerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }

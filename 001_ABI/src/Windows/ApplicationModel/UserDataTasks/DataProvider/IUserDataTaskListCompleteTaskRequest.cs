@@ -3,11 +3,8 @@
  * answer. The provider does the work, then reports either success with a task id or failure.
  */
 using System;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using WinRT;
-
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
 #pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.

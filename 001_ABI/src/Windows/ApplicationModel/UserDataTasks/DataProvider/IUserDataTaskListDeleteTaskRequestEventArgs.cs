@@ -3,11 +3,8 @@
  * handler can answer after the event returns.
  */
 using System;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using WinRT;
-
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
 #pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.

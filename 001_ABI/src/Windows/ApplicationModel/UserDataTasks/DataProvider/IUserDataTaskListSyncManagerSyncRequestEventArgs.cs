@@ -2,11 +2,8 @@
  * Passes a sync request to an event handler, pairing Request with GetDeferral.
  */
 using System;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using WinRT;
-
 #pragma warning disable 0169 // The field 'xxx' is never used
 #pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
 #pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.

@@ -2,7 +2,6 @@
 using ABI.Windows.ApplicationModel.UserDataTasks.DataProvider;
 using ABI.Windows.ApplicationModel.UserDataAccounts;
 using ABI.Windows.ApplicationModel.UserDataAccounts.SystemAccess;
-using ABI.System.Collections.Generic;
 using ABI.System;
 using ABI.System.ComponentModel;
 using global::System;
