@@ -6,7 +6,6 @@
 using System;
 using System.Runtime.InteropServices.Marshalling;
 using ABI.Windows.Devices.Gpio;
-using ABI.WindowsRuntime.InteropServices;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 #pragma warning disable 0169 // The field 'xyz' is never used

@@ -13,7 +13,6 @@ using System.Runtime.InteropServices.Marshalling;
 using ABI.Windows.Devices.Gpio;
 using ABI.Windows.Devices.Gpio.Provider;
 using ABI.Windows.Foundation;
-using ABI.WindowsRuntime.InteropServices;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using Windows.Foundation;

@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using ABI.Windows.Devices.Gpio;
 using ABI.System;
-using ABI.WindowsRuntime.InteropServices;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 #pragma warning disable 0169 // The field 'xyz' is never used

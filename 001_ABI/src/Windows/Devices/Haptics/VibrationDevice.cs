@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using ABI.Windows.Devices.Haptics;
 using ABI.Windows.Foundation;
-using ABI.WindowsRuntime.InteropServices;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using Windows.Foundation;

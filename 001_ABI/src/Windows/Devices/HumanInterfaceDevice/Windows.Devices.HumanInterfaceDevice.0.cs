@@ -2,8 +2,8 @@ namespace Windows.Devices.HumanInterfaceDevice
 {
     using ABI.Windows.Devices.HumanInterfaceDevice;
     using System;
-    using System.Collections.Generic;
-    using System.Numerics;
+    using global::System.Collections.Generic;
+    using global::System.Numerics;
     using Windows.Foundation;
     using Windows.Foundation.Metadata;
     using WindowsRuntime;
@@ -57,8 +57,8 @@ namespace Windows.Devices.HumanInterfaceDevice
 {
     using ABI.Windows.Devices.HumanInterfaceDevice;
     using System;
-    using System.Collections.Generic;
-    using System.Numerics;
+    using global::System.Collections.Generic;
+    using global::System.Numerics;
     using Windows.Foundation;
     using Windows.Foundation.Metadata;
     using WindowsRuntime;
@@ -122,8 +122,8 @@ namespace Windows.Devices.HumanInterfaceDevice
 {
     using ABI.Windows.Devices.HumanInterfaceDevice;
     using System;
-    using System.Collections.Generic;
-    using System.Numerics;
+    using global::System.Collections.Generic;
+    using global::System.Numerics;
     using Windows.Foundation;
     using Windows.Foundation.Metadata;
     using WindowsRuntime;
@@ -175,8 +175,8 @@ namespace Windows.Devices.HumanInterfaceDevice
 {
     using ABI.Windows.Devices.HumanInterfaceDevice;
     using System;
-    using System.Collections.Generic;
-    using System.Numerics;
+    using global::System.Collections.Generic;
+    using global::System.Numerics;
     using Windows.Foundation;
     using Windows.Foundation.Metadata;
     using System.Threading;
@@ -346,8 +346,8 @@ namespace Windows.Devices.HumanInterfaceDevice
 {
     using ABI.Windows.Devices.HumanInterfaceDevice;
     using System;
-    using System.Collections.Generic;
-    using System.Numerics;
+    using global::System.Collections.Generic;
+    using global::System.Numerics;
     using Windows.Foundation;
     using Windows.Foundation.Metadata;
     using WindowsRuntime;
@@ -416,8 +416,8 @@ namespace Windows.Devices.HumanInterfaceDevice
 {
     using ABI.Windows.Devices.HumanInterfaceDevice;
     using System;
-    using System.Collections.Generic;
-    using System.Numerics;
+    using global::System.Collections.Generic;
+    using global::System.Numerics;
     using Windows.Foundation;
     using Windows.Foundation.Metadata;
     using WindowsRuntime;

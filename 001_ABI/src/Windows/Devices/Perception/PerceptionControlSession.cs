@@ -109,7 +109,7 @@ namespace Windows.Devices.Perception
         /// NoInlining keeps this one-time creation path out of the event accessors, whose common
         /// case is only the null check in the getter.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Perception.PerceptionControlSession, object> Make_EventSource_ControlLost()
         {
             // CompareExchange stores the new source only if the field is still null, so when two

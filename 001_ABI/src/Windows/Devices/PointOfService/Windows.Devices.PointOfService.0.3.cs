@@ -14,7 +14,6 @@ using System.Numerics;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using ABI.System;
-using ABI.System.Numerics;
 using Windows.Devices.PointOfService;
 namespace Windows.Devices.PointOfService{
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]

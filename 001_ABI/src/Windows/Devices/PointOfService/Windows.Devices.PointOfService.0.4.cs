@@ -403,7 +403,7 @@ namespace Windows.Devices.PointOfService
             get => global::ABI.Windows.Devices.PointOfService.IPosPrinterMethods.SupportedTypeFaces(_objRef_Windows_Devices_PointOfService_IPosPrinter);
         }
 
-        WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue WindowsRuntime.InteropServices.IWindowsRuntimeInterface<System.IDisposable>.GetInterface()
+        WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface()
         {
             return _objRef_System_IDisposable.AsValue();
         }

@@ -241,7 +241,7 @@ namespace Windows.Devices.PointOfService
         {
             global::ABI.Windows.Devices.PointOfService.IPosPrinterJobMethods.PrintLine(_objRef_Windows_Devices_PointOfService_IPosPrinterJob);
         }
-        public Windows.Foundation.IAsyncOperation<System.Boolean> ExecuteAsync()
+        public Windows.Foundation.IAsyncOperation<global::System.Boolean> ExecuteAsync()
         {
             return global::ABI.Windows.Devices.PointOfService.IPosPrinterJobMethods.ExecuteAsync(_objRef_Windows_Devices_PointOfService_IPosPrinterJob);
         }

@@ -36,7 +36,7 @@ namespace Windows.Devices.Sms
         /// GetData returns the payload as a byte[], while SetData takes a ReadOnlySpan&lt;byte&gt;,
         /// so a whole array or a slice of one converts implicitly when writing.
         /// </summary>
-        void SetData(System.ReadOnlySpan<byte> value);
+        void SetData(global::System.ReadOnlySpan<byte> value);
 
         /// <summary>
         /// Format can be both read and written, unlike the get-only members inherited from
@@ -59,7 +59,7 @@ namespace Windows.Devices.Sms
         /// Completes with a read-only list and reports int progress while it runs; the same filter
         /// type drives DeleteMessagesAsync.
         /// </summary>
-        Windows.Foundation.IAsyncOperationWithProgress<System.Collections.Generic.IReadOnlyList<Windows.Devices.Sms.ISmsMessage>,int> GetMessagesAsync(Windows.Devices.Sms.SmsMessageFilter messageFilter);
+        Windows.Foundation.IAsyncOperationWithProgress<global::System.Collections.Generic.IReadOnlyList<Windows.Devices.Sms.ISmsMessage>,int> GetMessagesAsync(Windows.Devices.Sms.SmsMessageFilter messageFilter);
         Windows.Foundation.IAsyncAction DeleteMessageAsync(uint messageId);
         Windows.Foundation.IAsyncAction DeleteMessagesAsync(Windows.Devices.Sms.SmsMessageFilter messageFilter);
 
@@ -79,7 +79,7 @@ namespace Windows.Devices.Sms
         /// Rules is a mutable IList behind a get-only property, so callers change the rule set by
         /// editing the list itself. One ActionType covers all of the rules.
         /// </summary>
-        System.Collections.Generic.IList<Windows.Devices.Sms.SmsFilterRule> Rules { get; }
+        global::System.Collections.Generic.IList<Windows.Devices.Sms.SmsFilterRule> Rules { get; }
     }
     /// <summary>Represents the common features of a SMS message.</summary>
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.Sms.LegacySmsApiContract), 65536u)]

@@ -16,7 +16,7 @@ namespace ABI.Windows.Devices.Enumeration
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Enumeration.DevicePairingKindsEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Enumeration.DevicePairingKindsEntries.Entries);
         }
     }
 
@@ -40,7 +40,7 @@ namespace ABI.Windows.Devices.Enumeration
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace ABI.Windows.Devices.Enumeration
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Enumeration.DevicePairingProtectionLevelEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Enumeration.DevicePairingProtectionLevelEntries.Entries);
         }
     }
 
@@ -116,7 +116,7 @@ namespace ABI.Windows.Devices.Enumeration
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace ABI.Windows.Devices.Enumeration
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Enumeration.DevicePairingResultStatusEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Enumeration.DevicePairingResultStatusEntries.Entries);
         }
     }
 
@@ -281,7 +281,7 @@ namespace ABI.Windows.Devices.Enumeration
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
         /// <summary>
@@ -467,7 +467,7 @@ namespace ABI.Windows.Devices.Enumeration
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Enumeration.DevicePickerDisplayStatusOptionsEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Enumeration.DevicePickerDisplayStatusOptionsEntries.Entries);
         }
     }
 
@@ -491,7 +491,7 @@ namespace ABI.Windows.Devices.Enumeration
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
         /// <summary>

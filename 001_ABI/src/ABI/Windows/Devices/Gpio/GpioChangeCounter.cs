@@ -3,7 +3,6 @@ using global::System.Collections.Generic;
 using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
 using global::System.Runtime.InteropServices.Marshalling;
-using global::ABI.System.Collections.Generic;
 using global::WindowsRuntime;
 using global::WindowsRuntime.InteropServices;
 using global::WindowsRuntime.InteropServices.Marshalling;

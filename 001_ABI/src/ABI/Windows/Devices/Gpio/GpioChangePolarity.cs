@@ -5,7 +5,6 @@ using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
 using ABI.Windows.Foundation.Collections;
-using ABI.System.Collections.Generic;
 
 namespace ABI.Windows.Devices.Gpio
 {

@@ -4,7 +4,6 @@ using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
 using global::System.Runtime.InteropServices.Marshalling;
 using global::ABI.System;
-using global::ABI.System.Collections.Generic;
 using global::ABI.Windows.Foundation;
 using global::ABI.Windows.Foundation.Collections;
 using global::WindowsRuntime;

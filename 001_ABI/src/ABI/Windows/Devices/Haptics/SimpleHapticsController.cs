@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.Marshalling;
-using ABI.System.Collections.Generic;
 using ABI.Windows.Foundation.Collections;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;

@@ -63,7 +63,7 @@ namespace ABI.Windows.Devices.Input
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

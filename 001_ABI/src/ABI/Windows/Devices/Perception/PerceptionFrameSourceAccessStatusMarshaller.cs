@@ -23,7 +23,7 @@ internal sealed class PerceptionFrameSourceAccessStatusComWrappersMarshallerAttr
     public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-        return (ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref PerceptionFrameSourceAccessStatusInterfaceEntriesImpl.Entries);
+        return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref PerceptionFrameSourceAccessStatusInterfaceEntriesImpl.Entries);
     }
 }
 internal static partial class PerceptionFrameSourceAccessStatusVtable
@@ -40,7 +40,7 @@ internal static partial class PerceptionFrameSourceAccessStatusVtable
     public static unsafe nint Vtable
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
@@ -59,7 +59,7 @@ internal static partial class PerceptionFrameSourceAccessStatusVtable
         }
         catch (global::System.Exception __exception__)
         {
-            return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
 }

@@ -23,7 +23,7 @@ internal sealed class PerceptionFrameSourcePropertyChangeStatusComWrappersMarsha
     public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-        return (ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref PerceptionFrameSourcePropertyChangeStatusInterfaceEntriesImpl.Entries);
+        return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref PerceptionFrameSourcePropertyChangeStatusInterfaceEntriesImpl.Entries);
     }
 }
 internal static partial class PerceptionFrameSourcePropertyChangeStatusVtable
@@ -40,7 +40,7 @@ internal static partial class PerceptionFrameSourcePropertyChangeStatusVtable
     public static unsafe nint Vtable
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
@@ -59,7 +59,7 @@ internal static partial class PerceptionFrameSourcePropertyChangeStatusVtable
         }
         catch (global::System.Exception __exception__)
         {
-            return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
 }

@@ -29,7 +29,7 @@ internal sealed class LineDisplayDescriptorStateComWrappersMarshallerAttribute :
     public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::LineDisplayDescriptorStateComInterfaceEntries.Entries);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref LineDisplayDescriptorStateComInterfaceEntries.Entries);
     }
 }
 
@@ -50,7 +50,7 @@ internal static partial class LineDisplayDescriptorStateVftbl
         get => (nint)Unsafe.AsPointer<ReferenceVftbl>(ref Vftbl);
     }
 
-    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
     public static unsafe int get_Value(void* thisPtr, void* result)
     {
         if (result == null)

@@ -15,7 +15,7 @@ namespace ABI.Windows.Devices.PointOfService
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::PosPrinterLineDirectionReferenceInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref PosPrinterLineDirectionReferenceInterfaceEntries.Entries);
         }
     }
     internal static partial class PosPrinterLineDirectionVtable
@@ -71,7 +71,7 @@ namespace ABI.Windows.Devices.PointOfService
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::PosPrinterLineStyleReferenceInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref PosPrinterLineStyleReferenceInterfaceEntries.Entries);
         }
     }
     internal static partial class PosPrinterLineStyleVtable
@@ -127,7 +127,7 @@ namespace ABI.Windows.Devices.PointOfService
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::PosPrinterMapModeReferenceInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref PosPrinterMapModeReferenceInterfaceEntries.Entries);
         }
     }
     internal static partial class PosPrinterMapModeVtable
@@ -183,7 +183,7 @@ namespace ABI.Windows.Devices.PointOfService
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::PosPrinterMarkFeedCapabilitiesReferenceInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref PosPrinterMarkFeedCapabilitiesReferenceInterfaceEntries.Entries);
         }
     }
     internal static partial class PosPrinterMarkFeedCapabilitiesVtable
@@ -239,7 +239,7 @@ namespace ABI.Windows.Devices.PointOfService
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::PosPrinterMarkFeedKindReferenceInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref PosPrinterMarkFeedKindReferenceInterfaceEntries.Entries);
         }
     }
     internal static partial class PosPrinterMarkFeedKindVtable
@@ -313,7 +313,7 @@ namespace ABI.Windows.Devices.PointOfService
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::PosPrinterPrintSideReferenceInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref PosPrinterPrintSideReferenceInterfaceEntries.Entries);
         }
     }
     internal static partial class PosPrinterPrintSideVtable

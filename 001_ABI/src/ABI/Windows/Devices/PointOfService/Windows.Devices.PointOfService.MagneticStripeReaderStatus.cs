@@ -16,7 +16,7 @@ namespace ABI.Windows.Devices.PointOfService
 {
     public static class MagneticStripeReaderStatusMarshaller
     {
-        public static unsafe System.Nullable<global::Windows.Devices.PointOfService.MagneticStripeReaderStatus> UnboxToManaged(void* value)
+        public static unsafe global::System.Nullable<global::Windows.Devices.PointOfService.MagneticStripeReaderStatus> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.PointOfService.MagneticStripeReaderStatus>(value);
         }

@@ -16,7 +16,7 @@ namespace ABI.Windows.Devices.PointOfService
 {
     public static class MagneticStripeReaderTrackIdsMarshaller
     {
-        public static unsafe System.Nullable<global::Windows.Devices.PointOfService.MagneticStripeReaderTrackIds> UnboxToManaged(void* value)
+        public static unsafe global::System.Nullable<global::Windows.Devices.PointOfService.MagneticStripeReaderTrackIds> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.PointOfService.MagneticStripeReaderTrackIds>(value);
         }

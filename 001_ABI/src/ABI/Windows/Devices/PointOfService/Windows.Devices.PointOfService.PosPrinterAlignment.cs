@@ -16,7 +16,7 @@ namespace ABI.Windows.Devices.PointOfService
 {
     public static class PosPrinterAlignmentMarshaller
     {
-        public static unsafe System.Nullable<global::Windows.Devices.PointOfService.PosPrinterAlignment> UnboxToManaged(void* value)
+        public static unsafe global::System.Nullable<global::Windows.Devices.PointOfService.PosPrinterAlignment> UnboxToManaged(void* value)
         {
             return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.PointOfService.PosPrinterAlignment>(value);
         }

@@ -19,7 +19,7 @@ namespace ABI.Windows.Devices.Printers
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::IppAttributeValueKindInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in IppAttributeValueKindInterfaceEntries.Entries);
         }
     }
     internal static partial class IppAttributeValueKindVtable

@@ -23,7 +23,7 @@ namespace ABI.Windows.Devices.Printers
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::IppPrintDeviceKindInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in IppPrintDeviceKindInterfaceEntries.Entries);
         }
     }
     internal static partial class IppPrintDeviceKindVtable

@@ -20,7 +20,7 @@ namespace ABI.Windows.Devices.Printers
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::IppAttributeErrorReasonInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in IppAttributeErrorReasonInterfaceEntries.Entries);
         }
     }
 

@@ -20,7 +20,7 @@ namespace ABI.Windows.Devices.Pwm
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::PwmPulsePolarityInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in PwmPulsePolarityInterfaceEntries.Entries);
         }
     }
 

@@ -141,7 +141,7 @@ namespace ABI.Windows.Devices.SmartCards
         get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)

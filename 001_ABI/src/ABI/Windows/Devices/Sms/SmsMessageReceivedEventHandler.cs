@@ -133,7 +133,7 @@ internal static partial class SmsMessageReceivedEventHandlerReferenceImpl
 /// </summary>
 /// <param name="nativeObjectReference">The reference to the object instance to connect to.</param>
 /// <param name="index">The vtable index for the add method to use.</param>
-public sealed class SmsMessageReceivedEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : WindowsRuntime.InteropServices.EventSource<global::Windows.Devices.Sms.SmsMessageReceivedEventHandler>(nativeObjectReference, index)
+public sealed class SmsMessageReceivedEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : global::WindowsRuntime.InteropServices.EventSource<global::Windows.Devices.Sms.SmsMessageReceivedEventHandler>(nativeObjectReference, index)
 {
     /// <inheritdoc/>
     protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Sms.SmsMessageReceivedEventHandler value)

@@ -16,7 +16,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using ABI.System;
-using ABI.System.Collections.Generic;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using WindowsRuntime;

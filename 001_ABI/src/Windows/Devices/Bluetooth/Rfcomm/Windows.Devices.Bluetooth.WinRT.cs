@@ -124,7 +124,7 @@ namespace Windows.Devices.Bluetooth.Rfcomm
         {
         }
 
-        public static global::Windows.Devices.Bluetooth.Rfcomm.RfcommServiceId FromUuid(System.Guid uuid) => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdStaticsMethods.FromUuid(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceIdStatics, uuid);
+        public static global::Windows.Devices.Bluetooth.Rfcomm.RfcommServiceId FromUuid(global::System.Guid uuid) => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdStaticsMethods.FromUuid(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceIdStatics, uuid);
         public static global::Windows.Devices.Bluetooth.Rfcomm.RfcommServiceId FromShortId(uint shortId) => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdStaticsMethods.FromShortId(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceIdStatics, shortId);
 
         public static global::Windows.Devices.Bluetooth.Rfcomm.RfcommServiceId GenericFileTransfer => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdStaticsMethods.GenericFileTransfer(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceIdStatics);
@@ -143,7 +143,7 @@ namespace Windows.Devices.Bluetooth.Rfcomm
         public uint AsShortId() => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdMethods.AsShortId(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceId);
         public string AsString() => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdMethods.AsString(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceId);
 
-        public System.Guid Uuid => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdMethods.Uuid(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceId);
+        public global::System.Guid Uuid => ABI.Windows.Devices.Bluetooth.Rfcomm.IRfcommServiceIdMethods.Uuid(_objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceId);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceIdStatics => _rfcommServiceIdStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Bluetooth.Rfcomm.RfcommServiceId", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_Rfcomm_IRfcommServiceIdStatics);
     }

@@ -16,7 +16,7 @@ namespace ABI.Windows.Devices.Bluetooth.Background
     {
         public static unsafe global::System.Nullable<global::Windows.Devices.Bluetooth.Background.BluetoothEventTriggeringMode> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Bluetooth.Background.BluetoothEventTriggeringMode>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Bluetooth.Background.BluetoothEventTriggeringMode>(value);
         }
     }
     internal sealed class BluetoothEventTriggeringModeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -45,7 +45,7 @@ namespace ABI.Windows.Devices.Bluetooth.Background
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Bluetooth.Background.BluetoothEventTriggeringModeInterfaceEntries.Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]

@@ -16,7 +16,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
     {
         public static unsafe global::System.Nullable<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattWriteOption> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattWriteOption>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattWriteOption>(value);
         }
     }
     internal sealed class GattWriteOptionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -45,7 +45,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattWriteOptionInterfaceEntries.Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]

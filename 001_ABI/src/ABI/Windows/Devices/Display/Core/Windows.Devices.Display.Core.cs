@@ -64,7 +64,7 @@ namespace ABI.Windows.Devices.Display.Core
         ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::DisplayStateOperationStatusEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref DisplayStateOperationStatusEntries.Entries);
         }
     }
 }
@@ -142,7 +142,7 @@ namespace ABI.Windows.Devices.Display.Core
         ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::DisplayTargetPersistenceEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref DisplayTargetPersistenceEntries.Entries);
         }
     }
 }
@@ -291,7 +291,7 @@ namespace ABI.Windows.Devices.Display.Core
         ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::DisplayTaskSignalKindEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref DisplayTaskSignalKindEntries.Entries);
         }
     }
 }
@@ -411,7 +411,7 @@ namespace ABI.Windows.Devices.Display.Core
         ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::DisplayWireFormatColorSpaceEntries.Entries);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref DisplayWireFormatColorSpaceEntries.Entries);
         }
     }
 }

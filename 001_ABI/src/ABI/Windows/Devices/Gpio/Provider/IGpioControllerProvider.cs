@@ -33,7 +33,7 @@ namespace ABI.Windows.Devices.Gpio.Provider
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         private static unsafe int Do_Abi_get_PinCount_0(void* thisPtr, int* value)
