@@ -58,7 +58,7 @@ namespace ABI.Windows.Media
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)

@@ -15,7 +15,7 @@ using Windows.Storage.Streams;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using WindowsRuntime;
-using WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices;
 namespace Windows.Media.Audio
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Audio.FrameInputNodeQuantumStartedEventArgs")]

@@ -50,11 +50,11 @@ public sealed partial class CapturedFrame : global::WindowsRuntime.WindowsRuntim
 
     internal CapturedFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
-        System.GC.AddMemoryPressure(1200000);
+        global::System.GC.AddMemoryPressure(1200000);
     }
     ~CapturedFrame()
     {
-        System.GC.RemoveMemoryPressure(1200000);
+        global::System.GC.RemoveMemoryPressure(1200000);
     }
     protected override bool HasUnwrappableNativeObjectReference => true;
 

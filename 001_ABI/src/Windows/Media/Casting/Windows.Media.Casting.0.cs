@@ -56,7 +56,7 @@ namespace Windows.Media.Casting
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Media.Casting.CastingPlaybackTypes>))]
     [global::ABI.Windows.Media.Casting.CastingPlaybackTypesComWrappersMarshaller]
-    public enum CastingPlaybackTypes : System.UInt32
+    public enum CastingPlaybackTypes : global::System.UInt32
     {
         None = 0,
         Audio = 1,

@@ -42,7 +42,7 @@ namespace ABI.Windows.Media.Audio
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)})]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)})]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -126,7 +126,7 @@ namespace ABI.Windows.Media.Audio
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)})]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)})]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -256,7 +256,7 @@ namespace ABI.Windows.Media.Audio
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)})]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)})]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -363,7 +363,7 @@ namespace ABI.Windows.Media.Audio
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)})]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)})]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)

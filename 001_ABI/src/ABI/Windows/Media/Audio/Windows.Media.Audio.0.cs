@@ -88,7 +88,7 @@ namespace ABI.Windows.Media.Audio
 
     public static partial class IAudioInputNodeImpl
     {
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name="ConvertToUnmanaged")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name="ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetOutgoingConnectionsMarshaller([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Media-Audio-AudioGraphConnection>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Audio.AudioGraphConnection> value);
 
         public static unsafe nint Vtable
@@ -341,7 +341,7 @@ namespace ABI.Windows.Media.Audio
     }
     public static partial class IAudioNodeImpl
     {
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name="ConvertToUnmanaged")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name="ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetEffectDefinitionsMarshaller([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Media-Effects-IAudioEffectDefinition>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IList<global::Windows.Media.Effects.IAudioEffectDefinition> value);
 
         public static unsafe nint Vtable

@@ -2,8 +2,8 @@ namespace ABI.Windows.Media.Capture
 {
     public static class AppBroadcastStreamVideoHeaderMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppBroadcastStreamVideoHeader value) => (value is not null) ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.Media.Capture.AppBroadcastStreamVideoHeader ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppBroadcastStreamVideoHeader)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppBroadcastStreamVideoHeaderComWrappersCallback>(value);
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppBroadcastStreamVideoHeader value) => (value is not null) ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Media.Capture.AppBroadcastStreamVideoHeader ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppBroadcastStreamVideoHeader)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppBroadcastStreamVideoHeaderComWrappersCallback>(value);
     }
 
     internal sealed class AppBroadcastStreamVideoHeaderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -15,7 +15,7 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppBroadcastTerminationReasonMarshaller
     {
-        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppBroadcastTerminationReason> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppBroadcastTerminationReason>(value);
+        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppBroadcastTerminationReason> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppBroadcastTerminationReason>(value);
     }
 
     internal sealed class AppBroadcastTerminationReasonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -69,8 +69,8 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppBroadcastTriggerDetailsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppBroadcastTriggerDetails value) => (value is not null) ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.Media.Capture.AppBroadcastTriggerDetails ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppBroadcastTriggerDetails)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppBroadcastTriggerDetailsComWrappersCallback>(value);
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppBroadcastTriggerDetails value) => (value is not null) ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Media.Capture.AppBroadcastTriggerDetails ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppBroadcastTriggerDetails)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppBroadcastTriggerDetailsComWrappersCallback>(value);
     }
 
     internal sealed class AppBroadcastTriggerDetailsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -82,7 +82,7 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppBroadcastVideoEncodingBitrateModeMarshaller
     {
-        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppBroadcastVideoEncodingBitrateMode> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppBroadcastVideoEncodingBitrateMode>(value);
+        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppBroadcastVideoEncodingBitrateMode> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppBroadcastVideoEncodingBitrateMode>(value);
     }
 
     internal sealed class AppBroadcastVideoEncodingBitrateModeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -136,7 +136,7 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppBroadcastVideoEncodingResolutionModeMarshaller
     {
-        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppBroadcastVideoEncodingResolutionMode> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppBroadcastVideoEncodingResolutionMode>(value);
+        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppBroadcastVideoEncodingResolutionMode> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppBroadcastVideoEncodingResolutionMode>(value);
     }
 
     internal sealed class AppBroadcastVideoEncodingResolutionModeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -190,8 +190,8 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppBroadcastViewerCountChangedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppBroadcastViewerCountChangedEventArgs value) => (value is not null) ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.Media.Capture.AppBroadcastViewerCountChangedEventArgs ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppBroadcastViewerCountChangedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppBroadcastViewerCountChangedEventArgsComWrappersCallback>(value);
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppBroadcastViewerCountChangedEventArgs value) => (value is not null) ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Media.Capture.AppBroadcastViewerCountChangedEventArgs ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppBroadcastViewerCountChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppBroadcastViewerCountChangedEventArgsComWrappersCallback>(value);
     }
 
     internal sealed class AppBroadcastViewerCountChangedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -203,8 +203,8 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppCaptureMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppCapture value) => (value is not null) ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.Media.Capture.AppCapture ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppCapture)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppCaptureComWrappersCallback>(value);
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppCapture value) => (value is not null) ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Media.Capture.AppCapture ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppCapture)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppCaptureComWrappersCallback>(value);
     }
 
     internal sealed class AppCaptureComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -216,8 +216,8 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppCaptureAlternateShortcutKeysMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppCaptureAlternateShortcutKeys value) => (value is not null) ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.Media.Capture.AppCaptureAlternateShortcutKeys ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppCaptureAlternateShortcutKeys)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppCaptureAlternateShortcutKeysComWrappersCallback>(value);
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppCaptureAlternateShortcutKeys value) => (value is not null) ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Media.Capture.AppCaptureAlternateShortcutKeys ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppCaptureAlternateShortcutKeys)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppCaptureAlternateShortcutKeysComWrappersCallback>(value);
     }
 
     internal sealed class AppCaptureAlternateShortcutKeysComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -229,8 +229,8 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppCaptureDurationGeneratedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppCaptureDurationGeneratedEventArgs value) => (value is not null) ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.Media.Capture.AppCaptureDurationGeneratedEventArgs ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppCaptureDurationGeneratedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppCaptureDurationGeneratedEventArgsComWrappersCallback>(value);
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppCaptureDurationGeneratedEventArgs value) => (value is not null) ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Media.Capture.AppCaptureDurationGeneratedEventArgs ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppCaptureDurationGeneratedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppCaptureDurationGeneratedEventArgsComWrappersCallback>(value);
     }
 
     internal sealed class AppCaptureDurationGeneratedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -242,8 +242,8 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppCaptureFileGeneratedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppCaptureFileGeneratedEventArgs value) => (value is not null) ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
-        public static unsafe global::Windows.Media.Capture.AppCaptureFileGeneratedEventArgs ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppCaptureFileGeneratedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppCaptureFileGeneratedEventArgsComWrappersCallback>(value);
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.AppCaptureFileGeneratedEventArgs value) => (value is not null) ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Media.Capture.AppCaptureFileGeneratedEventArgs ConvertToManaged(void* value) => (global::Windows.Media.Capture.AppCaptureFileGeneratedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<AppCaptureFileGeneratedEventArgsComWrappersCallback>(value);
     }
 
     internal sealed class AppCaptureFileGeneratedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -255,7 +255,7 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppCaptureHistoricalBufferLengthUnitMarshaller
     {
-        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppCaptureHistoricalBufferLengthUnit> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppCaptureHistoricalBufferLengthUnit>(value);
+        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppCaptureHistoricalBufferLengthUnit> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppCaptureHistoricalBufferLengthUnit>(value);
     }
 
     internal sealed class AppCaptureHistoricalBufferLengthUnitComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
@@ -309,6 +309,6 @@ namespace ABI.Windows.Media.Capture
     }
     public static class AppCaptureMetadataPriorityMarshaller
     {
-        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppCaptureMetadataPriority> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppCaptureMetadataPriority>(value);
+        public static unsafe global::System.Nullable<global::Windows.Media.Capture.AppCaptureMetadataPriority> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Media.Capture.AppCaptureMetadataPriority>(value);
     }
 }

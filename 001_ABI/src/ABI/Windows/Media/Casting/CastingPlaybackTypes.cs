@@ -67,14 +67,14 @@ internal static partial class CastingPlaybackTypesVftbl
     {
         if (result == null)
         {
-            return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
         {
             var __this = (global::Windows.Media.Casting.CastingPlaybackTypes)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
             *(uint*)result = (uint)(__this);
-            return global::WindowsRuntime.InteropServices.HResults.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (global::System.Exception __exception__)
         {

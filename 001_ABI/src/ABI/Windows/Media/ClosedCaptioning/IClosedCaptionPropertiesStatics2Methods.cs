@@ -8,32 +8,32 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.Media.ClosedCaptioning;
 using WindowsRuntime;
-using WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices;
 
 namespace ABI.Windows.Media.ClosedCaptioning;
 internal static class IClosedCaptionPropertiesStatics2Methods
 {
-    private static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _propertiesChangedTable;
+    private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _propertiesChangedTable;
 
     [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
     [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
     internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
-    private static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _PropertiesChanged
+    private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _PropertiesChanged
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         get => global::System.Threading.Volatile.Read(ref _propertiesChangedTable) ?? CreateEventSourceTable();
     }
 
-    public static WindowsRuntime.InteropServices.EventHandlerEventSource<object> PropertiesChanged(object thisObject, WindowsRuntimeObjectReference thisReference)
+    public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> PropertiesChanged(object thisObject, WindowsRuntimeObjectReference thisReference)
     {
-        return _PropertiesChanged.GetOrAdd(thisObject, static (_, thisReference) => global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(GetEventSource(thisReference, 6)), thisReference);
+        return _PropertiesChanged.GetOrAdd(thisObject, static (_, thisReference) => global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(GetEventSource(thisReference, 6)), thisReference);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object>> CreateEventSourceTable()
+    internal static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> CreateEventSourceTable()
     {
-        ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object>> newValue = new ConditionalWeakTable<object, WindowsRuntime.InteropServices.EventHandlerEventSource<object>>();
+        ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> newValue = new ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>();
 
 #pragma warning disable CS8500
         _ = global::System.Threading.Interlocked.CompareExchange(

@@ -25,7 +25,7 @@ internal sealed unsafe class ContentAccessRestrictionLevelComWrappersMarshallerA
     {
         count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
-        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref ContentAccessRestrictionLevelInterfaceEntries.Entries);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref ContentAccessRestrictionLevelInterfaceEntries.Entries);
     }
 }
 
@@ -43,10 +43,10 @@ internal static unsafe partial class ContentAccessRestrictionLevelVtable
     public static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
     }
 
-    [UnmanagedCallersOnly(CallConvs = [typeof(System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
     public static int get_Value(void* thisPtr, void* result)
     {
         if ((nuint)result == 0)

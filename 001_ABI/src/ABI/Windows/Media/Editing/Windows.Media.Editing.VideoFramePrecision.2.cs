@@ -34,14 +34,14 @@ namespace ABI.Windows.Media.Editing
         {
             if(result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 var unboxedValue = (global::Windows.Media.Editing.VideoFramePrecision)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(global::Windows.Media.Editing.VideoFramePrecision*)result = unboxedValue;
-                return global::WindowsRuntime.InteropServices.HResults.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {

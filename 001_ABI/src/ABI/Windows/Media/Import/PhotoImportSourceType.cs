@@ -5,10 +5,10 @@ using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.CompilerServices;
 using global::Windows.Media.Import;
 using global::ABI.Windows.Media.Import;
-using WindowsRuntime.InteropServices;
-using WindowsRuntime.InteropServices.Marshalling;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
 using static System.Runtime.InteropServices.ComWrappers;
-using static WindowsRuntime.InteropServices.ReferenceVftbl;
+using static global::WindowsRuntime.InteropServices.ReferenceVftbl;
 
 
 #pragma warning disable
@@ -70,7 +70,7 @@ namespace ABI.Windows.Media.Import
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

@@ -17,7 +17,7 @@ namespace ABI.Windows.Media.Playback
         }
 
 #pragma warning disable CA2255
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
 #pragma warning restore CA2255
 
         private static unsafe int Do_Abi_SetPlaybackSource_1(

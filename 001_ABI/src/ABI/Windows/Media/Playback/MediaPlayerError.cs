@@ -14,8 +14,8 @@ namespace ABI.Windows.Media.Playback
     using global::System.Runtime.InteropServices.Marshalling;
     using global::Windows.Media.Playback;
     using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
-    using WindowsRuntime.InteropServices.Marshalling;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
 
     internal sealed class MediaPlayerErrorComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {

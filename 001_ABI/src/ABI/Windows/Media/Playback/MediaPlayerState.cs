@@ -14,8 +14,8 @@ namespace ABI.Windows.Media.Playback
     using static global::System.Runtime.InteropServices.ComWrappers;
     using global::System.Runtime.InteropServices.Marshalling;
     using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
-    using WindowsRuntime.InteropServices.Marshalling;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
 
     internal sealed class MediaPlayerStateComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
@@ -82,7 +82,7 @@ namespace ABI.Windows.Media.Playback
     using global::System.Runtime.InteropServices.Marshalling;
     using global::Windows.Media.Playback;
     using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
 
     /// <summary>
     /// Marshaller for <see cref = "Nullable{T}"/> of <see cref = "global::Windows.Media.Playback.MediaPlayerState"/>.

@@ -8,8 +8,8 @@ namespace ABI.Windows.Media.Playback
     using global::System;
     using global::System.Runtime.InteropServices.Marshalling;
     using global::Windows.Media.Playback;
-    using WindowsRuntime.InteropServices;
-    using WindowsRuntime.InteropServices.Marshalling;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
 
     /// <summary>
     /// Marshaler for <see cref = "global::Windows.Media.Playback.PlaybackMediaMarker"/>.
@@ -54,7 +54,7 @@ namespace ABI.Windows.Media.Playback
     using global::System.Runtime.InteropServices.Marshalling;
     using global::Windows.Media.Playback;
     using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
 
     internal sealed class PlaybackMediaMarkerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {

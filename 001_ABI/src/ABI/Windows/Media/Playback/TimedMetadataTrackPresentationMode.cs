@@ -14,7 +14,7 @@ namespace ABI.Windows.Media.Playback
     using static global::System.Runtime.InteropServices.ComWrappers;
     using global::System.Runtime.InteropServices.Marshalling;
     using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
 
     internal sealed class TimedMetadataTrackPresentationModeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
@@ -39,7 +39,7 @@ namespace ABI.Windows.Media.Playback
     using global::System.Runtime.InteropServices.Marshalling;
     using global::Windows.Media.Playback;
     using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
 
     /// <summary>
     /// Marshaller for <see cref = "Nullable{T}"/> of <see cref = "global::Windows.Media.Playback.TimedMetadataTrackPresentationMode"/>.

@@ -45,7 +45,7 @@ namespace ABI.Windows.Media.Protection
             {
                 var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.ComponentLoadFailedEventHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 __this.Invoke(global::ABI.Windows.Media.Protection.MediaProtectionManagerMarshaller.ConvertToManaged(sender), global::ABI.Windows.Media.Protection.ComponentLoadFailedEventArgsMarshaller.ConvertToManaged(e));
-                return global::WindowsRuntime.InteropServices.HResults.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -76,13 +76,13 @@ namespace ABI.Windows.Media.Protection
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
                 void* __retval = global::ABI.Windows.Media.Protection.ComponentLoadFailedEventHandlerMarshaller.ConvertToUnmanaged((global::Windows.Media.Protection.ComponentLoadFailedEventHandler)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::System.Object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
                 *(void**)result = __retval;
-                return global::WindowsRuntime.InteropServices.HResults.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {

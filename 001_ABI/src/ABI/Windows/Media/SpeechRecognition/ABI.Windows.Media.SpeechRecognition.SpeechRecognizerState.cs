@@ -43,13 +43,13 @@ namespace ABI.Windows.Media.SpeechRecognition
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {
                 var __object = (global::Windows.Media.SpeechRecognition.SpeechRecognizerState)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)__object;
-                return global::WindowsRuntime.InteropServices.HResults.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {

@@ -55,7 +55,7 @@ namespace ABI.Windows.Media.Protection.PlayReady
                 *(int*)result = (int)__this;
                 return 0;
             }
-            catch (System.Exception __ex)
+            catch (global::System.Exception __ex)
             {
                 return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__ex);
             }

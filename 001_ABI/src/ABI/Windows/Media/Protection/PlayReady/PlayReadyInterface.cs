@@ -1,5 +1,5 @@
 using WindowsRuntime;
-using WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices;
 
 #pragma warning disable
 
@@ -9,7 +9,7 @@ namespace ABI.Windows.Media.Protection.PlayReady
     {
     }
 
-    internal sealed class PlayReadyInterfaceComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class PlayReadyInterfaceComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }

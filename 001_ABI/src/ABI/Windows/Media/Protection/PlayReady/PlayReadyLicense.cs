@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using WindowsRuntime;
-using WindowsRuntime.InteropServices;
-using WindowsRuntime.InteropServices.Marshalling;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
 using global::Windows.Media.Protection.PlayReady;
 
 #pragma warning disable
@@ -30,7 +30,7 @@ namespace ABI.Windows.Media.Protection.PlayReady
     {
     }
 
-    internal sealed class PlayReadyLicenseComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class PlayReadyLicenseComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }

@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using WindowsRuntime;
-using WindowsRuntime.InteropServices;
-using WindowsRuntime.InteropServices.Marshalling;
+using global::WindowsRuntime.InteropServices;
+using global::WindowsRuntime.InteropServices.Marshalling;
 using global::Windows.Media.Protection.PlayReady;
 
 #pragma warning disable
@@ -33,7 +33,7 @@ namespace ABI.Windows.Media.Protection.PlayReady
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
 
-    internal sealed class PlayReadyLicenseIteratorComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class PlayReadyLicenseIteratorComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerator_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_global__Windows_Media_Protection_PlayReady_IPlayReadyLicense_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
