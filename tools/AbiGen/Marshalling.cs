@@ -142,6 +142,14 @@ internal sealed class Marshalling
             plan.Marshaller = BoxesNullable ? ValueTypeMarshaller : BoxMarshaller(named.TypeArguments[0]);
             return plan;
         }
+        if (full == "System.Exception")
+        {
+            // An exception crosses as its HRESULT; the runtime's exception marshaller converts it both ways.
+            plan.Kind = PlanKind.ValueMarshaller;
+            plan.Abi = "int";
+            plan.Marshaller = G + "WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller";
+            return plan;
+        }
         if (named.TypeKind == TypeKind.Struct)
         {
             // A struct with an ABI form of its own goes through its marshaller.
