@@ -1,7 +1,3 @@
-using ABI.System.Collections.Generic;
-using ABI.System.Collections.Specialized;
-using ABI.System.ComponentModel;
-using ABI.System.Windows.Input;
 using ABI.Windows.UI.Composition;
 using ABI.Windows.UI.Xaml;
 using ABI.Windows.UI.Xaml.Controls.Primitives;
@@ -14,7 +10,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using Windows.UI.Composition;

@@ -106,7 +106,7 @@ namespace Windows.UI.Text
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Text.FontWeight>")]
     [global::ABI.Windows.UI.Text.FontWeightComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<FontWeight>))]
-    public struct FontWeight : System.IEquatable<global::Windows.UI.Text.FontWeight>
+    public struct FontWeight : global::System.IEquatable<global::Windows.UI.Text.FontWeight>
     {
         public FontWeight(ushort weight)
         {

@@ -39,7 +39,7 @@ namespace Windows.UI.ViewManagement
         /// <inheritdoc />
         protected override bool HasUnwrappableNativeObjectReference => true;
         /// <inheritdoc />
-        protected override bool IsOverridableInterface(in System.Guid iid)
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
         {
             return false;
         }

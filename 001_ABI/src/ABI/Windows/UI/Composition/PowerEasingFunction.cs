@@ -37,7 +37,7 @@ internal sealed class PowerEasingFunctionMarshallerAttribute : WindowsRuntimeCom
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.PowerEasingFunction")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.PowerEasingFunction")]
 [PowerEasingFunctionMarshallerAttribute]
 internal sealed class PowerEasingFunctionComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

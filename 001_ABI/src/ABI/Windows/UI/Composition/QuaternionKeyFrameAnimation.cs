@@ -37,7 +37,7 @@ internal sealed class QuaternionKeyFrameAnimationMarshallerAttribute : WindowsRu
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.QuaternionKeyFrameAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.QuaternionKeyFrameAnimation")]
 [QuaternionKeyFrameAnimationMarshallerAttribute]
 internal sealed class QuaternionKeyFrameAnimationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class RectangleClipMarshallerAttribute : WindowsRuntimeComWrappe
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.RectangleClip")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.RectangleClip")]
 [RectangleClipMarshallerAttribute]
 internal sealed class RectangleClipComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

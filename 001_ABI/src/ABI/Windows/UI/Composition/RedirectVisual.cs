@@ -37,7 +37,7 @@ internal sealed class RedirectVisualMarshallerAttribute : WindowsRuntimeComWrapp
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.RedirectVisual")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.RedirectVisual")]
 [RedirectVisualMarshallerAttribute]
 internal sealed class RedirectVisualComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class RenderingDeviceReplacedEventArgsMarshallerAttribute : Wind
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.RenderingDeviceReplacedEventArgs")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.RenderingDeviceReplacedEventArgs")]
 [RenderingDeviceReplacedEventArgsMarshallerAttribute]
 internal sealed class RenderingDeviceReplacedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class ScalarKeyFrameAnimationMarshallerAttribute : WindowsRuntim
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.ScalarKeyFrameAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.ScalarKeyFrameAnimation")]
 [ScalarKeyFrameAnimationMarshallerAttribute]
 internal sealed class ScalarKeyFrameAnimationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class ScalarNaturalMotionAnimationMarshallerAttribute : WindowsR
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.ScalarNaturalMotionAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.ScalarNaturalMotionAnimation")]
 [ScalarNaturalMotionAnimationMarshallerAttribute]
 internal sealed class ScalarNaturalMotionAnimationUnsealedComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class ShapeVisualMarshallerAttribute : WindowsRuntimeComWrappers
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.ShapeVisual")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.ShapeVisual")]
 [ShapeVisualMarshallerAttribute]
 internal sealed class ShapeVisualComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

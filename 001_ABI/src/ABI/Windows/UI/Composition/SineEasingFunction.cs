@@ -37,7 +37,7 @@ internal sealed class SineEasingFunctionMarshallerAttribute : WindowsRuntimeComW
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.SineEasingFunction")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.SineEasingFunction")]
 [SineEasingFunctionMarshallerAttribute]
 internal sealed class SineEasingFunctionComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

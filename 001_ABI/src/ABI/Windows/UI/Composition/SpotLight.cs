@@ -37,7 +37,7 @@ internal sealed class SpotLightMarshallerAttribute : WindowsRuntimeComWrappersMa
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.SpotLight")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.SpotLight")]
 [SpotLightMarshallerAttribute]
 internal sealed class SpotLightComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class SpringScalarNaturalMotionAnimationMarshallerAttribute : Wi
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.SpringScalarNaturalMotionAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.SpringScalarNaturalMotionAnimation")]
 [SpringScalarNaturalMotionAnimationMarshallerAttribute]
 internal sealed class SpringScalarNaturalMotionAnimationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class SpringVector2NaturalMotionAnimationMarshallerAttribute : W
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.SpringVector2NaturalMotionAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.SpringVector2NaturalMotionAnimation")]
 [SpringVector2NaturalMotionAnimationMarshallerAttribute]
 internal sealed class SpringVector2NaturalMotionAnimationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

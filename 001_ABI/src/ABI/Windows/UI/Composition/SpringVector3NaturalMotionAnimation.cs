@@ -37,7 +37,7 @@ internal sealed class SpringVector3NaturalMotionAnimationMarshallerAttribute : W
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.SpringVector3NaturalMotionAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.SpringVector3NaturalMotionAnimation")]
 [SpringVector3NaturalMotionAnimationMarshallerAttribute]
 internal sealed class SpringVector3NaturalMotionAnimationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

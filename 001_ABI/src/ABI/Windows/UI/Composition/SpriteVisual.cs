@@ -37,7 +37,7 @@ internal sealed class SpriteVisualMarshallerAttribute : WindowsRuntimeComWrapper
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.SpriteVisual")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.SpriteVisual")]
 [SpriteVisualMarshallerAttribute]
 internal sealed class SpriteVisualComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

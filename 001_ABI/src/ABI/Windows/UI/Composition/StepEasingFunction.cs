@@ -37,7 +37,7 @@ internal sealed class StepEasingFunctionMarshallerAttribute : WindowsRuntimeComW
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.StepEasingFunction")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.StepEasingFunction")]
 [StepEasingFunctionMarshallerAttribute]
 internal sealed class StepEasingFunctionComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

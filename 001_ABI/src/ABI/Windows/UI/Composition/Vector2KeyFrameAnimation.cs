@@ -37,7 +37,7 @@ internal sealed class Vector2KeyFrameAnimationMarshallerAttribute : WindowsRunti
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.Vector2KeyFrameAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Vector2KeyFrameAnimation")]
 [Vector2KeyFrameAnimationMarshallerAttribute]
 internal sealed class Vector2KeyFrameAnimationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class Vector2NaturalMotionAnimationMarshallerAttribute : Windows
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.Vector2NaturalMotionAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Vector2NaturalMotionAnimation")]
 [Vector2NaturalMotionAnimationMarshallerAttribute]
 internal sealed class Vector2NaturalMotionAnimationUnsealedComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class Vector3KeyFrameAnimationMarshallerAttribute : WindowsRunti
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.Vector3KeyFrameAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Vector3KeyFrameAnimation")]
 [Vector3KeyFrameAnimationMarshallerAttribute]
 internal sealed class Vector3KeyFrameAnimationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class Vector3NaturalMotionAnimationMarshallerAttribute : Windows
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.Vector3NaturalMotionAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Vector3NaturalMotionAnimation")]
 [Vector3NaturalMotionAnimationMarshallerAttribute]
 internal sealed class Vector3NaturalMotionAnimationUnsealedComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
 {

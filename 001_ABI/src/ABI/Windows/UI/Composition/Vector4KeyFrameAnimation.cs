@@ -37,7 +37,7 @@ internal sealed class Vector4KeyFrameAnimationMarshallerAttribute : WindowsRunti
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.Vector4KeyFrameAnimation")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Vector4KeyFrameAnimation")]
 [Vector4KeyFrameAnimationMarshallerAttribute]
 internal sealed class Vector4KeyFrameAnimationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class VisualMarshallerAttribute : WindowsRuntimeComWrappersMarsh
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.Visual")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.Visual")]
 [VisualMarshallerAttribute]
 internal sealed class VisualUnsealedComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class VisualCollectionMarshallerAttribute : WindowsRuntimeComWra
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.VisualCollection")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.VisualCollection")]
 [VisualCollectionMarshallerAttribute]
 internal sealed class VisualCollectionComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

@@ -37,7 +37,7 @@ internal sealed class VisualUnorderedCollectionMarshallerAttribute : WindowsRunt
 {
 }
 
-[WindowsRuntimeClassName("Windows.UI.Composition.VisualUnorderedCollection")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Composition.VisualUnorderedCollection")]
 [VisualUnorderedCollectionMarshallerAttribute]
 internal sealed class VisualUnorderedCollectionComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
 {

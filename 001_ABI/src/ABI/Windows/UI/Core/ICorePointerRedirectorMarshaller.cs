@@ -7,8 +7,8 @@ using Windows.UI.Core;
 
 namespace ABI.Windows.UI.Core;
 
-[System.Runtime.InteropServices.Guid("8F9D0C94-5688-4B0C-A9F1-F931F7FA3DC3")]
-[System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+[global::System.Runtime.InteropServices.Guid("8F9D0C94-5688-4B0C-A9F1-F931F7FA3DC3")]
+[global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
 internal interface ICorePointerRedirectorProxy : global::Windows.UI.Core.ICorePointerRedirector
 {
     event EventHandler<global::Windows.UI.Core.ICorePointerRedirector, global::Windows.UI.Core.PointerEventArgs> global::Windows.UI.Core.ICorePointerRedirector.PointerRoutedAway

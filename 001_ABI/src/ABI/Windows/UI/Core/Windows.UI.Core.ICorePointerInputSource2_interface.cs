@@ -10,7 +10,6 @@ namespace ABI.Windows.UI.Core
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
     using ABI.System;
-    using ABI.System.Collections.Generic;
     using ABI.Windows.Foundation.Collections;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;

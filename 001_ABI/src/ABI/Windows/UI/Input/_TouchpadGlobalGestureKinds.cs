@@ -59,7 +59,7 @@ internal static partial class TouchpadGlobalGestureKindsVtable
     /// <param name="thisPtr">A pointer to this COM object instance.</param>
     /// <param name="result">The resulting value from the '_TouchpadGlobalGestureKinds.Value' property.</param>
     /// <returns>The <c>HRESULT</c> error code.</returns>
-    [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
     public static unsafe int get_Value(void* thisPtr, void* result)
     {
         if (result == null)

@@ -18,11 +18,11 @@ namespace ABI.Windows.UI.Notifications
 
         public unsafe static nint Vtable
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         public unsafe static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -54,7 +54,6 @@ namespace ABI.Windows.UI.Notifications
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using WinRT;
     using PeriodicUpdateRecurrence = global::Windows.UI.Notifications.PeriodicUpdateRecurrence;
     
     public static class PeriodicUpdateRecurrenceMarshaller

@@ -23,7 +23,6 @@ namespace ABI.Windows.UI.Notifications
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using WinRT;
     
     public static class ShownTileNotificationMarshaller
     {

@@ -14,7 +14,6 @@ namespace ABI.Windows.UI.Notifications
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using WinRT;
     using TileFlyoutTemplateType = global::Windows.UI.Notifications.TileFlyoutTemplateType;
     
     public static class TileFlyoutTemplateTypeMarshaller

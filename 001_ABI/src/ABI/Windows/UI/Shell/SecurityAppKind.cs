@@ -55,7 +55,7 @@ namespace ABI.Windows.UI.Shell
                 get => (nint)Unsafe.AsPointer(in Vftbl);
             }
 
-            [UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+            [UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
             public static unsafe int get_Value(void* thisPtr, void* result)
             {
                 if ((nuint)(nint)result == 0)
@@ -142,7 +142,7 @@ namespace ABI.Windows.UI.Shell
                 get => (nint)Unsafe.AsPointer(in Vftbl);
             }
 
-            [UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+            [UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
             public static unsafe int get_Value(void* thisPtr, void* result)
             {
                 if ((nuint)(nint)result == 0)

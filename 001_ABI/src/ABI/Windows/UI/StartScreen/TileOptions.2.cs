@@ -31,7 +31,7 @@ namespace ABI.Windows.UI.StartScreen
             }
 
 #pragma warning disable CSWINRT3001
-            [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+            [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
             public static unsafe int get_Value(void* thisPtr, void* result)
             {
                 if((nuint)(nint)result == 0)
@@ -94,7 +94,7 @@ namespace ABI.Windows.UI.StartScreen
                 get => (nint)Unsafe.AsPointer(in Vftbl);
             }
 
-            [UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+            [UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
             public static unsafe int get_Value(void* thisPtr, void* result)
             {
                 if ((nuint)(nint)result == 0)

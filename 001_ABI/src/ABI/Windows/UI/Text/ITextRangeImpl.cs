@@ -1,6 +1,4 @@
 using System;
-using WinRT;
-using WinRT.Interop;
 using global::System.Collections.Specialized;
 using global::System.Numerics;
 

@@ -1,8 +1,6 @@
 using ABI.Windows.UI.Text;
 using System;
 using System.Runtime.InteropServices;
-using WinRT;
-using WinRT.Interop;
 
 namespace ABI.Windows.UI.Text
 {

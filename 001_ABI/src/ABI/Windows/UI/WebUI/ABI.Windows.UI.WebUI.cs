@@ -112,20 +112,20 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
-    public sealed class BackgroundActivatedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.WebUI.BackgroundActivatedEventHandler>
+    public sealed class BackgroundActivatedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.WebUI.BackgroundActivatedEventHandler>
     {
-        public BackgroundActivatedEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+        public BackgroundActivatedEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
         {
         }
-        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.BackgroundActivatedEventHandler value)
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.BackgroundActivatedEventHandler value)
         {
             return global::ABI.Windows.UI.WebUI.BackgroundActivatedEventHandlerMarshaller.ConvertToUnmanaged(value);
         }
-        protected unsafe override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.BackgroundActivatedEventHandler> CreateEventSourceState()
+        protected unsafe override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.BackgroundActivatedEventHandler> CreateEventSourceState()
         {
             return new global::ABI.Windows.UI.WebUI.BackgroundActivatedEventHandlerEventSource.EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
         }
-        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.BackgroundActivatedEventHandler>
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.BackgroundActivatedEventHandler>
         {
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
             {
@@ -153,10 +153,10 @@ namespace ABI.Windows.UI.WebUI
             return (global::Windows.UI.WebUI.EnteredBackgroundEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.WebUI.EnteredBackgroundEventArgsComWrappersCallback>(value);
         }
     }
-    internal sealed class EnteredBackgroundEventArgsComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class EnteredBackgroundEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class EnteredBackgroundEventArgsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class EnteredBackgroundEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
@@ -169,7 +169,7 @@ namespace ABI.Windows.UI.WebUI
             return (global::Windows.UI.WebUI.EnteredBackgroundEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<ABI.Windows.UI.WebUI.EnteredBackgroundEventHandlerComWrappersCallback>(value);
         }
     }
-    internal abstract class EnteredBackgroundEventHandlerComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal abstract class EnteredBackgroundEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     internal sealed class EnteredBackgroundEventHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
@@ -270,20 +270,20 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
-    public sealed class EnteredBackgroundEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.WebUI.EnteredBackgroundEventHandler>
+    public sealed class EnteredBackgroundEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.WebUI.EnteredBackgroundEventHandler>
     {
-        public EnteredBackgroundEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+        public EnteredBackgroundEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
         {
         }
-        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.EnteredBackgroundEventHandler value)
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.EnteredBackgroundEventHandler value)
         {
             return global::ABI.Windows.UI.WebUI.EnteredBackgroundEventHandlerMarshaller.ConvertToUnmanaged(value);
         }
-        protected unsafe override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.EnteredBackgroundEventHandler> CreateEventSourceState()
+        protected unsafe override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.EnteredBackgroundEventHandler> CreateEventSourceState()
         {
             return new global::ABI.Windows.UI.WebUI.EnteredBackgroundEventHandlerEventSource.EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
         }
-        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.EnteredBackgroundEventHandler>
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.WebUI.EnteredBackgroundEventHandler>
         {
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
             {
@@ -311,10 +311,10 @@ namespace ABI.Windows.UI.WebUI
             return (global::Windows.UI.WebUI.HtmlPrintDocumentSource)WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.WebUI.HtmlPrintDocumentSourceComWrappersCallback>(value);
         }
     }
-    internal sealed class HtmlPrintDocumentSourceComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class HtmlPrintDocumentSourceComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class HtmlPrintDocumentSourceComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class HtmlPrintDocumentSourceComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }

@@ -46,11 +46,11 @@ namespace Windows.UI.Composition.Interactions
         {
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaStateEnteredArgs2Methods.IsInertiaFromImpulse(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs2);
         }
-        public System.Nullable<global::System.Numerics.Vector3> ModifiedRestingPosition
+        public global::System.Nullable<global::System.Numerics.Vector3> ModifiedRestingPosition
         {
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaStateEnteredArgsMethods.ModifiedRestingPosition(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs);
         }
-        public System.Nullable<float> ModifiedRestingScale
+        public global::System.Nullable<float> ModifiedRestingScale
         {
             get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaStateEnteredArgsMethods.ModifiedRestingScale(_objRef_Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs);
         }

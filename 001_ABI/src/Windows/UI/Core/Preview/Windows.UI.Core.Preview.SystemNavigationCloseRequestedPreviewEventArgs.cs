@@ -14,8 +14,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WinRT;
-using WinRT.Interop;
 
 namespace Windows.UI.Core.Preview
 {

@@ -16,8 +16,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using WinRT;
-using WinRT.Interop;
 
 namespace Windows.UI.Core.Preview
 {

@@ -207,7 +207,7 @@ namespace ABI.Windows.UI.Xaml.Interop
     /// <summary>
     /// A class to support event registrations for <see cref="global::Windows.UI.Xaml.Interop.BindableVectorChangedEventHandler"/>.
     /// </summary>
-    public sealed unsafe class BindableVectorChangedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Interop.BindableVectorChangedEventHandler>
+    public sealed unsafe class BindableVectorChangedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Interop.BindableVectorChangedEventHandler>
     {
         public BindableVectorChangedEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
         {

@@ -6,8 +6,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using System.Threading;
 using ABI.System;
-using ABI.System.Collections.Generic;
-using ABI.System.ComponentModel;
 using ABI.Windows.Foundation;
 using System;
 using System.Runtime.InteropServices;
