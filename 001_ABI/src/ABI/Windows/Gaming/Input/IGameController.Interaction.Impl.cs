@@ -131,7 +131,7 @@ namespace ABI.Windows.Gaming.Input
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
-        [UnmanagedCallersOnly(CallConvs = [typeof(System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_get_IsWireless_7(void* thisPtr, bool* value)
         {
             bool isWireless = default;
@@ -153,7 +153,7 @@ namespace ABI.Windows.Gaming.Input
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref headsetConnectedTokenTables) ?? GetHeadsetConnectedTokenTables();
         }
-        [UnmanagedCallersOnly(CallConvs = [typeof(System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_remove_HeadsetConnected_1(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
         {
             try
@@ -178,7 +178,7 @@ namespace ABI.Windows.Gaming.Input
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref headsetDisconnectedTokenTables) ?? GetHeadsetDisconnectedTokenTables();
         }
-        [UnmanagedCallersOnly(CallConvs = [typeof(System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_remove_HeadsetDisconnected_3(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
         {
             try
@@ -203,7 +203,7 @@ namespace ABI.Windows.Gaming.Input
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref userChangedTokenTables) ?? GetUserChangedTokenTables();
         }
-        [UnmanagedCallersOnly(CallConvs = [typeof(System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_remove_UserChanged_5(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
         {
             try

@@ -5,7 +5,7 @@
 #pragma warning disable
 namespace ABI.Windows.Graphics.Printing;
 using System;
-using System.Runtime.CompilerServices;
+using global::System.Runtime.CompilerServices;
 using WindowsRuntime;
 
 /// <summary>

@@ -5,8 +5,8 @@
  */
 #pragma warning disable
 namespace ABI.Windows.Graphics.Printing3D;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
 
 internal static unsafe partial class Printing3DTextureEdgeBehaviorImpl
 {

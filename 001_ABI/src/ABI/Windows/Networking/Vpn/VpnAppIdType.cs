@@ -15,11 +15,8 @@ namespace ABI.Windows.Networking.Vpn
     using global::System.Runtime.InteropServices.Marshalling;
     using global::System.Runtime.Versioning;
     using global::WindowsRuntime;
-    using global::WindowsRuntime.Interop;
-    using global::WindowsRuntime.Interop.Marshalling;
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
-    using global::WindowsRuntime.Internal;
     using global::Windows.Networking.Vpn;
 
     public static class VpnAppIdTypeMarshaller

@@ -55,7 +55,7 @@ namespace ABI.Windows.Networking.XboxLive
             get => (nint)Unsafe.AsPointer(in Vftbl);
         }
 
-        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)
         {
             if (result == null)

@@ -12,7 +12,6 @@ namespace ABI.Windows.Services.Maps
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
     using global::Windows.Foundation.Collections;
-    using global::Microsoft.UI.Xaml.Data;
     using global::System.Collections.Specialized;
 
     public static class ManeuverWarningSeverityMarshaller

@@ -6,7 +6,7 @@ namespace ABI.Windows.Services.TargetedContent
 {
     public static class TargetedContentCollectionMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentCollection value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentCollection value)
         {
             if (value is not null)
             {
@@ -31,7 +31,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentContainerMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentContainer value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentContainer value)
         {
             if (value is not null)
             {
@@ -56,7 +56,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentFileMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentFile value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentFile value)
         {
             if (value is not null)
             {
@@ -81,7 +81,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentImageMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentImage value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentImage value)
         {
             if (value is not null)
             {
@@ -166,7 +166,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentItemMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentItem value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentItem value)
         {
             if (value is not null)
             {
@@ -191,7 +191,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentItemStateMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentItemState value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentItemState value)
         {
             if (value is not null)
             {
@@ -216,7 +216,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentObjectMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentObject value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentObject value)
         {
             if (value is not null)
             {
@@ -301,7 +301,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentStateChangedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentStateChangedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentStateChangedEventArgs value)
         {
             if (value is not null)
             {
@@ -326,7 +326,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentSubscriptionMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentSubscription value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentSubscription value)
         {
             if (value is not null)
             {
@@ -351,7 +351,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentSubscriptionOptionsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentSubscriptionOptions value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentSubscriptionOptions value)
         {
             if (value is not null)
             {
@@ -376,7 +376,7 @@ namespace ABI.Windows.Services.TargetedContent
 
     public static class TargetedContentValueMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentValue value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.TargetedContent.TargetedContentValue value)
         {
             if (value is not null)
             {
@@ -464,7 +464,7 @@ namespace ABI.Windows.Services.Store
 {
     public static class StoreAcquireLicenseResultMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.Store.StoreAcquireLicenseResult value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.Store.StoreAcquireLicenseResult value)
         {
             if (value is not null)
             {
@@ -489,7 +489,7 @@ namespace ABI.Windows.Services.Store
 
     public static class StoreAppLicenseMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.Store.StoreAppLicense value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Services.Store.StoreAppLicense value)
         {
             if (value is not null)
             {

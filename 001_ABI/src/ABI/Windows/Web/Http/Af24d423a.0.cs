@@ -19,7 +19,6 @@ namespace ABI.Windows.Web.Http {
     using global::ABI.Windows.Foundation;
     using global::ABI.Windows.Storage.Streams;
     using global::ABI.Windows.Web.Http.Headers;
-    using global::WindowsRuntime.Interop;
 
     using global::Windows.Foundation;
     using global::Windows.Web.Http;

@@ -30,7 +30,7 @@ namespace ABI.Windows.Gaming.Input.Custom
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         private static int Do_Abi_OnGameControllerAdded_1(void* thisPtr, void* value)
         {
             try
@@ -47,7 +47,7 @@ namespace ABI.Windows.Gaming.Input.Custom
             }
             return 0;
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         private static int Do_Abi_OnGameControllerRemoved_2(void* thisPtr, void* value)
         {
             try
@@ -134,7 +134,7 @@ namespace ABI.Windows.Gaming.Input.Custom
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -200,7 +200,7 @@ namespace ABI.Windows.Gaming.Input.Custom
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -293,7 +293,7 @@ namespace ABI.Windows.Gaming.Input.Custom
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
@@ -380,7 +380,7 @@ namespace ABI.Windows.Gaming.Input.Custom
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         private static int Do_Abi_OnInputResumed_0(void* thisPtr, ulong timestamp)
         {
             try
@@ -396,7 +396,7 @@ namespace ABI.Windows.Gaming.Input.Custom
             }
             return 0;
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         private static int Do_Abi_OnInputSuspended_1(void* thisPtr, ulong timestamp)
         {
             try
@@ -458,7 +458,7 @@ namespace ABI.Windows.Gaming.Input.Custom
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
             }
         }
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static int get_Value(void* thisPtr, void* result)
         {
             if (result == null)
