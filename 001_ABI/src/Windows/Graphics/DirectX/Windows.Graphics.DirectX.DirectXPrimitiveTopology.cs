@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Graphics.DirectX
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.DirectX.DirectXPrimitiveTopology>")]
+    [global::ABI.Windows.Graphics.DirectX.DirectXPrimitiveTopologyComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.DirectX.DirectXPrimitiveTopology>))]
+    public enum DirectXPrimitiveTopology
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Graphics.Display
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.Display.DisplayColorOverrideScenario>")]
+    [global::ABI.Windows.Graphics.Display.DisplayColorOverrideScenarioComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.Display.DisplayColorOverrideScenario>))]
+    public enum DisplayColorOverrideScenario
+    {
+    }
+}

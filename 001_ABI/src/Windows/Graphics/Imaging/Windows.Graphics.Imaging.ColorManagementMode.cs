@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Graphics.Imaging
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.Imaging.ColorManagementMode>")]
+    [global::ABI.Windows.Graphics.Imaging.ColorManagementModeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.Imaging.ColorManagementMode>))]
+    public enum ColorManagementMode
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: the members its implementers and callers name.
+namespace Windows.Graphics.Printing.OptionDetails
+{
+    public interface IPrintNumberOptionDetails
+    {
+        uint MaxValue { get; }
+
+        uint MinValue { get; }
+    }
+}

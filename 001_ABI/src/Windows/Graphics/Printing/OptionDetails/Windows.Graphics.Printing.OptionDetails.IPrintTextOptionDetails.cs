@@ -1,0 +1,8 @@
+// Written from its callers: the members its implementers and callers name.
+namespace Windows.Graphics.Printing.OptionDetails
+{
+    public interface IPrintTextOptionDetails
+    {
+        uint MaxCharacters { get; }
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Networking.Connectivity
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Networking.Connectivity.NetworkAuthenticationType>")]
+    [global::ABI.Windows.Networking.Connectivity.NetworkAuthenticationTypeComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Networking.Connectivity.NetworkAuthenticationType>))]
+    public enum NetworkAuthenticationType
+    {
+    }
+}

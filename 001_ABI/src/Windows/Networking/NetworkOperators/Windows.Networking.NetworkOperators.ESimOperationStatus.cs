@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Networking.NetworkOperators
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Networking.NetworkOperators.ESimOperationStatus>")]
+    [global::ABI.Windows.Networking.NetworkOperators.ESimOperationStatusComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Networking.NetworkOperators.ESimOperationStatus>))]
+    public enum ESimOperationStatus
+    {
+    }
+}

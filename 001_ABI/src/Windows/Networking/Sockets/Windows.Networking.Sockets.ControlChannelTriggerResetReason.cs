@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Networking.Sockets
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Networking.Sockets.ControlChannelTriggerResetReason>")]
+    [global::ABI.Windows.Networking.Sockets.ControlChannelTriggerResetReasonComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Networking.Sockets.ControlChannelTriggerResetReason>))]
+    public enum ControlChannelTriggerResetReason
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Networking.Sockets
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Networking.Sockets.SocketErrorStatus>")]
+    [global::ABI.Windows.Networking.Sockets.SocketErrorStatusComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Networking.Sockets.SocketErrorStatus>))]
+    public enum SocketErrorStatus
+    {
+    }
+}

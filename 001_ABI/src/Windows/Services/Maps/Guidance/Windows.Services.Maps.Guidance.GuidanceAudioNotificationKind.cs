@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Services.Maps.Guidance
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Services.Maps.Guidance.GuidanceAudioNotificationKind>")]
+    [global::ABI.Windows.Services.Maps.Guidance.GuidanceAudioNotificationKindComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Services.Maps.Guidance.GuidanceAudioNotificationKind>))]
+    public enum GuidanceAudioNotificationKind
+    {
+    }
+}

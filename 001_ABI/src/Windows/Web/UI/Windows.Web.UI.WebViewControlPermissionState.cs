@@ -1,0 +1,10 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Web.UI
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Web.UI.WebViewControlPermissionState>")]
+    [global::ABI.Windows.Web.UI.WebViewControlPermissionStateComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Web.UI.WebViewControlPermissionState>))]
+    public enum WebViewControlPermissionState
+    {
+    }
+}
