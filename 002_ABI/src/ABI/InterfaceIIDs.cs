@@ -1,4 +1,4 @@
-// Stand-in for the IID table that the files name as ABI.InterfaceIIDs (made per app by the build tool): the GUID of the projected interface of that name where one is declared, else a GUID derived from the interface's runtime name.
+// Stand-in for the IID table that the files name as ABI.InterfaceIIDs (made per app by the build tool): the GUID that a file gives the interface of that name, else that of an interface of that name declared at run time, else a GUID derived from the interface's runtime name.
 namespace ABI
 {
     internal static class InterfaceIIDs
@@ -303,7 +303,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IComboBox5 = Get("Windows.UI.Xaml.Controls.IComboBox5");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IComboBox6 = Get("Windows.UI.Xaml.Controls.IComboBox6");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IComboBoxItem = Get("Windows.UI.Xaml.Controls.IComboBoxItem");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IComboBoxOverrides = Get("Windows.UI.Xaml.Controls.IComboBoxOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IComboBoxOverrides = new("4F016541-BCFE-4A22-8932-C914981C2240");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IComboBoxStatics = Get("Windows.UI.Xaml.Controls.IComboBoxStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IComboBoxStatics2 = Get("Windows.UI.Xaml.Controls.IComboBoxStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IComboBoxStatics3 = Get("Windows.UI.Xaml.Controls.IComboBoxStatics3");
@@ -316,7 +316,8 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ICommandBarStatics = Get("Windows.UI.Xaml.Controls.ICommandBarStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ICommandBarStatics2 = Get("Windows.UI.Xaml.Controls.ICommandBarStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ICommandBarStatics3 = Get("Windows.UI.Xaml.Controls.ICommandBarStatics3");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentControlOverrides = Get("Windows.UI.Xaml.Controls.IContentControlOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentControl2 = Get("Windows.UI.Xaml.Controls.IContentControl2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentControlOverrides = new("5F4C0B10-E38E-4B5D-BE1A-5ED04246A635");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentControlStatics = Get("Windows.UI.Xaml.Controls.IContentControlStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentDialog = Get("Windows.UI.Xaml.Controls.IContentDialog");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentDialog2 = Get("Windows.UI.Xaml.Controls.IContentDialog2");
@@ -327,7 +328,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentPresenter3 = Get("Windows.UI.Xaml.Controls.IContentPresenter3");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentPresenter4 = Get("Windows.UI.Xaml.Controls.IContentPresenter4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentPresenter5 = Get("Windows.UI.Xaml.Controls.IContentPresenter5");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentPresenterOverrides = Get("Windows.UI.Xaml.Controls.IContentPresenterOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentPresenterOverrides = new("A76339ED-32FF-438B-AAD5-1D68FAE93426");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentPresenterStatics = Get("Windows.UI.Xaml.Controls.IContentPresenterStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentPresenterStatics2 = Get("Windows.UI.Xaml.Controls.IContentPresenterStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IContentPresenterStatics3 = Get("Windows.UI.Xaml.Controls.IContentPresenterStatics3");
@@ -339,8 +340,8 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControl5 = Get("Windows.UI.Xaml.Controls.IControl5");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControl7 = Get("Windows.UI.Xaml.Controls.IControl7");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlFactory = Get("Windows.UI.Xaml.Controls.IControlFactory");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlOverrides = Get("Windows.UI.Xaml.Controls.IControlOverrides");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlOverrides6 = Get("Windows.UI.Xaml.Controls.IControlOverrides6");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlOverrides = new("AAB00AEB-C9BB-5D3E-AC47-5BBC464C28D0");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlOverrides6 = new("E194C96A-D8CC-4339-A0E1-2E9C420879EC");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlProtected = Get("Windows.UI.Xaml.Controls.IControlProtected");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlStatics = Get("Windows.UI.Xaml.Controls.IControlStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlStatics2 = Get("Windows.UI.Xaml.Controls.IControlStatics2");
@@ -348,8 +349,8 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlStatics4 = Get("Windows.UI.Xaml.Controls.IControlStatics4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlStatics5 = Get("Windows.UI.Xaml.Controls.IControlStatics5");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IControlStatics7 = Get("Windows.UI.Xaml.Controls.IControlStatics7");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IDataTemplateSelectorOverrides = Get("Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IDataTemplateSelectorOverrides2 = Get("Windows.UI.Xaml.Controls.IDataTemplateSelectorOverrides2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IDataTemplateSelectorOverrides = new("2D162925-5966-4BFA-8638-4D345689F6CF");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IDataTemplateSelectorOverrides2 = new("6C3FB5FC-8E84-4C91-AC15-04A1D885500F");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IDatePicker = Get("Windows.UI.Xaml.Controls.IDatePicker");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IDatePicker2 = Get("Windows.UI.Xaml.Controls.IDatePicker2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IDatePicker3 = Get("Windows.UI.Xaml.Controls.IDatePicker3");
@@ -419,9 +420,15 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IImage3 = Get("Windows.UI.Xaml.Controls.IImage3");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IImageStatics = Get("Windows.UI.Xaml.Controls.IImageStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkCanvas = Get("Windows.UI.Xaml.Controls.IInkCanvas");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPen = Get("Windows.UI.Xaml.Controls.IInkToolbarCustomPen");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButton = Get("Windows.UI.Xaml.Controls.IInkToolbarCustomPenButton");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPenButtonStatics = Get("Windows.UI.Xaml.Controls.IInkToolbarCustomPenButtonStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarCustomPenOverrides = Get("Windows.UI.Xaml.Controls.IInkToolbarCustomPenOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarCustomToggleButton = Get("Windows.UI.Xaml.Controls.IInkToolbarCustomToggleButton");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButton = Get("Windows.UI.Xaml.Controls.IInkToolbarCustomToolButton");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarCustomToolButtonStatics = Get("Windows.UI.Xaml.Controls.IInkToolbarCustomToolButtonStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButton = Get("Windows.UI.Xaml.Controls.IInkToolbarEraserButton");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButton2 = Get("Windows.UI.Xaml.Controls.IInkToolbarEraserButton2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarEraserButtonStatics2 = Get("Windows.UI.Xaml.Controls.IInkToolbarEraserButtonStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItem = Get("Windows.UI.Xaml.Controls.IInkToolbarFlyoutItem");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarFlyoutItemStatics = Get("Windows.UI.Xaml.Controls.IInkToolbarFlyoutItemStatics");
@@ -458,6 +465,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IListBoxStatics2 = Get("Windows.UI.Xaml.Controls.IListBoxStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IListPickerFlyout = Get("Windows.UI.Xaml.Controls.IListPickerFlyout");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IListPickerFlyoutStatics = Get("Windows.UI.Xaml.Controls.IListPickerFlyoutStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IListView = Get("Windows.UI.Xaml.Controls.IListView");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IListViewBase = Get("Windows.UI.Xaml.Controls.IListViewBase");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IListViewBase2 = Get("Windows.UI.Xaml.Controls.IListViewBase2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IListViewBase3 = Get("Windows.UI.Xaml.Controls.IListViewBase3");
@@ -537,6 +545,9 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPersonPictureStatics = Get("Windows.UI.Xaml.Controls.IPersonPictureStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPickerConfirmedEventArgs = Get("Windows.UI.Xaml.Controls.IPickerConfirmedEventArgs");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPickerFlyoutStatics = Get("Windows.UI.Xaml.Controls.IPickerFlyoutStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPivot = Get("Windows.UI.Xaml.Controls.IPivot");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPivot2 = Get("Windows.UI.Xaml.Controls.IPivot2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPivot3 = Get("Windows.UI.Xaml.Controls.IPivot3");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPivotItemStatics = Get("Windows.UI.Xaml.Controls.IPivotItemStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPivotStatics = Get("Windows.UI.Xaml.Controls.IPivotStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPivotStatics2 = Get("Windows.UI.Xaml.Controls.IPivotStatics2");
@@ -544,6 +555,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IProgressBarStatics = Get("Windows.UI.Xaml.Controls.IProgressBarStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IProgressRingStatics = Get("Windows.UI.Xaml.Controls.IProgressRingStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IRadioButtonStatics = Get("Windows.UI.Xaml.Controls.IRadioButtonStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IRatingControl = Get("Windows.UI.Xaml.Controls.IRatingControl");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IRatingControlStatics = Get("Windows.UI.Xaml.Controls.IRatingControlStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IRatingItemFontInfoStatics = Get("Windows.UI.Xaml.Controls.IRatingItemFontInfoStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IRatingItemImageInfo = Get("Windows.UI.Xaml.Controls.IRatingItemImageInfo");
@@ -598,6 +610,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IScrollViewerStatics = Get("Windows.UI.Xaml.Controls.IScrollViewerStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IScrollViewerStatics2 = Get("Windows.UI.Xaml.Controls.IScrollViewerStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IScrollViewerStatics4 = Get("Windows.UI.Xaml.Controls.IScrollViewerStatics4");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISearchBox = Get("Windows.UI.Xaml.Controls.ISearchBox");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISearchBoxStatics = Get("Windows.UI.Xaml.Controls.ISearchBoxStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISelectionChangedEventArgsFactory = Get("Windows.UI.Xaml.Controls.ISelectionChangedEventArgsFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISemanticZoomInformation = Get("Windows.UI.Xaml.Controls.ISemanticZoomInformation");
@@ -623,7 +636,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IStackPanelStatics2 = Get("Windows.UI.Xaml.Controls.IStackPanelStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IStackPanelStatics4 = Get("Windows.UI.Xaml.Controls.IStackPanelStatics4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IStackPanelStatics5 = Get("Windows.UI.Xaml.Controls.IStackPanelStatics5");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IStyleSelectorOverrides = Get("Windows.UI.Xaml.Controls.IStyleSelectorOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IStyleSelectorOverrides = new("08ADD66D-0E2E-43A0-AECA-8FAA94B9D017");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISwapChainBackgroundPanel = Get("Windows.UI.Xaml.Controls.ISwapChainBackgroundPanel");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISwapChainBackgroundPanel2 = Get("Windows.UI.Xaml.Controls.ISwapChainBackgroundPanel2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISwapChainPanel = Get("Windows.UI.Xaml.Controls.ISwapChainPanel");
@@ -676,7 +689,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IToggleSplitButtonAutomationPeer = Get("Windows.UI.Xaml.Controls.IToggleSplitButtonAutomationPeer");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IToggleSplitButtonAutomationPeerFactory = Get("Windows.UI.Xaml.Controls.IToggleSplitButtonAutomationPeerFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IToggleSwitch = Get("Windows.UI.Xaml.Controls.IToggleSwitch");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IToggleSwitchOverrides = Get("Windows.UI.Xaml.Controls.IToggleSwitchOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IToggleSwitchOverrides = new("BFD07F53-F8CA-4E47-949E-9E80429B3D16");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IToggleSwitchStatics = Get("Windows.UI.Xaml.Controls.IToggleSwitchStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IToolTip2 = Get("Windows.UI.Xaml.Controls.IToolTip2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IToolTipServiceStatics = Get("Windows.UI.Xaml.Controls.IToolTipServiceStatics");
@@ -699,7 +712,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IVariableSizedWrapGrid = Get("Windows.UI.Xaml.Controls.IVariableSizedWrapGrid");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IVariableSizedWrapGridStatics = Get("Windows.UI.Xaml.Controls.IVariableSizedWrapGridStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IViewboxStatics = Get("Windows.UI.Xaml.Controls.IViewboxStatics");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IVirtualizingStackPanelOverrides = Get("Windows.UI.Xaml.Controls.IVirtualizingStackPanelOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IVirtualizingStackPanelOverrides = new("CBE6F72C-2892-46D1-987F-58CA1081F040");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IWebView = Get("Windows.UI.Xaml.Controls.IWebView");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IWebView2 = Get("Windows.UI.Xaml.Controls.IWebView2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IWebView3 = Get("Windows.UI.Xaml.Controls.IWebView3");
@@ -784,6 +797,9 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IColorPickerSliderStatics = Get("Windows.UI.Xaml.Controls.Primitives.IColorPickerSliderStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IColorSpectrumStatics = Get("Windows.UI.Xaml.Controls.Primitives.IColorSpectrumStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IComboBoxTemplateSettings2 = Get("Windows.UI.Xaml.Controls.Primitives.IComboBoxTemplateSettings2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings2 = Get("Windows.UI.Xaml.Controls.Primitives.ICommandBarTemplateSettings2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings3 = Get("Windows.UI.Xaml.Controls.Primitives.ICommandBarTemplateSettings3");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ICommandBarTemplateSettings4 = Get("Windows.UI.Xaml.Controls.Primitives.ICommandBarTemplateSettings4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IDragCompletedEventArgsFactory = Get("Windows.UI.Xaml.Controls.Primitives.IDragCompletedEventArgsFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IDragDeltaEventArgsFactory = Get("Windows.UI.Xaml.Controls.Primitives.IDragDeltaEventArgsFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IDragStartedEventArgsFactory = Get("Windows.UI.Xaml.Controls.Primitives.IDragStartedEventArgsFactory");
@@ -792,8 +808,8 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase4 = Get("Windows.UI.Xaml.Controls.Primitives.IFlyoutBase4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase5 = Get("Windows.UI.Xaml.Controls.Primitives.IFlyoutBase5");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBase6 = Get("Windows.UI.Xaml.Controls.Primitives.IFlyoutBase6");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseOverrides = Get("Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseOverrides");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseOverrides4 = Get("Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseOverrides4");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseOverrides = new("101DEC86-6F4D-45A4-9D0E-3ECE6F16977E");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseOverrides4 = new("A6BFD04D-5FF3-4418-ADD8-4042A88D2DA5");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics = Get("Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics2 = Get("Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IFlyoutBaseStatics3 = Get("Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseStatics3");
@@ -816,7 +832,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ILoopingSelectorStatics = Get("Windows.UI.Xaml.Controls.Primitives.ILoopingSelectorStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_INavigationViewItemPresenterStatics = Get("Windows.UI.Xaml.Controls.Primitives.INavigationViewItemPresenterStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IPickerFlyoutBase = Get("Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBase");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IPickerFlyoutBaseOverrides = Get("Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBaseOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IPickerFlyoutBaseOverrides = new("5BFC4F4A-4822-47B4-A958-77C20BA120D3");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IPickerFlyoutBaseStatics = Get("Windows.UI.Xaml.Controls.Primitives.IPickerFlyoutBaseStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IPivotHeaderItem = Get("Windows.UI.Xaml.Controls.Primitives.IPivotHeaderItem");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IPivotHeaderPanel = Get("Windows.UI.Xaml.Controls.Primitives.IPivotHeaderPanel");
@@ -833,6 +849,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IRangeBaseStatics = Get("Windows.UI.Xaml.Controls.Primitives.IRangeBaseStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IRepeatButtonStatics = Get("Windows.UI.Xaml.Controls.Primitives.IRepeatButtonStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IScrollBarStatics = Get("Windows.UI.Xaml.Controls.Primitives.IScrollBarStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ISelector = Get("Windows.UI.Xaml.Controls.Primitives.ISelector");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ISelectorItemStatics = Get("Windows.UI.Xaml.Controls.Primitives.ISelectorItemStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ISelectorStatics = Get("Windows.UI.Xaml.Controls.Primitives.ISelectorStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IThumb = Get("Windows.UI.Xaml.Controls.Primitives.IThumb");
@@ -878,7 +895,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_ITextElement3 = Get("Windows.UI.Xaml.Documents.ITextElement3");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_ITextElement4 = Get("Windows.UI.Xaml.Documents.ITextElement4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_ITextElement5 = Get("Windows.UI.Xaml.Documents.ITextElement5");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_ITextElementOverrides = Get("Windows.UI.Xaml.Documents.ITextElementOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_ITextElementOverrides = new("0CE21EE7-4F76-4DD9-BF91-163BECCF84BC");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_ITextElementStatics = Get("Windows.UI.Xaml.Documents.ITextElementStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_ITextElementStatics2 = Get("Windows.UI.Xaml.Documents.ITextElementStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Documents_ITextElementStatics3 = Get("Windows.UI.Xaml.Documents.ITextElementStatics3");
@@ -900,8 +917,8 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Hosting_IXamlUIPresenterStatics2 = Get("Windows.UI.Xaml.Hosting.IXamlUIPresenterStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IApplication2 = Get("Windows.UI.Xaml.IApplication2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IApplication3 = Get("Windows.UI.Xaml.IApplication3");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IApplicationOverrides = Get("Windows.UI.Xaml.IApplicationOverrides");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IApplicationOverrides2 = Get("Windows.UI.Xaml.IApplicationOverrides2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IApplicationOverrides = new("25F99FF7-9347-459A-9FAC-B2D0E11C1A0F");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IApplicationOverrides2 = new("DB5CD2B9-D3B4-558C-C64E-0434FD1BD889");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IApplicationStatics = Get("Windows.UI.Xaml.IApplicationStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IBringIntoViewOptions2 = Get("Windows.UI.Xaml.IBringIntoViewOptions2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IDataTemplateKeyFactory = Get("Windows.UI.Xaml.IDataTemplateKeyFactory");
@@ -918,14 +935,15 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElement4 = Get("Windows.UI.Xaml.IFrameworkElement4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElement6 = Get("Windows.UI.Xaml.IFrameworkElement6");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElement7 = Get("Windows.UI.Xaml.IFrameworkElement7");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementOverrides = Get("Windows.UI.Xaml.IFrameworkElementOverrides");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementOverrides2 = Get("Windows.UI.Xaml.IFrameworkElementOverrides2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementOverrides = new("DA007E54-B3C2-4B9A-AA8E-D3F071262B97");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementOverrides2 = new("CB5CD2B9-E3B4-458C-B64E-1434FD1BD88A");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementProtected7 = Get("Windows.UI.Xaml.IFrameworkElementProtected7");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementStatics = Get("Windows.UI.Xaml.IFrameworkElementStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementStatics2 = Get("Windows.UI.Xaml.IFrameworkElementStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementStatics4 = Get("Windows.UI.Xaml.IFrameworkElementStatics4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementStatics5 = Get("Windows.UI.Xaml.IFrameworkElementStatics5");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkElementStatics6 = Get("Windows.UI.Xaml.IFrameworkElementStatics6");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkTemplate = Get("Windows.UI.Xaml.IFrameworkTemplate");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkView = Get("Windows.UI.Xaml.IFrameworkView");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IFrameworkViewSource = Get("Windows.UI.Xaml.IFrameworkViewSource");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IPointHelperStatics = Get("Windows.UI.Xaml.IPointHelperStatics");
@@ -933,13 +951,14 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IPropertyMetadataStatics = Get("Windows.UI.Xaml.IPropertyMetadataStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IPropertyPathFactory = Get("Windows.UI.Xaml.IPropertyPathFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IRectHelperStatics = Get("Windows.UI.Xaml.IRectHelperStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_ISetter2 = Get("Windows.UI.Xaml.ISetter2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_ISetterFactory = Get("Windows.UI.Xaml.ISetterFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_ISizeHelperStatics = Get("Windows.UI.Xaml.ISizeHelperStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_ITriggerBase = Get("Windows.UI.Xaml.ITriggerBase");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IUIElementWeakCollection = Get("Windows.UI.Xaml.IUIElementWeakCollection");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IVisualState2 = Get("Windows.UI.Xaml.IVisualState2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IVisualStateManager = Get("Windows.UI.Xaml.IVisualStateManager");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IVisualStateManagerOverrides = Get("Windows.UI.Xaml.IVisualStateManagerOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_IVisualStateManagerOverrides = new("4A66910E-7979-43C8-8FF4-EC6122750006");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IVisualStateManagerProtected = Get("Windows.UI.Xaml.IVisualStateManagerProtected");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IVisualStateManagerStatics = Get("Windows.UI.Xaml.IVisualStateManagerStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_IWindow2 = Get("Windows.UI.Xaml.IWindow2");
@@ -958,6 +977,8 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_IFocusManagerStatics5 = Get("Windows.UI.Xaml.Input.IFocusManagerStatics5");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_IFocusManagerStatics6 = Get("Windows.UI.Xaml.Input.IFocusManagerStatics6");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_IFocusManagerStatics7 = Get("Windows.UI.Xaml.Input.IFocusManagerStatics7");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_IGettingFocusEventArgs2 = Get("Windows.UI.Xaml.Input.IGettingFocusEventArgs2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_IGettingFocusEventArgs3 = Get("Windows.UI.Xaml.Input.IGettingFocusEventArgs3");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_IInputScopeNameFactory = Get("Windows.UI.Xaml.Input.IInputScopeNameFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_IKeyRoutedEventArgs2 = Get("Windows.UI.Xaml.Input.IKeyRoutedEventArgs2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Input_IKeyRoutedEventArgs3 = Get("Windows.UI.Xaml.Input.IKeyRoutedEventArgs3");
@@ -1008,12 +1029,14 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDiscreteDoubleKeyFrame = Get("Windows.UI.Xaml.Media.Animation.IDiscreteDoubleKeyFrame");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDiscreteObjectKeyFrame = Get("Windows.UI.Xaml.Media.Animation.IDiscreteObjectKeyFrame");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDiscretePointKeyFrame = Get("Windows.UI.Xaml.Media.Animation.IDiscretePointKeyFrame");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrame = Get("Windows.UI.Xaml.Media.Animation.IDoubleKeyFrame");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDoubleKeyFrameStatics = Get("Windows.UI.Xaml.Media.Animation.IDoubleKeyFrameStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IDrillInNavigationTransitionInfo = Get("Windows.UI.Xaml.Media.Animation.IDrillInNavigationTransitionInfo");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrame = Get("Windows.UI.Xaml.Media.Animation.IEasingColorKeyFrame");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEasingColorKeyFrameStatics = Get("Windows.UI.Xaml.Media.Animation.IEasingColorKeyFrameStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrame = Get("Windows.UI.Xaml.Media.Animation.IEasingDoubleKeyFrame");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEasingDoubleKeyFrameStatics = Get("Windows.UI.Xaml.Media.Animation.IEasingDoubleKeyFrameStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEasingFunctionBase = Get("Windows.UI.Xaml.Media.Animation.IEasingFunctionBase");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEasingFunctionBaseStatics = Get("Windows.UI.Xaml.Media.Animation.IEasingFunctionBaseStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEasingPointKeyFrame = Get("Windows.UI.Xaml.Media.Animation.IEasingPointKeyFrame");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEasingPointKeyFrameStatics = Get("Windows.UI.Xaml.Media.Animation.IEasingPointKeyFrameStatics");
@@ -1027,6 +1050,8 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IEntranceThemeTransitionStatics = Get("Windows.UI.Xaml.Media.Animation.IEntranceThemeTransitionStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IExponentialEase = Get("Windows.UI.Xaml.Media.Animation.IExponentialEase");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IExponentialEaseStatics = Get("Windows.UI.Xaml.Media.Animation.IExponentialEaseStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration = Get("Windows.UI.Xaml.Media.Animation.IGravityConnectedAnimationConfiguration");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IGravityConnectedAnimationConfiguration2 = Get("Windows.UI.Xaml.Media.Animation.IGravityConnectedAnimationConfiguration2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IKeySpline = Get("Windows.UI.Xaml.Media.Animation.IKeySpline");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_ILinearColorKeyFrame = Get("Windows.UI.Xaml.Media.Animation.ILinearColorKeyFrame");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_ILinearDoubleKeyFrame = Get("Windows.UI.Xaml.Media.Animation.ILinearDoubleKeyFrame");
@@ -1083,9 +1108,11 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IFontFamilyStatics2 = Get("Windows.UI.Xaml.Media.IFontFamilyStatics2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGeneralTransform = Get("Windows.UI.Xaml.Media.IGeneralTransform");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGeneralTransformOverrides = Get("Windows.UI.Xaml.Media.IGeneralTransformOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGeometry = Get("Windows.UI.Xaml.Media.IGeometry");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGeometryGroup = Get("Windows.UI.Xaml.Media.IGeometryGroup");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGeometryGroupStatics = Get("Windows.UI.Xaml.Media.IGeometryGroupStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGeometryStatics = Get("Windows.UI.Xaml.Media.IGeometryStatics");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGradientBrush = Get("Windows.UI.Xaml.Media.IGradientBrush");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGradientBrushStatics = Get("Windows.UI.Xaml.Media.IGradientBrushStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGradientStop = Get("Windows.UI.Xaml.Media.IGradientStop");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IGradientStopStatics = Get("Windows.UI.Xaml.Media.IGradientStopStatics");
@@ -1107,6 +1134,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs = Get("Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPartialMediaFailureDetectedEventArgs2 = Get("Windows.UI.Xaml.Media.IPartialMediaFailureDetectedEventArgs2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPathGeometry = Get("Windows.UI.Xaml.Media.IPathGeometry");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPathSegment = Get("Windows.UI.Xaml.Media.IPathSegment");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPlaneProjection = Get("Windows.UI.Xaml.Media.IPlaneProjection");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPlaneProjectionStatics = Get("Windows.UI.Xaml.Media.IPlaneProjectionStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_IPolyBezierSegment = Get("Windows.UI.Xaml.Media.IPolyBezierSegment");
@@ -1191,7 +1219,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Printing_PaginateEventHandler = Get("Windows.UI.Xaml.Printing.PaginateEventHandler");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_PropertyChangedCallback = Get("Windows.UI.Xaml.PropertyChangedCallback");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Resources_ICustomXamlResourceLoader = Get("Windows.UI.Xaml.Resources.ICustomXamlResourceLoader");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Resources_ICustomXamlResourceLoaderOverrides = Get("Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Resources_ICustomXamlResourceLoaderOverrides = new("F851E991-AF02-46E8-9AF8-427B7EBFE9F8");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Resources_ICustomXamlResourceLoaderStatics = Get("Windows.UI.Xaml.Resources.ICustomXamlResourceLoaderStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_RoutedEventHandler = Get("Windows.UI.Xaml.RoutedEventHandler");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Shapes_IEllipse = Get("Windows.UI.Xaml.Shapes.IEllipse");
