@@ -7,9 +7,11 @@ namespace WindowsRuntime;
 
 /// <summary>
 /// The base of every projected runtime class: it holds the native object reference of the object's
-/// default interface, and gets references for the object's other interfaces from it.
+/// default interface, and gets references for the object's other interfaces from it. When a C# type
+/// derives from a composable class, the object is the outer object of its native base (the inner
+/// object): native code asking it for an interface the C# type doesn't expose gets the inner object's.
 /// </summary>
-public abstract unsafe class WindowsRuntimeObject
+public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
 {
     private ConcurrentDictionary<Guid, WindowsRuntimeObjectReference> _interfaces;
 
@@ -99,11 +101,52 @@ public abstract unsafe class WindowsRuntimeObject
     public WindowsRuntimeObjectReference GetObjectReferenceForInterface(RuntimeTypeHandle interfaceType)
         => GetObjectReferenceForType(Type.GetTypeFromHandle(interfaceType));
 
-    /// <summary>Gets a reference for the interface of a projected interface type, querying the native object once.</summary>
+    /// <summary>
+    /// Gets a reference for the interface of a projected interface type, querying the native object once.
+    /// An overridable interface of a composed object is the inner object's: the outer object's is the C#
+    /// type's own, whose base calls would come back to it.
+    /// </summary>
     internal WindowsRuntimeObjectReference GetObjectReferenceForType(Type interfaceType)
     {
         Guid iid = interfaceType.GUID;
         ConcurrentDictionary<Guid, WindowsRuntimeObjectReference> interfaces = _interfaces ?? System.Threading.Interlocked.CompareExchange(ref _interfaces, new(), null) ?? _interfaces;
-        return interfaces.GetOrAdd(iid, static (id, self) => self.NativeObjectReference.As(in id), this);
+        return interfaces.GetOrAdd(iid, static (id, self) => (self.InnerObjectReference is { } inner && self.IsOverridableInterface(in id) ? inner : self.NativeObjectReference).As(in id), this);
+    }
+
+    /// <summary>
+    /// Answers native code's QueryInterface on the outer object of a composed instance for the interfaces
+    /// that the C# type's own interface entries lack, with the inner object's.
+    /// </summary>
+    CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+    {
+        ppv = 0;
+        if (InnerObjectReference is null || HasOwnInterface(GetType(), in iid))
+        {
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+
+        if (IUnknownVftbl.QueryInterfaceUnsafe(InnerObjectReference.GetThisPtrUnsafe(), in iid, out void* result) < 0)
+        {
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+
+        ppv = (nint)result;
+        return CustomQueryInterfaceResult.Handled;
+    }
+
+    private static bool HasOwnInterface(Type type, in Guid iid)
+    {
+        WindowsRuntimeComWrappersMarshallerAttribute marshaller = WindowsRuntimeComWrappers.GetMarshaller(type);
+        int count;
+        ComWrappers.ComInterfaceEntry* entries = marshaller is not null ? marshaller.ComputeVtables(out count) : WindowsRuntimeInterfaceEntries.Compute(type, out count);
+        for (int i = 0; i < count; i++)
+        {
+            if (entries[i].IID == iid)
+            {
+                return true;
+            }
+        }
+
+        return false;
     }
 }
