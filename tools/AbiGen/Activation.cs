@@ -456,6 +456,7 @@ internal static class Activation
                     }
                     string i1 = _indent, i2 = _indent + _unit;
                     StringBuilder sb = new();
+                    string reference = OverridableReference(property.Identifier.ValueText["_objRef_".Length..]) ?? $"NativeObjectReference.As({iid})";
                     if (field.IsImplicitlyDeclared)
                     {
                         // The property's own backing field ('field'), which a helper can't set: the property
@@ -463,7 +464,7 @@ internal static class Activation
                         _edits.Replace(coalesce.SyntaxTree, coalesce.OperatorToken.Span, "??=");
                         sb.Append(i1).Append($"private {Rt}WindowsRuntimeObjectReference {helperName}()").Append(_nl);
                         sb.Append(i1).Append('{').Append(_nl);
-                        sb.Append(i2).Append($"return NativeObjectReference.As({iid});").Append(_nl);
+                        sb.Append(i2).Append($"return {reference};").Append(_nl);
                         sb.Append(i1).Append('}').Append(_nl);
                         AddAtEnd(helperName, sb.ToString());
                         written++;
@@ -472,7 +473,7 @@ internal static class Activation
                     sb.Append(i1).Append("[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]").Append(_nl);
                     sb.Append(i1).Append($"private {Rt}WindowsRuntimeObjectReference {helperName}()").Append(_nl);
                     sb.Append(i1).Append('{').Append(_nl);
-                    sb.Append(i2).Append($"_ = global::System.Threading.Interlocked.CompareExchange(ref {field.Name}, NativeObjectReference.As({iid}), null);").Append(_nl);
+                    sb.Append(i2).Append($"_ = global::System.Threading.Interlocked.CompareExchange(ref {field.Name}, {reference}, null);").Append(_nl);
                     sb.Append(i2).Append($"return {field.Name};").Append(_nl);
                     sb.Append(i1).Append('}').Append(_nl);
                     AddAtEnd(helperName, sb.ToString());
@@ -480,6 +481,22 @@ internal static class Activation
                 }
             }
             return written;
+        }
+
+        /// <summary>
+        /// For an overrides interface that an unsealed class implements (its calls reach a derived C# type),
+        /// the runtime's reference for it, which is the inner object's on a composed instance (so that the
+        /// base calls of the C# overrides reach the native base, not the C# type again); else null.
+        /// </summary>
+        private string OverridableReference(string mangled)
+        {
+            if (_type.IsSealed)
+            {
+                return null;
+            }
+            INamedTypeSymbol overrides = _type.AllInterfaces.FirstOrDefault(i => !i.IsGenericType && Mangle(i.ToDisplayString()) == mangled
+                && System.Text.RegularExpressions.Regex.IsMatch(i.Name, "Overrides[0-9]*$"));
+            return overrides is null ? null : $"GetObjectReferenceForInterface(typeof({overrides.ToDisplayString(SymbolDisplayFormat.FullyQualifiedFormat)}).TypeHandle)";
         }
 
         /// <summary>The IID argument (with 'in' where it is a variable) for an object reference named after an interface.</summary>
