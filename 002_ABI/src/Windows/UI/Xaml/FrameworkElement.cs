@@ -964,14 +964,14 @@ namespace Windows.UI.Xaml
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElementOverrides()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElementOverrides, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IFrameworkElementOverrides).GUID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElementOverrides, GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.IFrameworkElementOverrides).TypeHandle), null);
             return _objRefCache_IFrameworkElementOverrides;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeObjRef_IFrameworkElementOverrides2()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElementOverrides2, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.IFrameworkElementOverrides2).GUID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_IFrameworkElementOverrides2, GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.IFrameworkElementOverrides2).TypeHandle), null);
             return _objRefCache_IFrameworkElementOverrides2;
         }
 

@@ -989,12 +989,12 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControlOverrides()
         {
-            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IControlOverrides).GUID);
+            return GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IControlOverrides).TypeHandle);
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IControlOverrides6()
         {
-            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IControlOverrides6).GUID);
+            return GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IControlOverrides6).TypeHandle);
         }
     
 
