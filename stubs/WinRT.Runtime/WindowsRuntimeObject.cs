@@ -65,11 +65,13 @@ public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
         activationFactoryCallback.Invoke(additionalParameters, baseInterface, out void* innerInterface, out void* defaultInterface);
         try
         {
-            NativeObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(defaultInterface, in iid, queryInterface: true);
+            // The inner object first: the default interface answers QueryInterface through the outer object, which passes what it lacks on to the inner one.
             if (innerInterface is not null)
             {
                 InnerObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(innerInterface, in WellKnownInterfaceIIDs.IID_IInspectable);
             }
+
+            NativeObjectReference = WindowsRuntimeObjectReference.CreateUnsafe(defaultInterface, in iid, queryInterface: true);
         }
         finally
         {
