@@ -12,6 +12,8 @@ public readonly record struct HostInterface(Guid Iid, nint Vtable);
 /// A native object of the host: one pointer per interface, each pointing at its vtable (slots 0-2 IUnknown,
 /// 3-5 IInspectable, then the interface's members). The first interface is the default one and the object's
 /// identity (what IUnknown and IInspectable give). The object stays alive while native references are held.
+/// A composed object (the base of a class that a caller derives from, see <see cref="Compose"/>) answers
+/// QueryInterface through its outer object, and has a non-delegating IInspectable for the outer object's use.
 /// </summary>
 public abstract unsafe class HostObject
 {
@@ -35,6 +37,9 @@ public abstract unsafe class HostObject
     // Slot 0 of every host vtable: how a pointer a caller passes in is known to be a host object.
     private static readonly nint QueryInterfaceSlot = (nint)(delegate* unmanaged[MemberFunction]<void*, Guid*, void**, int>)&NativeQueryInterface;
 
+    // The non-delegating IInspectable of a composed object: its QueryInterface answers from the object's own interfaces.
+    private static readonly nint InnerVtable = CreateInnerVtable();
+
     private struct Entry
     {
         public void* Vtable;
@@ -47,24 +52,44 @@ public abstract unsafe class HostObject
     private GCHandle weakHandle;
     private GCHandle strongHandle;
     private int refCount;
+    private void* outer;
 
     protected HostObject(string runtimeClassName, params HostInterface[] interfaces)
     {
         this.runtimeClassName = runtimeClassName;
         this.interfaces = interfaces;
         weakHandle = GCHandle.Alloc(this, GCHandleType.Weak);
-        entries = (Entry*)NativeMemory.Alloc((nuint)(interfaces.Length * sizeof(Entry)));
+        entries = (Entry*)NativeMemory.Alloc((nuint)((interfaces.Length + 1) * sizeof(Entry)));
         for (int i = 0; i < interfaces.Length; i++)
         {
             entries[i].Vtable = (void*)interfaces[i].Vtable;
             entries[i].Handle = GCHandle.ToIntPtr(weakHandle);
         }
+
+        entries[interfaces.Length].Vtable = (void*)InnerVtable;
+        entries[interfaces.Length].Handle = GCHandle.ToIntPtr(weakHandle);
     }
 
     ~HostObject()
     {
         NativeMemory.Free(entries);
         weakHandle.Free();
+    }
+
+    /// <summary>Gets the outer object (not owned) of a composed object, or null.</summary>
+    public void* Outer => outer;
+
+    /// <summary>
+    /// Makes this object the base of an outer object (a caller's class derived from this one): from now on its
+    /// interfaces answer QueryInterface through <paramref name="outer"/>, which it holds without a reference (the
+    /// outer object holds this one). Returns an owned pointer to the non-delegating IInspectable, through which
+    /// the outer object gets the interfaces it doesn't implement itself. Reference counts stay this object's own.
+    /// </summary>
+    public nint Compose(void* outer)
+    {
+        this.outer = outer;
+        AddRef();
+        return (nint)(entries + interfaces.Length);
     }
 
     /// <summary>Gets the runtime class name that IInspectable.GetRuntimeClassName gives.</summary>
@@ -222,8 +247,43 @@ public abstract unsafe class HostObject
             return E_POINTER;
         }
 
-        *result = (void*)FromThis<HostObject>(thisPtr).GetInterface(*iid);
+        HostObject self = FromThis<HostObject>(thisPtr);
+        if (self.outer != null)
+        {
+            int hr = QueryInterface(self.outer, *iid, out void* value);
+            *result = value;
+            return hr;
+        }
+
+        *result = (void*)self.GetInterface(*iid);
         return *result == null ? E_NOINTERFACE : S_OK;
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int InnerQueryInterface(void* thisPtr, Guid* iid, void** result)
+    {
+        if (result == null)
+        {
+            return E_POINTER;
+        }
+
+        HostObject self = FromThis<HostObject>(thisPtr);
+        if (*iid == IID_IUnknown)
+        {
+            self.AddRef();
+            *result = thisPtr;
+            return S_OK;
+        }
+
+        *result = (void*)self.GetInterface(*iid);
+        return *result == null ? E_NOINTERFACE : S_OK;
+    }
+
+    private static nint CreateInnerVtable()
+    {
+        nint vtable = Vtable();
+        ((nint*)vtable)[0] = (nint)(delegate* unmanaged[MemberFunction]<void*, Guid*, void**, int>)&InnerQueryInterface;
+        return vtable;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
