@@ -247,7 +247,7 @@ namespace ABI.Windows.UI.Xaml
     
     public static class MediaFailedRoutedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.MediaFailedRoutedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.MediaFailedRoutedEventArgs value)
         {
             if (value is object)
             {
@@ -356,7 +356,7 @@ namespace ABI.Windows.UI.Xaml
     
     public static class PointHelperMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.PointHelper value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.PointHelper value)
         {
             if (value is object)
             {
@@ -532,7 +532,7 @@ namespace ABI.Windows.UI.Xaml
     
     public static class PropertyMetadataMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.PropertyMetadata value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.PropertyMetadata value)
         {
             if (value is object)
             {
@@ -554,7 +554,7 @@ namespace ABI.Windows.UI.Xaml
     
     public static class PropertyPathMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.PropertyPath value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.PropertyPath value)
         {
             if (value is object)
             {

@@ -153,7 +153,7 @@ namespace ABI.Windows.UI.Xaml
 
 namespace ABI.Windows.UI.Xaml
 {
-    public sealed class RoutedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.RoutedEventHandler>
+    public sealed class RoutedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.RoutedEventHandler>
     {
         public RoutedEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
         {

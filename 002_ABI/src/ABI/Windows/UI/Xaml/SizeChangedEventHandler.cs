@@ -153,7 +153,7 @@ namespace ABI.Windows.UI.Xaml
 
 namespace ABI.Windows.UI.Xaml
 {
-    public sealed class SizeChangedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.SizeChangedEventHandler>
+    public sealed class SizeChangedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.SizeChangedEventHandler>
     {
         public SizeChangedEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
         {

@@ -49,7 +49,7 @@ internal static partial class Vector3TransitionComponentsReferenceImpl
         }
         catch (global::System.Exception __exception__)
         {
-            return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
 }

@@ -45,7 +45,7 @@ internal static partial class VerticalAlignmentReferenceImpl
         }
         catch (global::System.Exception __exception__)
         {
-            return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
 }

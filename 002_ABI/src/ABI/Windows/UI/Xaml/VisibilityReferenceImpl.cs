@@ -46,7 +46,7 @@ internal static partial class VisibilityReferenceImpl
         }
         catch (global::System.Exception __exception__)
         {
-            return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
 }

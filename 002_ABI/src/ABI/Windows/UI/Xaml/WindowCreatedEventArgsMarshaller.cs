@@ -37,5 +37,5 @@ namespace ABI.Windows.UI.Xaml
     {
     }
 
-    internal sealed class WindowCreatedEventArgsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
+    internal sealed class WindowCreatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
 }

@@ -7,9 +7,9 @@ namespace ABI.Windows.UI.Xaml;
 /// <summary>
 /// An implementation of <see cref="ApplicationInitializationCallbackEventSource"/>.
 /// </summary>
-public sealed unsafe class ApplicationInitializationCallbackEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.ApplicationInitializationCallback>
+public sealed unsafe class ApplicationInitializationCallbackEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.ApplicationInitializationCallback>
 {
-    private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.ApplicationInitializationCallback>
+    private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.ApplicationInitializationCallback>
     {
         public EventState(void* thisPtr, int index) : base(thisPtr, index)
         {
@@ -22,13 +22,13 @@ public sealed unsafe class ApplicationInitializationCallbackEventSource : Window
             });
     }
 
-    public ApplicationInitializationCallbackEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+    public ApplicationInitializationCallbackEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
     {
     }
 
-    protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.ApplicationInitializationCallback value)
+    protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.ApplicationInitializationCallback value)
         => global::ABI.Windows.UI.Xaml.ApplicationInitializationCallbackMarshaller.ConvertToUnmanaged(value);
 
-    protected override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.ApplicationInitializationCallback> CreateEventSourceState()
+    protected override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.ApplicationInitializationCallback> CreateEventSourceState()
         => new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
 }

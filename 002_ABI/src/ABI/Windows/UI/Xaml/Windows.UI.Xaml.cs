@@ -385,23 +385,23 @@ namespace ABI.Windows.UI.Xaml
         }
     }
 
-    public sealed class BindingFailedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.BindingFailedEventHandler>
+    public sealed class BindingFailedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.BindingFailedEventHandler>
     {
-        public BindingFailedEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
+        public BindingFailedEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index)
         {
         }
 
-        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.BindingFailedEventHandler value)
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.BindingFailedEventHandler value)
         {
             return BindingFailedEventHandlerMarshaller.ConvertToUnmanaged(value);
         }
 
-        protected override unsafe WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.BindingFailedEventHandler> CreateEventSourceState()
+        protected override unsafe global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.BindingFailedEventHandler> CreateEventSourceState()
         {
             return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
         }
 
-        sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.BindingFailedEventHandler>
+        sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.BindingFailedEventHandler>
         {
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
             {

@@ -25,12 +25,12 @@ namespace ABI.Windows.UI.Xaml.Automation
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Automation.DragPatternIdentifiers value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Automation.DragPatternIdentifiers ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Automation.DragPatternIdentifiers)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<DragPatternIdentifiersComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Automation.DragPatternIdentifiers)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<DragPatternIdentifiersComWrappersCallback>(value);
         }
     }
 }

@@ -25,12 +25,12 @@ namespace ABI.Windows.UI.Xaml.Automation
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Automation.DropTargetPatternIdentifiers value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Automation.DropTargetPatternIdentifiers ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Automation.DropTargetPatternIdentifiers)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<DropTargetPatternIdentifiersComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Automation.DropTargetPatternIdentifiers)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<DropTargetPatternIdentifiersComWrappersCallback>(value);
         }
     }
 

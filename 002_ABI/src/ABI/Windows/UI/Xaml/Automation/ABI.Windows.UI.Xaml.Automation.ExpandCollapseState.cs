@@ -72,7 +72,7 @@ namespace ABI.Windows.UI.Xaml.Automation
             }
             catch (Exception e)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
             }
         }
         [global::System.Runtime.CompilerServices.FixedAddressValueType]

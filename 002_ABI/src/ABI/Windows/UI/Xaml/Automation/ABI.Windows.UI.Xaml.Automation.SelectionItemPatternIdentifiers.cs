@@ -25,12 +25,12 @@ namespace ABI.Windows.UI.Xaml.Automation
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Automation.SelectionItemPatternIdentifiers value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Automation.SelectionItemPatternIdentifiers ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Automation.SelectionItemPatternIdentifiers)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SelectionItemPatternIdentifiersComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Automation.SelectionItemPatternIdentifiers)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SelectionItemPatternIdentifiersComWrappersCallback>(value);
         }
     }
 

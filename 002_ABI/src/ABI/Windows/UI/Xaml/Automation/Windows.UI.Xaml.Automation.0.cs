@@ -51,26 +51,26 @@ namespace ABI.Windows.UI.Xaml.Automation
     internal static class SupportedTextSelectionEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
         
         static unsafe SupportedTextSelectionEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_SupportedTextSelectionReference;
             Entries.IReferenceValue.Vtable = SupportedTextSelectionVtable.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }
@@ -84,7 +84,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Automation.SupportedTextSelectionEntries.Entries);
         }
     }
@@ -146,26 +146,26 @@ namespace ABI.Windows.UI.Xaml.Automation
     internal static class SynchronizedInputTypeEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
         
         static unsafe SynchronizedInputTypeEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_SynchronizedInputTypeReference;
             Entries.IReferenceValue.Vtable = SynchronizedInputTypeVtable.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }
@@ -179,7 +179,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Automation.SynchronizedInputTypeEntries.Entries);
         }
     }
@@ -334,26 +334,26 @@ namespace ABI.Windows.UI.Xaml.Automation
     internal static class ToggleStateEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
         
         static unsafe ToggleStateEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_ToggleStateReference;
             Entries.IReferenceValue.Vtable = ToggleStateVtable.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }
@@ -367,7 +367,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Automation.ToggleStateEntries.Entries);
         }
     }
@@ -522,26 +522,26 @@ namespace ABI.Windows.UI.Xaml.Automation
     internal static class WindowInteractionStateEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
         
         static unsafe WindowInteractionStateEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Automation_WindowInteractionStateReference;
             Entries.IReferenceValue.Vtable = WindowInteractionStateVtable.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }
@@ -555,7 +555,7 @@ namespace ABI.Windows.UI.Xaml.Automation
         
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Automation.WindowInteractionStateEntries.Entries);
         }
     }

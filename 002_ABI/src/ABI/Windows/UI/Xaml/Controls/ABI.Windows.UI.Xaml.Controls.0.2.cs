@@ -8,7 +8,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     using global::System.Runtime.InteropServices;
     using global::System.Threading;
     using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
     using global::Windows.Foundation.Collections;
 
     internal static class ICommandBarMethods

@@ -118,7 +118,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal static class ClickModeReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
         static ClickModeReferenceEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ClickModeReference;
@@ -246,7 +246,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal static class ColorPickerHsvChannelReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
         static ColorPickerHsvChannelReferenceEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ColorPickerHsvChannelReference;
@@ -327,7 +327,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal static class ColorSpectrumComponentsReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
         static ColorSpectrumComponentsReferenceEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ColorSpectrumComponentsReference;
@@ -408,7 +408,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal static class ColorSpectrumShapeReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
         static ColorSpectrumShapeReferenceEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ColorSpectrumShapeReference;

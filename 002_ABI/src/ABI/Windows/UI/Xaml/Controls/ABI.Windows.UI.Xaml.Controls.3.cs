@@ -3,7 +3,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     using global::System;
     using global::System.Threading;
     using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
     using global::Windows.Foundation.Collections;
     using global::System.Collections.Concurrent;
     using global::System.Collections.Generic;

@@ -4,7 +4,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     using global::System.Collections.Generic;
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Runtime.InteropServices;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices;
     using WindowsRuntime;
 
     internal static class IMenuFlyoutMethods

@@ -9,15 +9,15 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SwipeItemInvokedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SwipeItemInvokedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SwipeItemInvokedEventArgs value)
         {
             if (value is null) return default;
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.SwipeItemInvokedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.SwipeItemInvokedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SwipeItemInvokedEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.SwipeItemInvokedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SwipeItemInvokedEventArgsComWrappersCallback>(value);
         }
     }
 

@@ -9,7 +9,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SwipeItemsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SwipeItems value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SwipeItems value)
         {
             if (value is null) return default;
             return value.GetDefaultInterface();
@@ -17,7 +17,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.SwipeItems ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.SwipeItems)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SwipeItemsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.SwipeItems)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SwipeItemsComWrappersCallback>(value);
         }
     }
 

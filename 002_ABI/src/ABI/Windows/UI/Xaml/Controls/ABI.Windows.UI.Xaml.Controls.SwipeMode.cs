@@ -12,46 +12,46 @@ namespace ABI.Windows.UI.Xaml.Controls
     {
         public static unsafe global::System.Nullable<global::Windows.UI.Xaml.Controls.SwipeMode> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.SwipeMode>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.SwipeMode>(value);
         }
     }
 
     internal static class SwipeModeReferenceInterfaceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
         static SwipeModeReferenceInterfaceEntries()
         {
             Entries.IReferenceValue.IID = ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_SwipeModeReference;
             Entries.IReferenceValue.Vtable = SwipeModeReferenceImpl.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 
-    internal sealed class SwipeModeComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class SwipeModeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
         }
 
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
             return (ComInterfaceEntry*)Unsafe.AsPointer(in SwipeModeReferenceInterfaceEntries.Entries);
         }
     }
@@ -89,7 +89,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

@@ -9,15 +9,15 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SymbolIconMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SymbolIcon value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SymbolIcon value)
         {
             if (value is null) return default;
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.SymbolIcon ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.SymbolIcon)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SymbolIconComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.SymbolIcon)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<SymbolIconComWrappersCallback>(value);
         }
     }
 

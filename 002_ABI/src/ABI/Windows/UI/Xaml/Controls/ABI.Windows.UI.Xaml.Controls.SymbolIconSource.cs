@@ -9,7 +9,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SymbolIconSourceMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SymbolIconSource value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SymbolIconSource value)
         {
             if (value is null) return default;
             return value.GetDefaultInterface();
@@ -17,7 +17,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.SymbolIconSource ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.SymbolIconSource)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SymbolIconSourceComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.SymbolIconSource)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SymbolIconSourceComWrappersCallback>(value);
         }
     }
 

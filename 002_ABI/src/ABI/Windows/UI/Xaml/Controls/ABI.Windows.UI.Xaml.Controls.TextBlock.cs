@@ -9,15 +9,15 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class TextBlockMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBlock value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBlock value)
         {
             if (value is null) return default;
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.TextBlock ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.TextBlock)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TextBlockComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.TextBlock)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TextBlockComWrappersCallback>(value);
         }
     }
 

@@ -9,7 +9,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class TextBoxMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBox value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBox value)
         {
             if (value is null) return default;
             return value.GetDefaultInterface();
@@ -17,7 +17,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.TextBox ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.TextBox)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<TextBoxComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.TextBox)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<TextBoxComWrappersCallback>(value);
         }
     }
 

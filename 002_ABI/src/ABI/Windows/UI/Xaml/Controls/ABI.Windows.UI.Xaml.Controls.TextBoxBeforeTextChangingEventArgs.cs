@@ -9,15 +9,15 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class TextBoxBeforeTextChangingEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs value)
         {
             if (value is null) return default;
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TextBoxBeforeTextChangingEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TextBoxBeforeTextChangingEventArgsComWrappersCallback>(value);
         }
     }
 

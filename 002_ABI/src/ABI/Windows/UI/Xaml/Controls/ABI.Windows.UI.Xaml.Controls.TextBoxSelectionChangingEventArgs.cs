@@ -9,15 +9,15 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class TextBoxSelectionChangingEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBoxSelectionChangingEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextBoxSelectionChangingEventArgs value)
         {
             if (value is null) return default;
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
 
         public static unsafe global::Windows.UI.Xaml.Controls.TextBoxSelectionChangingEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.TextBoxSelectionChangingEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TextBoxSelectionChangingEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.TextBoxSelectionChangingEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TextBoxSelectionChangingEventArgsComWrappersCallback>(value);
         }
     }
 

@@ -13,7 +13,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     {
         public static unsafe global::Windows.UI.Xaml.Controls.TextChangedEventHandler ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.TextChangedEventHandler)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<TextChangedEventHandlerComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.TextChangedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<TextChangedEventHandlerComWrappersCallback>(value);
         }
     }
 
@@ -24,7 +24,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     internal static class TextChangedEventHandlerDelegateEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
 
         static TextChangedEventHandlerDelegateEntries()
         {
@@ -32,33 +32,33 @@ namespace ABI.Windows.UI.Xaml.Controls
             Entries.Delegate.Vtable = TextChangedEventHandlerImpl.Vtable;
             Entries.DelegateReference.IID = ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_TextChangedEventHandlerReference;
             Entries.DelegateReference.Vtable = TextChangedEventHandlerReferenceImpl.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 
-    internal sealed class TextChangedEventHandlerComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class TextChangedEventHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
         }
 
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
             return (ComInterfaceEntry*)Unsafe.AsPointer(in TextChangedEventHandlerDelegateEntries.Entries);
         }
     }
@@ -94,12 +94,12 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             try
             {
-                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>((ComInterfaceDispatch*)thisPtr).Invoke((object)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), ABI.Windows.UI.Xaml.Controls.TextChangedEventArgsMarshaller.ConvertToManaged(e));
+                ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>((ComInterfaceDispatch*)thisPtr).Invoke((object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), ABI.Windows.UI.Xaml.Controls.TextChangedEventArgsMarshaller.ConvertToManaged(e));
                 return 0;
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -138,30 +138,30 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
 
-    public sealed class TextChangedEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>
+    public sealed class TextChangedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>
     {
-        public TextChangedEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) :
+        public TextChangedEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index) :
             base(nativeObjectReference,
                  index)
         {
         }
 
-        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextChangedEventHandler value)
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextChangedEventHandler value)
         {
             return TextChangedEventHandlerMarshaller.ConvertToUnmanaged(value);
         }
 
-        protected override unsafe WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.TextChangedEventHandler> CreateEventSourceState()
+        protected override unsafe global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.TextChangedEventHandler> CreateEventSourceState()
         {
             return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
         }
 
-        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.TextChangedEventHandler>
         {
             public unsafe EventState(void* thisPtr, int index) : 
                 base(thisPtr,

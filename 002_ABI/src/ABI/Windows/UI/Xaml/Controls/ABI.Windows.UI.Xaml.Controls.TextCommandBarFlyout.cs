@@ -9,7 +9,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class TextCommandBarFlyoutMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextCommandBarFlyout value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.TextCommandBarFlyout value)
         {
             if (value is null) return default;
             return value.GetDefaultInterface();
@@ -17,7 +17,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.TextCommandBarFlyout ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.TextCommandBarFlyout)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<TextCommandBarFlyoutComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.TextCommandBarFlyout)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<TextCommandBarFlyoutComWrappersCallback>(value);
         }
     }
 

@@ -11,7 +11,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     using global::WindowsRuntime.InteropServices;
     using global::WindowsRuntime.InteropServices.Marshalling;
 
-    using WindowsRuntimeObjectReferenceValue = WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue;
+    using WindowsRuntimeObjectReferenceValue = global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue;
     using ComInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
 
     internal static unsafe partial class WebViewExecutionModeImpl

@@ -5,7 +5,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class DropDownButtonMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.DropDownButton value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.DropDownButton value)
         {
             if (value is not null)
             {
@@ -19,7 +19,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.DropDownButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.DropDownButton)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DropDownButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.DropDownButton)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DropDownButtonComWrappersCallback>(value);
         }
     }
 
@@ -29,7 +29,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class DropDownButtonAutomationPeerMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.DropDownButtonAutomationPeer value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.DropDownButtonAutomationPeer value)
         {
             if (value is not null)
             {
@@ -43,7 +43,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.DropDownButtonAutomationPeer ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.DropDownButtonAutomationPeer)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DropDownButtonAutomationPeerComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.DropDownButtonAutomationPeer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<DropDownButtonAutomationPeerComWrappersCallback>(value);
         }
     }
 
@@ -53,11 +53,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class DynamicOverflowItemsChangingEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.DynamicOverflowItemsChangingEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.DynamicOverflowItemsChangingEventArgs value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             else
             {
@@ -67,7 +67,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.DynamicOverflowItemsChangingEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.DynamicOverflowItemsChangingEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<DynamicOverflowItemsChangingEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.DynamicOverflowItemsChangingEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<DynamicOverflowItemsChangingEventArgsComWrappersCallback>(value);
         }
     }
 

@@ -5,7 +5,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class FlipViewMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FlipView value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FlipView value)
         {
             if (value is not null)
             {
@@ -19,7 +19,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.FlipView ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.FlipView)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlipViewComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.FlipView)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlipViewComWrappersCallback>(value);
         }
     }
 
@@ -29,7 +29,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class FlipViewItemMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FlipViewItem value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FlipViewItem value)
         {
             if (value is not null)
             {
@@ -43,7 +43,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.FlipViewItem ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.FlipViewItem)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlipViewItemComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.FlipViewItem)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlipViewItemComWrappersCallback>(value);
         }
     }
 
@@ -53,7 +53,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class FlyoutMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Flyout value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Flyout value)
         {
             if (value is not null)
             {
@@ -67,7 +67,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.Flyout ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.Flyout)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlyoutComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.Flyout)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlyoutComWrappersCallback>(value);
         }
     }
 
@@ -77,7 +77,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class FlyoutPresenterMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FlyoutPresenter value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FlyoutPresenter value)
         {
             if (value is not null)
             {
@@ -91,7 +91,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.FlyoutPresenter ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.FlyoutPresenter)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlyoutPresenterComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.FlyoutPresenter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FlyoutPresenterComWrappersCallback>(value);
         }
     }
 
@@ -101,11 +101,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class FocusDisengagedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FocusDisengagedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FocusDisengagedEventArgs value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             else
             {
@@ -115,7 +115,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.FocusDisengagedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.FocusDisengagedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FocusDisengagedEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.FocusDisengagedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FocusDisengagedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -125,11 +125,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class FocusEngagedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FocusEngagedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FocusEngagedEventArgs value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             else
             {
@@ -139,7 +139,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.FocusEngagedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.FocusEngagedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FocusEngagedEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.FocusEngagedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<FocusEngagedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -149,7 +149,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class FontIconMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FontIcon value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FontIcon value)
         {
             if (value is not null)
             {
@@ -163,7 +163,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.FontIcon ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.FontIcon)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FontIconComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.FontIcon)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FontIconComWrappersCallback>(value);
         }
     }
 
@@ -173,7 +173,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class FontIconSourceMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FontIconSource value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.FontIconSource value)
         {
             if (value is not null)
             {
@@ -187,7 +187,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.FontIconSource ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.FontIconSource)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FontIconSourceComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.FontIconSource)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FontIconSourceComWrappersCallback>(value);
         }
     }
 
@@ -197,7 +197,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class FrameMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Frame value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Frame value)
         {
             if (value is not null)
             {
@@ -211,7 +211,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.Frame ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.Frame)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FrameComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.Frame)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<FrameComWrappersCallback>(value);
         }
     }
 
@@ -221,7 +221,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class GridMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Grid value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Grid value)
         {
             if (value is not null)
             {
@@ -235,7 +235,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.Grid ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.Grid)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GridComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.Grid)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GridComWrappersCallback>(value);
         }
     }
 
@@ -245,7 +245,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class GridViewMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GridView value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GridView value)
         {
             if (value is not null)
             {
@@ -259,7 +259,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.GridView ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.GridView)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GridViewComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.GridView)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GridViewComWrappersCallback>(value);
         }
     }
 
@@ -269,7 +269,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class GridViewHeaderItemMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GridViewHeaderItem value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GridViewHeaderItem value)
         {
             if (value is not null)
             {
@@ -283,7 +283,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.GridViewHeaderItem ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.GridViewHeaderItem)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GridViewHeaderItemComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.GridViewHeaderItem)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GridViewHeaderItemComWrappersCallback>(value);
         }
     }
 
@@ -293,7 +293,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class GridViewItemMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GridViewItem value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GridViewItem value)
         {
             if (value is not null)
             {
@@ -307,7 +307,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.GridViewItem ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.GridViewItem)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GridViewItemComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.GridViewItem)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GridViewItemComWrappersCallback>(value);
         }
     }
 
@@ -317,7 +317,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class GroupItemMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GroupItem value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GroupItem value)
         {
             if (value is not null)
             {
@@ -331,7 +331,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.GroupItem ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.GroupItem)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GroupItemComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.GroupItem)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GroupItemComWrappersCallback>(value);
         }
     }
 
@@ -341,7 +341,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class GroupStyleMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GroupStyle value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GroupStyle value)
         {
             if (value is not null)
             {
@@ -355,7 +355,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.GroupStyle ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.GroupStyle)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GroupStyleComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.GroupStyle)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GroupStyleComWrappersCallback>(value);
         }
     }
 
@@ -365,7 +365,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class GroupStyleSelectorMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GroupStyleSelector value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.GroupStyleSelector value)
         {
             if (value is not null)
             {
@@ -379,7 +379,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.GroupStyleSelector ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.GroupStyleSelector)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GroupStyleSelectorComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.GroupStyleSelector)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<GroupStyleSelectorComWrappersCallback>(value);
         }
     }
 

@@ -5,11 +5,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class HandwritingPanelClosedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.HandwritingPanelClosedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.HandwritingPanelClosedEventArgs value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             else
             {
@@ -19,7 +19,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.HandwritingPanelClosedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.HandwritingPanelClosedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HandwritingPanelClosedEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.HandwritingPanelClosedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HandwritingPanelClosedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -29,11 +29,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static class HandwritingPanelOpenedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.HandwritingPanelOpenedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.HandwritingPanelOpenedEventArgs value)
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             else
             {
@@ -43,7 +43,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public static unsafe global::Windows.UI.Xaml.Controls.HandwritingPanelOpenedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.HandwritingPanelOpenedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HandwritingPanelOpenedEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.HandwritingPanelOpenedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HandwritingPanelOpenedEventArgsComWrappersCallback>(value);
         }
     }
 }

@@ -1,17 +1,17 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
 #pragma warning disable
-    internal sealed class ComboBoxItemDefaultCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    internal sealed class ComboBoxItemDefaultCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 
-    internal sealed class ComboBoxItemComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    internal sealed class ComboBoxItemComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 
     public static class ComboBoxItemMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.ComboBoxItem value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.ComboBoxItem value)
         {
             if (value is not null)
             {

@@ -1,13 +1,13 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
 #pragma warning disable
-    internal sealed class CommandBarComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    internal sealed class CommandBarComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 
     public static class CommandBarMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CommandBar value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CommandBar value)
         {
             if (value is not null)
             {

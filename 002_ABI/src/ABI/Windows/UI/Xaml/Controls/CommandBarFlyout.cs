@@ -1,13 +1,13 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
 #pragma warning disable
-    internal sealed class CommandBarFlyoutComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    internal sealed class CommandBarFlyoutComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 
     public static class CommandBarFlyoutMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CommandBarFlyout value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CommandBarFlyout value)
         {
             if (value is not null)
             {

@@ -1,13 +1,13 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
 #pragma warning disable
-    internal sealed class CommandBarOverflowPresenterComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    internal sealed class CommandBarOverflowPresenterComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {
     }
 
     public static class CommandBarOverflowPresenterMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CommandBarOverflowPresenter value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CommandBarOverflowPresenter value)
         {
             if (value is not null)
             {

@@ -13,25 +13,25 @@ namespace ABI.Windows.UI.Xaml.Controls
     {
         // Explicit implementation of IItemContainerMapping.ItemFromContainer
         object global::Windows.UI.Xaml.Controls.IItemContainerMapping.ItemFromContainer(global::Windows.UI.Xaml.DependencyObject container) =>
-            global::ABI.Windows.UI.Xaml.Controls.IItemContainerMappingMethods.ItemFromContainer(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).TypeHandle), container);
+            global::ABI.Windows.UI.Xaml.Controls.IItemContainerMappingMethods.ItemFromContainer(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).TypeHandle), container);
 
         // Explicit implementation of IItemContainerMapping.ContainerFromItem
         global::Windows.UI.Xaml.DependencyObject global::Windows.UI.Xaml.Controls.IItemContainerMapping.ContainerFromItem(object item) =>
-            global::ABI.Windows.UI.Xaml.Controls.IItemContainerMappingMethods.ContainerFromItem(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).TypeHandle), item);
+            global::ABI.Windows.UI.Xaml.Controls.IItemContainerMappingMethods.ContainerFromItem(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).TypeHandle), item);
 
         // Explicit implementation of IItemContainerMapping.IndexFromContainer
         int global::Windows.UI.Xaml.Controls.IItemContainerMapping.IndexFromContainer(global::Windows.UI.Xaml.DependencyObject container) =>
-            global::ABI.Windows.UI.Xaml.Controls.IItemContainerMappingMethods.IndexFromContainer(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).TypeHandle), container);
+            global::ABI.Windows.UI.Xaml.Controls.IItemContainerMappingMethods.IndexFromContainer(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).TypeHandle), container);
 
         // Explicit implementation of IItemContainerMapping.ContainerFromIndex
         global::Windows.UI.Xaml.DependencyObject global::Windows.UI.Xaml.Controls.IItemContainerMapping.ContainerFromIndex(int index) =>
-            global::ABI.Windows.UI.Xaml.Controls.IItemContainerMappingMethods.ContainerFromIndex(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).TypeHandle), index);
+            global::ABI.Windows.UI.Xaml.Controls.IItemContainerMappingMethods.ContainerFromIndex(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).TypeHandle), index);
     }
 
     public static class IItemContainerMappingMarshaller
     {
         public static unsafe global::Windows.UI.Xaml.Controls.IItemContainerMapping ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Controls.IItemContainerMapping)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.UI.Xaml.Controls.IItemContainerMapping)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
     public static partial class IItemContainerMappingImpl
     {
@@ -55,7 +55,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;

@@ -24,12 +24,12 @@ namespace ABI.Windows.UI.Xaml.Controls
 
             try
             {
-                __result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).IsItemItsOwnContainerOverride((object)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(item));
+                __result = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).IsItemItsOwnContainerOverride((object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(item));
                 *result = __result;
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -40,12 +40,12 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             try
             {
-                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).ClearContainerForItemOverride(global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToManaged(element), (object)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(item));
+                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).ClearContainerForItemOverride(global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToManaged(element), (object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(item));
 
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -56,12 +56,12 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             try
             {
-                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).PrepareContainerForItemOverride(global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToManaged(element), (object)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(item));
+                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).PrepareContainerForItemOverride(global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToManaged(element), (object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(item));
 
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -74,12 +74,12 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             try
             {
-                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).OnItemsChanged((object)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(e));
+                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.IItemsControlOverrides>((ComWrappers.ComInterfaceDispatch*)thisPtr).OnItemsChanged((object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(e));
 
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -95,7 +95,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -111,7 +111,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -127,7 +127,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -143,7 +143,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -159,7 +159,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;

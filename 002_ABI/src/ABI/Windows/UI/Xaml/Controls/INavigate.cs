@@ -11,13 +11,13 @@ namespace ABI.Windows.UI.Xaml.Controls
     {
         // Explicit implementation of INavigate.Navigate
         bool global::Windows.UI.Xaml.Controls.INavigate.Navigate(global::System.Type sourcePageType) =>
-            global::ABI.Windows.UI.Xaml.Controls.INavigateMethods.Navigate(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.INavigate).TypeHandle), sourcePageType);
+            global::ABI.Windows.UI.Xaml.Controls.INavigateMethods.Navigate(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.INavigate).TypeHandle), sourcePageType);
     }
 
     public static class INavigateMarshaller
     {
         public static unsafe global::Windows.UI.Xaml.Controls.INavigate ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Controls.INavigate)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.UI.Xaml.Controls.INavigate)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
     public static partial class INavigateImpl
     {
@@ -62,7 +62,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;

@@ -12,24 +12,24 @@ namespace ABI.Windows.UI.Xaml.Controls
     {
         // Explicit implementation of IScrollAnchorProvider.RegisterAnchorCandidate
         void global::Windows.UI.Xaml.Controls.IScrollAnchorProvider.RegisterAnchorCandidate(global::Windows.UI.Xaml.UIElement element) =>
-            global::ABI.Windows.UI.Xaml.Controls.IScrollAnchorProviderMethods.RegisterAnchorCandidate(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IScrollAnchorProvider).TypeHandle), element);
+            global::ABI.Windows.UI.Xaml.Controls.IScrollAnchorProviderMethods.RegisterAnchorCandidate(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IScrollAnchorProvider).TypeHandle), element);
 
         // Explicit implementation of IScrollAnchorProvider.UnregisterAnchorCandidate
         void global::Windows.UI.Xaml.Controls.IScrollAnchorProvider.UnregisterAnchorCandidate(global::Windows.UI.Xaml.UIElement element) =>
-            global::ABI.Windows.UI.Xaml.Controls.IScrollAnchorProviderMethods.UnregisterAnchorCandidate(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IScrollAnchorProvider).TypeHandle), element);
+            global::ABI.Windows.UI.Xaml.Controls.IScrollAnchorProviderMethods.UnregisterAnchorCandidate(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IScrollAnchorProvider).TypeHandle), element);
 
         // Explicit implementation of IScrollAnchorProvider.CurrentAnchor
         global::Windows.UI.Xaml.UIElement global::Windows.UI.Xaml.Controls.IScrollAnchorProvider.CurrentAnchor
         {
             get =>
-                global::ABI.Windows.UI.Xaml.Controls.IScrollAnchorProviderMethods.CurrentAnchor(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IScrollAnchorProvider).TypeHandle));
+                global::ABI.Windows.UI.Xaml.Controls.IScrollAnchorProviderMethods.CurrentAnchor(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IScrollAnchorProvider).TypeHandle));
         }
     }
 
     public static class IScrollAnchorProviderMarshaller
     {
         public static unsafe global::Windows.UI.Xaml.Controls.IScrollAnchorProvider ConvertToManaged(void* value)
-            => (global::Windows.UI.Xaml.Controls.IScrollAnchorProvider)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
+            => (global::Windows.UI.Xaml.Controls.IScrollAnchorProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value);
     }
     public static partial class IScrollAnchorProviderImpl
     {
@@ -50,7 +50,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;
@@ -66,7 +66,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
             return 0;

@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Xaml.Controls;
 
 public static class RelativePanelMarshaller
 {
-    public static unsafe WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RelativePanel value)
+    public static unsafe global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RelativePanel value)
     {
         if (value is not null)
         {
@@ -21,6 +21,6 @@ internal sealed class RelativePanelComWrappersMarshallerAttribute : global::Wind
 {
 }
 
-internal sealed class RelativePanelComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+internal sealed class RelativePanelComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
 {
 }

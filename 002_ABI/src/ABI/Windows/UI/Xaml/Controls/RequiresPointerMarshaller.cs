@@ -17,7 +17,7 @@ internal sealed class RequiresPointerComWrappersMarshallerAttribute : global::Wi
 
     public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
     {
-        count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+        count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
         return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in RequiresPointerReferenceEntries.Entries);
     }
 }
@@ -25,7 +25,7 @@ internal sealed class RequiresPointerComWrappersMarshallerAttribute : global::Wi
 internal static class RequiresPointerReferenceEntries
 {
     [global::System.Runtime.CompilerServices.FixedAddressValueType]
-    public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+    public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
     static unsafe RequiresPointerReferenceEntries()
     {

@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Xaml.Controls;
 
 public static class RichEditBoxMarshaller
 {
-    public static unsafe WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichEditBox value)
+    public static unsafe global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichEditBox value)
     {
         if (value is not null)
         {
@@ -21,6 +21,6 @@ internal sealed class RichEditBoxComWrappersMarshallerAttribute : global::Window
 {
 }
 
-internal sealed class RichEditBoxComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+internal sealed class RichEditBoxComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
 {
 }

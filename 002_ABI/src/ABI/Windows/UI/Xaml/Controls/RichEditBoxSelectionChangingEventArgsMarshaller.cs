@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Xaml.Controls;
 
 public static class RichEditBoxSelectionChangingEventArgsMarshaller
 {
-    public static unsafe WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichEditBoxSelectionChangingEventArgs value)
+    public static unsafe global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichEditBoxSelectionChangingEventArgs value)
     {
         if (value is not null)
         {
@@ -21,6 +21,6 @@ internal sealed class RichEditBoxSelectionChangingEventArgsMarshaller2 : global:
 {
 }
 
-internal sealed class RichEditBoxSelectionChangingEventArgsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+internal sealed class RichEditBoxSelectionChangingEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
 }

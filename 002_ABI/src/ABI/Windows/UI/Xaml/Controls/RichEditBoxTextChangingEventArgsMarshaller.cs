@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Xaml.Controls;
 
 public static class RichEditBoxTextChangingEventArgsMarshaller
 {
-    public static unsafe WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichEditBoxTextChangingEventArgs value)
+    public static unsafe global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichEditBoxTextChangingEventArgs value)
     {
         if (value is not null)
         {
@@ -21,6 +21,6 @@ internal sealed class RichEditBoxTextChangingEventArgsMarshaller2 : global::Wind
 {
 }
 
-internal sealed class RichEditBoxTextChangingEventArgsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+internal sealed class RichEditBoxTextChangingEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
 }

@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Xaml.Controls;
 
 public static class RichTextBlockMarshaller
 {
-    public static unsafe WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichTextBlock value)
+    public static unsafe global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichTextBlock value)
     {
         if (value is not null)
         {
@@ -21,6 +21,6 @@ internal sealed class RichTextBlockComWrappersMarshallerAttribute : global::Wind
 {
 }
 
-internal sealed class RichTextBlockComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+internal sealed class RichTextBlockComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
 }

@@ -2,7 +2,7 @@ namespace ABI.Windows.UI.Xaml.Controls;
 
 public static class RichTextBlockOverflowMarshaller
 {
-    public static unsafe WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichTextBlockOverflow value)
+    public static unsafe global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.RichTextBlockOverflow value)
     {
         if (value is not null)
         {
@@ -21,6 +21,6 @@ internal sealed class RichTextBlockOverflowComWrappersMarshallerAttribute : glob
 {
 }
 
-internal sealed class RichTextBlockOverflowComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+internal sealed class RichTextBlockOverflowComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
 }

@@ -14,7 +14,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SearchBoxMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SearchBox value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SearchBox value)
         {
             return value is null ? default : 
                 value.GetDefaultInterface();

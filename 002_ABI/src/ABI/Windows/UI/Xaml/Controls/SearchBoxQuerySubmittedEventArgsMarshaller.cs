@@ -14,7 +14,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SearchBoxQuerySubmittedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SearchBoxQuerySubmittedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SearchBoxQuerySubmittedEventArgs value)
         {
             return value is null ? default : 
                 WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();

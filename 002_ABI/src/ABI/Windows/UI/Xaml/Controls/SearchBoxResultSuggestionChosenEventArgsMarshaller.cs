@@ -14,7 +14,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SearchBoxResultSuggestionChosenEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SearchBoxResultSuggestionChosenEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SearchBoxResultSuggestionChosenEventArgs value)
         {
             return value is null ? default : 
                 WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();

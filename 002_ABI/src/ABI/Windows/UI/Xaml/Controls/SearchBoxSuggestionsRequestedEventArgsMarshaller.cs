@@ -14,7 +14,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SearchBoxSuggestionsRequestedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SearchBoxSuggestionsRequestedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SearchBoxSuggestionsRequestedEventArgs value)
         {
             return value is null ? default : 
                 WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();

@@ -14,7 +14,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SectionsInViewChangedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventArgs value)
         {
             return value is null ? default : 
                 value.GetDefaultInterface();

@@ -63,7 +63,7 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -142,18 +142,18 @@ namespace ABI.Windows.UI.Xaml.Controls
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
     public sealed class SectionsInViewChangedEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler>
     {
         public SectionsInViewChangedEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index) : base(nativeObjectReference, index) { }
-        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler value)
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler value)
         => SectionsInViewChangedEventHandlerMarshaller.ConvertToUnmanaged(value);
 
-        protected override unsafe WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler> CreateEventSourceState() => new SectionsInViewChangedEventHandlerEventSource.EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
-        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler>
+        protected override unsafe global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler> CreateEventSourceState() => new SectionsInViewChangedEventHandlerEventSource.EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler>
         {
             public unsafe EventState(void* thisPtr, int index) : base(thisPtr, index)
             {

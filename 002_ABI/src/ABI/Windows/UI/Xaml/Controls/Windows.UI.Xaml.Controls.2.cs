@@ -18,7 +18,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarIsStencilButtonCheckedChangedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarIsStencilButtonCheckedChangedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InkToolbarIsStencilButtonCheckedChangedEventArgsComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarIsStencilButtonCheckedChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InkToolbarIsStencilButtonCheckedChangedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -44,7 +44,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarMenuButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarMenuButton)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarMenuButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarMenuButton)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarMenuButtonComWrappersCallback>(value);
         }
     }
 
@@ -157,7 +157,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarPenButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarPenButton)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarPenButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarPenButton)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarPenButtonComWrappersCallback>(value);
         }
     }
 
@@ -183,7 +183,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarPenConfigurationControlComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarPenConfigurationControlComWrappersCallback>(value);
         }
     }
 
@@ -209,7 +209,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarPencilButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarPencilButton)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarPencilButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarPencilButton)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarPencilButtonComWrappersCallback>(value);
         }
     }
 
@@ -235,7 +235,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarRulerButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarRulerButton)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarRulerButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarRulerButton)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarRulerButtonComWrappersCallback>(value);
         }
     }
 
@@ -261,7 +261,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarStencilButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarStencilButton)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarStencilButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarStencilButton)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarStencilButtonComWrappersCallback>(value);
         }
     }
 
@@ -461,7 +461,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarToggleButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarToggleButton)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarToggleButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarToggleButton)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarToggleButtonComWrappersCallback>(value);
         }
     }
 
@@ -574,7 +574,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.InkToolbarToolButton ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.InkToolbarToolButton)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarToolButtonComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.InkToolbarToolButton)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarToolButtonComWrappersCallback>(value);
         }
     }
 
@@ -600,7 +600,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 
         public unsafe static global::Windows.UI.Xaml.Controls.IsTextTrimmedChangedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Controls.IsTextTrimmedChangedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ItemClickEventArgsWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Controls.IsTextTrimmedChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ItemClickEventArgsWrappersCallback>(value);
         }
     }
 

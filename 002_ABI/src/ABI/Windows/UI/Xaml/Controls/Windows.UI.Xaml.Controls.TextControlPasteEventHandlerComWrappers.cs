@@ -129,7 +129,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         }
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
             return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref Unsafe.AsRef(in TextControlPasteEventHandlerInterfaceEntries.Entries));
         }
     }

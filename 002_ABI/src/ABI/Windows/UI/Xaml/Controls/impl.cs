@@ -39,7 +39,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
                 return 0;
             }
             catch (Exception __exception__) {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -47,25 +47,25 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// An <see cref="EventSource{T}"/> object for <see cref="global::Windows.UI.Xaml.Controls.BackClickEventHandler"/>.
     /// </summary>
-    public sealed class BackClickEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.BackClickEventHandler>
+    public sealed class BackClickEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.BackClickEventHandler>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="BackClickEventHandlerEventSource"/> class.
         /// </summary>
         /// <param name="nativeObjectReference">The <see cref="WindowsRuntimeObjectReference"/> instance to use.</param>
         /// <param name="index">The index of the current instance in the owning interface.</param>
-        public BackClickEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index)
+        public BackClickEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index)
             : base(nativeObjectReference, index)
         {
         }
         /// <inheritdoc/>
-        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BackClickEventHandler value)
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BackClickEventHandler value)
         {
             return global::ABI.Windows.UI.Xaml.Controls.BackClickEventHandlerMarshaller.ConvertToUnmanaged(value);
         }
 
         /// <inheritdoc/>
-        protected unsafe override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.BackClickEventHandler> CreateEventSourceState()
+        protected unsafe override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.BackClickEventHandler> CreateEventSourceState()
         {
             return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
         }
@@ -73,7 +73,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
         /// <summary>
         /// The <see cref="EventSourceState{TDelegate}"/> type for <see cref="BackClickEventHandlerEventSource"/>.
         /// </summary>
-        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.BackClickEventHandler>
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.BackClickEventHandler>
         {
             /// <summary>
             /// Initializes a new instance of the <see cref="EventState"/> class.
@@ -99,51 +99,51 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public unsafe static class BackgroundSizingMarshaller
     {
-        public static global::System.Nullable<global::Windows.UI.Xaml.Controls.BackgroundSizing> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.BackgroundSizing>(value);
+        public static global::System.Nullable<global::Windows.UI.Xaml.Controls.BackgroundSizing> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.BackgroundSizing>(value);
     }
 }
 
 namespace ABI.Windows.UI.Xaml.Controls {
     internal static class BackgroundSizingReferenceEntries {
         [FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
         static BackgroundSizingReferenceEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_BackgroundSizingReference;
             Entries.IReferenceValue.Vtable = global::ABI.Windows.UI.Xaml.Controls.BackgroundSizingReferenceVtable.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.BackgroundSizing"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class BackgroundSizingComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class BackgroundSizingComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         /// <inheritdoc/>
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
         }
 
         /// <inheritdoc/>
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Controls.BackgroundSizingReferenceEntries.Entries);
         }
     }
@@ -172,7 +172,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
                 return 0;
             }
             catch (Exception __exception__) {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -185,7 +185,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class BitmapIconMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BitmapIcon value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BitmapIcon value)
         {
             if (value is global::Windows.UI.Xaml.Controls.BitmapIcon managed)
             {
@@ -195,14 +195,14 @@ namespace ABI.Windows.UI.Xaml.Controls {
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.BitmapIcon ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.BitmapIcon)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BitmapIconComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.BitmapIcon ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.BitmapIcon)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BitmapIconComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.BitmapIcon"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class BitmapIconComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class BitmapIconComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class BitmapIconComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
@@ -215,7 +215,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class BitmapIconSourceMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BitmapIconSource value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BitmapIconSource value)
         {
             if (value is global::Windows.UI.Xaml.Controls.BitmapIconSource managed)
             {
@@ -225,14 +225,14 @@ namespace ABI.Windows.UI.Xaml.Controls {
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.BitmapIconSource ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.BitmapIconSource)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BitmapIconSourceComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.BitmapIconSource ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.BitmapIconSource)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BitmapIconSourceComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.BitmapIconSource"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class BitmapIconSourceComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class BitmapIconSourceComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class BitmapIconSourceComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
@@ -245,24 +245,24 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class BorderMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Border value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Border value)
         {
             if (value is global::Windows.UI.Xaml.Controls.Border managed)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
             }
 
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.Border ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.Border)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BorderComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.Border ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.Border)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BorderComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.Border"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class BorderComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class BorderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class BorderComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {
@@ -275,7 +275,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class ButtonMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Button value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Button value)
         {
             if (value is global::Windows.UI.Xaml.Controls.Button managed)
             {
@@ -285,14 +285,14 @@ namespace ABI.Windows.UI.Xaml.Controls {
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.Button ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.Button)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.ButtonComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.Button ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.Button)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.ButtonComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.Button"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class ButtonComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class ButtonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class ButtonComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
@@ -305,7 +305,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class CalendarDatePickerMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarDatePicker value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarDatePicker value)
         {
             if (value is global::Windows.UI.Xaml.Controls.CalendarDatePicker managed)
             {
@@ -315,14 +315,14 @@ namespace ABI.Windows.UI.Xaml.Controls {
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.CalendarDatePicker ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarDatePicker)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarDatePickerComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarDatePicker ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarDatePicker)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarDatePickerComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarDatePicker"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class CalendarDatePickerComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class CalendarDatePickerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class CalendarDatePickerComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
@@ -335,24 +335,24 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class CalendarDatePickerDateChangedEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs value)
         {
             if (value is global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs managed)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
             }
 
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgsComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class CalendarDatePickerDateChangedEventArgsMarshaller2 : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class CalendarDatePickerDateChangedEventArgsMarshaller2 : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class CalendarDatePickerDateChangedEventArgsComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {
@@ -365,7 +365,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class CalendarViewMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarView value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarView value)
         {
             if (value is global::Windows.UI.Xaml.Controls.CalendarView managed)
             {
@@ -375,14 +375,14 @@ namespace ABI.Windows.UI.Xaml.Controls {
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.CalendarView ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarView)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarView ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarView)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarView"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class CalendarViewComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class CalendarViewComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class CalendarViewComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
@@ -395,7 +395,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class CalendarViewDayItemMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItem value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItem value)
         {
             if (value is global::Windows.UI.Xaml.Controls.CalendarViewDayItem managed)
             {
@@ -405,14 +405,14 @@ namespace ABI.Windows.UI.Xaml.Controls {
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItem ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItem)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItem ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItem)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItem"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class CalendarViewDayItemComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class CalendarViewDayItemComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class CalendarViewDayItemComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback {
@@ -425,24 +425,24 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class CalendarViewDayItemChangingEventArgsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs value)
         {
             if (value is global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs managed)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(managed).AsValue();
             }
 
             return default;
         }
 
-        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgsComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgsComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class CalendarViewDayItemChangingEventArgsComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class CalendarViewDayItemChangingEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     internal sealed unsafe class CalendarViewDayItemChangingEventArgsComWrappersCallback: global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {
@@ -455,18 +455,18 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class CalendarViewDayItemChangingEventHandlerMarshaller
     {
-        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerComWrappersCallback>(value);
+        public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerComWrappersCallback>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
-    internal abstract class CalendarViewDayItemChangingEventHandlerComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal abstract class CalendarViewDayItemChangingEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     internal static class CalendarViewDayItemChangingEventHandlerEntries {
         [FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
 
         static CalendarViewDayItemChangingEventHandlerEntries()
         {
@@ -474,38 +474,38 @@ namespace ABI.Windows.UI.Xaml.Controls {
             Entries.Delegate.Vtable = global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerImpl.Vtable;
             Entries.DelegateReference.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_CalendarViewDayItemChangingEventHandlerReference;
             Entries.DelegateReference.Vtable = global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerReferenceVtable.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed unsafe class CalendarViewDayItemChangingEventHandlerComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed unsafe class CalendarViewDayItemChangingEventHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         /// <inheritdoc/>
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
         }
 
         /// <inheritdoc/>
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerEntries.Entries);
         }
 
@@ -542,7 +542,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
                 return 0;
             }
             catch (Exception __exception__) {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -573,7 +573,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
                 return 0;
             }
             catch (Exception __exception__) {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -581,25 +581,25 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// <summary>
     /// An <see cref="EventSource{T}"/> object for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler"/>.
     /// </summary>
-    public sealed class CalendarViewDayItemChangingEventHandlerEventSource : WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler>
+    public sealed class CalendarViewDayItemChangingEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="CalendarViewDayItemChangingEventHandlerEventSource"/> class.
         /// </summary>
         /// <param name="nativeObjectReference">The <see cref="WindowsRuntimeObjectReference"/> instance to use.</param>
         /// <param name="index">The index of the current instance in the owning interface.</param>
-        public CalendarViewDayItemChangingEventHandlerEventSource(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index)
+        public CalendarViewDayItemChangingEventHandlerEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index)
             : base(nativeObjectReference, index)
         {
         }
         /// <inheritdoc/>
-        protected override WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler value)
+        protected override global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler value)
         {
             return global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerMarshaller.ConvertToUnmanaged(value);
         }
 
         /// <inheritdoc/>
-        protected unsafe override WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler> CreateEventSourceState()
+        protected unsafe override global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler> CreateEventSourceState()
         {
             return new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
         }
@@ -607,7 +607,7 @@ namespace ABI.Windows.UI.Xaml.Controls {
         /// <summary>
         /// The <see cref="EventSourceState{TDelegate}"/> type for <see cref="CalendarViewDayItemChangingEventHandlerEventSource"/>.
         /// </summary>
-        private sealed class EventState : WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler>
+        private sealed class EventState : global::WindowsRuntime.InteropServices.EventSourceState<global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler>
         {
             /// <summary>
             /// Initializes a new instance of the <see cref="EventState"/> class.
@@ -634,50 +634,50 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public unsafe static class CalendarViewDisplayModeMarshaller
     {
-        public static global::System.Nullable<global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode> UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode>(value);
+        public static global::System.Nullable<global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode>(value);
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
     internal static class CalendarViewDisplayModeReferenceEntries {
         [FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
         static CalendarViewDisplayModeReferenceEntries()
         {
             Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_CalendarViewDisplayModeReference;
             Entries.IReferenceValue.Vtable = global::ABI.Windows.UI.Xaml.Controls.CalendarViewDisplayModeReferenceVtable.Vtable;
-            Entries.IPropertyValue.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 
     /// <summary>
     /// A type marshaller for <see cref="global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode"/> for WinRT.Runtime.
     /// </summary>
-    internal sealed class CalendarViewDisplayModeComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class CalendarViewDisplayModeComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         /// <inheritdoc/>
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
         }
 
         /// <inheritdoc/>
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.UI.Xaml.Controls.CalendarViewDisplayModeReferenceEntries.Entries);
         }
     }

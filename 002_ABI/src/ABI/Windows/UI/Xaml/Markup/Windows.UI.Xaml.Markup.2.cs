@@ -6,14 +6,14 @@ namespace ABI.Windows.UI.Xaml.Markup
     [global::System.Runtime.InteropServices.Guid("C541F58C-43A9-4216-B718-E0B11B14E93E")]
     internal interface IXamlMemberAdapter : global::Windows.UI.Xaml.Markup.IXamlMember
     {
-        object global::Windows.UI.Xaml.Markup.IXamlMember.GetValue(object instance) => IXamlMemberMethods.GetValue(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle), instance);
-        void global::Windows.UI.Xaml.Markup.IXamlMember.SetValue(object instance, object value) => IXamlMemberMethods.SetValue(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle), instance, value);
-        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsAttachable { get => IXamlMemberMethods.IsAttachable(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
-        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsDependencyProperty { get => IXamlMemberMethods.IsDependencyProperty(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
-        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsReadOnly { get => IXamlMemberMethods.IsReadOnly(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
-        string global::Windows.UI.Xaml.Markup.IXamlMember.Name { get => IXamlMemberMethods.Name(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMember.TargetType { get => IXamlMemberMethods.TargetType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMember.Type { get => IXamlMemberMethods.Type(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        object global::Windows.UI.Xaml.Markup.IXamlMember.GetValue(object instance) => IXamlMemberMethods.GetValue(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle), instance);
+        void global::Windows.UI.Xaml.Markup.IXamlMember.SetValue(object instance, object value) => IXamlMemberMethods.SetValue(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle), instance, value);
+        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsAttachable { get => IXamlMemberMethods.IsAttachable(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsDependencyProperty { get => IXamlMemberMethods.IsDependencyProperty(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlMember.IsReadOnly { get => IXamlMemberMethods.IsReadOnly(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        string global::Windows.UI.Xaml.Markup.IXamlMember.Name { get => IXamlMemberMethods.Name(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMember.TargetType { get => IXamlMemberMethods.TargetType(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMember.Type { get => IXamlMemberMethods.Type(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMember).TypeHandle)); }
     }
 
     /// <inheritdoc/>
@@ -43,9 +43,9 @@ namespace ABI.Windows.UI.Xaml.Markup
     [global::System.Runtime.InteropServices.Guid("B3765D69-68A5-4B32-8861-FDB90C1F5836")]
     internal interface IXamlMetadataProviderAdapter : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
     {
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXamlType(global::System.Type type) => IXamlMetadataProviderMethods.GetXamlType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle), type);
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXamlType(string fullName) => IXamlMetadataProviderMethods.GetXamlType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle), fullName);
-        global::Windows.UI.Xaml.Markup.XmlnsDefinition[] global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXmlnsDefinitions() => IXamlMetadataProviderMethods.GetXmlnsDefinitions(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle));
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXamlType(global::System.Type type) => IXamlMetadataProviderMethods.GetXamlType(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle), type);
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXamlType(string fullName) => IXamlMetadataProviderMethods.GetXamlType(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle), fullName);
+        global::Windows.UI.Xaml.Markup.XmlnsDefinition[] global::Windows.UI.Xaml.Markup.IXamlMetadataProvider.GetXmlnsDefinitions() => IXamlMetadataProviderMethods.GetXmlnsDefinitions(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle));
     }
 
     /// <inheritdoc/>
@@ -214,24 +214,24 @@ namespace ABI.Windows.UI.Xaml.Markup
     [global::System.Runtime.InteropServices.Guid("7920EAB1-A2E5-479A-BD50-6CEF3C0B4970")]
     internal interface IXamlTypeAdapter : global::Windows.UI.Xaml.Markup.IXamlType
     {
-        object global::Windows.UI.Xaml.Markup.IXamlType.ActivateInstance() => IXamlTypeMethods.ActivateInstance(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle));
-        object global::Windows.UI.Xaml.Markup.IXamlType.CreateFromString(string value) => IXamlTypeMethods.CreateFromString(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), value);
-        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.GetMember(string name) => IXamlTypeMethods.GetMember(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), name);
-        void global::Windows.UI.Xaml.Markup.IXamlType.AddToVector(object instance, object value) => IXamlTypeMethods.AddToVector(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), instance, value);
-        void global::Windows.UI.Xaml.Markup.IXamlType.AddToMap(object instance, object key, object value) => IXamlTypeMethods.AddToMap(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), instance, key, value);
-        void global::Windows.UI.Xaml.Markup.IXamlType.RunInitializer() => IXamlTypeMethods.RunInitializer(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle));
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.BaseType { get => IXamlTypeMethods.BaseType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.ContentProperty { get => IXamlTypeMethods.ContentProperty(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        string global::Windows.UI.Xaml.Markup.IXamlType.FullName { get => IXamlTypeMethods.FullName(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsArray { get => IXamlTypeMethods.IsArray(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsBindable { get => IXamlTypeMethods.IsBindable(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsCollection { get => IXamlTypeMethods.IsCollection(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsConstructible { get => IXamlTypeMethods.IsConstructible(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsDictionary { get => IXamlTypeMethods.IsDictionary(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsMarkupExtension { get => IXamlTypeMethods.IsMarkupExtension(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.ItemType { get => IXamlTypeMethods.ItemType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.KeyType { get => IXamlTypeMethods.KeyType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
-        global::System.Type global::Windows.UI.Xaml.Markup.IXamlType.UnderlyingType { get => IXamlTypeMethods.UnderlyingType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        object global::Windows.UI.Xaml.Markup.IXamlType.ActivateInstance() => IXamlTypeMethods.ActivateInstance(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle));
+        object global::Windows.UI.Xaml.Markup.IXamlType.CreateFromString(string value) => IXamlTypeMethods.CreateFromString(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), value);
+        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.GetMember(string name) => IXamlTypeMethods.GetMember(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), name);
+        void global::Windows.UI.Xaml.Markup.IXamlType.AddToVector(object instance, object value) => IXamlTypeMethods.AddToVector(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), instance, value);
+        void global::Windows.UI.Xaml.Markup.IXamlType.AddToMap(object instance, object key, object value) => IXamlTypeMethods.AddToMap(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle), instance, key, value);
+        void global::Windows.UI.Xaml.Markup.IXamlType.RunInitializer() => IXamlTypeMethods.RunInitializer(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle));
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.BaseType { get => IXamlTypeMethods.BaseType(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.ContentProperty { get => IXamlTypeMethods.ContentProperty(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        string global::Windows.UI.Xaml.Markup.IXamlType.FullName { get => IXamlTypeMethods.FullName(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsArray { get => IXamlTypeMethods.IsArray(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsBindable { get => IXamlTypeMethods.IsBindable(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsCollection { get => IXamlTypeMethods.IsCollection(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsConstructible { get => IXamlTypeMethods.IsConstructible(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsDictionary { get => IXamlTypeMethods.IsDictionary(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsMarkupExtension { get => IXamlTypeMethods.IsMarkupExtension(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.ItemType { get => IXamlTypeMethods.ItemType(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.KeyType { get => IXamlTypeMethods.KeyType(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
+        global::System.Type global::Windows.UI.Xaml.Markup.IXamlType.UnderlyingType { get => IXamlTypeMethods.UnderlyingType(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType).TypeHandle)); }
     }
 
     /// <inheritdoc/>
@@ -258,26 +258,26 @@ namespace ABI.Windows.UI.Xaml.Markup
     [global::System.Runtime.InteropServices.Guid("9F0C6E3B-433B-56AD-8F69-78A4DD3E64F9")]
     internal interface IXamlType2Adapter : global::Windows.UI.Xaml.Markup.IXamlType2, global::Windows.UI.Xaml.Markup.IXamlType
     {
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType2.BoxedType { get => IXamlType2Methods.BoxedType(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType2).TypeHandle)); }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType2.BoxedType { get => IXamlType2Methods.BoxedType(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Markup.IXamlType2).TypeHandle)); }
 
-        object global::Windows.UI.Xaml.Markup.IXamlType.ActivateInstance() => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).ActivateInstance();
-        object global::Windows.UI.Xaml.Markup.IXamlType.CreateFromString(string value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).CreateFromString(value);
-        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.GetMember(string name) => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).GetMember(name);
-        void global::Windows.UI.Xaml.Markup.IXamlType.AddToVector(object instance, object value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).AddToVector(instance, value);
-        void global::Windows.UI.Xaml.Markup.IXamlType.AddToMap(object instance, object key, object value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).AddToMap(instance, key, value);
-        void global::Windows.UI.Xaml.Markup.IXamlType.RunInitializer() => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).RunInitializer();
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.BaseType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).BaseType; }
-        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.ContentProperty { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).ContentProperty; }
-        string global::Windows.UI.Xaml.Markup.IXamlType.FullName { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).FullName; }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsArray { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsArray; }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsBindable { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsBindable; }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsCollection { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsCollection; }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsConstructible { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsConstructible; }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsDictionary { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsDictionary; }
-        bool global::Windows.UI.Xaml.Markup.IXamlType.IsMarkupExtension { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).IsMarkupExtension; }
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.ItemType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).ItemType; }
-        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.KeyType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).KeyType; }
-        global::System.Type global::Windows.UI.Xaml.Markup.IXamlType.UnderlyingType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(WindowsRuntime.WindowsRuntimeObject)(object)this).UnderlyingType; }
+        object global::Windows.UI.Xaml.Markup.IXamlType.ActivateInstance() => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).ActivateInstance();
+        object global::Windows.UI.Xaml.Markup.IXamlType.CreateFromString(string value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).CreateFromString(value);
+        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.GetMember(string name) => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetMember(name);
+        void global::Windows.UI.Xaml.Markup.IXamlType.AddToVector(object instance, object value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).AddToVector(instance, value);
+        void global::Windows.UI.Xaml.Markup.IXamlType.AddToMap(object instance, object key, object value) => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).AddToMap(instance, key, value);
+        void global::Windows.UI.Xaml.Markup.IXamlType.RunInitializer() => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).RunInitializer();
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.BaseType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).BaseType; }
+        global::Windows.UI.Xaml.Markup.IXamlMember global::Windows.UI.Xaml.Markup.IXamlType.ContentProperty { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).ContentProperty; }
+        string global::Windows.UI.Xaml.Markup.IXamlType.FullName { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).FullName; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsArray { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).IsArray; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsBindable { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).IsBindable; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsCollection { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).IsCollection; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsConstructible { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).IsConstructible; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsDictionary { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).IsDictionary; }
+        bool global::Windows.UI.Xaml.Markup.IXamlType.IsMarkupExtension { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).IsMarkupExtension; }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.ItemType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).ItemType; }
+        global::Windows.UI.Xaml.Markup.IXamlType global::Windows.UI.Xaml.Markup.IXamlType.KeyType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).KeyType; }
+        global::System.Type global::Windows.UI.Xaml.Markup.IXamlType.UnderlyingType { get => ((global::Windows.UI.Xaml.Markup.IXamlType)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).UnderlyingType; }
     }
 
     /// <inheritdoc/>
@@ -300,14 +300,14 @@ namespace ABI.Windows.UI.Xaml.Markup
 
         public static unsafe global::Windows.UI.Xaml.Markup.MarkupExtension ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Markup.MarkupExtension)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Markup.MarkupExtensionComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Markup.MarkupExtension)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Markup.MarkupExtensionComWrappersCallback>(value);
         }
     }
     internal sealed class MarkupExtensionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     { }
 
 
-    internal sealed class MarkupExtensionComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
+    internal sealed class MarkupExtensionComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
     /// <inheritdoc/>
     public static class XamlBinaryWriterMarshaller
     {
@@ -319,14 +319,14 @@ namespace ABI.Windows.UI.Xaml.Markup
 
         public static unsafe global::Windows.UI.Xaml.Markup.XamlBinaryWriter ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Markup.XamlBinaryWriter)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Markup.XamlBinaryWriterComWrappersCallback>(value);
+            return (global::Windows.UI.Xaml.Markup.XamlBinaryWriter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Markup.XamlBinaryWriterComWrappersCallback>(value);
         }
     }
     internal sealed class XamlBinaryWriterComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     { }
 
 
-    internal sealed class XamlBinaryWriterComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
+    internal sealed class XamlBinaryWriterComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
     /// <inheritdoc/>
     public static class XamlBinaryWriterErrorInformationMarshaller
     {

@@ -3,7 +3,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
     internal static class AccessibilityViewReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
         static AccessibilityViewReferenceEntries()
         {
@@ -200,7 +200,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
     internal static class AutomationControlTypeReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
         static AutomationControlTypeReferenceEntries()
         {
@@ -289,7 +289,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
     internal static class AutomationEventsReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
         static AutomationEventsReferenceEntries()
         {
@@ -378,7 +378,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
     internal static class AutomationHeadingLevelReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
         static AutomationHeadingLevelReferenceEntries()
         {
@@ -467,7 +467,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
     internal static class AutomationLandmarkTypeReferenceEntries
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
-        public static readonly WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+        public static readonly global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
 
         static AutomationLandmarkTypeReferenceEntries()
         {

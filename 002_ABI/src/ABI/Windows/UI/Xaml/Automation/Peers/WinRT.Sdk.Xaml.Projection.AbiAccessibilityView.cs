@@ -9,6 +9,6 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
     public static class AccessibilityViewMarshaller
     {
-        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AccessibilityView? UnboxToManaged(void* value) => WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Automation.Peers.AccessibilityView>(value);
+        public static unsafe global::Windows.UI.Xaml.Automation.Peers.AccessibilityView? UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Automation.Peers.AccessibilityView>(value);
     }
 }

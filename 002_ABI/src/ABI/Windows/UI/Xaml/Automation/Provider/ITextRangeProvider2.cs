@@ -71,7 +71,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     {
         void global::Windows.UI.Xaml.Automation.Provider.ITextRangeProvider2.ShowContextMenu()
         {
-            global::ABI.Windows.UI.Xaml.Automation.Provider.ITextRangeProvider2Methods.ShowContextMenu(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITextRangeProvider2).TypeHandle));
+            global::ABI.Windows.UI.Xaml.Automation.Provider.ITextRangeProvider2Methods.ShowContextMenu(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITextRangeProvider2).TypeHandle));
 
         }
 

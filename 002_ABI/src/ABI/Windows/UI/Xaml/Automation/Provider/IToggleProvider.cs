@@ -90,13 +90,13 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     {
         void global::Windows.UI.Xaml.Automation.Provider.IToggleProvider.Toggle()
         {
-            global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.Toggle(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider).TypeHandle));
+            global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.Toggle(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider).TypeHandle));
 
         }
 
         global::Windows.UI.Xaml.Automation.ToggleState global::Windows.UI.Xaml.Automation.Provider.IToggleProvider.ToggleState
         { 
-            get => global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.ToggleState(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider).TypeHandle));
+            get => global::ABI.Windows.UI.Xaml.Automation.Provider.IToggleProviderMethods.ToggleState(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IToggleProvider).TypeHandle));
         
         }
     }

@@ -160,37 +160,37 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     {
         void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Move(double x, double y)
         {
-            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Move(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), x, y);
+            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Move(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), x, y);
 
         }
 
         void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Resize(double width, double height)
         {
-            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Resize(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), width, height);
+            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Resize(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), width, height);
 
         }
 
         void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Rotate(double degrees)
         {
-            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Rotate(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), degrees);
+            global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.Rotate(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle), degrees);
 
         }
 
         bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanMove
         { 
-            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanMove(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
+            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanMove(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
         
         }
 
         bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanResize
         { 
-            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanResize(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
+            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanResize(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
         
         }
 
         bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanRotate
         { 
-            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanRotate(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
+            get => global::ABI.Windows.UI.Xaml.Automation.Provider.ITransformProviderMethods.CanRotate(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider).TypeHandle));
         
         }
     }

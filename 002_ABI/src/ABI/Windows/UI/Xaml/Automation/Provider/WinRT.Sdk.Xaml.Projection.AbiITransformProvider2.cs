@@ -15,18 +15,18 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     [global::System.Runtime.InteropServices.GuidAttribute("A8B11756-A39F-4E97-8C7D-C1EA8DD633C5")]
     internal interface ITransformProviderCastable : global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2, global::Windows.UI.Xaml.Automation.Provider.ITransformProvider
     {
-        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.Zoom(double zoom) => ITransformProvider2Methods.Zoom(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle), zoom);
-        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.ZoomByUnit(global::Windows.UI.Xaml.Automation.ZoomUnit zoomUnit) => ITransformProvider2Methods.ZoomByUnit(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle), zoomUnit);
-        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.CanZoom => ITransformProvider2Methods.CanZoom(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle));
-        double global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.MaxZoom => ITransformProvider2Methods.MaxZoom(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle));
-        double global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.MinZoom => ITransformProvider2Methods.MinZoom(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle));
-        double global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.ZoomLevel => ITransformProvider2Methods.ZoomLevel(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle));
-        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Move(double x, double y) => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(WindowsRuntime.WindowsRuntimeObject)(object)this).Move(x, y);
-        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Resize(double width, double height) => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(WindowsRuntime.WindowsRuntimeObject)(object)this).Resize(width, height);
-        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Rotate(double degrees) => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(WindowsRuntime.WindowsRuntimeObject)(object)this).Rotate(degrees);
-        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanMove => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(WindowsRuntime.WindowsRuntimeObject)(object)this).CanMove;
-        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanResize => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(WindowsRuntime.WindowsRuntimeObject)(object)this).CanResize;
-        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanRotate => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(WindowsRuntime.WindowsRuntimeObject)(object)this).CanRotate;
+        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.Zoom(double zoom) => ITransformProvider2Methods.Zoom(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle), zoom);
+        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.ZoomByUnit(global::Windows.UI.Xaml.Automation.ZoomUnit zoomUnit) => ITransformProvider2Methods.ZoomByUnit(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle), zoomUnit);
+        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.CanZoom => ITransformProvider2Methods.CanZoom(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle));
+        double global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.MaxZoom => ITransformProvider2Methods.MaxZoom(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle));
+        double global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.MinZoom => ITransformProvider2Methods.MinZoom(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle));
+        double global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2.ZoomLevel => ITransformProvider2Methods.ZoomLevel(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.ITransformProvider2).TypeHandle));
+        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Move(double x, double y) => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).Move(x, y);
+        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Resize(double width, double height) => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).Resize(width, height);
+        void global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.Rotate(double degrees) => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).Rotate(degrees);
+        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanMove => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).CanMove;
+        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanResize => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).CanResize;
+        bool global::Windows.UI.Xaml.Automation.Provider.ITransformProvider.CanRotate => ((global::Windows.UI.Xaml.Automation.Provider.ITransformProvider)(object)(global::WindowsRuntime.WindowsRuntimeObject)(object)this).CanRotate;
     }
 
     public static unsafe partial class ITransformProvider2Impl
@@ -79,7 +79,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -94,7 +94,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -115,7 +115,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -136,7 +136,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -157,7 +157,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -178,7 +178,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

@@ -15,9 +15,9 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     [global::System.Runtime.InteropServices.GuidAttribute("2086B7A7-AC0E-47D1-AB9B-2A64292AFDF8")]
     internal interface IValueProviderCastable : global::Windows.UI.Xaml.Automation.Provider.IValueProvider
     {
-        void global::Windows.UI.Xaml.Automation.Provider.IValueProvider.SetValue(string value) => IValueProviderMethods.SetValue(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IValueProvider).TypeHandle), value);
-        bool global::Windows.UI.Xaml.Automation.Provider.IValueProvider.IsReadOnly => IValueProviderMethods.IsReadOnly(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IValueProvider).TypeHandle));
-        string global::Windows.UI.Xaml.Automation.Provider.IValueProvider.Value => IValueProviderMethods.Value(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IValueProvider).TypeHandle));
+        void global::Windows.UI.Xaml.Automation.Provider.IValueProvider.SetValue(string value) => IValueProviderMethods.SetValue(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IValueProvider).TypeHandle), value);
+        bool global::Windows.UI.Xaml.Automation.Provider.IValueProvider.IsReadOnly => IValueProviderMethods.IsReadOnly(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IValueProvider).TypeHandle));
+        string global::Windows.UI.Xaml.Automation.Provider.IValueProvider.Value => IValueProviderMethods.Value(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IValueProvider).TypeHandle));
     }
 
     public static unsafe partial class IValueProviderImpl
@@ -45,7 +45,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -60,7 +60,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

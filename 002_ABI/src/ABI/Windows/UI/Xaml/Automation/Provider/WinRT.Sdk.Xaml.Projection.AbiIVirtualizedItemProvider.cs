@@ -15,7 +15,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     [global::System.Runtime.InteropServices.GuidAttribute("17D4A04B-D658-48E0-A574-5A516C58DFA7")]
     internal interface IVirtualizedItemProviderCastable : global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider
     {
-        void global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider.Realize() => IVirtualizedItemProviderMethods.Realize(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider).TypeHandle));
+        void global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider.Realize() => IVirtualizedItemProviderMethods.Realize(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IVirtualizedItemProvider).TypeHandle));
     }
 
     public static unsafe partial class IVirtualizedItemProviderImpl
@@ -58,7 +58,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

@@ -15,15 +15,15 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
     [global::System.Runtime.InteropServices.GuidAttribute("1BAA8B3D-38CF-415A-85D3-20E43A0EC1B1")]
     internal interface IWindowProviderCastable : global::Windows.UI.Xaml.Automation.Provider.IWindowProvider
     {
-        void global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Close() => IWindowProviderMethods.Close(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
-        void global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.SetVisualState(global::Windows.UI.Xaml.Automation.WindowVisualState state) => IWindowProviderMethods.SetVisualState(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle), state);
-        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.WaitForInputIdle(int milliseconds) => IWindowProviderMethods.WaitForInputIdle(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle), milliseconds);
-        global::Windows.UI.Xaml.Automation.WindowInteractionState global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.InteractionState => IWindowProviderMethods.InteractionState(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
-        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.IsModal => IWindowProviderMethods.IsModal(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
-        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.IsTopmost => IWindowProviderMethods.IsTopmost(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
-        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Maximizable => IWindowProviderMethods.Maximizable(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
-        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Minimizable => IWindowProviderMethods.Minimizable(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
-        global::Windows.UI.Xaml.Automation.WindowVisualState global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.VisualState => IWindowProviderMethods.VisualState(((WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        void global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Close() => IWindowProviderMethods.Close(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        void global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.SetVisualState(global::Windows.UI.Xaml.Automation.WindowVisualState state) => IWindowProviderMethods.SetVisualState(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle), state);
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.WaitForInputIdle(int milliseconds) => IWindowProviderMethods.WaitForInputIdle(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle), milliseconds);
+        global::Windows.UI.Xaml.Automation.WindowInteractionState global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.InteractionState => IWindowProviderMethods.InteractionState(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.IsModal => IWindowProviderMethods.IsModal(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.IsTopmost => IWindowProviderMethods.IsTopmost(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Maximizable => IWindowProviderMethods.Maximizable(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        bool global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.Minimizable => IWindowProviderMethods.Minimizable(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
+        global::Windows.UI.Xaml.Automation.WindowVisualState global::Windows.UI.Xaml.Automation.Provider.IWindowProvider.VisualState => IWindowProviderMethods.VisualState(((global::WindowsRuntime.WindowsRuntimeObject)(object)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Automation.Provider.IWindowProvider).TypeHandle));
     }
 
     public static unsafe partial class IWindowProviderImpl
@@ -88,7 +88,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -109,7 +109,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -130,7 +130,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -151,7 +151,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -172,7 +172,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -193,7 +193,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -208,7 +208,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -223,7 +223,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -244,7 +244,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
             }
             catch (Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

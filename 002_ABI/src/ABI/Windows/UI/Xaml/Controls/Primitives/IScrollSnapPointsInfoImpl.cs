@@ -197,7 +197,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             {
                 var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
 
-                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.HorizontalSnapPointsChanged(
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.HorizontalSnapPointsChanged(
                 (WindowsRuntimeObject)this, thisPtr)).Subscribe(value);
             }
 
@@ -205,7 +205,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             {
                 var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
 
-                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.HorizontalSnapPointsChanged(
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.HorizontalSnapPointsChanged(
                 (WindowsRuntimeObject)this, thisPtr)).Unsubscribe(value);
             }
         }
@@ -216,7 +216,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             {
                 var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
 
-                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.VerticalSnapPointsChanged(
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.VerticalSnapPointsChanged(
                 (WindowsRuntimeObject)this, thisPtr)).Subscribe(value);
             }
 
@@ -224,7 +224,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             {
                 var thisPtr = ((WindowsRuntimeObject)this).GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).TypeHandle);
 
-                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.VerticalSnapPointsChanged(
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object>>)global::ABI.Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfoMethods.VerticalSnapPointsChanged(
                 (WindowsRuntimeObject)this, thisPtr)).Unsubscribe(value);
             }
         }

@@ -20,10 +20,10 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             return (global::Windows.UI.Xaml.Controls.Primitives.JumpListItemForegroundConverter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<JumpListItemForegroundConverterComWrappersCallback>(value);
         }
     }
-    internal sealed class JumpListItemForegroundConverterComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class JumpListItemForegroundConverterComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class JumpListItemForegroundConverterComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class JumpListItemForegroundConverterComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }

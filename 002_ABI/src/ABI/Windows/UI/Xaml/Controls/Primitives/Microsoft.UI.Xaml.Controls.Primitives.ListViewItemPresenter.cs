@@ -20,10 +20,10 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             return (global::Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ListViewItemPresenterComWrappersCallback>(value);
         }
     }
-    internal sealed class ListViewItemPresenterComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class ListViewItemPresenterComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class ListViewItemPresenterComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    internal sealed class ListViewItemPresenterComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
     {        
     }
 }

@@ -20,10 +20,10 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             return (global::Windows.UI.Xaml.Controls.Primitives.ListViewItemTemplateSettings)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ListViewItemTemplateSettingsComWrappersCallback>(value);
         }
     }
-    internal sealed class ListViewItemTemplateSettingsComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class ListViewItemTemplateSettingsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class ListViewItemTemplateSettingsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class ListViewItemTemplateSettingsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }

@@ -20,10 +20,10 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
             return (global::Windows.UI.Xaml.Controls.Primitives.LoopingSelector)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<LoopingSelectorComWrappersCallback>(value);
         }
     }
-    internal sealed class LoopingSelectorComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class LoopingSelectorComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class LoopingSelectorComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class LoopingSelectorComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }

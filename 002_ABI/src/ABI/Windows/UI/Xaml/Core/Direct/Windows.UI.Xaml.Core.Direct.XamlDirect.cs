@@ -205,7 +205,7 @@ namespace ABI.Windows.UI.Xaml.Core.Direct
             }
             catch (global::System.Exception __exception)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
     }
@@ -329,7 +329,7 @@ namespace ABI.Windows.UI.Xaml.Core.Direct
             }
             catch (global::System.Exception __exception)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
     }

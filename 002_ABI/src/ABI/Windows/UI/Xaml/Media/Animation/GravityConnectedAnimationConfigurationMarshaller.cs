@@ -11,18 +11,18 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class GravityConnectedAnimationConfigurationMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration value)
         {
             return value?.GetDefaultInterface() ?? default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfigurationCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfiguration)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.GravityConnectedAnimationConfigurationCallback>(value);
         }
     }
 
-    internal sealed class GravityConnectedAnimationConfigurationMarshaller2 : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+    internal sealed class GravityConnectedAnimationConfigurationMarshaller2 : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
 
-    internal sealed class GravityConnectedAnimationConfigurationCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
+    internal sealed class GravityConnectedAnimationConfigurationCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
 }

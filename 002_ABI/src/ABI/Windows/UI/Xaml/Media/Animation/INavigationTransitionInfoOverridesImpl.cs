@@ -30,13 +30,13 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
         {
             try
             {
-                global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SetNavigationStateCore(WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(navigationState));
+                global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SetNavigationStateCore(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(navigationState));
 
                 return 0;
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

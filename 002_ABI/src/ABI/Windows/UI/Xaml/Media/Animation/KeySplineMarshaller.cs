@@ -11,18 +11,18 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class KeySplineMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.KeySpline value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.KeySpline value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.KeySpline ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.KeySpline)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.KeySplineCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.KeySpline)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.KeySplineCallback>(value);
         }
     }
 
-    internal sealed class KeySplineComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+    internal sealed class KeySplineComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
 
-    internal sealed class KeySplineCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
+    internal sealed class KeySplineCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
 }

@@ -11,18 +11,18 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class LinearColorKeyFrameMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.LinearColorKeyFrame value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.LinearColorKeyFrame value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.LinearColorKeyFrame ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.LinearColorKeyFrame)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.LinearColorKeyFrameCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.LinearColorKeyFrame)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.LinearColorKeyFrameCallback>(value);
         }
     }
 
-    internal sealed class LinearColorKeyFrameComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+    internal sealed class LinearColorKeyFrameComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
 
-    internal sealed class LinearColorKeyFrameCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
+    internal sealed class LinearColorKeyFrameCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
 }

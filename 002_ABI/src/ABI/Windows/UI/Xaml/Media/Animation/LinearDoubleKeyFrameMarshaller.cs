@@ -11,18 +11,18 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class LinearDoubleKeyFrameMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrameCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrame)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.LinearDoubleKeyFrameCallback>(value);
         }
     }
 
-    internal sealed class LinearDoubleKeyFrameComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+    internal sealed class LinearDoubleKeyFrameComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
 
-    internal sealed class LinearDoubleKeyFrameCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
+    internal sealed class LinearDoubleKeyFrameCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
 }

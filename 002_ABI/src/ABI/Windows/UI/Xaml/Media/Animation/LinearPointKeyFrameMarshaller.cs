@@ -11,18 +11,18 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class LinearPointKeyFrameMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.LinearPointKeyFrameCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.LinearPointKeyFrameCallback>(value);
         }
     }
 
-    internal sealed class LinearPointKeyFrameComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+    internal sealed class LinearPointKeyFrameComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
 
-    internal sealed class LinearPointKeyFrameCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
+    internal sealed class LinearPointKeyFrameCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback { }
 }

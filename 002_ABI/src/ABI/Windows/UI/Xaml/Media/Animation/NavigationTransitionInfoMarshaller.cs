@@ -11,18 +11,18 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class NavigationTransitionInfoMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo value)
         {
             return value?.GetDefaultInterface() ?? default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.NavigationTransitionInfoCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.NavigationTransitionInfoCallback>(value);
         }
     }
 
-    internal sealed class NavigationTransitionInfoComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+    internal sealed class NavigationTransitionInfoComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
 
-    internal sealed class NavigationTransitionInfoCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
+    internal sealed class NavigationTransitionInfoCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
 }

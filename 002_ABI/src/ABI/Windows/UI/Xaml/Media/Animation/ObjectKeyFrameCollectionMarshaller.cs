@@ -13,24 +13,24 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class ObjectKeyFrameCollectionMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCollection value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCollection value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCollection ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCollection)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCollectionCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCollectionCallback>(value);
         }
     }
 
-    internal sealed class ObjectKeyFrameCollectionComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class ObjectKeyFrameCollectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ObjectKeyFrame>")]
         private static extern ref readonly Guid IID_System_Collections_Generic_IList_global__Windows_UI_Xaml_Media_Animation_ObjectKeyFrame_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
 
-    internal sealed class ObjectKeyFrameCollectionCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class ObjectKeyFrameCollectionCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-ObjectKeyFrame>")]
         private static extern ref readonly Guid IID_System_Collections_Generic_IList_global__Windows_UI_Xaml_Media_Animation_ObjectKeyFrame_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);

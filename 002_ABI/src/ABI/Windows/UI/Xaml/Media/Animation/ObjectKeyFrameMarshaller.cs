@@ -11,18 +11,18 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class ObjectKeyFrameMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame value)
         {
             return value?.GetDefaultInterface() ?? default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCallback>(value);
         }
     }
 
-    internal sealed class ObjectKeyFrameComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
+    internal sealed class ObjectKeyFrameComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute { }
 
-    internal sealed class ObjectKeyFrameCallback : WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
+    internal sealed class ObjectKeyFrameCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback { }
 }

@@ -13,24 +13,24 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 {
     public static class PointKeyFrameCollectionMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.PointKeyFrameCollection value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Media.Animation.PointKeyFrameCollection value)
         {
-            return value is not null ? WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+            return value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
         }
 
         public static unsafe global::Windows.UI.Xaml.Media.Animation.PointKeyFrameCollection ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Xaml.Media.Animation.PointKeyFrameCollection)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.PointKeyFrameCollectionCallback>(value);
+            return (global::Windows.UI.Xaml.Media.Animation.PointKeyFrameCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<ABI.Windows.UI.Xaml.Media.Animation.PointKeyFrameCollectionCallback>(value);
         }
     }
 
-    internal sealed class PointKeyFrameCollectionComWrappersMarshallerAttribute : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class PointKeyFrameCollectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-PointKeyFrame>")]
         private static extern ref readonly Guid IID_System_Collections_Generic_IList_global__Windows_UI_Xaml_Media_Animation_PointKeyFrame_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
     }
 
-    internal sealed class PointKeyFrameCollectionCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class PointKeyFrameCollectionCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-PointKeyFrame>")]
         private static extern ref readonly Guid IID_System_Collections_Generic_IList_global__Windows_UI_Xaml_Media_Animation_PointKeyFrame_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
