@@ -211,6 +211,21 @@ internal sealed class Emitter
                 il.Emit(OpCodes.Ret);
             }
 
+            // A type that only a return names (no accessor constructs it) still needs a constructor its base can take.
+            ConstructorInfo[] baseConstructors = type.BaseType?.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) ?? [];
+            if (baseConstructors.Length > 0 && !type.MemberKeys.Any(k => k.StartsWith(".ctor(", StringComparison.Ordinal)) && baseConstructors.All(c => c.GetParameters().Length > 0))
+            {
+                Type[] parameterTypes = baseConstructors[0].GetParameters().Select(p => p.ParameterType).ToArray();
+                ILGenerator il = type.Builder.DefineConstructor(MethodAttributes.Family | MethodAttributes.HideBySig | MethodAttributes.SpecialName | MethodAttributes.RTSpecialName, CallingConventions.Standard, parameterTypes).GetILGenerator();
+                for (int i = 0; i <= parameterTypes.Length; i++)
+                {
+                    il.Emit(OpCodes.Ldarg, i);
+                }
+
+                il.Emit(OpCodes.Call, baseConstructors[0]);
+                il.Emit(OpCodes.Ret);
+            }
+
             type.Builder.CreateType();
         }
 
