@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides access to accept a join request to a matching producer-consumer session.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("4DA817D2-CD1D-4023-A7C4-16DEF89C28DF")]
+    [global::System.Runtime.InteropServices.Guid("4DA817D2-CD1D-4023-A7C4-16DEF89C28DF")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     public interface IAllJoynAcceptSessionJoiner
     {

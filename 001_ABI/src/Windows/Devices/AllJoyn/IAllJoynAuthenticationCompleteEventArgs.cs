@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the event called when an authentication request completes.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("97B4701C-15DC-4B53-B6A4-7D134300D7BF")]
+    [global::System.Runtime.InteropServices.Guid("97B4701C-15DC-4B53-B6A4-7D134300D7BF")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynAuthenticationCompleteEventArgs
     {

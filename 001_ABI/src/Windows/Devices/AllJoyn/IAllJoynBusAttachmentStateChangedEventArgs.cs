@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the bus attachment state changed event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("D82E75F4-C02A-41EC-A8D5-EAB1558953AA")]
+    [global::System.Runtime.InteropServices.Guid("D82E75F4-C02A-41EC-A8D5-EAB1558953AA")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynBusAttachmentStateChangedEventArgs
     {

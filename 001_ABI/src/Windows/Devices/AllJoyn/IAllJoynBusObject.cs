@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Represents a local object to be exposed on the AllJoyn bus and to be consumed by AllJoyn consumer bus objects.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("E8FD825E-F73A-490C-8804-04E026643047")]
+    [global::System.Runtime.InteropServices.Guid("E8FD825E-F73A-490C-8804-04E026643047")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
     internal interface IAllJoynBusObject
     {

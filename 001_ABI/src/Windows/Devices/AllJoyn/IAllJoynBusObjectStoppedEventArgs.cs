@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the bus object stopped event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("DE102115-EF8E-4D42-B93B-A2AE74519766")]
+    [global::System.Runtime.InteropServices.Guid("DE102115-EF8E-4D42-B93B-A2AE74519766")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
     internal interface IAllJoynBusObjectStoppedEventArgs
     {

@@ -24,7 +24,7 @@ namespace Windows.Devices.AllJoyn
     /// Represents the credentials used for authentication.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("824650F2-A190-40B1-ABAB-349EC244DFAA")]
+    [global::System.Runtime.InteropServices.Guid("824650F2-A190-40B1-ABAB-349EC244DFAA")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynCredentials
     {

@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the credentials requested event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("6A87E34E-B069-4B80-9E1A-41BC837C65D2")]
+    [global::System.Runtime.InteropServices.Guid("6A87E34E-B069-4B80-9E1A-41BC837C65D2")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynCredentialsRequestedEventArgs
     {

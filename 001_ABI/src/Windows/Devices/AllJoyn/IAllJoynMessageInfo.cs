@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the received method call, signal, and property change events.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("FF2B0127-2C12-4859-AA3A-C74461EE814C")]
+    [global::System.Runtime.InteropServices.Guid("FF2B0127-2C12-4859-AA3A-C74461EE814C")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynMessageInfo
     {

@@ -25,7 +25,7 @@ namespace Windows.Devices.AllJoyn
     /// AddProducer, which accepts nothing narrower than this interface.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("9D084679-469B-495A-A710-AC50F123069F")]
+    [global::System.Runtime.InteropServices.Guid("9D084679-469B-495A-A710-AC50F123069F")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
     public interface IAllJoynProducer
     {

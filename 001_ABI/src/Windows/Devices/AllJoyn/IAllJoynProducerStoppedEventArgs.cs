@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the producer stopped event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("51309770-4937-492D-8080-236439987CEB")]
+    [global::System.Runtime.InteropServices.Guid("51309770-4937-492D-8080-236439987CEB")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynProducerStoppedEventArgs
     {

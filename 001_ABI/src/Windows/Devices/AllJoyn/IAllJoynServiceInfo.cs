@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the service arrived event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("4CBE8209-B93E-4182-999B-DDD000F9C575")]
+    [global::System.Runtime.InteropServices.Guid("4CBE8209-B93E-4182-999B-DDD000F9C575")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynServiceInfo
     {

@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the service removed event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("3057A95F-1D3F-41F3-8969-E32792627396")]
+    [global::System.Runtime.InteropServices.Guid("3057A95F-1D3F-41F3-8969-E32792627396")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynServiceInfoRemovedEventArgs
     {

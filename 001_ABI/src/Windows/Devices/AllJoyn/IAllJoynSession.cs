@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Represents an established session with another AllJoynBusAttachment.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("E8D11B0C-C0D4-406C-88A9-A93EFA85D4B1")]
+    [global::System.Runtime.InteropServices.Guid("E8D11B0C-C0D4-406C-88A9-A93EFA85D4B1")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
     internal interface IAllJoynSession
     {

@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the session joined event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("9E9F5BD0-B5D7-47C5-8DAB-B040CC192871")]
+    [global::System.Runtime.InteropServices.Guid("9E9F5BD0-B5D7-47C5-8DAB-B040CC192871")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
     internal interface IAllJoynSessionJoinedEventArgs
     {

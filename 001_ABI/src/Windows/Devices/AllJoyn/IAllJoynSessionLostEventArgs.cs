@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the session lost event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("E766A48A-8BB8-4954-AE67-D2FA43D1F96B")]
+    [global::System.Runtime.InteropServices.Guid("E766A48A-8BB8-4954-AE67-D2FA43D1F96B")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynSessionLostEventArgs
     {

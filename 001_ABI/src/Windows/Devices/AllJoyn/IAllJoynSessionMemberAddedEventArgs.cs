@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the session member added event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("49A2798A-0DD1-46C1-9CD6-27190E503A5E")]
+    [global::System.Runtime.InteropServices.Guid("49A2798A-0DD1-46C1-9CD6-27190E503A5E")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynSessionMemberAddedEventArgs
     {

@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the session member removed event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("409A219F-AA4A-4893-B430-BAA1B63C6219")]
+    [global::System.Runtime.InteropServices.Guid("409A219F-AA4A-4893-B430-BAA1B63C6219")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynSessionMemberRemovedEventArgs
     {

@@ -19,7 +19,7 @@ namespace Windows.Devices.AllJoyn
     /// Provides data for the watcher stopped event.
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("C9FCA03B-701D-4AA8-97DD-A2BB0A8F5FA3")]
+    [global::System.Runtime.InteropServices.Guid("C9FCA03B-701D-4AA8-97DD-A2BB0A8F5FA3")]
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IAllJoynWatcherStoppedEventArgs
     {

@@ -14,7 +14,7 @@ namespace Windows.Devices.I2c
     /// </summary>
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.DevicesLowLevelContract")]
     [WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.I2c.I2cConnectionSettings")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.I2c.DevicesLowLevelContract), 65536)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.DevicesLowLevelContract), 65536)]
     [global::ABI.Windows.Devices.I2c.I2cConnectionSettingsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.I2c.II2cConnectionSettings))]
     public sealed unsafe class I2cConnectionSettings : global::WindowsRuntime.WindowsRuntimeObject
@@ -116,7 +116,7 @@ namespace Windows.Devices.I2c
 {
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.DevicesLowLevelContract")]
     [WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.I2c.I2cController")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.I2c.DevicesLowLevelContract), 131072)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.DevicesLowLevelContract), 131072)]
     [global::ABI.Windows.Devices.I2c.I2cControllerComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.I2c.II2cController))]
     public sealed unsafe partial class I2cController : global::WindowsRuntime.WindowsRuntimeObject

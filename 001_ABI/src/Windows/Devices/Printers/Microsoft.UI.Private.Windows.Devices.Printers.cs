@@ -67,7 +67,7 @@ namespace Windows.Devices.Printers
     /// System.Runtime.InteropServices using directive, so it carries the interface identifier just
     /// like the longer spelling above.
     /// </summary>
-    [Guid("9840BE79-67F8-5385-A5B9-E8C96E0FCA76")]
+    [global::System.Runtime.InteropServices.Guid("9840BE79-67F8-5385-A5B9-E8C96E0FCA76")]
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 983040)]
     internal interface IPdlPassthroughTarget
@@ -102,7 +102,7 @@ namespace Windows.Devices.Printers
     /// capabilities are exchanged as typed streams rather than parsed objects. Two of them also
     /// take that same type as input, so the result of one call can be passed straight into another.
     /// </summary>
-    [Guid("C2B98316-26B8-4BFB-8138-9F962C22A35B")]
+    [global::System.Runtime.InteropServices.Guid("C2B98316-26B8-4BFB-8138-9F962C22A35B")]
     [WindowsRuntimeMetadata("Windows.Devices.Printers.PrintersContract")]
     [ContractVersion(typeof(global::Windows.Devices.Printers.PrintersContract), 65536)]
     internal interface IPrintSchema

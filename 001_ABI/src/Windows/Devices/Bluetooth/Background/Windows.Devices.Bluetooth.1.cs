@@ -87,7 +87,7 @@ namespace Windows.Devices.Bluetooth.Background
         {
             get => ABI.Windows.Devices.Bluetooth.Background.IGattCharacteristicNotificationTriggerDetails2Methods.Error(_objRef_Windows_Devices_Bluetooth_Background_IGattCharacteristicNotificationTriggerDetails2);
         }
-        public global::Windows.Devices.Bluetooth.BluetoothEventTriggeringMode EventTriggeringMode
+        public global::Windows.Devices.Bluetooth.Background.BluetoothEventTriggeringMode EventTriggeringMode
         {
             get => ABI.Windows.Devices.Bluetooth.Background.IGattCharacteristicNotificationTriggerDetails2Methods.EventTriggeringMode(_objRef_Windows_Devices_Bluetooth_Background_IGattCharacteristicNotificationTriggerDetails2);
         }

@@ -29,7 +29,7 @@ namespace Windows.Devices.Display.Core
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         // IDisplayTarget
-        public global::Windows.Devices.Display.Core.DisplayMonitor TryGetMonitor()
+        public global::Windows.Devices.Display.DisplayMonitor TryGetMonitor()
             => global::ABI.Windows.Devices.Display.Core.IDisplayTargetMethods.TryGetMonitor(_objRef_Windows_Devices_Display_Core_IDisplayTarget);
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Windows.Devices.Display.Core
         /// <summary>
         /// DisplayMonitorUsageKind enum read from native code on every access.
         /// </summary>
-        public global::Windows.Devices.Display.Core.DisplayMonitorUsageKind UsageKind
+        public global::Windows.Devices.Display.DisplayMonitorUsageKind UsageKind
             => global::ABI.Windows.Devices.Display.Core.IDisplayTargetMethods.UsageKind(_objRef_Windows_Devices_Display_Core_IDisplayTarget);
     }
 }

@@ -21,7 +21,7 @@ namespace Windows.Devices.Perception.Provider
 
         public global::Windows.Foundation.Deferral GetDeferral() => global::ABI.Windows.Devices.Perception.Provider.IPerceptionPropertyChangeRequestMethods.GetDeferral(_objRef_Windows_Devices_Perception_Provider_IPerceptionPropertyChangeRequest);
         public string Name => global::ABI.Windows.Devices.Perception.Provider.IPerceptionPropertyChangeRequestMethods.Name(_objRef_Windows_Devices_Perception_Provider_IPerceptionPropertyChangeRequest);
-        public global::Windows.Devices.Perception.Provider.PerceptionFrameSourcePropertyChangeStatus Status
+        public global::Windows.Devices.Perception.PerceptionFrameSourcePropertyChangeStatus Status
         {
             get => global::ABI.Windows.Devices.Perception.Provider.IPerceptionPropertyChangeRequestMethods.Status(_objRef_Windows_Devices_Perception_Provider_IPerceptionPropertyChangeRequest);
             set => global::ABI.Windows.Devices.Perception.Provider.IPerceptionPropertyChangeRequestMethods.Status(_objRef_Windows_Devices_Perception_Provider_IPerceptionPropertyChangeRequest, value);

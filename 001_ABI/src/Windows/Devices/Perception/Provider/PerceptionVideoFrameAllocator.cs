@@ -38,8 +38,8 @@ namespace Windows.Devices.Perception.Provider
         protected override bool IsOverridableInterface(in global::System.Guid iid) =>
             false;
 
-        public global::Windows.Devices.Perception.PerceptionFrame AllocateFrame() => global::ABI.Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocatorMethods.AllocateFrame(_objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocator);
-        public global::Windows.Devices.Perception.PerceptionFrame CopyFromVideoFrame(global::Windows.Media.VideoFrame frame) => global::ABI.Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocatorMethods.CopyFromVideoFrame(_objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocator, frame);
+        public global::Windows.Devices.Perception.Provider.PerceptionFrame AllocateFrame() => global::ABI.Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocatorMethods.AllocateFrame(_objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocator);
+        public global::Windows.Devices.Perception.Provider.PerceptionFrame CopyFromVideoFrame(global::Windows.Media.VideoFrame frame) => global::ABI.Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocatorMethods.CopyFromVideoFrame(_objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocator, frame);
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
         public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);

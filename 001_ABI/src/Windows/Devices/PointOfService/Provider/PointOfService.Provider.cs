@@ -130,7 +130,7 @@ namespace Windows.Devices.PointOfService.Provider
         {
             return global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2Methods.ReportFailedAsync(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest2, reason, failedReasonDescription);
         }
-        public global::Windows.Devices.PointOfService.Provider.BarcodeSymbologyAttributes Attributes
+        public global::Windows.Devices.PointOfService.BarcodeSymbologyAttributes Attributes
         {
             get => global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequestMethods.Attributes(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest);
         }
@@ -397,7 +397,7 @@ namespace Windows.Devices.PointOfService.Provider
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
-        public global::Windows.Devices.PointOfService.Provider.BarcodeSymbologyAttributes CreateAttributes()
+        public global::Windows.Devices.PointOfService.BarcodeSymbologyAttributes CreateAttributes()
         {
             return global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeSymbologyAttributesBuilderMethods.CreateAttributes(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeSymbologyAttributesBuilder);
         }

@@ -34,7 +34,7 @@ namespace Windows.Devices.PointOfService.Provider
 #else
         public
 #endif
-        global::Windows.Foundation.IAsyncAction ReportCompletedAsync(global::Windows.Devices.PointOfService.Provider.BarcodeSymbologyAttributes attributes)
+        global::Windows.Foundation.IAsyncAction ReportCompletedAsync(global::Windows.Devices.PointOfService.BarcodeSymbologyAttributes attributes)
         {
             return global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerGetSymbologyAttributesRequestMethods.ReportCompletedAsync(_objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerGetSymbologyAttributesRequest, attributes);
         }

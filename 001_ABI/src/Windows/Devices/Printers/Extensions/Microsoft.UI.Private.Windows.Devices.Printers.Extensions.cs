@@ -104,7 +104,7 @@ namespace Windows.Devices.Printers.Extensions
     /// Contract version 3.0 (196608 = 3 × 65536) places this args type one version above the rest
     /// of the workflow.
     /// </summary>
-    [Guid("45226402-95FC-4847-93B3-134DBF5C60F7")]
+    [global::System.Runtime.InteropServices.Guid("45226402-95FC-4847-93B3-134DBF5C60F7")]
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608)]
     internal interface IPrint3DWorkflowPrinterChangedEventArgs
@@ -141,7 +141,7 @@ namespace Windows.Devices.Printers.Extensions
         event global::System.EventHandler<global::Windows.Devices.Printers.Extensions.PrintTaskConfiguration, global::Windows.Devices.Printers.Extensions.PrintTaskConfigurationSaveRequestedEventArgs> SaveRequested;
     }
 
-    [Guid("EEAF2FCB-621E-4B62-AC77-B281CCE08D60")]
+    [global::System.Runtime.InteropServices.Guid("EEAF2FCB-621E-4B62-AC77-B281CCE08D60")]
     [WindowsRuntimeMetadata("Windows.Devices.Printers.Extensions.ExtensionsContract")]
     [ContractVersion(typeof(global::Windows.Devices.Printers.Extensions.ExtensionsContract), 65536)]
     internal interface IPrintTaskConfigurationSaveRequest
@@ -156,7 +156,7 @@ namespace Windows.Devices.Printers.Extensions
         DateTimeOffset Deadline { get; }
     }
 
-    [Guid("E959D568-F729-44A4-871D-BD0628696A33")]
+    [global::System.Runtime.InteropServices.Guid("E959D568-F729-44A4-871D-BD0628696A33")]
     [WindowsRuntimeMetadata("Windows.Devices.Printers.Extensions.ExtensionsContract")]
     [ContractVersion(typeof(global::Windows.Devices.Printers.Extensions.ExtensionsContract), 65536)]
     internal interface IPrintTaskConfigurationSaveRequestedDeferral
@@ -167,7 +167,7 @@ namespace Windows.Devices.Printers.Extensions
         void Complete();
     }
 
-    [Guid("E06C2879-0D61-4938-91D0-96A45BEE8479")]
+    [global::System.Runtime.InteropServices.Guid("E06C2879-0D61-4938-91D0-96A45BEE8479")]
     [WindowsRuntimeMetadata("Windows.Devices.Printers.Extensions.ExtensionsContract")]
     [ContractVersion(typeof(global::Windows.Devices.Printers.Extensions.ExtensionsContract), 65536)]
     internal interface IPrintTaskConfigurationSaveRequestedEventArgs

@@ -1,0 +1,27 @@
+// Written from their callers: interfaces of this namespace that the files name (most as the default interface of a runtime class) and nothing declares; the callers use none of their members.
+namespace Windows.Devices.Display.Core
+{
+    internal interface IDisplayFence
+    {
+    }
+
+    internal interface IDisplayPath
+    {
+    }
+
+    internal interface IDisplayScanout
+    {
+    }
+
+    internal interface IDisplayState
+    {
+    }
+
+    internal interface IDisplaySurface
+    {
+    }
+
+    internal interface IDisplayTarget
+    {
+    }
+}

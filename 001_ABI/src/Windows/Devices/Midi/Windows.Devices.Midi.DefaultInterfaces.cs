@@ -1,0 +1,31 @@
+// Written from their callers: interfaces of this namespace that the files name (most as the default interface of a runtime class) and nothing declares; the callers use none of their members.
+namespace Windows.Devices.Midi
+{
+    internal interface IMidiPitchBendChangeMessage
+    {
+    }
+
+    internal interface IMidiPolyphonicKeyPressureMessage
+    {
+    }
+
+    internal interface IMidiProgramChangeMessage
+    {
+    }
+
+    internal interface IMidiSongPositionPointerMessage
+    {
+    }
+
+    internal interface IMidiSongSelectMessage
+    {
+    }
+
+    internal interface IMidiSynthesizer
+    {
+    }
+
+    internal interface IMidiTimeCodeMessage
+    {
+    }
+}

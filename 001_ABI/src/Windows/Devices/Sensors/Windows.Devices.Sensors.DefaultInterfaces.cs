@@ -1,0 +1,23 @@
+// Written from their callers: interfaces of this namespace that the files name (most as the default interface of a runtime class) and nothing declares; the callers use none of their members.
+namespace Windows.Devices.Sensors
+{
+    internal interface IAccelerometer
+    {
+    }
+
+    internal interface IHingeAngleSensor
+    {
+    }
+
+    internal interface IPedometer
+    {
+    }
+
+    internal interface IProximitySensor
+    {
+    }
+
+    public interface ISensorDataThreshold
+    {
+    }
+}

@@ -1,0 +1,26 @@
+// Written from its callers: they name the runtime class (through its ABI marshaller) and call none of its members.
+namespace Windows.Devices.SmartCards
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.SmartCards.SmartCardAppletIdGroup")]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardAppletIdGroupMarshallerAttribute]
+    public sealed class SmartCardAppletIdGroup : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        internal SmartCardAppletIdGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
+            : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+    }
+}

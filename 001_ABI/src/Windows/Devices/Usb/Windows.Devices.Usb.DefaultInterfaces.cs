@@ -1,0 +1,31 @@
+// Written from their callers: interfaces of this namespace that the files name (most as the default interface of a runtime class) and nothing declares; the callers use none of their members.
+namespace Windows.Devices.Usb
+{
+    internal interface IUsbDescriptor
+    {
+    }
+
+    internal interface IUsbDevice
+    {
+    }
+
+    internal interface IUsbDeviceClass
+    {
+    }
+
+    internal interface IUsbDeviceClasses
+    {
+    }
+
+    internal interface IUsbDeviceDescriptor
+    {
+    }
+
+    internal interface IUsbInterface
+    {
+    }
+
+    internal interface IUsbInterfaceDescriptor
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Devices.Usb
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Devices.Usb.UsbControlRecipient>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Devices.Usb.UsbControlRecipient>))]
+    public enum UsbControlRecipient
+    {
+    }
+}
