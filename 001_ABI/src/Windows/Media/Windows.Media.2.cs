@@ -12,7 +12,7 @@ namespace Windows.Media
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.MediaTimelineControllerFailedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.Media.MediaTimelineControllerFailedEventArgsMarshallerAttribute]
+    [global::ABI.Windows.Media.MediaTimelineControllerFailedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.IMediaTimelineControllerFailedEventArgs))]
     public sealed class MediaTimelineControllerFailedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -167,7 +167,7 @@ namespace Windows.Media
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.PlaybackPositionChangeRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Media.PlaybackPositionChangeRequestedEventArgsMarshallerAttribute]
+    [global::ABI.Windows.Media.PlaybackPositionChangeRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.IPlaybackPositionChangeRequestedEventArgs))]
     public sealed class PlaybackPositionChangeRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -196,7 +196,7 @@ namespace Windows.Media
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.PlaybackRateChangeRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Media.PlaybackRateChangeRequestedEventArgsMarshallerAttribute]
+    [global::ABI.Windows.Media.PlaybackRateChangeRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.IPlaybackRateChangeRequestedEventArgs))]
     public sealed class PlaybackRateChangeRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -224,7 +224,7 @@ namespace Windows.Media
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.ShuffleEnabledChangeRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Media.ShuffleEnabledChangeRequestedEventArgsMarshallerAttribute]
+    [global::ABI.Windows.Media.ShuffleEnabledChangeRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.IShuffleEnabledChangeRequestedEventArgs))]
     public sealed class ShuffleEnabledChangeRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

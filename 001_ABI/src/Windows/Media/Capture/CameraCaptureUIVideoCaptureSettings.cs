@@ -3,7 +3,7 @@ namespace Windows.Media.Capture;
 [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Capture.CameraCaptureUIVideoCaptureSettings")]
 [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
-[global::ABI.Windows.Media.Capture.CameraCaptureUIVideoCaptureSettingsComWrappersMarshaller]
+[global::ABI.Windows.Media.Capture.CameraCaptureUIVideoCaptureSettingsComWrappersMarshallerAttribute]
 [WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Capture.ICameraCaptureUIVideoCaptureSettings))]
 public sealed class CameraCaptureUIVideoCaptureSettings : global::WindowsRuntime.WindowsRuntimeObject
 {

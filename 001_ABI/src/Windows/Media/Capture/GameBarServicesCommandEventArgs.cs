@@ -3,7 +3,7 @@ namespace Windows.Media.Capture
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Media.Capture.GameBarContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Capture.GameBarServicesCommandEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Media.Capture.GameBarContract), 65536u)]
-    [global::ABI.Windows.Media.Capture.GameBarServicesCommandEventArgsMarshaller2]
+    [global::ABI.Windows.Media.Capture.GameBarServicesCommandEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Capture.IGameBarServicesCommandEventArgs))]
     public sealed class GameBarServicesCommandEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -133,7 +133,7 @@ namespace Windows.Media.Capture
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Media.Capture.AppBroadcastContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Capture.AppBroadcastPreviewStreamReader")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Media.Capture.AppBroadcastContract), 65536u)]
-    [global::ABI.Windows.Media.Capture.PreviewStreamReaderComWrappersMarshaller]
+    [global::ABI.Windows.Media.Capture.AppBroadcastPreviewStreamReaderComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Capture.IAppBroadcastPreviewStreamReader))]
     public sealed class AppBroadcastPreviewStreamReader : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -182,7 +182,7 @@ namespace Windows.Media.Capture
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Media.Capture.AppBroadcastContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Capture.AppBroadcastPreviewStreamVideoFrame")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Media.Capture.AppBroadcastContract), 65536u)]
-    [global::ABI.Windows.Media.Capture.PreviewStreamVideoFrameComWrappersMarshaller]
+    [global::ABI.Windows.Media.Capture.AppBroadcastPreviewStreamVideoFrameComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Capture.IAppBroadcastPreviewStreamVideoFrame))]
     public sealed class AppBroadcastPreviewStreamVideoFrame : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -203,7 +203,7 @@ namespace Windows.Media.Capture
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Media.Capture.AppBroadcastContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Capture.AppBroadcastPreviewStreamVideoHeader")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Media.Capture.AppBroadcastContract), 65536u)]
-    [global::ABI.Windows.Media.Capture.PreviewStreamVideoHeaderComWrappersMarshaller]
+    [global::ABI.Windows.Media.Capture.AppBroadcastPreviewStreamVideoHeaderComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Capture.IAppBroadcastPreviewStreamVideoHeader))]
     public sealed class AppBroadcastPreviewStreamVideoHeader : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -326,7 +326,7 @@ namespace Windows.Media.Control
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Control.GlobalSystemMediaTransportControlsSessionTimelineProperties")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
-    [global::ABI.Windows.Media.Control.GlobalSystemMediaTransportControlsSessionTimelinePropertiesAbi]
+    [global::ABI.Windows.Media.Control.GlobalSystemMediaTransportControlsSessionTimelinePropertiesComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Control.IGlobalSystemMediaTransportControlsSessionTimelineProperties))]
     public sealed class GlobalSystemMediaTransportControlsSessionTimelineProperties : global::WindowsRuntime.WindowsRuntimeObject
     {

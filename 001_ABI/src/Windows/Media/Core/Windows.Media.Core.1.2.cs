@@ -38,7 +38,7 @@ namespace Windows.Media.Core
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Core.TimedTextLine")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
-    [global::ABI.Windows.Media.Core.TimedTextLineComWrappersMarshaller]
+    [global::ABI.Windows.Media.Core.TimedTextLineComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Core.ITimedTextLine))]
     public sealed class TimedTextLine : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -63,7 +63,7 @@ namespace Windows.Media.Core
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Core.TimedTextRegion")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
-    [global::ABI.Windows.Media.Core.TimedTextRegionComWrappersMarshaller]
+    [global::ABI.Windows.Media.Core.TimedTextRegionComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Core.ITimedTextRegion))]
     public sealed class TimedTextRegion : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -17,7 +17,7 @@ namespace Windows.Media.Core
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Core.TimedTextRuby")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 0xC0000u)]
-    [global::ABI.Windows.Media.Core.TimedTextRubyComWrappersMarshaller]
+    [global::ABI.Windows.Media.Core.TimedTextRubyComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Core.ITimedTextRuby))]
     public sealed class TimedTextRuby : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -226,7 +226,7 @@ namespace Windows.Media.Core
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Core.VideoStabilizationEffectDefinition")]
-    [global::ABI.Windows.Media.Core.VideoStabilizationEffectDefinitionAbiAttribute]
+    [global::ABI.Windows.Media.Core.VideoStabilizationEffectDefinitionComWrappersMarshallerAttribute]
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Effects.IVideoEffectDefinition))]
     public sealed class VideoStabilizationEffectDefinition : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.Effects.IVideoEffectDefinition, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Effects.IVideoEffectDefinition>
     {
@@ -281,7 +281,7 @@ namespace Windows.Media.Core
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Core.VideoStabilizationEffectEnabledChangedEventArgs")]
-    [global::ABI.Windows.Media.Core.VideoStabilizationEffectEnabledChangedEventArgsAbiAttribute]
+    [global::ABI.Windows.Media.Core.VideoStabilizationEffectEnabledChangedEventArgsComWrappersMarshallerAttribute]
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Core.IVideoStabilizationEffectEnabledChangedEventArgs))]
     public sealed class VideoStabilizationEffectEnabledChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -10,7 +10,7 @@ namespace Windows.Media.Effects
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Effects.VideoTransformSphericalProjection")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [global::ABI.Windows.Media.Effects.VideoTransformSphericalProjectionProxyAttribute]
+    [global::ABI.Windows.Media.Effects.VideoTransformSphericalProjectionComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Effects.IVideoTransformSphericalProjection))]
     public sealed class VideoTransformSphericalProjection : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -18,7 +18,7 @@ namespace Windows.Media.Import
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Import.PhotoImportSelectionChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
-    [global::ABI.Windows.Media.Import.PhotoImportSelectionChangedEventArgsMarshaller2]
+    [global::ABI.Windows.Media.Import.PhotoImportSelectionChangedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.Import.IPhotoImportSelectionChangedEventArgs))]
     public sealed class PhotoImportSelectionChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -14,7 +14,7 @@ namespace Windows.Media.PlayTo
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.PlayTo.CurrentTimeChangeRequestedEventArgs")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Media.PlayTo.CurrentTimeChangeRequestedEventArgsAbi]
+    [global::ABI.Windows.Media.PlayTo.CurrentTimeChangeRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ICurrentTimeChangeRequestedEventArgs))]
     public sealed class CurrentTimeChangeRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

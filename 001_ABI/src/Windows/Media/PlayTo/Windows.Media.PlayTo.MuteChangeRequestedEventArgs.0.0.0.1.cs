@@ -14,7 +14,7 @@ namespace Windows.Media.PlayTo
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.PlayTo.MuteChangeRequestedEventArgs")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Media.PlayTo.MuteChangeRequestedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Media.PlayTo.MuteChangeRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IMuteChangeRequestedEventArgs))]
     public sealed class MuteChangeRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -36,7 +36,7 @@ namespace Windows.Media.SpeechRecognition
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.SpeechRecognition.SpeechContinuousRecognitionResultGeneratedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Media.SpeechRecognition.SpeechContinuousRecognitionResultGeneratedEventArgsMarshaller2]
+    [global::ABI.Windows.Media.SpeechRecognition.SpeechContinuousRecognitionResultGeneratedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Media.SpeechRecognition.ISpeechContinuousRecognitionResultGeneratedEventArgs))]
     public sealed class SpeechContinuousRecognitionResultGeneratedEventArgs :
         global::WindowsRuntime.WindowsRuntimeObject

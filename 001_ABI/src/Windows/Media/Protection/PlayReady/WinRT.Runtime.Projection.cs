@@ -239,7 +239,7 @@ namespace Windows.Media.Protection.PlayReady
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Protection.PlayReady.PlayReadyDomainLeaveServiceRequest")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
-    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadyDomainLeaveServiceRequestAbi]
+    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadyDomainLeaveServiceRequestComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyDomainLeaveServiceRequest))]
     public sealed partial class PlayReadyDomainLeaveServiceRequest : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest>, global::Windows.Media.Protection.IMediaProtectionServiceRequest, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.IMediaProtectionServiceRequest>
     {
@@ -510,7 +510,7 @@ namespace Windows.Media.Protection.PlayReady
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Protection.PlayReady.PlayReadyIndividualizationServiceRequest")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
-    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadyIndividualizationServiceRequestAbi]
+    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadyIndividualizationServiceRequestComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadyIndividualizationServiceRequest))]
     public sealed partial class PlayReadyIndividualizationServiceRequest : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest>, global::Windows.Media.Protection.IMediaProtectionServiceRequest, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Protection.IMediaProtectionServiceRequest>
     {

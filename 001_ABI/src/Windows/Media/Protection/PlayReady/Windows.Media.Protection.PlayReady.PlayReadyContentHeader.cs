@@ -247,6 +247,39 @@ namespace Windows.Media.Protection.PlayReady
             public Components2Callback() { }
 
             public static readonly Components2Callback Instance = new();
+
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+            private static extern unsafe void ConvertToUnmanaged_string_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<string> value, out uint length, out void* data);
+
+            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+            private static extern unsafe void Free_string_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader.CreateInstanceFromComponents2_8Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.Protection.PlayReady.PlayReadyContentHeader.CreateInstanceFromComponents2_8Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeaderFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                ConvertToUnmanaged_string_Array(null, args.contentKeyIdStrings, out uint __contentKeyIdStringsLength, out void* __contentKeyIdStrings);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __licenseAcquisitionUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.licenseAcquisitionUrl);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __licenseAcquisitionUserInterfaceUrl = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.licenseAcquisitionUserInterfaceUrl);
+                void* __customAttributes = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.customAttributes);
+                void* __retval = null;
+                try
+                {
+                    fixed (global::System.Guid* __contentKeyIds = args.contentKeyIds)
+                    {
+                        int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, uint, global::System.Guid*, uint, void*, int, void*, void*, void*, global::System.Guid, void**, int>)(*(void***)thisPtr)[9])(thisPtr, args.dwFlags, (uint)args.contentKeyIds.Length, __contentKeyIds, __contentKeyIdStringsLength, __contentKeyIdStrings, (int)args.contentEncryptionAlgorithm, __licenseAcquisitionUrl.GetThisPtrUnsafe(), __licenseAcquisitionUserInterfaceUrl.GetThisPtrUnsafe(), __customAttributes, args.domainServiceId, &__retval);
+                        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                        retval = __retval;
+                    }
+                }
+                finally
+                {
+                    Free_string_Array(null, __contentKeyIdStringsLength, __contentKeyIdStrings);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__customAttributes);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentHeaderFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.PlayReadyContentHeader", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyContentHeaderFactory);

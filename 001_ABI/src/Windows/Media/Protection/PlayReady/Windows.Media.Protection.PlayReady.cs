@@ -18,7 +18,7 @@ namespace Windows.Media.Protection.PlayReady
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Protection.PlayReady.PlayReadySecureStopIterable")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>))]
-    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadySecureStopIterableComWrappersMarshaller]
+    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadySecureStopIterableComWrappersMarshallerAttribute]
     public sealed class PlayReadySecureStopIterable : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>
     {
         /// <summary>
@@ -155,7 +155,7 @@ namespace Windows.Media.Protection.PlayReady
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Protection.PlayReady.PlayReadySecureStopIterator")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>))]
-    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadySecureStopIteratorComWrappersMarshaller]
+    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadySecureStopIteratorComWrappersMarshallerAttribute]
     public sealed class PlayReadySecureStopIterator : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerator<global::Windows.Media.Protection.PlayReady.IPlayReadySecureStopServiceRequest>>
     {
         /// <summary>
@@ -244,7 +244,7 @@ namespace Windows.Media.Protection.PlayReady
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Protection.PlayReady.PlayReadySoapMessage")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Protection.PlayReady.IPlayReadySoapMessage))]
-    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadySoapMessageComWrappersMarshaller]
+    [global::ABI.Windows.Media.Protection.PlayReady.PlayReadySoapMessageComWrappersMarshallerAttribute]
     public sealed class PlayReadySoapMessage : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace Windows.Media.Streaming.Adaptive
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceAdvancedSettings")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [global::ABI.Windows.Media.Streaming.Adaptive.fap]
+    [global::ABI.Windows.Media.Streaming.Adaptive.AdaptiveMediaSourceAdvancedSettingsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Streaming.Adaptive.IAdaptiveMediaSourceAdvancedSettings))]
     public sealed class AdaptiveMediaSourceAdvancedSettings :
         global::WindowsRuntime.WindowsRuntimeObject
