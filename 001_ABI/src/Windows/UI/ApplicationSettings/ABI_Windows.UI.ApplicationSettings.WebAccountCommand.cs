@@ -86,6 +86,20 @@ namespace Windows.UI.ApplicationSettings
             public CreateWebAccountCommand_3()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.ApplicationSettings.WebAccountCommand.CreateWebAccountCommand_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.ApplicationSettings.WebAccountCommand.CreateWebAccountCommand_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_ApplicationSettings_IWebAccountCommandFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __webAccount = global::ABI.Windows.Security.Credentials.WebAccountMarshaller.ConvertToUnmanaged(args.webAccount);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __invoked = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.invoked, global::ABI.Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandlerImpl.Vtable);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __webAccount.GetThisPtrUnsafe(), __invoked.GetThisPtrUnsafe(), (uint)args.actions, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IWebAccountCommandFactory => _webAccountCommandFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.WebAccountCommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IWebAccountCommandFactory);

@@ -76,6 +76,20 @@ namespace Windows.UI.ApplicationSettings
             public CreateWebAccountProviderCommand_2()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.ApplicationSettings.WebAccountProviderCommand.CreateWebAccountProviderCommand_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.ApplicationSettings.WebAccountProviderCommand.CreateWebAccountProviderCommand_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_ApplicationSettings_IWebAccountProviderCommandFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __webAccountProvider = global::ABI.Windows.Security.Credentials.WebAccountProviderMarshaller.ConvertToUnmanaged(args.webAccountProvider);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __invoked = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.invoked, global::ABI.Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandlerImpl.Vtable);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __webAccountProvider.GetThisPtrUnsafe(), __invoked.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IWebAccountProviderCommandFactory => _webAccountProviderCommandFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.WebAccountProviderCommand", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IWebAccountProviderCommandFactory);

@@ -222,6 +222,20 @@ namespace Windows.UI.ApplicationSettings
         {
             public CreateCredentialCommandWithHandler_2() : base() { }
             public static readonly global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommandWithHandler_2 Instance = new global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommandWithHandler_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommandWithHandler_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.ApplicationSettings.CredentialCommand.CreateCredentialCommandWithHandler_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_ApplicationSettings_ICredentialCommandFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __passwordCredential = global::ABI.Windows.Security.Credentials.PasswordCredentialMarshaller.ConvertToUnmanaged(args.passwordCredential);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __deleted = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(args.deleted, global::ABI.Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandlerImpl.Vtable);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __passwordCredential.GetThisPtrUnsafe(), __deleted.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         public CredentialCommand(global::Windows.Security.Credentials.PasswordCredential passwordCredential)

@@ -10,7 +10,7 @@ namespace Windows.UI.Composition
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionVirtualDrawingSurface
         {
-            get => field ?? CreateVirtualDrawingSurfaceObjRef();
+            get => field ??= CreateVirtualDrawingSurfaceObjRef();
             init;
         }
 
@@ -51,6 +51,11 @@ namespace Windows.UI.Composition
         public void Trim(global::System.ReadOnlySpan<global::Windows.Graphics.RectInt32> rects)
         {
             global::ABI.Windows.UI.Composition.ICompositionVirtualDrawingSurfaceMethods.Trim(_objRef_Windows_UI_Composition_ICompositionVirtualDrawingSurface, rects);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateVirtualDrawingSurfaceObjRef()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Composition.ICompositionVirtualDrawingSurface).GUID);
         }
     }
 }

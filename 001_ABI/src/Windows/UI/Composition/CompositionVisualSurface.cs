@@ -15,7 +15,7 @@ namespace Windows.UI.Composition
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionSurface
         {
-            get => field ?? CreateCompositionSurfaceObjRef();
+            get => field ??= CreateCompositionSurfaceObjRef();
         }
 
         internal CompositionVisualSurface(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
@@ -48,6 +48,11 @@ namespace Windows.UI.Composition
         {
             get => global::ABI.Windows.UI.Composition.ICompositionVisualSurfaceMethods.SourceVisual(_objRef_Windows_UI_Composition_ICompositionVisualSurface);
             set => global::ABI.Windows.UI.Composition.ICompositionVisualSurfaceMethods.SourceVisual(_objRef_Windows_UI_Composition_ICompositionVisualSurface, value);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateCompositionSurfaceObjRef()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionSurface);
         }
     }
 }

@@ -86,11 +86,11 @@ namespace Windows.UI.Composition
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.ICompositionAnimation))]
     public unsafe partial class CompositionAnimation : global::Windows.UI.Composition.CompositionObject, global::Windows.UI.Composition.ICompositionAnimationBase, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Composition.ICompositionAnimationBase>
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimation { get => field ?? InitComposition(); init => field = value; }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimation2 => field ?? InitCompositionIfNeeded2();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimation3 => field ?? InitCompositionIfNeeded3();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimation4 => field ?? InitCompositionIfNeeded4();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimationBase => field ?? InitCompositionIfNeeded();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimation { get => field ??= InitComposition(); init => field = value; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimation2 => field ??= InitCompositionIfNeeded2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimation3 => field ??= InitCompositionIfNeeded3();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimation4 => field ??= InitCompositionIfNeeded4();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimationBase => field ??= InitCompositionIfNeeded();
 
         protected internal CompositionAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -131,6 +131,31 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.ICompositionAnimation2Methods.Target(_objRef_Windows_UI_Composition_ICompositionAnimation2);
             set => global::ABI.Windows.UI.Composition.ICompositionAnimation2Methods.Target(_objRef_Windows_UI_Composition_ICompositionAnimation2, value);
         }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitComposition()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionAnimation);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitCompositionIfNeeded2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionAnimation2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitCompositionIfNeeded3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionAnimation3);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitCompositionIfNeeded4()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionAnimation4);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitCompositionIfNeeded()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionAnimationBase);
+        }
     }
 }
 
@@ -150,8 +175,8 @@ namespace Windows.UI.Composition
         private static extern global::System.Collections.Generic.IEnumerator<global::Windows.UI.Composition.CompositionAnimation> IEnumerableMethods_CompositionAnimation_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Composition-CompositionAnimation>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimationGroup => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_CompositionAnimation_ => field ?? InitCompositionIfNeeded();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimationBase => field ?? InitCompositionIfNeeded1();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_CompositionAnimation_ => field ??= InitCompositionIfNeeded();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionAnimationBase => field ??= InitCompositionIfNeeded1();
 
         internal CompositionAnimationGroup(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -167,6 +192,16 @@ namespace Windows.UI.Composition
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Composition.ICompositionAnimationBase>.GetInterface() => _objRef_Windows_UI_Composition_ICompositionAnimationBase.AsValue();
         public int Count => global::ABI.Windows.UI.Composition.ICompositionAnimationGroupMethods.Count(_objRef_Windows_UI_Composition_ICompositionAnimationGroup);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitCompositionIfNeeded()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_CompositionAnimation_(null));
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitCompositionIfNeeded1()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionAnimationBase);
+        }
     }
 }
 
@@ -215,7 +250,7 @@ namespace Windows.UI.Composition
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Composition.ICompositionBrush))]
     public unsafe partial class CompositionBrush : global::Windows.UI.Composition.CompositionObject
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionBrush { get => field ?? InitComposition(); init => field = value; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionBrush { get => field ??= InitComposition(); init => field = value; }
 
         protected internal CompositionBrush(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -234,6 +269,11 @@ namespace Windows.UI.Composition
         protected override bool IsOverridableInterface(in Guid iid) => base.IsOverridableInterface(iid);
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Composition_ICompositionBrush.AsValue();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitComposition()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionBrush);
+        }
     }
 }
 

@@ -62,5 +62,16 @@ namespace ABI.Windows.UI.ViewManagement
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return __retval != 0;
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
+        private static extern object ProjectionDisplayAvailableChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
+        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>> _projectionDisplayAvailableChangedSources = new();
+
+        public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> ProjectionDisplayAvailableChanged(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            return _projectionDisplayAvailableChangedSources.GetOrAdd(thisObject, static (_, thisReference) => global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object>>(ProjectionDisplayAvailableChangedEventSource(thisReference, 9)), thisReference);
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace Windows.UI.Shell.Tasks
         }
 
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_Tasks_IAppTaskInfo => NativeObjectReference;
-        private WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_Tasks_IAppTaskInfo2 => field ?? Initialize_objRef_Windows_UI_Shell_Tasks_IAppTaskInfo2();
+        private WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_Tasks_IAppTaskInfo2 => field ??= Initialize_objRef_Windows_UI_Shell_Tasks_IAppTaskInfo2();
         private static WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_Tasks_AppTaskInfo => field is { IsInCurrentContext: true } instance ? instance : (field = WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.Tasks.AppTaskInfo"));
 
         protected override bool HasUnwrappableNativeObjectReference => true;
@@ -128,6 +128,11 @@ namespace Windows.UI.Shell.Tasks
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_Tasks_IAppTaskInfoStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.Tasks.AppTaskInfo", in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_Tasks_IAppTaskInfoStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_UI_Shell_Tasks_IAppTaskInfo2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Shell_Tasks_IAppTaskInfo2);
+        }
     }
 }
 namespace Windows.UI.Shell.Tasks

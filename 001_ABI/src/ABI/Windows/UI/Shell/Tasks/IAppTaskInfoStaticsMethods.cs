@@ -42,5 +42,29 @@ namespace ABI.Windows.UI.Shell.Tasks
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::Windows.UI.Shell.Tasks.AppTaskInfo[] ConvertToManaged_AppTaskInfo_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.UI.Shell.Tasks.<<#Windows>AppTaskInfo>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_AppTaskInfo_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.UI.Shell.Tasks.<<#Windows>AppTaskInfo>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        public static unsafe global::Windows.UI.Shell.Tasks.AppTaskInfo[] FindAll(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            uint __retvalLength = 0;
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, &__retvalLength, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return ConvertToManaged_AppTaskInfo_Array(null, __retvalLength, __retval);
+            }
+            finally
+            {
+                Free_AppTaskInfo_Array(null, __retvalLength, __retval);
+            }
+        }
     }
 }

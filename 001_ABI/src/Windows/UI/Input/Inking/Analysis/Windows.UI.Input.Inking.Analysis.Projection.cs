@@ -25,7 +25,7 @@ namespace Windows.UI.Input.Inking.Analysis
         /// Every IInkAnalysisNode member goes through this reference, using the backing field when
         /// it is non-null and otherwise the reference that GetDefaultInterfaceForClass returns.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode => field ?? GetDefaultInterfaceForClass();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode => field ??= GetDefaultInterfaceForClass();
 
         /// <summary>
         /// Being internal, this constructor is not available to outside callers, who get instances
@@ -132,6 +132,11 @@ namespace Windows.UI.Input.Inking.Analysis
                 return ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.RotatedBoundingRect(_objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode);
             }
         }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDefaultInterfaceForClass()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).GUID);
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Input.Inking.Analysis.InkAnalysisInkWord")]
@@ -149,7 +154,7 @@ namespace Windows.UI.Input.Inking.Analysis
         /// Node members of a word use this reference, which follows the same
         /// field-or-GetDefaultInterfaceForClass rule as in the bullet class.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode => field ?? GetDefaultInterfaceForClass();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode => field ??= GetDefaultInterfaceForClass();
 
         /// <summary>
         /// The word wrapper is built in the same way as the bullet wrapper: the base class keeps
@@ -253,6 +258,11 @@ namespace Windows.UI.Input.Inking.Analysis
                 // strings and does no caching or sorting here.
                 return ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisInkWordMethods.TextAlternates(_objRef_Windows_UI_Input_Inking_Analysis_IInkAnalysisInkWord);
             }
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetDefaultInterfaceForClass()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode).GUID);
         }
     }
 }

@@ -106,5 +106,13 @@ namespace ABI.Windows.UI.Input.Inking.Analysis
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return __retval != 0;
         }
+
+        public static unsafe void SetStrokeDataKind(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, uint strokeId, global::Windows.UI.Input.Inking.Analysis.InkAnalysisStrokeKind strokeKind)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, int, int>)(*(void***)thisPtr)[12])(thisPtr, strokeId, (int)strokeKind);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }
