@@ -6,7 +6,6 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
-using ABI.System.Collections.Generic;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 

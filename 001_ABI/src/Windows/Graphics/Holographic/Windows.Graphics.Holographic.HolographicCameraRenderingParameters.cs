@@ -9,7 +9,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ABI.System.Numerics;
 using ABI.Windows.Graphics.DirectX.Direct3D11;
 using ABI.Windows.Graphics.Holographic;
 using ABI.Windows.Perception.Spatial;

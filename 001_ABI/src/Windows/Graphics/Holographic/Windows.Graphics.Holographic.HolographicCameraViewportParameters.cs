@@ -4,7 +4,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ABI.System.Numerics;
 using ABI.Windows.Graphics.Holographic;
 using Windows.Foundation.Metadata;
 

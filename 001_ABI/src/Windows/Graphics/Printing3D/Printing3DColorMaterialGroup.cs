@@ -13,7 +13,7 @@ namespace Windows.Graphics.Printing3D
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Graphics.Printing3D.Printing3DContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing3D.Printing3DColorMaterialGroup")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::ABI.Windows.Graphics.Printing3D.Printing3DContract), 65536u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Graphics.Printing3D.Printing3DContract), 65536u)]
     [global::ABI.Windows.Graphics.Printing3D.Printing3DColorMaterialGroupComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing3D.IPrinting3DColorMaterialGroup))]
     public sealed class Printing3DColorMaterialGroup : global::WindowsRuntime.WindowsRuntimeObject

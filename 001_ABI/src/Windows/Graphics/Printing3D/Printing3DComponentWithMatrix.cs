@@ -14,7 +14,7 @@ namespace Windows.Graphics.Printing3D
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Graphics.Printing3D.Printing3DContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing3D.Printing3DComponentWithMatrix")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::ABI.Windows.Graphics.Printing3D.Printing3DContract), 65536u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Graphics.Printing3D.Printing3DContract), 65536u)]
     [global::ABI.Windows.Graphics.Printing3D.Printing3DComponentWithMatrixComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing3D.IPrinting3DComponentWithMatrix))]
     public sealed class Printing3DComponentWithMatrix : global::WindowsRuntime.WindowsRuntimeObject

@@ -14,7 +14,7 @@ namespace Windows.Graphics.Printing3D
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Graphics.Printing3D.Printing3DContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing3D.Printing3DFaceReductionOptions")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::ABI.Windows.Graphics.Printing3D.Printing3DContract), 196608u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Graphics.Printing3D.Printing3DContract), 196608u)]
     [global::ABI.Windows.Graphics.Printing3D.Printing3DFaceReductionOptionsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing3D.IPrinting3DFaceReductionOptions))]
     public sealed class Printing3DFaceReductionOptions : global::WindowsRuntime.WindowsRuntimeObject

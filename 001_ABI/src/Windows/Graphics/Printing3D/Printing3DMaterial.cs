@@ -15,7 +15,7 @@ namespace Windows.Graphics.Printing3D
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Graphics.Printing3D.Printing3DContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing3D.Printing3DMaterial")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::ABI.Windows.Graphics.Printing3D.Printing3DContract), 65536u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Graphics.Printing3D.Printing3DContract), 65536u)]
     [global::ABI.Windows.Graphics.Printing3D.Printing3DMaterialComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing3D.IPrinting3DMaterial))]
     public sealed class Printing3DMaterial : global::WindowsRuntime.WindowsRuntimeObject

@@ -1,4 +1,3 @@
-using ABI.System.Numerics;
 using System;
 using System.Collections.Generic;
 using System.Numerics;

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
-using ABI.System.Collections.Generic;
 using ABI.Windows.Storage;
 using Windows.AI.Actions;
 using Windows.AI.Actions.Hosting;

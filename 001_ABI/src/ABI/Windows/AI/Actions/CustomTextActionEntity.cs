@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 using ABI.System;
-using ABI.System.Collections.Generic;
 using ABI.Windows.AI.Actions.Hosting;
 using ABI.Windows.AI.Actions.Provider;
 using ABI.Windows.Foundation;

@@ -12,7 +12,6 @@ namespace ABI.Windows.Web.UI
     using global::Windows.Storage.Streams;
     using global::Windows.ApplicationModel.DataTransfer;
     using global::Windows.Web;
-    using global::ABI.System.Collections.Generic;
 [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]    [global::System.Runtime.InteropServices.Guid("3F921316-BC70-4BDA-9136-C94370899FAB")]
     internal interface WebViewControlDynamicImplementation : global::Windows.Web.UI.IWebViewControl
     {

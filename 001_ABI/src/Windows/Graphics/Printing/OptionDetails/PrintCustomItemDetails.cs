@@ -2,7 +2,6 @@
 using ABI.Windows.Graphics.Printing.OptionDetails;
 using ABI.Windows.Storage.Streams;
 using ABI.System;
-using ABI.System.Numerics;
 using Windows.Storage.Streams;
 using System;
 using System.Runtime.CompilerServices;

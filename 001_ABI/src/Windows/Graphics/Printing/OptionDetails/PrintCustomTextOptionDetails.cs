@@ -1,7 +1,6 @@
 #pragma warning disable 0105
 using ABI.Windows.Graphics.Printing.OptionDetails;
 using ABI.System;
-using ABI.System.Numerics;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -1,8 +1,6 @@
 #pragma warning disable 0105
 using ABI.Windows.Graphics.Printing.OptionDetails;
 using ABI.System;
-using ABI.System.Collections.Generic;
-using ABI.System.Numerics;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

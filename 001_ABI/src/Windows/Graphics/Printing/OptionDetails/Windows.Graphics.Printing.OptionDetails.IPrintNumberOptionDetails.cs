@@ -3,8 +3,8 @@ namespace Windows.Graphics.Printing.OptionDetails
 {
     public interface IPrintNumberOptionDetails
     {
-        uint MaxValue { get; }
-
         uint MinValue { get; }
+
+        uint MaxValue { get; }
     }
 }
