@@ -144,10 +144,10 @@ internal sealed class Marshalling
         }
         if (full == "System.Exception")
         {
-            // An HRESULT (Windows.Foundation.HResult) crosses as its int, through the runtime's exception marshaller.
+            // An exception crosses as its HRESULT; the runtime's exception marshaller converts it both ways.
             plan.Kind = PlanKind.ValueMarshaller;
-            plan.Marshaller = G + "WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller";
             plan.Abi = "int";
+            plan.Marshaller = G + "WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller";
             return plan;
         }
         if (named.TypeKind == TypeKind.Struct)
