@@ -1,18 +1,18 @@
-// Stand-in: the interface entries of the boxed values of Windows.Data.Pdf (IReference`1 and the runtime's own interfaces), as their marshaller attributes read them.
+// Stand-in: the interface entries of a boxed Windows.Data.Json.JsonErrorStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
-namespace ABI.Windows.Data.Pdf
+namespace ABI.Windows.Data.Json
 {
-    internal static class PdfPageRotationInterfaceEntriesImpl
+    internal static class JsonErrorStatusInterfaceEntriesImpl
     {
         [FixedAddressValueType]
         public static ReferenceInterfaceEntries Entries;
 
-        static PdfPageRotationInterfaceEntriesImpl()
+        static JsonErrorStatusInterfaceEntriesImpl()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Data.Pdf.PdfPageRotation));
-            Entries.IReferenceValue.Vtable = PdfPageRotationReferenceImpl.Vtable;
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Data.Json.JsonErrorStatus));
+            Entries.IReferenceValue.Vtable = JsonErrorStatusReferenceImpl.Vtable;
             Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
             Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;

@@ -1,18 +1,18 @@
-// Stand-in: the interface entries of the boxed values of Windows.Data.Xml.Dom (IReference`1 and the runtime's own interfaces), as their marshaller attributes read them.
+// Stand-in: the interface entries of a boxed Windows.Foundation.Metadata.Platform (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
-namespace ABI.Windows.Data.Xml.Dom
+namespace ABI.Windows.Foundation.Metadata
 {
-    internal static class NodeTypeComInterfaces
+    internal static class PlatformInterfaceEntries
     {
         [FixedAddressValueType]
         public static ReferenceInterfaceEntries Entries;
 
-        static NodeTypeComInterfaces()
+        static PlatformInterfaceEntries()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Data.Xml.Dom.NodeType));
-            Entries.IReferenceValue.Vtable = NodeTypeReferenceImpl.Vtable;
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Foundation.Metadata.Platform));
+            Entries.IReferenceValue.Vtable = PlatformVtable.Vtable;
             Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
             Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;

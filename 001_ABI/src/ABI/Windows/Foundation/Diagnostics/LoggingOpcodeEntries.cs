@@ -1,18 +1,18 @@
-// Stand-in: the interface entries of the boxed values of Windows.Foundation.Numerics (IReference`1 and the runtime's own interfaces), as their marshaller attributes read them.
+// Stand-in: the interface entries of a boxed Windows.Foundation.Diagnostics.LoggingOpcode (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
-namespace ABI.Windows.Foundation.Numerics
+namespace ABI.Windows.Foundation.Diagnostics
 {
-    internal static class RationalInterfaceEntries
+    internal static class LoggingOpcodeEntries
     {
         [FixedAddressValueType]
         public static ReferenceInterfaceEntries Entries;
 
-        static RationalInterfaceEntries()
+        static LoggingOpcodeEntries()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Foundation.Numerics.Rational));
-            Entries.IReferenceValue.Vtable = RationalVtable.Vtable;
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Foundation.Diagnostics.LoggingOpcode));
+            Entries.IReferenceValue.Vtable = LoggingOpcodeReferenceImpl.Vtable;
             Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
             Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
