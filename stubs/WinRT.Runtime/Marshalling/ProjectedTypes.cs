@@ -16,13 +16,14 @@ namespace WindowsRuntime.InteropServices.Marshalling;
 /// A native object is wrapped by the projected class whose <see cref="WindowsRuntimeClassNameAttribute"/> names
 /// the object's runtime class (IInspectable.GetRuntimeClassName), through the class's constructor that takes a
 /// <see cref="WindowsRuntimeObjectReference"/> for its default interface. A boxed value
-/// (<c>Windows.Foundation.IReference`1&lt;T&gt;</c>) is unboxed to T. When the name is unknown, the type named
+/// (<c>Windows.Foundation.IReference`1&lt;T&gt;</c>) is unboxed to T, a boxed array (<c>IReferenceArray`1&lt;T&gt;</c>) to T[]. When the name is unknown, the type named
 /// by the marshaller callback is used (<c>ABI.N.XComWrappersCallback</c> or <c>ABI.N.XCallback</c> names
 /// <c>N.X</c>); failing that, an opaque wrapper that casts to any projected interface the native object implements.
 /// </remarks>
 internal static unsafe class ProjectedTypes
 {
     private const string ReferencePrefix = "Windows.Foundation.IReference`1<";
+    private const string ReferenceArrayPrefix = "Windows.Foundation.IReferenceArray`1<";
 
     private static readonly string[] CallbackSuffixes = ["ComWrappersCallback", "UnsealedCallback", "ReferenceCallback", "ComCallback", "Callback"];
 
@@ -114,6 +115,11 @@ internal static unsafe class ProjectedTypes
             string argument = runtimeClassName[ReferencePrefix.Length..^1];
             type = ReferenceTypeNames.TryGetValue(argument, out Type primitive) ? primitive : FindProjectedValueType(argument);
         }
+        else if (runtimeClassName.StartsWith(ReferenceArrayPrefix, StringComparison.Ordinal) && runtimeClassName.EndsWith('>'))
+        {
+            string argument = runtimeClassName[ReferenceArrayPrefix.Length..^1];
+            type = (ReferenceTypeNames.TryGetValue(argument, out Type primitive) ? primitive : FindProjectedValueType(argument))?.MakeArrayType();
+        }
         else if (FindType(runtimeClassName) is Type named && HasClassName(named, runtimeClassName))
         {
             // Projected classes carry the runtime class name as their full name; the attribute confirms it.
@@ -164,6 +170,11 @@ internal static unsafe class ProjectedTypes
             {
                 HStringMarshaller.Free(hstring);
             }
+        }
+
+        if (type.IsArray)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxArrayToManaged(type.GetElementType(), thisPtr);
         }
 
         if (type.IsValueType)

@@ -76,6 +76,49 @@ public static unsafe class WindowsRuntimeValueTypeMarshaller
     internal static long ToAbiDateTime(DateTimeOffset value) => value.UtcTicks - FileTimeOffsetTicks;
 
     /// <summary>
+    /// Unboxes a native array box (borrowed pointer) of elements whose layout is their ABI: <c>get_Value</c> (slot 6)
+    /// of its <c>IReferenceArray&lt;T&gt;</c> gives the length and a buffer that the caller frees. Returns null for
+    /// element types of another ABI form (strings, objects, dates).
+    /// </summary>
+    internal static Array UnboxArrayToManaged(Type elementType, void* value)
+    {
+        if (elementType == typeof(DateTimeOffset) || ProjectedTypes.IsReferenceOrContainsReferences(elementType))
+        {
+            return null;
+        }
+
+        Guid iid = WindowsRuntimeTypeSignature.GetReferenceArrayIID(elementType);
+        int hr = IUnknownVftbl.QueryInterfaceUnsafe(value, in iid, out void* reference);
+        if (hr < 0)
+        {
+            throw new InvalidCastException($"The native object is not an array box with interface {iid}.", hr);
+        }
+
+        try
+        {
+            uint length;
+            void* data;
+            hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, void**, int>)(*(void***)reference)[6])(reference, &length, &data);
+            RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                Array array = Array.CreateInstance(elementType, (int)length);
+                int bytes = (int)length * (int)typeof(System.Runtime.CompilerServices.Unsafe).GetMethod(nameof(System.Runtime.CompilerServices.Unsafe.SizeOf))!.MakeGenericMethod(elementType).Invoke(null, null)!;
+                new ReadOnlySpan<byte>(data, bytes).CopyTo(MemoryMarshal.CreateSpan(ref MemoryMarshal.GetArrayDataReference(array), bytes));
+                return array;
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem((nint)data);
+            }
+        }
+        finally
+        {
+            IUnknownVftbl.ReleaseUnsafe(reference);
+        }
+    }
+
+    /// <summary>
     /// Reads the value of a native box (borrowed pointer) through its <c>IReference&lt;T&gt;</c> interface
     /// <paramref name="iid"/>: <c>get_Value</c> (slot 6) writes the ABI value.
     /// </summary>
