@@ -4,6 +4,9 @@ namespace ABI
     {
         // The code gives no GUID for these: a GUID derived from the runtime name stands in (see InterfaceIIDs.Foundation.cs).
 
+        /// <summary>The IID of <c>Windows.Data.Html.IHtmlUtilities</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Data_Html_IHtmlUtilities = FromName("Windows.Data.Html.IHtmlUtilities");
+
         /// <summary>The IID of <c>Windows.Data.Json.IJsonArrayStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Data_Json_IJsonArrayStatics = FromName("Windows.Data.Json.IJsonArrayStatics");
 

@@ -15,5 +15,7 @@ namespace Windows.Data.Html
         {
             return ABI.Windows.Data.Html.IHtmlUtilitiesMethods.ConvertToText(_objRef_Windows_Data_Html_IHtmlUtilities, html);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Data_Html_IHtmlUtilities => _iHtmlUtilitiesObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Data.Html.HtmlUtilities", in global::ABI.InterfaceIIDs.IID_Windows_Data_Html_IHtmlUtilities);
     }
 }
