@@ -281,6 +281,39 @@ namespace ABI.Windows.Data.Json
 {
     public static partial class IJsonValueImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IJsonValueVftbl Vftbl;
+
+        static unsafe IJsonValueImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ValueType_0 = &Do_Abi_get_ValueType_0;
+            Vftbl.Stringify_1 = &Do_Abi_Stringify_1;
+            Vftbl.GetString_2 = &Do_Abi_GetString_2;
+            Vftbl.GetNumber_3 = &Do_Abi_GetNumber_3;
+            Vftbl.GetBoolean_4 = &Do_Abi_GetBoolean_4;
+            Vftbl.GetArray_5 = &Do_Abi_GetArray_5;
+            Vftbl.GetObject_6 = &Do_Abi_GetObject_6;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IJsonValueVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Data.Json.JsonValueType*, int> get_ValueType_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> Stringify_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetString_2;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> GetNumber_3;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> GetBoolean_4;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetArray_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetObject_6;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -333,6 +366,74 @@ namespace ABI.Windows.Data.Json
             {
                 __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Json.IJsonValue>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ValueType;
                 *(int*)value = (int)__value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Stringify_1(void* thisPtr, void** returnValue)
+        {
+            *returnValue = default;
+
+            try
+            {
+                var __returnValue = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Json.IJsonValue>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Stringify();
+                *returnValue = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__returnValue);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetString_2(void* thisPtr, void** returnValue)
+        {
+            *returnValue = default;
+
+            try
+            {
+                var __returnValue = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Json.IJsonValue>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetString();
+                *returnValue = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__returnValue);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetArray_5(void* thisPtr, void** returnValue)
+        {
+            *returnValue = default;
+
+            try
+            {
+                var __returnValue = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Json.IJsonValue>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetArray();
+                *returnValue = JsonArrayMarshaller.ConvertToUnmanaged(__returnValue).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetObject_6(void* thisPtr, void** returnValue)
+        {
+            *returnValue = default;
+
+            try
+            {
+                var __returnValue = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Json.IJsonValue>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetObject();
+                *returnValue = JsonObjectMarshaller.ConvertToUnmanaged(__returnValue).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
