@@ -28,6 +28,43 @@ namespace ABI.Windows.Foundation.Diagnostics
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.Foundation.Diagnostics.ILoggingChannel, object> CreateLoggingEnabledHandler([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Foundation-Diagnostics-ILoggingChannel|object>Marshaller, WinRT.Interop")] object _, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ILoggingChannelVftbl Vftbl;
+
+        static unsafe ILoggingChannelImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Name_0 = &Do_Abi_get_Name_0;
+            Vftbl.get_Enabled_1 = &Do_Abi_get_Enabled_1;
+            Vftbl.get_Level_2 = &Do_Abi_get_Level_2;
+            Vftbl.LogMessage_3 = &Do_Abi_LogMessage_3;
+            Vftbl.LogMessage_4 = &Do_Abi_LogMessage_4;
+            Vftbl.LogValuePair_5 = &Do_Abi_LogValuePair_5;
+            Vftbl.LogValuePair_6 = &Do_Abi_LogValuePair_6;
+            Vftbl.add_LoggingEnabled_7 = &Do_Abi_add_LoggingEnabled_7;
+            Vftbl.remove_LoggingEnabled_8 = &Do_Abi_remove_LoggingEnabled_8;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ILoggingChannelVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Name_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_Enabled_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Diagnostics.LoggingLevel*, int> get_Level_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> LogMessage_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Foundation.Diagnostics.LoggingLevel, int> LogMessage_4;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int, int> LogValuePair_5;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int, global::Windows.Foundation.Diagnostics.LoggingLevel, int> LogValuePair_6;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_LoggingEnabled_7;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_LoggingEnabled_8;
+        }
+
 
         /// <summary>
         /// Gets the interface vtable.
@@ -126,6 +163,42 @@ namespace ABI.Windows.Foundation.Diagnostics
             {
                 __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.ILoggingChannel>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Level;
                 *(int*)value = (int)__retval;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Name_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                var __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.ILoggingChannel>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Name;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__retval);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_LoggingEnabled_7(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __thisObj = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.ILoggingChannel>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = CreateLoggingEnabledHandler(null, handler);
+                *token = _LoggingEnabled.GetOrCreateValue(__thisObj).AddEventHandler(__handler);
+                __thisObj.LoggingEnabled += __handler;
                 return 0;
             }
             catch (Exception __exception__)
@@ -242,6 +315,35 @@ namespace ABI.Windows.Foundation.Diagnostics
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertStorageFileOperationToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ILoggingSessionVftbl Vftbl;
+
+        static unsafe ILoggingSessionImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Name_0 = &Do_Abi_get_Name_0;
+            Vftbl.SaveToFileAsync_1 = &Do_Abi_SaveToFileAsync_1;
+            Vftbl.AddLoggingChannel_2 = &Do_Abi_AddLoggingChannel_2;
+            Vftbl.AddLoggingChannel_3 = &Do_Abi_AddLoggingChannel_3;
+            Vftbl.RemoveLoggingChannel_4 = &Do_Abi_RemoveLoggingChannel_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ILoggingSessionVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Name_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> SaveToFileAsync_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> AddLoggingChannel_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Foundation.Diagnostics.LoggingLevel, int> AddLoggingChannel_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> RemoveLoggingChannel_4;
+        }
+
 
         /// <summary>
         /// Gets the interface vtable.
@@ -250,6 +352,40 @@ namespace ABI.Windows.Foundation.Diagnostics
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Name_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                var __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.ILoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Name;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__retval);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_SaveToFileAsync_1(void* thisPtr, void* folder, void* fileName, void** operation)
+        {
+            *operation = default;
+
+            try
+            {
+                var __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.ILoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SaveToFileAsync(global::ABI.Windows.Storage.IStorageFolderMarshaller.ConvertToManaged(folder), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(fileName));
+                *operation = ConvertStorageFileOperationToUnmanaged(null, __retval).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]

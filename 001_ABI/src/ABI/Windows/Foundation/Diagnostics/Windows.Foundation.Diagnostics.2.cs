@@ -137,6 +137,22 @@ namespace ABI.Windows.Foundation.Diagnostics
             [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Foundation-Diagnostics-IFileLoggingSession|<#Windows>Windows-Foundation-Diagnostics-LogFileGeneratedEventArgs>Marshaller, WinRT.Interop")] object _,
             void* value);
 
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IFileLoggingSessionVftbl Vftbl;
+
+        static unsafe IFileLoggingSessionImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Name_0 = &Do_Abi_get_Name_0;
+            Vftbl.AddLoggingChannel_1 = &Do_Abi_AddLoggingChannel_1;
+            Vftbl.AddLoggingChannel_2 = &Do_Abi_AddLoggingChannel_2;
+            Vftbl.RemoveLoggingChannel_3 = &Do_Abi_RemoveLoggingChannel_3;
+            Vftbl.CloseAndSaveToFileAsync_4 = &Do_Abi_CloseAndSaveToFileAsync_4;
+            Vftbl.add_LogFileGenerated_5 = &Do_Abi_add_LogFileGenerated_5;
+            Vftbl.remove_LogFileGenerated_6 = &Do_Abi_remove_LogFileGenerated_6;
+        }
+
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -197,6 +213,59 @@ namespace ABI.Windows.Foundation.Diagnostics
             get => global::System.Threading.Volatile.Read(ref _logFileGeneratedTokenTables) ?? InitializeLogFileGeneratedTokenTables();
         }
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Name_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                var __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.IFileLoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Name;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__retval);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_CloseAndSaveToFileAsync_4(void* thisPtr, void** operation)
+        {
+            *operation = default;
+
+            try
+            {
+                var __retval = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.IFileLoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CloseAndSaveToFileAsync();
+                *operation = ConvertToUnmanagedStorageFileAsyncOperation(null, __retval).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_LogFileGenerated_5(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __this_comInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Foundation.Diagnostics.IFileLoggingSession>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertToManagedLogFileGeneratedHandler(null, handler);
+                *token = _LogFileGenerated.GetOrCreateValue(__this_comInterfaceDispatch).AddEventHandler(__handler);
+                __this_comInterfaceDispatch.LogFileGenerated += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         private static int Do_Abi_remove_LogFileGenerated_6(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
         {
@@ -227,6 +296,24 @@ namespace ABI.Windows.Foundation.Diagnostics
             // Query the table again now that it's guaranteed to be initialized.
             return global::System.Threading.Volatile.Read(ref _logFileGeneratedTokenTables)!;
         }
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    internal unsafe struct IFileLoggingSessionVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Name_0;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> AddLoggingChannel_1;
+        public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.Foundation.Diagnostics.LoggingLevel, int> AddLoggingChannel_2;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> RemoveLoggingChannel_3;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> CloseAndSaveToFileAsync_4;
+        public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_LogFileGenerated_5;
+        public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_LogFileGenerated_6;
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
