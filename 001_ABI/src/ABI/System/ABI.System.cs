@@ -62,7 +62,12 @@ namespace ABI.System
     }
 }
 
-// The files import the ABI namespace of the System.Numerics types (blittable, no marshaller of their own).
+// The files import the ABI namespaces of the System.Numerics types (blittable, no marshaller of their own) and of
+// the generic collections (whose instantiations' marshallers the WinRT.Interop assembly holds).
 namespace ABI.System.Numerics
+{
+}
+
+namespace ABI.System.Collections.Generic
 {
 }
