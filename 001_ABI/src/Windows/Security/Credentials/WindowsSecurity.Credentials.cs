@@ -24,8 +24,8 @@ namespace Windows.Security.Credentials
     public sealed partial class KeyCredential : global::WindowsRuntime.WindowsRuntimeObject
     {
         private WindowsRuntimeObjectReference? _objRef_Windows_Security_Credentials_IKeyCredential => NativeObjectReference;
-        private WindowsRuntimeObjectReference? _objRef_Windows_Security_Credentials_IKeyCredential2 => field ?? Initialize__objRef_Windows_Security_Credentials_IKeyCredential2();
-        private WindowsRuntimeObjectReference? _objRef_Windows_Security_Credentials_IKeyCredentialWithWindow => field ?? Initialize__objRef_Windows_Security_Credentials_IKeyCredentialWithWindow();
+        private WindowsRuntimeObjectReference? _objRef_Windows_Security_Credentials_IKeyCredential2 => field ??= Initialize__objRef_Windows_Security_Credentials_IKeyCredential2();
+        private WindowsRuntimeObjectReference? _objRef_Windows_Security_Credentials_IKeyCredentialWithWindow => field ??= Initialize__objRef_Windows_Security_Credentials_IKeyCredentialWithWindow();
 
         internal KeyCredential(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -72,6 +72,16 @@ namespace Windows.Security.Credentials
         public string Name
         {
             get => global::ABI.Windows.Security.Credentials.IKeyCredentialMethods.Name(_objRef_Windows_Security_Credentials_IKeyCredential);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize__objRef_Windows_Security_Credentials_IKeyCredential2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IKeyCredential2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize__objRef_Windows_Security_Credentials_IKeyCredentialWithWindow()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_IKeyCredentialWithWindow);
         }
     }
 }

@@ -5,7 +5,6 @@ using Windows.Security.Isolation;
 
 namespace ABI.Windows.Security.Isolation
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeMarshaller(typeof(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateResult))]
     public static class IsolatedWindowsEnvironmentCreateResultMarshaller
     {
         public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateResult value)
@@ -28,7 +27,7 @@ namespace ABI.Windows.Security.Isolation
     {
     }
 
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateResult")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentCreateResult")]
     internal sealed unsafe class CreateResultComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }

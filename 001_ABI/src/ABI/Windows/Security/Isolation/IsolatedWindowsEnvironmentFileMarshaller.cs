@@ -5,7 +5,6 @@ using Windows.Security.Isolation;
 
 namespace ABI.Windows.Security.Isolation
 {
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeMarshaller(typeof(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentFile))]
     public static class IsolatedWindowsEnvironmentFileMarshaller
     {
         public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Security.Isolation.IsolatedWindowsEnvironmentFile value)
@@ -28,7 +27,7 @@ namespace ABI.Windows.Security.Isolation
     {
     }
 
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentFile")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Security.Isolation.IsolatedWindowsEnvironmentFile")]
     internal sealed unsafe class FileComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }

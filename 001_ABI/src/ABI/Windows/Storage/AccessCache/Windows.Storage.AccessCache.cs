@@ -4,7 +4,6 @@ using ABI.System;
 namespace ABI.Windows.Storage.AccessCache
 {
     using global::Windows.Foundation;
-    using global::Windows.Graphics.Imaging;
     using global::Windows.Storage;
     using global::Windows.Storage.AccessCache;
     using global::System;
@@ -13,8 +12,8 @@ namespace ABI.Windows.Storage.AccessCache
     using global::System.ComponentModel;
     using global::System.Diagnostics;
     using global::System.Runtime.InteropServices;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
 
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Storage.AccessCache.AccessListEntry>")]
     [AccessListEntryComWrappersMarshaller]

@@ -4,7 +4,6 @@ using ABI.System;
 namespace ABI.Windows.Storage.BulkAccess
 {
     using global::Windows.Foundation;
-    using global::Windows.Graphics.Imaging;
     using global::Windows.Storage;
     using global::Windows.Storage.BulkAccess;
     using global::Windows.Storage.FileProperties;
@@ -18,8 +17,8 @@ namespace ABI.Windows.Storage.BulkAccess
     using global::System.Runtime.InteropServices;
     using global::System.Threading;
     using global::System.Threading.Tasks;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
 
     internal static unsafe class IFileInformationFactoryMethods
     {

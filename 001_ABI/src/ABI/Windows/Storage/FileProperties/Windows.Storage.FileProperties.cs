@@ -15,8 +15,8 @@ namespace ABI.Windows.Storage.FileProperties
     using global::System.Diagnostics;
     using global::System.Numerics;
     using global::System.Runtime.InteropServices;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
 
     internal static unsafe class IStorageItemContentPropertiesMethods
     {

@@ -10,8 +10,8 @@ namespace ABI.Windows.Storage.Pickers
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Runtime.InteropServices;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
 
     internal static unsafe class IFileOpenPickerMethods
     {

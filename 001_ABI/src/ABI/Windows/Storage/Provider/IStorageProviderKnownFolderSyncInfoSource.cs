@@ -46,7 +46,7 @@ namespace ABI.Windows.Storage.Provider
     }
     public static partial class IStorageProviderKnownFolderSyncInfoSourceImpl
     {
-        private static ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>> __KnownFolderSyncInfoChanged;
+        private static ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>> __KnownFolderSyncInfoChanged;
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object> GetKnownFolderSyncInfoChangedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Storage-Provider-IStorageProviderKnownFolderSyncInfoSource|object>Marshaller, WinRT.Interop")] object _, void* value);
         public static unsafe nint Vtable
@@ -54,7 +54,7 @@ namespace ABI.Windows.Storage.Provider
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
-        private static ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>> _KnownFolderSyncInfoChanged
+        private static ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>> _KnownFolderSyncInfoChanged
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref __KnownFolderSyncInfoChanged) ?? GetOrCreateKnownFolderSyncInfoChangedTable();
@@ -79,9 +79,9 @@ namespace ABI.Windows.Storage.Provider
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>> GetOrCreateKnownFolderSyncInfoChangedTable()
+        internal static ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>> GetOrCreateKnownFolderSyncInfoChangedTable()
         {
-            Interlocked.CompareExchange(ref __KnownFolderSyncInfoChanged, new ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>>(), null);
+            Interlocked.CompareExchange(ref __KnownFolderSyncInfoChanged, new ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>>(), null);
             return Volatile.Read(ref __KnownFolderSyncInfoChanged);
         }
     }

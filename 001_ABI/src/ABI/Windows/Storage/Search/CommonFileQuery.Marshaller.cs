@@ -1,6 +1,6 @@
 namespace ABI.Windows.Storage.Search
 {
-    using System;
+    using global::System;
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.CompilerServices;

@@ -36,13 +36,13 @@ namespace ABI.Windows.Storage.Search
     }
     public static class IndexableContentMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.IndexableContent value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.IndexableContent value)
         {
             if (value is null)
             {
                 return default;
             }
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
         public static unsafe global::Windows.Storage.Search.IndexableContent ConvertToManaged(void* value)
         {
@@ -170,13 +170,13 @@ namespace ABI.Windows.Storage.Search
 
     public static class QueryOptionsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.QueryOptions value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.QueryOptions value)
         {
             if (value is null)
             {
                 return default;
             }
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
         public static unsafe global::Windows.Storage.Search.QueryOptions ConvertToManaged(void* value)
         {
@@ -267,13 +267,13 @@ namespace ABI.Windows.Storage.Search
 
     public static class SortEntryVectorMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.SortEntryVector value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.SortEntryVector value)
         {
             if (value is null)
             {
                 return default;
             }
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
         public static unsafe global::Windows.Storage.Search.SortEntryVector ConvertToManaged(void* value)
         {
@@ -293,13 +293,13 @@ namespace ABI.Windows.Storage.Search
 
     public static class StorageFileQueryResultMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.StorageFileQueryResult value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.StorageFileQueryResult value)
         {
             if (value is null)
             {
                 return default;
             }
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
         public static unsafe global::Windows.Storage.Search.StorageFileQueryResult ConvertToManaged(void* value)
         {
@@ -311,13 +311,13 @@ namespace ABI.Windows.Storage.Search
 
     public static class StorageFolderQueryResultMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.StorageFolderQueryResult value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.StorageFolderQueryResult value)
         {
             if (value is null)
             {
                 return default;
             }
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
         public static unsafe global::Windows.Storage.Search.StorageFolderQueryResult ConvertToManaged(void* value)
         {
@@ -329,13 +329,13 @@ namespace ABI.Windows.Storage.Search
 
     public static class StorageItemQueryResultMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.StorageItemQueryResult value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.StorageItemQueryResult value)
         {
             if (value is null)
             {
                 return default;
             }
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
         public static unsafe global::Windows.Storage.Search.StorageItemQueryResult ConvertToManaged(void* value)
         {
@@ -347,13 +347,13 @@ namespace ABI.Windows.Storage.Search
 
     public static class StorageLibraryChangeTrackerTriggerDetailsMarshaller
     {
-        public static WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.StorageLibraryChangeTrackerTriggerDetails value)
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Search.StorageLibraryChangeTrackerTriggerDetails value)
         {
             if (value is null)
             {
                 return default;
             }
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
         }
         public static unsafe global::Windows.Storage.Search.StorageLibraryChangeTrackerTriggerDetails ConvertToManaged(void* value)
         {

@@ -7,10 +7,10 @@ using WindowsRuntime.InteropServices.Marshalling;
 
 namespace ABI.Windows.System.RemoteSystems
 {
-    internal sealed class RemoteSystemAppRegistrationMarshaller2 : WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class RemoteSystemAppRegistrationMarshaller2 : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class NullableRemoteSystemAuthorizationKindComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class NullableRemoteSystemAuthorizationKindComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemAuthorizationKindMarshaller
@@ -76,7 +76,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemAuthorizationKindFilterMarshaller2 : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemAuthorizationKindFilterComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemAuthorizationKindFilterComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemConnectionInfoMarshaller
@@ -94,7 +94,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemConnectionInfoComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemConnectionInfoComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemConnectionInfoComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemConnectionRequestMarshaller
@@ -112,7 +112,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemConnectionRequestComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemConnectionRequestComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemConnectionRequestComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemDiscoveryTypeMarshaller
@@ -178,7 +178,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemDiscoveryTypeFilterMarshaller2 : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemDiscoveryTypeFilterComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemDiscoveryTypeFilterComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemEnumerationCompletedEventArgsMarshaller
@@ -196,7 +196,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemEnumerationCompletedEventArgsMarshaller2 : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemEnumerationCompletedEventArgsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemEnumerationCompletedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemKindFilterMarshaller
@@ -214,7 +214,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemKindFilterComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemKindFilterComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemKindFilterComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemPlatformMarshaller
@@ -280,7 +280,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemRemovedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemRemovedEventArgsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemRemovedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemSessionMarshaller
@@ -298,7 +298,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemSessionComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemSessionComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemSessionComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemSessionAddedEventArgsMarshaller
@@ -316,7 +316,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemSessionAddedEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemSessionAddedEventArgsComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemSessionAddedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemSessionControllerMarshaller
@@ -334,7 +334,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemSessionControllerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemSessionControllerComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemSessionControllerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemSessionCreationResultMarshaller
@@ -352,7 +352,7 @@ namespace ABI.Windows.System.RemoteSystems
     internal sealed unsafe class RemoteSystemSessionCreationResultComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
-    internal sealed class RemoteSystemSessionCreationResultComWrappersCallback : WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    internal sealed class RemoteSystemSessionCreationResultComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
     public static unsafe class RemoteSystemSessionCreationStatusMarshaller

@@ -8,12 +8,12 @@ namespace ABI.Windows.System.RemoteSystems
     {
         public override void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
         }
 
         public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.System.RemoteSystems.RemoteSystemStatusTypeInterfaceEntries.Entries);
         }
     }
@@ -50,7 +50,7 @@ namespace ABI.Windows.System.RemoteSystems
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -68,7 +68,7 @@ namespace ABI.Windows.System.RemoteSystems
 
         public static unsafe global::Windows.System.RemoteSystems.RemoteSystemStatusTypeFilter ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteSystems.RemoteSystemStatusTypeFilter)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemStatusTypeFilterComWrappersCallback>(value);
+            return (global::Windows.System.RemoteSystems.RemoteSystemStatusTypeFilter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemStatusTypeFilterComWrappersCallback>(value);
         }
     }
 
@@ -89,7 +89,7 @@ namespace ABI.Windows.System.RemoteSystems
 
         public static unsafe global::Windows.System.RemoteSystems.RemoteSystemUpdatedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteSystems.RemoteSystemUpdatedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemUpdatedEventArgsComWrappersCallback>(value);
+            return (global::Windows.System.RemoteSystems.RemoteSystemUpdatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemUpdatedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -110,7 +110,7 @@ namespace ABI.Windows.System.RemoteSystems
 
         public static unsafe global::Windows.System.RemoteSystems.RemoteSystemWatcher ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteSystems.RemoteSystemWatcher)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemWatcherComWrappersCallback>(value);
+            return (global::Windows.System.RemoteSystems.RemoteSystemWatcher)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemWatcherComWrappersCallback>(value);
         }
     }
 
@@ -122,7 +122,7 @@ namespace ABI.Windows.System.RemoteSystems
     {
         public static unsafe global::System.Nullable<global::Windows.System.RemoteSystems.RemoteSystemWatcherError> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.RemoteSystems.RemoteSystemWatcherError>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.RemoteSystems.RemoteSystemWatcherError>(value);
         }
     }
 
@@ -130,12 +130,12 @@ namespace ABI.Windows.System.RemoteSystems
     {
         public override void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
         }
 
         public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.System.RemoteSystems.RemoteSystemWatcherErrorInterfaceEntries.Entries);
         }
     }
@@ -172,7 +172,7 @@ namespace ABI.Windows.System.RemoteSystems
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -190,7 +190,7 @@ namespace ABI.Windows.System.RemoteSystems
 
         public static unsafe global::Windows.System.RemoteSystems.RemoteSystemWatcherErrorOccurredEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteSystems.RemoteSystemWatcherErrorOccurredEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemWatcherErrorOccurredEventArgsComWrappersCallback>(value);
+            return (global::Windows.System.RemoteSystems.RemoteSystemWatcherErrorOccurredEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemWatcherErrorOccurredEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -211,7 +211,7 @@ namespace ABI.Windows.System.RemoteSystems
 
         public static unsafe global::Windows.System.RemoteSystems.RemoteSystemWebAccountFilter ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteSystems.RemoteSystemWebAccountFilter)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemWebAccountFilterComWrappersCallback>(value);
+            return (global::Windows.System.RemoteSystems.RemoteSystemWebAccountFilter)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteSystems.RemoteSystemWebAccountFilterComWrappersCallback>(value);
         }
     }
 

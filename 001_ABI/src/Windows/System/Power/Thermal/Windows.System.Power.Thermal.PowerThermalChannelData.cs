@@ -1,4 +1,3 @@
-using Windows.Foundation.Numerics;
 using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.InteropServices.Marshalling;

@@ -11,8 +11,8 @@ namespace ABI.Windows.Storage.Pickers.Provider
     using global::System.Collections.Specialized;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
-    using WindowsRuntime;
-    using WindowsRuntime.InteropServices;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
 
     internal static unsafe class IFileOpenPickerUIMethods
     {

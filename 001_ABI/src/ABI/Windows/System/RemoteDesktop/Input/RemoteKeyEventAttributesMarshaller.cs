@@ -4,7 +4,7 @@ namespace ABI.Windows.System.RemoteDesktop.Input
     {
         public static unsafe global::System.Nullable<global::Windows.System.RemoteDesktop.Input.RemoteKeyEventAttributes> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.RemoteDesktop.Input.RemoteKeyEventAttributes>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.RemoteDesktop.Input.RemoteKeyEventAttributes>(value);
         }
     }
 }

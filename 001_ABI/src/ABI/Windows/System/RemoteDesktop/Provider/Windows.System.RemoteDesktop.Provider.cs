@@ -17,7 +17,7 @@ namespace ABI.Windows.System.RemoteDesktop.Provider
 
         public static unsafe global::Windows.System.RemoteDesktop.Provider.PerformLocalActionRequestedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteDesktop.Provider.PerformLocalActionRequestedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteDesktop.Provider.PerformLocalActionRequestedEventArgsComWrappersCallback>(value);
+            return (global::Windows.System.RemoteDesktop.Provider.PerformLocalActionRequestedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteDesktop.Provider.PerformLocalActionRequestedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -38,7 +38,7 @@ namespace ABI.Windows.System.RemoteDesktop.Provider
 
         public static unsafe global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionInfo)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionInfoComWrappersCallback>(value);
+            return (global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionInfoComWrappersCallback>(value);
         }
     }
 
@@ -59,7 +59,7 @@ namespace ABI.Windows.System.RemoteDesktop.Provider
 
         public static unsafe global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionRemoteInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionRemoteInfo)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionRemoteInfoComWrappersCallback>(value);
+            return (global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionRemoteInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionRemoteInfoComWrappersCallback>(value);
         }
     }
 
@@ -71,7 +71,7 @@ namespace ABI.Windows.System.RemoteDesktop.Provider
     {
         public static unsafe global::System.Nullable<global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionStatus> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionStatus>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionStatus>(value);
         }
     }
 
@@ -79,12 +79,12 @@ namespace ABI.Windows.System.RemoteDesktop.Provider
     {
         public override void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
         }
 
         public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.System.RemoteDesktop.Provider.RemoteDesktopConnectionStatusInterfaceEntries.Entries);
         }
     }
@@ -139,7 +139,7 @@ namespace ABI.Windows.System.RemoteDesktop.Provider
 
         public static unsafe global::Windows.System.RemoteDesktop.Provider.RemoteDesktopInfo ConvertToManaged(void* value)
         {
-            return (global::Windows.System.RemoteDesktop.Provider.RemoteDesktopInfo)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteDesktop.Provider.RemoteDesktopInfoComWrappersCallback>(value);
+            return (global::Windows.System.RemoteDesktop.Provider.RemoteDesktopInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.System.RemoteDesktop.Provider.RemoteDesktopInfoComWrappersCallback>(value);
         }
     }
 
@@ -151,7 +151,7 @@ namespace ABI.Windows.System.RemoteDesktop.Provider
     {
         public static unsafe global::System.Nullable<global::Windows.System.RemoteDesktop.Provider.RemoteDesktopLocalAction> UnboxToManaged(void* value)
         {
-            return WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.RemoteDesktop.Provider.RemoteDesktopLocalAction>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.System.RemoteDesktop.Provider.RemoteDesktopLocalAction>(value);
         }
     }
 
@@ -159,12 +159,12 @@ namespace ABI.Windows.System.RemoteDesktop.Provider
     {
         public override void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
         }
 
         public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
             return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ABI.Windows.System.RemoteDesktop.Provider.RemoteDesktopLocalActionInterfaceEntries.Entries);
         }
     }

@@ -113,7 +113,6 @@ namespace ABI.Windows.Security.Authentication.Identity.Core
     /// <summary>
     /// Marshaller for <see cref="global::Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorSessionAuthenticationStatus"/>.
     /// </summary>
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeMarshaller]
     [global::ABI.Windows.Security.Authentication.Identity.Core.MicrosoftAccountMultiFactorSessionAuthenticationStatusComWrappersMarshaller]
     public static unsafe class MicrosoftAccountMultiFactorSessionAuthenticationStatusMarshaller
     {
