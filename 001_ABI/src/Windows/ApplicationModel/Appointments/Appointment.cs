@@ -19,11 +19,11 @@ namespace Windows.ApplicationModel.Appointments
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_IAppointment2
         {
-            get => field ?? Make_objRef_Windows_ApplicationModel_Appointments_IAppointment2();
+            get => field ??= Make_objRef_Windows_ApplicationModel_Appointments_IAppointment2();
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_IAppointment3
         {
-            get => field ?? Make_objRef_Windows_ApplicationModel_Appointments_IAppointment3();
+            get => field ??= Make_objRef_Windows_ApplicationModel_Appointments_IAppointment3();
         }
 
         public Appointment()
@@ -177,6 +177,16 @@ namespace Windows.ApplicationModel.Appointments
         {
             get => IAppointment2Methods.UserResponse(_objRef_Windows_ApplicationModel_Appointments_IAppointment2);
             set => IAppointment2Methods.UserResponse(_objRef_Windows_ApplicationModel_Appointments_IAppointment2, value);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Appointments_IAppointment2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointment2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Appointments_IAppointment3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointment3);
         }
     }
 }

@@ -19,11 +19,11 @@ namespace Windows.ApplicationModel.Appointments
         }
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar2
         {
-            get => field ?? Make_objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar2();
+            get => field ??= Make_objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar2();
         }
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar3
         {
-            get => field ?? Make_objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar3();
+            get => field ??= Make_objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar3();
         }
         internal AppointmentCalendar(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -199,6 +199,16 @@ namespace Windows.ApplicationModel.Appointments
         public string UserDataAccountId
         {
             get => IAppointmentCalendar2Methods.UserDataAccountId(_objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointmentCalendar2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_Appointments_IAppointmentCalendar3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointmentCalendar3);
         }
     }
 }

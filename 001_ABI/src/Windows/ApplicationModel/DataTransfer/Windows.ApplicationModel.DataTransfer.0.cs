@@ -27,12 +27,12 @@ namespace Windows.ApplicationModel.DataTransfer
         private static extern global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, object>> IEnumerableMethods_System_Collections_Generic_KeyValuePair_string__object__GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#corlib>System-Collections-Generic-KeyValuePair'2<string|object>>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView2 => field ?? Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView2();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView3 => field ?? Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView3();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView4 => field ?? Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView4();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView5 => field ?? Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView5();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IReadOnlyDictionary_string__object_ => field ?? Make_objRef_System_Collections_Generic_IReadOnlyDictionary_string__object_();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__ => field ?? Make_objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView2 => field ??= Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView3 => field ??= Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView3();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView4 => field ??= Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView4();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView5 => field ??= Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView5();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IReadOnlyDictionary_string__object_ => field ??= Make_objRef_System_Collections_Generic_IReadOnlyDictionary_string__object_();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__ => field ??= Make_objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__();
 
         internal DataPackagePropertySetView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -65,5 +65,35 @@ namespace Windows.ApplicationModel.DataTransfer
         public global::Windows.Storage.Streams.IRandomAccessStreamReference Square30x30Logo => global::ABI.Windows.ApplicationModel.DataTransfer.IDataPackagePropertySetView2Methods.Square30x30Logo(_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView2);
         public global::Windows.Storage.Streams.RandomAccessStreamReference Thumbnail => global::ABI.Windows.ApplicationModel.DataTransfer.IDataPackagePropertySetViewMethods.Thumbnail(_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView);
         public string Title => global::ABI.Windows.ApplicationModel.DataTransfer.IDataPackagePropertySetViewMethods.Title(_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView3);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView4()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView4);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView5()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackagePropertySetView5);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IReadOnlyDictionary_string__object_()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IReadOnlyDictionary_string__object_(null));
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__object__(null));
+        }
     }
 }

@@ -8,9 +8,9 @@ namespace Windows.ApplicationModel.DataTransfer
     public sealed partial class DataPackageView : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView2 => field ?? Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView2();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView3 => field ?? Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView3();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView4 => field ?? Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView4();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView2 => field ??= Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView3 => field ??= Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView3();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView4 => field ??= Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView4();
         internal DataPackageView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -38,5 +38,20 @@ namespace Windows.ApplicationModel.DataTransfer
         public global::System.Collections.Generic.IReadOnlyList<string> AvailableFormats => global::ABI.Windows.ApplicationModel.DataTransfer.IDataPackageViewMethods.AvailableFormats(_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView);
         public global::Windows.ApplicationModel.DataTransfer.DataPackagePropertySetView Properties => global::ABI.Windows.ApplicationModel.DataTransfer.IDataPackageViewMethods.Properties(_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView);
         public global::Windows.ApplicationModel.DataTransfer.DataPackageOperation RequestedOperation => global::ABI.Windows.ApplicationModel.DataTransfer.IDataPackageViewMethods.RequestedOperation(_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackageView2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackageView3);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_ApplicationModel_DataTransfer_IDataPackageView4()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackageView4);
+        }
     }
 }

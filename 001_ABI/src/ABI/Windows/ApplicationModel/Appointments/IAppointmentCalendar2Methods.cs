@@ -274,5 +274,34 @@ namespace ABI.Windows.ApplicationModel.Appointments
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__retval);
             }
         }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> TryUpdateMeetingResponseAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Appointments.Appointment meeting, global::Windows.ApplicationModel.Appointments.AppointmentParticipantResponse response, string subject, string comment, bool sendUpdate)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __meeting = global::ABI.Windows.ApplicationModel.Appointments.AppointmentMarshaller.ConvertToUnmanaged(meeting);
+            void* __subject = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(subject);
+            void* __comment = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(comment);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void*, void*, byte, void**, int>)(*(void***)thisPtr)[10])(thisPtr, __meeting.GetThisPtrUnsafe(), (int)response, __subject, __comment, sendUpdate ? (byte)1 : (byte)0, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__subject);
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__comment);
+            }
+
+            try
+            {
+                return ConvertToManaged_IAsyncOperation_bool(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 }

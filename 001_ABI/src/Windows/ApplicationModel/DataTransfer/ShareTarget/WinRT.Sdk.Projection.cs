@@ -498,6 +498,38 @@ namespace ABI.Windows.AI.Actions
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_ActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ActionEntity>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.AI.Actions.ActionEntity> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_ActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ActionEntity>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        public static unsafe global::Windows.AI.Actions.ArrayActionEntity CreateArrayEntity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.AI.Actions.ActionEntityKind kind, global::System.ReadOnlySpan<global::Windows.AI.Actions.ActionEntity> entities)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            ConvertToUnmanaged_ActionEntity_Array(null, entities, out uint __entitiesLength, out void* __entities);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, uint, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)kind, __entitiesLength, __entities, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                Free_ActionEntity_Array(null, __entitiesLength, __entities);
+            }
+
+            try
+            {
+                return global::ABI.Windows.AI.Actions.ArrayActionEntityMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 }
 
@@ -522,6 +554,41 @@ namespace ABI.Windows.AI.Actions
             try
             {
                 return global::ABI.Windows.AI.Actions.DateTimeActionEntityMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_ContactActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.AI.Actions.ContactActionEntity> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_ContactActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        public static unsafe global::Windows.AI.Actions.AppointmentActionEntity CreateAppointmentEntity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string sourceId, global::Windows.ApplicationModel.Appointments.Appointment appointment, global::System.ReadOnlySpan<global::Windows.AI.Actions.ContactActionEntity> attendees)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __sourceId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(sourceId);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __appointment = global::ABI.Windows.ApplicationModel.Appointments.AppointmentMarshaller.ConvertToUnmanaged(appointment);
+            ConvertToUnmanaged_ContactActionEntity_Array(null, attendees, out uint __attendeesLength, out void* __attendees);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, uint, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __sourceId, __appointment.GetThisPtrUnsafe(), __attendeesLength, __attendees, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__sourceId);
+                Free_ContactActionEntity_Array(null, __attendeesLength, __attendees);
+            }
+
+            try
+            {
+                return global::ABI.Windows.AI.Actions.AppointmentActionEntityMarshaller.ConvertToManaged(__retval);
             }
             finally
             {

@@ -130,5 +130,15 @@ namespace ABI.Windows.ApplicationModel.Appointments.DataProvider
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__retval);
             }
         }
+
+        public static unsafe global::Windows.ApplicationModel.Appointments.AppointmentParticipantResponse Response(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[12])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Appointments.AppointmentParticipantResponse)__retval;
+        }
     }
 }
