@@ -284,6 +284,18 @@ namespace Windows.Media
         {
             public static readonly Create_3 Instance = new();
             public Create_3() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.VideoFrame.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.VideoFrame.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_IVideoFrameFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.format, args.width, args.height, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         private readonly ref struct CreateWithAlpha_4Args
         {
@@ -304,6 +316,18 @@ namespace Windows.Media
         {
             public static readonly CreateWithAlpha_4 Instance = new();
             public CreateWithAlpha_4() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Media.VideoFrame.CreateWithAlpha_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Media.VideoFrame.CreateWithAlpha_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Media_IVideoFrameFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.format, args.width, args.height, (int)args.alpha, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_IVideoFrameFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.VideoFrame", in global::ABI.InterfaceIIDs.IID_Windows_Media_IVideoFrameFactory);

@@ -27,7 +27,7 @@ internal sealed class InfraredTorchModeComWrappersMarshallerAttribute : WindowsR
     public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::InfraredTorchModeInterfaceEntries.Entries);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.Media.Devices.InfraredTorchModeInterfaceEntries.Entries);
     }
 }
 

@@ -27,7 +27,7 @@ internal sealed class IsoSpeedPresetComWrappersMarshallerAttribute : WindowsRunt
     public unsafe override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::IsoSpeedPresetInterfaceEntries.Entries);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::ABI.Windows.Media.Devices.IsoSpeedPresetInterfaceEntries.Entries);
     }
 }
 

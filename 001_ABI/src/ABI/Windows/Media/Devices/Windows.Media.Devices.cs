@@ -236,7 +236,7 @@ namespace ABI.Windows.Media.Devices
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::DigitalWindowModeInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::ABI.Windows.Media.Devices.DigitalWindowModeInterfaceEntries.Entries);
         }
     }
 
@@ -321,7 +321,7 @@ namespace ABI.Windows.Media.Devices
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::FocusModeInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::ABI.Windows.Media.Devices.FocusModeInterfaceEntries.Entries);
         }
     }
     internal static partial class FocusPresetVtable
@@ -371,7 +371,7 @@ namespace ABI.Windows.Media.Devices
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::FocusPresetInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::ABI.Windows.Media.Devices.FocusPresetInterfaceEntries.Entries);
         }
     }
 
@@ -435,7 +435,7 @@ namespace ABI.Windows.Media.Devices
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::HdrVideoModeInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref global::ABI.Windows.Media.Devices.HdrVideoModeInterfaceEntries.Entries);
         }
     }
 }

@@ -64,5 +64,15 @@ namespace ABI.Windows.Media.Miracast
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return (global::Windows.Media.Miracast.MiracastReceiverListeningStatus)__retval;
         }
+
+        public static unsafe global::Windows.Media.Miracast.MiracastReceiverWiFiStatus WiFiStatus(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[10])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Media.Miracast.MiracastReceiverWiFiStatus)__retval;
+        }
     }
 }

@@ -128,5 +128,23 @@ namespace ABI.Windows.Media.Protection.PlayReady
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return __retval;
         }
+
+        public static unsafe global::Windows.Media.Protection.PlayReady.NDCertificateFeature[] SupportedFeatures(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            uint __retvalLength = 0;
+            global::Windows.Media.Protection.PlayReady.NDCertificateFeature* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, global::Windows.Media.Protection.PlayReady.NDCertificateFeature**, int>)(*(void***)thisPtr)[16])(thisPtr, &__retvalLength, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return new global::System.ReadOnlySpan<global::Windows.Media.Protection.PlayReady.NDCertificateFeature>(__retval, (int)__retvalLength).ToArray();
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem((nint)__retval);
+            }
+        }
     }
 }

@@ -1,0 +1,10 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.Media.Audio
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Media.Audio.SoundLevel>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Media.Audio.SoundLevel>))]
+    [global::ABI.Windows.Media.Audio.SoundLevelComWrappersMarshaller]
+    public enum SoundLevel
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.Media.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Media.Core.TimedTextRubyAlign>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Media.Core.TimedTextRubyAlign>))]
+    [global::ABI.Windows.Media.Core.TimedTextRubyAlignComWrappersMarshaller]
+    public enum TimedTextRubyAlign
+    {
+    }
+}

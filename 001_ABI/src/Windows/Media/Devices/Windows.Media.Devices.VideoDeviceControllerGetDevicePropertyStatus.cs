@@ -1,0 +1,10 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.Media.Devices
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyStatus>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyStatus>))]
+    [global::ABI.Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyStatusComWrappersMarshaller]
+    public enum VideoDeviceControllerGetDevicePropertyStatus
+    {
+    }
+}
