@@ -247,7 +247,7 @@ namespace Windows.UI.Core
         public bool IsInputEnabled { get => ICoreWindowMethods.IsInputEnabled(_objRef_Windows_UI_Core_ICoreWindow); set => ICoreWindowMethods.IsInputEnabled(_objRef_Windows_UI_Core_ICoreWindow, value); }
         public global::Windows.UI.Core.CoreCursor PointerCursor { get => ICoreWindowMethods.PointerCursor(_objRef_Windows_UI_Core_ICoreWindow); set => ICoreWindowMethods.PointerCursor(_objRef_Windows_UI_Core_ICoreWindow, value); }
         public global::Windows.Foundation.Point PointerPosition { get => ICoreWindowMethods.PointerPosition(_objRef_Windows_UI_Core_ICoreWindow); set => ICoreWindow2Methods.PointerPosition(_objRef_Windows_UI_Core_ICoreWindow2, value); }
-        public global::Windows.UI.Core.UIContext UIContext => ICoreWindowWithContextMethods.UIContext(_objRef_Windows_UI_Core_ICoreWindowWithContext);
+        public global::Windows.UI.UIContext UIContext => ICoreWindowWithContextMethods.UIContext(_objRef_Windows_UI_Core_ICoreWindowWithContext);
         public bool Visible => ICoreWindowMethods.Visible(_objRef_Windows_UI_Core_ICoreWindow);
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -158,7 +158,7 @@ namespace Windows.UI.WindowManagement
     public static partial class WindowServices
     {
         private static WindowsRuntimeObjectReference _windowServicesStaticsCache;
-        public static IReadOnlyList<global::Windows.UI.WindowManagement.WindowId> FindAllTopLevelWindowIds()
+        public static IReadOnlyList<global::Windows.UI.WindowId> FindAllTopLevelWindowIds()
         {
             return global::ABI.Windows.UI.WindowManagement.IWindowServicesStaticsMethods.FindAllTopLevelWindowIds(_objRef_Windows_UI_WindowManagement_IWindowServicesStatics);
         }

@@ -9,7 +9,7 @@ namespace Windows.UI.Input.Preview
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;
 
-        public static global::Windows.UI.Input.Preview.InputActivationListener CreateForApplicationWindow(global::Windows.UI.WindowManagement.AppWindow window) => global::ABI.Windows.UI.Input.Preview.IInputActivationListenerPreviewStaticsMethods.CreateForApplicationWindow(_objRef_Windows_UI_Input_Preview_IInputActivationListenerPreviewStatics, window);
+        public static global::Windows.UI.Input.InputActivationListener CreateForApplicationWindow(global::Windows.UI.WindowManagement.AppWindow window) => global::ABI.Windows.UI.Input.Preview.IInputActivationListenerPreviewStaticsMethods.CreateForApplicationWindow(_objRef_Windows_UI_Input_Preview_IInputActivationListenerPreviewStatics, window);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_IInputActivationListenerPreviewStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Preview.InputActivationListenerPreview", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_IInputActivationListenerPreviewStatics);
     }

@@ -40,7 +40,7 @@ namespace Windows.UI.Shell.CompanionWindows
 
         protected override bool IsOverridableInterface(in Guid iid) => false;
 
-        public static CompanionWindowCoordinator GetForWindow(global::Windows.UI.Shell.CompanionWindows.WindowId windowId)
+        public static CompanionWindowCoordinator GetForWindow(global::Windows.UI.WindowId windowId)
         {
             return ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowCoordinatorStaticsMethods.GetForWindow(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowCoordinatorStatics, windowId);
         }
@@ -67,7 +67,7 @@ namespace Windows.UI.Shell.CompanionWindows
             return _changedEventSource;
         }
 
-        public global::Windows.UI.Shell.CompanionWindows.WindowId CompanionWindowId
+        public global::Windows.UI.WindowId CompanionWindowId
         {
             get => ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowCoordinatorMethods.CompanionWindowId(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowCoordinator);
         }
@@ -99,7 +99,7 @@ namespace Windows.UI.Shell.CompanionWindows
         {
             return ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowRequestStaticsMethods.GetFromLaunchUri(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowRequestStatics, launchUri);
         }
-        public CompanionWindowCoordinator Accept(global::Windows.UI.Shell.CompanionWindows.WindowId windowId)
+        public CompanionWindowCoordinator Accept(global::Windows.UI.WindowId windowId)
         {
             return ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowRequestMethods.Accept(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowRequest, windowId);
         }
@@ -113,7 +113,7 @@ namespace Windows.UI.Shell.CompanionWindows
         {
             return ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowRequestMethods.GetDeferral(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowRequest);
         }
-        public global::Windows.UI.Shell.CompanionWindows.WindowId RequestingWindowId
+        public global::Windows.UI.WindowId RequestingWindowId
         {
             get => ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowRequestMethods.RequestingWindowId(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowRequest);
         }
@@ -141,7 +141,7 @@ namespace Windows.UI.Shell.CompanionWindows
 
         protected override bool IsOverridableInterface(in Guid iid) => false;
 
-        public global::Windows.UI.Shell.CompanionWindows.WindowId CompanionWindowId
+        public global::Windows.UI.WindowId CompanionWindowId
         {
             get => ABI.Windows.UI.Shell.CompanionWindows.ICompanionWindowRequestResultMethods.CompanionWindowId(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowRequestResult);
         }

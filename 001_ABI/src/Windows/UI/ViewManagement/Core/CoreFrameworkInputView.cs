@@ -43,7 +43,7 @@ public sealed partial class CoreFrameworkInputView : global::WindowsRuntime.Wind
     {
     }
 
-    public static global::Windows.UI.ViewManagement.Core.CoreFrameworkInputView GetForUIContext(global::Windows.UI.ViewManagement.UIContext context)
+    public static global::Windows.UI.ViewManagement.Core.CoreFrameworkInputView GetForUIContext(global::Windows.UI.UIContext context)
     {
         return global::ABI.Windows.UI.ViewManagement.Core.ICoreFrameworkInputViewStaticsMethods.GetForUIContext(_objRef_Windows_UI_ViewManagement_Core_ICoreFrameworkInputViewStatics, context);
     }

@@ -254,7 +254,7 @@ namespace ABI.Windows.UI.Input.Inking
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE0305:Simplify collection initialization", Justification = "Explicitly streaming types are not necessary in well-known generated source.")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE0058:Remove unnecessary expression value", Justification = "Explicitly streaming types are not necessary in well-known generated source.")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "Explicitly streaming types are not necessary in well-known generated source.")]
-    internal sealed class IInkStrokeContainerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    internal sealed class InkDrawingAttributesComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
 }
