@@ -308,6 +308,18 @@ namespace Windows.Graphics.Holographic
         {
             public static readonly HolographicQuadLayer.CreateWithPixelFormat_2 Instance = new();
             public CreateWithPixelFormat_2() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Holographic.HolographicQuadLayer.CreateWithPixelFormat_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Holographic.HolographicQuadLayer.CreateWithPixelFormat_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Holographic_IHolographicQuadLayerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Size, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, args.size, (int)args.pixelFormat, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicQuadLayerFactory => __objRef_Windows_Graphics_Holographic_IHolographicQuadLayerFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Holographic.HolographicQuadLayer", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicQuadLayerFactory);

@@ -123,6 +123,18 @@ namespace Windows.Graphics.Imaging
         private sealed class CreateFactoryCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateFactoryCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Imaging.SoftwareBitmap.Create_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Imaging.SoftwareBitmap.Create_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Imaging_ISoftwareBitmapFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.format, args.width, args.height, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct CreateWithAlpha_4Args
@@ -142,6 +154,18 @@ namespace Windows.Graphics.Imaging
         private sealed class CreateWithAlphaFactoryCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithAlphaFactoryCallback Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Graphics.Imaging.SoftwareBitmap.CreateWithAlpha_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Graphics.Imaging.SoftwareBitmap.CreateWithAlpha_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Graphics_Imaging_ISoftwareBitmapFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, (int)args.format, args.width, args.height, (int)args.alpha, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_ISoftwareBitmapFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Imaging.SoftwareBitmap", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Imaging_ISoftwareBitmapFactory);

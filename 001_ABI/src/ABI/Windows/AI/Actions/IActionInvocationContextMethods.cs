@@ -96,5 +96,47 @@ namespace ABI.Windows.AI.Actions
             int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[14])(thisPtr, (int)value);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::Windows.AI.Actions.NamedActionEntity[] ConvertToManaged_NamedActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>NamedActionEntity>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_NamedActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>NamedActionEntity>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        public static unsafe global::Windows.AI.Actions.NamedActionEntity[] GetInputEntities(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            uint __retvalLength = 0;
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, &__retvalLength, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return ConvertToManaged_NamedActionEntity_Array(null, __retvalLength, __retval);
+            }
+            finally
+            {
+                Free_NamedActionEntity_Array(null, __retvalLength, __retval);
+            }
+        }
+
+        public static unsafe global::Windows.AI.Actions.NamedActionEntity[] GetOutputEntities(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            uint __retvalLength = 0;
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, void**, int>)(*(void***)thisPtr)[9])(thisPtr, &__retvalLength, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return ConvertToManaged_NamedActionEntity_Array(null, __retvalLength, __retval);
+            }
+            finally
+            {
+                Free_NamedActionEntity_Array(null, __retvalLength, __retval);
+            }
+        }
     }
 }

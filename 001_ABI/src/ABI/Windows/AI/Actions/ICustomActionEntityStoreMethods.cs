@@ -45,5 +45,27 @@ namespace ABI.Windows.AI.Actions
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__kind);
             }
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_CustomTextActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>CustomTextActionEntity>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.AI.Actions.CustomTextActionEntity> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_CustomTextActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>CustomTextActionEntity>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        public static unsafe void InsertMany(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.ReadOnlySpan<global::Windows.AI.Actions.CustomTextActionEntity> entities)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            ConvertToUnmanaged_CustomTextActionEntity_Array(null, entities, out uint __entitiesLength, out void* __entities);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, int>)(*(void***)thisPtr)[8])(thisPtr, __entitiesLength, __entities);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                Free_CustomTextActionEntity_Array(null, __entitiesLength, __entities);
+            }
+        }
     }
 }

@@ -86,5 +86,48 @@ namespace ABI.Windows.AI.Actions
             int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[13])(thisPtr, __value.GetThisPtrUnsafe());
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern unsafe void ConvertToUnmanaged_ContactActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.AI.Actions.ContactActionEntity> value, out uint length, out void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_ContactActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::Windows.AI.Actions.ContactActionEntity[] ConvertToManaged_ContactActionEntity_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.AI.Actions.<<#Windows>ContactActionEntity>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        public static unsafe void SetContributors(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.ReadOnlySpan<global::Windows.AI.Actions.ContactActionEntity> contributors)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            ConvertToUnmanaged_ContactActionEntity_Array(null, contributors, out uint __contributorsLength, out void* __contributors);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __contributorsLength, __contributors);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                Free_ContactActionEntity_Array(null, __contributorsLength, __contributors);
+            }
+        }
+
+        public static unsafe global::Windows.AI.Actions.ContactActionEntity[] GetContributors(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            uint __retvalLength = 0;
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, &__retvalLength, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return ConvertToManaged_ContactActionEntity_Array(null, __retvalLength, __retval);
+            }
+            finally
+            {
+                Free_ContactActionEntity_Array(null, __retvalLength, __retval);
+            }
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace ABI.Windows.Gaming.Input
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::FlightStickReadingInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref FlightStickReadingInterfaceEntries.Entries);
         }
     }
 
@@ -87,7 +87,7 @@ namespace ABI.Windows.Gaming.Input
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GameControllerButtonLabelInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref GameControllerButtonLabelInterfaceEntries.Entries);
         }
     }
 
@@ -143,7 +143,7 @@ namespace ABI.Windows.Gaming.Input
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GameControllerSwitchKindInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref GameControllerSwitchKindInterfaceEntries.Entries);
         }
     }
 
@@ -199,7 +199,7 @@ namespace ABI.Windows.Gaming.Input
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GameControllerSwitchPositionInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref GameControllerSwitchPositionInterfaceEntries.Entries);
         }
     }
 
@@ -276,7 +276,7 @@ namespace ABI.Windows.Gaming.Input
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GamepadButtonsInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref GamepadButtonsInterfaceEntries.Entries);
         }
     }
 
@@ -332,7 +332,7 @@ namespace ABI.Windows.Gaming.Input
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::GamepadReadingInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref GamepadReadingInterfaceEntries.Entries);
         }
     }
 

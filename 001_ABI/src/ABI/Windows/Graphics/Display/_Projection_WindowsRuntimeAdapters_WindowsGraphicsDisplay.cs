@@ -56,7 +56,7 @@ namespace ABI.Windows.Graphics.Display
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::AdvancedColorKindInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref AdvancedColorKindInterfaceEntries.Entries);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace ABI.Windows.Graphics.Holographic
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::HolographicStereoTransformInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref HolographicStereoTransformInterfaceEntries.Entries);
         }
     }
 }
@@ -109,7 +109,7 @@ namespace ABI.Windows.Graphics.Holographic
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::HolographicViewConfigurationKindInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref HolographicViewConfigurationKindInterfaceEntries.Entries);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapInterpolationModeInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapInterpolationModeInterfaceEntries.Entries);
         }
     }
 
@@ -98,7 +98,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapPixelFormatInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapPixelFormatInterfaceEntries.Entries);
         }
     }
 
@@ -167,7 +167,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapPlaneDescriptionInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapPlaneDescriptionInterfaceEntries.Entries);
         }
     }
 
@@ -309,7 +309,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapRotationInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapRotationInterfaceEntries.Entries);
         }
     }
 
@@ -378,7 +378,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapSizeInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapSizeInterfaceEntries.Entries);
         }
     }
 

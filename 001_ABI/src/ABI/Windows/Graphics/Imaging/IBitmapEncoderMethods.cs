@@ -178,5 +178,16 @@ namespace ABI.Windows.Graphics.Imaging
             int hr = ((delegate* unmanaged[MemberFunction]<void*, byte, int>)(*(void***)thisPtr)[19])(thisPtr, value ? (byte)1 : (byte)0);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        public static unsafe void SetPixelData(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Graphics.Imaging.BitmapPixelFormat pixelFormat, global::Windows.Graphics.Imaging.BitmapAlphaMode alphaMode, uint width, uint height, double dpiX, double dpiY, global::System.ReadOnlySpan<byte> pixels)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            fixed (byte* __pixels = pixels)
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, uint, uint, double, double, uint, byte*, int>)(*(void***)thisPtr)[6])(thisPtr, (int)pixelFormat, (int)alphaMode, width, height, dpiX, dpiY, (uint)pixels.Length, __pixels);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+        }
     }
 }

@@ -28,5 +28,32 @@ namespace ABI.Windows.Graphics.Printing
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return global::ABI.System.DateTimeOffsetMarshaller.ConvertToManaged(__retval);
         }
+
+        public static unsafe global::Windows.Graphics.Printing.PrintTask CreatePrintTask(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string title, global::Windows.Graphics.Printing.PrintTaskSourceRequestedHandler handler)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __title = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(title);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __handler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(handler, global::ABI.Windows.Graphics.Printing.PrintTaskSourceRequestedHandlerImpl.Vtable);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __title, __handler.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__title);
+            }
+
+            try
+            {
+                return global::ABI.Windows.Graphics.Printing.PrintTaskMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 }

@@ -23,7 +23,7 @@ internal sealed class Printing3DTextureEdgeBehaviorComWrappersMarshallerAttribut
         // entry, so a struct holding three entries yields 3; the returned table is read as that
         // many entries.
         count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in global::Printing3DTextureEdgeBehaviorInterfaceEntries.Entries);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in Printing3DTextureEdgeBehaviorInterfaceEntries.Entries);
     }
 }
 #pragma warning restore

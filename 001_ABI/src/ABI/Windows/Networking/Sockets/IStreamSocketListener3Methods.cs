@@ -59,5 +59,13 @@ namespace ABI.Windows.Networking.Sockets
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__socketId);
             }
         }
+
+        public static unsafe void EnableTransferOwnership(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Guid taskId, global::Windows.Networking.Sockets.SocketActivityConnectedStandbyAction connectedStandbyAction)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, int, int>)(*(void***)thisPtr)[8])(thisPtr, taskId, (int)connectedStandbyAction);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }

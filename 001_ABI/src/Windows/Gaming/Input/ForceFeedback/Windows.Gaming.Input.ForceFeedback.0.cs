@@ -239,6 +239,18 @@ namespace Windows.Gaming.Input.ForceFeedback
         private sealed partial class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_1 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffect.CreateInstance_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffect.CreateInstance_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Gaming_Input_ForceFeedback_IPeriodicForceEffectFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.effectKind, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Gaming.Input.ForceFeedback.IForceFeedbackEffect>.GetInterface() => _objRef_Windows_Gaming_Input_ForceFeedback_IForceFeedbackEffect.AsValue();
         public void Start()

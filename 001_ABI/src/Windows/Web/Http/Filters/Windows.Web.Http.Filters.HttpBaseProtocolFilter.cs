@@ -20,17 +20,17 @@ public sealed partial class HttpBaseProtocolFilter :
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter => NativeObjectReference;
 
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter2 => field ?? Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter2();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter2 => field ??= Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter2();
 
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter3 => field ?? Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter3();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter3 => field ??= Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter3();
 
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter4 => field ?? Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter4();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter4 => field ??= Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter4();
 
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter5 => field ?? Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter5();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter5 => field ??= Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter5();
 
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpFilter => field ?? Make_objRef_Windows_Web_Http_Filters_IHttpFilter();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpFilter => field ??= Make_objRef_Windows_Web_Http_Filters_IHttpFilter();
 
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ?? Make_objRef_System_IDisposable();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= Make_objRef_System_IDisposable();
 
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_HttpBaseProtocolFilter
     {
@@ -210,4 +210,34 @@ public sealed partial class HttpBaseProtocolFilter :
     }
 
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilterStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Filters.HttpBaseProtocolFilter", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Filters_IHttpBaseProtocolFilterStatics);
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter2()
+    {
+        return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Filters_IHttpBaseProtocolFilter2);
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter3()
+    {
+        return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Filters_IHttpBaseProtocolFilter3);
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter4()
+    {
+        return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Filters_IHttpBaseProtocolFilter4);
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter5()
+    {
+        return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Filters_IHttpBaseProtocolFilter5);
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Web_Http_Filters_IHttpFilter()
+    {
+        return NativeObjectReference.As(typeof(global::Windows.Web.Http.Filters.IHttpFilter).GUID);
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable()
+    {
+        return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
+    }
 }

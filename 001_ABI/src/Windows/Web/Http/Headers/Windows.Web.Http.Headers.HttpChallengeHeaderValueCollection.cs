@@ -19,11 +19,11 @@ namespace Windows.Web.Http.Headers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public sealed partial class HttpChallengeHeaderValueCollection : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue>>, global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue>>, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpChallengeHeaderValue_ => field ?? Make__objRef_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpChallengeHeaderValue_();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpChallengeHeaderValue_ => field ??= Make__objRef_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpChallengeHeaderValue_();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpChallengeHeaderValue_ => field ?? Make__objRef_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpChallengeHeaderValue_();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpChallengeHeaderValue_ => field ??= Make__objRef_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpChallengeHeaderValue_();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Foundation_IStringable => field ?? Make__objRef_Windows_Foundation_IStringable();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Foundation_IStringable => field ??= Make__objRef_Windows_Foundation_IStringable();
 
         private WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueCollection => NativeObjectReference;
 
@@ -185,6 +185,27 @@ namespace Windows.Web.Http.Headers
         {
             get => this[index];
             set => this[index] = value;
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpChallengeHeaderValue_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpChallengeHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpChallengeHeaderValue_()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpChallengeHeaderValue_(null));
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpChallengeHeaderValue_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpChallengeHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpChallengeHeaderValue_()
+        {
+            return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpChallengeHeaderValue_(null));
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Foundation_IStringable()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID);
         }
     }
 }

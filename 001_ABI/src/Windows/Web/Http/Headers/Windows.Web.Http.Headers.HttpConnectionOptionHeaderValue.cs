@@ -17,7 +17,7 @@ namespace Windows.Web.Http.Headers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public sealed partial class HttpConnectionOptionHeaderValue : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Foundation_IStringable => field ?? Make__objRef_Windows_Foundation_IStringable();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Foundation_IStringable => field ??= Make__objRef_Windows_Foundation_IStringable();
 
         private WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValue => NativeObjectReference;
 
@@ -117,5 +117,10 @@ namespace Windows.Web.Http.Headers
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValueFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpConnectionOptionHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValueFactory);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValueStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpConnectionOptionHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpConnectionOptionHeaderValueStatics);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Foundation_IStringable()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID);
+        }
     }
 }

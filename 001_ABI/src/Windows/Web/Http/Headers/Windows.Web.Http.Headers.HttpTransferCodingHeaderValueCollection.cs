@@ -20,7 +20,7 @@ public sealed partial class HttpTransferCodingHeaderValueCollection :
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpTransferCodingHeaderValueCollection => NativeObjectReference;
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_HttpTransferCodingHeaderValue_
-        => field ?? Make_objRef_System_Collections_Generic_IList_HttpTransferCodingHeaderValue_();
+        => field ??= Make_objRef_System_Collections_Generic_IList_HttpTransferCodingHeaderValue_();
 
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
     private static extern int IListMethods_HttpTransferCodingHeaderValue_Count([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Http-Headers-HttpTransferCodingHeaderValue>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
@@ -59,12 +59,12 @@ public sealed partial class HttpTransferCodingHeaderValueCollection :
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_HttpTransferCodingHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_HttpTransferCodingHeaderValue_
-        => field ?? Make_objRef_System_Collections_Generic_IEnumerable_HttpTransferCodingHeaderValue_();
+        => field ??= Make_objRef_System_Collections_Generic_IEnumerable_HttpTransferCodingHeaderValue_();
 
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
     private static extern global::System.Collections.Generic.IEnumerator<global::Windows.Web.Http.Headers.HttpTransferCodingHeaderValue> IEnumerableMethods_HttpTransferCodingHeaderValue_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-Web-Http-Headers-HttpTransferCodingHeaderValue>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
 
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ?? Make_objRef_Windows_Foundation_IStringable();
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ??= Make_objRef_Windows_Foundation_IStringable();
 
     /// <summary>Creates a <see cref="HttpTransferCodingHeaderValueCollection"/> instance from a native object reference.</summary>
     /// <param name="nativeObjectReference">The native object reference to wrap.</param>
@@ -161,5 +161,20 @@ public sealed partial class HttpTransferCodingHeaderValueCollection :
     {
         get => this[index];
         set => this[index] = value;
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IList_HttpTransferCodingHeaderValue_()
+    {
+        return NativeObjectReference.As(in IID_System_Collections_Generic_IList_HttpTransferCodingHeaderValue_(null));
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_Collections_Generic_IEnumerable_HttpTransferCodingHeaderValue_()
+    {
+        return NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_HttpTransferCodingHeaderValue_(null));
+    }
+
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Foundation_IStringable()
+    {
+        return NativeObjectReference.As(typeof(global::Windows.Foundation.IStringable).GUID);
     }
 }

@@ -22,5 +22,15 @@ namespace ABI.Windows.Gaming.Input.ForceFeedback
             int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Numerics.Vector3, float, float, float, float, float, float, global::ABI.System.TimeSpan, global::ABI.System.TimeSpan, global::ABI.System.TimeSpan, global::ABI.System.TimeSpan, uint, int>)(*(void***)thisPtr)[7])(thisPtr, vector, frequency, phase, bias, attackGain, sustainGain, releaseGain, __startDelay, __attackDuration, __sustainDuration, __releaseDuration, repeatCount);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        public static unsafe global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffectKind Kind(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[8])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Gaming.Input.ForceFeedback.PeriodicForceEffectKind)__retval;
+        }
     }
 }

@@ -95,5 +95,106 @@ namespace ABI.Windows.Gaming.Input.Preview
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IReadOnlyDictionary_RemappingButtonCategory_object([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<<#Windows>Windows-Gaming-Input-Preview-RemappingButtonCategory|object>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyDictionary<global::Windows.Gaming.Input.Preview.RemappingButtonCategory, object> value);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::System.Collections.Generic.IReadOnlyDictionary<global::Windows.Gaming.Input.Preview.RemappingButtonCategory, object> ConvertToManaged_IReadOnlyDictionary_RemappingButtonCategory_object([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyDictionary'2<<#Windows>Windows-Gaming-Input-Preview-RemappingButtonCategory|object>Marshaller, WinRT.Interop")] object _, void* value);
+
+        public static unsafe void ExecuteCommand(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Gaming.Input.Preview.DeviceCommand command)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[8])(thisPtr, (int)command);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+
+        public static unsafe void SetHeadsetOperation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Gaming.Input.Preview.HeadsetOperation operation, global::System.ReadOnlySpan<byte> buffer)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            fixed (byte* __buffer = buffer)
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, uint, byte*, int>)(*(void***)thisPtr)[11])(thisPtr, (int)operation, (uint)buffer.Length, __buffer);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+        }
+
+        public static unsafe byte[] GetHeadsetOperation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Gaming.Input.Preview.HeadsetOperation operation)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            uint __retvalLength = 0;
+            byte* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, uint*, byte**, int>)(*(void***)thisPtr)[12])(thisPtr, (int)operation, &__retvalLength, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return new global::System.ReadOnlySpan<byte>(__retval, (int)__retvalLength).ToArray();
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem((nint)__retval);
+            }
+        }
+
+        public static unsafe void SetStandardControllerButtonRemapping(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.System.User user, bool previous, global::System.Collections.Generic.IReadOnlyDictionary<global::Windows.Gaming.Input.Preview.RemappingButtonCategory, object> remapping)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __user = global::ABI.Windows.System.UserMarshaller.ConvertToUnmanaged(user);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __remapping = ConvertToUnmanaged_IReadOnlyDictionary_RemappingButtonCategory_object(null, remapping);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, byte, void*, int>)(*(void***)thisPtr)[13])(thisPtr, __user.GetThisPtrUnsafe(), previous ? (byte)1 : (byte)0, __remapping.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+
+        public static unsafe global::System.Collections.Generic.IReadOnlyDictionary<global::Windows.Gaming.Input.Preview.RemappingButtonCategory, object> GetStandardControllerButtonRemapping(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.System.User user, bool previous)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __user = global::ABI.Windows.System.UserMarshaller.ConvertToUnmanaged(user);
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, byte, void**, int>)(*(void***)thisPtr)[14])(thisPtr, __user.GetThisPtrUnsafe(), previous ? (byte)1 : (byte)0, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return ConvertToManaged_IReadOnlyDictionary_RemappingButtonCategory_object(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Gaming.Input.Preview.GameControllerBatteryChargingState BatteryChargingState(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[16])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Gaming.Input.Preview.GameControllerBatteryChargingState)__retval;
+        }
+
+        public static unsafe global::Windows.Gaming.Input.Preview.GameControllerBatteryKind BatteryKind(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[17])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Gaming.Input.Preview.GameControllerBatteryKind)__retval;
+        }
+
+        public static unsafe global::Windows.Gaming.Input.Preview.GameControllerBatteryLevel BatteryLevel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[18])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Gaming.Input.Preview.GameControllerBatteryLevel)__retval;
+        }
     }
 }

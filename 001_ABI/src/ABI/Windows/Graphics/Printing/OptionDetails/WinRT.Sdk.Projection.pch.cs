@@ -106,7 +106,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapAlphaModeComInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapAlphaModeComInterfaceEntries.Entries);
         }
     }
 
@@ -182,7 +182,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapBoundsComInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapBoundsComInterfaceEntries.Entries);
         }
     }
 
@@ -295,7 +295,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapBufferAccessModeComInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapBufferAccessModeComInterfaceEntries.Entries);
         }
     }
 
@@ -482,7 +482,7 @@ namespace ABI.Windows.Graphics.Imaging
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::BitmapFlipComInterfaceEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref BitmapFlipComInterfaceEntries.Entries);
         }
     }
 

@@ -19,7 +19,7 @@ internal sealed unsafe class HttpCookieUsageBehaviorComWrappersMarshallerAttribu
     public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
     {
         count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::HttpCookieUsageBehaviorInterfaceEntries.Entries);
+        return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref HttpCookieUsageBehaviorInterfaceEntries.Entries);
     }
 }
 

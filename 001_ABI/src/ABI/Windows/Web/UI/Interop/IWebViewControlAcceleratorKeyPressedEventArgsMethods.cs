@@ -49,5 +49,15 @@ namespace ABI.Windows.Web.UI.Interop
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return (global::Windows.System.VirtualKey)__retval;
         }
+
+        public static unsafe global::Windows.Web.UI.Interop.WebViewControlAcceleratorKeyRoutingStage RoutingStage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[10])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Web.UI.Interop.WebViewControlAcceleratorKeyRoutingStage)__retval;
+        }
     }
 }
