@@ -51,7 +51,7 @@ namespace Windows.Graphics.Display
         /// For more information, see <see href="https://learn.microsoft.com/uwp/api/windows.graphics.display.displayservices.findall">FindAll method</see> in the Windows API reference.
         /// </para>
         /// </remarks>
-        public static global::Windows.Graphics.Display.Core.DisplayId[] FindAll()
+        public static global::Windows.Graphics.DisplayId[] FindAll()
         {
             // Returns the ABI call's array directly with no filtering here; an empty array is
             // passed on as is.

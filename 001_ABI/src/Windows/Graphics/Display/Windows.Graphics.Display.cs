@@ -22,14 +22,14 @@ namespace Windows.Graphics.Display
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Display.DisplayEnhancementOverride, object> _isOverrideActiveChanged;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IDisplayEnhancementOverrideStatics;
 
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
-        [return: System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<<#Windows>Windows-Graphics-Display-DisplayEnhancementOverride|object>, WinRT.Interop")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<<#Windows>Windows-Graphics-Display-DisplayEnhancementOverride|object>, WinRT.Interop")]
         internal extern static object GetCanOverrideChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
-        [return: System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<<#Windows>Windows-Graphics-Display-DisplayEnhancementOverride|<#Windows>Windows-Graphics-Display-DisplayEnhancementOverrideCapabilitiesChangedEventArgs>, WinRT.Interop")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<<#Windows>Windows-Graphics-Display-DisplayEnhancementOverride|<#Windows>Windows-Graphics-Display-DisplayEnhancementOverrideCapabilitiesChangedEventArgs>, WinRT.Interop")]
         internal extern static object GetCapabilitiesChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
-        [return: System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<<#Windows>Windows-Graphics-Display-DisplayEnhancementOverride|object>, WinRT.Interop")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource`2<<#Windows>Windows-Graphics-Display-DisplayEnhancementOverride|object>, WinRT.Interop")]
         internal extern static object GetIsOverrideActiveChangedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_IDisplayEnhancementOverride => NativeObjectReference;

@@ -8,7 +8,6 @@
  * side holds then. Instances come only from the internal constructors, which take an existing
  * native reference.
  */
-using ABI.WindowsRuntime.InteropServices;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -8,7 +8,6 @@
  * one belongs to another context.
  */
 using ABI.Windows.Management.Deployment;
-using ABI.WindowsRuntime.InteropServices;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices.Marshalling;

@@ -3,7 +3,6 @@
  * variant, to the statics interface and returns the policy data object it produces.
  */
 using ABI.Windows.Management.Policies;
-using ABI.WindowsRuntime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.CompilerServices;

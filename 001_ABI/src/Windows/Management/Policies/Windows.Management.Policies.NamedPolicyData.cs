@@ -6,7 +6,6 @@
  * object as sender and a plain object as arguments.
  */
 using ABI.Windows.Management.Policies;
-using ABI.WindowsRuntime.InteropServices;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices.Marshalling;

@@ -8,7 +8,6 @@
  * property read reaches the native object.
  */
 using ABI.Windows.Management.Setup;
-using ABI.WindowsRuntime.InteropServices;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices.Marshalling;

@@ -70,7 +70,7 @@ namespace Windows.Networking.Sockets
         /// <returns>
         /// An object that provides notification when the operation succeeded or failed.
         /// </returns>
-        public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.Sockets.EndpointPair>> GetEndpointPairsAsync(global::Windows.Networking.HostName remoteHostName, string remoteServiceName)
+        public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.EndpointPair>> GetEndpointPairsAsync(global::Windows.Networking.HostName remoteHostName, string remoteServiceName)
         {
             return global::ABI.Windows.Networking.Sockets.IDatagramSocketStaticsMethods.GetEndpointPairsAsync(_objRef_Windows_Networking_Sockets_IDatagramSocketStatics, remoteHostName, remoteServiceName);
         }
@@ -90,7 +90,7 @@ namespace Windows.Networking.Sockets
         /// <returns>
         /// An object that provides notification when the operation succeeded or failed.
         /// </returns>
-        public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.Sockets.EndpointPair>> GetEndpointPairsAsync(global::Windows.Networking.HostName remoteHostName, string remoteServiceName, global::Windows.Networking.HostNameSortOptions sortOptions)
+        public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Networking.EndpointPair>> GetEndpointPairsAsync(global::Windows.Networking.HostName remoteHostName, string remoteServiceName, global::Windows.Networking.HostNameSortOptions sortOptions)
         {
             return global::ABI.Windows.Networking.Sockets.IDatagramSocketStaticsMethods.GetEndpointPairsAsync(_objRef_Windows_Networking_Sockets_IDatagramSocketStatics, remoteHostName, remoteServiceName, sortOptions);
         }
@@ -132,7 +132,7 @@ namespace Windows.Networking.Sockets
         /// <returns>
         /// An object that provides notification when the operation succeeded or failed.
         /// </returns>
-        public global::Windows.Foundation.IAsyncAction ConnectAsync(global::Windows.Networking.Sockets.EndpointPair endpointPair)
+        public global::Windows.Foundation.IAsyncAction ConnectAsync(global::Windows.Networking.EndpointPair endpointPair)
         {
             return global::ABI.Windows.Networking.Sockets.IDatagramSocketMethods.ConnectAsync(_objRef_Windows_Networking_Sockets_IDatagramSocket, endpointPair);
         }
@@ -205,7 +205,7 @@ namespace Windows.Networking.Sockets
         /// <returns>
         /// An object that provides notification when the operation succeeded or failed.
         /// </returns>
-        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IOutputStream> GetOutputStreamAsync(global::Windows.Networking.Sockets.EndpointPair endpointPair)
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IOutputStream> GetOutputStreamAsync(global::Windows.Networking.EndpointPair endpointPair)
         {
             return global::ABI.Windows.Networking.Sockets.IDatagramSocketMethods.GetOutputStreamAsync(_objRef_Windows_Networking_Sockets_IDatagramSocket, endpointPair);
         }

@@ -135,10 +135,10 @@ namespace Windows.Perception.People
         /// <summary>
         /// Both properties are settable, so an element held in a span can be changed in place.
         /// </summary>
-        public System.Numerics.Vector3 Position { get; set; }
-        public System.Numerics.Vector3 Normal { get; set; }
+        public global::System.Numerics.Vector3 Position { get; set; }
+        public global::System.Numerics.Vector3 Normal { get; set; }
 
-        public HandMeshVertex(System.Numerics.Vector3 position, System.Numerics.Vector3 normal)
+        public HandMeshVertex(global::System.Numerics.Vector3 position, global::System.Numerics.Vector3 normal)
         {
             Position = position;
             Normal = normal;

@@ -51,28 +51,28 @@ namespace Windows.Web.Syndication
             return ABI.Windows.Web.Syndication.ISyndicationNodeMethods.GetXmlDocument(this._objRef_Windows_Web_Syndication_ISyndicationNode, format);
         }
 
-        public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions
+        public unsafe global::System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions
         {
             get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.AttributeExtensions(this._objRef_Windows_Web_Syndication_ISyndicationNode);
         }
 
-        public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationPerson> Authors
+        public unsafe global::System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationPerson> Authors
         {
             get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Authors(this._objRef_Windows_Web_Syndication_ISyndicationItem);
         }
 
-        public unsafe System.Uri BaseUri { get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.BaseUri(this._objRef_Windows_Web_Syndication_ISyndicationNode); set => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.BaseUri(this._objRef_Windows_Web_Syndication_ISyndicationNode, value); }
+        public unsafe global::System.Uri BaseUri { get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.BaseUri(this._objRef_Windows_Web_Syndication_ISyndicationNode); set => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.BaseUri(this._objRef_Windows_Web_Syndication_ISyndicationNode, value); }
 
-        public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationCategory> Categories
+        public unsafe global::System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationCategory> Categories
         {
             get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Categories(this._objRef_Windows_Web_Syndication_ISyndicationItem);
         }
 
-        public unsafe System.Uri CommentsUri { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.CommentsUri(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.CommentsUri(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
+        public unsafe global::System.Uri CommentsUri { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.CommentsUri(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.CommentsUri(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
 
         public unsafe Windows.Web.Syndication.SyndicationContent Content { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Content(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Content(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
 
-        public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationPerson> Contributors
+        public unsafe global::System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationPerson> Contributors
         {
             get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Contributors(this._objRef_Windows_Web_Syndication_ISyndicationItem);
         }
@@ -82,24 +82,24 @@ namespace Windows.Web.Syndication
             get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.ETag(this._objRef_Windows_Web_Syndication_ISyndicationItem);
         }
 
-        public unsafe System.Uri EditMediaUri
+        public unsafe global::System.Uri EditMediaUri
         {
             get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.EditMediaUri(this._objRef_Windows_Web_Syndication_ISyndicationItem);
         }
 
-        public unsafe System.Uri EditUri
+        public unsafe global::System.Uri EditUri
         {
             get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.EditUri(this._objRef_Windows_Web_Syndication_ISyndicationItem);
         }
 
-        public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.ISyndicationNode> ElementExtensions
+        public unsafe global::System.Collections.Generic.IList<Windows.Web.Syndication.ISyndicationNode> ElementExtensions
         {
             get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.ElementExtensions(this._objRef_Windows_Web_Syndication_ISyndicationNode);
         }
 
         public unsafe string Id { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Id(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Id(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
 
-        public unsafe System.Uri ItemUri
+        public unsafe global::System.Uri ItemUri
         {
             get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.ItemUri(this._objRef_Windows_Web_Syndication_ISyndicationItem);
         }
@@ -108,7 +108,7 @@ namespace Windows.Web.Syndication
 
         public unsafe global::System.DateTimeOffset LastUpdatedTime { get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.LastUpdatedTime(this._objRef_Windows_Web_Syndication_ISyndicationItem); set => ABI.Windows.Web.Syndication.ISyndicationItemMethods.LastUpdatedTime(this._objRef_Windows_Web_Syndication_ISyndicationItem, value); }
 
-        public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationLink> Links
+        public unsafe global::System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationLink> Links
         {
             get => ABI.Windows.Web.Syndication.ISyndicationItemMethods.Links(this._objRef_Windows_Web_Syndication_ISyndicationItem);
         }

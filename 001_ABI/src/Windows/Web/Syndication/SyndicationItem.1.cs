@@ -6,9 +6,9 @@ namespace Windows.Web.Syndication
         {
             public readonly string title;
             public readonly Windows.Web.Syndication.SyndicationContent content;
-            public readonly System.Uri uri;
+            public readonly global::System.Uri uri;
             
-            public CreateSyndicationItem_3Args(string title, Windows.Web.Syndication.SyndicationContent content, System.Uri uri)
+            public CreateSyndicationItem_3Args(string title, Windows.Web.Syndication.SyndicationContent content, global::System.Uri uri)
             {
                 this.title = title;
                 this.content = content;

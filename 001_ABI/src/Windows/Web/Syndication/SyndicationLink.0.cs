@@ -4,9 +4,9 @@ namespace Windows.Web.Syndication
     {
         private readonly ref struct CreateSyndicationLink_1Args
         {
-            public readonly System.Uri uri;
+            public readonly global::System.Uri uri;
             
-            public CreateSyndicationLink_1Args(System.Uri uri)
+            public CreateSyndicationLink_1Args(global::System.Uri uri)
             {
                 this.uri = uri;
             }

@@ -4,13 +4,13 @@ namespace Windows.Web.Syndication
     {
         private readonly ref struct CreateSyndicationLinkEx_5Args
         {
-            public readonly System.Uri uri;
+            public readonly global::System.Uri uri;
             public readonly string relationship;
             public readonly string title;
             public readonly string mediaType;
             public readonly uint length;
             
-            public CreateSyndicationLinkEx_5Args(System.Uri uri, string relationship, string title, string mediaType, uint length)
+            public CreateSyndicationLinkEx_5Args(global::System.Uri uri, string relationship, string title, string mediaType, uint length)
             {
                 this.uri = uri;
                 this.relationship = relationship;

@@ -37,14 +37,14 @@ namespace Windows.Web.Syndication
             return ABI.Windows.Web.Syndication.ISyndicationNodeMethods.GetXmlDocument(this._objRef_Windows_Web_Syndication_ISyndicationNode, format);
         }
 
-        public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions
+        public unsafe global::System.Collections.Generic.IList<Windows.Web.Syndication.SyndicationAttribute> AttributeExtensions
         {
             get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.AttributeExtensions(this._objRef_Windows_Web_Syndication_ISyndicationNode);
         }
 
-        public unsafe System.Uri BaseUri { get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.BaseUri(this._objRef_Windows_Web_Syndication_ISyndicationNode); set => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.BaseUri(this._objRef_Windows_Web_Syndication_ISyndicationNode, value); }
+        public unsafe global::System.Uri BaseUri { get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.BaseUri(this._objRef_Windows_Web_Syndication_ISyndicationNode); set => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.BaseUri(this._objRef_Windows_Web_Syndication_ISyndicationNode, value); }
 
-        public unsafe System.Collections.Generic.IList<Windows.Web.Syndication.ISyndicationNode> ElementExtensions
+        public unsafe global::System.Collections.Generic.IList<Windows.Web.Syndication.ISyndicationNode> ElementExtensions
         {
             get => ABI.Windows.Web.Syndication.ISyndicationNodeMethods.ElementExtensions(this._objRef_Windows_Web_Syndication_ISyndicationNode);
         }
@@ -67,6 +67,6 @@ namespace Windows.Web.Syndication
 
         public unsafe string Title { get => ABI.Windows.Web.Syndication.ISyndicationLinkMethods.Title(this._objRef_Windows_Web_Syndication_ISyndicationLink); set => ABI.Windows.Web.Syndication.ISyndicationLinkMethods.Title(this._objRef_Windows_Web_Syndication_ISyndicationLink, value); }
 
-        public unsafe System.Uri Uri { get => ABI.Windows.Web.Syndication.ISyndicationLinkMethods.Uri(this._objRef_Windows_Web_Syndication_ISyndicationLink); set => ABI.Windows.Web.Syndication.ISyndicationLinkMethods.Uri(this._objRef_Windows_Web_Syndication_ISyndicationLink, value); }
+        public unsafe global::System.Uri Uri { get => ABI.Windows.Web.Syndication.ISyndicationLinkMethods.Uri(this._objRef_Windows_Web_Syndication_ISyndicationLink); set => ABI.Windows.Web.Syndication.ISyndicationLinkMethods.Uri(this._objRef_Windows_Web_Syndication_ISyndicationLink, value); }
     }
 }

@@ -52,7 +52,7 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionId(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
         /// <inheritdoc cref="global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionType" />
-        public global::Windows.Graphics.Printing.PrintOptionType OptionType
+        public global::Windows.Graphics.Printing.OptionDetails.PrintOptionType OptionType
         {
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionType(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
@@ -147,7 +147,7 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionId(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
         /// <inheritdoc cref="global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionType" />
-        public global::Windows.Graphics.Printing.PrintOptionType OptionType
+        public global::Windows.Graphics.Printing.OptionDetails.PrintOptionType OptionType
         {
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionType(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
@@ -242,7 +242,7 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionId(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
         /// <inheritdoc cref="global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionType" />
-        public global::Windows.Graphics.Printing.PrintOptionType OptionType
+        public global::Windows.Graphics.Printing.OptionDetails.PrintOptionType OptionType
         {
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionType(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
@@ -337,7 +337,7 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionId(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
         /// <inheritdoc cref="global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionType" />
-        public global::Windows.Graphics.Printing.PrintOptionType OptionType
+        public global::Windows.Graphics.Printing.OptionDetails.PrintOptionType OptionType
         {
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionType(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
@@ -434,7 +434,7 @@ namespace Windows.Graphics.Printing.OptionDetails
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionId(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }
         /// <inheritdoc cref="global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails.OptionType" />
-        public global::Windows.Graphics.Printing.PrintOptionType OptionType
+        public global::Windows.Graphics.Printing.OptionDetails.PrintOptionType OptionType
         {
             get => global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintOptionDetailsMethods.OptionType(_objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails);
         }

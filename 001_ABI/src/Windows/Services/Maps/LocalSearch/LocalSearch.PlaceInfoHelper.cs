@@ -9,7 +9,7 @@ namespace Windows.Services.Maps.LocalSearch;
 public static partial class PlaceInfoHelper
 {
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;
-    public static global::Windows.Services.Maps.LocalSearch.PlaceInfo CreateFromLocalLocation(global::Windows.Services.Maps.LocalSearch.LocalLocation location)
+    public static global::Windows.Services.Maps.PlaceInfo CreateFromLocalLocation(global::Windows.Services.Maps.LocalSearch.LocalLocation location)
     {
         return global::ABI.Windows.Services.Maps.LocalSearch.IPlaceInfoHelperStaticsMethods.CreateFromLocalLocation(_objRef_Windows_Services_Maps_LocalSearch_IPlaceInfoHelperStatics, location);
     }

@@ -5,7 +5,6 @@
  * carries only a Status. Both read every value through their default native interface on each
  * access, with no managed caching.
  */
-using ABI.WindowsRuntime.InteropServices;
 using ABI.WindowsRuntime.Interop;
 using ABI.Windows.Devices.Geolocation;
 using ABI.Windows.Foundation;

@@ -138,7 +138,7 @@ public sealed partial class HttpBaseProtocolFilter :
             _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter,
             value);
     }
-    public global::Windows.Web.Http.Filters.HttpCookieManager CookieManager
+    public global::Windows.Web.Http.HttpCookieManager CookieManager
     {
         get => global::ABI.Windows.Web.Http.Filters.IHttpBaseProtocolFilterMethods.CookieManager(
             _objRef_Windows_Web_Http_Filters_IHttpBaseProtocolFilter);

@@ -1,0 +1,9 @@
+// Stand-in: ComWrappers marshaller attribute of Windows.Web.UI.WebViewControlUnviewableContentIdentifiedEventArgs, in the form of its neighbours.
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Web.UI;
+
+internal sealed class WebViewControlUnviewableContentIdentifiedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+{
+}

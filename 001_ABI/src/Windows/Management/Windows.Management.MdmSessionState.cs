@@ -1,0 +1,9 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Management
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Management.MdmSessionState>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Management.MdmSessionState>))]
+    public enum MdmSessionState
+    {
+    }
+}

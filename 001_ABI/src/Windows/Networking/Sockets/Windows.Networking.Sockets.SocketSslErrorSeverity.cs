@@ -1,0 +1,9 @@
+// Written from its callers: they name the enum and use none of its values.
+namespace Windows.Networking.Sockets
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Networking.Sockets.SocketSslErrorSeverity>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Networking.Sockets.SocketSslErrorSeverity>))]
+    public enum SocketSslErrorSeverity
+    {
+    }
+}

@@ -1,0 +1,31 @@
+// Written from its callers: the constructor and properties ABI.Windows.Services.Store.StorePackageUpdateStatusMarshaller uses.
+// Its marshaller attribute (ABI.Windows.Services.Store.StorePackageUpdateStatusComWrappersMarshaller) waits on ABI/Windows/Services/Store/ABI.Windows.Services.Store.5.cs, which does not compile yet.
+namespace Windows.Services.Store
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Services.Store.StorePackageUpdateStatus>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Services.Store.StorePackageUpdateStatus>))]
+    public struct StorePackageUpdateStatus
+    {
+        public StorePackageUpdateStatus(string packageFamilyName, ulong packageDownloadSizeInBytes, ulong packageBytesDownloaded, double packageDownloadProgress, double totalDownloadProgress, global::Windows.Services.Store.StorePackageUpdateState packageUpdateState)
+        {
+            PackageFamilyName = packageFamilyName;
+            PackageDownloadSizeInBytes = packageDownloadSizeInBytes;
+            PackageBytesDownloaded = packageBytesDownloaded;
+            PackageDownloadProgress = packageDownloadProgress;
+            TotalDownloadProgress = totalDownloadProgress;
+            PackageUpdateState = packageUpdateState;
+        }
+
+        public string PackageFamilyName { get; set; }
+
+        public ulong PackageDownloadSizeInBytes { get; set; }
+
+        public ulong PackageBytesDownloaded { get; set; }
+
+        public double PackageDownloadProgress { get; set; }
+
+        public double TotalDownloadProgress { get; set; }
+
+        public global::Windows.Services.Store.StorePackageUpdateState PackageUpdateState { get; set; }
+    }
+}
