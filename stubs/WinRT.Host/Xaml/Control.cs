@@ -31,7 +31,8 @@ namespace WindowsRuntime.Host.Xaml
     internal readonly record struct Size(float Width, float Height);
 
     /// <summary>
-    /// A control: its default interface IControl (ApplyTemplate at 6, where the library calls it) and the base
+    /// A control: its default interface IControl (ApplyTemplate at 6, where the library calls it; its other slots,
+    /// to IsEnabledChanged's remove at 44, fail with E_NOTIMPL) and the base
     /// implementations of IFrameworkElementOverrides (MeasureOverride 6, ArrangeOverride 7, OnApplyTemplate 8) and
     /// IControlOverrides (its 25 On... methods, 6 to 30), which a derived class's base calls reach. Activated through
     /// IControlFactory.CreateInstance(outer, out inner) only: composed with the caller's outer object, the
@@ -56,8 +57,9 @@ namespace WindowsRuntime.Host.Xaml
 
         private static readonly HostInterface[] Interfaces =
         [
-            new(IID_IControl, Vtable(
-                (nint)(delegate* unmanaged[MemberFunction]<void*, byte*, int>)&ApplyTemplate)),
+            new(IID_IControl, Vtable([
+                (nint)(delegate* unmanaged[MemberFunction]<void*, byte*, int>)&ApplyTemplate,
+                .. System.Linq.Enumerable.Repeat((nint)(delegate* unmanaged[MemberFunction]<void*, int>)&NotImplemented, 38)])),
             new(IID_IFrameworkElementOverrides, Vtable(
                 (nint)(delegate* unmanaged[MemberFunction]<void*, Size, Size*, int>)&MeasureOverride,
                 (nint)(delegate* unmanaged[MemberFunction]<void*, Size, Size*, int>)&ArrangeOverride,
@@ -209,6 +211,10 @@ namespace WindowsRuntime.Host.Xaml
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static int OnApplyTemplate(void* thisPtr) => S_OK;
+
+        // The members of IControl the stand-in doesn't hold (its properties, Focus, IsEnabledChanged).
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int NotImplemented(void* thisPtr) => Fail(E_NOTIMPL, "The stand-in's control holds no such member.");
 
         // The base of each IControlOverrides method (pointer, key, manipulation, focus and drag events): nothing to do.
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
