@@ -34,6 +34,11 @@ foreach (System.Collections.Generic.KeyValuePair<string, string> entry in map)
     Console.WriteLine($"  entry {entry.Key} = {entry.Value}");
 }
 
+Console.WriteLine("Job 7, arrays: PropertyValue.CreateInt32Array");
+int[] numbers = [3, 1, 4, 1, 5];
+object boxedNumbers = PropertyValue.CreateInt32Array(numbers);
+Console.WriteLine($"  CreateInt32Array([{string.Join(", ", numbers)}]) comes back as {boxedNumbers.GetType().Name} [{string.Join(", ", (int[])boxedNumbers)}]");
+
 Console.WriteLine("Job 8, an exception for a call that fails: a key that isn't in the map");
 try
 {
@@ -43,6 +48,10 @@ catch (System.Collections.Generic.KeyNotFoundException exception)
 {
     Console.WriteLine($"  map[\"durian\"] threw {exception.GetType().Name}: {exception.Message}");
 }
+
+Console.WriteLine("Job 9, boxing a value: PropertyValue.CreateInt32");
+object boxedNumber = PropertyValue.CreateInt32(42);
+Console.WriteLine($"  CreateInt32(42) comes back as {boxedNumber.GetType().Name} {boxedNumber}");
 
 Console.WriteLine("Job 11, a delegate handed to the host: SignalNotifier.AttachToEvent");
 int signalled = 0;

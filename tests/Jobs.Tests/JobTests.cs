@@ -43,6 +43,20 @@ public class JobTests
     }
 
     [Fact]
+    public void Job7_Arrays_PropertyValueCreateInt32Array()
+    {
+        object boxed = PropertyValue.CreateInt32Array(new[] { 3, 1, 4 });
+
+        Assert.Equal(new[] { 3, 1, 4 }, Assert.IsType<int[]>(boxed));
+    }
+
+    [Fact]
+    public void Job9_Boxing_PropertyValueCreateInt32()
+    {
+        Assert.Equal(42, Assert.IsType<int>(PropertyValue.CreateInt32(42)));
+    }
+
+    [Fact]
     public void Job11_Delegate_SignalNotifierAttachToEvent()
     {
         int signalled = 0;

@@ -23,6 +23,7 @@ namespace WindowsRuntime.InteropServices.Marshalling;
 internal static unsafe class ProjectedTypes
 {
     private const string ReferencePrefix = "Windows.Foundation.IReference`1<";
+    private const string ReferenceArrayPrefix = "Windows.Foundation.IReferenceArray`1<";
 
     private static readonly string[] CallbackSuffixes = ["ComWrappersCallback", "UnsealedCallback", "ReferenceCallback", "ComCallback", "Callback"];
 
@@ -114,6 +115,12 @@ internal static unsafe class ProjectedTypes
             string argument = runtimeClassName[ReferencePrefix.Length..^1];
             type = ReferenceTypeNames.TryGetValue(argument, out Type primitive) ? primitive : FindProjectedValueType(argument);
         }
+        else if (runtimeClassName.StartsWith(ReferenceArrayPrefix, StringComparison.Ordinal) && runtimeClassName.EndsWith('>')
+            && ReferenceTypeNames.TryGetValue(runtimeClassName[ReferenceArrayPrefix.Length..^1], out Type element) && !IsReferenceOrContainsReferences(element))
+        {
+            // A boxed array (IReferenceArray<T>) of an unmanaged kind is unboxed to T[].
+            type = element.MakeArrayType();
+        }
         else if (FindType(runtimeClassName) is Type named && HasClassName(named, runtimeClassName))
         {
             // Projected classes carry the runtime class name as their full name; the attribute confirms it.
@@ -164,6 +171,11 @@ internal static unsafe class ProjectedTypes
             {
                 HStringMarshaller.Free(hstring);
             }
+        }
+
+        if (type.IsArray)
+        {
+            return WindowsRuntimeValueTypeMarshaller.UnboxArrayToManaged(thisPtr, type.GetElementType());
         }
 
         if (type.IsValueType)

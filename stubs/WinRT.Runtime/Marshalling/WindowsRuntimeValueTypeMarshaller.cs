@@ -9,6 +9,9 @@ public static unsafe class WindowsRuntimeValueTypeMarshaller
 {
     private const long FileTimeOffsetTicks = 504911232000000000;
 
+    /// <summary>The IID of the parameterized interface <c>Windows.Foundation.IReferenceArray`1</c>.</summary>
+    private static readonly Guid PIID_IReferenceArray = new("61c17707-2d65-11e0-9ae8-d48564015472");
+
     /// <summary>
     /// Unboxes a native box (borrowed pointer) of a <typeparamref name="T"/>: a managed box passed to native code
     /// is unwrapped; a native one is queried for <c>IReference&lt;T&gt;</c> and read with <c>get_Value</c> (slot 6).
@@ -66,6 +69,37 @@ public static unsafe class WindowsRuntimeValueTypeMarshaller
         finally
         {
             IUnknownVftbl.ReleaseUnsafe(unknown);
+        }
+    }
+
+    /// <summary>
+    /// Unboxes a native box of an array (borrowed pointer) of an unmanaged <paramref name="elementType"/>: it is queried for
+    /// <c>IReferenceArray&lt;T&gt;</c>, whose <c>get_Value</c> (slot 6) writes the length and a buffer the caller frees.
+    /// </summary>
+    internal static Array UnboxArrayToManaged(void* value, Type elementType)
+    {
+        Guid iid = WindowsRuntimeTypeSignature.CreateIID($"pinterface({{{PIID_IReferenceArray:D}}};{WindowsRuntimeTypeSignature.GetSignature(elementType)})");
+        int hr = IUnknownVftbl.QueryInterfaceUnsafe(value, in iid, out void* reference);
+        if (hr < 0)
+        {
+            throw new InvalidCastException($"The native object is not a box with interface {iid}.", hr);
+        }
+
+        try
+        {
+            uint length;
+            void* data;
+            hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, void**, int>)(*(void***)reference)[6])(reference, &length, &data);
+            RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            Array result = Array.CreateInstance(elementType, (int)length);
+            int size = (int)typeof(System.Runtime.CompilerServices.Unsafe).GetMethod(nameof(System.Runtime.CompilerServices.Unsafe.SizeOf))!.MakeGenericMethod(elementType).Invoke(null, null)!;
+            new ReadOnlySpan<byte>(data, (int)length * size).CopyTo(MemoryMarshal.CreateSpan(ref MemoryMarshal.GetArrayDataReference(result), (int)length * size));
+            Marshal.FreeCoTaskMem((nint)data);
+            return result;
+        }
+        finally
+        {
+            IUnknownVftbl.ReleaseUnsafe(reference);
         }
     }
 
