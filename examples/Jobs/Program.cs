@@ -67,6 +67,20 @@ notifier.Terminate();
 WindowsRuntime.Host.Signals.Set("jobs-ready");
 Console.WriteLine($"  signals: jobs-ready, jobs-other, jobs-ready after Terminate: the handler ran {signalled} time(s)");
 
+Console.WriteLine("Job 13, a window-handle helper: DataTransferManagerExtensions.ShowShareUIForWindow");
+nint window = WindowsRuntime.Host.AppWindows.Open();
+Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
+Console.WriteLine($"  the share UI was shown over window 0x{window:X}: its requests are [{string.Join(", ", WindowsRuntime.Host.AppWindows.Requests(window))}]");
+WindowsRuntime.Host.AppWindows.Close(window);
+try
+{
+    Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
+}
+catch (System.Runtime.InteropServices.COMException exception)
+{
+    Console.WriteLine($"  after the window closed: {exception.GetType().Name} 0x{exception.HResult:X8}: {exception.Message}");
+}
+
 Console.WriteLine("Job 14, an object as another of its interfaces: ValueSet as IPropertySet");
 Windows.Foundation.Collections.IPropertySet properties = new Windows.Foundation.Collections.ValueSet();
 properties["name"] = "jobs";

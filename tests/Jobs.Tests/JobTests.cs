@@ -113,4 +113,14 @@ public class JobTests
         Assert.Equal("jobs", properties["name"]);
         Assert.Equal(42, Assert.IsType<int>(properties["count"]));
     }
+
+    [Fact]
+    public void Job13_WindowHandle_DataTransferManagerShowShareUIForWindow()
+    {
+        nint window = AppWindows.Open();
+
+        Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
+
+        Assert.Equal(["share"], AppWindows.Requests(window));
+    }
 }
