@@ -16,7 +16,7 @@ namespace WindowsRuntime.InteropServices.Marshalling;
 /// A native object is wrapped by the projected class whose <see cref="WindowsRuntimeClassNameAttribute"/> names
 /// the object's runtime class (IInspectable.GetRuntimeClassName), through the class's constructor that takes a
 /// <see cref="WindowsRuntimeObjectReference"/> for its default interface. A boxed value
-/// (<c>Windows.Foundation.IReference`1&lt;T&gt;</c>) is unboxed to T, a boxed array (<c>IReferenceArray`1&lt;T&gt;</c>) to T[]. When the name is unknown, the type named
+/// (<c>Windows.Foundation.IReference`1&lt;T&gt;</c>) is unboxed to T. When the name is unknown, the type named
 /// by the marshaller callback is used (<c>ABI.N.XComWrappersCallback</c> or <c>ABI.N.XCallback</c> names
 /// <c>N.X</c>); failing that, an opaque wrapper that casts to any projected interface the native object implements.
 /// </remarks>
@@ -115,10 +115,11 @@ internal static unsafe class ProjectedTypes
             string argument = runtimeClassName[ReferencePrefix.Length..^1];
             type = ReferenceTypeNames.TryGetValue(argument, out Type primitive) ? primitive : FindProjectedValueType(argument);
         }
-        else if (runtimeClassName.StartsWith(ReferenceArrayPrefix, StringComparison.Ordinal) && runtimeClassName.EndsWith('>'))
+        else if (runtimeClassName.StartsWith(ReferenceArrayPrefix, StringComparison.Ordinal) && runtimeClassName.EndsWith('>')
+            && ReferenceTypeNames.TryGetValue(runtimeClassName[ReferenceArrayPrefix.Length..^1], out Type element) && !IsReferenceOrContainsReferences(element))
         {
-            string argument = runtimeClassName[ReferenceArrayPrefix.Length..^1];
-            type = (ReferenceTypeNames.TryGetValue(argument, out Type primitive) ? primitive : FindProjectedValueType(argument))?.MakeArrayType();
+            // A boxed array (IReferenceArray<T>) of an unmanaged kind is unboxed to T[].
+            type = element.MakeArrayType();
         }
         else if (FindType(runtimeClassName) is Type named && HasClassName(named, runtimeClassName))
         {
@@ -174,7 +175,7 @@ internal static unsafe class ProjectedTypes
 
         if (type.IsArray)
         {
-            return WindowsRuntimeValueTypeMarshaller.UnboxArrayToManaged(type.GetElementType(), thisPtr);
+            return WindowsRuntimeValueTypeMarshaller.UnboxArrayToManaged(thisPtr, type.GetElementType());
         }
 
         if (type.IsValueType)
