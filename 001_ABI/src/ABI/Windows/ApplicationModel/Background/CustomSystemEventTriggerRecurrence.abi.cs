@@ -1,3 +1,5 @@
+using ComInterfaceEntry = System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry;
+
 #pragma warning disable
 namespace ABI.Windows.ApplicationModel.Background
 {

@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+
 namespace ABI.Windows.ApplicationModel.Contacts;
 
 public static unsafe class ContactAddressKindMarshaller

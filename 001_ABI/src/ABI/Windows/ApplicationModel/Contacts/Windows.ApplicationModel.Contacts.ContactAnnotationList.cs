@@ -1,3 +1,6 @@
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
 namespace ABI.Windows.ApplicationModel.Contacts;
 
 public static unsafe class ContactAnnotationListMarshaller

@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+
 namespace ABI.Windows.ApplicationModel.ConversationalAgent;
 
 internal sealed unsafe class DetectionConfigurationAvailabilityChangeKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute

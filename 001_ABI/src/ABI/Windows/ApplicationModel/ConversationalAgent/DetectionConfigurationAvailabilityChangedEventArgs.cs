@@ -1,3 +1,6 @@
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
 namespace ABI.Windows.ApplicationModel.ConversationalAgent;
 
 public static unsafe class DetectionConfigurationAvailabilityChangedEventArgsMarshaller

@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+
 namespace ABI.Windows.ApplicationModel.ConversationalAgent;
 
 public static unsafe class SignalDetectorResourceKindMarshaller

@@ -5,7 +5,7 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarForwardMeetingRequestEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarForwardMeetingRequestEventArgsMarshaller]
+    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarForwardMeetingRequestEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IAppointmentCalendarForwardMeetingRequestEventArgs))]
     public sealed class AppointmentCalendarForwardMeetingRequestEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

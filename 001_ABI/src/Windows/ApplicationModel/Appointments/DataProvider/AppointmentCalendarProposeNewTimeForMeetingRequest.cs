@@ -5,7 +5,7 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarProposeNewTimeForMeetingRequest")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarProposeNewTimeForMeetingRequestMarshaller]
+    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarProposeNewTimeForMeetingRequestComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IAppointmentCalendarProposeNewTimeForMeetingRequest))]
     public sealed class AppointmentCalendarProposeNewTimeForMeetingRequest : global::WindowsRuntime.WindowsRuntimeObject
     {

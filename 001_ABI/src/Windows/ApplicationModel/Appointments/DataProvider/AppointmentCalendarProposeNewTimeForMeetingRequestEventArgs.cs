@@ -5,7 +5,7 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarProposeNewTimeForMeetingRequestEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarProposeNewTimeForMeetingRequestEventArgsMarshaller]
+    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarProposeNewTimeForMeetingRequestEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IAppointmentCalendarProposeNewTimeForMeetingRequestEventArgs))]
     public sealed class AppointmentCalendarProposeNewTimeForMeetingRequestEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -5,7 +5,7 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarSyncManagerSyncRequest")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarSyncManagerSyncRequestMarshaller]
+    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarSyncManagerSyncRequestComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IAppointmentCalendarSyncManagerSyncRequest))]
     public sealed class AppointmentCalendarSyncManagerSyncRequest : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -5,7 +5,7 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarSyncManagerSyncRequestEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarSyncManagerSyncRequestEventArgsMarshaller]
+    [global::ABI.Windows.ApplicationModel.Appointments.DataProvider.AppointmentCalendarSyncManagerSyncRequestEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IAppointmentCalendarSyncManagerSyncRequestEventArgs))]
     public sealed class AppointmentCalendarSyncManagerSyncRequestEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
