@@ -60,6 +60,23 @@ public sealed class LowLevelDevicesAggregateProvider : global::WindowsRuntime.Wi
     private sealed class ProviderFactoryCallback : WindowsRuntimeActivationFactoryCallback.DerivedSealed
     {
         public static readonly ProviderFactoryCallback Instance = new ProviderFactoryCallback();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Devices.LowLevelDevicesAggregateProvider.Create_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.LowLevelDevicesAggregateProvider.Create_5Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_ILowLevelDevicesAggregateProviderFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __adc = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Adc.Provider.IAdcControllerProvider>.ConvertToUnmanaged(args.adc);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __pwm = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Pwm.Provider.IPwmControllerProvider>.ConvertToUnmanaged(args.pwm);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __gpio = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Gpio.Provider.IGpioControllerProvider>.ConvertToUnmanaged(args.gpio);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __i2c = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.I2c.Provider.II2cControllerProvider>.ConvertToUnmanaged(args.i2c);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __spi = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Spi.Provider.ISpiControllerProvider>.ConvertToUnmanaged(args.spi);
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __adc.GetThisPtrUnsafe(), __pwm.GetThisPtrUnsafe(), __gpio.GetThisPtrUnsafe(), __i2c.GetThisPtrUnsafe(), __spi.GetThisPtrUnsafe(), &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            retval = __retval;
+        }
     }
 
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_ILowLevelDevicesAggregateProviderFactory => _activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.LowLevelDevicesAggregateProvider", in global::ABI.InterfaceIIDs.IID_Windows_Devices_ILowLevelDevicesAggregateProviderFactory);

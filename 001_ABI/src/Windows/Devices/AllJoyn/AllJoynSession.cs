@@ -10,7 +10,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynSession")]
     [ContractVersion(typeof(UniversalApiContract), 196608u)]
-    [global::ABI.Windows.Devices.AllJoyn.kzl]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynSessionComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IAllJoynSession))]
     public sealed partial class AllJoynSession : WindowsRuntimeObject
     {

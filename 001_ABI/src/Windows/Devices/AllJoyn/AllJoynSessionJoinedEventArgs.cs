@@ -8,7 +8,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynSessionJoinedEventArgs")]
     [ContractVersion(typeof(UniversalApiContract), 196608u)]
-    [global::ABI.Windows.Devices.AllJoyn.kzn]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynSessionJoinedEventArgsComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IAllJoynSessionJoinedEventArgs))]
     public sealed class AllJoynSessionJoinedEventArgs : WindowsRuntimeObject
     {

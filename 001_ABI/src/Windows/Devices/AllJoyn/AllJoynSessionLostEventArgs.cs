@@ -8,7 +8,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynSessionLostEventArgs")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.AllJoyn.kzp]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynSessionLostEventArgsComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IAllJoynSessionLostEventArgs))]
     public sealed class AllJoynSessionLostEventArgs : WindowsRuntimeObject
     {

@@ -8,7 +8,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynSessionMemberAddedEventArgs")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.AllJoyn.kzt]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynSessionMemberAddedEventArgsComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IAllJoynSessionMemberAddedEventArgs))]
     public sealed class AllJoynSessionMemberAddedEventArgs : WindowsRuntimeObject
     {

@@ -8,7 +8,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynWatcherStoppedEventArgs")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.AllJoyn.kzz]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynWatcherStoppedEventArgsComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IAllJoynWatcherStoppedEventArgs))]
     public sealed class AllJoynWatcherStoppedEventArgs : WindowsRuntimeObject
     {

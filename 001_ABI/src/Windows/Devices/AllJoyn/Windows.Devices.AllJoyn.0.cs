@@ -3,7 +3,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynBusObject")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynBusObjectComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynBusObjectComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynBusObject))]
     public sealed class AllJoynBusObject : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -126,6 +126,27 @@ namespace Windows.Devices.AllJoyn
         private sealed class CreateWithBusAttachment_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithBusAttachment_2 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.AllJoyn.AllJoynBusObject.CreateWithBusAttachment_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.AllJoyn.AllJoynBusObject.CreateWithBusAttachment_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_AllJoyn_IAllJoynBusObjectFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __objectPath = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.objectPath);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __busAttachment = global::ABI.Windows.Devices.AllJoyn.AllJoynBusAttachmentMarshaller.ConvertToUnmanaged(args.busAttachment);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __objectPath, __busAttachment.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__objectPath);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_AllJoyn_IAllJoynBusObjectFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.AllJoyn.AllJoynBusObject", in global::ABI.InterfaceIIDs.IID_Windows_Devices_AllJoyn_IAllJoynBusObjectFactory);

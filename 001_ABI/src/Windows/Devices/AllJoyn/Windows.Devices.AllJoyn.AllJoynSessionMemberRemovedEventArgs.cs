@@ -8,7 +8,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynSessionMemberRemovedEventArgs")]
     [ContractVersion(typeof(UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.AllJoyn.kzv]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynSessionMemberRemovedEventArgsComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IAllJoynSessionMemberRemovedEventArgs))]
     public sealed class AllJoynSessionMemberRemovedEventArgs : WindowsRuntimeObject
     {

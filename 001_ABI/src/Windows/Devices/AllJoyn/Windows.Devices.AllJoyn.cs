@@ -21,7 +21,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynAboutData")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynAboutDataMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynAboutDataComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.AllJoyn.IAllJoynAboutData))]
     public sealed unsafe class AllJoynAboutData : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -142,7 +142,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynAcceptSessionJoinerEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynAcceptSessionJoinerEventArgsMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynAcceptSessionJoinerEventArgsComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.AllJoyn.IAllJoynAcceptSessionJoinerEventArgs))]
     public sealed unsafe class AllJoynAcceptSessionJoinerEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -292,7 +292,7 @@ namespace Windows.Devices.AllJoyn
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynAuthenticationCompleteEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynAuthenticationCompleteEventArgsMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynAuthenticationCompleteEventArgsComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.AllJoyn.IAllJoynAuthenticationCompleteEventArgs))]
     public sealed unsafe class AllJoynAuthenticationCompleteEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

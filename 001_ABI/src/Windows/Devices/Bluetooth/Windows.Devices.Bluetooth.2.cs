@@ -15,7 +15,7 @@ namespace Windows.Devices.Bluetooth
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Devices.Bluetooth.BluetoothLEPreferredConnectionParametersRequest")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 851968u)]
-    [global::ABI.Windows.Devices.Bluetooth.BluetoothLEPreferredConnectionParametersRequestAbiAttribute]
+    [global::ABI.Windows.Devices.Bluetooth.BluetoothLEPreferredConnectionParametersRequestComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IBluetoothLEPreferredConnectionParametersRequest))]
     public sealed partial class BluetoothLEPreferredConnectionParametersRequest : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {

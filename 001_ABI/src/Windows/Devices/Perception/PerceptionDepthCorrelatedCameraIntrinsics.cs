@@ -21,7 +21,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.PerceptionDepthCorrelatedCameraIntrinsics")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Perception.PerceptionDepthCorrelatedCameraIntrinsicsAbi]
+    [global::ABI.Windows.Devices.Perception.PerceptionDepthCorrelatedCameraIntrinsicsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionDepthCorrelatedCameraIntrinsics))]
     public sealed class PerceptionDepthCorrelatedCameraIntrinsics : global::WindowsRuntime.WindowsRuntimeObject
     {

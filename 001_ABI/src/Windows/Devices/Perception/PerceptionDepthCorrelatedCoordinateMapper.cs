@@ -21,7 +21,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.PerceptionDepthCorrelatedCoordinateMapper")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Perception.PerceptionDepthCorrelatedCoordinateMapperAbi]
+    [global::ABI.Windows.Devices.Perception.PerceptionDepthCorrelatedCoordinateMapperComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionDepthCorrelatedCoordinateMapper))]
     public sealed class PerceptionDepthCorrelatedCoordinateMapper : global::WindowsRuntime.WindowsRuntimeObject
     {

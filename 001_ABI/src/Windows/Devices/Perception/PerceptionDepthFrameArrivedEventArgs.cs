@@ -19,7 +19,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.PerceptionDepthFrameArrivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Perception.PerceptionDepthFrameArrivedEventArgsAbi]
+    [global::ABI.Windows.Devices.Perception.PerceptionDepthFrameArrivedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionDepthFrameArrivedEventArgs))]
     public sealed class PerceptionDepthFrameArrivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

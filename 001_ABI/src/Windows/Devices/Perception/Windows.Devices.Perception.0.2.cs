@@ -3,7 +3,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.PerceptionDepthFrameSourceWatcher")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.Perception.PerceptionDepthFrameSourceWatcherComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Perception.PerceptionDepthFrameSourceWatcherComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionDepthFrameSourceWatcher))]
     public sealed class PerceptionDepthFrameSourceWatcher : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -147,7 +147,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.PerceptionFrameSourcePropertiesChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.Perception.PerceptionFrameSourcePropertiesChangedEventArgsComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Perception.PerceptionFrameSourcePropertiesChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionFrameSourcePropertiesChangedEventArgs))]
     public sealed class PerceptionFrameSourcePropertiesChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -177,7 +177,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.PerceptionFrameSourcePropertyChangeResult")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.Perception.PerceptionFrameSourcePropertyChangeResultComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Perception.PerceptionFrameSourcePropertyChangeResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionFrameSourcePropertyChangeResult))]
     public sealed class PerceptionFrameSourcePropertyChangeResult : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -249,7 +249,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.PerceptionInfraredFrameArrivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.Perception.PerceptionInfraredFrameArrivedEventArgsComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Perception.PerceptionInfraredFrameArrivedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionInfraredFrameArrivedEventArgs))]
     public sealed class PerceptionInfraredFrameArrivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -355,7 +355,7 @@ namespace Windows.Devices.Perception
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Perception.PerceptionColorFrameArrivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Perception.PerceptionColorFrameArrivedEventArgsProxyAttribute]
+    [global::ABI.Windows.Devices.Perception.PerceptionColorFrameArrivedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Perception.IPerceptionColorFrameArrivedEventArgs))]
     public sealed class PerceptionColorFrameArrivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

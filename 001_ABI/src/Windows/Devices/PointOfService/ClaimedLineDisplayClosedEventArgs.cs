@@ -9,7 +9,7 @@ namespace Windows.Devices.PointOfService
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.PointOfService.ClaimedLineDisplayClosedEventArgs")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
-    [global::ABI.Windows.Devices.PointOfService.ClaimedLineDisplayClosedEventArgsAbiAttribute]
+    [global::ABI.Windows.Devices.PointOfService.ClaimedLineDisplayClosedEventArgsComWrappersMarshaller]
     [WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.PointOfService.IClaimedLineDisplayClosedEventArgs))]
     public sealed class ClaimedLineDisplayClosedEventArgs : global::WindowsRuntime.WindowsRuntimeObject {
 

@@ -259,7 +259,7 @@ namespace Windows.Devices.PointOfService{
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.PointOfService.MagneticStripeReaderAamvaCardDataReceivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.PointOfService.MagneticStripeReaderAamvaAbi]
+    [global::ABI.Windows.Devices.PointOfService.MagneticStripeReaderAamvaCardDataReceivedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderAamvaCardDataReceivedEventArgs))]
     public sealed class MagneticStripeReaderAamvaCardDataReceivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -456,7 +456,7 @@ namespace Windows.Devices.PointOfService{
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.PointOfService.MagneticStripeReaderBankCardDataReceivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.PointOfService.MagneticStripeReaderBankCardAbi]
+    [global::ABI.Windows.Devices.PointOfService.MagneticStripeReaderBankCardDataReceivedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.PointOfService.IMagneticStripeReaderBankCardDataReceivedEventArgs))]
     public sealed class MagneticStripeReaderBankCardDataReceivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

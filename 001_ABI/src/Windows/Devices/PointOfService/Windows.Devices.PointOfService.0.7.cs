@@ -403,6 +403,26 @@ namespace Windows.Devices.PointOfService
         private sealed partial class CreateInstance_4 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.Devices.PointOfService.UnifiedPosErrorData.CreateInstance_4 Instance = new global::Windows.Devices.PointOfService.UnifiedPosErrorData.CreateInstance_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.PointOfService.UnifiedPosErrorData.CreateInstance_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.PointOfService.UnifiedPosErrorData.CreateInstance_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_PointOfService_IUnifiedPosErrorDataFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __message = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.message);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, int, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __message, (int)args.severity, (int)args.reason, args.extendedReason, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__message);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IUnifiedPosErrorDataFactory => _factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.PointOfService.UnifiedPosErrorData", in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IUnifiedPosErrorDataFactory);

@@ -184,7 +184,7 @@ namespace Windows.Devices.PointOfService
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.PointOfService.PosPrinterReleaseDeviceRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
-    [ABI.Windows.Devices.PointOfService.PosPrinterReleaseDeviceRequestedEventArgsMarshallerAttribute]
+    [global::ABI.Windows.Devices.PointOfService.PosPrinterReleaseDeviceRequestedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.PointOfService.IPosPrinterReleaseDeviceRequestedEventArgs))]
     public sealed unsafe class PosPrinterReleaseDeviceRequestedEventArgs :
         global::WindowsRuntime.WindowsRuntimeObject

@@ -115,7 +115,7 @@ namespace Windows.Devices.Sensors
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.AccelerometerReadingChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Sensors.AccelerometerReadingChangedEventArgsAbiAttribute]
+    [global::ABI.Windows.Devices.Sensors.AccelerometerReadingChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Sensors.IAccelerometerReadingChangedEventArgs))]
     public sealed class AccelerometerReadingChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -218,7 +218,7 @@ namespace Windows.Devices.Sensors
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.ActivitySensorReadingChangeReport")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Sensors.ActivitySensorReadingChangeReportAbiAttribute]
+    [global::ABI.Windows.Devices.Sensors.ActivitySensorReadingChangeReportComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Sensors.IActivitySensorReadingChangeReport))]
     public sealed class ActivitySensorReadingChangeReport : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -246,7 +246,7 @@ namespace Windows.Devices.Sensors
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.ActivitySensorReadingChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Sensors.ActivitySensorReadingChangedEventArgsAbiAttribute]
+    [global::ABI.Windows.Devices.Sensors.ActivitySensorReadingChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Sensors.IActivitySensorReadingChangedEventArgs))]
     public sealed class ActivitySensorReadingChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -565,7 +565,7 @@ namespace Windows.Devices.Sensors
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.AltimeterReadingChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Sensors.AltimeterReadingChangedEventArgsAbiAttribute]
+    [global::ABI.Windows.Devices.Sensors.AltimeterReadingChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Sensors.IAltimeterReadingChangedEventArgs))]
     public sealed class AltimeterReadingChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -11,7 +11,7 @@ namespace Windows.Devices.Sensors
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.SimpleOrientationSensorOrientationChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Sensors.SimpleOrientationSensorOrientationChangedEventArgsComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Sensors.SimpleOrientationSensorOrientationChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Sensors.ISimpleOrientationSensorOrientationChangedEventArgs))]
     public sealed  class SimpleOrientationSensorOrientationChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -20,7 +20,7 @@ namespace Windows.Devices.SmartCards
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.SmartCards.SmartCardEmulatorContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.SmartCards.SmartCardCryptogramGetAllCryptogramMaterialCharacteristicsResult")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.SmartCards.SmartCardEmulatorContract), 262144u)]
-    [global::ABI.Windows.Devices.SmartCards.jic]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardCryptogramGetAllCryptogramMaterialCharacteristicsResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.SmartCards.ISmartCardCryptogramGetAllCryptogramMaterialCharacteristicsResult))]
     public sealed class SmartCardCryptogramGetAllCryptogramMaterialCharacteristicsResult : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -105,7 +105,7 @@ namespace Windows.Devices.SmartCards
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.SmartCards.SmartCardEmulatorContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.SmartCards.SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.SmartCards.SmartCardEmulatorContract), 262144u)]
-    [global::ABI.Windows.Devices.SmartCards.jie]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.SmartCards.ISmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult))]
     public sealed class SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -171,7 +171,7 @@ namespace Windows.Devices.SmartCards
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.SmartCards.SmartCardEmulatorContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.SmartCards.SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.SmartCards.SmartCardEmulatorContract), 262144u)]
-    [global::ABI.Windows.Devices.SmartCards.jig]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.SmartCards.ISmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult))]
     public sealed class SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -233,7 +233,7 @@ namespace Windows.Devices.SmartCards
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.SmartCards.SmartCardEmulatorContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.SmartCards.SmartCardCryptogramMaterialCharacteristics")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.SmartCards.SmartCardEmulatorContract), 262144u)]
-    [global::ABI.Windows.Devices.SmartCards.jii]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardCryptogramMaterialCharacteristicsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.SmartCards.ISmartCardCryptogramMaterialCharacteristics))]
     public sealed class SmartCardCryptogramMaterialCharacteristics : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -338,7 +338,7 @@ namespace Windows.Devices.SmartCards
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.SmartCards.SmartCardEmulatorContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.SmartCards.SmartCardCryptogramMaterialPackageCharacteristics")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.SmartCards.SmartCardEmulatorContract), 262144u)]
-    [global::ABI.Windows.Devices.SmartCards.jik]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardCryptogramMaterialPackageCharacteristicsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.SmartCards.ISmartCardCryptogramMaterialPackageCharacteristics))]
     public sealed class SmartCardCryptogramMaterialPackageCharacteristics : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -413,7 +413,7 @@ namespace Windows.Devices.SmartCards
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.SmartCards.SmartCardEmulatorContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.SmartCards.SmartCardCryptogramMaterialPossessionProof")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.SmartCards.SmartCardEmulatorContract), 131072u)]
-    [global::ABI.Windows.Devices.SmartCards.jiq]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardCryptogramMaterialPossessionProofComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.SmartCards.ISmartCardCryptogramMaterialPossessionProof))]
     public sealed class SmartCardCryptogramMaterialPossessionProof : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -458,7 +458,7 @@ namespace Windows.Devices.SmartCards
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Devices.SmartCards.SmartCardEmulatorContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.SmartCards.SmartCardCryptogramStorageKeyCharacteristics")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Devices.SmartCards.SmartCardEmulatorContract), 262144u)]
-    [global::ABI.Windows.Devices.SmartCards.jje]
+    [global::ABI.Windows.Devices.SmartCards.SmartCardCryptogramStorageKeyCharacteristicsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.SmartCards.ISmartCardCryptogramStorageKeyCharacteristics))]
     public sealed class SmartCardCryptogramStorageKeyCharacteristics : global::WindowsRuntime.WindowsRuntimeObject
     {

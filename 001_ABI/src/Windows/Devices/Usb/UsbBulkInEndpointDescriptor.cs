@@ -6,7 +6,7 @@ namespace Windows.Devices.Usb;
 [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntimeClassName("Windows.Devices.Usb.UsbBulkInEndpointDescriptor")]
 [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Devices.Usb.UsbBulkInEndpointDescriptorComWrappersMarshallerAttribute]
+[global::ABI.Windows.Devices.Usb.UsbBulkInEndpointDescriptorComWrappersMarshaller]
 [WindowsRuntimeDefaultInterface(typeof(IUsbBulkInEndpointDescriptor))]
 public sealed class UsbBulkInEndpointDescriptor : WindowsRuntimeObject
 {

@@ -6,7 +6,7 @@ namespace Windows.Devices.Usb;
 [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntimeClassName("Windows.Devices.Usb.UsbBulkInPipe")]
 [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Devices.Usb.UsbBulkInPipeComWrappersMarshallerAttribute]
+[global::ABI.Windows.Devices.Usb.UsbBulkInPipeComWrappersMarshaller]
 [WindowsRuntimeDefaultInterface(typeof(IUsbBulkInPipe))]
 public sealed class UsbBulkInPipe : WindowsRuntimeObject
 {

@@ -6,7 +6,7 @@ namespace Windows.Devices.Usb;
 [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntimeClassName("Windows.Devices.Usb.UsbBulkOutEndpointDescriptor")]
 [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Devices.Usb.UsbBulkOutEndpointDescriptorComWrappersMarshallerAttribute]
+[global::ABI.Windows.Devices.Usb.UsbBulkOutEndpointDescriptorComWrappersMarshaller]
 [WindowsRuntimeDefaultInterface(typeof(IUsbBulkOutEndpointDescriptor))]
 public sealed class UsbBulkOutEndpointDescriptor : WindowsRuntimeObject
 {

@@ -6,7 +6,7 @@ namespace Windows.Devices.Usb;
 [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntimeClassName("Windows.Devices.Usb.UsbBulkOutPipe")]
 [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Devices.Usb.UsbBulkOutPipeComWrappersMarshallerAttribute]
+[global::ABI.Windows.Devices.Usb.UsbBulkOutPipeComWrappersMarshaller]
 [WindowsRuntimeDefaultInterface(typeof(IUsbBulkOutPipe))]
 public sealed class UsbBulkOutPipe : WindowsRuntimeObject
 {

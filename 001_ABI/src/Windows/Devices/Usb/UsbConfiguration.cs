@@ -6,7 +6,7 @@ namespace Windows.Devices.Usb;
 [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntimeClassName("Windows.Devices.Usb.UsbConfiguration")]
 [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Devices.Usb.UsbConfigurationComWrappersMarshallerAttribute]
+[global::ABI.Windows.Devices.Usb.UsbConfigurationComWrappersMarshaller]
 [WindowsRuntimeDefaultInterface(typeof(IUsbConfiguration))]
 public sealed class UsbConfiguration : WindowsRuntimeObject
 {

@@ -6,7 +6,7 @@ namespace Windows.Devices.Usb;
 [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [WindowsRuntimeClassName("Windows.Devices.Usb.UsbConfigurationDescriptor")]
 [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.Devices.Usb.UsbConfigurationDescriptorComWrappersMarshallerAttribute]
+[global::ABI.Windows.Devices.Usb.UsbConfigurationDescriptorComWrappersMarshaller]
 [WindowsRuntimeDefaultInterface(typeof(IUsbConfigurationDescriptor))]
 public sealed partial class UsbConfigurationDescriptor : WindowsRuntimeObject
 {

@@ -16,7 +16,7 @@ namespace Windows.Devices.Usb
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Usb.UsbControlRequestType")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.Devices.Usb.UsbControlRequestTypeComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Usb.UsbControlRequestTypeComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Usb.IUsbControlRequestType))]
     public sealed class UsbControlRequestType : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -140,7 +140,7 @@ namespace Windows.Devices.Usb
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Usb.UsbDescriptor")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.Devices.Usb.UsbDescriptorComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Usb.UsbDescriptorComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Usb.IUsbDescriptor))]
     public sealed class UsbDescriptor : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -205,7 +205,7 @@ namespace Windows.Devices.Usb
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Usb.UsbDevice")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.Devices.Usb.UsbDeviceComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Usb.UsbDeviceComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Usb.IUsbDevice))]
     public sealed partial class UsbDevice : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
@@ -450,7 +450,7 @@ namespace Windows.Devices.Usb
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Usb.UsbDeviceClass")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.Devices.Usb.UsbDeviceClassComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Usb.UsbDeviceClassComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Usb.IUsbDeviceClass))]
     public sealed class UsbDeviceClass : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -553,7 +553,7 @@ namespace Windows.Devices.Usb
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Usb.UsbDeviceClasses")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.Devices.Usb.UsbDeviceClassesComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Usb.UsbDeviceClassesComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Usb.IUsbDeviceClasses))]
     public sealed partial class UsbDeviceClasses : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -681,7 +681,7 @@ namespace Windows.Devices.Usb
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Usb.UsbDeviceDescriptor")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.Devices.Usb.UsbDeviceDescriptorComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Usb.UsbDeviceDescriptorComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Usb.IUsbDeviceDescriptor))]
     public sealed class UsbDeviceDescriptor : global::WindowsRuntime.WindowsRuntimeObject
     {

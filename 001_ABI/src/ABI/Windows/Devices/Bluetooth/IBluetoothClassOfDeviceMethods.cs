@@ -31,5 +31,15 @@ namespace ABI.Windows.Devices.Bluetooth
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return (global::Windows.Devices.Bluetooth.BluetoothServiceCapabilities)__retval;
         }
+
+        public static unsafe global::Windows.Devices.Bluetooth.BluetoothMajorClass MajorClass(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Devices.Bluetooth.BluetoothMajorClass)__retval;
+        }
     }
 }

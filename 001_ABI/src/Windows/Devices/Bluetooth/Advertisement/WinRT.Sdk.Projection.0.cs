@@ -18,7 +18,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
     [WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementWatcherStoppedEventArgs")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementWatcherStoppedProxyAttribute]
+    [global::ABI.Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementWatcherStoppedEventArgsComWrappersMarshaller]
     [WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(IBluetoothLEAdvertisementWatcherStoppedEventArgs))]
     public sealed class BluetoothLEAdvertisementWatcherStoppedEventArgs : WindowsRuntime.WindowsRuntimeObject
     {

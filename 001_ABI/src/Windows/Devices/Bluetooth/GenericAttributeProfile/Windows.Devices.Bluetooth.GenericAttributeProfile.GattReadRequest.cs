@@ -3,7 +3,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Bluetooth.GenericAttributeProfile.GattReadRequest")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattReadRequestComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattReadRequestComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadRequest))]
     public sealed class GattReadRequest : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -3,7 +3,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Bluetooth.GenericAttributeProfile.GattReadRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattReadRequestedEventArgsComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattReadRequestedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadRequestedEventArgs))]
     public sealed class GattReadRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

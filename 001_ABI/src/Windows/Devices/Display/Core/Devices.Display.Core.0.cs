@@ -186,6 +186,18 @@ namespace Windows.Devices.Display.Core
         private sealed class CreateInstance_6 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstance_6 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Display.Core.DisplayPrimaryDescription.CreateInstance_6Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Display.Core.DisplayPrimaryDescription.CreateInstance_6Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Display_Core_IDisplayPrimaryDescriptionFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, uint, int, int, byte, global::Windows.Graphics.DirectX.Direct3D11.Direct3DMultisampleDescription, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.width, args.height, (int)args.pixelFormat, (int)args.colorSpace, args.isStereo ? (byte)1 : (byte)0, args.multisampleDescription, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Display_Core_IDisplayPrimaryDescriptionFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Display.Core.DisplayPrimaryDescription", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayPrimaryDescriptionFactory);

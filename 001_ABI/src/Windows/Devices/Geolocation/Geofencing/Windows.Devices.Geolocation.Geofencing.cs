@@ -99,6 +99,27 @@ namespace Windows.Devices.Geolocation.Geofencing
         private sealed class CreateCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateCallback Instance = new CreateCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geofencing.Geofence.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geofencing.Geofence.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_Geofencing_IGeofenceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __geoshape = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Geolocation.IGeoshape>.ConvertToUnmanaged(args.geoshape);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __id, __geoshape.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                }
+            }
         }
         private readonly ref struct CreateWithMonitorStates_4Args
         {
@@ -117,6 +138,27 @@ namespace Windows.Devices.Geolocation.Geofencing
         private sealed class CreateWithMonitorStatesCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithMonitorStatesCallback Instance = new CreateWithMonitorStatesCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geofencing.Geofence.CreateWithMonitorStates_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geofencing.Geofence.CreateWithMonitorStates_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_Geofencing_IGeofenceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __geoshape = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Geolocation.IGeoshape>.ConvertToUnmanaged(args.geoshape);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, uint, byte, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __id, __geoshape.GetThisPtrUnsafe(), (uint)args.monitoredStates, args.singleUse ? (byte)1 : (byte)0, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                }
+            }
         }
         private readonly ref struct CreateWithMonitorStatesAndDwellTime_5Args
         {
@@ -137,6 +179,28 @@ namespace Windows.Devices.Geolocation.Geofencing
         private sealed class CreateWithMonitorStatesAndDwellTimeCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithMonitorStatesAndDwellTimeCallback Instance = new CreateWithMonitorStatesAndDwellTimeCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geofencing.Geofence.CreateWithMonitorStatesAndDwellTime_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geofencing.Geofence.CreateWithMonitorStatesAndDwellTime_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_Geofencing_IGeofenceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __geoshape = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Geolocation.IGeoshape>.ConvertToUnmanaged(args.geoshape);
+                global::ABI.System.TimeSpan __dwellTime = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.dwellTime);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, uint, byte, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __id, __geoshape.GetThisPtrUnsafe(), (uint)args.monitoredStates, args.singleUse ? (byte)1 : (byte)0, __dwellTime, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                }
+            }
         }
         private readonly ref struct CreateWithMonitorStatesDwellTimeStartTimeAndDuration_7Args
         {
@@ -161,6 +225,30 @@ namespace Windows.Devices.Geolocation.Geofencing
         private sealed class CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback Instance = new CreateWithMonitorStatesDwellTimeStartTimeAndDurationCallback();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Geolocation.Geofencing.Geofence.CreateWithMonitorStatesDwellTimeStartTimeAndDuration_7Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Geolocation.Geofencing.Geofence.CreateWithMonitorStatesDwellTimeStartTimeAndDuration_7Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Geolocation_Geofencing_IGeofenceFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __id = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.id);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __geoshape = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Geolocation.IGeoshape>.ConvertToUnmanaged(args.geoshape);
+                global::ABI.System.TimeSpan __dwellTime = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.dwellTime);
+                global::ABI.System.DateTimeOffset __startTime = global::ABI.System.DateTimeOffsetMarshaller.ConvertToUnmanaged(args.startTime);
+                global::ABI.System.TimeSpan __duration = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(args.duration);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, uint, byte, global::ABI.System.TimeSpan, global::ABI.System.DateTimeOffset, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[9])(thisPtr, __id, __geoshape.GetThisPtrUnsafe(), (uint)args.monitoredStates, args.singleUse ? (byte)1 : (byte)0, __dwellTime, __startTime, __duration, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__id);
+                }
+            }
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _factory;
 

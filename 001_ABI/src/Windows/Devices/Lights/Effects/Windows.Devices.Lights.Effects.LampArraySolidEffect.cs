@@ -150,6 +150,22 @@ public sealed partial class LampArraySolidEffect : WindowsRuntimeObject, global:
         /// A single shared instance, created once when the type is initialised.
         /// </summary>
         public static readonly CreateInstance_2 Instance = new CreateInstance_2();
+
+        public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+        {
+            retval = null;
+            ref global::Windows.Devices.Lights.Effects.LampArraySolidEffect.CreateInstance_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Lights.Effects.LampArraySolidEffect.CreateInstance_2Args>();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Lights_Effects_ILampArraySolidEffectFactory.AsValue();
+            void* thisPtr = factoryValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __lampArray = global::ABI.Windows.Devices.Lights.LampArrayMarshaller.ConvertToUnmanaged(args.lampArray);
+            void* __retval = null;
+            fixed (int* __lampIndexes = args.lampIndexes)
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, int*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __lampArray.GetThisPtrUnsafe(), (uint)args.lampIndexes.Length, __lampIndexes, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
+        }
     }
 
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Lights_Effects_ILampArraySolidEffectFactory => _objRefActivationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Lights.Effects.LampArraySolidEffect", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Lights_Effects_ILampArraySolidEffectFactory);

@@ -65,6 +65,18 @@ namespace Windows.Devices.Perception.Provider
 
             public Create_4() { }
             public static readonly Create_4 Instance = new Create_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator.Create_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator.Create_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, int, global::Windows.Foundation.Size, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, args.maxOutstandingFrameCountForWrite, (int)args.format, args.resolution, (int)args.alpha, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory => __activationFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory);

@@ -228,7 +228,7 @@ namespace Windows.Devices.Sensors.Custom
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.Sensors.Custom.CustomSensorReadingChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Devices.Sensors.Custom.CustomSensorReadingChangedEventArgsComWrappersMarshallerAttribute]
+    [global::ABI.Windows.Devices.Sensors.Custom.CustomSensorReadingChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.Sensors.Custom.ICustomSensorReadingChangedEventArgs))]
     public sealed  class CustomSensorReadingChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

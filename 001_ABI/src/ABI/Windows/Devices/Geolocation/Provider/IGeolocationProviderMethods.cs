@@ -19,5 +19,15 @@ namespace ABI.Windows.Devices.Geolocation.Provider
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return __retval != 0;
         }
+
+        public static unsafe global::Windows.Devices.Geolocation.Provider.LocationOverrideStatus SetOverridePosition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Devices.Geolocation.BasicGeoposition newPosition, global::Windows.Devices.Geolocation.PositionSource positionSource, double accuracyInMeters)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Geolocation.BasicGeoposition, int, double, int*, int>)(*(void***)thisPtr)[6])(thisPtr, newPosition, (int)positionSource, accuracyInMeters, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Devices.Geolocation.Provider.LocationOverrideStatus)__retval;
+        }
     }
 }

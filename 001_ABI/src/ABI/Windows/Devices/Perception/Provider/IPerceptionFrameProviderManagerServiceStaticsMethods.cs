@@ -90,5 +90,15 @@ namespace ABI.Windows.Devices.Perception.Provider
             int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, byte, int>)(*(void***)thisPtr)[14])(thisPtr, __provider.GetThisPtrUnsafe(), available ? (byte)1 : (byte)0);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        public static unsafe void PublishFrameForProvider(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Devices.Perception.Provider.IPerceptionFrameProvider provider, global::Windows.Devices.Perception.Provider.PerceptionFrame frame)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __provider = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Perception.Provider.IPerceptionFrameProvider>.ConvertToUnmanaged(provider);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __frame = global::ABI.Windows.Devices.Perception.Provider.PerceptionFrameMarshaller.ConvertToUnmanaged(frame);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[15])(thisPtr, __provider.GetThisPtrUnsafe(), __frame.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }
