@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.Marshalling;
-using ABI.WindowsRuntime.InteropServices;
 using WindowsRuntime;
 using global::WindowsRuntime.InteropServices;
 using global::WindowsRuntime.InteropServices.Marshalling;

@@ -10,7 +10,6 @@ using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ABI.Windows.Media.Audio;
-using ABI.WindowsRuntime.InteropServices;
 using Windows.Storage.Streams;
 using Windows.Foundation;
 using Windows.Foundation.Collections;

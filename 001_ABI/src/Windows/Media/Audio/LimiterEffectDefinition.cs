@@ -14,7 +14,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ABI.Windows.Media.Audio;
 using ABI.Windows.Media.Effects;
-using ABI.WindowsRuntime.InteropServices;
 using Windows.Storage.Streams;
 using Windows.Foundation;
 using Windows.Foundation.Collections;

@@ -1,4 +1,3 @@
-using ABI.WindowsRuntime.InteropServices;
 using ABI.System;
 using ABI.System.Numerics;
 using ABI.Windows.Graphics.DirectX;

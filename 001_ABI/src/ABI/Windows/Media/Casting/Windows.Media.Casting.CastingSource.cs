@@ -7,6 +7,7 @@ namespace ABI.Windows.Media.Casting
     using global::System.Runtime.InteropServices.Marshalling;
     using global::WindowsRuntime;
     using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
     using global::Windows.Media.Casting;
     using static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue;
 

@@ -31,7 +31,7 @@ namespace ABI.Windows.Media.Core
         {
             return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(
                 value: value,
-                options: global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                createComInterfaceFlags: global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
         }
 
         /// <inheritdoc />

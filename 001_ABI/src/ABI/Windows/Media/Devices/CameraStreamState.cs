@@ -63,7 +63,7 @@ internal static unsafe partial class CameraStreamStateImpl
     {
         if (result == null)
         {
-            return HRESULT.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -71,7 +71,7 @@ internal static unsafe partial class CameraStreamStateImpl
             global::Windows.Media.Devices.CameraStreamState unboxedValue = (global::Windows.Media.Devices.CameraStreamState)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
 
             *(global::Windows.Media.Devices.CameraStreamState*)result = unboxedValue;
-            return HRESULT.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (Exception e)
         {

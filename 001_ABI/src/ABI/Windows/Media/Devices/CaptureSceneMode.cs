@@ -81,7 +81,7 @@ internal static unsafe partial class CaptureSceneModeImpl
     {
         if (result == null)
         {
-            return HRESULT.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -89,7 +89,7 @@ internal static unsafe partial class CaptureSceneModeImpl
             global::Windows.Media.Devices.CaptureSceneMode unboxedValue = (global::Windows.Media.Devices.CaptureSceneMode)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
 
             *(global::Windows.Media.Devices.CaptureSceneMode*)result = unboxedValue;
-            return HRESULT.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (Exception e)
         {

@@ -81,7 +81,7 @@ internal static unsafe partial class CaptureUseImpl
     {
         if (result == null)
         {
-            return HRESULT.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -89,7 +89,7 @@ internal static unsafe partial class CaptureUseImpl
             global::Windows.Media.Devices.CaptureUse unboxedValue = (global::Windows.Media.Devices.CaptureUse)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
 
             *(global::Windows.Media.Devices.CaptureUse*)result = unboxedValue;
-            return HRESULT.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (Exception e)
         {

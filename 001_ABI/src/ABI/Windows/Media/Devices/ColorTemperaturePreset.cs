@@ -81,7 +81,7 @@ internal static unsafe partial class ColorTemperaturePresetImpl
     {
         if (result == null)
         {
-            return HRESULT.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -89,7 +89,7 @@ internal static unsafe partial class ColorTemperaturePresetImpl
             global::Windows.Media.Devices.ColorTemperaturePreset unboxedValue = (global::Windows.Media.Devices.ColorTemperaturePreset)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
 
             *(global::Windows.Media.Devices.ColorTemperaturePreset*)result = unboxedValue;
-            return HRESULT.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (Exception e)
         {

@@ -43,7 +43,7 @@ internal static unsafe partial class DialRequestedEventHandlerReferenceImpl
     {
         if (result == null)
         {
-            return HRESULT.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -55,7 +55,7 @@ internal static unsafe partial class DialRequestedEventHandlerReferenceImpl
             valueRef = ABI.Windows.Media.Devices.DialRequestedEventHandlerMarshaller.ConvertToUnmanaged(unboxedValue).DetachThisPtrUnsafe();
 
             *(void**)result = valueRef;
-            return HRESULT.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (Exception e)
         {

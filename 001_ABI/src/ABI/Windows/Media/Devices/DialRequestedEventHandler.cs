@@ -93,7 +93,7 @@ internal static unsafe partial class DialRequestedEventHandlerImpl
         {
             ComInterfaceDispatch.GetInstance<global::Windows.Media.Devices.DialRequestedEventHandler>((ComInterfaceDispatch*)thisPtr).Invoke(CallControlMarshaller.ConvertToManaged(sender), global::ABI.Windows.Media.Devices.DialRequestedEventArgsMarshaller.ConvertToManaged(e));
 
-            return HRESULT.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (Exception __exception__)
         {
