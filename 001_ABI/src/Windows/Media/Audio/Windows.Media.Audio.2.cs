@@ -143,6 +143,6 @@ namespace Windows.Media.Audio
         /// Fetched from the native object on every access rather than stored when the arguments are
         /// created.
         /// </summary>
-        public global::Windows.Media.Audio.AudioFrame Frame => global::ABI.Windows.Media.Audio.IAudioFrameCompletedEventArgsMethods.Frame(_objRef_Windows_Media_Audio_IAudioFrameCompletedEventArgs);
+        public global::Windows.Media.AudioFrame Frame => global::ABI.Windows.Media.Audio.IAudioFrameCompletedEventArgsMethods.Frame(_objRef_Windows_Media_Audio_IAudioFrameCompletedEventArgs);
     }
 }

@@ -82,7 +82,7 @@ namespace Windows.Media.Audio
         }
 
         /// <summary><c>Windows.Media.Audio.SoundLevel SoundLevel { get; };</c></summary>
-        public global::Windows.Media.Audio.SoundLevel SoundLevel
+        public global::Windows.Media.SoundLevel SoundLevel
         {
             get => global::ABI.Windows.Media.Audio.IAudioStateMonitorMethods.SoundLevel(_objRef_Windows_Media_Audio_IAudioStateMonitor);
         }

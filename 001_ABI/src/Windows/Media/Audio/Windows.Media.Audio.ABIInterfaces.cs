@@ -228,7 +228,7 @@ namespace Windows.Media.Audio
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     internal interface IAudioStateMonitor
     {
-        global::Windows.Media.Audio.SoundLevel SoundLevel { get; }
+        global::Windows.Media.SoundLevel SoundLevel { get; }
         event global::System.EventHandler<global::Windows.Media.Audio.AudioStateMonitor, object> SoundLevelChanged;
     }
     /// <summary>

@@ -68,7 +68,7 @@ namespace Windows.Media.Audio
             return false;
         }
 
-        public void AddFrame(global::Windows.Media.Audio.AudioFrame frame)
+        public void AddFrame(global::Windows.Media.AudioFrame frame)
         {
             global::ABI.Windows.Media.Audio.IAudioFrameInputNodeMethods.AddFrame(_objRef_Windows_Media_Audio_IAudioFrameInputNode, frame);
         }

@@ -34,7 +34,7 @@ namespace Windows.Media.Audio
             return false;
         }
 
-        public global::Windows.Media.Audio.AudioFrame GetFrame()
+        public global::Windows.Media.AudioFrame GetFrame()
         {
             return global::ABI.Windows.Media.Audio.IAudioFrameOutputNodeMethods.GetFrame(_objRef_Windows_Media_Audio_IAudioFrameOutputNode);
         }

@@ -15,7 +15,7 @@ namespace Windows.Media.Playback
         {
             return global::ABI.Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgsMethods.GetDeferral(_objRef_Windows_Media_Playback_IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs);
         }
-        public global::Windows.Media.Playback.MediaPlaybackAutoRepeatMode AutoRepeatMode
+        public global::Windows.Media.MediaPlaybackAutoRepeatMode AutoRepeatMode
         {
             get => global::ABI.Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgsMethods.AutoRepeatMode(_objRef_Windows_Media_Playback_IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs);
         }

@@ -219,7 +219,7 @@ public sealed class MediaItemDisplayProperties : global::WindowsRuntime.WindowsR
     {
         global::ABI.Windows.Media.Playback.IMediaItemDisplayPropertiesMethods.ClearAll(_objRef_Windows_Media_Playback_IMediaItemDisplayProperties);
     }
-    public global::Windows.Media.Playback.MusicDisplayProperties MusicProperties
+    public global::Windows.Media.MusicDisplayProperties MusicProperties
     {
         get => global::ABI.Windows.Media.Playback.IMediaItemDisplayPropertiesMethods.MusicProperties(_objRef_Windows_Media_Playback_IMediaItemDisplayProperties);
     }
@@ -228,12 +228,12 @@ public sealed class MediaItemDisplayProperties : global::WindowsRuntime.WindowsR
         get => global::ABI.Windows.Media.Playback.IMediaItemDisplayPropertiesMethods.Thumbnail(_objRef_Windows_Media_Playback_IMediaItemDisplayProperties);
         set => global::ABI.Windows.Media.Playback.IMediaItemDisplayPropertiesMethods.Thumbnail(_objRef_Windows_Media_Playback_IMediaItemDisplayProperties, value);
     }
-    public global::Windows.Media.Playback.MediaPlaybackType Type
+    public global::Windows.Media.MediaPlaybackType Type
     {
         get => global::ABI.Windows.Media.Playback.IMediaItemDisplayPropertiesMethods.Type(_objRef_Windows_Media_Playback_IMediaItemDisplayProperties);
         set => global::ABI.Windows.Media.Playback.IMediaItemDisplayPropertiesMethods.Type(_objRef_Windows_Media_Playback_IMediaItemDisplayProperties, value);
     }
-    public global::Windows.Media.Playback.VideoDisplayProperties VideoProperties
+    public global::Windows.Media.VideoDisplayProperties VideoProperties
     {
         get => global::ABI.Windows.Media.Playback.IMediaItemDisplayPropertiesMethods.VideoProperties(_objRef_Windows_Media_Playback_IMediaItemDisplayProperties);
     }

@@ -22,7 +22,7 @@ namespace Windows.Media.Capture.Frames
         /// GetAudioFrame hands the payload back as an AudioFrame, which is read together with
         /// AudioEncodingProperties, the description of how that audio is encoded.
         /// </summary>
-        global::Windows.Media.Capture.Frames.AudioFrame GetAudioFrame();
+        global::Windows.Media.AudioFrame GetAudioFrame();
         global::Windows.Media.MediaProperties.AudioEncodingProperties AudioEncodingProperties { get; }
         /// <summary>
         /// FrameReference leads back to the MediaFrameReference this frame came from; the buffer,
@@ -183,7 +183,7 @@ namespace Windows.Media.Capture.Frames
         global::Windows.Perception.Spatial.SpatialCoordinateSystem CoordinateSystem { get; }
         global::Windows.Devices.Enumeration.DeviceInformation DeviceInformation { get; }
         global::System.String Id { get; }
-        global::Windows.Media.Capture.Frames.MediaStreamType MediaStreamType { get; }
+        global::Windows.Media.Capture.MediaStreamType MediaStreamType { get; }
         global::System.Collections.Generic.IReadOnlyDictionary<global::System.Guid, global::System.Object> Properties { get; }
         global::Windows.Media.Capture.Frames.MediaFrameSourceGroup SourceGroup { get; }
         global::Windows.Media.Capture.Frames.MediaFrameSourceKind SourceKind { get; }

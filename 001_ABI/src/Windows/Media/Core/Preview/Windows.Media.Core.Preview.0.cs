@@ -19,7 +19,7 @@ namespace Windows.Media.Core.Preview
         /// <summary>
         /// Property
         /// </summary>
-        public static global::Windows.Media.Core.Preview.SoundLevel SoundLevel => global::ABI.Windows.Media.Core.Preview.ISoundLevelBrokerStaticsMethods.SoundLevel(_objRef_Windows_Media_Core_Preview_ISoundLevelBrokerStatics);
+        public static global::Windows.Media.SoundLevel SoundLevel => global::ABI.Windows.Media.Core.Preview.ISoundLevelBrokerStaticsMethods.SoundLevel(_objRef_Windows_Media_Core_Preview_ISoundLevelBrokerStatics);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_Preview_ISoundLevelBrokerStatics => _objRefCache_Windows_Media_Core_Preview_ISoundLevelBrokerStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.Preview.SoundLevelBroker", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_Preview_ISoundLevelBrokerStatics);
     }

@@ -38,5 +38,17 @@ namespace ABI.Windows.Media.Protection.PlayReady
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
         }
+
+        public static unsafe void OnSampleParsed(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, uint streamID, global::Windows.Media.Protection.PlayReady.NDMediaStreamType streamType, global::Windows.Media.Core.MediaStreamSample streamSample, long pts, global::Windows.Media.Protection.PlayReady.NDClosedCaptionFormat ccFormat, global::System.ReadOnlySpan<byte> ccDataBytes)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __streamSample = global::ABI.Windows.Media.Core.MediaStreamSampleMarshaller.ConvertToUnmanaged(streamSample);
+            fixed (byte* __ccDataBytes = ccDataBytes)
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, int, void*, long, int, uint, byte*, int>)(*(void***)thisPtr)[8])(thisPtr, streamID, (int)streamType, __streamSample.GetThisPtrUnsafe(), pts, (int)ccFormat, (uint)ccDataBytes.Length, __ccDataBytes);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+        }
     }
 }

@@ -146,5 +146,15 @@ namespace ABI.Windows.Media.Protection.PlayReady
                 global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem((nint)__retval);
             }
         }
+
+        public static unsafe global::Windows.Media.Protection.PlayReady.NDCertificatePlatformID PlatformIdentifier(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Media.Protection.PlayReady.NDCertificatePlatformID)__retval;
+        }
     }
 }

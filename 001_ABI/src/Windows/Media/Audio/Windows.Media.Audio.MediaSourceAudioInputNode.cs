@@ -1,0 +1,14 @@
+// Stand-in: the runtime class as its callers use it (as a type; no caller names a member, so none is written).
+namespace Windows.Media.Audio
+{
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Audio.MediaSourceAudioInputNode")]
+    [global::ABI.Windows.Media.Audio.MediaSourceAudioInputNodeComWrappersMarshallerAttribute]
+    public sealed class MediaSourceAudioInputNode : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        internal MediaSourceAudioInputNode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+    }
+}

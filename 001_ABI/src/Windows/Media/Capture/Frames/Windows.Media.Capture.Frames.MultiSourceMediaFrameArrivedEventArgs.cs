@@ -1,0 +1,14 @@
+// Stand-in: the runtime class as its callers use it (as a type; no caller names a member, so none is written).
+namespace Windows.Media.Capture.Frames
+{
+    [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Media.Capture.Frames.MultiSourceMediaFrameArrivedEventArgs")]
+    [global::ABI.Windows.Media.Capture.Frames.MultiSourceMediaFrameArrivedEventArgsComWrappersMarshallerAttribute]
+    public sealed class MultiSourceMediaFrameArrivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        internal MultiSourceMediaFrameArrivedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.Media.Import
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Media.Import.PhotoImportContentTypeFilter>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Media.Import.PhotoImportContentTypeFilter>))]
+    [global::ABI.Windows.Media.Import.PhotoImportContentTypeFilterComWrappersMarshaller]
+    public enum PhotoImportContentTypeFilter
+    {
+    }
+}
