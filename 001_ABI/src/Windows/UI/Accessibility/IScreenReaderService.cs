@@ -1,0 +1,7 @@
+namespace Windows.UI.Accessibility
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
+    public interface IScreenReaderService
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Composition
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
+    public interface IAmbientLight
+    {
+    }
+}

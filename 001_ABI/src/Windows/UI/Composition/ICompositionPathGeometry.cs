@@ -1,0 +1,6 @@
+namespace Windows.UI.Composition
+{
+    public interface ICompositionPathGeometry
+    {
+    }
+}

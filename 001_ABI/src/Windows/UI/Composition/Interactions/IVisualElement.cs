@@ -1,0 +1,6 @@
+namespace Windows.UI.Composition.Interactions
+{
+    public interface IVisualElement
+    {
+    }
+}

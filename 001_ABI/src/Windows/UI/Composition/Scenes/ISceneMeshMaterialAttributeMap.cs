@@ -1,0 +1,6 @@
+namespace Windows.UI.Composition.Scenes
+{
+    public interface ISceneMeshMaterialAttributeMap
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Composition.Scenes
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IScenePbrMaterial
+    {
+    }
+}

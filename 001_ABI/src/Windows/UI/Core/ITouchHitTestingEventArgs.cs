@@ -1,0 +1,8 @@
+namespace Windows.UI.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    public interface ITouchHitTestingEventArgs
+    {
+    }
+}

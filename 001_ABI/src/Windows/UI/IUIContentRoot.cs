@@ -1,0 +1,6 @@
+namespace Windows.UI
+{
+    public interface IUIContentRoot
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 524288u)]
+    public interface IInputActivationListener
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.UI.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IRadialController
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Windows.UI.Input.Inking.Analysis
+{
+    public interface IInkAnalysisInkWord
+    {
+    }
+}

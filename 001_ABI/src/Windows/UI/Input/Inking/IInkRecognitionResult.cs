@@ -1,0 +1,7 @@
+namespace Windows.UI.Input.Inking
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IInkRecognitionResult
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Input.Preview.Injection
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
+    public interface IInjectedInputTouchInfo
+    {
+    }
+}

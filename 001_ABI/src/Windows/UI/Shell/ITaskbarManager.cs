@@ -1,0 +1,6 @@
+namespace Windows.UI.Shell
+{
+    public interface ITaskbarManager
+    {
+    }
+}

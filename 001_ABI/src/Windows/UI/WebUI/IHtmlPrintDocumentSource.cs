@@ -1,0 +1,6 @@
+namespace Windows.UI.WebUI
+{
+    public interface IHtmlPrintDocumentSource
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Windows.UI.WindowManagement
+{
+    public interface IDisplayRegion
+    {
+    }
+}
