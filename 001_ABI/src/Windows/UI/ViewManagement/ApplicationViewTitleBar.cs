@@ -6,7 +6,7 @@ namespace Windows.UI.ViewManagement
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.ViewManagement.ApplicationViewTitleBar")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.ViewManagement.TitleBarComWrappersMarshaller]
+    [global::ABI.Windows.UI.ViewManagement.ApplicationViewTitleBarComWrappersMarshaller]
     [WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.ViewManagement.IApplicationViewTitleBar))]
     public sealed class ApplicationViewTitleBar : global::WindowsRuntime.WindowsRuntimeObject
     {

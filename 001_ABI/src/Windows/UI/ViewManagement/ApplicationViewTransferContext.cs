@@ -6,7 +6,7 @@ namespace Windows.UI.ViewManagement
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.ViewManagement.ApplicationViewTransferContext")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [global::ABI.Windows.UI.ViewManagement.TransferContextComWrappersMarshaller]
+    [global::ABI.Windows.UI.ViewManagement.ApplicationViewTransferContextComWrappersMarshaller]
     [WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.ViewManagement.IApplicationViewTransferContext))]
     public sealed partial class ApplicationViewTransferContext : global::WindowsRuntime.WindowsRuntimeObject
     {

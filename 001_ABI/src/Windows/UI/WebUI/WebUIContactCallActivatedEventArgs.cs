@@ -16,7 +16,7 @@ namespace Windows.UI.WebUI
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.ApplicationModel.Activation.ContactActivatedEventsContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUIContactCallActivatedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.ApplicationModel.Activation.ContactActivatedEventsContract), 65536u)]
-    [global::ABI.Windows.UI.WebUI.ContactCallActivatedEventArgsComWrappersMarshallerAttribute]
+    [global::ABI.Windows.UI.WebUI.WebUIContactCallActivatedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IContactCallActivatedEventArgs))]
     public sealed partial class WebUIContactCallActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Activation.IContactCallActivatedEventArgs, global::Windows.ApplicationModel.Activation.IContactActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IContactCallActivatedEventArgs>, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IContactActivatedEventArgs>, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgs>, global::Windows.UI.WebUI.IActivatedEventArgsDeferral, IWindowsRuntimeInterface<Windows.UI.WebUI.IActivatedEventArgsDeferral>
     {

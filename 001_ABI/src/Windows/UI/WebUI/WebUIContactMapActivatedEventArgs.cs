@@ -16,7 +16,7 @@ namespace Windows.UI.WebUI
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.ApplicationModel.Activation.ContactActivatedEventsContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUIContactMapActivatedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.ApplicationModel.Activation.ContactActivatedEventsContract), 65536u)]
-    [global::ABI.Windows.UI.WebUI.ContactMapActivatedEventArgsComWrappersMarshallerAttribute]
+    [global::ABI.Windows.UI.WebUI.WebUIContactMapActivatedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IContactMapActivatedEventArgs))]
     public sealed partial class WebUIContactMapActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Activation.IContactMapActivatedEventArgs, global::Windows.ApplicationModel.Activation.IContactActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IContactMapActivatedEventArgs>, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IContactActivatedEventArgs>, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgs>, global::Windows.UI.WebUI.IActivatedEventArgsDeferral, IWindowsRuntimeInterface<Windows.UI.WebUI.IActivatedEventArgsDeferral>
     {

@@ -1,0 +1,79 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsRuntime;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.UI.ViewManagement;
+
+internal sealed class HandPreferenceComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
+
+/// <summary>
+/// Provides ABI helpers for mapping between <see cref="global::Windows.UI.ViewManagement.HandPreference"/> and the ABI type.
+/// </summary>
+public static class HandPreferenceMarshaller
+{
+    /// <summary>
+    /// Unboxes a <see cref="global::Windows.UI.ViewManagement.HandPreference"/> value.
+    /// </summary>
+    public static unsafe global::Windows.UI.ViewManagement.HandPreference? UnboxToManaged(void* value)
+    {
+        return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.ViewManagement.HandPreference>(value);
+    }
+}
+
+internal sealed class HandPreferenceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in HandPreferenceInterfaceEntries.Entries);
+    }
+}
+
+internal static partial class HandPreferenceVtable
+{
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+    static unsafe HandPreferenceVtable()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
+    public static unsafe nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    public static unsafe int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003); // E_POINTER
+        }
+
+        try
+        {
+            global::Windows.UI.ViewManagement.HandPreference value = (global::Windows.UI.ViewManagement.HandPreference)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+
+            *(global::Windows.UI.ViewManagement.HandPreference*)result = value;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+}
