@@ -65,6 +65,18 @@ internal static partial class Vtables
 
     private sealed record Slot(string Field, IMethodSymbol Function, int Index);
 
+    /// <summary>True when the projected interface an Impl class stands for (its name without "Impl", outside ABI) is declared and has no members of its own.</summary>
+    private static bool MemberlessInterface(Workspace ws, INamedTypeSymbol type)
+    {
+        if (!type.Name.EndsWith("Impl", StringComparison.Ordinal) || !type.ContainingNamespace.ToDisplayString().StartsWith("ABI.", StringComparison.Ordinal))
+        {
+            return false;
+        }
+        string name = type.ContainingNamespace.ToDisplayString()["ABI.".Length..] + "." + type.Name[..^"Impl".Length];
+        INamedTypeSymbol projected = ws.Abi1.GetTypeByMetadataName(name) ?? ws.Abi2?.GetTypeByMetadataName(name);
+        return projected is { TypeKind: TypeKind.Interface } && projected.GetMembers().IsEmpty && projected.Interfaces.IsEmpty;
+    }
+
     private static string Generate(Workspace ws, INamedTypeSymbol type, PropertyDeclarationSyntax vtableSyntax, Edits edits)
     {
         List<IMethodSymbol> functions = type.GetMembers().OfType<IMethodSymbol>()
@@ -103,6 +115,11 @@ internal static partial class Vtables
             baseKind = "IInspectable";
             slots.Add(new Slot("get_Value", getValue, 0));
         }
+        else if (MemberlessInterface(ws, type))
+        {
+            // An interface that declares no members: its vtable is IInspectable's six slots.
+            baseKind = "IInspectable";
+        }
         else
         {
             return "no Do_Abi, Invoke or get_Value function";
@@ -118,6 +135,11 @@ internal static partial class Vtables
         // A boxed value's vtable is the runtime's IReference<T> layout, where it has one of the same function type.
         string structType = structName;
         bool ownStruct = true;
+        if (slots.Count == 0)
+        {
+            structType = "global::WindowsRuntime.InteropServices.IInspectableVftbl";
+            ownStruct = false;
+        }
         if (slots.Count == 1 && slots[0].Field == "get_Value" && ws.Runtime.GetTypeByMetadataName("WindowsRuntime.InteropServices.ReferenceVftbl") is { } reference)
         {
             List<IFieldSymbol> fields = reference.GetMembers().OfType<IFieldSymbol>().Where(f => !f.IsStatic).ToList();
