@@ -3,6 +3,17 @@ namespace Windows.Web.Syndication
     partial class SyndicationItem
     {
 
+        public SyndicationItem(string title, global::Windows.Web.Syndication.SyndicationContent content, global::System.Uri uri)
+            : this(new CreateSyndicationItem_3Args(title, content, uri))
+        {
+        }
+
+        private SyndicationItem(CreateSyndicationItem_3Args args)
+            : base(CreateSyndicationItem_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
+        }
+
+
         public SyndicationItem(string title, global::Windows.Web.Syndication.SyndicationContent content, global::Windows.System.Uri uri)
             : this(new CreateSyndicationItem_3Args(title, content, uri))
         {

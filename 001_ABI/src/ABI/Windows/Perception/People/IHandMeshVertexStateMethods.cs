@@ -35,5 +35,16 @@ namespace ABI.Windows.Perception.People
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        public static unsafe void GetVertices(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Span<global::Windows.Perception.People.HandMeshVertex> vertices)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            fixed (global::Windows.Perception.People.HandMeshVertex* __vertices = vertices)
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, uint, global::Windows.Perception.People.HandMeshVertex*, int>)(*(void***)thisPtr)[8])(thisPtr, (uint)vertices.Length, __vertices);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+        }
     }
 }

@@ -38,5 +38,22 @@ namespace ABI.Windows.Services.Store
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return (global::Windows.Services.Store.StoreQueueItemState)__retval;
         }
+
+        public static unsafe global::Windows.Services.Store.StorePackageUpdateStatus UpdateStatus(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            global::ABI.Windows.Services.Store.StorePackageUpdateStatus __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::ABI.Windows.Services.Store.StorePackageUpdateStatus*, int>)(*(void***)thisPtr)[9])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.Services.Store.StorePackageUpdateStatusMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Services.Store.StorePackageUpdateStatusMarshaller.Dispose(__retval);
+            }
+        }
     }
 }
