@@ -7,7 +7,7 @@ namespace Windows.Gaming.Input
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.Input.ArcadeStick")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.Gaming.Input.ArcadeStickMarshaller]
+    [global::ABI.Windows.Gaming.Input.ArcadeStickComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Gaming.Input.IArcadeStick))]
     public sealed partial class ArcadeStick: global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Gaming.Input.IGameController, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Gaming.Input.IGameController>, global::Windows.Gaming.Input.IGameControllerBatteryInfo, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Gaming.Input.IGameControllerBatteryInfo>
     {

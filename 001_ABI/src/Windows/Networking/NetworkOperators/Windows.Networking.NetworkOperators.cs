@@ -245,7 +245,7 @@ namespace Windows.Networking.NetworkOperators
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.NetworkOperators.MobileBroadbandDeviceInformation")]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandDeviceInformationMarshallerAttribute]
+    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandDeviceInformationComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandDeviceInformation))]
     public sealed partial class MobileBroadbandDeviceInformation : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -13,17 +13,6 @@ namespace Windows.Web.Syndication
         {
         }
 
-
-        public SyndicationItem(string title, global::Windows.Web.Syndication.SyndicationContent content, global::Windows.System.Uri uri)
-            : this(new CreateSyndicationItem_3Args(title, content, uri))
-        {
-        }
-
-        private SyndicationItem(CreateSyndicationItem_3Args args)
-            : base(CreateSyndicationItem_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
-        {
-        }
-
         public SyndicationItem()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationItem, in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationItem, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {

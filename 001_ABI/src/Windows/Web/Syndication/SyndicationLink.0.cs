@@ -52,27 +52,6 @@ namespace Windows.Web.Syndication
         {
         }
 
-
-        public SyndicationLink(global::Windows.System.Uri uri)
-            : this(new CreateSyndicationLink_1Args(uri))
-        {
-        }
-
-        private SyndicationLink(CreateSyndicationLink_1Args args)
-            : base(CreateSyndicationLink_1.Instance, typeof(global::Windows.Web.Syndication.ISyndicationLink).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
-        {
-        }
-
-        public SyndicationLink(global::Windows.System.Uri uri, string relationship, string title, string mediaType, uint length)
-            : this(new CreateSyndicationLinkEx_5Args(uri, relationship, title, mediaType, length))
-        {
-        }
-
-        private SyndicationLink(CreateSyndicationLinkEx_5Args args)
-            : base(CreateSyndicationLinkEx_5.Instance, typeof(global::Windows.Web.Syndication.ISyndicationLink).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
-        {
-        }
-
         public SyndicationLink()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Web_Syndication_SyndicationLink, typeof(global::Windows.Web.Syndication.ISyndicationLink).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {

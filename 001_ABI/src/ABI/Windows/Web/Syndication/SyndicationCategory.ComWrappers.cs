@@ -1,12 +1,8 @@
-// Stand-in: ComWrappers marshaller attribute, callback of Windows.Web.Syndication.SyndicationCategory, in the form of its neighbours.
+// Stand-in: callback of Windows.Web.Syndication.SyndicationCategory, in the form of its neighbours.
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
 
 namespace ABI.Windows.Web.Syndication;
-
-internal sealed class SyndicationCategoryComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
-{
-}
 
 internal sealed class SyndicationCategoryComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {

@@ -13,7 +13,7 @@ namespace Windows.Web.Http.Headers
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Web.Http.Headers.HttpChallengeHeaderValue")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Web.Http.Headers.HttpChallengeHeaderValueMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpChallengeHeaderValueComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Web.Http.Headers.IHttpChallengeHeaderValue))]
     public sealed partial class HttpChallengeHeaderValue : WindowsRuntimeObject, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
     {

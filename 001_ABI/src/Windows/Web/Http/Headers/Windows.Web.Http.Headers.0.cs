@@ -3,7 +3,7 @@ namespace Windows.Web.Http.Headers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpExpectationHeaderValueCollection")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Web.Http.Headers.HttpExpectationHeaderValueCollectionMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpExpectationHeaderValueCollectionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Headers.IHttpExpectationHeaderValueCollection))]
     public sealed class HttpExpectationHeaderValueCollection :
         global::WindowsRuntime.WindowsRuntimeObject,

@@ -3,7 +3,7 @@ namespace Windows.Web.Http.Headers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpLanguageHeaderValueCollection")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Web.Http.Headers.HttpLanguageHeaderValueCollectionMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpLanguageHeaderValueCollectionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Headers.IHttpLanguageHeaderValueCollection))]
     public sealed class HttpLanguageHeaderValueCollection :
         global::WindowsRuntime.WindowsRuntimeObject,

@@ -14,7 +14,7 @@ namespace Windows.Web.Http.Headers
 {
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpChallengeHeaderValueCollection")]
-    [global::ABI.Windows.Web.Http.Headers.HttpChallengeHeaderValueCollectionMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpChallengeHeaderValueCollectionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IHttpChallengeHeaderValueCollection))]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public sealed partial class HttpChallengeHeaderValueCollection : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue>>, global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.Headers.HttpChallengeHeaderValue>>, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>

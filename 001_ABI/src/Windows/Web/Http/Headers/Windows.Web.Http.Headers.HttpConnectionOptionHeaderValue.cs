@@ -12,7 +12,7 @@ namespace Windows.Web.Http.Headers
 {
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpConnectionOptionHeaderValue")]
-    [global::ABI.Windows.Web.Http.Headers.HttpConnectionOptionHeaderValueMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpConnectionOptionHeaderValueComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IHttpConnectionOptionHeaderValue))]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public sealed partial class HttpConnectionOptionHeaderValue : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>

@@ -3,7 +3,7 @@ namespace Windows.Web.Http.Headers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpConnectionOptionHeaderValueCollection")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
-    [global::ABI.Windows.Web.Http.Headers.HttpConnectionOptionHeaderValueCollectionMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpConnectionOptionHeaderValueCollectionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Headers.IHttpConnectionOptionHeaderValueCollection))]
     public sealed partial class HttpConnectionOptionHeaderValueCollection : 
             global::WindowsRuntime.WindowsRuntimeObject,

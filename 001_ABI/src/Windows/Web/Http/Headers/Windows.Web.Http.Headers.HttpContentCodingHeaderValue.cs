@@ -3,7 +3,7 @@ namespace Windows.Web.Http.Headers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpContentCodingHeaderValue")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
-    [global::ABI.Windows.Web.Http.Headers.HttpContentCodingHeaderValueMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpContentCodingHeaderValueComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Headers.IHttpContentCodingHeaderValue))]
     public sealed partial class HttpContentCodingHeaderValue : 
             global::WindowsRuntime.WindowsRuntimeObject,

@@ -9,7 +9,7 @@ namespace Windows.Web.Http.Headers
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpContentCodingHeaderValueCollection")]
-    [global::ABI.Windows.Web.Http.Headers.HttpContentCodingHeaderValueCollectionMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpContentCodingHeaderValueCollectionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Headers.IHttpContentCodingHeaderValueCollection))]
     public sealed partial class HttpContentCodingHeaderValueCollection : global::WindowsRuntime.WindowsRuntimeObject,
         global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpContentCodingHeaderValue>,

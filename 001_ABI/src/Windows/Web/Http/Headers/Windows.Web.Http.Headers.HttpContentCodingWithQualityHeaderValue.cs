@@ -7,7 +7,7 @@ namespace Windows.Web.Http.Headers
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValue")]
-    [global::ABI.Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValueMarshallerAttribute]
+    [global::ABI.Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValueComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Headers.IHttpContentCodingWithQualityHeaderValue))]
     public sealed partial class HttpContentCodingWithQualityHeaderValue : global::WindowsRuntime.WindowsRuntimeObject,
         global::Windows.Foundation.IStringable,

@@ -3,7 +3,7 @@ namespace Windows.Web.Http.Headers
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValueCollection")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValueCollectionMarshaller]
+    [global::ABI.Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValueCollectionComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IHttpContentCodingWithQualityHeaderValueCollection))]
     public sealed partial class HttpContentCodingWithQualityHeaderValueCollection : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValue>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValue>>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValue>>, global::System.Collections.Generic.IEnumerable<global::Windows.Web.Http.Headers.HttpContentCodingWithQualityHeaderValue>, global::System.Collections.IEnumerable, global::Windows.Foundation.IStringable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>
     {

@@ -1,9 +1,0 @@
-// Stand-in: ComWrappers marshaller attribute of Windows.Networking.BackgroundTransfer.UploadOperation, in the form of its neighbours.
-using WindowsRuntime.InteropServices;
-using WindowsRuntime.InteropServices.Marshalling;
-
-namespace ABI.Windows.Networking.BackgroundTransfer;
-
-internal sealed class UploadOperationComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
-{
-}

@@ -1,0 +1,90 @@
+// Stand-in: marshaller, ComWrappers marshaller attribute, IReference`1 vtable and interface entries of the boxed value (Windows.Networking.Connectivity.WwanNetworkRegistrationState), in the form of its neighbours.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsRuntime.InteropServices;
+using WindowsRuntime.InteropServices.Marshalling;
+
+namespace ABI.Windows.Networking.Connectivity;
+
+public static class WwanNetworkRegistrationStateMarshaller
+{
+    public static unsafe global::System.Nullable<global::Windows.Networking.Connectivity.WwanNetworkRegistrationState> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Connectivity.WwanNetworkRegistrationState>(value);
+}
+
+internal sealed class WwanNetworkRegistrationStateComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+{
+    public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+    {
+        return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+    }
+
+    public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+    {
+        count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref WwanNetworkRegistrationStateInterfaceEntries.Entries);
+    }
+}
+
+internal static unsafe class WwanNetworkRegistrationStateVtable
+{
+    [FixedAddressValueType]
+    private static ReferenceVftbl Vftbl;
+
+    static WwanNetworkRegistrationStateVtable()
+    {
+        *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
+        Vftbl.Value = &get_Value;
+    }
+
+    public static nint Vtable
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+    private static int get_Value(void* thisPtr, void* result)
+    {
+        if (result == null)
+        {
+            return unchecked((int)0x80004003);
+        }
+
+        try
+        {
+            *(global::Windows.Networking.Connectivity.WwanNetworkRegistrationState*)result = (global::Windows.Networking.Connectivity.WwanNetworkRegistrationState)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+}
+
+internal static class WwanNetworkRegistrationStateInterfaceEntries
+{
+    [FixedAddressValueType]
+    public static ReferenceInterfaceEntries Entries;
+
+    static WwanNetworkRegistrationStateInterfaceEntries()
+    {
+        Entries.IReferenceValue.IID = WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Networking.Connectivity.WwanNetworkRegistrationState));
+        Entries.IReferenceValue.Vtable = WwanNetworkRegistrationStateVtable.Vtable;
+        Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+        Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+        Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+        Entries.IStringable.Vtable = IStringableImpl.Vtable;
+        Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+        Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+        Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+        Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+        Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+        Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+        Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+        Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+        Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+        Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+    }
+}
