@@ -43,6 +43,20 @@ public class JobTests
     }
 
     [Fact]
+    public void Job7_Arrays_PropertyValueCreateInt32Array()
+    {
+        object boxed = PropertyValue.CreateInt32Array(new[] { 3, 1, 4 });
+
+        Assert.Equal(new[] { 3, 1, 4 }, Assert.IsType<int[]>(boxed));
+    }
+
+    [Fact]
+    public void Job9_Boxing_PropertyValueCreateInt32()
+    {
+        Assert.Equal(42, Assert.IsType<int>(PropertyValue.CreateInt32(42)));
+    }
+
+    [Fact]
     public void Job11_Delegate_SignalNotifierAttachToEvent()
     {
         int signalled = 0;
@@ -98,5 +112,15 @@ public class JobTests
         Assert.Equal(2, properties.Count);
         Assert.Equal("jobs", properties["name"]);
         Assert.Equal(42, Assert.IsType<int>(properties["count"]));
+    }
+
+    [Fact]
+    public void Job13_WindowHandle_DataTransferManagerShowShareUIForWindow()
+    {
+        nint window = AppWindows.Open();
+
+        Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
+
+        Assert.Equal(["share"], AppWindows.Requests(window));
     }
 }
