@@ -66,14 +66,14 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeer9 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeer9");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotation = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerAnnotation");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerAnnotationStatics = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerAnnotationStatics");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides2 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides2");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides3 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides3");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides4 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides4");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides5 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides5");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides6 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides6");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides8 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides8");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides9 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerOverrides9");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides = new("ABC3456D-E975-5AE1-80DD-BD62D12E1DAA");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides2 = new("DD2FA23F-F6F8-52E0-9227-06B96DCE52F8");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides3 = new("96FE8C0A-A059-5622-B19D-BA22FBDE7E6E");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides4 = new("040911FE-1204-5EA9-ACCB-F3F2FDA3FC22");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides5 = new("8DDAF926-93D3-59C1-8762-3FE16CD36110");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides6 = new("996A55CE-F8A8-5300-ABCD-CE48AF31DDA9");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides8 = new("618F945D-7484-561B-881E-52D0ACE43750");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerOverrides9 = new("0A540466-A753-57B6-A5A5-34936FDC99AE");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerProtected = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerProtected");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerStatics = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IAutomationPeerStatics3 = Get("Windows.UI.Xaml.Automation.Peers.IAutomationPeerStatics3");
@@ -123,7 +123,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IItemsControlAutomationPeer = Get("Windows.UI.Xaml.Automation.Peers.IItemsControlAutomationPeer");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IItemsControlAutomationPeer2 = Get("Windows.UI.Xaml.Automation.Peers.IItemsControlAutomationPeer2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IItemsControlAutomationPeerFactory = Get("Windows.UI.Xaml.Automation.Peers.IItemsControlAutomationPeerFactory");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IItemsControlAutomationPeerOverrides2 = Get("Windows.UI.Xaml.Automation.Peers.IItemsControlAutomationPeerOverrides2");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IItemsControlAutomationPeerOverrides2 = new("805C07B2-DEA3-5688-B10C-9C34E393EA6F");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IListBoxAutomationPeer = Get("Windows.UI.Xaml.Automation.Peers.IListBoxAutomationPeer");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IListBoxAutomationPeerFactory = Get("Windows.UI.Xaml.Automation.Peers.IListBoxAutomationPeerFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_IListBoxItemAutomationPeer = Get("Windows.UI.Xaml.Automation.Peers.IListBoxItemAutomationPeer");
@@ -443,7 +443,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarStatics3 = Get("Windows.UI.Xaml.Controls.IInkToolbarStatics3");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInsertionPanel = Get("Windows.UI.Xaml.Controls.IInsertionPanel");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IItemClickEventArgs = Get("Windows.UI.Xaml.Controls.IItemClickEventArgs");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IItemsControlOverrides = Get("Windows.UI.Xaml.Controls.IItemsControlOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IItemsControlOverrides = new("C538BE64-5796-5742-B51A-18C766A00D64");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IItemsControlStatics = Get("Windows.UI.Xaml.Controls.IItemsControlStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IItemsPanelTemplate = Get("Windows.UI.Xaml.Controls.IItemsPanelTemplate");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IItemsPickedEventArgs = Get("Windows.UI.Xaml.Controls.IItemsPickedEventArgs");
@@ -526,7 +526,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_INavigationViewTemplateSettings = Get("Windows.UI.Xaml.Controls.INavigationViewTemplateSettings");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_INavigationViewTemplateSettingsStatics = Get("Windows.UI.Xaml.Controls.INavigationViewTemplateSettingsStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_INotifyEventArgs2 = Get("Windows.UI.Xaml.Controls.INotifyEventArgs2");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPageOverrides = Get("Windows.UI.Xaml.Controls.IPageOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPageOverrides = new("F1B70327-E688-596B-9D5A-880E409CFBE9");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPageStatics = Get("Windows.UI.Xaml.Controls.IPageStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPanel2 = Get("Windows.UI.Xaml.Controls.IPanel2");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IPanelStatics = Get("Windows.UI.Xaml.Controls.IPanelStatics");
@@ -845,7 +845,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IPopupStatics3 = Get("Windows.UI.Xaml.Controls.Primitives.IPopupStatics3");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IPopupStatics4 = Get("Windows.UI.Xaml.Controls.Primitives.IPopupStatics4");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IRangeBase = Get("Windows.UI.Xaml.Controls.Primitives.IRangeBase");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IRangeBaseOverrides = Get("Windows.UI.Xaml.Controls.Primitives.IRangeBaseOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IRangeBaseOverrides = new("781A99D8-B506-5E06-A3D0-8A8D37A6A615");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IRangeBaseStatics = Get("Windows.UI.Xaml.Controls.Primitives.IRangeBaseStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IRepeatButtonStatics = Get("Windows.UI.Xaml.Controls.Primitives.IRepeatButtonStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IScrollBarStatics = Get("Windows.UI.Xaml.Controls.Primitives.IScrollBarStatics");
@@ -857,7 +857,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ITickBar = Get("Windows.UI.Xaml.Controls.Primitives.ITickBar");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ITickBarStatics = Get("Windows.UI.Xaml.Controls.Primitives.ITickBarStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IToggleButton = Get("Windows.UI.Xaml.Controls.Primitives.IToggleButton");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IToggleButtonOverrides = Get("Windows.UI.Xaml.Controls.Primitives.IToggleButtonOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IToggleButtonOverrides = new("F145271D-1D21-50EA-83E7-054D56EAC898");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_IToggleButtonStatics = Get("Windows.UI.Xaml.Controls.Primitives.IToggleButtonStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ItemsChangedEventHandler = Get("Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandler");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_RangeBaseValueChangedEventHandler = Get("Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventHandler");
@@ -1059,7 +1059,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_INavigationThemeTransition = Get("Windows.UI.Xaml.Media.Animation.INavigationThemeTransition");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_INavigationThemeTransitionStatics = Get("Windows.UI.Xaml.Media.Animation.INavigationThemeTransitionStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfo = Get("Windows.UI.Xaml.Media.Animation.INavigationTransitionInfo");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfoOverrides = Get("Windows.UI.Xaml.Media.Animation.INavigationTransitionInfoOverrides");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_INavigationTransitionInfoOverrides = new("CD4BF7A2-B510-528E-A434-0CE672AA78D1");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IObjectKeyFrame = Get("Windows.UI.Xaml.Media.Animation.IObjectKeyFrame");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IObjectKeyFrameStatics = Get("Windows.UI.Xaml.Media.Animation.IObjectKeyFrameStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Media_Animation_IPaneThemeTransition = Get("Windows.UI.Xaml.Media.Animation.IPaneThemeTransition");
