@@ -214,10 +214,10 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_ITreeViewItemAutomationPeerFactory = Get("Windows.UI.Xaml.Automation.Peers.ITreeViewItemAutomationPeerFactory");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeer = Get("Windows.UI.Xaml.Automation.Peers.ITreeViewListAutomationPeer");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Peers_ITreeViewListAutomationPeerFactory = Get("Windows.UI.Xaml.Automation.Peers.ITreeViewListAutomationPeerFactory");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Provider_IRangeValueProvider = Get("Windows.UI.Xaml.Automation.Provider.IRangeValueProvider");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Provider_IRangeValueProvider = new("ACC9277E-65B5-5F66-9DBB-8EEB77D645DE");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Provider_IScrollProvider = Get("Windows.UI.Xaml.Automation.Provider.IScrollProvider");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Provider_ISelectionItemProvider = Get("Windows.UI.Xaml.Automation.Provider.ISelectionItemProvider");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Provider_ITransformProvider = Get("Windows.UI.Xaml.Automation.Provider.ITransformProvider");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Provider_ITransformProvider = new("34263F35-B70F-5095-9EA5-87BDCF10848A");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Automation_Provider_IWindowProvider = Get("Windows.UI.Xaml.Automation.Provider.IWindowProvider");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_BackClickEventHandler = Get("Windows.UI.Xaml.Controls.BackClickEventHandler");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_CalendarViewDayItemChangingEventHandler = Get("Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler");
@@ -613,7 +613,7 @@ namespace ABI
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISearchBox = Get("Windows.UI.Xaml.Controls.ISearchBox");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISearchBoxStatics = Get("Windows.UI.Xaml.Controls.ISearchBoxStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISelectionChangedEventArgsFactory = Get("Windows.UI.Xaml.Controls.ISelectionChangedEventArgsFactory");
-        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISemanticZoomInformation = Get("Windows.UI.Xaml.Controls.ISemanticZoomInformation");
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISemanticZoomInformation = new("317437A9-F813-53E5-9E02-16E396E61C79");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISemanticZoomStatics = Get("Windows.UI.Xaml.Controls.ISemanticZoomStatics");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISettingsFlyout = Get("Windows.UI.Xaml.Controls.ISettingsFlyout");
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ISettingsFlyoutStatics = Get("Windows.UI.Xaml.Controls.ISettingsFlyoutStatics");
