@@ -536,6 +536,8 @@ namespace Windows.UI.Xaml.Media
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyStatics2);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyStatics2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyStatics2);
         }    }
 }
 namespace Windows.UI.Xaml.Media

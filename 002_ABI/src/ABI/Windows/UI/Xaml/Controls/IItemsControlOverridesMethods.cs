@@ -98,5 +98,15 @@ namespace ABI.Windows.UI.Xaml.Controls
             int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[15])(thisPtr, __oldGroupStyleSelector.GetThisPtrUnsafe(), __newGroupStyleSelector.GetThisPtrUnsafe());
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        public static unsafe void OnItemContainerStyleChanged(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Style oldItemContainerStyle, global::Windows.UI.Xaml.Style newItemContainerStyle)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __oldItemContainerStyle = global::ABI.Windows.UI.Xaml.StyleMarshaller.ConvertToUnmanaged(oldItemContainerStyle);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __newItemContainerStyle = global::ABI.Windows.UI.Xaml.StyleMarshaller.ConvertToUnmanaged(newItemContainerStyle);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[11])(thisPtr, __oldItemContainerStyle.GetThisPtrUnsafe(), __newItemContainerStyle.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }

@@ -224,4 +224,14 @@ internal static class IWebView2Methods
             global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__retval);
         }
     }
+
+    public static unsafe void NavigateToLocalStreamUri(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Uri source, global::Windows.Web.IUriToStreamResolver streamResolver)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __source = global::ABI.System.UriMarshaller.ConvertToUnmanaged(source);
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __streamResolver = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Web.IUriToStreamResolver>.ConvertToUnmanaged(streamResolver);
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[13])(thisPtr, __source.GetThisPtrUnsafe(), __streamResolver.GetThisPtrUnsafe());
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+    }
 }

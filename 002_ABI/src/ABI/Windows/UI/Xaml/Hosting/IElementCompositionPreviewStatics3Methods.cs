@@ -10,5 +10,15 @@ namespace ABI.Windows.UI.Xaml.Hosting
             int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __appWindow.GetThisPtrUnsafe());
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
+
+        public static unsafe void SetAppWindowContent(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.WindowManagement.AppWindow appWindow, global::Windows.UI.Xaml.UIElement xamlContent)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __appWindow = global::ABI.Windows.UI.WindowManagement.AppWindowMarshaller.ConvertToUnmanaged(appWindow);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __xamlContent = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(xamlContent);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __appWindow.GetThisPtrUnsafe(), __xamlContent.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }

@@ -9,5 +9,29 @@ namespace ABI.Windows.UI.Xaml.Markup
         
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
         internal static unsafe extern void FreeXmlnsDefinitionArray([UnsafeAccessorType("ABI.Windows.UI.Xaml.Markup.<<#Windows>XmlnsDefinition>ArrayMarshaller, WinRT.Interop")] object _, uint length, XmlnsDefinition* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::Windows.UI.Xaml.Markup.XmlnsDefinition[] ConvertToManaged_XmlnsDefinition_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.UI.Xaml.Markup.<<#Windows>XmlnsDefinition>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Free")]
+        private static extern unsafe void Free_XmlnsDefinition_Array([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.UI.Xaml.Markup.<<#Windows>XmlnsDefinition>ArrayMarshaller, WinRT.Interop")] object _, uint length, void* data);
+
+        public static unsafe global::Windows.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            uint __retvalLength = 0;
+            void* __retval = null;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, uint*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, &__retvalLength, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return ConvertToManaged_XmlnsDefinition_Array(null, __retvalLength, __retval);
+            }
+            finally
+            {
+                Free_XmlnsDefinition_Array(null, __retvalLength, __retval);
+            }
+        }
     }
 }

@@ -35,5 +35,39 @@ namespace ABI.Windows.UI.Xaml.Media
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__lightId);
             }
         }
+
+        public static unsafe void AddTargetElement(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string lightId, global::Windows.UI.Xaml.UIElement element)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __lightId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(lightId);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __element = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(element);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __lightId, __element.GetThisPtrUnsafe());
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__lightId);
+            }
+        }
+
+        public static unsafe void RemoveTargetElement(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string lightId, global::Windows.UI.Xaml.UIElement element)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __lightId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(lightId);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __element = global::ABI.Windows.UI.Xaml.UIElementMarshaller.ConvertToUnmanaged(element);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __lightId, __element.GetThisPtrUnsafe());
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__lightId);
+            }
+        }
     }
 }

@@ -11,6 +11,12 @@ public sealed partial class DoubleAnimation : global::Windows.UI.Xaml.Media.Anim
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;
     /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.IDoubleAnimation" path="*"/>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleAnimation => NativeObjectReference;
+
+    public DoubleAnimation()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DoubleAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     /// <summary>Initializes a new instance of the <see cref="DoubleAnimation"/> class.</summary>
     /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
     internal DoubleAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -66,4 +72,6 @@ public double? By
         get => global::ABI.Windows.UI.Xaml.Media.Animation.IDoubleAnimationMethods.To(_objRef_Windows_UI_Xaml_Media_Animation_IDoubleAnimation);
         set => global::ABI.Windows.UI.Xaml.Media.Animation.IDoubleAnimationMethods.To(_objRef_Windows_UI_Xaml_Media_Animation_IDoubleAnimation, value);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleAnimationStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DoubleAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleAnimationStatics);
 }

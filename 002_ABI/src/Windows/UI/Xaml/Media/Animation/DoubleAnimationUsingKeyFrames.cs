@@ -12,6 +12,12 @@ public sealed partial class DoubleAnimationUsingKeyFrames : global::Windows.UI.X
     private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;
     /// <inheritdoc cref="global::Windows.UI.Xaml.Media.Animation.IDoubleAnimationUsingKeyFrames" path="*"/>
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleAnimationUsingKeyFrames => NativeObjectReference;
+
+    public DoubleAnimationUsingKeyFrames()
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DoubleAnimationUsingKeyFrames, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleAnimationUsingKeyFrames, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+    {
+    }
+
     /// <summary>Initializes a new instance of the <see cref="DoubleAnimationUsingKeyFrames"/> class.</summary>
     /// <param name="nativeObjectReference">An object reference to construct the instance from.</param>
     internal DoubleAnimationUsingKeyFrames(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -43,4 +49,6 @@ public bool EnableDependentAnimation
     {
         get => global::ABI.Windows.UI.Xaml.Media.Animation.IDoubleAnimationUsingKeyFramesMethods.KeyFrames(_objRef_Windows_UI_Xaml_Media_Animation_IDoubleAnimationUsingKeyFrames);
     }
+
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDoubleAnimationUsingKeyFramesStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDoubleAnimationUsingKeyFramesStatics);
 }

@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Media.Animation
         private static WindowsRuntimeObjectReference _activationFactoryObjRef;
         private static WindowsRuntimeObjectReference _staticsObjRef;
 
+        public DragItemThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DragItemThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDragItemThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DragItemThemeAnimation(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DragItemThemeAnimation
@@ -62,5 +68,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 ABI.Windows.UI.Xaml.Media.Animation.IDragItemThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_IDragItemThemeAnimation, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDragItemThemeAnimationStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DragItemThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDragItemThemeAnimationStatics);
     }
 }

@@ -19,6 +19,12 @@ namespace Windows.UI.Xaml.Media.Animation
         private static WindowsRuntimeObjectReference _activationFactoryObjRef;
         private static WindowsRuntimeObjectReference _staticsObjRef;
 
+        public DragOverThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DragOverThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDragOverThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DragOverThemeAnimation(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DragOverThemeAnimation
@@ -102,5 +108,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 ABI.Windows.UI.Xaml.Media.Animation.IDragOverThemeAnimationMethods.ToOffset(_objRef_Windows_UI_Xaml_Media_Animation_IDragOverThemeAnimation, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDragOverThemeAnimationStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DragOverThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDragOverThemeAnimationStatics);
     }
 }

@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Media.Animation
         private static WindowsRuntimeObjectReference _activationFactoryObjRef;
         private static WindowsRuntimeObjectReference _staticsObjRef;
 
+        public DrillInThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DrillInThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDrillInThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal DrillInThemeAnimation(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
         private static WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_DrillInThemeAnimation
@@ -121,5 +127,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 ABI.Windows.UI.Xaml.Media.Animation.IDrillInThemeAnimationMethods.ExitTargetName(_objRef_Windows_UI_Xaml_Media_Animation_IDrillInThemeAnimation, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDrillInThemeAnimationStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DrillInThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDrillInThemeAnimationStatics);
     }
 }

@@ -26,6 +26,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPopOutThemeAnimation => this.NativeObjectReference;
 
+        public PopOutThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PopOutThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPopOutThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PopOutThemeAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -49,6 +55,8 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IPopOutThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_IPopOutThemeAnimation);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IPopOutThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_IPopOutThemeAnimation, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPopOutThemeAnimationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PopOutThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPopOutThemeAnimationStatics);
     }
     /// <summary>
     /// Defines the PopupThemeTransition class.
@@ -373,6 +381,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeAnimation => this.NativeObjectReference;
 
+        public RepositionThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_RepositionThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IRepositionThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal RepositionThemeAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -422,6 +436,8 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IRepositionThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeAnimation);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IRepositionThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeAnimation, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IRepositionThemeAnimationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.RepositionThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IRepositionThemeAnimationStatics);
     }
     /// <summary>
     /// Defines the RepositionThemeTransition class.

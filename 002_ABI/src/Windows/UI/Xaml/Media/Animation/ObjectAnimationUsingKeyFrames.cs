@@ -15,6 +15,12 @@ namespace Windows.UI.Xaml.Media.Animation
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IObjectAnimationUsingKeyFrames => base.NativeObjectReference;
 
+        public ObjectAnimationUsingKeyFrames()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ObjectAnimationUsingKeyFrames, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IObjectAnimationUsingKeyFrames, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
 
         internal ObjectAnimationUsingKeyFrames(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -51,5 +57,6 @@ return global::ABI.Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFrame
         }
         public  global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrameCollection KeyFrames => global::ABI.Windows.UI.Xaml.Media.Animation.IObjectAnimationUsingKeyFramesMethods.KeyFrames(_objRef_Windows_UI_Xaml_Media_Animation_IObjectAnimationUsingKeyFrames);
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IObjectAnimationUsingKeyFramesStatics => __objRef_Windows_UI_Xaml_Media_Animation_IObjectAnimationUsingKeyFramesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IObjectAnimationUsingKeyFramesStatics);
     }
 }

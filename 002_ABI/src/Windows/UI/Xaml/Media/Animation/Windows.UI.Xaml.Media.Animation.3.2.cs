@@ -90,8 +90,16 @@ namespace Windows.UI.Xaml.Media.Animation
 
         protected override bool IsOverridableInterface(in Guid iid) => base.IsOverridableInterface(in iid);
 
+        public PointAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PointAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPointAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PointAnimation(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPointAnimationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PointAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPointAnimationStatics);
     }
 }

@@ -11,6 +11,12 @@ namespace Windows.UI.Xaml.Media.Animation
         // IFadeInThemeAnimation
         /// <summary>Returns the value of the default interface for the <see cref="global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation"/> object.</summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IFadeInThemeAnimation => NativeObjectReference;
+
+        public FadeInThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_FadeInThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IFadeInThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref='global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation'/>class.</summary>
         internal FadeInThemeAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -53,5 +59,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 global::ABI.Windows.UI.Xaml.Media.Animation.IFadeInThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_IFadeInThemeAnimation, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IFadeInThemeAnimationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IFadeInThemeAnimationStatics);
     }
 }

@@ -52,8 +52,16 @@ namespace Windows.UI.Xaml.Media.Animation
 
         protected override bool IsOverridableInterface(in Guid iid) => base.IsOverridableInterface(in iid);
 
+        public PointAnimationUsingKeyFrames()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PointAnimationUsingKeyFrames, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPointAnimationUsingKeyFrames, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal PointAnimationUsingKeyFrames(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPointAnimationUsingKeyFramesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PointAnimationUsingKeyFrames", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPointAnimationUsingKeyFramesStatics);
     }
 }

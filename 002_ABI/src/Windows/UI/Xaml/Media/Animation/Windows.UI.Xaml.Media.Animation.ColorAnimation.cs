@@ -18,6 +18,12 @@ namespace Windows.UI.Xaml.Media.Animation
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IColorAnimation => base.NativeObjectReference;
 
+        public ColorAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ColorAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IColorAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         internal ColorAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -109,5 +115,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => ABI.Windows.UI.Xaml.Media.Animation.IColorAnimationMethods.To(_objRef_Windows_UI_Xaml_Media_Animation_IColorAnimation);
             set => ABI.Windows.UI.Xaml.Media.Animation.IColorAnimationMethods.To(_objRef_Windows_UI_Xaml_Media_Animation_IColorAnimation, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationStatics => _objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationStatics_field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ColorAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IColorAnimationStatics);
     }
 }

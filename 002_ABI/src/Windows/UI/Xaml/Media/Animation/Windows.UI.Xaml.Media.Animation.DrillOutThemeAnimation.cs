@@ -23,6 +23,12 @@ namespace Windows.UI.Xaml.Media.Animation
         public new static global::Windows.UI.Xaml.DependencyProperty ExitTargetNameProperty { get => global::ABI.Windows.UI.Xaml.Media.Animation.IDrillOutThemeAnimationStaticsMethods.ExitTargetNameProperty(_objRef_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimationStatics); }
         public new static global::Windows.UI.Xaml.DependencyProperty ExitTargetProperty { get => global::ABI.Windows.UI.Xaml.Media.Animation.IDrillOutThemeAnimationStaticsMethods.ExitTargetProperty(_objRef_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimationStatics); }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimation => NativeObjectReference;
+
+        public DrillOutThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DrillOutThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal DrillOutThemeAnimation(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference
             ) : base(nativeObjectReference)
@@ -53,5 +59,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IDrillOutThemeAnimationMethods.ExitTargetName(_objRef_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimation);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IDrillOutThemeAnimationMethods.ExitTargetName(_objRef_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimation,value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DrillOutThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDrillOutThemeAnimationStatics);
     }
 }

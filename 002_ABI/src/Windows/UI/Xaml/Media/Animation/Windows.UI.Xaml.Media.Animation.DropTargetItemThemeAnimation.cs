@@ -20,6 +20,12 @@ namespace Windows.UI.Xaml.Media.Animation
         }
         public new static global::Windows.UI.Xaml.DependencyProperty TargetNameProperty { get => global::ABI.Windows.UI.Xaml.Media.Animation.IDropTargetItemThemeAnimationStaticsMethods.TargetNameProperty(_objRef_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimationStatics); }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimation => NativeObjectReference;
+
+        public DropTargetItemThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DropTargetItemThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal DropTargetItemThemeAnimation(
             global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference
             ) : base(nativeObjectReference)
@@ -35,5 +41,7 @@ namespace Windows.UI.Xaml.Media.Animation
             get => global::ABI.Windows.UI.Xaml.Media.Animation.IDropTargetItemThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimation);
             set => global::ABI.Windows.UI.Xaml.Media.Animation.IDropTargetItemThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimation,value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IDropTargetItemThemeAnimationStatics);
     }
 }

@@ -33,6 +33,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// that one native storyboard.
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IStoryboard => NativeObjectReference;
+
+        public Storyboard()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_Storyboard, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IStoryboard, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref="Storyboard"/> class.</summary>
         internal Storyboard(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -113,5 +119,7 @@ namespace Windows.UI.Xaml.Media.Animation
         /// fetches the collection from the native object rather than from a managed field.
         /// </summary>
         public global::Windows.UI.Xaml.Media.Animation.TimelineCollection Children => global::ABI.Windows.UI.Xaml.Media.Animation.IStoryboardMethods.Children(_objRef_Windows_UI_Xaml_Media_Animation_IStoryboard);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IStoryboardStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.Storyboard", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IStoryboardStatics);
     }
 }

@@ -29,6 +29,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// constructor, so all reads and writes reach the one native animation.
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISwipeBackThemeAnimation => NativeObjectReference;
+
+        public SwipeBackThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_SwipeBackThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISwipeBackThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref="SwipeBackThemeAnimation"/> class.</summary>
         internal SwipeBackThemeAnimation(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -98,5 +104,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // element with that name exists.
             set => global::ABI.Windows.UI.Xaml.Media.Animation.ISwipeBackThemeAnimationMethods.TargetName(_objRef_Windows_UI_Xaml_Media_Animation_ISwipeBackThemeAnimation, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISwipeBackThemeAnimationStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.SwipeBackThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISwipeBackThemeAnimationStatics);
     }
 }

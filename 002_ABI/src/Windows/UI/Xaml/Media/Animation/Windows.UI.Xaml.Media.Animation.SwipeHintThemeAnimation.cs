@@ -29,6 +29,12 @@ namespace Windows.UI.Xaml.Media.Animation
         /// constructor, so all reads and writes reach the one native animation.
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISwipeHintThemeAnimation => NativeObjectReference;
+
+        public SwipeHintThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_SwipeHintThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISwipeHintThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         /// <summary>Initializes a new instance of the <see cref="SwipeHintThemeAnimation"/> class.</summary>
         internal SwipeHintThemeAnimation(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -98,5 +104,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // property and this setter does not touch it.
             set => global::ABI.Windows.UI.Xaml.Media.Animation.ISwipeHintThemeAnimationMethods.ToVerticalOffset(_objRef_Windows_UI_Xaml_Media_Animation_ISwipeHintThemeAnimation, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISwipeHintThemeAnimationStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.SwipeHintThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_ISwipeHintThemeAnimationStatics);
     }
 }

@@ -9,6 +9,12 @@ namespace Windows.UI.Xaml.Media.Animation
     public sealed partial class ColorAnimationUsingKeyFrames : Timeline
     {
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFrames => this.NativeObjectReference;
+
+        public ColorAnimationUsingKeyFrames()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ColorAnimationUsingKeyFrames, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFrames, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal ColorAnimationUsingKeyFrames(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -48,6 +54,8 @@ namespace Windows.UI.Xaml.Media.Animation
                 return ABI.Windows.UI.Xaml.Media.Animation.IColorAnimationUsingKeyFramesMethods.KeyFrames(_objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFrames);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFramesStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.ColorAnimationUsingKeyFrames", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IColorAnimationUsingKeyFramesStatics);
     }
 }
 namespace Windows.UI.Xaml.Media.Animation

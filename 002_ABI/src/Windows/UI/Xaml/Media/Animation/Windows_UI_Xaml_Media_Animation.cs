@@ -382,6 +382,12 @@ namespace Windows.UI.Xaml.Media.Animation
             get => NativeObjectReference;
         }
 
+        public PointerDownThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PointerDownThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPointerDownThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation"/> instance representing an existing COM interface pointer.</summary>
         /// <param name="nativeObjectReference">An object reference to an existing COM interface pointer.</param>
         /// <remarks>Always use this constructor when initializing a type hierarchy from native code.</remarks>
@@ -440,6 +446,8 @@ namespace Windows.UI.Xaml.Media.Animation
                 ABI.Windows.UI.Xaml.Media.Animation.IPointerDownThemeAnimationMethods.TargetName(_default, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPointerDownThemeAnimationStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPointerDownThemeAnimationStatics);
     }
 }
 
@@ -459,6 +467,12 @@ namespace Windows.UI.Xaml.Media.Animation
         {
             get => NativeObjectReference;
         }
+
+        public PointerUpThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PointerUpThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPointerUpThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation"/> instance representing an existing COM interface pointer.</summary>
         /// <param name="nativeObjectReference">An object reference to an existing COM interface pointer.</param>
@@ -518,6 +532,8 @@ namespace Windows.UI.Xaml.Media.Animation
                 ABI.Windows.UI.Xaml.Media.Animation.IPointerUpThemeAnimationMethods.TargetName(_default, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPointerUpThemeAnimationStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPointerUpThemeAnimationStatics);
     }
 }
 
@@ -537,6 +553,12 @@ namespace Windows.UI.Xaml.Media.Animation
         {
             get => NativeObjectReference;
         }
+
+        public PopInThemeAnimation()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_PopInThemeAnimation, in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPopInThemeAnimation, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
 
         /// <summary>Creates a <see cref="global::Windows.UI.Xaml.Media.Animation.PopInThemeAnimation"/> instance representing an existing COM interface pointer.</summary>
         /// <param name="nativeObjectReference">An object reference to an existing COM interface pointer.</param>
@@ -646,5 +668,7 @@ namespace Windows.UI.Xaml.Media.Animation
                 ABI.Windows.UI.Xaml.Media.Animation.IPopInThemeAnimationMethods.TargetName(_default, value);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_IPopInThemeAnimationStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.PopInThemeAnimation", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Animation_IPopInThemeAnimationStatics);
     }
 }

@@ -520,6 +520,25 @@ internal static class IMapControlMethods
         int hr = ((delegate* unmanaged[MemberFunction]<void*, double, int>)(*(void***)thisPtr)[46])(thisPtr, value);
         global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
     }
+
+    public static unsafe global::Windows.Foundation.IAsyncOperation<bool> TrySetViewBoundsAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Devices.Geolocation.GeoboundingBox bounds, global::Windows.UI.Xaml.Thickness? margin, global::Windows.UI.Xaml.Controls.Maps.MapAnimationKind animation)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __bounds = global::ABI.Windows.Devices.Geolocation.GeoboundingBoxMarshaller.ConvertToUnmanaged(bounds);
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __margin = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(margin);
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int, void**, int>)(*(void***)thisPtr)[10])(thisPtr, __bounds.GetThisPtrUnsafe(), __margin.GetThisPtrUnsafe(), (int)animation, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return ConvertBoolAsyncOperationToManaged1(null, __retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
+    }
 }
 internal static class IMapControl2Methods
 {
@@ -944,6 +963,24 @@ internal static class IMapControl5Methods
         void* thisPtr = thisValue.GetThisPtrUnsafe();
         using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __value = global::ABI.Windows.UI.Xaml.Controls.Maps.MapStyleSheetMarshaller.ConvertToUnmanaged(value);
         int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[15])(thisPtr, __value.GetThisPtrUnsafe());
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+    }
+
+    public static unsafe global::Windows.UI.Xaml.Thickness ViewPadding(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        global::Windows.UI.Xaml.Thickness __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Thickness*, int>)(*(void***)thisPtr)[16])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        return __retval;
+    }
+
+    public static unsafe void ViewPadding(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Thickness value)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Xaml.Thickness, int>)(*(void***)thisPtr)[17])(thisPtr, value);
         global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
     }
 }
