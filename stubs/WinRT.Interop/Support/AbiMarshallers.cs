@@ -134,6 +134,11 @@ internal static unsafe class Objects
             return result;
         }
 
+        if (NativeAsyncInfo.TryCreate(typeof(T), value, out object operation))
+        {
+            return (T)operation;
+        }
+
         throw new InvalidCastException($"The native object ({managed?.GetType()}) is not a '{typeof(T)}'.");
     }
 

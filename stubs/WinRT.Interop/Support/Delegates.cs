@@ -264,8 +264,9 @@ public static unsafe class DelegateMarshaller
     }
 
     /// <summary>
-    /// Converts one pointer-sized argument to its declared type: an object (null if the native object is not of
-    /// the declared type, as when no projected class implements a generic interface), a string, or a number or enum.
+    /// Converts one pointer-sized argument to its declared type: an object (a native asynchronous operation without
+    /// a projected class as <see cref="NativeAsyncInfo"/>, else null if the native object is not of the declared
+    /// type), a string, or a number or enum.
     /// </summary>
     private static object ConvertArgument(nint value, Type type)
     {
@@ -282,7 +283,7 @@ public static unsafe class DelegateMarshaller
                 managed = wrapper.Target;
             }
 
-            return type.IsInstanceOfType(managed) ? managed : null;
+            return type.IsInstanceOfType(managed) ? managed : NativeAsyncInfo.TryCreate(type, (void*)value, out object operation) ? operation : null;
         }
 
         if (type == typeof(bool))
