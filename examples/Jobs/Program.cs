@@ -67,10 +67,18 @@ notifier.Terminate();
 WindowsRuntime.Host.Signals.Set("jobs-ready");
 Console.WriteLine($"  signals: jobs-ready, jobs-other, jobs-ready after Terminate: the handler ran {signalled} time(s)");
 
-Console.WriteLine("Job 13, a window-handle helper: DataTransferManagerExtensions.ShowShareUIForWindow");
+Console.WriteLine("Job 13, window-handle helpers: DataTransferManagerExtensions, PrintManagerExtensions");
 nint window = WindowsRuntime.Host.AppWindows.Open();
 Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
-Console.WriteLine($"  the share UI was shown over window 0x{window:X}: its requests are [{string.Join(", ", WindowsRuntime.Host.AppWindows.Requests(window))}]");
+WindowsRuntime.Host.AppWindows.Answer(window, 1);
+Windows.Foundation.IAsyncOperation<bool> printed = Windows.Graphics.Printing.PrintManagerExtensions.ShowPrintUIForWindowAsync(window);
+while (printed.Status == Windows.Foundation.AsyncStatus.Started)
+{
+    System.Threading.Thread.Sleep(10);
+}
+
+Console.WriteLine($"  ShowPrintUIForWindowAsync, the user printed: {printed.Status}, result {printed.GetResults()}");
+Console.WriteLine($"  the dialogs shown over window 0x{window:X}: [{string.Join(", ", WindowsRuntime.Host.AppWindows.Requests(window))}]");
 WindowsRuntime.Host.AppWindows.Close(window);
 try
 {

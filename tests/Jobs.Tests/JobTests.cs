@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.System.Power;
@@ -115,12 +116,16 @@ public class JobTests
     }
 
     [Fact]
-    public void Job13_WindowHandle_DataTransferManagerShowShareUIForWindow()
+    public void Job13_WindowHandle_ShareAndPrintUIForWindow()
     {
         nint window = AppWindows.Open();
 
         Windows.ApplicationModel.DataTransfer.DataTransferManagerExtensions.ShowShareUIForWindow(window);
+        AppWindows.Answer(window, 1);
+        IAsyncOperation<bool> printed = Windows.Graphics.Printing.PrintManagerExtensions.ShowPrintUIForWindowAsync(window);
+        SpinWait.SpinUntil(() => printed.Status != AsyncStatus.Started, TimeSpan.FromSeconds(10));
 
-        Assert.Equal(["share"], AppWindows.Requests(window));
+        Assert.True(printed.GetResults());
+        Assert.Equal(["share", "print"], AppWindows.Requests(window));
     }
 }
