@@ -157,7 +157,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynBusObjectStoppedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynBusObjectStoppedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynBusObjectStoppedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynBusObjectStoppedEventArgs))]
     public sealed class AllJoynBusObjectStoppedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -221,7 +221,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynCredentials")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynCredentialsComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynCredentialsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynCredentials))]
     public sealed class AllJoynCredentials : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -250,7 +250,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynCredentialsRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynCredentialsRequestedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynCredentialsRequestedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynCredentialsRequestedEventArgs))]
     public sealed class AllJoynCredentialsRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -280,7 +280,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynCredentialsVerificationRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynCredentialsVerificationRequestedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynCredentialsVerificationRequestedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynCredentialsVerificationRequestedEventArgs))]
     public sealed class AllJoynCredentialsVerificationRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -313,7 +313,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynMessageInfo")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynMessageInfoComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynMessageInfoComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynMessageInfo))]
     public sealed class AllJoynMessageInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -385,7 +385,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynProducerStoppedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynProducerStoppedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynProducerStoppedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynProducerStoppedEventArgs))]
     public sealed class AllJoynProducerStoppedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -449,7 +449,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynServiceInfo")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynServiceInfoComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynServiceInfoComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynServiceInfo))]
     public sealed partial class AllJoynServiceInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -533,7 +533,7 @@ namespace Windows.Devices.AllJoyn
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.AllJoyn.AllJoynServiceInfoRemovedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.Devices.AllJoyn.AllJoynServiceInfoRemovedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynServiceInfoRemovedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Devices.AllJoyn.IAllJoynServiceInfoRemovedEventArgs))]
     public sealed class AllJoynServiceInfoRemovedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
