@@ -1,4 +1,4 @@
-// Stand-in: the interface entries of a Windows.Foundation.AsyncActionCompletedHandler handed to native code (the delegate, its IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+// Stand-in: the interface entries of a boxed Windows.Foundation.AsyncActionCompletedHandler (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
@@ -15,20 +15,57 @@ namespace ABI.Windows.Foundation
             Entries.Delegate.Vtable = AsyncActionCompletedHandlerImpl.Vtable;
             Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Foundation.AsyncActionCompletedHandler));
             Entries.DelegateReference.Vtable = AsyncActionCompletedHandlerReferenceImpl.Vtable;
-            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    internal static unsafe class AsyncActionCompletedHandlerReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static ReferenceVftbl Vftbl;
+
+        static AsyncActionCompletedHandlerReferenceImpl()
+        {
+            *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return WellKnownErrorCodes.E_POINTER;
+            }
+
+            try
+            {
+                *(void**)result = AsyncActionCompletedHandlerMarshaller.ConvertToUnmanaged((global::Windows.Foundation.AsyncActionCompletedHandler)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                return WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
         }
     }
 }

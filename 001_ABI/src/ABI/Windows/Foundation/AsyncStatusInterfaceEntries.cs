@@ -13,20 +13,20 @@ namespace ABI.Windows.Foundation
         {
             Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Foundation.AsyncStatus));
             Entries.IReferenceValue.Vtable = AsyncStatusVtable.Vtable;
-            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
-            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
-            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
-            Entries.IStringable.Vtable = IStringableImpl.Vtable;
-            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
-            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
-            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
-            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
-            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
-            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
-            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
-            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
-            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }
