@@ -766,7 +766,7 @@ namespace Windows.UI.Xaml.Controls
         }
 
         /// <inheritdoc cref="global::ABI.Windows.UI.Xaml.Controls.IControl4.ElementSoundMode"/>
-        public global::Windows.UI.Xaml.Controls.ElementSoundMode ElementSoundMode
+        public global::Windows.UI.Xaml.ElementSoundMode ElementSoundMode
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IControl4Methods.ElementSoundMode(_objRef_Windows_UI_Xaml_Controls_IControl4);
             set => global::ABI.Windows.UI.Xaml.Controls.IControl4Methods.ElementSoundMode(_objRef_Windows_UI_Xaml_Controls_IControl4, value);
