@@ -3,7 +3,7 @@ namespace Windows.Web.Syndication
     partial class SyndicationItem
     {
 
-        public SyndicationItem(string title, global::Windows.Web.Syndication.SyndicationContent content, global::Windows.System.Uri uri)
+        public SyndicationItem(string title, global::Windows.Web.Syndication.SyndicationContent content, global::System.Uri uri)
             : this(new CreateSyndicationItem_3Args(title, content, uri))
         {
         }
