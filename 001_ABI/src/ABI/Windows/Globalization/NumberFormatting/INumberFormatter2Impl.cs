@@ -5,12 +5,85 @@ namespace ABI.Windows.Globalization.NumberFormatting
 {
     public static unsafe partial class INumberFormatter2Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INumberFormatter2Vftbl Vftbl;
+
+        static unsafe INumberFormatter2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.FormatInt_0 = &Do_Abi_FormatInt_0;
+            Vftbl.FormatUInt_1 = &Do_Abi_FormatUInt_1;
+            Vftbl.FormatDouble_2 = &Do_Abi_FormatDouble_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INumberFormatter2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, long, void**, int> FormatInt_0;
+            public delegate* unmanaged[MemberFunction]<void*, ulong, void**, int> FormatUInt_1;
+            public delegate* unmanaged[MemberFunction]<void*, double, void**, int> FormatDouble_2;
+        }
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+            }
+        }
+    
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_FormatInt_0(void* thisPtr, long value, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatter2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FormatInt(value));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_FormatUInt_1(void* thisPtr, ulong value, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatter2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FormatUInt(value));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_FormatDouble_2(void* thisPtr, double value, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatter2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FormatDouble(value));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

@@ -9,6 +9,53 @@ namespace ABI.Windows.Globalization.NumberFormatting
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertStringListToUnmanaged(
             [global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _,
             global::System.Collections.Generic.IReadOnlyList<string> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INumberFormatterOptionsVftbl Vftbl;
+
+        static unsafe INumberFormatterOptionsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Languages_0 = &Do_Abi_get_Languages_0;
+            Vftbl.get_GeographicRegion_1 = &Do_Abi_get_GeographicRegion_1;
+            Vftbl.get_IntegerDigits_2 = &Do_Abi_get_IntegerDigits_2;
+            Vftbl.put_IntegerDigits_3 = &Do_Abi_put_IntegerDigits_3;
+            Vftbl.get_FractionDigits_4 = &Do_Abi_get_FractionDigits_4;
+            Vftbl.put_FractionDigits_5 = &Do_Abi_put_FractionDigits_5;
+            Vftbl.get_IsGrouped_6 = &Do_Abi_get_IsGrouped_6;
+            Vftbl.put_IsGrouped_7 = &Do_Abi_put_IsGrouped_7;
+            Vftbl.get_IsDecimalPointAlwaysDisplayed_8 = &Do_Abi_get_IsDecimalPointAlwaysDisplayed_8;
+            Vftbl.put_IsDecimalPointAlwaysDisplayed_9 = &Do_Abi_put_IsDecimalPointAlwaysDisplayed_9;
+            Vftbl.get_NumeralSystem_10 = &Do_Abi_get_NumeralSystem_10;
+            Vftbl.put_NumeralSystem_11 = &Do_Abi_put_NumeralSystem_11;
+            Vftbl.get_ResolvedLanguage_12 = &Do_Abi_get_ResolvedLanguage_12;
+            Vftbl.get_ResolvedGeographicRegion_13 = &Do_Abi_get_ResolvedGeographicRegion_13;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INumberFormatterOptionsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Languages_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_GeographicRegion_1;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_IntegerDigits_2;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> put_IntegerDigits_3;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_FractionDigits_4;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> put_FractionDigits_5;
+            public delegate* unmanaged[MemberFunction]<void*, byte*, int> get_IsGrouped_6;
+            public delegate* unmanaged[MemberFunction]<void*, byte, int> put_IsGrouped_7;
+            public delegate* unmanaged[MemberFunction]<void*, byte*, int> get_IsDecimalPointAlwaysDisplayed_8;
+            public delegate* unmanaged[MemberFunction]<void*, byte, int> put_IsDecimalPointAlwaysDisplayed_9;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NumeralSystem_10;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_NumeralSystem_11;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ResolvedLanguage_12;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ResolvedGeographicRegion_13;
+        }
+
 
         public static nint Vtable
         {
@@ -169,6 +216,86 @@ namespace ABI.Windows.Globalization.NumberFormatting
             try
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NumeralSystem = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_get_Languages_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = ConvertStringListToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Languages).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_get_GeographicRegion_1(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GeographicRegion);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_get_NumeralSystem_10(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NumeralSystem);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_get_ResolvedLanguage_12(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ResolvedLanguage);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static int Do_Abi_get_ResolvedGeographicRegion_13(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberFormatterOptions>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ResolvedGeographicRegion);
                 return 0;
             }
             catch (global::System.Exception __exception__)

@@ -72,10 +72,86 @@ namespace ABI.Windows.Globalization.NumberFormatting
     }
     public static partial class INumberParserImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INumberParserVftbl Vftbl;
+
+        static unsafe INumberParserImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ParseInt_0 = &Do_Abi_ParseInt_0;
+            Vftbl.ParseUInt_1 = &Do_Abi_ParseUInt_1;
+            Vftbl.ParseDouble_2 = &Do_Abi_ParseDouble_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INumberParserVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> ParseInt_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> ParseUInt_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> ParseDouble_2;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ParseInt_0(void* thisPtr, void* text, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged<long>(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberParser>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)
+                    .ParseInt(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(text))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ParseUInt_1(void* thisPtr, void* text, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged<ulong>(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberParser>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)
+                    .ParseUInt(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(text))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ParseDouble_2(void* thisPtr, void* text, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged<double>(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberParser>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)
+                    .ParseDouble(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(text))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
@@ -274,10 +350,49 @@ namespace ABI.Windows.Globalization.NumberFormatting
     }
     public static partial class INumberRounderOptionImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INumberRounderOptionVftbl Vftbl;
+
+        static unsafe INumberRounderOptionImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_NumberRounder_0 = &Do_Abi_get_NumberRounder_0;
+            Vftbl.put_NumberRounder_1 = &Do_Abi_put_NumberRounder_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INumberRounderOptionVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NumberRounder_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_NumberRounder_1;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_NumberRounder_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Globalization.NumberFormatting.INumberRounderOption>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NumberRounder).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
