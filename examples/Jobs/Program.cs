@@ -2,6 +2,12 @@
 using System;
 using Windows.Foundation;
 
+Console.WriteLine("Job 1, the default constructor: DecimalFormatter");
+Windows.Globalization.NumberFormatting.DecimalFormatter formatter = new();
+formatter.FractionDigits = 2;
+Console.WriteLine($"  FractionDigits = 2: Format(1234.5) = {formatter.Format(1234.5)}, Format(7) = {formatter.Format(7)}");
+Console.WriteLine($"  ParseDouble(\"12.25\") = {formatter.ParseDouble("12.25")}, ParseDouble(\"twelve\") is null: {formatter.ParseDouble("twelve") is null}");
+
 Console.WriteLine("Job 3, static members: GuidHelper");
 Guid created = GuidHelper.CreateNewGuid();
 Guid empty = GuidHelper.Empty;
@@ -53,6 +59,10 @@ Console.WriteLine("Job 9, boxing a value: PropertyValue.CreateInt32");
 object boxedNumber = PropertyValue.CreateInt32(42);
 Console.WriteLine($"  CreateInt32(42) comes back as {boxedNumber.GetType().Name} {boxedNumber}");
 
+Console.WriteLine("Job 10, a C# interface implementation the host calls: INumberRounder");
+formatter.NumberRounder = new HalvesRounder();
+Console.WriteLine($"  with a rounder to halves: Format(2.34) = {formatter.Format(2.34)}, Format(2.8) = {formatter.Format(2.8)}");
+
 Console.WriteLine("Job 11, a delegate handed to the host: SignalNotifier.AttachToEvent");
 int signalled = 0;
 Windows.System.Threading.Core.SignalNotifier notifier = Windows.System.Threading.Core.SignalNotifier.AttachToEvent("jobs-ready", (sender, timedOut) =>
@@ -89,8 +99,27 @@ catch (System.Runtime.InteropServices.COMException exception)
     Console.WriteLine($"  after the window closed: {exception.GetType().Name} 0x{exception.HResult:X8}: {exception.Message}");
 }
 
-Console.WriteLine("Job 14, an object as another of its interfaces: ValueSet as IPropertySet");
+Console.WriteLine("Job 14, an object as another of its interfaces: ValueSet as IPropertySet, DecimalFormatter as INumberParser and INumberFormatterOptions");
 Windows.Foundation.Collections.IPropertySet properties = new Windows.Foundation.Collections.ValueSet();
 properties["name"] = "jobs";
 properties["count"] = 42;
 Console.WriteLine($"  Count = {properties.Count}, properties[\"name\"] = {properties["name"]}, properties[\"count\"] = {properties["count"]} ({properties["count"].GetType().Name})");
+Windows.Globalization.NumberFormatting.INumberParser parser = formatter;
+Windows.Globalization.NumberFormatting.INumberFormatterOptions options = formatter;
+Console.WriteLine($"  DecimalFormatter as INumberParser: ParseInt(\"42\") = {parser.ParseInt("42")}; as INumberFormatterOptions: FractionDigits = {options.FractionDigits}");
+
+/// <summary>A rounder written in C# that the host calls while it formats: it rounds to the nearest half.</summary>
+internal sealed class HalvesRounder : Windows.Globalization.NumberFormatting.INumberRounder
+{
+    public int RoundInt32(int value) => value;
+
+    public uint RoundUInt32(uint value) => value;
+
+    public long RoundInt64(long value) => value;
+
+    public ulong RoundUInt64(ulong value) => value;
+
+    public float RoundSingle(float value) => MathF.Round(value * 2) / 2;
+
+    public double RoundDouble(double value) => Math.Round(value * 2) / 2;
+}

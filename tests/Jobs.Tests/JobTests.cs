@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
+using Windows.Globalization.NumberFormatting;
 using Windows.System.Power;
 using Windows.System.Threading.Core;
 using WindowsRuntime.Host;
@@ -17,6 +18,17 @@ namespace Jobs.Tests;
 
 public class JobTests
 {
+    [Fact]
+    public void Job1_DefaultConstructor_DecimalFormatter()
+    {
+        DecimalFormatter formatter = new() { FractionDigits = 2 };
+
+        Assert.Equal("1234.50", formatter.Format(1234.5));
+        Assert.Equal("7.00", formatter.Format(7));
+        Assert.Equal(12.25, formatter.ParseDouble("12.25"));
+        Assert.Null(formatter.ParseDouble("twelve"));
+    }
+
     [Fact]
     public void Job3_StaticMembers_GuidHelper()
     {
@@ -55,6 +67,14 @@ public class JobTests
     public void Job9_Boxing_PropertyValueCreateInt32()
     {
         Assert.Equal(42, Assert.IsType<int>(PropertyValue.CreateInt32(42)));
+    }
+
+    [Fact]
+    public void Job10_InterfaceTheHostCalls_NumberRounder()
+    {
+        DecimalFormatter formatter = new() { FractionDigits = 2, NumberRounder = new HalvesRounder() };
+
+        Assert.Equal("2.50", formatter.Format(2.34));
     }
 
     [Fact]
@@ -103,9 +123,10 @@ public class JobTests
     }
 
     [Fact]
-    public void Job14_AnotherInterface_ValueSetAsIPropertySet()
+    public void Job14_AnotherInterface_ValueSetAsIPropertySetAndDecimalFormatterAsParserAndOptions()
     {
         IPropertySet properties = new ValueSet();
+        DecimalFormatter formatter = new() { FractionDigits = 3 };
 
         properties["name"] = "jobs";
         properties["count"] = 42;
@@ -113,6 +134,8 @@ public class JobTests
         Assert.Equal(2, properties.Count);
         Assert.Equal("jobs", properties["name"]);
         Assert.Equal(42, Assert.IsType<int>(properties["count"]));
+        Assert.Equal(42, ((INumberParser)formatter).ParseInt("42"));
+        Assert.Equal(3, ((INumberFormatterOptions)formatter).FractionDigits);
     }
 
     [Fact]
@@ -127,5 +150,20 @@ public class JobTests
 
         Assert.True(printed.GetResults());
         Assert.Equal(["share", "print"], AppWindows.Requests(window));
+    }
+
+    private sealed class HalvesRounder : INumberRounder
+    {
+        public int RoundInt32(int value) => value;
+
+        public uint RoundUInt32(uint value) => value;
+
+        public long RoundInt64(long value) => value;
+
+        public ulong RoundUInt64(ulong value) => value;
+
+        public float RoundSingle(float value) => MathF.Round(value * 2) / 2;
+
+        public double RoundDouble(double value) => Math.Round(value * 2) / 2;
     }
 }
