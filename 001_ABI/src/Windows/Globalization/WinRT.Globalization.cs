@@ -11,7 +11,7 @@ namespace Windows.Globalization
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendar => NativeObjectReference;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ITimeZoneOnCalendar => field ?? base.GetRequiredObjReferenceForInterface<global::Windows.Globalization.ITimeZoneOnCalendar>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ITimeZoneOnCalendar => field ??= GetObjectReferenceForInterface(typeof(global::Windows.Globalization.ITimeZoneOnCalendar).TypeHandle);
 
         public Calendar(global::System.Collections.Generic.IEnumerable<string> languages)
             : this(new CreateCalendarDefaultCalendarAndClock_1Args(languages))
@@ -542,9 +542,9 @@ namespace Windows.Globalization
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarIdentifiersStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Globalization.CalendarIdentifiers");
 
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarIdentifiersStatics2 => field ??= _objRef_Windows_Globalization_ICalendarIdentifiersStatics.AsInterface<global::Windows.Globalization.ICalendarIdentifiersStatics2>();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarIdentifiersStatics2 => field ??= _objRef_Windows_Globalization_ICalendarIdentifiersStatics.As(typeof(global::Windows.Globalization.ICalendarIdentifiersStatics2).GUID);
 
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarIdentifiersStatics3 => field ??= _objRef_Windows_Globalization_ICalendarIdentifiersStatics.AsInterface<global::Windows.Globalization.ICalendarIdentifiersStatics3>();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Globalization_ICalendarIdentifiersStatics3 => field ??= _objRef_Windows_Globalization_ICalendarIdentifiersStatics.As(typeof(global::Windows.Globalization.ICalendarIdentifiersStatics3).GUID);
         public static string ChineseLunar => global::ABI.Windows.Globalization.ICalendarIdentifiersStatics3Methods.ChineseLunar(_objRef_Windows_Globalization_ICalendarIdentifiersStatics3);
         public static string Gregorian => global::ABI.Windows.Globalization.ICalendarIdentifiersStaticsMethods.Gregorian(_objRef_Windows_Globalization_ICalendarIdentifiersStatics);
         public static string Hebrew => global::ABI.Windows.Globalization.ICalendarIdentifiersStaticsMethods.Hebrew(_objRef_Windows_Globalization_ICalendarIdentifiersStatics);
