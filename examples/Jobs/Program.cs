@@ -55,9 +55,12 @@ catch (System.Collections.Generic.KeyNotFoundException exception)
     Console.WriteLine($"  map[\"durian\"] threw {exception.GetType().Name}: {exception.Message}");
 }
 
-Console.WriteLine("Job 9, boxing a value: PropertyValue.CreateInt32");
+Console.WriteLine("Job 9, boxing a value: PropertyValue.CreateInt32, an enum as IReference<T>");
 object boxedNumber = PropertyValue.CreateInt32(42);
 Console.WriteLine($"  CreateInt32(42) comes back as {boxedNumber.GetType().Name} {boxedNumber}");
+Windows.Foundation.Collections.ValueSet days = new();
+days["first"] = Windows.Globalization.DayOfWeek.Friday;
+Console.WriteLine($"  DayOfWeek.Friday boxed as IReference<DayOfWeek> for the host and read back: {days["first"]} ({days["first"].GetType().Name})");
 
 Console.WriteLine("Job 10, a C# interface implementation the host calls: INumberRounder");
 formatter.NumberRounder = new HalvesRounder();

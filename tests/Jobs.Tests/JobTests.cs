@@ -64,9 +64,12 @@ public class JobTests
     }
 
     [Fact]
-    public void Job9_Boxing_PropertyValueCreateInt32()
+    public void Job9_Boxing_PropertyValueCreateInt32AndAnEnum()
     {
+        ValueSet values = new() { ["day"] = Windows.Globalization.DayOfWeek.Friday };
+
         Assert.Equal(42, Assert.IsType<int>(PropertyValue.CreateInt32(42)));
+        Assert.Equal(Windows.Globalization.DayOfWeek.Friday, Assert.IsType<Windows.Globalization.DayOfWeek>(values["day"]));
     }
 
     [Fact]
