@@ -15,11 +15,24 @@ namespace Windows.Web.Syndication
         private sealed class CreateSyndicationLink_1 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateSyndicationLink_1 Instance = new CreateSyndicationLink_1();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.Web.Syndication.SyndicationLink.CreateSyndicationLink_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.Web.Syndication.SyndicationLink.CreateSyndicationLink_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_Web_Syndication_ISyndicationLinkFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __uri = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.uri);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __uri.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Syndication_ISyndicationLinkFactory => _staticObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Syndication.SyndicationLink", in global::ABI.InterfaceIIDs.IID_Windows_Web_Syndication_ISyndicationLinkFactory);
 
-        public SyndicationLink(global::Windows.System.Uri uri)
+        public SyndicationLink(global::System.Uri uri)
             : this(new CreateSyndicationLink_1Args(uri))
         {
         }
@@ -29,7 +42,7 @@ namespace Windows.Web.Syndication
         {
         }
 
-        public SyndicationLink(global::Windows.System.Uri uri, string relationship, string title, string mediaType, uint length)
+        public SyndicationLink(global::System.Uri uri, string relationship, string title, string mediaType, uint length)
             : this(new CreateSyndicationLinkEx_5Args(uri, relationship, title, mediaType, length))
         {
         }
