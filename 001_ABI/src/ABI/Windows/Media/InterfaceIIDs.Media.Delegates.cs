@@ -15,5 +15,11 @@ namespace ABI
 
         /// <summary>The IID of <c>IReference`1</c> of <c>Windows.Media.Devices.RedialRequestedEventHandler</c>.</summary>
         public static readonly global::System.Guid IID_Windows_Media_Devices_RedialRequestedEventHandlerReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Media.Devices.RedialRequestedEventHandler));
+
+        /// <summary>The IID of <c>Windows.Media.Protection.RebootNeededEventHandler</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Protection_RebootNeededEventHandler = typeof(global::Windows.Media.Protection.RebootNeededEventHandler).GUID;
+
+        /// <summary>The IID of <c>IReference`1</c> of <c>Windows.Media.Protection.RebootNeededEventHandler</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Protection_RebootNeededEventHandlerReference = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Media.Protection.RebootNeededEventHandler));
     }
 }

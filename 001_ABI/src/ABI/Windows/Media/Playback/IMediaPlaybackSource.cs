@@ -9,6 +9,9 @@ namespace ABI.Windows.Media.Playback
 {
     public static partial class IMediaPlaybackSourceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
