@@ -33,6 +33,9 @@ public static unsafe partial class ICompositionInteractionSourceImpl
     {
         *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
     }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
 
 
     /// <summary>Gets the implementation vtable dispatch pointer.</summary>

@@ -74,6 +74,19 @@ namespace Windows.UI.Input.Inking.Core
             /// Creates a new instance of the <see cref="Create_2"/> type.
             /// </summary>
             public Create_2() { }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.UI.Input.Inking.Core.CoreIncrementalInkStroke.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.UI.Input.Inking.Core.CoreIncrementalInkStroke.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Input_Inking_Core_ICoreIncrementalInkStrokeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __drawingAttributes = global::ABI.Windows.UI.Input.Inking.InkDrawingAttributesMarshaller.ConvertToUnmanaged(args.drawingAttributes);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Matrix3x2, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __drawingAttributes.GetThisPtrUnsafe(), args.pointTransform, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private readonly ref struct Create_2Args
