@@ -1,11 +1,7 @@
 namespace ABI.Windows.UI.Input.Inking.Analysis
 {
-    [global::WindowsRuntime.InteropServices.ComInterfaceEntry]
-    [global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshaller]
-    [global::WindowsRuntime.InteropServices.ReferenceImpl(global::WindowsRuntime.InteropServices.CreateReferenceImpl.Yes, "Windows.Foundation.IReference`1<Windows.UI.Input.Inking.Analysis.InkAnalysisDrawingKind>", "cinterface(IInspectable)")]
     internal unsafe partial interface InkAnalysisDrawingKindComInterfaceEntries;
 
-    [global::WindowsRuntime.InteropServices.ReferenceImplVftbl(typeof(InkAnalysisDrawingKindComInterfaceEntries), "Value")]
     internal static partial class InkAnalysisDrawingKindReferenceVtable
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]

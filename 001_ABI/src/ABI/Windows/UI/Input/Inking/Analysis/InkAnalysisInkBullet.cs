@@ -1,7 +1,7 @@
 namespace ABI.Windows.UI.Input.Inking.Analysis;
 
 /// <inheritdoc cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisInkBullet"/>
-[global::WindowsRuntimeMetadata]
+[global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Inking.Analysis.InkAnalysisInkBullet")]
 public static class InkAnalysisInkBulletMarshaller
 {

@@ -15,15 +15,11 @@ public static class InkAnalysisNodeKindMarshaller
 /// <summary>
 /// A type marshaller for <see cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisNodeKind"/>.
 /// </summary>
-[global::WindowsRuntime.InteropServices.ComInterfaceEntry]
-[global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshaller]
-[global::WindowsRuntime.InteropServices.ReferenceImpl(global::WindowsRuntime.InteropServices.CreateReferenceImpl.Yes, "Windows.Foundation.IReference`1<Windows.UI.Input.Inking.Analysis.InkAnalysisNodeKind>", "cinterface(IInspectable)")]
 internal unsafe partial interface InkAnalysisNodeKindComInterfaceEntries;
 
 /// <summary>
 /// The <see cref="global::WindowsRuntime.InteropServices.IReference{T}"/> implementation to use for in marshalling scenarios.
 /// </summary>
-[global::WindowsRuntime.InteropServices.ReferenceImplVftbl(typeof(InkAnalysisNodeKindComInterfaceEntries), "Value")]
 internal static partial class InkAnalysisNodeKindReferenceVtable
 {
     [global::System.Runtime.CompilerServices.FixedAddressValueType]

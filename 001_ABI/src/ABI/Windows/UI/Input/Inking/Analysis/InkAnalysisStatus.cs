@@ -15,15 +15,11 @@ public static class InkAnalysisStatusMarshaller
 /// <summary>
 /// A type marshaller for <see cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisStatus"/>.
 /// </summary>
-[global::WindowsRuntime.InteropServices.ComInterfaceEntry]
-[global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshaller]
-[global::WindowsRuntime.InteropServices.ReferenceImpl(global::WindowsRuntime.InteropServices.CreateReferenceImpl.Yes, "Windows.Foundation.IReference`1<Windows.UI.Input.Inking.Analysis.InkAnalysisStatus>", "cinterface(IInspectable)")]
 internal unsafe partial interface InkAnalysisStatusComInterfaceEntries;
 
 /// <summary>
 /// The <see cref="global::WindowsRuntime.InteropServices.IReference{T}"/> implementation to use for in marshalling scenarios.
 /// </summary>
-[global::WindowsRuntime.InteropServices.ReferenceImplVftbl(typeof(InkAnalysisStatusComInterfaceEntries), "Value")]
 internal static partial class InkAnalysisStatusReferenceVtable
 {
     [global::System.Runtime.CompilerServices.FixedAddressValueType]

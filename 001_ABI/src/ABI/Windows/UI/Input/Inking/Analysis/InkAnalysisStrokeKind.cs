@@ -15,9 +15,6 @@ public static class InkAnalysisStrokeKindMarshaller
 /// <summary>
 /// A type marshaller for <see cref="global::Windows.UI.Input.Inking.Analysis.InkAnalysisStrokeKind"/>.
 /// </summary>
-[global::WindowsRuntime.InteropServices.ComInterfaceEntry]
-[global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshaller]
-[global::WindowsRuntime.InteropServices.ReferenceImpl(global::WindowsRuntime.InteropServices.CreateReferenceImpl.Yes, "Windows.Foundation.IReference`1<Windows.UI.Input.Inking.Analysis.InkAnalysisStrokeKind>", "cinterface(IInspectable)")]
 internal unsafe partial interface InkAnalysisStrokeKindComInterfaceEntries;
 
 internal sealed class InkAnalysisStrokeKindComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
