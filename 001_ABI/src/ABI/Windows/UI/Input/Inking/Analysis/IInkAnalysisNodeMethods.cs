@@ -9,7 +9,7 @@ namespace ABI.Windows.UI.Input.Inking.Analysis
         private static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode> ConvertToManaged_IReadOnlyList_IInkAnalysisNode([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-UI-Input-Inking-Analysis-IInkAnalysisNode>Marshaller, WinRT.Interop")] object _, void* value);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Foundation.Point> ConvertToManaged_IReadOnlyList_Point([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#CsWinRT>Windows-Foundation-Point>Marshaller, WinRT.Interop")] object _, void* value);
+        private static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Foundation.Point> ConvertToManaged_IReadOnlyList_Point([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#WinRT.Runtime>Windows-Foundation-Point>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::System.Collections.Generic.IReadOnlyList<uint> GetStrokeIds(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
