@@ -45,6 +45,12 @@ namespace ABI.Windows.System.Threading
     /// </summary>
     public static class TimerDestroyedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'TimerDestroyedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Threading.TimerDestroyedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, TimerDestroyedHandlerImpl.Vtable);
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged{TDelegate}(void*)"/>
         public static unsafe global::Windows.System.Threading.TimerDestroyedHandler? ConvertToManaged(void* value)
         {
@@ -212,6 +218,12 @@ namespace ABI.Windows.System.Threading
     /// </summary>
     public static class TimerElapsedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'TimerElapsedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Threading.TimerElapsedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, TimerElapsedHandlerImpl.Vtable);
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged{TDelegate}(void*)"/>
         public static unsafe global::Windows.System.Threading.TimerElapsedHandler? ConvertToManaged(void* value)
         {
@@ -379,6 +391,12 @@ namespace ABI.Windows.System.Threading
     /// </summary>
     public static class WorkItemHandlerMarshaller
     {
+        /// <summary>Converts a managed 'WorkItemHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.Threading.WorkItemHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, WorkItemHandlerImpl.Vtable);
+        }
+
         /// <inheritdoc cref="global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged{TDelegate}(void*)"/>
         public static unsafe global::Windows.System.Threading.WorkItemHandler? ConvertToManaged(void* value)
         {
