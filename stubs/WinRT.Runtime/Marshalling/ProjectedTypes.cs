@@ -116,9 +116,10 @@ internal static unsafe class ProjectedTypes
             type = ReferenceTypeNames.TryGetValue(argument, out Type primitive) ? primitive : FindProjectedValueType(argument);
         }
         else if (runtimeClassName.StartsWith(ReferenceArrayPrefix, StringComparison.Ordinal) && runtimeClassName.EndsWith('>')
-            && ReferenceTypeNames.TryGetValue(runtimeClassName[ReferenceArrayPrefix.Length..^1], out Type element) && !IsReferenceOrContainsReferences(element))
+            && ReferenceTypeNames.TryGetValue(runtimeClassName[ReferenceArrayPrefix.Length..^1], out Type element)
+            && !IsReferenceOrContainsReferences(element) && element != typeof(DateTimeOffset))
         {
-            // A boxed array (IReferenceArray<T>) of an unmanaged kind is unboxed to T[].
+            // A boxed array (IReferenceArray<T>) of an unmanaged kind whose ABI layout is its own (not the ABI DateTime) is unboxed to T[].
             type = element.MakeArrayType();
         }
         else if (FindType(runtimeClassName) is Type named && HasClassName(named, runtimeClassName))

@@ -17,11 +17,18 @@ internal static class WindowsRuntimeTypeSignature
     /// <summary>The IID of the parameterized interface <c>Windows.Foundation.IReference`1</c>.</summary>
     public static readonly Guid PIID_IReference = new("61c17706-2d65-11e0-9ae8-d48564015472");
 
+    /// <summary>The IID of the parameterized interface <c>Windows.Foundation.IReferenceArray`1</c>.</summary>
+    public static readonly Guid PIID_IReferenceArray = new("61c17707-2d65-11e0-9ae8-d48564015472");
+
     private static readonly ConcurrentDictionary<Type, Guid> ReferenceIids = new();
 
     /// <summary>Gets the IID of <c>IReference&lt;T&gt;</c> for a value type (or for the ABI struct of one).</summary>
     public static Guid GetReferenceIID(Type valueType)
         => ReferenceIids.GetOrAdd(valueType, static t => CreateIID($"pinterface({{{PIID_IReference:D}}};{GetSignature(GetProjectedType(t))})"));
+
+    /// <summary>Gets the IID of <c>IReferenceArray&lt;T&gt;</c> for an element type.</summary>
+    public static Guid GetReferenceArrayIID(Type elementType)
+        => CreateIID($"pinterface({{{PIID_IReferenceArray:D}}};{GetSignature(elementType)})");
 
     /// <summary>Computes the IID of the instantiation that a parameterized type signature names.</summary>
     public static Guid CreateIID(string signature) => global::WindowsRuntime.Host.ParameterizedInterfaceIds.GetIid(signature);

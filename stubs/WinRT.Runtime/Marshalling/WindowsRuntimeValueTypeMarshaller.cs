@@ -9,9 +9,6 @@ public static unsafe class WindowsRuntimeValueTypeMarshaller
 {
     private const long FileTimeOffsetTicks = 504911232000000000;
 
-    /// <summary>The IID of the parameterized interface <c>Windows.Foundation.IReferenceArray`1</c>.</summary>
-    private static readonly Guid PIID_IReferenceArray = new("61c17707-2d65-11e0-9ae8-d48564015472");
-
     /// <summary>
     /// Unboxes a native box (borrowed pointer) of a <typeparamref name="T"/>: a managed box passed to native code
     /// is unwrapped; a native one is queried for <c>IReference&lt;T&gt;</c> and read with <c>get_Value</c> (slot 6).
@@ -78,7 +75,7 @@ public static unsafe class WindowsRuntimeValueTypeMarshaller
     /// </summary>
     internal static Array UnboxArrayToManaged(void* value, Type elementType)
     {
-        Guid iid = WindowsRuntimeTypeSignature.CreateIID($"pinterface({{{PIID_IReferenceArray:D}}};{WindowsRuntimeTypeSignature.GetSignature(elementType)})");
+        Guid iid = WindowsRuntimeTypeSignature.GetReferenceArrayIID(elementType);
         int hr = IUnknownVftbl.QueryInterfaceUnsafe(value, in iid, out void* reference);
         if (hr < 0)
         {
