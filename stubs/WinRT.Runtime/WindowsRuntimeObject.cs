@@ -138,9 +138,7 @@ public abstract unsafe class WindowsRuntimeObject : ICustomQueryInterface
 
     private static bool HasOwnInterface(Type type, in Guid iid)
     {
-        WindowsRuntimeComWrappersMarshallerAttribute marshaller = WindowsRuntimeComWrappers.GetMarshaller(type);
-        int count;
-        ComWrappers.ComInterfaceEntry* entries = marshaller is not null ? marshaller.ComputeVtables(out count) : WindowsRuntimeInterfaceEntries.Compute(type, out count);
+        ComWrappers.ComInterfaceEntry* entries = WindowsRuntimeComWrappers.ComputeVtables(type, out int count);
         for (int i = 0; i < count; i++)
         {
             if (entries[i].IID == iid)

@@ -21,14 +21,18 @@ internal sealed unsafe class WindowsRuntimeComWrappers : ComWrappers
         => Marshallers.GetOrAdd(type, static t => t.GetCustomAttribute<WindowsRuntimeComWrappersMarshallerAttribute>(inherit: false));
 
     protected override ComInterfaceEntry* ComputeVtables(object obj, CreateComInterfaceFlags flags, out int count)
+        => ComputeVtables(obj.GetType(), out count);
+
+    /// <summary>Gets the interface entries of a type: its marshaller attribute's, else those made from its projected interfaces.</summary>
+    internal static ComInterfaceEntry* ComputeVtables(Type type, out int count)
     {
-        WindowsRuntimeComWrappersMarshallerAttribute marshaller = GetMarshaller(obj.GetType());
+        WindowsRuntimeComWrappersMarshallerAttribute marshaller = GetMarshaller(type);
         if (marshaller is not null)
         {
             return marshaller.ComputeVtables(out count);
         }
 
-        return WindowsRuntimeInterfaceEntries.Compute(obj.GetType(), out count);
+        return WindowsRuntimeInterfaceEntries.Compute(type, out count);
     }
 
     protected override object CreateObject(nint externalComObject, CreateObjectFlags flags)
