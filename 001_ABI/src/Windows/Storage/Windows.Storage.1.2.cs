@@ -14,8 +14,8 @@ public sealed partial class StorageLibrary : WindowsRuntimeObject
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.StorageLibrary, object> _definitionChangedEventSource;
 
     private WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibrary => this.NativeObjectReference;
-    private WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibrary2 => field ??= (_objRef_Windows_Storage_IStorageLibrary.As(global::ABI.Windows.Storage.IStorageLibrary2.IID));
-    private WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibrary3 => field ??= (_objRef_Windows_Storage_IStorageLibrary.As(global::ABI.Windows.Storage.IStorageLibrary3.IID));
+    private WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibrary2 => field ??= (_objRef_Windows_Storage_IStorageLibrary.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibrary2));
+    private WindowsRuntimeObjectReference _objRef_Windows_Storage_IStorageLibrary3 => field ??= (_objRef_Windows_Storage_IStorageLibrary.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_IStorageLibrary3));
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Storage.StorageLibrary, object> _eventSource_DefinitionChanged => _definitionChangedEventSource ?? CreateDefinitionChangedEventSource();
 
     [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "<GetEventSource>[CsWinRT] Windows-Storage-StorageLibrary-DefinitionChanged|object")]

@@ -15,6 +15,10 @@ namespace ABI.Windows.Storage;
 /// </summary>
 public static class ApplicationDataSetVersionHandlerMarshaller
 {
+    /// <summary>Converts a managed 'ApplicationDataSetVersionHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.ApplicationDataSetVersionHandler? value)
+        => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, ApplicationDataSetVersionHandlerImpl.Vtable);
+
     /// <summary>
     /// Converts a native object to its managed representation.
     /// </summary>

@@ -4,6 +4,30 @@ namespace ABI
     {
         // The interfaces below the code gives no GUID for: a GUID derived from the runtime name stands in (as in 002_ABI's table).
 
+        /// <summary>The IID of <c>Windows.Storage.IStorageFolder3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Storage_IStorageFolder3 = FromName("Windows.Storage.IStorageFolder3");
+
+        /// <summary>The IID of <c>Windows.Storage.IStorageLibrary2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Storage_IStorageLibrary2 = FromName("Windows.Storage.IStorageLibrary2");
+
+        /// <summary>The IID of <c>Windows.Storage.IStorageLibrary3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Storage_IStorageLibrary3 = FromName("Windows.Storage.IStorageLibrary3");
+
+        /// <summary>The IID of <c>Windows.Storage.AccessCache.IStorageItemMostRecentlyUsedList2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList2 = FromName("Windows.Storage.AccessCache.IStorageItemMostRecentlyUsedList2");
+
+        /// <summary>The IID of <c>Windows.Storage.FileProperties.IThumbnailProperties</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Storage_FileProperties_IThumbnailProperties = FromName("Windows.Storage.FileProperties.IThumbnailProperties");
+
+        /// <summary>The IID of <c>Windows.Storage.Pickers.IFileSavePicker2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Storage_Pickers_IFileSavePicker2 = FromName("Windows.Storage.Pickers.IFileSavePicker2");
+
+        /// <summary>The IID of <c>Windows.Storage.Pickers.IFileSavePicker3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Storage_Pickers_IFileSavePicker3 = FromName("Windows.Storage.Pickers.IFileSavePicker3");
+
+        /// <summary>The IID of <c>Windows.Storage.Pickers.IFileSavePicker4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Storage_Pickers_IFileSavePicker4 = FromName("Windows.Storage.Pickers.IFileSavePicker4");
+
         /// <summary>The IID of <c>Windows.Storage.BulkAccess.IFileInformationFactoryFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Storage_BulkAccess_IFileInformationFactoryFactory = FromName("Windows.Storage.BulkAccess.IFileInformationFactoryFactory");
 

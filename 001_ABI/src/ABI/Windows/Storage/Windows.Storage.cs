@@ -181,6 +181,12 @@ namespace ABI.Windows.Storage
     /// <inheritdoc cref="global::Windows.Storage.StreamedFileDataRequestedHandler"/>
     public static class StreamedFileDataRequestedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'StreamedFileDataRequestedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.StreamedFileDataRequestedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, StreamedFileDataRequestedHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged object to a managed <see cref="global::Windows.Storage.StreamedFileDataRequestedHandler"/> value.
         /// </summary>

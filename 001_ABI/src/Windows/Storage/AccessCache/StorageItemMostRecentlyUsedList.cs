@@ -29,12 +29,12 @@ public sealed class StorageItemMostRecentlyUsedList : global::WindowsRuntime.Win
     /// its reference wins, and a thread that loses the race returns the winner's reference instead
     /// of its own.
     /// </summary>
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_AccessCache_IStorageItemAccessList => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList.As<global::ABI.Windows.Storage.AccessCache.IStorageItemAccessList.Vftbl>(), null) ?? field;
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_AccessCache_IStorageItemAccessList => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList.As(typeof(global::Windows.Storage.AccessCache.IStorageItemAccessList).GUID), null) ?? field;
     /// <summary>
     /// Only the visibility overloads of Add and AddOrReplace use this reference, so a list that
     /// never calls them never performs this query.
     /// </summary>
-    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList2 => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList.As<global::ABI.Windows.Storage.AccessCache.IStorageItemMostRecentlyUsedList2.Vftbl>(), null) ?? field;
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList2 => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_AccessCache_IStorageItemMostRecentlyUsedList2), null) ?? field;
     /// <summary>
     /// Unsafe.As does no type check, so this relies on GetItemRemovedEventSource returning exactly
     /// an EventHandlerEventSource with these two type arguments. The index is forwarded as is along

@@ -8,8 +8,8 @@ namespace Windows.Storage.Compression
     public sealed class Compressor : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Storage.Streams.IOutputStream, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.Streams.IOutputStream>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Compression_ICompressor => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IOutputStream => field ??= _objRef_Windows_Storage_Compression_ICompressor.AsInterface<Windows.Storage.Streams.IOutputStream>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Storage_Compression_ICompressor.AsInterface<global::System.IDisposable>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IOutputStream => field ??= _objRef_Windows_Storage_Compression_ICompressor.As(typeof(global::Windows.Storage.Streams.IOutputStream).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Storage_Compression_ICompressor.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 
         public Compressor(global::Windows.Storage.Streams.IOutputStream underlyingStream)
             : this(new CreateCompressor_1Args(underlyingStream))
@@ -111,8 +111,8 @@ namespace Windows.Storage.Compression
     public sealed class Decompressor : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Storage.Streams.IInputStream, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Storage.Streams.IInputStream>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Compression_IDecompressor => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IInputStream => field ??= _objRef_Windows_Storage_Compression_IDecompressor.AsInterface<Windows.Storage.Streams.IInputStream>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Storage_Compression_IDecompressor.AsInterface<global::System.IDisposable>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IInputStream => field ??= _objRef_Windows_Storage_Compression_IDecompressor.As(typeof(global::Windows.Storage.Streams.IInputStream).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Storage_Compression_IDecompressor.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 
         public Decompressor(global::Windows.Storage.Streams.IInputStream underlyingStream)
             : this(new CreateDecompressor_1Args(underlyingStream))

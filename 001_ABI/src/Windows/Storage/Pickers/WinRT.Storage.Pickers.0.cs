@@ -17,15 +17,15 @@ namespace Windows.Storage.Pickers
         {
         }
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileSavePicker2 => field ??= base.NativeObjectReference.AsType<global::ABI.Windows.Storage.Pickers.IFileSavePicker2.Vftbl>(global::ABI.Windows.Storage.Pickers.IFileSavePicker2.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileSavePicker2 => field ??= base.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileSavePicker2);
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileSavePicker3 => field ??= base.NativeObjectReference.AsType<global::ABI.Windows.Storage.Pickers.IFileSavePicker3.Vftbl>(global::ABI.Windows.Storage.Pickers.IFileSavePicker3.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileSavePicker3 => field ??= base.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileSavePicker3);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_FileSavePicker => field is { IsInCurrentContext: true } ? field : field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Storage.Pickers.FileSavePicker");
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileSavePicker => base.NativeObjectReference;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileSavePicker4 => field ??= base.NativeObjectReference.AsType<global::ABI.Windows.Storage.Pickers.IFileSavePicker4.Vftbl>(global::ABI.Windows.Storage.Pickers.IFileSavePicker4.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Pickers_IFileSavePicker4 => field ??= base.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Storage_Pickers_IFileSavePicker4);
 
 
         public static global::Windows.Storage.Pickers.FileSavePicker CreateForUser(global::Windows.System.User user)

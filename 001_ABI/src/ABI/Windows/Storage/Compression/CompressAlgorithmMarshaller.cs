@@ -37,7 +37,7 @@ internal sealed unsafe class CompressAlgorithmComWrappersMarshallerAttribute : W
     {
         count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
 
-        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in CompressAlgorithmReferenceImpl.Entries);
+        return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in CompressAlgorithmInterfaceEntries.Entries);
     }
 }
 

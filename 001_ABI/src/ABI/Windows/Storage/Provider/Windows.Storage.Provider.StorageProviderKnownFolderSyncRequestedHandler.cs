@@ -11,6 +11,12 @@ namespace ABI.Windows.Storage.Provider
     /// <inheritdoc cref="global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestedHandler"/>
     public static class StorageProviderKnownFolderSyncRequestedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'StorageProviderKnownFolderSyncRequestedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, StorageProviderKnownFolderSyncRequestedHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged object (for marshalling scenarios) to a managed <see cref="global::Windows.Storage.Provider.StorageProviderKnownFolderSyncRequestedHandler"/> object.
         /// </summary>

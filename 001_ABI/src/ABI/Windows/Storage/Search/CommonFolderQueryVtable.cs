@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
+using ComInterfaceDispatch = System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
 using Windows.Storage.Search;
 
 namespace ABI.Windows.Storage.Search

@@ -7,6 +7,7 @@ using Windows.Storage.Search;
 using global::System.Collections.Generic;
 using global::Windows.Foundation.Collections;
 using WindowsRuntime.InteropServices;
+using ComInterfaceDispatch = System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
 
 namespace ABI.Windows.Storage.Search
 {
