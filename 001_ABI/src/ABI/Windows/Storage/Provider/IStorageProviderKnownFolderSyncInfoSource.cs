@@ -49,6 +49,31 @@ namespace ABI.Windows.Storage.Provider
         private static ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>> __KnownFolderSyncInfoChanged;
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object> GetKnownFolderSyncInfoChangedHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Storage-Provider-IStorageProviderKnownFolderSyncInfoSource|object>Marshaller, WinRT.Interop")] object _, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IStorageProviderKnownFolderSyncInfoSourceVftbl Vftbl;
+
+        static unsafe IStorageProviderKnownFolderSyncInfoSourceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetKnownFolderSyncInfo_0 = &Do_Abi_GetKnownFolderSyncInfo_0;
+            Vftbl.add_KnownFolderSyncInfoChanged_1 = &Do_Abi_add_KnownFolderSyncInfoChanged_1;
+            Vftbl.remove_KnownFolderSyncInfoChanged_2 = &Do_Abi_remove_KnownFolderSyncInfoChanged_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IStorageProviderKnownFolderSyncInfoSourceVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetKnownFolderSyncInfo_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_KnownFolderSyncInfoChanged_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_KnownFolderSyncInfoChanged_2;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -59,6 +84,25 @@ namespace ABI.Windows.Storage.Provider
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref __KnownFolderSyncInfoChanged) ?? GetOrCreateKnownFolderSyncInfoChangedTable();
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_KnownFolderSyncInfoChanged_1(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __thisObj = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = GetKnownFolderSyncInfoChangedHandler(null, handler);
+                *token = _KnownFolderSyncInfoChanged.GetOrCreateValue(__thisObj).AddEventHandler(__handler);
+                __thisObj.KnownFolderSyncInfoChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         private static unsafe int Do_Abi_remove_KnownFolderSyncInfoChanged_2(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
         {
@@ -84,6 +128,23 @@ namespace ABI.Windows.Storage.Provider
             Interlocked.CompareExchange(ref __KnownFolderSyncInfoChanged, new ConditionalWeakTable<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource, object>>>(), null);
             return Volatile.Read(ref __KnownFolderSyncInfoChanged);
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetKnownFolderSyncInfo_0(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetKnownFolderSyncInfo();
+                *__retval = global::ABI.Windows.Storage.Provider.StorageProviderKnownFolderSyncInfoMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("AAEE03A7-A7F6-50BE-A9B0-8E82D0C81082")]
@@ -103,10 +164,48 @@ namespace ABI.Windows.Storage.Provider
     }
     public static partial class IStorageProviderKnownFolderSyncInfoSourceFactoryImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IStorageProviderKnownFolderSyncInfoSourceFactoryVftbl Vftbl;
+
+        static unsafe IStorageProviderKnownFolderSyncInfoSourceFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetKnownFolderSyncInfoSource_0 = &Do_Abi_GetKnownFolderSyncInfoSource_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IStorageProviderKnownFolderSyncInfoSourceFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetKnownFolderSyncInfoSource_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetKnownFolderSyncInfoSource_0(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSourceFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetKnownFolderSyncInfoSource();
+                *__retval = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Provider.IStorageProviderKnownFolderSyncInfoSource>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 }

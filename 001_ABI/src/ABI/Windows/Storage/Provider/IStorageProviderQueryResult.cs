@@ -77,6 +77,43 @@ namespace ABI.Windows.Storage.Provider
     }
     public static partial class IStorageProviderQueryResultImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IStorageProviderQueryResultVftbl Vftbl;
+
+        static unsafe IStorageProviderQueryResultImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Kind_0 = &Do_Abi_get_Kind_0;
+            Vftbl.put_Kind_1 = &Do_Abi_put_Kind_1;
+            Vftbl.get_ResultId_2 = &Do_Abi_get_ResultId_2;
+            Vftbl.put_ResultId_3 = &Do_Abi_put_ResultId_3;
+            Vftbl.get_RemoteFileId_4 = &Do_Abi_get_RemoteFileId_4;
+            Vftbl.put_RemoteFileId_5 = &Do_Abi_put_RemoteFileId_5;
+            Vftbl.get_FilePath_6 = &Do_Abi_get_FilePath_6;
+            Vftbl.put_FilePath_7 = &Do_Abi_put_FilePath_7;
+            Vftbl.get_RequestedProperties_8 = &Do_Abi_get_RequestedProperties_8;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IStorageProviderQueryResultVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Provider.StorageProviderResultKind*, int> get_Kind_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Provider.StorageProviderResultKind, int> put_Kind_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ResultId_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_ResultId_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_RemoteFileId_4;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_RemoteFileId_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_FilePath_6;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_FilePath_7;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_RequestedProperties_8;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -148,6 +185,74 @@ namespace ABI.Windows.Storage.Provider
             catch (Exception __exception__)
             {
                 return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ResultId_2(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderQueryResult>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ResultId;
+                *__retval = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_RemoteFileId_4(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderQueryResult>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).RemoteFileId;
+                *__retval = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_FilePath_6(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderQueryResult>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FilePath;
+                *__retval = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_RequestedProperties_8(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderQueryResult>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).RequestedProperties;
+                *__retval = global::ABI.Windows.Foundation.Collections.PropertySetMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

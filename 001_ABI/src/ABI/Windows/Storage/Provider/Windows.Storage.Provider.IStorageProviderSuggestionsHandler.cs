@@ -15,6 +15,35 @@ namespace ABI.Windows.Storage.Provider
 
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "CopyToManaged")]
         internal extern static unsafe void FillStringSpan([UnsafeAccessorType("ABI.System.<string>ArrayMarshaller, WinRT.Interop")] object _, uint length, void** data, global::System.Span<string> span);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IStorageProviderSuggestionsHandlerVftbl Vftbl;
+
+        static unsafe IStorageProviderSuggestionsHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetSuggestions_0 = &Do_Abi_GetSuggestions_0;
+            Vftbl.Add_1 = &Do_Abi_Add_1;
+            Vftbl.Remove_2 = &Do_Abi_Remove_2;
+            Vftbl.GetDetails_3 = &Do_Abi_GetDetails_3;
+            Vftbl.ReportUsage_4 = &Do_Abi_ReportUsage_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IStorageProviderSuggestionsHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> GetSuggestions_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Provider.StorageProviderResultKind, void*, int> Add_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Provider.StorageProviderResultKind, void*, int> Remove_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void**, int> GetDetails_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Provider.StorageProviderResultUsageKind, void*, void*, global::ABI.System.TimeSpan, int> ReportUsage_4;
+        }
+
 
         public static unsafe nint Vtable
         {
@@ -67,6 +96,42 @@ namespace ABI.Windows.Storage.Provider
             }
         }
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+        private static extern unsafe global::System.ReadOnlySpan<string> ConvertToManaged_System_ReadOnlySpan_string([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<#corlib>ReadOnlySpan'1<string>Marshaller, WinRT.Interop")] object _, void* value);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetSuggestions_0(void* thisPtr, void* options, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderSuggestionsHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetSuggestions(global::ABI.Windows.Storage.Provider.StorageProviderSuggestionsQueryOptionsMarshaller.ConvertToManaged(options));
+                *__retval = global::ABI.Windows.Storage.Provider.StorageProviderQueryResultSetMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetDetails_3(void* thisPtr, void* remoteFileId, void* propertiesToFetch, void* queryId, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Provider.IStorageProviderSuggestionsHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetDetails(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(remoteFileId), ConvertToManaged_System_ReadOnlySpan_string(null, propertiesToFetch), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(queryId));
+                *__retval = global::ABI.Windows.Storage.Provider.StorageProviderSuggestionResultMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

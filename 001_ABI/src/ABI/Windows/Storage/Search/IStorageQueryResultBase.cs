@@ -165,6 +165,43 @@ namespace ABI.Windows.Storage.Search
 
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe global::System.EventHandler<global::Windows.Storage.Search.IStorageQueryResultBase, object> ConvertEventHandlerFromNativeCopy([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Storage-Search-IStorageQueryResultBase|object>Marshaller, WinRT.Interop")] object marshaller, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IStorageQueryResultBaseVftbl Vftbl;
+
+        static unsafe IStorageQueryResultBaseImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetItemCountAsync_0 = &Do_Abi_GetItemCountAsync_0;
+            Vftbl.get_Folder_1 = &Do_Abi_get_Folder_1;
+            Vftbl.add_ContentsChanged_2 = &Do_Abi_add_ContentsChanged_2;
+            Vftbl.remove_ContentsChanged_3 = &Do_Abi_remove_ContentsChanged_3;
+            Vftbl.add_OptionsChanged_4 = &Do_Abi_add_OptionsChanged_4;
+            Vftbl.remove_OptionsChanged_5 = &Do_Abi_remove_OptionsChanged_5;
+            Vftbl.FindStartIndexAsync_6 = &Do_Abi_FindStartIndexAsync_6;
+            Vftbl.GetCurrentQueryOptions_7 = &Do_Abi_GetCurrentQueryOptions_7;
+            Vftbl.ApplyNewQueryOptions_8 = &Do_Abi_ApplyNewQueryOptions_8;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IStorageQueryResultBaseVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetItemCountAsync_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Folder_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_ContentsChanged_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_ContentsChanged_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_OptionsChanged_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_OptionsChanged_5;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> FindStartIndexAsync_6;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetCurrentQueryOptions_7;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> ApplyNewQueryOptions_8;
+        }
+
 
         public static nint Vtable => (nint)Unsafe.AsPointer(
             ref Vftbl);
@@ -189,6 +226,25 @@ namespace ABI.Windows.Storage.Search
             get => Volatile.Read(ref contentsChangedRegistrations) ?? GetOrCreateContentsChangedRegistrations();
         }
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_ContentsChanged_2(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __thisObj = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Search.IStorageQueryResultBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertEventHandlerFromNative(null, handler);
+                *token = _ContentsChanged.GetOrCreateValue(__thisObj).AddEventHandler(__handler);
+                __thisObj.ContentsChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static int Do_Abi_remove_ContentsChanged_3(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken eventCookie)
         {
@@ -211,6 +267,25 @@ namespace ABI.Windows.Storage.Search
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => Volatile.Read(ref optionsChangedRegistrations) ?? GetOrCreateOptionsChangedRegistrations();
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_OptionsChanged_4(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __thisObj = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Search.IStorageQueryResultBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertEventHandlerFromNativeCopy(null, handler);
+                *token = _OptionsChanged.GetOrCreateValue(__thisObj).AddEventHandler(__handler);
+                __thisObj.OptionsChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
@@ -243,6 +318,76 @@ namespace ABI.Windows.Storage.Search
         {
             Interlocked.CompareExchange(ref optionsChangedRegistrations, new ConditionalWeakTable<global::Windows.Storage.Search.IStorageQueryResultBase, EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Search.IStorageQueryResultBase, object>>>(), null);
             return Volatile.Read(ref optionsChangedRegistrations);
+        }
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_uint([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<uint>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<uint> value);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetItemCountAsync_0(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Search.IStorageQueryResultBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetItemCountAsync();
+                *__retval = ConvertToUnmanaged_IAsyncOperation_uint(null, __result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Folder_1(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Search.IStorageQueryResultBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Folder;
+                *__retval = global::ABI.Windows.Storage.StorageFolderMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_FindStartIndexAsync_6(void* thisPtr, void* value, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Search.IStorageQueryResultBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FindStartIndexAsync(global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value));
+                *__retval = ConvertToUnmanaged_IAsyncOperation_uint(null, __result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetCurrentQueryOptions_7(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Search.IStorageQueryResultBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetCurrentQueryOptions();
+                *__retval = global::ABI.Windows.Storage.Search.QueryOptionsMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 }

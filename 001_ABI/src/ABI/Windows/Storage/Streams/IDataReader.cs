@@ -10,6 +10,77 @@ namespace ABI.Windows.Storage.Streams
     /// </summary>
     public static partial class IDataReaderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IDataReaderVftbl Vftbl;
+
+        static unsafe IDataReaderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_UnconsumedBufferLength_0 = &Do_Abi_get_UnconsumedBufferLength_0;
+            Vftbl.get_UnicodeEncoding_1 = &Do_Abi_get_UnicodeEncoding_1;
+            Vftbl.put_UnicodeEncoding_2 = &Do_Abi_put_UnicodeEncoding_2;
+            Vftbl.get_ByteOrder_3 = &Do_Abi_get_ByteOrder_3;
+            Vftbl.put_ByteOrder_4 = &Do_Abi_put_ByteOrder_4;
+            Vftbl.get_InputStreamOptions_5 = &Do_Abi_get_InputStreamOptions_5;
+            Vftbl.put_InputStreamOptions_6 = &Do_Abi_put_InputStreamOptions_6;
+            Vftbl.ReadByte_7 = &Do_Abi_ReadByte_7;
+            Vftbl.ReadBytes_8 = &Do_Abi_ReadBytes_8;
+            Vftbl.ReadBuffer_9 = &Do_Abi_ReadBuffer_9;
+            Vftbl.ReadBoolean_10 = &Do_Abi_ReadBoolean_10;
+            Vftbl.ReadGuid_11 = &Do_Abi_ReadGuid_11;
+            Vftbl.ReadInt16_12 = &Do_Abi_ReadInt16_12;
+            Vftbl.ReadInt32_13 = &Do_Abi_ReadInt32_13;
+            Vftbl.ReadInt64_14 = &Do_Abi_ReadInt64_14;
+            Vftbl.ReadUInt16_15 = &Do_Abi_ReadUInt16_15;
+            Vftbl.ReadUInt32_16 = &Do_Abi_ReadUInt32_16;
+            Vftbl.ReadUInt64_17 = &Do_Abi_ReadUInt64_17;
+            Vftbl.ReadSingle_18 = &Do_Abi_ReadSingle_18;
+            Vftbl.ReadDouble_19 = &Do_Abi_ReadDouble_19;
+            Vftbl.ReadString_20 = &Do_Abi_ReadString_20;
+            Vftbl.ReadDateTime_21 = &Do_Abi_ReadDateTime_21;
+            Vftbl.ReadTimeSpan_22 = &Do_Abi_ReadTimeSpan_22;
+            Vftbl.LoadAsync_23 = &Do_Abi_LoadAsync_23;
+            Vftbl.DetachBuffer_24 = &Do_Abi_DetachBuffer_24;
+            Vftbl.DetachStream_25 = &Do_Abi_DetachStream_25;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IDataReaderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_UnconsumedBufferLength_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.UnicodeEncoding*, int> get_UnicodeEncoding_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.UnicodeEncoding, int> put_UnicodeEncoding_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.ByteOrder*, int> get_ByteOrder_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.ByteOrder, int> put_ByteOrder_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.InputStreamOptions*, int> get_InputStreamOptions_5;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Storage.Streams.InputStreamOptions, int> put_InputStreamOptions_6;
+            public delegate* unmanaged[MemberFunction]<void*, byte*, int> ReadByte_7;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, int> ReadBytes_8;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void**, int> ReadBuffer_9;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> ReadBoolean_10;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> ReadGuid_11;
+            public delegate* unmanaged[MemberFunction]<void*, short*, int> ReadInt16_12;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> ReadInt32_13;
+            public delegate* unmanaged[MemberFunction]<void*, long*, int> ReadInt64_14;
+            public delegate* unmanaged[MemberFunction]<void*, ushort*, int> ReadUInt16_15;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> ReadUInt32_16;
+            public delegate* unmanaged[MemberFunction]<void*, ulong*, int> ReadUInt64_17;
+            public delegate* unmanaged[MemberFunction]<void*, float*, int> ReadSingle_18;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> ReadDouble_19;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void**, int> ReadString_20;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.DateTimeOffset*, int> ReadDateTime_21;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.TimeSpan*, int> ReadTimeSpan_22;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void**, int> LoadAsync_23;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> DetachBuffer_24;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> DetachStream_25;
+        }
+
         /// <summary>
         /// Gets the address of the vtable for the <c>IDataReader</c> interface.
         /// </summary>
@@ -343,6 +414,142 @@ namespace ABI.Windows.Storage.Streams
             catch (global::System.Exception __exception)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_ReadBuffer_9(void* thisPtr, uint length, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Streams.IDataReader>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReadBuffer(length);
+                *__retval = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_ReadGuid_11(void* thisPtr, global::System.Guid* __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Streams.IDataReader>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReadGuid();
+                *__retval = __result;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_ReadString_20(void* thisPtr, uint codeUnitCount, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Streams.IDataReader>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReadString(codeUnitCount);
+                *__retval = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_ReadDateTime_21(void* thisPtr, global::ABI.System.DateTimeOffset* __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Streams.IDataReader>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReadDateTime();
+                *__retval = global::ABI.System.DateTimeOffsetMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_ReadTimeSpan_22(void* thisPtr, global::ABI.System.TimeSpan* __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Streams.IDataReader>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReadTimeSpan();
+                *__retval = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(__result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_LoadAsync_23(void* thisPtr, uint count, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Streams.IDataReader>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).LoadAsync(count);
+                *__retval = global::ABI.Windows.Storage.Streams.DataReaderLoadOperationMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_DetachBuffer_24(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Streams.IDataReader>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DetachBuffer();
+                *__retval = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_DetachStream_25(void* thisPtr, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Streams.IDataReader>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DetachStream();
+                *__retval = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IInputStream>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

@@ -9,6 +9,9 @@ namespace ABI.Windows.Storage.Streams
 
     public static partial class IRandomAccessStreamWithContentTypeImpl
     {
+        [FixedAddressValueType]
+        private static IInspectableVftbl Vftbl;
+
         static unsafe IRandomAccessStreamWithContentTypeImpl()
         {
             *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
