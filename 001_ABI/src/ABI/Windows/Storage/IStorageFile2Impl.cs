@@ -44,10 +44,6 @@ namespace ABI.Windows.Storage
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_Streams_IRandomAccessStream([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-Streams-IRandomAccessStream>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_StorageStreamTransaction([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageStreamTransaction>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageStreamTransaction> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_OpenAsync_0(void* thisPtr, global::Windows.Storage.FileAccessMode accessMode, global::Windows.Storage.StorageOpenOptions options, void** __retval)
@@ -57,7 +53,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFile2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).OpenAsync(accessMode, options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_Streams_IRandomAccessStream(null, __result).DetachThisPtrUnsafe();
+                *__retval = File2RandomAccessStreamOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -74,7 +70,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFile2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).OpenTransactedWriteAsync(options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageStreamTransaction(null, __result).DetachThisPtrUnsafe();
+                *__retval = File2StreamTransactionOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)

@@ -76,12 +76,6 @@ namespace ABI.Windows.Storage
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_Streams_IRandomAccessStream([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-Streams-IRandomAccessStream>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_StorageStreamTransaction([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageStreamTransaction>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageStreamTransaction> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_get_FileType_0(void* thisPtr, void** __retval)
@@ -125,7 +119,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFile>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).OpenAsync(accessMode);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_Streams_IRandomAccessStream(null, __result).DetachThisPtrUnsafe();
+                *__retval = RandomAccessStreamOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -142,7 +136,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFile>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).OpenTransactedWriteAsync();
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageStreamTransaction(null, __result).DetachThisPtrUnsafe();
+                *__retval = StreamTransactionOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -159,7 +153,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFile>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CopyAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.IStorageFolder>.ConvertToManaged(destinationFolder));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = StorageFileOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -176,7 +170,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFile>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CopyAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.IStorageFolder>.ConvertToManaged(destinationFolder), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(desiredNewName));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = StorageFileOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -193,7 +187,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFile>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CopyAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.IStorageFolder>.ConvertToManaged(destinationFolder), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(desiredNewName), option);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = StorageFileOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)

@@ -99,8 +99,6 @@ namespace ABI.Windows.Storage
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_IStorageItem([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-IStorageItem>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.IStorageItem> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_TryGetItemAsync_0(void* thisPtr, void* name, void** __retval)
@@ -110,7 +108,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).TryGetItemAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(name));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_IStorageItem(null, __result).DetachThisPtrUnsafe();
+                *__retval = Do_Abi_TryGetItemAsync_14_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -216,8 +214,6 @@ namespace ABI.Windows.Storage
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_FileProperties_BasicProperties([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-FileProperties-BasicProperties>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.FileProperties.BasicProperties> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_RenameAsync_0(void* thisPtr, void* desiredName, void** __retval)
@@ -295,7 +291,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageItem>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetBasicPropertiesAsync();
-                *__retval = ConvertToUnmanaged_IAsyncOperation_FileProperties_BasicProperties(null, __result).DetachThisPtrUnsafe();
+                *__retval = Do_Abi_GetBasicPropertiesAsync_7_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -446,8 +442,6 @@ namespace ABI.Windows.Storage
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_StorageFolder([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFolder>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_GetParentAsync_0(void* thisPtr, void** __retval)
@@ -457,7 +451,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageItem2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetParentAsync();
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFolder(null, __result).DetachThisPtrUnsafe();
+                *__retval = Do_Abi_GetParentAsync_11_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -561,8 +555,6 @@ namespace ABI.Windows.Storage
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_FileProperties_StorageItemThumbnail([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-FileProperties-StorageItemThumbnail>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.FileProperties.StorageItemThumbnail> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_GetThumbnailAsync_0(void* thisPtr, global::Windows.Storage.FileProperties.ThumbnailMode mode, void** __retval)
@@ -572,7 +564,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageItemProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetThumbnailAsync(mode);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_FileProperties_StorageItemThumbnail(null, __result).DetachThisPtrUnsafe();
+                *__retval = Do_Abi_GetThumbnailAsync_8_1_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -589,7 +581,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageItemProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetThumbnailAsync(mode, requestedSize);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_FileProperties_StorageItemThumbnail(null, __result).DetachThisPtrUnsafe();
+                *__retval = Do_Abi_GetThumbnailAsync_8_1_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -606,7 +598,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageItemProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetThumbnailAsync(mode, requestedSize, options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_FileProperties_StorageItemThumbnail(null, __result).DetachThisPtrUnsafe();
+                *__retval = Do_Abi_GetThumbnailAsync_8_1_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -760,8 +752,6 @@ namespace ABI.Windows.Storage
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_FileProperties_StorageItemThumbnail([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-FileProperties-StorageItemThumbnail>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.FileProperties.StorageItemThumbnail> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_GetScaledImageAsThumbnailAsync_0(void* thisPtr, global::Windows.Storage.FileProperties.ThumbnailMode mode, void** __retval)
@@ -771,7 +761,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageItemProperties2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetScaledImageAsThumbnailAsync(mode);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_FileProperties_StorageItemThumbnail(null, __result).DetachThisPtrUnsafe();
+                *__retval = IStorageItemPropertiesImpl.Do_Abi_GetThumbnailAsync_8_1_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -788,7 +778,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageItemProperties2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetScaledImageAsThumbnailAsync(mode, requestedSize);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_FileProperties_StorageItemThumbnail(null, __result).DetachThisPtrUnsafe();
+                *__retval = IStorageItemPropertiesImpl.Do_Abi_GetThumbnailAsync_8_1_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -805,7 +795,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageItemProperties2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetScaledImageAsThumbnailAsync(mode, requestedSize, options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_FileProperties_StorageItemThumbnail(null, __result).DetachThisPtrUnsafe();
+                *__retval = IStorageItemPropertiesImpl.Do_Abi_GetThumbnailAsync_8_1_ConvertToUnmanaged(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)

@@ -92,18 +92,6 @@ namespace ABI.Windows.Storage
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::System.Runtime.CompilerServices.Unsafe.AsRef(in Vftbl));
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_StorageFolder([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFolder>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_IStorageItem([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-IStorageItem>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.IStorageItem> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_IReadOnlyList_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-Storage-StorageFile>>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFile>> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_IReadOnlyList_StorageFolder([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-Storage-StorageFolder>>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFolder>> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_IReadOnlyList_IStorageItem([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#corlib>System-Collections-Generic-IReadOnlyList'1<<#Windows>Windows-Storage-IStorageItem>>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem>> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_CreateFileAsync_0(void* thisPtr, void* desiredName, void** __retval)
@@ -113,7 +101,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateFileAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(desiredName));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageFileOperationRefOpen(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -130,7 +118,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateFileAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(desiredName), options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageFileOperationRefOpen(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -147,7 +135,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateFolderAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(desiredName));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFolder(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageFolderOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -164,7 +152,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateFolderAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(desiredName), options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFolder(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageFolderOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -181,7 +169,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFileAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(name));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageFileOperationRefOpen(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -198,7 +186,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFolderAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(name));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFolder(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageFolderOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -215,7 +203,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetItemAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(name));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_IStorageItem(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageItemOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -232,7 +220,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFilesAsync();
-                *__retval = ConvertToUnmanaged_IAsyncOperation_IReadOnlyList_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageFileListOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -249,7 +237,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFoldersAsync();
-                *__retval = ConvertToUnmanaged_IAsyncOperation_IReadOnlyList_StorageFolder(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageFolderListOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -266,7 +254,7 @@ namespace ABI.Windows.Storage
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.IStorageFolder>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetItemsAsync();
-                *__retval = ConvertToUnmanaged_IAsyncOperation_IReadOnlyList_IStorageItem(null, __result).DetachThisPtrUnsafe();
+                *__retval = FolderStorageItemListOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)

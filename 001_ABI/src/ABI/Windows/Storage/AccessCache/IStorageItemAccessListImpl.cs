@@ -218,12 +218,6 @@ namespace ABI.Windows.Storage.AccessCache
 
             return 0;
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_IStorageItem([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-IStorageItem>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.IStorageItem> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> value);
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_StorageFolder([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<<#Windows>Windows-Storage-StorageFolder>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_Add_0(void* thisPtr, void* file, void** __retval)
@@ -267,7 +261,7 @@ namespace ABI.Windows.Storage.AccessCache
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.AccessCache.IStorageItemAccessList>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetItemAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(token));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_IStorageItem(null, __result).DetachThisPtrUnsafe();
+                *__retval = CreateStorageItemAsyncOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -284,7 +278,7 @@ namespace ABI.Windows.Storage.AccessCache
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.AccessCache.IStorageItemAccessList>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFileAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(token));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = CreateStorageFileAsyncOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -301,7 +295,7 @@ namespace ABI.Windows.Storage.AccessCache
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.AccessCache.IStorageItemAccessList>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFolderAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(token));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFolder(null, __result).DetachThisPtrUnsafe();
+                *__retval = CreateStorageFolderAsyncOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -318,7 +312,7 @@ namespace ABI.Windows.Storage.AccessCache
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.AccessCache.IStorageItemAccessList>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetItemAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(token), options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_IStorageItem(null, __result).DetachThisPtrUnsafe();
+                *__retval = CreateStorageItemAsyncOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -335,7 +329,7 @@ namespace ABI.Windows.Storage.AccessCache
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.AccessCache.IStorageItemAccessList>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFileAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(token), options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFile(null, __result).DetachThisPtrUnsafe();
+                *__retval = CreateStorageFileAsyncOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -352,7 +346,7 @@ namespace ABI.Windows.Storage.AccessCache
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.AccessCache.IStorageItemAccessList>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFolderAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(token), options);
-                *__retval = ConvertToUnmanaged_IAsyncOperation_StorageFolder(null, __result).DetachThisPtrUnsafe();
+                *__retval = CreateStorageFolderAsyncOperationRef(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)

@@ -319,8 +319,6 @@ namespace ABI.Windows.Storage.Search
             Interlocked.CompareExchange(ref optionsChangedRegistrations, new ConditionalWeakTable<global::Windows.Storage.Search.IStorageQueryResultBase, EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Storage.Search.IStorageQueryResultBase, object>>>(), null);
             return Volatile.Read(ref optionsChangedRegistrations);
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
-        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IAsyncOperation_uint([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#WinRT.Runtime>IAsyncOperation'1<uint>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<uint> value);
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_GetItemCountAsync_0(void* thisPtr, void** __retval)
@@ -330,7 +328,7 @@ namespace ABI.Windows.Storage.Search
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Search.IStorageQueryResultBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetItemCountAsync();
-                *__retval = ConvertToUnmanaged_IAsyncOperation_uint(null, __result).DetachThisPtrUnsafe();
+                *__retval = ConvertUintAsyncToNative(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
@@ -364,7 +362,7 @@ namespace ABI.Windows.Storage.Search
             try
             {
                 var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Storage.Search.IStorageQueryResultBase>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FindStartIndexAsync(global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value));
-                *__retval = ConvertToUnmanaged_IAsyncOperation_uint(null, __result).DetachThisPtrUnsafe();
+                *__retval = ConvertUintAsyncToNative(null, __result).DetachThisPtrUnsafe();
                 return 0;
             }
             catch (global::System.Exception __exception__)
