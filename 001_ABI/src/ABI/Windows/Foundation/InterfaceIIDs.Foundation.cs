@@ -23,6 +23,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Foundation.IDeferralFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Foundation_IDeferralFactory = FromName("Windows.Foundation.IDeferralFactory");
 
+        /// <summary>The IID of <c>Windows.Foundation.IGetActivationFactory</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Foundation_IGetActivationFactory = FromName("Windows.Foundation.IGetActivationFactory");
+
         /// <summary>The IID of <c>Windows.Foundation.IUriRuntimeClassFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Foundation_IUriRuntimeClassFactory = FromName("Windows.Foundation.IUriRuntimeClassFactory");
 
