@@ -31,6 +31,21 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Security.Authentication.Web.Core.IWebAuthenticationAddAccountResponseFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationAddAccountResponseFactory = FromName("Windows.Security.Authentication.Web.Core.IWebAuthenticationAddAccountResponseFactory");
 
+        /// <summary>The IID of <c>Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics = FromName("Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics");
+
+        /// <summary>The IID of <c>Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics2 = FromName("Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics2");
+
+        /// <summary>The IID of <c>Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics3 = FromName("Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics3");
+
+        /// <summary>The IID of <c>Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics4 = FromName("Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics4");
+
+        /// <summary>The IID of <c>Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics5 = FromName("Windows.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStatics5");
+
         /// <summary>The IID of <c>Windows.Security.Authentication.Web.Core.IWebAuthenticationTransferTokenRequestFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Security_Authentication_Web_Core_IWebAuthenticationTransferTokenRequestFactory = FromName("Windows.Security.Authentication.Web.Core.IWebAuthenticationTransferTokenRequestFactory");
 
@@ -123,6 +138,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Security.Credentials.UI.ICredentialPickerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Security_Credentials_UI_ICredentialPickerStatics = FromName("Windows.Security.Credentials.UI.ICredentialPickerStatics");
+
+        /// <summary>The IID of <c>Windows.Security.Credentials.UI.IUserConsentVerifierStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Security_Credentials_UI_IUserConsentVerifierStatics = FromName("Windows.Security.Credentials.UI.IUserConsentVerifierStatics");
 
         /// <summary>The IID of <c>Windows.Security.Cryptography.Certificates.ICertificate2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Security_Cryptography_Certificates_ICertificate2 = FromName("Windows.Security.Cryptography.Certificates.ICertificate2");

@@ -151,6 +151,12 @@ namespace ABI
         /// <summary>The IID of <c>Windows.System.Power.Diagnostics.IForegroundEnergyDiagnosticsStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics = FromName("Windows.System.Power.Diagnostics.IForegroundEnergyDiagnosticsStatics");
 
+        /// <summary>The IID of <c>Windows.System.Power.IBackgroundEnergyManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_System_Power_IBackgroundEnergyManagerStatics = FromName("Windows.System.Power.IBackgroundEnergyManagerStatics");
+
+        /// <summary>The IID of <c>Windows.System.Power.IForegroundEnergyManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_System_Power_IForegroundEnergyManagerStatics = FromName("Windows.System.Power.IForegroundEnergyManagerStatics");
+
         /// <summary>The IID of <c>Windows.System.Power.Thermal.IPowerThermalChannelDataConsumerFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_System_Power_Thermal_IPowerThermalChannelDataConsumerFactory = FromName("Windows.System.Power.Thermal.IPowerThermalChannelDataConsumerFactory");
 

@@ -2,6 +2,12 @@ namespace ABI.Windows.System
 {
     public static unsafe class DispatcherQueueHandlerMarshaller
     {
+        /// <summary>Converts a managed 'DispatcherQueueHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.DispatcherQueueHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DispatcherQueueHandlerImpl.Vtable);
+        }
+
         public static global::Windows.System.DispatcherQueueHandler
              ConvertToManaged(void* value)
         => (global::Windows.System.DispatcherQueueHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<ABI.Windows.System.DispatcherQueueHandlerCallback>(value);

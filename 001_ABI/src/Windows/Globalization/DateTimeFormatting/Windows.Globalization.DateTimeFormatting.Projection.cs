@@ -232,7 +232,7 @@ namespace Windows.Globalization.DateTimeFormatting
             /// <param name="args">The arguments for this callback.</param>
             internal static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue Do(in CreateDateTimeFormatter_1Args args)
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue activationFactoryValue = global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").AsValue();
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory;
                 try
                 {
                     return global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactoryMethods.CreateDateTimeFormatter(activationFactoryValue, args.formatTemplate);
@@ -290,7 +290,7 @@ namespace Windows.Globalization.DateTimeFormatting
             /// <param name="args">The arguments for this callback.</param>
             internal static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue Do(in CreateDateTimeFormatterLanguages_2Args args)
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue activationFactoryValue = global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").AsValue();
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory;
                 try
                 {
                     return global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactoryMethods.CreateDateTimeFormatterLanguages(activationFactoryValue, args.formatTemplate, args.languages);
@@ -355,7 +355,7 @@ namespace Windows.Globalization.DateTimeFormatting
             /// <param name="args">The arguments for this callback.</param>
             internal static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue Do(in CreateDateTimeFormatterContext_5Args args)
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue activationFactoryValue = global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").AsValue();
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory;
                 try
                 {
                     return global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactoryMethods.CreateDateTimeFormatterContext(activationFactoryValue, args.formatTemplate, args.languages, args.geographicRegion, args.calendar, args.clock);
@@ -419,7 +419,7 @@ namespace Windows.Globalization.DateTimeFormatting
             /// <param name="args">The arguments for this callback.</param>
             internal static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue Do(in CreateDateTimeFormatterDate_4Args args)
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue activationFactoryValue = global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").AsValue();
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory;
                 try
                 {
                     return global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactoryMethods.CreateDateTimeFormatterDate(activationFactoryValue, args.yearFormat, args.monthFormat, args.dayFormat, args.dayOfWeekFormat);
@@ -466,7 +466,7 @@ namespace Windows.Globalization.DateTimeFormatting
             /// <param name="args">The arguments for this callback.</param>
             internal static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue Do(in CreateDateTimeFormatterTime_3Args args)
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue activationFactoryValue = global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").AsValue();
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory;
                 try
                 {
                     return global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactoryMethods.CreateDateTimeFormatterTime(activationFactoryValue, args.hourFormat, args.minuteFormat, args.secondFormat);
@@ -528,7 +528,7 @@ namespace Windows.Globalization.DateTimeFormatting
             /// <param name="args">The arguments for this callback.</param>
             internal static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue Do(in CreateDateTimeFormatterDateTimeLanguages_8Args args)
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue activationFactoryValue = global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").AsValue();
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory;
                 try
                 {
                     return global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactoryMethods.CreateDateTimeFormatterDateTimeLanguages(activationFactoryValue, args.yearFormat, args.monthFormat, args.dayFormat, args.dayOfWeekFormat, args.hourFormat, args.minuteFormat, args.secondFormat, args.languages);
@@ -597,7 +597,7 @@ namespace Windows.Globalization.DateTimeFormatting
             /// <param name="args">The arguments for this callback.</param>
             internal static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue Do(in CreateDateTimeFormatterDateTimeContext_11Args args)
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue activationFactoryValue = global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactory.GetActivationFactory("Windows.Globalization.DateTimeFormatting.DateTimeFormatter").AsValue();
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryValue = _objRef_Windows_Globalization_DateTimeFormatting_IDateTimeFormatterFactory;
                 try
                 {
                     return global::ABI.Windows.Globalization.DateTimeFormatting.IDateTimeFormatterFactoryMethods.CreateDateTimeFormatterDateTimeContext(activationFactoryValue, args.yearFormat, args.monthFormat, args.dayFormat, args.dayOfWeekFormat, args.hourFormat, args.minuteFormat, args.secondFormat, args.languages, args.geographicRegion, args.calendar, args.clock);

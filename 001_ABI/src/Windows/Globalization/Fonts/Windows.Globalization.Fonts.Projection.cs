@@ -150,7 +150,7 @@ namespace Windows.Globalization.Fonts
             /// <param name="args">The arguments for this callback.</param>
             internal static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue Do(in CreateLanguageFontGroup_1Args args)
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue activationFactoryValue = global::ABI.Windows.Globalization.Fonts.ILanguageFontGroupFactory.GetActivationFactory("Windows.Globalization.Fonts.LanguageFontGroup").AsValue();
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryValue = _objRef_Windows_Globalization_Fonts_ILanguageFontGroupFactory;
                 try
                 {
                     return global::ABI.Windows.Globalization.Fonts.ILanguageFontGroupFactoryMethods.CreateLanguageFontGroup(activationFactoryValue, args.languageTag);

@@ -189,7 +189,7 @@ namespace Windows.Security.EnterpriseData
         /// </summary>
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.Security.EnterpriseData.FileProtectionStatus> ProtectAsync(global::Windows.Storage.IStorageItem storageItem, string enterpriseIdentity)
         {
-            var __retval = global::ABI.Windows.Security.EnterpriseData.IFileRevocationManagerStaticsMethods.ProtectAsync(_objRef_Windows_Security_EnterpriseData_IFileRevocationManagerStatics, storageItem, enterpriseIdentity);
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Security.EnterpriseData.FileProtectionStatus> __retval = global::ABI.Windows.Security.EnterpriseData.IFileRevocationManagerStaticsMethods.ProtectAsync(_objRef_Windows_Security_EnterpriseData_IFileRevocationManagerStatics, storageItem, enterpriseIdentity);
             return __retval;
         }
         /// <summary>
@@ -198,7 +198,7 @@ namespace Windows.Security.EnterpriseData
         /// </summary>
         public static global::Windows.Foundation.IAsyncOperation<bool> CopyProtectionAsync(global::Windows.Storage.IStorageItem sourceStorageItem, global::Windows.Storage.IStorageItem targetStorageItem)
         {
-            var __retval = global::ABI.Windows.Security.EnterpriseData.IFileRevocationManagerStaticsMethods.CopyProtectionAsync(_objRef_Windows_Security_EnterpriseData_IFileRevocationManagerStatics, sourceStorageItem, targetStorageItem);
+            global::Windows.Foundation.IAsyncOperation<bool> __retval = global::ABI.Windows.Security.EnterpriseData.IFileRevocationManagerStaticsMethods.CopyProtectionAsync(_objRef_Windows_Security_EnterpriseData_IFileRevocationManagerStatics, sourceStorageItem, targetStorageItem);
             return __retval;
         }
         /// <summary>
@@ -215,7 +215,7 @@ namespace Windows.Security.EnterpriseData
         /// </summary>
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.Security.EnterpriseData.FileProtectionStatus> GetStatusAsync(global::Windows.Storage.IStorageItem storageItem)
         {
-            var __retval = global::ABI.Windows.Security.EnterpriseData.IFileRevocationManagerStaticsMethods.GetStatusAsync(_objRef_Windows_Security_EnterpriseData_IFileRevocationManagerStatics, storageItem);
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Security.EnterpriseData.FileProtectionStatus> __retval = global::ABI.Windows.Security.EnterpriseData.IFileRevocationManagerStaticsMethods.GetStatusAsync(_objRef_Windows_Security_EnterpriseData_IFileRevocationManagerStatics, storageItem);
             return __retval;
         }
 

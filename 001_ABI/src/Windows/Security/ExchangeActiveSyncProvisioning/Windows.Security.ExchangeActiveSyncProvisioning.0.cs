@@ -87,7 +87,7 @@ namespace Windows.Security.ExchangeActiveSyncProvisioning
         /// </summary>
         public global::Windows.Security.ExchangeActiveSyncProvisioning.EasComplianceResults CheckCompliance()
         {
-            var __retval = global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.IEasClientSecurityPolicyMethods.CheckCompliance(_objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientSecurityPolicy);
+            global::Windows.Security.ExchangeActiveSyncProvisioning.EasComplianceResults __retval = global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.IEasClientSecurityPolicyMethods.CheckCompliance(_objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientSecurityPolicy);
             return __retval;
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace Windows.Security.ExchangeActiveSyncProvisioning
         /// </summary>
         public global::Windows.Foundation.IAsyncOperation<global::Windows.Security.ExchangeActiveSyncProvisioning.EasComplianceResults> ApplyAsync()
         {
-            var __retval = global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.IEasClientSecurityPolicyMethods.ApplyAsync(_objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientSecurityPolicy);
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Security.ExchangeActiveSyncProvisioning.EasComplianceResults> __retval = global::ABI.Windows.Security.ExchangeActiveSyncProvisioning.IEasClientSecurityPolicyMethods.ApplyAsync(_objRef_Windows_Security_ExchangeActiveSyncProvisioning_IEasClientSecurityPolicy);
             return __retval;
         }
         /// <summary>

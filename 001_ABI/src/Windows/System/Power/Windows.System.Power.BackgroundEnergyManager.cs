@@ -5,7 +5,7 @@ namespace Windows.System.Power;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Some WinRT-declared types and members exist for compatibility and are intentionally not used by this implementation.")]
 public static class BackgroundEnergyManager
 {
-    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_IBackgroundEnergyManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory(global::WindowsRuntime.InteropServices.WindowsRuntimeTypeName.Create<global::Windows.System.Power.BackgroundEnergyManager>());
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_IBackgroundEnergyManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.BackgroundEnergyManager", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_IBackgroundEnergyManagerStatics);
 
     /// <inheritdoc cref="Windows.System.Power.IBackgroundEnergyManagerStatics.ExcessiveUsageLevel"/>
     public static uint ExcessiveUsageLevel => ABI.Windows.System.Power.IBackgroundEnergyManagerStaticsMethods.ExcessiveUsageLevel(_objRef_Windows_System_Power_IBackgroundEnergyManagerStatics);

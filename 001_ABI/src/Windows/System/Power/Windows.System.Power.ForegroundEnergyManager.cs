@@ -5,7 +5,7 @@ namespace Windows.System.Power;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Some WinRT-declared types and members exist for compatibility and are intentionally not used by this implementation.")]
 public static class ForegroundEnergyManager
 {
-    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_IForegroundEnergyManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory(global::WindowsRuntime.InteropServices.WindowsRuntimeTypeName.Create<global::Windows.System.Power.ForegroundEnergyManager>());
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_System_Power_IForegroundEnergyManagerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.System.Power.ForegroundEnergyManager", in global::ABI.InterfaceIIDs.IID_Windows_System_Power_IForegroundEnergyManagerStatics);
 
     /// <inheritdoc cref="Windows.System.Power.IForegroundEnergyManagerStatics.ExcessiveUsageLevel"/>
     public static uint ExcessiveUsageLevel => ABI.Windows.System.Power.IForegroundEnergyManagerStaticsMethods.ExcessiveUsageLevel(_objRef_Windows_System_Power_IForegroundEnergyManagerStatics);

@@ -19,6 +19,12 @@ namespace ABI.Windows.Security.Isolation
 {
     public static class HostMessageReceivedCallbackMarshaller
     {
+        /// <summary>Converts a managed 'HostMessageReceivedCallback' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Security.Isolation.HostMessageReceivedCallback value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, HostMessageReceivedCallbackImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Security.Isolation.HostMessageReceivedCallback ConvertToManaged(void* value)
         {
             return (global::Windows.Security.Isolation.HostMessageReceivedCallback)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<HostMessageReceivedCallbackComWrappersCallback>(value);
@@ -112,7 +118,7 @@ namespace ABI.Windows.Security.Isolation
         {
             if ((nuint)(nint)result == 0)
             {
-                return global::WindowsRuntime.InteropServices.ErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -244,7 +250,7 @@ namespace ABI.Windows.Security.Isolation
         {
             if ((nuint)(nint)result == 0)
             {
-                return global::WindowsRuntime.InteropServices.ErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -310,7 +316,7 @@ namespace ABI.Windows.Security.Isolation
         {
             if ((nuint)(nint)result == 0)
             {
-                return global::WindowsRuntime.InteropServices.ErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

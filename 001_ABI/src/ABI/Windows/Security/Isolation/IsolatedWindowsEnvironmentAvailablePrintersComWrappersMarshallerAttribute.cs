@@ -39,7 +39,7 @@ namespace ABI.Windows.Security.Isolation
         {
             if (result == null)
             {
-                return WellKnownErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -51,7 +51,7 @@ namespace ABI.Windows.Security.Isolation
         {
             if (result == null)
             {
-                return WellKnownErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -109,6 +109,12 @@ namespace ABI.Windows.Security.Isolation
 
     public static class MessageReceivedCallbackMarshaller
     {
+        /// <summary>Converts a managed 'MessageReceivedCallback' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Security.Isolation.MessageReceivedCallback value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, MessageReceivedCallbackImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Security.Isolation.MessageReceivedCallback ConvertToManaged(void* value) => (global::Windows.Security.Isolation.MessageReceivedCallback)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<MessageReceivedCallbackComWrappersCallback>(value);
     }
 

@@ -70,14 +70,14 @@ namespace ABI.Windows.System.Preview
         {
             if ((nuint)(nint)result == 0)
             {
-                return global::WindowsRuntime.InteropServices.ExceptionHResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.System.Preview.HingeState __this = (global::Windows.System.Preview.HingeState)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)__this;
-                return global::WindowsRuntime.InteropServices.ExceptionHResults.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {

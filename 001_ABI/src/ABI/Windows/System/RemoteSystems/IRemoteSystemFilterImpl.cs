@@ -13,6 +13,9 @@ public static unsafe partial class IRemoteSystemFilterImpl
     {
         *(IInspectableVftbl*)Unsafe.AsPointer(ref Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
     }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
 
     /// <summary>
     /// Gets the implementation table for 'COM' to dispatch manually.

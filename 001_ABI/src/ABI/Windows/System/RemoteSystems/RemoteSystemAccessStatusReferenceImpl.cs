@@ -41,7 +41,7 @@ internal static unsafe partial class RemoteSystemAccessStatusReferenceImpl
     {
         if (result == null)
         {
-            return global::WindowsRuntime.ABI.System.Errors.E_POINTER;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
         }
 
         try
@@ -50,7 +50,7 @@ internal static unsafe partial class RemoteSystemAccessStatusReferenceImpl
 
             *(int*)result = (int)value;
 
-            return global::WindowsRuntime.ABI.System.Errors.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
         catch (global::System.Exception e)
         {

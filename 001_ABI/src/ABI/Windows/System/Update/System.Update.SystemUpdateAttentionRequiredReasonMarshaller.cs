@@ -56,7 +56,7 @@ namespace ABI.Windows.System.Update
 
         static unsafe SystemUpdateAttentionRequiredReasonVtable()
         {
-            *(IUnknownVftbl*)Unsafe.AsPointer(ref Vftbl) = IUnknownVftbl.AbiToProjectionVftable;
+            *(IInspectableVftbl*)Unsafe.AsPointer(ref Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
             Vftbl.Value = (delegate* unmanaged[MemberFunction]<void*, void*, int>)&get_Value;
         }
 

@@ -39,7 +39,7 @@ namespace ABI.Windows.System.UserProfile
 
         static unsafe SetAccountPictureResultVtable()
         {
-            *(IUnknownVftbl*)Unsafe.AsPointer(ref Vftbl) = IUnknownVftbl.AbiToProjectionVftable;
+            *(IInspectableVftbl*)Unsafe.AsPointer(ref Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
             Vftbl.Value = (delegate* unmanaged[MemberFunction]<void*, void*, int>)&get_Value;
         }
 
@@ -119,7 +119,7 @@ namespace ABI.Windows.System.UserProfile
 
         static unsafe SetImageFeedResultVtable()
         {
-            *(IUnknownVftbl*)Unsafe.AsPointer(ref Vftbl) = IUnknownVftbl.AbiToProjectionVftable;
+            *(IInspectableVftbl*)Unsafe.AsPointer(ref Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
             Vftbl.Value = (delegate* unmanaged[MemberFunction]<void*, void*, int>)&get_Value;
         }
 

@@ -14,11 +14,19 @@ public sealed partial class OnlineIdServiceTicketRequest : global::WindowsRuntim
     private static WindowsRuntimeObjectReference _factoryObjectReference;
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("MicrosoftCodeAnalysisCorrectness", "CA1806:Do not ignore method results", Justification = "Native constructor call.")]
-    public OnlineIdServiceTicketRequest(global::System.String service, global::System.String policy) : this(WindowsRuntimeActivationFactory.CallUnsafe(_objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequestFactory, new CreateOnlineIdServiceTicketRequest_2Args(service, policy), CreateOnlineIdServiceTicketRequest_2.Instance))
+    public OnlineIdServiceTicketRequest(global::System.String service, global::System.String policy) : this(new CreateOnlineIdServiceTicketRequest_2Args(service, policy))
+    {
+    }
+    private OnlineIdServiceTicketRequest(CreateOnlineIdServiceTicketRequest_2Args args)
+        : base(CreateOnlineIdServiceTicketRequest_2.Instance, typeof(global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
     {
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("MicrosoftCodeAnalysisCorrectness", "CA1806:Do not ignore method results", Justification = "Native constructor call.")]
-    public OnlineIdServiceTicketRequest(global::System.String service) : this(WindowsRuntimeActivationFactory.CallUnsafe(_objRef_Windows_Security_Authentication_OnlineId_IOnlineIdServiceTicketRequestFactory, new CreateOnlineIdServiceTicketRequestAdvanced_1Args(service), CreateOnlineIdServiceTicketRequestAdvanced_1.Instance))
+    public OnlineIdServiceTicketRequest(global::System.String service) : this(new CreateOnlineIdServiceTicketRequestAdvanced_1Args(service))
+    {
+    }
+    private OnlineIdServiceTicketRequest(CreateOnlineIdServiceTicketRequestAdvanced_1Args args)
+        : base(CreateOnlineIdServiceTicketRequestAdvanced_1.Instance, typeof(global::Windows.Security.Authentication.OnlineId.IOnlineIdServiceTicketRequest).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
     {
     }
     internal OnlineIdServiceTicketRequest(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

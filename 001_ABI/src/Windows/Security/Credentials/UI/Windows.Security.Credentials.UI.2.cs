@@ -296,6 +296,7 @@ namespace Windows.Security.Credentials.UI
     public abstract partial class UserConsentVerifier
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_UI_UserConsentVerifier;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Security_Credentials_UI_IUserConsentVerifierStatics => _objRef_Windows_Security_Credentials_UI_UserConsentVerifier ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Security.Credentials.UI.UserConsentVerifier", in global::ABI.InterfaceIIDs.IID_Windows_Security_Credentials_UI_IUserConsentVerifierStatics);
 
         /// <summary>
         /// Checks to see if the device can attempt to request consent.

@@ -127,6 +127,12 @@ namespace ABI.Windows.System.RemoteDesktop.Input
     /// </summary>
     public static class RemoteTextConnectionDataHandlerMarshaller
     {
+        /// <summary>Converts a managed 'RemoteTextConnectionDataHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.System.RemoteDesktop.Input.RemoteTextConnectionDataHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, RemoteTextConnectionDataHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged value to a managed <see href="https://learn.microsoft.com/uwp/api/windows.system.remotedesktop.input.remotetextconnectiondatahandler"/> value.
         /// </summary>

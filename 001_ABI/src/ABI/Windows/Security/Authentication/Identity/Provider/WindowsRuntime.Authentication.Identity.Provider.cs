@@ -171,7 +171,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in dtk.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in SecondaryAuthenticationFactorAuthenticationMessageEntries.Entries);
         }
     }
 
@@ -269,7 +269,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in dto.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in SecondaryAuthenticationFactorAuthenticationScenarioEntries.Entries);
         }
     }
 
@@ -333,7 +333,7 @@ namespace ABI.Windows.Security.Authentication.Identity.Provider
         public override ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in dtq.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in SecondaryAuthenticationFactorAuthenticationStageEntries.Entries);
         }
     }
 
