@@ -112,6 +112,41 @@ namespace ABI.Windows.Data.Xml.Dom
 
             return 0;
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXmlCharacterDataVftbl Vftbl;
+
+        static unsafe IXmlCharacterDataImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Data_0 = &Do_Abi_get_Data_0;
+            Vftbl.put_Data_1 = &Do_Abi_put_Data_1;
+            Vftbl.get_Length_2 = &Do_Abi_get_Length_2;
+            Vftbl.SubstringData_3 = &Do_Abi_SubstringData_3;
+            Vftbl.AppendData_4 = &Do_Abi_AppendData_4;
+            Vftbl.InsertData_5 = &Do_Abi_InsertData_5;
+            Vftbl.DeleteData_6 = &Do_Abi_DeleteData_6;
+            Vftbl.ReplaceData_7 = &Do_Abi_ReplaceData_7;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXmlCharacterDataVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Data_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Data_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_Length_2;
+            public delegate* unmanaged[MemberFunction]<void*, uint, uint, void**, int> SubstringData_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> AppendData_4;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, int> InsertData_5;
+            public delegate* unmanaged[MemberFunction]<void*, uint, uint, int> DeleteData_6;
+            public delegate* unmanaged[MemberFunction]<void*, uint, uint, void*, int> ReplaceData_7;
+        }
+
 
         /// <summary>
         /// Gets the vtable for the current type.
@@ -120,6 +155,36 @@ namespace ABI.Windows.Data.Xml.Dom
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Data_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlCharacterData>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Data);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SubstringData_3(void* thisPtr, uint offset, uint count, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlCharacterData>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SubstringData(offset, count));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 }

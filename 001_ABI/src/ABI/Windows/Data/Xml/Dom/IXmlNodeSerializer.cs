@@ -14,6 +14,31 @@ namespace ABI.Windows.Data.Xml.Dom
     /// </summary>
     public static unsafe partial class IXmlNodeSerializerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXmlNodeSerializerVftbl Vftbl;
+
+        static unsafe IXmlNodeSerializerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetXml_0 = &Do_Abi_GetXml_0;
+            Vftbl.get_InnerText_1 = &Do_Abi_get_InnerText_1;
+            Vftbl.put_InnerText_2 = &Do_Abi_put_InnerText_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXmlNodeSerializerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetXml_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_InnerText_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_InnerText_2;
+        }
+
         /// <summary>
         /// Gets the pointer to the <see cref="IXmlNodeSerializerVftbl"/> value for the managed object.
         /// </summary>
@@ -21,6 +46,36 @@ namespace ABI.Windows.Data.Xml.Dom
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetXml_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNodeSerializer>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetXml());
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_InnerText_1(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNodeSerializer>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).InnerText);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]

@@ -252,12 +252,347 @@ namespace ABI.Windows.Data.Xml.Dom
 
     public static partial class IXmlNodeImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXmlNodeVftbl Vftbl;
+
+        static unsafe IXmlNodeImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_NodeValue_0 = &Do_Abi_get_NodeValue_0;
+            Vftbl.put_NodeValue_1 = &Do_Abi_put_NodeValue_1;
+            Vftbl.get_NodeType_2 = &Do_Abi_get_NodeType_2;
+            Vftbl.RemoveChild_3 = &Do_Abi_RemoveChild_3;
+            Vftbl.AppendChild_4 = &Do_Abi_AppendChild_4;
+            Vftbl.CloneNode_5 = &Do_Abi_CloneNode_5;
+            Vftbl.get_Prefix_6 = &Do_Abi_get_Prefix_6;
+            Vftbl.get_Attributes_7 = &Do_Abi_get_Attributes_7;
+            Vftbl.get_ChildNodes_8 = &Do_Abi_get_ChildNodes_8;
+            Vftbl.get_FirstChild_9 = &Do_Abi_get_FirstChild_9;
+            Vftbl.get_LastChild_10 = &Do_Abi_get_LastChild_10;
+            Vftbl.HasChildNodes_11 = &Do_Abi_HasChildNodes_11;
+            Vftbl.get_NamespaceUri_12 = &Do_Abi_get_NamespaceUri_12;
+            Vftbl.get_NextSibling_13 = &Do_Abi_get_NextSibling_13;
+            Vftbl.get_NodeName_14 = &Do_Abi_get_NodeName_14;
+            Vftbl.InsertBefore_15 = &Do_Abi_InsertBefore_15;
+            Vftbl.ReplaceChild_16 = &Do_Abi_ReplaceChild_16;
+            Vftbl.get_LocalName_17 = &Do_Abi_get_LocalName_17;
+            Vftbl.get_OwnerDocument_18 = &Do_Abi_get_OwnerDocument_18;
+            Vftbl.get_ParentNode_19 = &Do_Abi_get_ParentNode_19;
+            Vftbl.get_PreviousSibling_20 = &Do_Abi_get_PreviousSibling_20;
+            Vftbl.Normalize_21 = &Do_Abi_Normalize_21;
+            Vftbl.put_Prefix_22 = &Do_Abi_put_Prefix_22;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXmlNodeVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NodeValue_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_NodeValue_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Data.Xml.Dom.NodeType*, int> get_NodeType_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> RemoveChild_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> AppendChild_4;
+            public delegate* unmanaged[MemberFunction]<void*, byte, void**, int> CloneNode_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Prefix_6;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Attributes_7;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ChildNodes_8;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_FirstChild_9;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_LastChild_10;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> HasChildNodes_11;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NamespaceUri_12;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NextSibling_13;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NodeName_14;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> InsertBefore_15;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> ReplaceChild_16;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_LocalName_17;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_OwnerDocument_18;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ParentNode_19;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_PreviousSibling_20;
+            public delegate* unmanaged[MemberFunction]<void*, int> Normalize_21;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Prefix_22;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_NodeValue_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NodeValue).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_RemoveChild_3(void* thisPtr, void* childNode, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).RemoveChild(global::ABI.Windows.Data.Xml.Dom.IXmlNodeMarshaller.ConvertToManaged(childNode))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_AppendChild_4(void* thisPtr, void* newChild, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).AppendChild(global::ABI.Windows.Data.Xml.Dom.IXmlNodeMarshaller.ConvertToManaged(newChild))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CloneNode_5(void* thisPtr, byte deep, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CloneNode(deep != 0)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Prefix_6(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Prefix).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Attributes_7(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::ABI.Windows.Data.Xml.Dom.XmlNamedNodeMapMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Attributes).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ChildNodes_8(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::ABI.Windows.Data.Xml.Dom.XmlNodeListMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ChildNodes).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_FirstChild_9(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FirstChild).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_LastChild_10(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).LastChild).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_NamespaceUri_12(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NamespaceUri).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_NextSibling_13(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NextSibling).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_NodeName_14(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NodeName);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_InsertBefore_15(void* thisPtr, void* newChild, void* referenceChild, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).InsertBefore(global::ABI.Windows.Data.Xml.Dom.IXmlNodeMarshaller.ConvertToManaged(newChild), global::ABI.Windows.Data.Xml.Dom.IXmlNodeMarshaller.ConvertToManaged(referenceChild))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ReplaceChild_16(void* thisPtr, void* newChild, void* referenceChild, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReplaceChild(global::ABI.Windows.Data.Xml.Dom.IXmlNodeMarshaller.ConvertToManaged(newChild), global::ABI.Windows.Data.Xml.Dom.IXmlNodeMarshaller.ConvertToManaged(referenceChild))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_LocalName_17(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).LocalName).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_OwnerDocument_18(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).OwnerDocument).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ParentNode_19(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ParentNode).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_PreviousSibling_20(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).PreviousSibling).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
 
@@ -545,12 +880,99 @@ namespace ABI.Windows.Data.Xml.Dom
 
     public static partial class IXmlNodeSelectorImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IXmlNodeSelectorVftbl Vftbl;
+
+        static unsafe IXmlNodeSelectorImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.SelectSingleNode_0 = &Do_Abi_SelectSingleNode_0;
+            Vftbl.SelectNodes_1 = &Do_Abi_SelectNodes_1;
+            Vftbl.SelectSingleNodeNS_2 = &Do_Abi_SelectSingleNodeNS_2;
+            Vftbl.SelectNodesNS_3 = &Do_Abi_SelectNodesNS_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IXmlNodeSelectorVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> SelectSingleNode_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> SelectNodes_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> SelectSingleNodeNS_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> SelectNodesNS_3;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SelectSingleNode_0(void* thisPtr, void* xpath, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNodeSelector>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SelectSingleNode(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(xpath))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SelectNodes_1(void* thisPtr, void* xpath, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::ABI.Windows.Data.Xml.Dom.XmlNodeListMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNodeSelector>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SelectNodes(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(xpath))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SelectSingleNodeNS_2(void* thisPtr, void* xpath, void* namespaces, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Data.Xml.Dom.IXmlNode>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNodeSelector>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SelectSingleNodeNS(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(xpath), global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(namespaces))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_SelectNodesNS_3(void* thisPtr, void* xpath, void* namespaces, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::ABI.Windows.Data.Xml.Dom.XmlNodeListMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Data.Xml.Dom.IXmlNodeSelector>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SelectNodesNS(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(xpath), global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(namespaces))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

@@ -104,12 +104,84 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
     {
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertProviderResponsesToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Security-Authentication-Web-Provider-WebProviderTokenResponse>Marshaller, WinRT.Interop")] object _, IList<global::Windows.Security.Authentication.Web.Provider.WebProviderTokenResponse> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWebAccountProviderTokenOperationVftbl Vftbl;
+
+        static unsafe IWebAccountProviderTokenOperationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ProviderRequest_0 = &Do_Abi_get_ProviderRequest_0;
+            Vftbl.get_CacheExpirationTime_1 = &Do_Abi_get_CacheExpirationTime_1;
+            Vftbl.put_CacheExpirationTime_2 = &Do_Abi_put_CacheExpirationTime_2;
+            Vftbl.get_ProviderResponses_3 = &Do_Abi_get_ProviderResponses_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWebAccountProviderTokenOperationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ProviderRequest_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.DateTimeOffset*, int> get_CacheExpirationTime_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.DateTimeOffset, int> put_CacheExpirationTime_2;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ProviderResponses_3;
+        }
+
 
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
                 => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ProviderRequest_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::ABI.Windows.Security.Authentication.Web.Provider.WebProviderTokenRequestMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenOperation>((ComInterfaceDispatch*)thisPtr).ProviderRequest).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_CacheExpirationTime_1(void* thisPtr, global::ABI.System.DateTimeOffset* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::ABI.System.DateTimeOffsetMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenOperation>((ComInterfaceDispatch*)thisPtr).CacheExpirationTime);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ProviderResponses_3(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = ConvertProviderResponsesToUnmanaged(null, ComInterfaceDispatch.GetInstance<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenOperation>((ComInterfaceDispatch*)thisPtr).ProviderResponses).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnlyAttribute(CallConvs = [typeof(CallConvMemberFunction)])]
@@ -296,11 +368,47 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
 
     public static partial class IWebAccountProviderTokenObjectsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWebAccountProviderTokenObjectsVftbl Vftbl;
+
+        static unsafe IWebAccountProviderTokenObjectsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Operation_0 = &Do_Abi_get_Operation_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWebAccountProviderTokenObjectsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Operation_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
                 => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Operation_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = WindowsRuntimeInterfaceMarshaller<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderOperation>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenObjects>((ComInterfaceDispatch*)thisPtr).Operation).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 
@@ -321,11 +429,47 @@ namespace ABI.Windows.Security.Authentication.Web.Provider
 
     public static partial class IWebAccountProviderTokenObjects2Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWebAccountProviderTokenObjects2Vftbl Vftbl;
+
+        static unsafe IWebAccountProviderTokenObjects2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_User_0 = &Do_Abi_get_User_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWebAccountProviderTokenObjects2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_User_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
                 => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_User_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::ABI.Windows.System.UserMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Security.Authentication.Web.Provider.IWebAccountProviderTokenObjects2>((ComInterfaceDispatch*)thisPtr).User).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 

@@ -8,6 +8,24 @@ namespace ABI.Windows.System.Implementation.FileExplorer
     static unsafe partial class ISysStorageProviderEventSourceImpl
     {
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_EventReceived_0(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderEventSource>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertToManagedEventReceivedHandler(null, handler);
+                *token = _EventReceived.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.EventReceived += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static unsafe int Do_Abi_remove_EventReceived_1(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
         {
             try
@@ -57,6 +75,29 @@ namespace ABI.Windows.System.Implementation.FileExplorer
     // 4. Interface helper class
     public static unsafe partial class ISysStorageProviderEventSourceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISysStorageProviderEventSourceVftbl Vftbl;
+
+        static unsafe ISysStorageProviderEventSourceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.add_EventReceived_0 = &Do_Abi_add_EventReceived_0;
+            Vftbl.remove_EventReceived_1 = &Do_Abi_remove_EventReceived_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISysStorageProviderEventSourceVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_EventReceived_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_EventReceived_1;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -128,10 +169,63 @@ namespace ABI.Windows.System.Implementation.FileExplorer
     // 4. Interface helper class
     public static unsafe partial class ISysStorageProviderHandlerFactoryImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISysStorageProviderHandlerFactoryVftbl Vftbl;
+
+        static unsafe ISysStorageProviderHandlerFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetHttpRequestProvider_0 = &Do_Abi_GetHttpRequestProvider_0;
+            Vftbl.GetEventSource_1 = &Do_Abi_GetEventSource_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISysStorageProviderHandlerFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> GetHttpRequestProvider_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> GetEventSource_1;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in ABI.Windows.System.Implementation.FileExplorer.ISysStorageProviderHandlerFactoryImpl.Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetHttpRequestProvider_0(void* thisPtr, void* syncRootId, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderHttpRequestProvider>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderHandlerFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetHttpRequestProvider(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(syncRootId))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_GetEventSource_1(void* thisPtr, void* syncRootId, void* eventName, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderEventSource>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderHandlerFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetEventSource(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(syncRootId), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(eventName))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 }
@@ -163,6 +257,27 @@ namespace ABI.Windows.System.Implementation.FileExplorer
     // 4. Interface helper class
     public static unsafe partial class ISysStorageProviderHttpRequestProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISysStorageProviderHttpRequestProviderVftbl Vftbl;
+
+        static unsafe ISysStorageProviderHttpRequestProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.SendRequestAsync_0 = &Do_Abi_SendRequestAsync_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISysStorageProviderHttpRequestProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> SendRequestAsync_0;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -174,6 +289,21 @@ namespace ABI.Windows.System.Implementation.FileExplorer
     {
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal extern static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertAsyncOperationToUnmanaged([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Web-Http-HttpResponseMessage>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Web.Http.HttpResponseMessage> value);
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_SendRequestAsync_0(void* thisPtr, void* request, void** operation)
+        {
+            *operation = default;
+            try
+            {
+                *operation = ConvertAsyncOperationToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderHttpRequestProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SendRequestAsync(global::ABI.Windows.Web.Http.HttpRequestMessageMarshaller.ConvertToManaged(request))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
     }
 }
 
