@@ -1,4 +1,4 @@
-// Stand-in: the interface entries of the boxed values of Windows.Security.Credentials (IReference`1 and the runtime's own interfaces), as their marshaller attributes read them.
+// Stand-in: the interface entries of the boxed values of Windows.Security.Credentials (IReference`1, or a delegate and its reference, and the runtime's own interfaces), as their marshaller attributes read them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 

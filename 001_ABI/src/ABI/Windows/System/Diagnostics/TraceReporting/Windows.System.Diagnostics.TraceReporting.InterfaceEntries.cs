@@ -1,4 +1,4 @@
-// Stand-in: the interface entries of the boxed values of Windows.System.Diagnostics.TraceReporting (IReference`1 and the runtime's own interfaces), as their marshaller attributes read them.
+// Stand-in: the interface entries of the boxed values of Windows.System.Diagnostics.TraceReporting, and of the DevicePortal and Telemetry enums whose marshaller attributes live in this folder (IReference`1 and the runtime's own interfaces), as their marshaller attributes read them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
