@@ -188,7 +188,7 @@ namespace Windows.Media.Core
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), (uint)65536)]
     [global::ABI.Windows.Media.Core.FaceDetectionEffectFrameComWrappersMarshaller]
     [WindowsRuntimeDefaultInterface(typeof(IFaceDetectionEffectFrame))]
-    public sealed unsafe partial class FaceDetectionEffectFrame : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.Core.IMediaFrame, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Core.IMediaFrame>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
+    public sealed unsafe partial class FaceDetectionEffectFrame : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.IMediaFrame, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.IMediaFrame>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
         private WindowsRuntimeObjectReference? _mediaFrameObjRef;
 
@@ -217,22 +217,22 @@ namespace Windows.Media.Core
 
         /// <inheritdoc cref="global::Windows.Media.Core.IFaceDetectionEffectFrame.DetectedFaces"/>
         public IReadOnlyList<global::Windows.Media.FaceAnalysis.DetectedFace> DetectedFaces => ABI.Windows.Media.Core.IFaceDetectionEffectFrameMethods.DetectedFaces(_objRef_Windows_Media_Core_IFaceDetectionEffectFrame);
-        /// <inheritdoc cref="global::Windows.Media.Core.IMediaFrame.Duration"/>
+        /// <inheritdoc cref="global::Windows.Media.IMediaFrame.Duration"/>
         public unsafe global::System.TimeSpan? Duration { get => ABI.Windows.Media.IMediaFrameMethods.Duration(_objRef_Windows_Media_IMediaFrame); set => ABI.Windows.Media.IMediaFrameMethods.Duration(_objRef_Windows_Media_IMediaFrame, value); }
-        /// <inheritdoc cref="global::Windows.Media.Core.IMediaFrame.ExtendedProperties"/>
+        /// <inheritdoc cref="global::Windows.Media.IMediaFrame.ExtendedProperties"/>
         public unsafe global::Windows.Foundation.Collections.IPropertySet ExtendedProperties => ABI.Windows.Media.IMediaFrameMethods.ExtendedProperties(_objRef_Windows_Media_IMediaFrame);
-        /// <inheritdoc cref="global::Windows.Media.Core.IMediaFrame.IsDiscontinuous"/>
+        /// <inheritdoc cref="global::Windows.Media.IMediaFrame.IsDiscontinuous"/>
         public unsafe bool IsDiscontinuous { get => ABI.Windows.Media.IMediaFrameMethods.IsDiscontinuous(_objRef_Windows_Media_IMediaFrame); set => ABI.Windows.Media.IMediaFrameMethods.IsDiscontinuous(_objRef_Windows_Media_IMediaFrame, value); }
-        /// <inheritdoc cref="global::Windows.Media.Core.IMediaFrame.IsReadOnly"/>
+        /// <inheritdoc cref="global::Windows.Media.IMediaFrame.IsReadOnly"/>
         public unsafe bool IsReadOnly => ABI.Windows.Media.IMediaFrameMethods.IsReadOnly(_objRef_Windows_Media_IMediaFrame);
-        /// <inheritdoc cref="global::Windows.Media.Core.IMediaFrame.RelativeTime"/>
+        /// <inheritdoc cref="global::Windows.Media.IMediaFrame.RelativeTime"/>
         public unsafe global::System.TimeSpan? RelativeTime { get => ABI.Windows.Media.IMediaFrameMethods.RelativeTime(_objRef_Windows_Media_IMediaFrame); set => ABI.Windows.Media.IMediaFrameMethods.RelativeTime(_objRef_Windows_Media_IMediaFrame, value); }
-        /// <inheritdoc cref="global::Windows.Media.Core.IMediaFrame.SystemRelativeTime"/>
+        /// <inheritdoc cref="global::Windows.Media.IMediaFrame.SystemRelativeTime"/>
         public unsafe global::System.TimeSpan? SystemRelativeTime { get => ABI.Windows.Media.IMediaFrameMethods.SystemRelativeTime(_objRef_Windows_Media_IMediaFrame); set => ABI.Windows.Media.IMediaFrameMethods.SystemRelativeTime(_objRef_Windows_Media_IMediaFrame, value); }
-        /// <inheritdoc cref="global::Windows.Media.Core.IMediaFrame.Type"/>
+        /// <inheritdoc cref="global::Windows.Media.IMediaFrame.Type"/>
         public unsafe string Type => ABI.Windows.Media.IMediaFrameMethods.Type(_objRef_Windows_Media_IMediaFrame);
-        /// <inheritdoc cref="global::Windows.Media.Core.IMediaFrame.GetInterface"/>
-        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Core.IMediaFrame>.GetInterface() => _objRef_Windows_Media_IMediaFrame.AsValue();
+        /// <inheritdoc cref="global::Windows.Media.IMediaFrame.GetInterface"/>
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.IMediaFrame>.GetInterface() => _objRef_Windows_Media_IMediaFrame.AsValue();
 
         /// <inheritdoc cref="global::System.IDisposable.GetInterface"/>
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();

@@ -178,7 +178,7 @@ namespace Windows.Media.SpeechSynthesis
         /// This is the only member on the speech-specific interface, and it returns the native
         /// marker list as a read-only list.
         /// </summary>
-        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.SpeechSynthesis.IMediaMarker> Markers
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.IMediaMarker> Markers
         {
             get
             {

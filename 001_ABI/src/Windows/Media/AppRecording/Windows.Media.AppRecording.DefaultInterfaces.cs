@@ -1,0 +1,27 @@
+// Written from their callers: interfaces of this namespace that the files name (most as the default interface of a runtime class) and nothing declares; the callers use none of their members.
+namespace Windows.Media.AppRecording
+{
+    internal interface IAppRecordingManager
+    {
+    }
+
+    internal interface IAppRecordingResult
+    {
+    }
+
+    internal interface IAppRecordingSaveScreenshotResult
+    {
+    }
+
+    internal interface IAppRecordingSavedScreenshotInfo
+    {
+    }
+
+    internal interface IAppRecordingStatus
+    {
+    }
+
+    internal interface IAppRecordingStatusDetails
+    {
+    }
+}

@@ -1,0 +1,23 @@
+// Written from their callers: interfaces of this namespace that the files name (most as the default interface of a runtime class) and nothing declares; the callers use none of their members.
+namespace Windows.Media.Control
+{
+    internal interface ICurrentSessionChangedEventArgs
+    {
+    }
+
+    internal interface IMediaPropertiesChangedEventArgs
+    {
+    }
+
+    internal interface IPlaybackInfoChangedEventArgs
+    {
+    }
+
+    internal interface ISessionsChangedEventArgs
+    {
+    }
+
+    internal interface ITimelinePropertiesChangedEventArgs
+    {
+    }
+}

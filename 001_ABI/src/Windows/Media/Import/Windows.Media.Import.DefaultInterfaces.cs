@@ -1,0 +1,27 @@
+// Written from their callers: interfaces of this namespace that the files name (most as the default interface of a runtime class) and nothing declares; the callers use none of their members.
+namespace Windows.Media.Import
+{
+    internal interface IPhotoImportDeleteImportedItemsFromSourceResult
+    {
+    }
+
+    internal interface IPhotoImportFindItemsResult
+    {
+    }
+
+    internal interface IPhotoImportImportItemsResult
+    {
+    }
+
+    internal interface IPhotoImportItem
+    {
+    }
+
+    internal interface IPhotoImportSession
+    {
+    }
+
+    internal interface IPhotoImportStorageMedium
+    {
+    }
+}
