@@ -2,7 +2,7 @@ namespace Windows.Media.Audio;
 [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Audio.AudioPlaybackConnectionOpenResult")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 655360u)]
-[ABI.Windows.Media.Audio.AudioPlaybackConnectionOpenResultAbiMarker]
+[global::ABI.Windows.Media.Audio.AudioPlaybackConnectionOpenResultComWrappersMarshaller]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Audio.IAudioPlaybackConnectionOpenResult))]
 public sealed class AudioPlaybackConnectionOpenResult : global::WindowsRuntime.WindowsRuntimeObject
 {

@@ -18,7 +18,6 @@ using ABI.System;
 using ABI.System.Collections.Generic;
 using ABI.System.Numerics;
 using WindowsRuntime;
-using WindowsRuntime.Collections;
 using WindowsRuntime.InteropServices;
 using Windows.Foundation;
 using Windows.Foundation.Collections;

@@ -12,7 +12,7 @@ namespace Windows.Media.Devices
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144)]
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyResult")]
-    [ABI.Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyResultMarshal]
+    [ABI.Windows.Media.Devices.VideoDeviceControllerGetDevicePropertyResultComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IVideoDeviceControllerGetDevicePropertyResult))]
     public sealed class VideoDeviceControllerGetDevicePropertyResult : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -22,7 +22,7 @@ namespace Windows.Media.Miracast;
 /// </remarks>
 [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 524288u)]
-[ABI.Windows.Media.Miracast.MiracastReceiverVideoStreamSettingsMarshaller2]
+[ABI.Windows.Media.Miracast.MiracastReceiverVideoStreamSettingsComWrappersMarshaller]
 [WindowsRuntimeDefaultInterface(typeof(IMiracastReceiverVideoStreamSettings))]
 [WindowsRuntimeClassName("Windows.Media.Miracast.MiracastReceiverVideoStreamSettings")]
 public sealed class MiracastReceiverVideoStreamSettings : WindowsRuntimeObject

@@ -3,7 +3,7 @@ namespace Windows.Media.Playback
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.Media.Playback.MediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgsMarshaller]
+    [global::ABI.Windows.Media.Playback.MediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgsComWrappersMarshaller]
     [WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs))]
     public sealed class MediaPlaybackCommandManagerAutoRepeatModeReceivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -31,7 +31,7 @@ namespace Windows.Media.Playback
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlaybackCommandManagerCommandBehavior")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.Media.Playback.MediaPlaybackCommandManagerCommandBehaviorMarshaller]
+    [global::ABI.Windows.Media.Playback.MediaPlaybackCommandManagerCommandBehaviorComWrappersMarshaller]
     [WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerCommandBehavior))]
     public sealed class MediaPlaybackCommandManagerCommandBehavior : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -81,7 +81,7 @@ namespace Windows.Media.Playback
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntime.WindowsRuntimeClassName("Windows.Media.Playback.MediaPlaybackCommandManagerFastForwardReceivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.Media.Playback.MediaPlaybackCommandManagerFastForwardReceivedEventArgsMarshaller]
+    [global::ABI.Windows.Media.Playback.MediaPlaybackCommandManagerFastForwardReceivedEventArgsComWrappersMarshaller]
     [WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Media.Playback.IMediaPlaybackCommandManagerFastForwardReceivedEventArgs))]
     public sealed class MediaPlaybackCommandManagerFastForwardReceivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

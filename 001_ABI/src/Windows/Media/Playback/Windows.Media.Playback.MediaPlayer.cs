@@ -180,7 +180,7 @@ namespace Windows.Media.Playback
             ABI.Windows.Media.Playback.IMediaPlayerMethods.Play(thisRef);
         }
 
-        WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue WindowsRuntime.InteropServices.IWindowsRuntimeInterface<System.IDisposable>.GetInterface() => this._objRef_System_IDisposable.AsValue();
+        WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => this._objRef_System_IDisposable.AsValue();
         public void Dispose()
         {
             var thisRef = this._objRef_System_IDisposable;

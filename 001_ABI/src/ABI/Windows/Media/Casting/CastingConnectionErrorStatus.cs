@@ -42,7 +42,6 @@ internal sealed class CastingConnectionErrorStatusComWrappersMarshallerAttribute
     }
 }
 
-[global::WindowsRuntime.InteropServices.ReferenceVtable(typeof(global::Windows.Media.Casting.CastingConnectionErrorStatus), "Windows.Media.Casting.CastingConnectionErrorStatus;enum(Windows.Media.Casting.CastingConnectionErrorStatus;u4)")]
 [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 internal static partial class CastingConnectionErrorStatusVftbl
 {

@@ -43,7 +43,6 @@ internal sealed class CastingConnectionStateComWrappersMarshallerAttribute : Win
     }
 }
 
-[global::WindowsRuntime.InteropServices.ReferenceVtable(typeof(global::Windows.Media.Casting.CastingConnectionState), "Windows.Media.Casting.CastingConnectionState;enum(Windows.Media.Casting.CastingConnectionState;u4)")]
 [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 internal static partial class CastingConnectionStateVftbl
 {

@@ -43,7 +43,6 @@ internal sealed class CastingPlaybackTypesComWrappersMarshallerAttribute : Windo
     }
 }
 
-[global::WindowsRuntime.InteropServices.ReferenceVtable(typeof(global::Windows.Media.Casting.CastingPlaybackTypes), "Windows.Media.Casting.CastingPlaybackTypes;enum(Windows.Media.Casting.CastingPlaybackTypes;u4)")]
 [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 internal static partial class CastingPlaybackTypesVftbl
 {

@@ -14,7 +14,6 @@ using static System.Runtime.InteropServices.ComWrappers;
 namespace ABI.Windows.Media.ClosedCaptioning;
 
 // Type mapping for Windows.Media.ClosedCaptioning.ClosedCaptionStyle
-[global::WindowsRuntime.InteropServices.ReferenceVtable(typeof(global::Windows.Media.ClosedCaptioning.ClosedCaptionStyle))]
 internal static partial class ClosedCaptionStyleVftbl
 {
     [global::System.Runtime.CompilerServices.FixedAddressValueType]

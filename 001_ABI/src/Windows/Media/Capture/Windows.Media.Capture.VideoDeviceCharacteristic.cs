@@ -1,0 +1,9 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.Media.Capture
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Media.Capture.VideoDeviceCharacteristic>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Media.Capture.VideoDeviceCharacteristic>))]
+    public enum VideoDeviceCharacteristic
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written. Its ComWrappers marshaller attribute is left off while its interface entries are not declared.
+namespace Windows.Media.Playback
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Media.Playback.FailedMediaStreamKind>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Media.Playback.FailedMediaStreamKind>))]
+    public enum FailedMediaStreamKind
+    {
+    }
+}
