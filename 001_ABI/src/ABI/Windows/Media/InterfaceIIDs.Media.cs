@@ -22,6 +22,27 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest</c>.</summary>
         public static readonly global::System.Guid IID_Windows_Media_Protection_PlayReady_IPlayReadyServiceRequest = new("8BAD2836-A703-45A6-A180-76F3565AA725");
 
+        /// <summary>The IID of <c>Windows.Media.Audio.IAudioInputNode</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Audio_IAudioInputNode = new("D148005C-8428-4784-B7FD-A99D468C5D20");
+
+        /// <summary>The IID of <c>Windows.Media.Audio.IAudioInputNode2</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Audio_IAudioInputNode2 = new("905156B7-CA68-4C6D-A8BC-E3EE17FE3FD2");
+
+        /// <summary>The IID of <c>Windows.Media.Audio.IAudioNode</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Audio_IAudioNode = new("15389D7F-DBD8-4819-BF03-668E9357CD6D");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IMediaCue</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IMediaCue = new("C7D15E5D-59DC-431F-A0EE-27744323B36D");
+
+        /// <summary>The IID of <c>Windows.Media.Core.ISingleSelectMediaTrackList</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_ISingleSelectMediaTrackList = new("77206F1F-C34F-494F-8077-2BAD9FF4ECF1");
+
+        /// <summary>The IID of <c>Windows.Media.Devices.IMediaDeviceController</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Devices_IMediaDeviceController = new("F6F8F5CE-209A-48FB-86FC-D44578F317E6");
+
+        /// <summary>The IID of <c>Windows.Media.Effects.IAudioEffectDefinition</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Effects_IAudioEffectDefinition = new("E4D7F974-7D80-4F73-9089-E31C9DB9C294");
+
         // The interfaces of Windows.Media the files name that the code gives no GUID for: a GUID derived from the runtime name stands in (as in the other parts' tables).
 
         /// <summary>The IID of <c>Windows.Media.AppBroadcasting.IAppBroadcastingMonitor</c> (derived from the name).</summary>
@@ -788,5 +809,59 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Media.Transcoding.IMediaTranscoder2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Media_Transcoding_IMediaTranscoder2 = FromName("Windows.Media.Transcoding.IMediaTranscoder2");
+
+        /// <summary>The IID of <c>Windows.Media.Capture.IAppCaptureAlternateShortcutKeys2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys2 = FromName("Windows.Media.Capture.IAppCaptureAlternateShortcutKeys2");
+
+        /// <summary>The IID of <c>Windows.Media.Capture.IAppCaptureAlternateShortcutKeys3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys3 = FromName("Windows.Media.Capture.IAppCaptureAlternateShortcutKeys3");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IAudioStreamDescriptor2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IAudioStreamDescriptor2 = FromName("Windows.Media.Core.IAudioStreamDescriptor2");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IAudioStreamDescriptor3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IAudioStreamDescriptor3 = FromName("Windows.Media.Core.IAudioStreamDescriptor3");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IAudioTrack</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IAudioTrack = FromName("Windows.Media.Core.IAudioTrack");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IDataCue2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IDataCue2 = FromName("Windows.Media.Core.IDataCue2");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IMediaBindingEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IMediaBindingEventArgs2 = FromName("Windows.Media.Core.IMediaBindingEventArgs2");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IMediaBindingEventArgs3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IMediaBindingEventArgs3 = FromName("Windows.Media.Core.IMediaBindingEventArgs3");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IMediaSource3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IMediaSource3 = FromName("Windows.Media.Core.IMediaSource3");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IMediaSource4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IMediaSource4 = FromName("Windows.Media.Core.IMediaSource4");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IMediaSource5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IMediaSource5 = FromName("Windows.Media.Core.IMediaSource5");
+
+        /// <summary>The IID of <c>Windows.Media.Devices.IAudioDeviceController2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Devices_IAudioDeviceController2 = FromName("Windows.Media.Devices.IAudioDeviceController2");
+
+        /// <summary>The IID of <c>Windows.Media.DialProtocol.IDialReceiverApp2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_DialProtocol_IDialReceiverApp2 = FromName("Windows.Media.DialProtocol.IDialReceiverApp2");
+
+        /// <summary>The IID of <c>Windows.Media.Effects.IVideoTransformEffectDefinition</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Effects_IVideoTransformEffectDefinition = FromName("Windows.Media.Effects.IVideoTransformEffectDefinition");
+
+        /// <summary>The IID of <c>Windows.Media.Effects.IVideoTransformEffectDefinition2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Effects_IVideoTransformEffectDefinition2 = FromName("Windows.Media.Effects.IVideoTransformEffectDefinition2");
+
+        /// <summary>The IID of <c>Windows.Media.Import.IPhotoImportFindItemsResult2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Import_IPhotoImportFindItemsResult2 = FromName("Windows.Media.Import.IPhotoImportFindItemsResult2");
+
+        /// <summary>The IID of <c>Windows.Media.Import.IPhotoImportItem2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Import_IPhotoImportItem2 = FromName("Windows.Media.Import.IPhotoImportItem2");
+
+        /// <summary>The IID of <c>Windows.Media.Playback.IMediaPlaybackTimedMetadataTrackList</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Playback_IMediaPlaybackTimedMetadataTrackList = FromName("Windows.Media.Playback.IMediaPlaybackTimedMetadataTrackList");
     }
 }

@@ -34,7 +34,7 @@ namespace Windows.Media.Audio
         /// first read of ActivatableClassId, Properties or GetInterface, and every later read
         /// reuses the same reference.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioEffectDefinition => field ??= this.NativeObjectReference.As<global::ABI.Windows.Media.Effects.IAudioEffectDefinition.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioEffectDefinition => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IAudioEffectDefinition);
         /// <summary>
         /// When this object is marshalled to native code as an IAudioEffectDefinition, this hands
         /// over the effect-definition interface pointer instead of the default equalizer one.

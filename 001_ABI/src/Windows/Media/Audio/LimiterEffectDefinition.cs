@@ -34,7 +34,7 @@ namespace Windows.Media.Audio
         /// reading Properties and then ActivatableClassId performs one interface query followed by
         /// two native calls.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioEffectDefinition => field ??= this.NativeObjectReference.As<global::ABI.Windows.Media.Effects.IAudioEffectDefinition.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IAudioEffectDefinition => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IAudioEffectDefinition);
         /// <summary>
         /// When this object is marshalled as an IAudioEffectDefinition, this supplies the
         /// effect-definition interface, so native code receives that interface and not the limiter

@@ -56,7 +56,7 @@ namespace Windows.Media.Audio
             // The cast runs before the exchange, so two racing threads may both cast. Only the
             // first to store wins, because the exchange replaces the field only while it is still
             // null; the loser's cast result is simply not stored.
-            global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_IAudioNode__field, NativeObjectReference.As(global::ABI.Windows.Media.Audio.IAudioNode.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Media_Audio_IAudioNode__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNode), null);
             // Reading the field back rather than returning the local cast gives every racer the
             // same stored reference, whichever thread won.
             return global::System.Threading.Volatile.Read(ref _objRef_Windows_Media_Audio_IAudioNode__field)!;
@@ -65,7 +65,7 @@ namespace Windows.Media.Audio
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefDisposable()
         {
             // Same publish-once pattern as the node reference, keyed on the disposal interface ID.
-            global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable__field, NativeObjectReference.As(global::ABI.Mscorlib.IDisposable.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable__field, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
             return global::System.Threading.Volatile.Read(ref _objRef_System_IDisposable__field)!;
         }
         

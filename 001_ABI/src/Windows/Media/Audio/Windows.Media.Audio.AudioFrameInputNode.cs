@@ -10,19 +10,19 @@ namespace Windows.Media.Audio
     public sealed class AudioFrameInputNode : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.Audio.IAudioInputNode, global::Windows.Media.Audio.IAudioNode, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Audio.IAudioInputNode>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Audio.IAudioNode>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>, global::Windows.Media.Audio.IAudioInputNode2, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Audio.IAudioInputNode2>
     {
         // IWindowsRuntimeObject implementation (as defined in the class hierarchy for interface IAudioInputNode)
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioInputNode => field ??= this.NativeObjectReference.As(global::ABI.Windows.Media.Audio.IAudioInputNode.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioInputNode => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioInputNode);
 
         // IWindowsRuntimeObject implementation (as defined in the class hierarchy for interface IAudioNode)
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioNode => field ??= this.NativeObjectReference.As(global::ABI.Windows.Media.Audio.IAudioNode.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioNode => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNode);
 
         // IWindowsRuntimeObject implementation (as defined in the interface hierarchy of IAudioFrameInputNode)
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioFrameInputNode => this.NativeObjectReference;
 
         // IWindowsRuntimeObject implementation (as defined in the interface hierarchy of IDisposable)
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= this.NativeObjectReference.As(global::ABI.System.IDisposable.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 
         // IWindowsRuntimeObject implementation (in all interface hierarchies this runtime class is a part of)
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioInputNode2 => field ??= this.NativeObjectReference.As(global::ABI.Windows.Media.Audio.IAudioInputNode2.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioInputNode2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioInputNode2);
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Audio.AudioFrameInputNode, global::Windows.Media.Audio.AudioFrameCompletedEventArgs> _eventSource_AudioFrameCompleted
         {

@@ -10,13 +10,13 @@ namespace Windows.Media.Audio
     public sealed class AudioFrameOutputNode : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Media.Audio.IAudioNode, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Media.Audio.IAudioNode>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
         // IWindowsRuntimeObject implementation (as defined in the class hierarchy for interface IAudioNode)
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioNode => field ??= this.NativeObjectReference.As(global::ABI.Windows.Media.Audio.IAudioNode.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioNode => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioNode);
 
         // IWindowsRuntimeObject implementation (as defined in the interface hierarchy of IAudioFrameOutputNode)
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioFrameOutputNode => this.NativeObjectReference;
 
         // IWindowsRuntimeObject implementation (as defined in the interface hierarchy of IDisposable)
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= this.NativeObjectReference.As(global::ABI.System.IDisposable.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 
         /// <summary>Creates a <see cref = "global::Windows.Media.Audio.AudioFrameOutputNode"/> instance representing an existing WinRT object.</summary>
         /// <remarks>This constructor will increment the reference count on <paramref name = "nativeObjectReference"/> if needed.</remarks>

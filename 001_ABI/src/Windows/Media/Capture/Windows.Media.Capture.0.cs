@@ -18,8 +18,8 @@ namespace Windows.Media.Capture
     public sealed class AppCaptureAlternateShortcutKeys : global::WindowsRuntime.WindowsRuntimeObject
     {
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys => NativeObjectReference;
-        private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys2 => field ??= NativeObjectReference.As<global::ABI.Windows.Media.Capture.IAppCaptureAlternateShortcutKeys2.Vftbl>();
-        private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys3 => field ??= NativeObjectReference.As<global::ABI.Windows.Media.Capture.IAppCaptureAlternateShortcutKeys3.Vftbl>();
+        private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys2);
+        private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys3 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureAlternateShortcutKeys3);
         internal AppCaptureAlternateShortcutKeys(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

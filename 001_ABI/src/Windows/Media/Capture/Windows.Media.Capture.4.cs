@@ -22,7 +22,7 @@ namespace Windows.Media.Capture
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Media-Capture-AppCaptureMetadataWriter|object>, WinRT.Interop")]
         internal static extern object GetEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureMetadataWriter => NativeObjectReference;
-        private WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As<global::ABI.System.IDisposable.Vftbl>();
+        private WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 
         public AppCaptureMetadataWriter()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Capture_AppCaptureMetadataWriter, typeof(global::Windows.Media.Capture.IAppCaptureMetadataWriter).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)

@@ -20,8 +20,8 @@ public sealed unsafe class MediaBindingEventArgs : WindowsRuntimeObject
     internal static extern object GetCanceledEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
     private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaBindingEventArgs => NativeObjectReference;
-    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaBindingEventArgs2 => field ??= _objRef_Windows_Media_Core_IMediaBindingEventArgs.AsInterface<ABI.Windows.Media.Core.IMediaBindingEventArgs2Methods.Vftbl>();
-    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaBindingEventArgs3 => field ??= _objRef_Windows_Media_Core_IMediaBindingEventArgs.AsInterface<ABI.Windows.Media.Core.IMediaBindingEventArgs3Methods.Vftbl>();
+    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaBindingEventArgs2 => field ??= _objRef_Windows_Media_Core_IMediaBindingEventArgs.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaBindingEventArgs2);
+    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaBindingEventArgs3 => field ??= _objRef_Windows_Media_Core_IMediaBindingEventArgs.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaBindingEventArgs3);
 
     /// <summary>Creates a <see cref="MediaBindingEventArgs"/> instance from a value pointing to a native COM object.</summary>
     /// <param name="nativeObjectReference">The reference to the native COM object.</param>

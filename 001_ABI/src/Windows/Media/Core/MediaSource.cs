@@ -25,12 +25,12 @@ public sealed unsafe partial class MediaSource : WindowsRuntimeObject, global::S
     internal static extern object GetStateChangedEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
     private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSource2 => NativeObjectReference;
-    private WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Media_Core_IMediaSource2.AsInterface<global::ABI.System.IDisposableMethods.Vftbl>();
-    private WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackSource => field ??= _objRef_Windows_Media_Core_IMediaSource2.AsInterface<global::ABI.Windows.Media.Playback.IMediaPlaybackSourceMethods.Vftbl>();
+    private WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= _objRef_Windows_Media_Core_IMediaSource2.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
+    private WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackSource => field ??= _objRef_Windows_Media_Core_IMediaSource2.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackSource);
 
-    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSource3 => field ??= _objRef_Windows_Media_Core_IMediaSource2.AsInterface<ABI.Windows.Media.Core.IMediaSource3Methods.Vftbl>();
-    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSource4 => field ??= _objRef_Windows_Media_Core_IMediaSource2.AsInterface<ABI.Windows.Media.Core.IMediaSource4Methods.Vftbl>();
-    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSource5 => field ??= _objRef_Windows_Media_Core_IMediaSource2.AsInterface<ABI.Windows.Media.Core.IMediaSource5Methods.Vftbl>();
+    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSource3 => field ??= _objRef_Windows_Media_Core_IMediaSource2.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSource3);
+    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSource4 => field ??= _objRef_Windows_Media_Core_IMediaSource2.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSource4);
+    private WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaSource5 => field ??= _objRef_Windows_Media_Core_IMediaSource2.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaSource5);
 
     /// <summary>Creates a <see cref="MediaSource"/> instance from a value pointing to a native COM object.</summary>
     /// <param name="nativeObjectReference">The reference to the native COM object.</param>

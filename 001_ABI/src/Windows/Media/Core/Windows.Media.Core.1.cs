@@ -37,7 +37,7 @@ namespace Windows.Media.Core
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaCue_Impl()
                 {
-                    global::System.Threading.Interlocked.CompareExchange(ref _default, NativeObjectReference.As(global::ABI.Windows.Media.Core.IMediaCue.IID), null);
+                    global::System.Threading.Interlocked.CompareExchange(ref _default, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaCue), null);
                     return _default;
                 }
             }
@@ -535,7 +535,7 @@ namespace Windows.Media.Core
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IMediaCue_Impl()
                 {
-                    global::System.Threading.Interlocked.CompareExchange(ref _default, NativeObjectReference.As(global::ABI.Windows.Media.Core.IMediaCue.IID), null);
+                    global::System.Threading.Interlocked.CompareExchange(ref _default, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IMediaCue), null);
                     return _default;
                 }
             }
@@ -549,7 +549,7 @@ namespace Windows.Media.Core
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_IDataCue2_Impl()
                 {
-                    global::System.Threading.Interlocked.CompareExchange(ref _inner, NativeObjectReference.As(global::ABI.Windows.Media.Core.IDataCue2.IID), null);
+                    global::System.Threading.Interlocked.CompareExchange(ref _inner, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IDataCue2), null);
                     return _inner;
                 }
             }

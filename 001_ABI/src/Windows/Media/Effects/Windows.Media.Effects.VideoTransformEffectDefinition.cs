@@ -25,13 +25,13 @@ namespace Windows.Media.Effects
         /// native object for the transform interface. The result goes into the property's backing
         /// field, and later reads reuse that cached reference.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition => field ??= global::System.Runtime.CompilerServices.Unsafe.As<global::Windows.Media.Effects.IVideoEffectDefinition>(this).As<global::ABI.Windows.Media.Effects.IVideoTransformEffectDefinition.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition => field ??= global::System.Runtime.CompilerServices.Unsafe.As<global::Windows.Media.Effects.IVideoEffectDefinition>(this).As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IVideoTransformEffectDefinition);
 
         /// <summary>
         /// The same lazy pattern for the second transform interface, which only SphericalProjection
         /// uses here. The query therefore happens only once that property is read.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2 => field ??= global::System.Runtime.CompilerServices.Unsafe.As<global::Windows.Media.Effects.IVideoEffectDefinition>(this).As<global::ABI.Windows.Media.Effects.IVideoTransformEffectDefinition2.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2 => field ??= global::System.Runtime.CompilerServices.Unsafe.As<global::Windows.Media.Effects.IVideoEffectDefinition>(this).As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IVideoTransformEffectDefinition2);
 
         public VideoTransformEffectDefinition()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Effects_VideoTransformEffectDefinition, typeof(global::Windows.Media.Effects.IVideoEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)

@@ -27,7 +27,7 @@ namespace Windows.Media.Import
         internal static extern object CreateSelectionChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Import_IPhotoImportFindItemsResult => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Import_IPhotoImportFindItemsResult2 => field ??= NativeObjectReference.As<ABI.Windows.Media.Import.IPhotoImportFindItemsResult2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Import_IPhotoImportFindItemsResult2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Import_IPhotoImportFindItemsResult2);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Import.PhotoImportFindItemsResult, global::Windows.Media.Import.PhotoImportItemImportedEventArgs> _eventSource_ItemImported => _itemImportedEventSource ?? InitializeItemImportedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Import.PhotoImportFindItemsResult, global::Windows.Media.Import.PhotoImportSelectionChangedEventArgs> _eventSource_SelectionChanged => _selectionChangedEventSource ?? InitializeSelectionChangedEventSource();
         /// <summary>

@@ -15,7 +15,7 @@ namespace Windows.Media.Import
     public sealed class PhotoImportItem : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Import_IPhotoImportItem => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Import_IPhotoImportItem2 => field ??= NativeObjectReference.As<ABI.Windows.Media.Import.IPhotoImportItem2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Import_IPhotoImportItem2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Import_IPhotoImportItem2);
         /// <summary>
         /// Initializes a new instance of the <see cref="PhotoImportItem"/> class.
         /// </summary>

@@ -23,7 +23,7 @@ namespace Windows.Media.MediaProperties
         extern static ref readonly Guid IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_Guid__object__([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object p0);
 
         public MediaPropertySet()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_MediaProperties_MediaPropertySet, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IDictionary<System_Guid, object>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_MediaProperties_MediaPropertySet, in IID_System_Collections_Generic_IDictionary_Guid__object_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 

@@ -254,7 +254,7 @@ namespace Windows.Media.Playback
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_IDisposable()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable_Windows_Media_Playback_MediaPlayerSurface), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
             return _objRef_System_IDisposable;
         }
     }

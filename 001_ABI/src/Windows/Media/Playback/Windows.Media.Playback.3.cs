@@ -184,7 +184,7 @@ namespace Windows.Media.Playback
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackTimedMetadataTrackList
         {
-            get => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_System_Collections_Generic_IReadOnlyList_global__Windows_Media_Core_TimedMetadataTrack_.As<global::ABI.Windows.Media.Playback.IMediaPlaybackTimedMetadataTrackList.Vftbl>(), null) ?? field;
+            get => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_System_Collections_Generic_IReadOnlyList_global__Windows_Media_Core_TimedMetadataTrack_.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackTimedMetadataTrackList), null) ?? field;
         }
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Playback.MediaPlaybackTimedMetadataTrackList, global::Windows.Media.Playback.TimedMetadataPresentationModeChangedEventArgs> _eventSource_PresentationModeChanged
@@ -317,7 +317,7 @@ namespace Windows.Media.Playback
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ISingleSelectMediaTrackList
         {
-            get => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_System_Collections_Generic_IReadOnlyList_global__Windows_Media_Core_VideoTrack_.As<global::ABI.Windows.Media.Core.ISingleSelectMediaTrackList.Vftbl>(), null) ?? field;
+            get => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_System_Collections_Generic_IReadOnlyList_global__Windows_Media_Core_VideoTrack_.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ISingleSelectMediaTrackList), null) ?? field;
         }
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Core.ISingleSelectMediaTrackList, object?> _eventSource_SelectedIndexChanged

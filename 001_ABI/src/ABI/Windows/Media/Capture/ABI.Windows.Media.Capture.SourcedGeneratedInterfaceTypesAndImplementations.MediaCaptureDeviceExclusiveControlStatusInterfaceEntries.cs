@@ -121,6 +121,12 @@ namespace ABI.Windows.Media.Capture
 {
     public static class MediaCaptureFailedEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'MediaCaptureFailedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Capture.MediaCaptureFailedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, MediaCaptureFailedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Media.Capture.MediaCaptureFailedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Media.Capture.MediaCaptureFailedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<MediaCaptureFailedEventHandlerComWrappersCallback>(value);

@@ -17,6 +17,12 @@ namespace ABI.Windows.Media.Devices;
 /// </summary>
 public static unsafe partial class DialRequestedEventHandlerMarshaller
 {
+    /// <summary>Converts a managed 'DialRequestedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Devices.DialRequestedEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DialRequestedEventHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts an unmanaged object to a managed object.
     /// </summary>

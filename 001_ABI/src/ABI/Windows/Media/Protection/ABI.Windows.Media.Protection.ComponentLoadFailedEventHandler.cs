@@ -4,6 +4,12 @@ namespace ABI.Windows.Media.Protection
 {
     public static class ComponentLoadFailedEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'ComponentLoadFailedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Protection.ComponentLoadFailedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, ComponentLoadFailedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Media.Protection.ComponentLoadFailedEventHandler ConvertToManaged(void* value)
             => (global::Windows.Media.Protection.ComponentLoadFailedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.Media.Protection.ComponentLoadFailedEventHandlerComWrappersCallback>(value);
     }

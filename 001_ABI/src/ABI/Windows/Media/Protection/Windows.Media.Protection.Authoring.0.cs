@@ -437,6 +437,12 @@ namespace ABI.Windows.Media.Protection
 {
     public static unsafe class RebootNeededEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'RebootNeededEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Protection.RebootNeededEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, RebootNeededEventHandlerImpl.Vtable);
+        }
+
         public static global::Windows.Media.Protection.RebootNeededEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Media.Protection.RebootNeededEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<RebootNeededEventHandlerComWrappersCallback>(value);

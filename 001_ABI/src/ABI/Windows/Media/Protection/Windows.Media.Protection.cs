@@ -207,6 +207,12 @@ namespace ABI.Windows.Media.Protection
     }
     public static class ServiceRequestedEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'ServiceRequestedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Protection.ServiceRequestedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, ServiceRequestedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Media.Protection.ServiceRequestedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Media.Protection.ServiceRequestedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<ServiceRequestedEventHandlerCallback>(value);

@@ -26,7 +26,7 @@ namespace Windows.Media.Protection.PlayReady
         }
 
         private PlayReadyDomainIterable(CreateInstance_1Args args)
-            : base(DomainAccountCallback.Instance, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable<Windows_Media_Protection_PlayReady_IPlayReadyDomain>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+            : base(DomainAccountCallback.Instance, in IID_System_Collections_Generic_IEnumerable_IPlayReadyDomain_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
         {
         }
 

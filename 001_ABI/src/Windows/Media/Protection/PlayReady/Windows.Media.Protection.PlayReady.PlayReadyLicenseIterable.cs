@@ -59,12 +59,12 @@ namespace Windows.Media.Protection.PlayReady
         }
 
         private PlayReadyLicenseIterable(LicenseIterableFactoryArgs args)
-            : base(LicenseIterableFactoryCallback.Instance, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable<Windows_Media_Protection_PlayReady_IPlayReadyLicense>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+            : base(LicenseIterableFactoryCallback.Instance, in IID_System_Collections_Generic_IEnumerable_IPlayReadyLicense_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
         {
         }
 
         public PlayReadyLicenseIterable()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_PlayReadyLicenseIterable, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable<Windows_Media_Protection_PlayReady_IPlayReadyLicense>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Protection_PlayReady_PlayReadyLicenseIterable, in IID_System_Collections_Generic_IEnumerable_IPlayReadyLicense_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 

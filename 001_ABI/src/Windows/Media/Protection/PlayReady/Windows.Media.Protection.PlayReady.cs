@@ -60,7 +60,7 @@ namespace Windows.Media.Protection.PlayReady
         }
 
         private PlayReadySecureStopIterable(CreateInstance_1Args args)
-            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable<Windows_Media_Protection_PlayReady_IPlayReadySecureStopServiceRequest>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+            : base(CreateInstance_1.Instance, in IID_System_Collections_Generic_IEnumerable_IPlayReadySecureStopServiceRequest_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
         {
         }
 
