@@ -43,6 +43,15 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Media.Effects.IAudioEffectDefinition</c>.</summary>
         public static readonly global::System.Guid IID_Windows_Media_Effects_IAudioEffectDefinition = new("E4D7F974-7D80-4F73-9089-E31C9DB9C294");
 
+        /// <summary>The IID of <c>Windows.Media.SpeechRecognition.ISpeechRecognitionGrammarFileConstraint</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_SpeechRecognition_ISpeechRecognitionGrammarFileConstraint = new("B5031A8F-85CA-4FA4-B11A-474FC41B3835");
+
+        /// <summary>The IID of <c>Windows.Media.SpeechRecognition.ISpeechRecognitionListConstraint</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_SpeechRecognition_ISpeechRecognitionListConstraint = new("09C487E9-E4AD-4526-81F2-4946FB481D98");
+
+        /// <summary>The IID of <c>Windows.Media.SpeechRecognition.ISpeechRecognitionTopicConstraint</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_Media_SpeechRecognition_ISpeechRecognitionTopicConstraint = new("BF6FDF19-825D-4E69-A681-36E48CF1C93E");
+
         // The interfaces of Windows.Media the files name that the code gives no GUID for: a GUID derived from the runtime name stands in (as in the other parts' tables).
 
         /// <summary>The IID of <c>Windows.Media.AppBroadcasting.IAppBroadcastingMonitor</c> (derived from the name).</summary>
@@ -863,5 +872,53 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Media.Playback.IMediaPlaybackTimedMetadataTrackList</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Media_Playback_IMediaPlaybackTimedMetadataTrackList = FromName("Windows.Media.Playback.IMediaPlaybackTimedMetadataTrackList");
+
+        /// <summary>The IID of <c>Windows.Media.Audio.IAudioEffectsPackConfigurationStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Audio_IAudioEffectsPackConfigurationStatics = FromName("Windows.Media.Audio.IAudioEffectsPackConfigurationStatics");
+
+        /// <summary>The IID of <c>Windows.Media.Capture.IAppCaptureSettings2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Capture_IAppCaptureSettings2 = FromName("Windows.Media.Capture.IAppCaptureSettings2");
+
+        /// <summary>The IID of <c>Windows.Media.Capture.IAppCaptureSettings3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Capture_IAppCaptureSettings3 = FromName("Windows.Media.Capture.IAppCaptureSettings3");
+
+        /// <summary>The IID of <c>Windows.Media.Capture.IAppCaptureSettings4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Capture_IAppCaptureSettings4 = FromName("Windows.Media.Capture.IAppCaptureSettings4");
+
+        /// <summary>The IID of <c>Windows.Media.Capture.IAppCaptureSettings5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Capture_IAppCaptureSettings5 = FromName("Windows.Media.Capture.IAppCaptureSettings5");
+
+        /// <summary>The IID of <c>Windows.Media.Core.ICodecSubtypesStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_ICodecSubtypesStatics = FromName("Windows.Media.Core.ICodecSubtypesStatics");
+
+        /// <summary>The IID of <c>Windows.Media.Core.ICodecSubtypesStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_ICodecSubtypesStatics2 = FromName("Windows.Media.Core.ICodecSubtypesStatics2");
+
+        /// <summary>The IID of <c>Windows.Media.Core.IVideoTrack</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Core_IVideoTrack = FromName("Windows.Media.Core.IVideoTrack");
+
+        /// <summary>The IID of <c>Windows.Media.Devices.IRegionOfInterest2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Devices_IRegionOfInterest2 = FromName("Windows.Media.Devices.IRegionOfInterest2");
+
+        /// <summary>The IID of <c>Windows.Media.Playback.IMediaPlaybackItem2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Playback_IMediaPlaybackItem2 = FromName("Windows.Media.Playback.IMediaPlaybackItem2");
+
+        /// <summary>The IID of <c>Windows.Media.Playback.IMediaPlaybackItem3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Playback_IMediaPlaybackItem3 = FromName("Windows.Media.Playback.IMediaPlaybackItem3");
+
+        /// <summary>The IID of <c>Windows.Media.Protection.IServiceRequestedEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Protection_IServiceRequestedEventArgs2 = FromName("Windows.Media.Protection.IServiceRequestedEventArgs2");
+
+        /// <summary>The IID of <c>Windows.Media.Protection.PlayReady.IPlayReadyContentResolver</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Protection_PlayReady_IPlayReadyContentResolver = FromName("Windows.Media.Protection.PlayReady.IPlayReadyContentResolver");
+
+        /// <summary>The IID of <c>Windows.Media.Protection.PlayReady.IPlayReadyLicenseManagement</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_Protection_PlayReady_IPlayReadyLicenseManagement = FromName("Windows.Media.Protection.PlayReady.IPlayReadyLicenseManagement");
+
+        /// <summary>The IID of <c>Windows.Media.SpeechSynthesis.IInstalledVoicesStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic = FromName("Windows.Media.SpeechSynthesis.IInstalledVoicesStatic");
+
+        /// <summary>The IID of <c>Windows.Media.SpeechSynthesis.IInstalledVoicesStatic2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic2 = FromName("Windows.Media.SpeechSynthesis.IInstalledVoicesStatic2");
     }
 }

@@ -90,6 +90,10 @@ namespace Windows.Media.Audio
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Audio.AudioStateMonitor, object> _eventSource_SoundLevelChanged
             => _eventSource_SoundLevelChanged_backing ?? MakeEventSource_SoundLevelChanged();
 
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#WinRT.Runtime>EventHandlerEventSource'2<<#Windows>Windows-Media-Audio-AudioStateMonitor|object>, WinRT.Interop")]
+        private static extern object GetSoundLevelEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
+
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Audio.AudioStateMonitor, object> MakeEventSource_SoundLevelChanged()
         {

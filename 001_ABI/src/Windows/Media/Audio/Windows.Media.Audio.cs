@@ -278,9 +278,9 @@ namespace Windows.Media.Audio
 
         /// <summary>
         /// Because this reference is static, one statics reference is shared by both static methods
-        /// across all instances; when the field is null, afuv() is returned instead.
+        /// across all instances; the first read fills the field from the class's activation factory.
         /// </summary>
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioEffectsPackConfigurationStatics => _staticsReference ?? afuv();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Audio_IAudioEffectsPackConfigurationStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Audio.AudioEffectsPackConfiguration", in global::ABI.InterfaceIIDs.IID_Windows_Media_Audio_IAudioEffectsPackConfigurationStatics);
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsReference;
     }
 }

@@ -139,10 +139,10 @@ namespace Windows.Media.Capture
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings2 => field ?? (field = NativeObjectReference.As<global::ABI.Windows.Media.Capture.IAppCaptureSettings2.Vftbl>(global::ABI.Windows.Media.Capture.IAppCaptureSettings2.IID));
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings3 => field ?? (field = NativeObjectReference.As<global::ABI.Windows.Media.Capture.IAppCaptureSettings3.Vftbl>(global::ABI.Windows.Media.Capture.IAppCaptureSettings3.IID));
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings4 => field ?? (field = NativeObjectReference.As<global::ABI.Windows.Media.Capture.IAppCaptureSettings4.Vftbl>(global::ABI.Windows.Media.Capture.IAppCaptureSettings4.IID));
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings5 => field ?? (field = NativeObjectReference.As<global::ABI.Windows.Media.Capture.IAppCaptureSettings5.Vftbl>(global::ABI.Windows.Media.Capture.IAppCaptureSettings5.IID));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings2 => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureSettings2));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings3 => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureSettings3));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings4 => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureSettings4));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Capture_IAppCaptureSettings5 => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Capture_IAppCaptureSettings5));
 
         /// <inheritdoc/>
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;

@@ -27,6 +27,13 @@ public sealed partial class VideoTrack :
 
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Media_Core_IVideoTrack => _objRefCache_Windows_Media_Core_IVideoTrack ?? Create_ObjRef_Windows_Media_Core_IVideoTrack();
 
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Create_ObjRef_Windows_Media_Core_IVideoTrack()
+    {
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _objRefCache_Windows_Media_Core_IVideoTrack, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_IVideoTrack), null);
+        return _objRefCache_Windows_Media_Core_IVideoTrack;
+    }
+
     /// <summary>
     /// Initializes a new instance of the <see cref="VideoTrack"/> class.
     /// </summary>

@@ -198,10 +198,10 @@ namespace Windows.Media.Core
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _codecSubtypesStatics;
 
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ICodecSubtypesStatics => _codecSubtypesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeGetActivationFactory.GetUnmanagedActivationFactory<global::ABI.Windows.Media.Core.ICodecSubtypesStatics, global::ABI.Windows.Media.Core.ICodecSubtypesStaticsMethods>("Windows.Media.Core.CodecSubtypes");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ICodecSubtypesStatics => _codecSubtypesStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.CodecSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ICodecSubtypesStatics);
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _codecSubtypesStatics2;
 
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ICodecSubtypesStatics2 => _codecSubtypesStatics2 ??= global::WindowsRuntime.InteropServices.WindowsRuntimeGetActivationFactory.GetUnmanagedActivationFactory<global::ABI.Windows.Media.Core.ICodecSubtypesStatics2, global::ABI.Windows.Media.Core.ICodecSubtypesStatics2Methods>("Windows.Media.Core.CodecSubtypes");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Core_ICodecSubtypesStatics2 => _codecSubtypesStatics2 ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Core.CodecSubtypes", in global::ABI.InterfaceIIDs.IID_Windows_Media_Core_ICodecSubtypesStatics2);
         /// <inheritdoc cref="global::Windows.Media.Core.CodecSubtypes.AudioFormatAac"/>
         public static string AudioFormatAac
         {

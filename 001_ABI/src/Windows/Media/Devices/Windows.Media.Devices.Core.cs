@@ -27,6 +27,13 @@ namespace Windows.Media.Devices
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef__Windows_Media_Devices_IRegionOfInterest2 => _regionOfInterest2Reference ?? CreateRegionOfInterest2Reference();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRegionOfInterest2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _regionOfInterest2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Devices_IRegionOfInterest2), null);
+            return _regionOfInterest2Reference;
+        }
         public bool AutoExposureEnabled
         {
             get => global::ABI.Windows.Media.Devices.IRegionOfInterestMethods.AutoExposureEnabled(objRef__Windows_Media_Devices_IRegionOfInterest);

@@ -21,17 +21,16 @@ namespace Windows.Media.Effects
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoEffectDefinition => NativeObjectReference;
         /// <summary>
-        /// Treats this wrapper as its default interface without a runtime type check and asks the
-        /// native object for the transform interface. The result goes into the property's backing
+        /// Asks the native object for the transform interface. The result goes into the property's backing
         /// field, and later reads reuse that cached reference.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition => field ??= global::System.Runtime.CompilerServices.Unsafe.As<global::Windows.Media.Effects.IVideoEffectDefinition>(this).As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IVideoTransformEffectDefinition);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IVideoTransformEffectDefinition);
 
         /// <summary>
         /// The same lazy pattern for the second transform interface, which only SphericalProjection
         /// uses here. The query therefore happens only once that property is read.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2 => field ??= global::System.Runtime.CompilerServices.Unsafe.As<global::Windows.Media.Effects.IVideoEffectDefinition>(this).As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IVideoTransformEffectDefinition2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Effects_IVideoTransformEffectDefinition2);
 
         public VideoTransformEffectDefinition()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Media_Effects_VideoTransformEffectDefinition, typeof(global::Windows.Media.Effects.IVideoEffectDefinition).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)

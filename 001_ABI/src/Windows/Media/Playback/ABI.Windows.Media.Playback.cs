@@ -400,7 +400,7 @@ namespace Windows.Media.Playback
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_System_Collections_Generic_IEnumerable_PlaybackMediaMarker_()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker__Windows_Media_Playback_PlaybackMediaMarkerSequence), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_PlaybackMediaMarker_(null)), null);
             return _objRef_System_Collections_Generic_IEnumerable_Windows_Media_Playback_PlaybackMediaMarker_;
         }
     }

@@ -146,17 +146,17 @@ namespace Windows.Media.Playback
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Media_Playback_IMediaPlaybackSource
         {
-            get => global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetRef(ref field, this, static scope => GetDefaultInterfaceForMVID(scope, out var vftblType));
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackSource);
         }
         
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Media_Playback_IMediaPlaybackItem2
         {
-            get => global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetRef(ref field, this, static scope => GetInterface(scope, scope._objRef_Windows_Media_Playback_IMediaPlaybackSource));
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackItem2);
         }
         
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Media_Playback_IMediaPlaybackItem3
         {
-            get => global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetRef(ref field, this, static scope => GetInterface(scope, scope._objRef_Windows_Media_Playback_IMediaPlaybackSource));
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Playback_IMediaPlaybackItem3);
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Playback_IMediaPlaybackItem => base.NativeObjectReference;

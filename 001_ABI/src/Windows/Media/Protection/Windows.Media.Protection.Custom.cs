@@ -20,7 +20,7 @@ public sealed class HdcpSession : global::WindowsRuntime.WindowsRuntimeObject, g
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IHdcpSession => this.NativeObjectReference;
 
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => 
-        _objRefCache_System_IDisposable ?? MakeObjectReference<global::System.IDisposable>();
+        _objRefCache_System_IDisposable ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Media.Protection.HdcpSession, global::System.Object> _eventSource_ProtectionChanged => 
         _eventsource_protectionChanged ?? MakeEventSource_ProtectionChanged();
 

@@ -16,7 +16,7 @@ public sealed class ServiceRequestedEventArgs : global::WindowsRuntime.WindowsRu
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IServiceRequestedEventArgs => this.NativeObjectReference;
 
     private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_IServiceRequestedEventArgs2 => 
-        _objRefCache_Windows_Media_Protection_IServiceRequestedEventArgs2 ?? MakeObjectReference<global::Windows.Media.Protection.IServiceRequestedEventArgs2>();
+        _objRefCache_Windows_Media_Protection_IServiceRequestedEventArgs2 ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_IServiceRequestedEventArgs2);
     internal ServiceRequestedEventArgs(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
     {
     }

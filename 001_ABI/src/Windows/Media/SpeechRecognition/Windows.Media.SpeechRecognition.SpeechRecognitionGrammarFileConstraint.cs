@@ -71,7 +71,7 @@ sealed partial class SpeechRecognitionGrammarFileConstraint :
     /// Initializes a new instance of the <see cref="SpeechRecognitionGrammarFileConstraint"/> class.
     /// </summary>
     /// <param name="file">The specified file for the grammar.</param>
-    public SpeechRecognitionGrammarFileConstraint(global::Windows.Storage.StorageFile file) : this(_Create_1(file))
+    public SpeechRecognitionGrammarFileConstraint(global::Windows.Storage.StorageFile file) : this(new Create_1Args(file))
     {
     }
 
@@ -80,7 +80,17 @@ sealed partial class SpeechRecognitionGrammarFileConstraint :
     /// </summary>
     /// <param name="file">The specified file for the grammar.</param>
     /// <param name="tag">A tag identifying the constraint.</param>
-    public SpeechRecognitionGrammarFileConstraint(global::Windows.Storage.StorageFile file, string tag) : this(_CreateWithTag_2(file, tag))
+    public SpeechRecognitionGrammarFileConstraint(global::Windows.Storage.StorageFile file, string tag) : this(new CreateWithTag_2Args(file, tag))
+    {
+    }
+
+    private SpeechRecognitionGrammarFileConstraint(Create_1Args args)
+        : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognitionGrammarFileConstraint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+    private SpeechRecognitionGrammarFileConstraint(CreateWithTag_2Args args)
+        : base(CreateWithTag_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognitionGrammarFileConstraint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
     {
     }
 

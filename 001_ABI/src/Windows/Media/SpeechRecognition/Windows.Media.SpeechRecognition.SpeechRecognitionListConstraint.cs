@@ -71,7 +71,7 @@ sealed partial class SpeechRecognitionListConstraint :
     /// Initializes a new instance of the <see cref="SpeechRecognitionListConstraint"/> class.
     /// </summary>
     /// <param name="commands">A list of words and phrases that can be interpreted as valid speech commands.</param>
-    public SpeechRecognitionListConstraint(global::System.Collections.Generic.IEnumerable<string> commands) : this(_Create_1(commands))
+    public SpeechRecognitionListConstraint(global::System.Collections.Generic.IEnumerable<string> commands) : this(new Create_1Args(commands))
     {
     }
 
@@ -80,7 +80,17 @@ sealed partial class SpeechRecognitionListConstraint :
     /// </summary>
     /// <param name="commands">A list of words and phrases that can be interpreted as valid speech commands.</param>
     /// <param name="tag">A tag to identify the constraint.</param>
-    public SpeechRecognitionListConstraint(global::System.Collections.Generic.IEnumerable<string> commands, string tag) : this(_CreateWithTag_2(commands, tag))
+    public SpeechRecognitionListConstraint(global::System.Collections.Generic.IEnumerable<string> commands, string tag) : this(new CreateWithTag_2Args(commands, tag))
+    {
+    }
+
+    private SpeechRecognitionListConstraint(Create_1Args args)
+        : base(Create_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognitionListConstraint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+    private SpeechRecognitionListConstraint(CreateWithTag_2Args args)
+        : base(CreateWithTag_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognitionListConstraint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
     {
     }
 

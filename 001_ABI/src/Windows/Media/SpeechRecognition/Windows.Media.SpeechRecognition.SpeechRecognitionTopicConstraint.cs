@@ -75,7 +75,7 @@ sealed partial class SpeechRecognitionTopicConstraint :
     /// </summary>
     /// <param name="scenario">Scenario</param>
     /// <param name="topicHint">Topic constraint</param>
-    public SpeechRecognitionTopicConstraint(global::Windows.Media.SpeechRecognition.SpeechRecognitionScenario scenario, string topicHint) : this(_Create_2(scenario, topicHint))
+    public SpeechRecognitionTopicConstraint(global::Windows.Media.SpeechRecognition.SpeechRecognitionScenario scenario, string topicHint) : this(new Create_2Args(scenario, topicHint))
     {
     }
 
@@ -85,7 +85,17 @@ sealed partial class SpeechRecognitionTopicConstraint :
     /// <param name="scenario">Scenario</param>
     /// <param name="topicHint">Topic Constraint</param>
     /// <param name="tag">The tag</param>
-    public SpeechRecognitionTopicConstraint(global::Windows.Media.SpeechRecognition.SpeechRecognitionScenario scenario, string topicHint, string tag) : this(_CreateWithTag_3(scenario, topicHint, tag))
+    public SpeechRecognitionTopicConstraint(global::Windows.Media.SpeechRecognition.SpeechRecognitionScenario scenario, string topicHint, string tag) : this(new CreateWithTag_3Args(scenario, topicHint, tag))
+    {
+    }
+
+    private SpeechRecognitionTopicConstraint(Create_2Args args)
+        : base(Create_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognitionTopicConstraint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+    {
+    }
+
+    private SpeechRecognitionTopicConstraint(CreateWithTag_3Args args)
+        : base(CreateWithTag_3.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechRecognition_ISpeechRecognitionTopicConstraint, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
     {
     }
 

@@ -45,6 +45,9 @@ namespace Windows.Media.SpeechSynthesis
             }
         }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic => _objRef_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.SpeechSynthesis.SpeechSynthesizer", in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic2 => _objRef_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic2_backing ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.SpeechSynthesis.SpeechSynthesizer", in global::ABI.InterfaceIIDs.IID_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic2);
+
         // Methods
 
         public static global::Windows.Foundation.IAsyncOperation<bool> TrySetDefaultVoiceAsync(global::Windows.Media.SpeechSynthesis.VoiceInformation voice)

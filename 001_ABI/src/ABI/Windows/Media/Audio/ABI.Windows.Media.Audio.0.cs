@@ -68,7 +68,7 @@ namespace ABI.Windows.Media.Audio
     public static class AudioGraphSettingsMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Audio.AudioGraphSettings value)
-            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
+            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioGraphSettings ConvertToManaged(void* value)
             => (global::Windows.Media.Audio.AudioGraphSettings)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioGraphSettingsComWrappersCallback>(value);
@@ -152,7 +152,7 @@ namespace ABI.Windows.Media.Audio
     public static class AudioGraphUnrecoverableErrorOccurredEventArgsMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Audio.AudioGraphUnrecoverableErrorOccurredEventArgs value)
-            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
+            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioGraphUnrecoverableErrorOccurredEventArgs ConvertToManaged(void* value)
             => (global::Windows.Media.Audio.AudioGraphUnrecoverableErrorOccurredEventArgs)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioGraphUnrecoverableErrorOccurredEventArgsComWrappersCallback>(value);
@@ -175,7 +175,7 @@ namespace ABI.Windows.Media.Audio
     public static class AudioNodeEmitterMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Audio.AudioNodeEmitter value)
-            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
+            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitter ConvertToManaged(void* value)
             => (global::Windows.Media.Audio.AudioNodeEmitter)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterComWrappersCallback>(value);
@@ -198,7 +198,7 @@ namespace ABI.Windows.Media.Audio
     public static class AudioNodeEmitterConePropertiesMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Audio.AudioNodeEmitterConeProperties value)
-            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
+            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitterConeProperties ConvertToManaged(void* value)
             => (global::Windows.Media.Audio.AudioNodeEmitterConeProperties)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterConePropertiesComWrappersCallback>(value);
@@ -282,7 +282,7 @@ namespace ABI.Windows.Media.Audio
     public static class AudioNodeEmitterDecayModelMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Audio.AudioNodeEmitterDecayModel value)
-            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
+            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitterDecayModel ConvertToManaged(void* value)
             => (global::Windows.Media.Audio.AudioNodeEmitterDecayModel)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterDecayModelComWrappersCallback>(value);
@@ -305,7 +305,7 @@ namespace ABI.Windows.Media.Audio
     public static class AudioNodeEmitterNaturalDecayModelPropertiesMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Audio.AudioNodeEmitterNaturalDecayModelProperties value)
-            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
+            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitterNaturalDecayModelProperties ConvertToManaged(void* value)
             => (global::Windows.Media.Audio.AudioNodeEmitterNaturalDecayModelProperties)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterNaturalDecayModelPropertiesComWrappersCallback>(value);
@@ -389,7 +389,7 @@ namespace ABI.Windows.Media.Audio
     public static class AudioNodeEmitterShapeMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Media.Audio.AudioNodeEmitterShape value)
-            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue() : default;
+            => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue() : default;
 
         public static unsafe global::Windows.Media.Audio.AudioNodeEmitterShape ConvertToManaged(void* value)
             => (global::Windows.Media.Audio.AudioNodeEmitterShape)(object)WindowsRuntimeObjectMarshaller.ConvertToManaged<AudioNodeEmitterShapeComWrappersCallback>(value);

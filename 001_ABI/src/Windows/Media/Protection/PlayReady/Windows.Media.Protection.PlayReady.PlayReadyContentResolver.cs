@@ -7,6 +7,8 @@ namespace Windows.Media.Protection.PlayReady
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public static partial class PlayReadyContentResolver
     {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyContentResolver => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.PlayReadyContentResolver", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyContentResolver);
+
         /// <summary>Gets an IPlayReadyServiceRequest object that is created from the supplied PlayReadyContentHeader object. </summary>
         /// <param name="contentHeader">
         /// A PlayReadyContentHeader object that specifies the PlayReady header to use to create the service request.

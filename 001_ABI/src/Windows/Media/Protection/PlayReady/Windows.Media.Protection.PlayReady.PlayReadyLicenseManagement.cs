@@ -10,6 +10,8 @@ namespace Windows.Media.Protection.PlayReady
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000)]
     public static partial class PlayReadyLicenseManagement
     {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Media_Protection_PlayReady_IPlayReadyLicenseManagement => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Media.Protection.PlayReady.PlayReadyLicenseManagement", in global::ABI.InterfaceIIDs.IID_Windows_Media_Protection_PlayReady_IPlayReadyLicenseManagement);
+
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactory;
 
         /// <summary>

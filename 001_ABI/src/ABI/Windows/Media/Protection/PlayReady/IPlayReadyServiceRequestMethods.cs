@@ -19,12 +19,21 @@ namespace ABI.Windows.Media.Protection.PlayReady
             }
         }
 
-        public static unsafe void NextServiceRequest(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.Media.Protection.PlayReady.IPlayReadyServiceRequest NextServiceRequest(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[11])(thisPtr);
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[11])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.Media.Protection.PlayReady.IPlayReadyServiceRequestMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
         }
 
         public static unsafe global::Windows.Media.Protection.PlayReady.PlayReadySoapMessage GenerateManualEnablingChallenge(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
