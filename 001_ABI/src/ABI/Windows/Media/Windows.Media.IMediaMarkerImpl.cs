@@ -20,6 +20,31 @@ namespace ABI.Windows.Media;
 /// </summary>
 public static unsafe partial class IMediaMarkerImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IMediaMarkerVftbl Vftbl;
+
+    static unsafe IMediaMarkerImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_MediaMarkerType_0 = &Do_Abi_get_MediaMarkerType_0;
+        Vftbl.get_Text_1 = &Do_Abi_get_Text_1;
+        Vftbl.get_Time_2 = &Do_Abi_get_Time_2;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IMediaMarkerVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_MediaMarkerType_0;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Text_1;
+        public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.TimeSpan*, int> get_Time_2;
+    }
+
     /// <summary>
     /// Gets a pointer to the vtable for the implementation.
     /// </summary>

@@ -9,6 +9,35 @@ namespace ABI.Windows.Media.Core;
 
 public static partial class IMediaTrackImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IMediaTrackVftbl Vftbl;
+
+    static unsafe IMediaTrackImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_Label_0 = &Do_Abi_get_Label_0;
+        Vftbl.get_Id_1 = &Do_Abi_get_Id_1;
+        Vftbl.get_TrackKind_2 = &Do_Abi_get_TrackKind_2;
+        Vftbl.put_Label_3 = &Do_Abi_put_Label_3;
+        Vftbl.get_Language_4 = &Do_Abi_get_Language_4;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IMediaTrackVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Label_0;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Id_1;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Core.MediaTrackKind*, int> get_TrackKind_2;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Label_3;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Language_4;
+    }
+
     public static unsafe nint Vtable
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -40,6 +40,29 @@ public static class IDefaultAudioDeviceChangedEventArgsMarshaller
 
 public static partial class IDefaultAudioDeviceChangedEventArgsImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IDefaultAudioDeviceChangedEventArgsVftbl Vftbl;
+
+    static unsafe IDefaultAudioDeviceChangedEventArgsImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_Id_0 = &Do_Abi_get_Id_0;
+        Vftbl.get_Role_1 = &Do_Abi_get_Role_1;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IDefaultAudioDeviceChangedEventArgsVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Id_0;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Devices.AudioDeviceRole*, int> get_Role_1;
+    }
+
     public unsafe static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -13,6 +13,29 @@ namespace ABI.Windows.Media.Effects;
 /// </summary>
 public static partial class IAudioEffectDefinitionImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IAudioEffectDefinitionVftbl Vftbl;
+
+    static unsafe IAudioEffectDefinitionImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_ActivatableClassId_0 = &Do_Abi_get_ActivatableClassId_0;
+        Vftbl.get_Properties_1 = &Do_Abi_get_Properties_1;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IAudioEffectDefinitionVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ActivatableClassId_0;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Properties_1;
+    }
+
     /// <summary>
     /// Gets the Vtable for the <c>Windows.Media.Effects.IAudioEffectDefinition</c> type.
     /// </summary>

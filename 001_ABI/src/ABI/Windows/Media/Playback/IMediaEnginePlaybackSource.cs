@@ -10,6 +10,29 @@ namespace ABI.Windows.Media.Playback
 {
     public static partial class IMediaEnginePlaybackSourceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IMediaEnginePlaybackSourceVftbl Vftbl;
+
+        static unsafe IMediaEnginePlaybackSourceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CurrentItem_0 = &Do_Abi_get_CurrentItem_0;
+            Vftbl.SetPlaybackSource_1 = &Do_Abi_SetPlaybackSource_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IMediaEnginePlaybackSourceVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_CurrentItem_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> SetPlaybackSource_1;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -244,6 +244,29 @@ namespace ABI.Windows.Media.Protection
 
     public static unsafe partial class IMediaProtectionServiceRequestImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IMediaProtectionServiceRequestVftbl Vftbl;
+
+        static unsafe IMediaProtectionServiceRequestImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ProtectionSystem_0 = &Do_Abi_get_ProtectionSystem_0;
+            Vftbl.get_Type_1 = &Do_Abi_get_Type_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IMediaProtectionServiceRequestVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> get_ProtectionSystem_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> get_Type_1;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -46,6 +46,33 @@ namespace ABI.Windows.Media.Protection.PlayReady
     public
     static unsafe partial class INDRegistrationCompletedEventArgsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INDRegistrationCompletedEventArgsVftbl Vftbl;
+
+        static unsafe INDRegistrationCompletedEventArgsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ResponseCustomData_0 = &Do_Abi_get_ResponseCustomData_0;
+            Vftbl.get_TransmitterProperties_1 = &Do_Abi_get_TransmitterProperties_1;
+            Vftbl.get_TransmitterCertificateAccepted_2 = &Do_Abi_get_TransmitterCertificateAccepted_2;
+            Vftbl.put_TransmitterCertificateAccepted_3 = &Do_Abi_put_TransmitterCertificateAccepted_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INDRegistrationCompletedEventArgsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ResponseCustomData_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_TransmitterProperties_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_TransmitterCertificateAccepted_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_TransmitterCertificateAccepted_3;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
