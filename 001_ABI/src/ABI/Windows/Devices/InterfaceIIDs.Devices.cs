@@ -322,17 +322,26 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeocoordinateWithRemoteSource</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeocoordinateWithRemoteSource = FromName("Windows.Devices.Geolocation.IGeocoordinateWithRemoteSource");
 
+        /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeolocator2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeolocator2 = FromName("Windows.Devices.Geolocation.IGeolocator2");
+
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeolocatorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeolocatorStatics = FromName("Windows.Devices.Geolocation.IGeolocatorStatics");
 
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeolocatorStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeolocatorStatics2 = FromName("Windows.Devices.Geolocation.IGeolocatorStatics2");
 
+        /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeolocatorWithScalarAccuracy</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy = FromName("Windows.Devices.Geolocation.IGeolocatorWithScalarAccuracy");
+
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeopath</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeopath = FromName("Windows.Devices.Geolocation.IGeopath");
 
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeopathFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeopathFactory = FromName("Windows.Devices.Geolocation.IGeopathFactory");
+
+        /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeoposition2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeoposition2 = FromName("Windows.Devices.Geolocation.IGeoposition2");
 
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeopoint</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeopoint = FromName("Windows.Devices.Geolocation.IGeopoint");

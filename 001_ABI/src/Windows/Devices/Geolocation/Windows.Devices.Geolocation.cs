@@ -208,14 +208,14 @@ namespace Windows.Devices.Geolocation
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy_get), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy), null);
             return _objRef_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeolocator2()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeolocator2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeolocator2_get), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeolocator2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeolocator2), null);
             return _objRef_Windows_Devices_Geolocation_IGeolocator2;
         }
 
@@ -426,7 +426,7 @@ namespace Windows.Devices.Geolocation
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeoshape()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoshape, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoshape_get), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoshape, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoshape), null);
             return _objRef_Windows_Devices_Geolocation_IGeoshape;
         }
     }
@@ -624,7 +624,7 @@ namespace Windows.Devices.Geolocation
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeoshape()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoshape, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoshape_get), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoshape, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoshape), null);
             return _objRef_Windows_Devices_Geolocation_IGeoshape;
         }
     }
@@ -681,7 +681,7 @@ namespace Windows.Devices.Geolocation
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitObjRef_Windows_Devices_Geolocation_IGeoposition2()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoposition2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoposition2_get), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Geolocation_IGeoposition2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Geolocation_IGeoposition2), null);
             return _objRef_Windows_Devices_Geolocation_IGeoposition2;
         }
     }
