@@ -106,6 +106,21 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattLocalCharacteristicParameters</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattLocalCharacteristicParameters = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattLocalCharacteristicParameters");
 
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReadResult2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult2");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProvider2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProvider2");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderAdvertisingParameters2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProviderAdvertisingParameters2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderAdvertisingParameters2");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderAdvertisingParameters3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProviderAdvertisingParameters3 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderAdvertisingParameters3");
+
         /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProviderStatics = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderStatics");
 
@@ -658,11 +673,20 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.PointOfService.ISlipPrintJob</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_ISlipPrintJob = FromName("Windows.Devices.PointOfService.ISlipPrintJob");
 
+        /// <summary>The IID of <c>Windows.Devices.PointOfService.ISlipPrinterCapabilities2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_PointOfService_ISlipPrinterCapabilities2 = FromName("Windows.Devices.PointOfService.ISlipPrinterCapabilities2");
+
         /// <summary>The IID of <c>Windows.Devices.PointOfService.IUnifiedPosErrorData</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IUnifiedPosErrorData = FromName("Windows.Devices.PointOfService.IUnifiedPosErrorData");
 
         /// <summary>The IID of <c>Windows.Devices.PointOfService.IUnifiedPosErrorDataFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IUnifiedPosErrorDataFactory = FromName("Windows.Devices.PointOfService.IUnifiedPosErrorDataFactory");
+
+        /// <summary>The IID of <c>Windows.Devices.PointOfService.Provider.IBarcodeScannerDisableScannerRequest2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerDisableScannerRequest2 = FromName("Windows.Devices.PointOfService.Provider.IBarcodeScannerDisableScannerRequest2");
+
+        /// <summary>The IID of <c>Windows.Devices.PointOfService.Provider.IBarcodeScannerEnableScannerRequest2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerEnableScannerRequest2 = FromName("Windows.Devices.PointOfService.Provider.IBarcodeScannerEnableScannerRequest2");
 
         /// <summary>The IID of <c>Windows.Devices.PointOfService.Provider.IBarcodeScannerGetSymbologyAttributesRequest2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerGetSymbologyAttributesRequest2 = FromName("Windows.Devices.PointOfService.Provider.IBarcodeScannerGetSymbologyAttributesRequest2");
@@ -748,6 +772,21 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Sensors.Custom.ICustomSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_Custom_ICustomSensorStatics = FromName("Windows.Devices.Sensors.Custom.ICustomSensorStatics");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometer2 = FromName("Windows.Devices.Sensors.IAccelerometer2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometer3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometer3 = FromName("Windows.Devices.Sensors.IAccelerometer3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometer4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometer4 = FromName("Windows.Devices.Sensors.IAccelerometer4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometer5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometer5 = FromName("Windows.Devices.Sensors.IAccelerometer5");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometerDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometerDeviceId = FromName("Windows.Devices.Sensors.IAccelerometerDeviceId");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometerReading2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometerReading2 = FromName("Windows.Devices.Sensors.IAccelerometerReading2");
 
@@ -832,14 +871,53 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Sensors.IHingeAngleSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHingeAngleSensorStatics = FromName("Windows.Devices.Sensors.IHingeAngleSensorStatics");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceFeatures2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceFeatures2 = FromName("Windows.Devices.Sensors.IHumanPresenceFeatures2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceFeatures3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceFeatures3 = FromName("Windows.Devices.Sensors.IHumanPresenceFeatures3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensor2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensor2 = FromName("Windows.Devices.Sensors.IHumanPresenceSensor2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensor3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensor3 = FromName("Windows.Devices.Sensors.IHumanPresenceSensor3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorReading2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorReading2 = FromName("Windows.Devices.Sensors.IHumanPresenceSensorReading2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorReading3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorReading3 = FromName("Windows.Devices.Sensors.IHumanPresenceSensorReading3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorReadingUpdate2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorReadingUpdate2 = FromName("Windows.Devices.Sensors.IHumanPresenceSensorReadingUpdate2");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorStatics = FromName("Windows.Devices.Sensors.IHumanPresenceSensorStatics");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorStatics2 = FromName("Windows.Devices.Sensors.IHumanPresenceSensorStatics2");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSettings2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSettings2 = FromName("Windows.Devices.Sensors.IHumanPresenceSettings2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSettings3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSettings3 = FromName("Windows.Devices.Sensors.IHumanPresenceSettings3");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSettingsStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSettingsStatics = FromName("Windows.Devices.Sensors.IHumanPresenceSettingsStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometer2 = FromName("Windows.Devices.Sensors.IInclinometer2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometer3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometer3 = FromName("Windows.Devices.Sensors.IInclinometer3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometer4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometer4 = FromName("Windows.Devices.Sensors.IInclinometer4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometerDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometerDeviceId = FromName("Windows.Devices.Sensors.IInclinometerDeviceId");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometerStatics = FromName("Windows.Devices.Sensors.IInclinometerStatics");
@@ -853,17 +931,68 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometerStatics4</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometerStatics4 = FromName("Windows.Devices.Sensors.IInclinometerStatics4");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensor2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensor2 = FromName("Windows.Devices.Sensors.ILightSensor2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensor3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensor3 = FromName("Windows.Devices.Sensors.ILightSensor3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensor4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensor4 = FromName("Windows.Devices.Sensors.ILightSensor4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorDataThreshold2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorDataThreshold2 = FromName("Windows.Devices.Sensors.ILightSensorDataThreshold2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorDeviceId = FromName("Windows.Devices.Sensors.ILightSensorDeviceId");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorReading2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorReading2 = FromName("Windows.Devices.Sensors.ILightSensorReading2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorReading3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorReading3 = FromName("Windows.Devices.Sensors.ILightSensorReading3");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorStatics = FromName("Windows.Devices.Sensors.ILightSensorStatics");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorStatics2 = FromName("Windows.Devices.Sensors.ILightSensorStatics2");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometer2 = FromName("Windows.Devices.Sensors.IMagnetometer2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometer3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometer3 = FromName("Windows.Devices.Sensors.IMagnetometer3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometer4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometer4 = FromName("Windows.Devices.Sensors.IMagnetometer4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometerDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometerDeviceId = FromName("Windows.Devices.Sensors.IMagnetometerDeviceId");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometerReading2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometerReading2 = FromName("Windows.Devices.Sensors.IMagnetometerReading2");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometerStatics = FromName("Windows.Devices.Sensors.IMagnetometerStatics");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometerStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometerStatics2 = FromName("Windows.Devices.Sensors.IMagnetometerStatics2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensor2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensor2 = FromName("Windows.Devices.Sensors.IOrientationSensor2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensor3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensor3 = FromName("Windows.Devices.Sensors.IOrientationSensor3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorDeviceId = FromName("Windows.Devices.Sensors.IOrientationSensorDeviceId");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorReading2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorReading2 = FromName("Windows.Devices.Sensors.IOrientationSensorReading2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorReadingYawAccuracy</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorReadingYawAccuracy = FromName("Windows.Devices.Sensors.IOrientationSensorReadingYawAccuracy");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorStatics = FromName("Windows.Devices.Sensors.IOrientationSensorStatics");
@@ -876,6 +1005,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorStatics4</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorStatics4 = FromName("Windows.Devices.Sensors.IOrientationSensorStatics4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IPedometer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IPedometer2 = FromName("Windows.Devices.Sensors.IPedometer2");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IPedometerDataThresholdFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IPedometerDataThresholdFactory = FromName("Windows.Devices.Sensors.IPedometerDataThresholdFactory");

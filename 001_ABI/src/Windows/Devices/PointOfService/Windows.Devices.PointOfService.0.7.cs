@@ -33,7 +33,7 @@ namespace Windows.Devices.PointOfService
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference() =>
-                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_ISlipPrinterCapabilities.As(global::ABI.Windows.Devices.PointOfService.ISlipPrinterCapabilities2.IID), null) ?? field;
+                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_ISlipPrinterCapabilities.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ISlipPrinterCapabilities2), null) ?? field;
                 return field ?? MakeObjectReference();
             }
         }
@@ -43,7 +43,7 @@ namespace Windows.Devices.PointOfService
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference() =>
-                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_ISlipPrinterCapabilities.AsInterface<global::ABI.Windows.Devices.PointOfService.ICommonReceiptSlipCapabilities>(), null) ?? field;
+                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_ISlipPrinterCapabilities.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ICommonReceiptSlipCapabilities), null) ?? field;
                 return field ?? MakeObjectReference();
             }
         }
@@ -53,7 +53,7 @@ namespace Windows.Devices.PointOfService
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference() =>
-                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_ISlipPrinterCapabilities.AsInterface<global::ABI.Windows.Devices.PointOfService.ICommonPosPrintStationCapabilities>(), null) ?? field;
+                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_ISlipPrinterCapabilities.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_ICommonPosPrintStationCapabilities), null) ?? field;
                 return field ?? MakeObjectReference();
             }
         }
@@ -453,7 +453,7 @@ namespace Windows.Devices.PointOfService.Provider
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference() =>
-                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerDisableScannerRequest.As(global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerDisableScannerRequest2.IID), null) ?? field;
+                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerDisableScannerRequest.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerDisableScannerRequest2), null) ?? field;
                 return field ?? MakeObjectReference();
             }
         }
@@ -554,7 +554,7 @@ namespace Windows.Devices.PointOfService.Provider
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference() =>
-                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerEnableScannerRequest.As(global::ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerEnableScannerRequest2.IID), null) ?? field;
+                    global::System.Threading.Interlocked.CompareExchange(ref field, _objRef_Windows_Devices_PointOfService_Provider_IBarcodeScannerEnableScannerRequest.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerEnableScannerRequest2), null) ?? field;
                 return field ?? MakeObjectReference();
             }
         }

@@ -43,6 +43,12 @@ namespace Windows.Devices.Sensors
         {
             return global::ABI.Windows.Devices.Sensors.IAccelerometerStatics3Methods.GetDeviceSelector(_objRef_Windows_Devices_Sensors_IAccelerometerStatics3, readingType);
         }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef(ref global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, in global::System.Guid iid)
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRef, NativeObjectReference.As(in iid), null);
+            return objRef;
+        }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid)
         {
@@ -55,27 +61,27 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAccelerometerDeviceId
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometerDeviceId ?? CreateObjRef<global::Windows.Devices.Sensors.IAccelerometerDeviceId>(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometerDeviceId);
+            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometerDeviceId ?? CreateObjRef(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometerDeviceId, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometerDeviceId);
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAccelerometer2
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometer2 ?? CreateObjRef<global::Windows.Devices.Sensors.IAccelerometer2>(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometer2);
+            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometer2 ?? CreateObjRef(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometer2, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometer2);
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAccelerometer3
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometer3 ?? CreateObjRef<global::Windows.Devices.Sensors.IAccelerometer3>(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometer3);
+            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometer3 ?? CreateObjRef(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometer3, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometer3);
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAccelerometer4
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometer4 ?? CreateObjRef<global::Windows.Devices.Sensors.IAccelerometer4>(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometer4);
+            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometer4 ?? CreateObjRef(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometer4, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometer4);
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IAccelerometer5
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometer5 ?? CreateObjRef<global::Windows.Devices.Sensors.IAccelerometer5>(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometer5);
+            get => _obj_objRef_Windows_Devices_Sensors_IAccelerometer5 ?? CreateObjRef(ref _obj_objRef_Windows_Devices_Sensors_IAccelerometer5, in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IAccelerometer5);
         }
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sensors.Accelerometer, global::Windows.Devices.Sensors.AccelerometerReadingChangedEventArgs> _eventSource_ReadingChanged
         {

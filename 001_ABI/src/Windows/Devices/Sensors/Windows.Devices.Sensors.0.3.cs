@@ -58,7 +58,7 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSettings2
         {
             get => __objRef_Windows_Devices_Sensors_IHumanPresenceSettings2 ?? 
-                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IHumanPresenceSettings2, GetObjectReferenceForInterface(global::ABI.Windows.Devices.Sensors.IHumanPresenceSettings2.IID), null) ?? 
+                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IHumanPresenceSettings2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSettings2), null) ?? 
                 __objRef_Windows_Devices_Sensors_IHumanPresenceSettings2;
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSettings3
         {
             get => __objRef_Windows_Devices_Sensors_IHumanPresenceSettings3 ?? 
-                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IHumanPresenceSettings3, GetObjectReferenceForInterface(global::ABI.Windows.Devices.Sensors.IHumanPresenceSettings3.IID), null) ?? 
+                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IHumanPresenceSettings3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSettings3), null) ?? 
                 __objRef_Windows_Devices_Sensors_IHumanPresenceSettings3;
         }
 

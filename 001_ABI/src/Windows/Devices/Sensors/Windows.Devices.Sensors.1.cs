@@ -81,7 +81,7 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IInclinometerDeviceId
         {
             get => __objRef_Windows_Devices_Sensors_IInclinometerDeviceId ?? 
-                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IInclinometerDeviceId, GetObjectReferenceForInterface(global::ABI.Windows.Devices.Sensors.IInclinometerDeviceId.IID), null) ?? 
+                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IInclinometerDeviceId, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IInclinometerDeviceId), null) ?? 
                 __objRef_Windows_Devices_Sensors_IInclinometerDeviceId;
         }
         /// <summary>
@@ -90,7 +90,7 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IInclinometer2
         {
             get => __objRef_Windows_Devices_Sensors_IInclinometer2 ?? 
-                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IInclinometer2, GetObjectReferenceForInterface(global::ABI.Windows.Devices.Sensors.IInclinometer2.IID), null) ?? 
+                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IInclinometer2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IInclinometer2), null) ?? 
                 __objRef_Windows_Devices_Sensors_IInclinometer2;
         }
         /// <summary>
@@ -99,7 +99,7 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IInclinometer3
         {
             get => __objRef_Windows_Devices_Sensors_IInclinometer3 ?? 
-                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IInclinometer3, GetObjectReferenceForInterface(global::ABI.Windows.Devices.Sensors.IInclinometer3.IID), null) ?? 
+                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IInclinometer3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IInclinometer3), null) ?? 
                 __objRef_Windows_Devices_Sensors_IInclinometer3;
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IInclinometer4
         {
             get => __objRef_Windows_Devices_Sensors_IInclinometer4 ?? 
-                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IInclinometer4, GetObjectReferenceForInterface(global::ABI.Windows.Devices.Sensors.IInclinometer4.IID), null) ?? 
+                global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Sensors_IInclinometer4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IInclinometer4), null) ?? 
                 __objRef_Windows_Devices_Sensors_IInclinometer4;
         }
 

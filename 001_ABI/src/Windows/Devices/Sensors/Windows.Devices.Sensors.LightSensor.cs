@@ -31,28 +31,28 @@ namespace Windows.Devices.Sensors
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensorDeviceId ?? this.CreateObjRef_Windows_Devices_Sensors_ILightSensorDeviceId();
+                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensorDeviceId ?? CreateObjRef_Windows_Devices_Sensors_ILightSensorDeviceId();
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ILightSensor2
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensor2 ?? this.CreateObjRef_Windows_Devices_Sensors_ILightSensor2();
+                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensor2 ?? CreateObjRef_Windows_Devices_Sensors_ILightSensor2();
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ILightSensor3
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensor3 ?? this.CreateObjRef_Windows_Devices_Sensors_ILightSensor3();
+                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensor3 ?? CreateObjRef_Windows_Devices_Sensors_ILightSensor3();
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ILightSensor4
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensor4 ?? this.CreateObjRef_Windows_Devices_Sensors_ILightSensor4();
+                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensor4 ?? CreateObjRef_Windows_Devices_Sensors_ILightSensor4();
             }
         }
 
@@ -158,5 +158,33 @@ namespace Windows.Devices.Sensors
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ILightSensorStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.LightSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensorStatics);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ILightSensorStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.LightSensor", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensorStatics2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_ILightSensorDeviceId()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_ILightSensorDeviceId, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensorDeviceId), null);
+            return _lazy_objRef_Windows_Devices_Sensors_ILightSensorDeviceId;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_ILightSensor2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_ILightSensor2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensor2), null);
+            return _lazy_objRef_Windows_Devices_Sensors_ILightSensor2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_ILightSensor3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_ILightSensor3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensor3), null);
+            return _lazy_objRef_Windows_Devices_Sensors_ILightSensor3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_ILightSensor4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_ILightSensor4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensor4), null);
+            return _lazy_objRef_Windows_Devices_Sensors_ILightSensor4;
+        }
     }
 }

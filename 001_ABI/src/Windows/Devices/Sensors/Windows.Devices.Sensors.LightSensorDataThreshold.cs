@@ -20,7 +20,7 @@ namespace Windows.Devices.Sensors
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensorDataThreshold2 ?? this.CreateObjRef_Windows_Devices_Sensors_ILightSensorDataThreshold2();
+                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensorDataThreshold2 ?? CreateObjRef_Windows_Devices_Sensors_ILightSensorDataThreshold2();
             }
         }
         
@@ -58,6 +58,13 @@ namespace Windows.Devices.Sensors
         {
             get => global::ABI.Windows.Devices.Sensors.ILightSensorDataThresholdMethods.LuxPercentage(_objRef_Windows_Devices_Sensors_ILightSensorDataThreshold);
             set => global::ABI.Windows.Devices.Sensors.ILightSensorDataThresholdMethods.LuxPercentage(_objRef_Windows_Devices_Sensors_ILightSensorDataThreshold, value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_ILightSensorDataThreshold2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_ILightSensorDataThreshold2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensorDataThreshold2), null);
+            return _lazy_objRef_Windows_Devices_Sensors_ILightSensorDataThreshold2;
         }
     }
 }

@@ -21,14 +21,14 @@ namespace Windows.Devices.Sensors
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensorReading2 ?? this.CreateObjRef_Windows_Devices_Sensors_ILightSensorReading2();
+                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensorReading2 ?? CreateObjRef_Windows_Devices_Sensors_ILightSensorReading2();
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_ILightSensorReading3
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensorReading3 ?? this.CreateObjRef_Windows_Devices_Sensors_ILightSensorReading3();
+                return this._lazy_objRef_Windows_Devices_Sensors_ILightSensorReading3 ?? CreateObjRef_Windows_Devices_Sensors_ILightSensorReading3();
             }
         }
         
@@ -73,6 +73,20 @@ namespace Windows.Devices.Sensors
         public global::System.DateTimeOffset Timestamp
         {
             get => global::ABI.Windows.Devices.Sensors.ILightSensorReadingMethods.Timestamp(_objRef_Windows_Devices_Sensors_ILightSensorReading);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_ILightSensorReading2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_ILightSensorReading2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensorReading2), null);
+            return _lazy_objRef_Windows_Devices_Sensors_ILightSensorReading2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_ILightSensorReading3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_ILightSensorReading3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_ILightSensorReading3), null);
+            return _lazy_objRef_Windows_Devices_Sensors_ILightSensorReading3;
         }
     }
 }

@@ -31,28 +31,28 @@ namespace Windows.Devices.Sensors
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_IMagnetometerDeviceId ?? this.CreateObjRef_Windows_Devices_Sensors_IMagnetometerDeviceId();
+                return this._lazy_objRef_Windows_Devices_Sensors_IMagnetometerDeviceId ?? CreateObjRef_Windows_Devices_Sensors_IMagnetometerDeviceId();
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometer2
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_IMagnetometer2 ?? this.CreateObjRef_Windows_Devices_Sensors_IMagnetometer2();
+                return this._lazy_objRef_Windows_Devices_Sensors_IMagnetometer2 ?? CreateObjRef_Windows_Devices_Sensors_IMagnetometer2();
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometer3
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_IMagnetometer3 ?? this.CreateObjRef_Windows_Devices_Sensors_IMagnetometer3();
+                return this._lazy_objRef_Windows_Devices_Sensors_IMagnetometer3 ?? CreateObjRef_Windows_Devices_Sensors_IMagnetometer3();
             }
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometer4
         {
             get
             {
-                return this._lazy_objRef_Windows_Devices_Sensors_IMagnetometer4 ?? this.CreateObjRef_Windows_Devices_Sensors_IMagnetometer4();
+                return this._lazy_objRef_Windows_Devices_Sensors_IMagnetometer4 ?? CreateObjRef_Windows_Devices_Sensors_IMagnetometer4();
             }
         }
 
@@ -158,5 +158,33 @@ namespace Windows.Devices.Sensors
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometerStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Magnetometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometerStatics);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometerStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Sensors.Magnetometer", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometerStatics2);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_IMagnetometerDeviceId()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_IMagnetometerDeviceId, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometerDeviceId), null);
+            return _lazy_objRef_Windows_Devices_Sensors_IMagnetometerDeviceId;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_IMagnetometer2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_IMagnetometer2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometer2), null);
+            return _lazy_objRef_Windows_Devices_Sensors_IMagnetometer2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_IMagnetometer3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_IMagnetometer3, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometer3), null);
+            return _lazy_objRef_Windows_Devices_Sensors_IMagnetometer3;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_Devices_Sensors_IMagnetometer4()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_objRef_Windows_Devices_Sensors_IMagnetometer4, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometer4), null);
+            return _lazy_objRef_Windows_Devices_Sensors_IMagnetometer4;
+        }
     }
 }

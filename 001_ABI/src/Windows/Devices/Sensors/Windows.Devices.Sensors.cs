@@ -14,7 +14,7 @@ namespace Windows.Devices.Sensors
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometerReading => NativeObjectReference;
         // Helper to lazily get the reference to a native object reference supporting a different interface.
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometerReading2 => field ??= _objRef_Windows_Devices_Sensors_IMagnetometerReading.As(global::ABI.Windows.Devices.Sensors.IMagnetometerReading2.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IMagnetometerReading2 => field ??= _objRef_Windows_Devices_Sensors_IMagnetometerReading.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IMagnetometerReading2);
         /// <summary>Creates a <see cref="MagnetometerReading"/> instance representing an existing WinRT object, exposed to .NET.</summary>
         /// <param name="nativeObjectReference">The object reference to the existing WinRT object being exposed to .NET.</param>
         internal MagnetometerReading(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -157,11 +157,11 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sensors.OrientationSensor, global::Windows.Devices.Sensors.OrientationSensorReadingChangedEventArgs>? _readingChangedEventSource;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensor => NativeObjectReference;
         // Helper to lazily get the reference to a native object reference supporting a different interface.
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorDeviceId => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensor.As(global::ABI.Windows.Devices.Sensors.IOrientationSensorDeviceId.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorDeviceId => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensor.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensorDeviceId);
         // Helper to lazily get the reference to a native object reference supporting a different interface.
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensor2 => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensor.As(global::ABI.Windows.Devices.Sensors.IOrientationSensor2.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensor2 => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensor.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensor2);
         // Helper to lazily get the reference to a native object reference supporting a different interface.
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensor3 => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensor.As(global::ABI.Windows.Devices.Sensors.IOrientationSensor3.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensor3 => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensor.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensor3);
         /// <summary>Creates a <see cref="OrientationSensor"/> instance representing an existing WinRT object, exposed to .NET.</summary>
         /// <param name="nativeObjectReference">The object reference to the existing WinRT object being exposed to .NET.</param>
         internal OrientationSensor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -269,9 +269,9 @@ namespace Windows.Devices.Sensors
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorReading => NativeObjectReference;
         // Helper to lazily get the reference to a native object reference supporting a different interface.
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorReadingYawAccuracy => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensorReading.As(global::ABI.Windows.Devices.Sensors.IOrientationSensorReadingYawAccuracy.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorReadingYawAccuracy => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensorReading.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensorReadingYawAccuracy);
         // Helper to lazily get the reference to a native object reference supporting a different interface.
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorReading2 => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensorReading.As(global::ABI.Windows.Devices.Sensors.IOrientationSensorReading2.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IOrientationSensorReading2 => field ??= _objRef_Windows_Devices_Sensors_IOrientationSensorReading.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IOrientationSensorReading2);
         /// <summary>Creates a <see cref="OrientationSensorReading"/> instance representing an existing WinRT object, exposed to .NET.</summary>
         /// <param name="nativeObjectReference">The object reference to the existing WinRT object being exposed to .NET.</param>
         internal OrientationSensorReading(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -369,7 +369,7 @@ namespace Windows.Devices.Sensors
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sensors.Pedometer, global::Windows.Devices.Sensors.PedometerReadingChangedEventArgs>? _readingChangedEventSource;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IPedometer => NativeObjectReference;
         // Helper to lazily get the reference to a native object reference supporting a different interface.
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IPedometer2 => field ??= _objRef_Windows_Devices_Sensors_IPedometer.As(global::ABI.Windows.Devices.Sensors.IPedometer2.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IPedometer2 => field ??= _objRef_Windows_Devices_Sensors_IPedometer.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IPedometer2);
         /// <summary>Creates a <see cref="Pedometer"/> instance representing an existing WinRT object, exposed to .NET.</summary>
         /// <param name="nativeObjectReference">The object reference to the existing WinRT object being exposed to .NET.</param>
         internal Pedometer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -11,8 +11,8 @@ namespace Windows.Devices.Sensors
     public sealed class HumanPresenceFeatures : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceFeatures => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceFeatures2 => field ??= this.NativeObjectReference.AsInterface<global::ABI.Windows.Devices.Sensors.IHumanPresenceFeatures2>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceFeatures3 => field ??= this.NativeObjectReference.AsInterface<global::ABI.Windows.Devices.Sensors.IHumanPresenceFeatures3>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceFeatures2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceFeatures2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceFeatures3 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceFeatures3);
         internal HumanPresenceFeatures(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -38,8 +38,8 @@ namespace Windows.Devices.Sensors
         internal static extern object GetEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensor => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensor2 => field ??= this.NativeObjectReference.AsInterface<global::ABI.Windows.Devices.Sensors.IHumanPresenceSensor2>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensor3 => field ??= this.NativeObjectReference.AsInterface<global::ABI.Windows.Devices.Sensors.IHumanPresenceSensor3>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensor2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSensor2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensor3 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSensor3);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Sensors.HumanPresenceSensor, global::Windows.Devices.Sensors.HumanPresenceSensorReadingChangedEventArgs> _eventSource_ReadingChanged => _readingChangedEventSource ?? _get__eventSource_ReadingChanged();
         internal HumanPresenceSensor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         public static string GetDeviceSelector() => global::ABI.Windows.Devices.Sensors.IHumanPresenceSensorStaticsMethods.GetDeviceSelector(_objRef_Windows_Devices_Sensors_IHumanPresenceSensorStatics);
@@ -86,8 +86,8 @@ namespace Windows.Devices.Sensors
     public sealed class HumanPresenceSensorReading : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReading => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReading2 => field ??= this.NativeObjectReference.AsInterface<global::ABI.Windows.Devices.Sensors.IHumanPresenceSensorReading2>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReading3 => field ??= this.NativeObjectReference.AsInterface<global::ABI.Windows.Devices.Sensors.IHumanPresenceSensorReading3>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReading2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSensorReading2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReading3 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSensorReading3);
         internal HumanPresenceSensorReading(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
@@ -120,7 +120,7 @@ namespace Windows.Devices.Sensors
     public sealed class HumanPresenceSensorReadingUpdate : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReadingUpdate => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReadingUpdate2 => field ??= this.NativeObjectReference.AsInterface<global::ABI.Windows.Devices.Sensors.IHumanPresenceSensorReadingUpdate2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Sensors_IHumanPresenceSensorReadingUpdate2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Sensors_IHumanPresenceSensorReadingUpdate2);
 
         public HumanPresenceSensorReadingUpdate()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Sensors_HumanPresenceSensorReadingUpdate, typeof(global::Windows.Devices.Sensors.IHumanPresenceSensorReadingUpdate).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)

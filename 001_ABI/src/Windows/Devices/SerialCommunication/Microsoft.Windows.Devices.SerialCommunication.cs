@@ -37,6 +37,12 @@ namespace Windows.Devices.SerialCommunication
         {
             return global::ABI.Windows.Devices.SerialCommunication.ISerialDeviceStaticsMethods.FromIdAsync(_objRef_Windows_Devices_SerialCommunication_ISerialDeviceStatics, deviceId);
         }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef(ref global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, in global::System.Guid iid)
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRef, NativeObjectReference.As(in iid), null);
+            return objRef;
+        }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid)
         {
@@ -49,7 +55,7 @@ namespace Windows.Devices.SerialCommunication
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => _obj_objRef_System_IDisposable ?? CreateObjRef<global::System.IDisposable>(ref _obj_objRef_System_IDisposable);
+            get => _obj_objRef_System_IDisposable ?? CreateObjRef(ref _obj_objRef_System_IDisposable, in global::ABI.InterfaceIIDs.IID_System_IDisposable);
         }
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.SerialCommunication.SerialDevice, global::Windows.Devices.SerialCommunication.ErrorReceivedEventArgs> _eventSource_ErrorReceived
         {
@@ -71,7 +77,7 @@ namespace Windows.Devices.SerialCommunication
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _obj_objRef_System_IDisposable;
         unsafe global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface()
         {
-            return (_obj_objRef_System_IDisposable ?? CreateObjRef<global::System.IDisposable>(ref _obj_objRef_System_IDisposable)).AsValue();
+            return (_obj_objRef_System_IDisposable ?? CreateObjRef(ref _obj_objRef_System_IDisposable, in global::ABI.InterfaceIIDs.IID_System_IDisposable)).AsValue();
         }
         public void Dispose()
         {

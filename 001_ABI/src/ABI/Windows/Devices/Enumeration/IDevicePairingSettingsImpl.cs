@@ -21,6 +21,9 @@ namespace ABI.Windows.Devices.Enumeration
         {
             *(IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
 
         /// <summary>
         /// Gets a pointer to the implementation vtable.

@@ -8,7 +8,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     public sealed class GattReadResult : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReadResult => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReadResult2 => field ??= _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReadResult.AsInterface<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReadResult2 => field ??= _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReadResult.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReadResult2);
         internal GattReadResult(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -8,7 +8,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     public sealed class GattReliableWriteTransaction : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction2 => field ??= _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction.AsInterface<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction2 => field ??= _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction2);
 
         public GattReliableWriteTransaction()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_GattReliableWriteTransaction, typeof(global::Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)

@@ -14,7 +14,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
         internal static extern object GetAdvertisementStatusEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider2 => field ??= _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider.AsInterface<global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProvider2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider2 => field ??= _objRef_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider2);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattServiceProvider, global::Windows.Devices.Bluetooth.GenericAttributeProfile.GattServiceProviderAdvertisementStatusChangedEventArgs> _eventSource_AdvertisementStatusChanged => _eventSource_AdvertisementStatusChanged_backing ?? CreateAdvertisementStatusChangedEventSource();
 
         internal GattServiceProvider(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
