@@ -85,6 +85,12 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristicStatics = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicStatics");
 
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicUuidsStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristicUuidsStatics = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicUuidsStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicUuidsStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristicUuidsStatics2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicUuidsStatics2");
+
         /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattClientNotificationResult2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult2");
 
@@ -301,6 +307,12 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Enumeration.IDevicePairingSettings</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Enumeration_IDevicePairingSettings = FromName("Windows.Devices.Enumeration.IDevicePairingSettings");
 
+        /// <summary>The IID of <c>Windows.Devices.Enumeration.IDeviceWatcher2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Enumeration_IDeviceWatcher2 = FromName("Windows.Devices.Enumeration.IDeviceWatcher2");
+
+        /// <summary>The IID of <c>Windows.Devices.Enumeration.IEnclosureLocation2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Enumeration_IEnclosureLocation2 = FromName("Windows.Devices.Enumeration.IEnclosureLocation2");
+
         /// <summary>The IID of <c>Windows.Devices.Enumeration.Pnp.IPnpObjectStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Enumeration_Pnp_IPnpObjectStatics = FromName("Windows.Devices.Enumeration.Pnp.IPnpObjectStatics");
 
@@ -435,6 +447,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Input.IPenDockListenerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Input_IPenDockListenerStatics = FromName("Windows.Devices.Input.IPenDockListenerStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Input.IPointerDevice2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Input_IPointerDevice2 = FromName("Windows.Devices.Input.IPointerDevice2");
 
         /// <summary>The IID of <c>Windows.Devices.Input.IPointerDeviceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Input_IPointerDeviceStatics = FromName("Windows.Devices.Input.IPointerDeviceStatics");
@@ -603,6 +618,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.PointOfService.IClaimedBarcodeScanner4</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IClaimedBarcodeScanner4 = FromName("Windows.Devices.PointOfService.IClaimedBarcodeScanner4");
+
+        /// <summary>The IID of <c>Windows.Devices.PointOfService.IClaimedCashDrawer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IClaimedCashDrawer2 = FromName("Windows.Devices.PointOfService.IClaimedCashDrawer2");
 
         /// <summary>The IID of <c>Windows.Devices.PointOfService.IClaimedMagneticStripeReader2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IClaimedMagneticStripeReader2 = FromName("Windows.Devices.PointOfService.IClaimedMagneticStripeReader2");

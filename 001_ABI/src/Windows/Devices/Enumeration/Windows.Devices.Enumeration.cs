@@ -12,15 +12,15 @@ namespace Windows.Devices.Enumeration
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IRandomAccessStreamWithContentType => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Storage_Streams_IContentTypeProvider;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IContentTypeProvider => __objRef_Windows_Storage_Streams_IContentTypeProvider ?? (Make__objRef_Windows_Storage_Streams_IContentTypeProvider());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IContentTypeProvider => __objRef_Windows_Storage_Streams_IContentTypeProvider ?? Make__objRef_Windows_Storage_Streams_IContentTypeProvider();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Storage_Streams_IRandomAccessStream;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IRandomAccessStream => __objRef_Windows_Storage_Streams_IRandomAccessStream ?? (Make__objRef_Windows_Storage_Streams_IRandomAccessStream());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IRandomAccessStream => __objRef_Windows_Storage_Streams_IRandomAccessStream ?? Make__objRef_Windows_Storage_Streams_IRandomAccessStream();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Storage_Streams_IOutputStream;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IOutputStream => __objRef_Windows_Storage_Streams_IOutputStream ?? (Make__objRef_Windows_Storage_Streams_IOutputStream());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IOutputStream => __objRef_Windows_Storage_Streams_IOutputStream ?? Make__objRef_Windows_Storage_Streams_IOutputStream();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_System_IDisposable;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => __objRef_System_IDisposable ?? (Make__objRef_System_IDisposable());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => __objRef_System_IDisposable ?? Make__objRef_System_IDisposable();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Storage_Streams_IInputStream;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IInputStream => __objRef_Windows_Storage_Streams_IInputStream ?? (Make__objRef_Windows_Storage_Streams_IInputStream());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IInputStream => __objRef_Windows_Storage_Streams_IInputStream ?? Make__objRef_Windows_Storage_Streams_IInputStream();
 
         internal DeviceThumbnail(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -105,6 +105,41 @@ namespace Windows.Devices.Enumeration
             get => global::ABI.Windows.Storage.Streams.IRandomAccessStreamMethods.Size(_objRef_Windows_Storage_Streams_IRandomAccessStream);
             set => global::ABI.Windows.Storage.Streams.IRandomAccessStreamMethods.Size(_objRef_Windows_Storage_Streams_IRandomAccessStream, value);
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Storage_Streams_IContentTypeProvider()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IContentTypeProvider, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IContentTypeProvider).GUID), null);
+            return __objRef_Windows_Storage_Streams_IContentTypeProvider;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Storage_Streams_IRandomAccessStream()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IRandomAccessStream, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IRandomAccessStream).GUID), null);
+            return __objRef_Windows_Storage_Streams_IRandomAccessStream;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Storage_Streams_IOutputStream()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IOutputStream, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IOutputStream).GUID), null);
+            return __objRef_Windows_Storage_Streams_IOutputStream;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_System_IDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_IDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return __objRef_System_IDisposable;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Storage_Streams_IInputStream()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Storage_Streams_IInputStream, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IInputStream).GUID), null);
+            return __objRef_Windows_Storage_Streams_IInputStream;
+        }
     }
     /// <summary>
     /// Provides the result of an attempt to remove the pairing with a device.
@@ -147,7 +182,7 @@ namespace Windows.Devices.Enumeration
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceWatcher => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Enumeration_IDeviceWatcher2;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceWatcher2 => __objRef_Windows_Devices_Enumeration_IDeviceWatcher2 ?? (Make__objRef_Windows_Devices_Enumeration_IDeviceWatcher2());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IDeviceWatcher2 => __objRef_Windows_Devices_Enumeration_IDeviceWatcher2 ?? Make__objRef_Windows_Devices_Enumeration_IDeviceWatcher2();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformation> __eventSource_Added;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformation> _eventSource_Added => __eventSource_Added ?? (MakeEventSource_Added());
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
@@ -278,6 +313,13 @@ namespace Windows.Devices.Enumeration
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_Updated, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<Windows.Devices.Enumeration.DeviceWatcher, Windows.Devices.Enumeration.DeviceInformationUpdate>>(GetUpdatedEventSource(_objRef_Windows_Devices_Enumeration_IDeviceWatcher, 8)), null);
             return __eventSource_Updated;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Devices_Enumeration_IDeviceWatcher2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Enumeration_IDeviceWatcher2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IDeviceWatcher2), null);
+            return __objRef_Windows_Devices_Enumeration_IDeviceWatcher2;
+        }
     }
     /// <summary>
     /// Represents an event that occurred in device watcher.
@@ -359,7 +401,7 @@ namespace Windows.Devices.Enumeration
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IEnclosureLocation => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Enumeration_IEnclosureLocation2;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IEnclosureLocation2 => __objRef_Windows_Devices_Enumeration_IEnclosureLocation2 ?? (Make__objRef_Windows_Devices_Enumeration_IEnclosureLocation2());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Enumeration_IEnclosureLocation2 => __objRef_Windows_Devices_Enumeration_IEnclosureLocation2 ?? Make__objRef_Windows_Devices_Enumeration_IEnclosureLocation2();
 
         internal EnclosureLocation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
@@ -391,6 +433,13 @@ namespace Windows.Devices.Enumeration
         public uint RotationAngleInDegreesClockwise
         {
             get => global::ABI.Windows.Devices.Enumeration.IEnclosureLocation2Methods.RotationAngleInDegreesClockwise(_objRef_Windows_Devices_Enumeration_IEnclosureLocation2);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make__objRef_Windows_Devices_Enumeration_IEnclosureLocation2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Devices_Enumeration_IEnclosureLocation2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Enumeration_IEnclosureLocation2), null);
+            return __objRef_Windows_Devices_Enumeration_IEnclosureLocation2;
         }
     }
 }

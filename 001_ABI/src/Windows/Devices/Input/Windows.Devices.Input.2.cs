@@ -15,7 +15,7 @@ namespace Windows.Devices.Input
     {
         private static WindowsRuntimeObjectReference _pointerDeviceStatics;
         private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPointerDevice => this.NativeObjectReference;
-        private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPointerDevice2 => field ?? this.GetObjectReferenceForInterface(ref field, global::Windows.Devices.Input.IPointerDevice2.IID);
+        private WindowsRuntimeObjectReference _objRef_Windows_Devices_Input_IPointerDevice2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Input_IPointerDevice2);
         internal PointerDevice(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         public static global::Windows.Devices.Input.PointerDevice GetPointerDevice(uint pointerId)
         {

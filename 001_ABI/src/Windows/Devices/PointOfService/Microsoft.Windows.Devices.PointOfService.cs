@@ -18,8 +18,8 @@ namespace Windows.Devices.PointOfService
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-PointOfService-ClaimedCashDrawer|<#Windows>Windows-Devices-PointOfService-ClaimedCashDrawerClosedEventArgs>, WinRT.Interop")]
         internal static extern object GetClosedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IClaimedCashDrawer => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IClaimedCashDrawer2 => this.objRefIClaimedCashDrawer2 ?? this.MakeObjRefIClaimedCashDrawer2();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => this.objRefIDisposable ?? this.MakeObjRefIDisposable();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IClaimedCashDrawer2 => this.objRefIClaimedCashDrawer2 ?? MakeObjRefIClaimedCashDrawer2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => this.objRefIDisposable ?? MakeObjRefIDisposable();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedCashDrawer, object> _eventSource_ReleaseDeviceRequested => this.eventSourceReleaseDeviceRequested ?? this.MakeEventSourceReleaseDeviceRequested();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedCashDrawer, global::Windows.Devices.PointOfService.ClaimedCashDrawerClosedEventArgs> _eventSource_Closed => this.eventSourceClosed ?? this.MakeEventSourceClosed();
         internal ClaimedCashDrawer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -88,6 +88,20 @@ namespace Windows.Devices.PointOfService
             global::System.Threading.Interlocked.CompareExchange(ref this.eventSourceClosed, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedCashDrawer, global::Windows.Devices.PointOfService.ClaimedCashDrawerClosedEventArgs>>(GetClosedSource(this._objRef_Windows_Devices_PointOfService_IClaimedCashDrawer2, 6)), null);
             return this.eventSourceClosed;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIClaimedCashDrawer2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIClaimedCashDrawer2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_PointOfService_IClaimedCashDrawer2), null);
+            return objRefIClaimedCashDrawer2;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefIDisposable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefIDisposable, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return objRefIDisposable;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Devices.PointOfService.ClaimedCashDrawerClosedEventArgs")]
@@ -115,7 +129,7 @@ namespace Windows.Devices.PointOfService
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRefICommonClaimedPosPrinterStation;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IClaimedJournalPrinter => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_ICommonClaimedPosPrinterStation => this.objRefICommonClaimedPosPrinterStation ?? this.MakeObjRefICommonClaimedPosPrinterStation();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_ICommonClaimedPosPrinterStation => this.objRefICommonClaimedPosPrinterStation ?? MakeObjRefICommonClaimedPosPrinterStation();
         internal ClaimedJournalPrinter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -169,5 +183,12 @@ namespace Windows.Devices.PointOfService
             set => global::ABI.Windows.Devices.PointOfService.ICommonClaimedPosPrinterStationMethods.LineSpacing(this._objRef_Windows_Devices_PointOfService_ICommonClaimedPosPrinterStation, value);
         }
         public uint LineWidth => global::ABI.Windows.Devices.PointOfService.ICommonClaimedPosPrinterStationMethods.LineWidth(this._objRef_Windows_Devices_PointOfService_ICommonClaimedPosPrinterStation);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRefICommonClaimedPosPrinterStation()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref objRefICommonClaimedPosPrinterStation, NativeObjectReference.As(typeof(global::Windows.Devices.PointOfService.ICommonClaimedPosPrinterStation).GUID), null);
+            return objRefICommonClaimedPosPrinterStation;
+        }
     }
 }

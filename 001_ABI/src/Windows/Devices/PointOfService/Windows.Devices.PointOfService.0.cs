@@ -55,13 +55,13 @@ namespace Windows.Devices.PointOfService
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner3 => __objRef_IClaimedBarcodeScanner3 ?? MakeObjRef_IClaimedBarcodeScanner3();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner4 => __objRef_IClaimedBarcodeScanner4 ?? MakeObjRef_IClaimedBarcodeScanner4();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => __objRef_System_IDisposable ?? MakeObjRef_System_IDisposable();
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerDataReceivedEventArgs> _eventSource_DataReceived => __eventSource_DataReceived ?? get__eventSource_DataReceived();
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerErrorOccurredEventArgs> _eventSource_ErrorOccurred => __eventSource_ErrorOccurred ?? get__eventSource_ErrorOccurred();
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerImagePreviewReceivedEventArgs> _eventSource_ImagePreviewReceived => __eventSource_ImagePreviewReceived ?? get__eventSource_ImagePreviewReceived();
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> _eventSource_ReleaseDeviceRequested => __eventSource_ReleaseDeviceRequested ?? get__eventSource_ReleaseDeviceRequested();
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> _eventSource_TriggerPressed => __eventSource_TriggerPressed ?? get__eventSource_TriggerPressed();
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> _eventSource_TriggerReleased => __eventSource_TriggerReleased ?? get__eventSource_TriggerReleased();
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.ClaimedBarcodeScannerClosedEventArgs> _eventSource_Closed => __eventSource_Closed ?? get__eventSource_Closed();
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerDataReceivedEventArgs> _eventSource_DataReceived => __eventSource_DataReceived ?? Make__eventSource_DataReceived();
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerErrorOccurredEventArgs> _eventSource_ErrorOccurred => __eventSource_ErrorOccurred ?? Make__eventSource_ErrorOccurred();
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerImagePreviewReceivedEventArgs> _eventSource_ImagePreviewReceived => __eventSource_ImagePreviewReceived ?? Make__eventSource_ImagePreviewReceived();
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> _eventSource_ReleaseDeviceRequested => __eventSource_ReleaseDeviceRequested ?? Make__eventSource_ReleaseDeviceRequested();
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> _eventSource_TriggerPressed => __eventSource_TriggerPressed ?? Make__eventSource_TriggerPressed();
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> _eventSource_TriggerReleased => __eventSource_TriggerReleased ?? Make__eventSource_TriggerReleased();
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.ClaimedBarcodeScannerClosedEventArgs> _eventSource_Closed => __eventSource_Closed ?? Make__eventSource_Closed();
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid) => false;
         internal ClaimedBarcodeScanner(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -180,43 +180,43 @@ namespace Windows.Devices.PointOfService
             set => ABI.Windows.Devices.PointOfService.IClaimedBarcodeScanner3Methods.IsVideoPreviewShownOnEnable(_objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner3, value);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerDataReceivedEventArgs> get__eventSource_DataReceived()
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerDataReceivedEventArgs> Make__eventSource_DataReceived()
         {
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_DataReceived, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerDataReceivedEventArgs>>(NativeDataReceivedSource(_objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner, 19)), null);
             return __eventSource_DataReceived;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerErrorOccurredEventArgs> get__eventSource_ErrorOccurred()
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerErrorOccurredEventArgs> Make__eventSource_ErrorOccurred()
         {
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_ErrorOccurred, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerErrorOccurredEventArgs>>(NativeErrorOccurredSource(_objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner, 29)), null);
             return __eventSource_ErrorOccurred;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerImagePreviewReceivedEventArgs> get__eventSource_ImagePreviewReceived()
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerImagePreviewReceivedEventArgs> Make__eventSource_ImagePreviewReceived()
         {
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_ImagePreviewReceived, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.BarcodeScannerImagePreviewReceivedEventArgs>>(NativeImagePreviewSource(_objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner, 27)), null);
             return __eventSource_ImagePreviewReceived;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> get__eventSource_ReleaseDeviceRequested()
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> Make__eventSource_ReleaseDeviceRequested()
         {
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_ReleaseDeviceRequested, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner>>(NativeReleaseDeviceSource(_objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner, 25)), null);
             return __eventSource_ReleaseDeviceRequested;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> get__eventSource_TriggerPressed()
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> Make__eventSource_TriggerPressed()
         {
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_TriggerPressed, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner>>(NativeTriggerPressedSource(_objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner, 21)), null);
             return __eventSource_TriggerPressed;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> get__eventSource_TriggerReleased()
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner> Make__eventSource_TriggerReleased()
         {
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_TriggerReleased, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner>>(NativeTriggerReleasedSource(_objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner, 23)), null);
             return __eventSource_TriggerReleased;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.ClaimedBarcodeScannerClosedEventArgs> get__eventSource_Closed()
+        private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.ClaimedBarcodeScannerClosedEventArgs> Make__eventSource_Closed()
         {
             global::System.Threading.Interlocked.CompareExchange(ref __eventSource_Closed, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.PointOfService.ClaimedBarcodeScanner, global::Windows.Devices.PointOfService.ClaimedBarcodeScannerClosedEventArgs>>(NativeClosedSource(_objRef_Windows_Devices_PointOfService_IClaimedBarcodeScanner4, 6)), null);
             return __eventSource_Closed;

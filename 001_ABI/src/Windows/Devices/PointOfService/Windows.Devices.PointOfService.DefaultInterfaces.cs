@@ -140,4 +140,40 @@ namespace Windows.Devices.PointOfService
     internal interface IUnifiedPosErrorData
     {
     }
+
+    internal interface IBarcodeSymbologyAttributes
+    {
+    }
+
+    internal interface ILineDisplayAttributes
+    {
+    }
+
+    internal interface ILineDisplayCapabilities
+    {
+    }
+
+    internal interface ILineDisplayCursor
+    {
+    }
+
+    internal interface ILineDisplayCursorAttributes
+    {
+    }
+
+    internal interface ILineDisplayCustomGlyphs
+    {
+    }
+
+    internal interface ILineDisplayMarquee
+    {
+    }
+
+    internal interface ILineDisplayStatusUpdatedEventArgs
+    {
+    }
+
+    internal interface ILineDisplayStoredBitmap
+    {
+    }
 }

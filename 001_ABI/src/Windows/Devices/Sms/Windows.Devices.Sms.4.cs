@@ -11,7 +11,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using WinRT.Interop;
 
 namespace Windows.Devices.Sms
 {

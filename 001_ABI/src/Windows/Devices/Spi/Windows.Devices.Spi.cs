@@ -10,7 +10,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using WinRT.Interop;
 
 namespace Windows.Devices.Spi
 {

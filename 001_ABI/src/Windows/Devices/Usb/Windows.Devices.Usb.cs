@@ -9,7 +9,6 @@ using ABI.Windows.Devices.Usb;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using WinRT.Interop;
 
 namespace Windows.Devices.Usb
 {

@@ -8,7 +8,7 @@ internal sealed unsafe class DeviceConnectionChangeTriggerDetailsCallback : glob
 {
     static object global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback.CreateObject(void* value)
     {
-        return new global::Windows.Devices.Enumeration.DeviceConnectionChangeTriggerDetails(value);
+        return new global::Windows.Devices.Enumeration.DeviceConnectionChangeTriggerDetails(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.CreateUnsafe(value, typeof(global::Windows.Devices.Enumeration.IDeviceConnectionChangeTriggerDetails).GUID, queryInterface: true));
     }
 }
 

@@ -8,7 +8,7 @@ internal sealed unsafe class DeviceDisconnectButtonClickedEventArgsCallback : gl
 {
     static object global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback.CreateObject(void* value)
     {
-        return new global::Windows.Devices.Enumeration.DeviceDisconnectButtonClickedEventArgs(value);
+        return new global::Windows.Devices.Enumeration.DeviceDisconnectButtonClickedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.CreateUnsafe(value, typeof(global::Windows.Devices.Enumeration.IDeviceDisconnectButtonClickedEventArgs).GUID, queryInterface: true));
     }
 }
 

@@ -8,7 +8,7 @@ internal sealed unsafe class DeviceInformationCallback : global::WindowsRuntime.
 {
     static object global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback.CreateObject(void* value)
     {
-        return new global::Windows.Devices.Enumeration.DeviceInformation(value);
+        return new global::Windows.Devices.Enumeration.DeviceInformation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.CreateUnsafe(value, typeof(global::Windows.Devices.Enumeration.IDeviceInformation).GUID, queryInterface: true));
     }
 }
 

@@ -13,7 +13,7 @@ internal sealed unsafe class DeviceInformationCollectionCallback : global::Windo
 
     static object global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback.CreateObject(void* value)
     {
-        return new global::Windows.Devices.Enumeration.DeviceInformationCollection(value);
+        return new global::Windows.Devices.Enumeration.DeviceInformationCollection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.CreateUnsafe(value, in IID_System_Collections_Generic_IReadOnlyList_global__Windows_Devices_Enumeration_DeviceInformation_(null), queryInterface: true));
     }
 }
 

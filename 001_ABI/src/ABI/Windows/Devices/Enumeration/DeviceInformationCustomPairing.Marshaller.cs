@@ -8,7 +8,7 @@ internal sealed unsafe class DeviceInformationCustomPairingCallback : global::Wi
 {
     static object global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback.CreateObject(void* value)
     {
-        return new global::Windows.Devices.Enumeration.DeviceInformationCustomPairing(value);
+        return new global::Windows.Devices.Enumeration.DeviceInformationCustomPairing(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.CreateUnsafe(value, typeof(global::Windows.Devices.Enumeration.IDeviceInformationCustomPairing).GUID, queryInterface: true));
     }
 }
 

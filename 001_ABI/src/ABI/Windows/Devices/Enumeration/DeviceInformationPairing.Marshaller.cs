@@ -8,7 +8,7 @@ internal sealed unsafe class DeviceInformationPairingCallback : global::WindowsR
 {
     static object global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback.CreateObject(void* value)
     {
-        return new global::Windows.Devices.Enumeration.DeviceInformationPairing(value);
+        return new global::Windows.Devices.Enumeration.DeviceInformationPairing(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.CreateUnsafe(value, typeof(global::Windows.Devices.Enumeration.IDeviceInformationPairing).GUID, queryInterface: true));
     }
 }
 

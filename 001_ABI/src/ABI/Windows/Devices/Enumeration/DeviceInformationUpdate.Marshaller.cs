@@ -8,7 +8,7 @@ internal sealed unsafe class DeviceInformationUpdateCallback : global::WindowsRu
 {
     static object global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback.CreateObject(void* value)
     {
-        return new global::Windows.Devices.Enumeration.DeviceInformationUpdate(value);
+        return new global::Windows.Devices.Enumeration.DeviceInformationUpdate(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.CreateUnsafe(value, typeof(global::Windows.Devices.Enumeration.IDeviceInformationUpdate).GUID, queryInterface: true));
     }
 }
 

@@ -2,6 +2,7 @@
 namespace Windows.Devices.Bluetooth.GenericAttributeProfile
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Bluetooth.GenericAttributeProfile.GattLocalDescriptorParameters")]
+    [global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattLocalDescriptorParametersComWrappersMarshaller]
     public sealed class GattLocalDescriptorParameters : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal GattLocalDescriptorParameters(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)

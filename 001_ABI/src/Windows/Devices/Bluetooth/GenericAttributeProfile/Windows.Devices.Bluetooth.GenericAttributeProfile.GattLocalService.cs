@@ -2,6 +2,7 @@
 namespace Windows.Devices.Bluetooth.GenericAttributeProfile
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.Bluetooth.GenericAttributeProfile.GattLocalService")]
+    [global::ABI.Windows.Devices.Bluetooth.GenericAttributeProfile.GattLocalServiceComWrappersMarshaller]
     public sealed class GattLocalService : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal GattLocalService(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)

@@ -128,11 +128,9 @@ namespace Windows.Devices.Lights.Effects
         }
 
         /// <summary>
-        /// The parameterless primary constructor passes the static factory reference to
-        /// DerivedSealed. That value is read when the instance is created, so the base sees
-        /// whatever the static field holds at that moment.
+        /// The shared callback; Invoke reads the static factory reference itself when it runs.
         /// </summary>
-        private sealed class CreateInstance_2() : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed(__Windows_Devices_Lights_Effects_LampArrayBlinkEffect_Factory)
+        private sealed class CreateInstance_2() : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             /// <summary>
             /// One shared instance, created once when the nested type is first initialized and

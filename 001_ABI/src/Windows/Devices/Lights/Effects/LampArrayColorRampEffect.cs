@@ -110,10 +110,9 @@ namespace Windows.Devices.Lights.Effects
         }
 
         /// <summary>
-        /// Passes the current value of the static factory field to DerivedSealed when the shared
-        /// instance is constructed.
+        /// The shared callback; Invoke reads the static factory reference itself when it runs.
         /// </summary>
-        private sealed class CreateInstance_2() : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed(__Windows_Devices_Lights_Effects_LampArrayColorRampEffect_Factory)
+        private sealed class CreateInstance_2() : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             /// <summary>
             /// Single reusable instance, created when the nested type is first initialized.

@@ -115,7 +115,7 @@ namespace Windows.Devices.Lights.Effects
             // Two threads may both find the field null and both build a source. CompareExchange
             // stores a new one only while the field is still null, so the second object is
             // dropped.
-            _ = System.Threading.Interlocked.CompareExchange(ref __eventSource_UpdateRequested, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Lights.Effects.LampArrayCustomEffect, global::Windows.Devices.Lights.Effects.LampArrayUpdateRequestedEventArgs>>(
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __eventSource_UpdateRequested, Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Lights.Effects.LampArrayCustomEffect, global::Windows.Devices.Lights.Effects.LampArrayUpdateRequestedEventArgs>>(
                 CreateUpdateRequestedEventSource(_objRef_Windows_Devices_Lights_Effects_ILampArrayCustomEffect, 10)), null);
 
             // Returns the field rather than the object just built, so a thread that lost the race
@@ -143,10 +143,9 @@ namespace Windows.Devices.Lights.Effects
         }
 
         /// <summary>
-        /// The shared instance hands the static factory reference, as it stands when the instance
-        /// is created, to DerivedSealed.
+        /// The shared callback; Invoke reads the static factory reference itself when it runs.
         /// </summary>
-        private sealed class CreateInstance_2() : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed(__Windows_Devices_Lights_Effects_LampArrayCustomEffect_Factory)
+        private sealed class CreateInstance_2() : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             /// <summary>
             /// Created once on first use of the nested type and reused for every later request.

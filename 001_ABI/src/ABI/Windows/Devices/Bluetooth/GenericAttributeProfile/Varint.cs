@@ -97,7 +97,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
             }
             try
             {
-                GattRequestState _result = (GattRequestState)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                GattRequestState _result = (GattRequestState)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_result;
                 return 0;
             }
@@ -189,7 +189,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
             }
             try
             {
-                GattServiceProviderAdvertisementStatus _result = (GattServiceProviderAdvertisementStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                GattServiceProviderAdvertisementStatus _result = (GattServiceProviderAdvertisementStatus)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_result;
                 return 0;
             }
@@ -318,7 +318,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
             }
             try
             {
-                GattSessionStatus _result = (GattSessionStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                GattSessionStatus _result = (GattSessionStatus)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_result;
                 return 0;
             }

@@ -10,7 +10,6 @@ using Windows.Foundation.Collections;
 using Windows.Foundation.Metadata;
 using Windows.Storage.Streams;
 using WindowsRuntime;
-using WindowsRuntime.SourceGenerator;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
 #pragma warning disable 169, 219, 649, 8981, CsWinRT1028, CS1591

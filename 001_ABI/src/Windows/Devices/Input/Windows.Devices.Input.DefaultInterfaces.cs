@@ -1,0 +1,27 @@
+// Written from their callers: interfaces of this namespace that the files name (most as the default interface of a runtime class) and nothing declares; the callers use none of their members.
+namespace Windows.Devices.Input
+{
+    internal interface IPointerDevice
+    {
+    }
+
+    internal interface IPenDockedEventArgs
+    {
+    }
+
+    internal interface IPenTailButtonClickedEventArgs
+    {
+    }
+
+    internal interface IPenTailButtonDoubleClickedEventArgs
+    {
+    }
+
+    internal interface IPenTailButtonLongPressedEventArgs
+    {
+    }
+
+    internal interface IPenUndockedEventArgs
+    {
+    }
+}
