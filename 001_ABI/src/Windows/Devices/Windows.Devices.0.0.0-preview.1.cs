@@ -105,4 +105,6 @@ public sealed partial class LowLevelDevicesController : global::WindowsRuntime.W
     protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
     private WindowsRuntimeObjectReference _ILowLevelDevicesController => NativeObjectReference;
+
+    private static WindowsRuntimeObjectReference _ILowLevelDevicesControllerStatics => _staticsReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.LowLevelDevicesController", in global::ABI.InterfaceIIDs.IID_Windows_Devices_ILowLevelDevicesControllerStatics);
 }

@@ -229,6 +229,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Display.Core.IDisplayManager3</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Display_Core_IDisplayManager3 = FromName("Windows.Devices.Display.Core.IDisplayManager3");
 
+        /// <summary>The IID of <c>Windows.Devices.Display.Core.IDisplayManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Display_Core_IDisplayManagerStatics = FromName("Windows.Devices.Display.Core.IDisplayManagerStatics");
+
         /// <summary>The IID of <c>Windows.Devices.Display.Core.IDisplayModeInfo2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Display_Core_IDisplayModeInfo2 = FromName("Windows.Devices.Display.Core.IDisplayModeInfo2");
 
@@ -433,6 +436,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.ILowLevelDevicesAggregateProviderFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_ILowLevelDevicesAggregateProviderFactory = FromName("Windows.Devices.ILowLevelDevicesAggregateProviderFactory");
 
+        /// <summary>The IID of <c>Windows.Devices.ILowLevelDevicesControllerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_ILowLevelDevicesControllerStatics = FromName("Windows.Devices.ILowLevelDevicesControllerStatics");
+
         /// <summary>The IID of <c>Windows.Devices.Input.IMouseDeviceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Input_IMouseDeviceStatics = FromName("Windows.Devices.Input.IMouseDeviceStatics");
 
@@ -561,6 +567,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Perception.IPerceptionColorFrameSourceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Perception_IPerceptionColorFrameSourceStatics = FromName("Windows.Devices.Perception.IPerceptionColorFrameSourceStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Perception.IPerceptionDepthFrameSource2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Perception_IPerceptionDepthFrameSource2 = FromName("Windows.Devices.Perception.IPerceptionDepthFrameSource2");
 
         /// <summary>The IID of <c>Windows.Devices.Perception.IPerceptionDepthFrameSourceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Perception_IPerceptionDepthFrameSourceStatics = FromName("Windows.Devices.Perception.IPerceptionDepthFrameSourceStatics");
@@ -738,6 +747,12 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Power.IPowerGridForecastStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Power_IPowerGridForecastStatics = FromName("Windows.Devices.Power.IPowerGridForecastStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Printers.Extensions.IPrint3DWorkflow2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2 = FromName("Windows.Devices.Printers.Extensions.IPrint3DWorkflow2");
+
+        /// <summary>The IID of <c>Windows.Devices.Printers.Extensions.IPrintExtensionContextStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Printers_Extensions_IPrintExtensionContextStatic = FromName("Windows.Devices.Printers.Extensions.IPrintExtensionContextStatic");
 
         /// <summary>The IID of <c>Windows.Devices.Printers.IIppIntegerRangeFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Printers_IIppIntegerRangeFactory = FromName("Windows.Devices.Printers.IIppIntegerRangeFactory");
@@ -1134,6 +1149,15 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Usb.IUsbInterfaceDescriptorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Usb_IUsbInterfaceDescriptorStatics = FromName("Windows.Devices.Usb.IUsbInterfaceDescriptorStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.WiFi.IWiFiAdapter2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_WiFi_IWiFiAdapter2 = FromName("Windows.Devices.WiFi.IWiFiAdapter2");
+
+        /// <summary>The IID of <c>Windows.Devices.WiFi.IWiFiAdapterStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_WiFi_IWiFiAdapterStatics = FromName("Windows.Devices.WiFi.IWiFiAdapterStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_WiFiDirect_IWiFiDirectAdvertisement2 = FromName("Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement2");
 
         /// <summary>The IID of <c>Windows.Devices.WiFiDirect.IWiFiDirectAdvertisementPublisher</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_WiFiDirect_IWiFiDirectAdvertisementPublisher = FromName("Windows.Devices.WiFiDirect.IWiFiDirectAdvertisementPublisher");

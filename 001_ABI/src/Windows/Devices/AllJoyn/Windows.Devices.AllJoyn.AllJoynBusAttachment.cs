@@ -2,6 +2,7 @@
 namespace Windows.Devices.AllJoyn
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.AllJoyn.AllJoynBusAttachment")]
+    [global::ABI.Windows.Devices.AllJoyn.AllJoynBusAttachmentComWrappersMarshaller]
     public sealed class AllJoynBusAttachment : global::WindowsRuntime.WindowsRuntimeObject
     {
         internal AllJoynBusAttachment(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)

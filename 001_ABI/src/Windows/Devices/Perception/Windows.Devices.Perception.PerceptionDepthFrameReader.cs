@@ -18,6 +18,13 @@ namespace Windows.Devices.Perception
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? zie;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRefWindows_Devices_Perception_IPerceptionDepthFrameReader => NativeObjectReference!;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRefSystem_IDisposable => zie ?? zig();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference zig()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref zie, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return zie;
+        }
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionDepthFrameReader, global::Windows.Devices.Perception.PerceptionDepthFrameArrivedEventArgs>? _frameArrivedEventSource;
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionDepthFrameReader, global::Windows.Devices.Perception.PerceptionDepthFrameArrivedEventArgs> _eventSource_FrameArrived => _frameArrivedEventSource ?? CreateFrameArrivedEventSource();
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -30,6 +30,13 @@ namespace Windows.Devices.Perception
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRefWindows_Devices_Perception_IPerceptionDepthFrameSource => NativeObjectReference!;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? zij;
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRefWindows_Devices_Perception_IPerceptionDepthFrameSource2 => zij ?? ziq();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ziq()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref zij, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Perception_IPerceptionDepthFrameSource2), null);
+            return zij;
+        }
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionDepthFrameSource, object>? _activeChangedEventSource;
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.Perception.PerceptionDepthFrameSource, object> _eventSource_ActiveChanged => _activeChangedEventSource ?? CreateActiveChangedEventSource();
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

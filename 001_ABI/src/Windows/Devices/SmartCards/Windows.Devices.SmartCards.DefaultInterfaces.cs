@@ -56,4 +56,16 @@ namespace Windows.Devices.SmartCards
     internal interface ISmartCardReader
     {
     }
+
+    internal interface ISmartCardChallengeContext
+    {
+    }
+
+    internal interface ISmartCardConnection
+    {
+    }
+
+    internal interface ISmartCardCryptogramGenerator
+    {
+    }
 }

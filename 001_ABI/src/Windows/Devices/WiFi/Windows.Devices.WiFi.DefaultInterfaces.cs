@@ -12,4 +12,28 @@ namespace Windows.Devices.WiFi
     internal interface IWiFiConnectionResult
     {
     }
+
+    internal interface IWiFiNetworkReport
+    {
+    }
+
+    internal interface IWiFiOnDemandHotspotConnectTriggerDetails
+    {
+    }
+
+    internal interface IWiFiOnDemandHotspotConnectionResult
+    {
+    }
+
+    internal interface IWiFiOnDemandHotspotNetwork
+    {
+    }
+
+    internal interface IWiFiOnDemandHotspotNetworkProperties
+    {
+    }
+
+    internal interface IWiFiWpsConfigurationResult
+    {
+    }
 }

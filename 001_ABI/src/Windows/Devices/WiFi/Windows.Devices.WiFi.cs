@@ -10,11 +10,12 @@ namespace Windows.Devices.WiFi
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _adapter2ObjectReference;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFi.WiFiAdapter, object> _availableNetworksChangedEventSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _staticsObjectReference;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFi_IWiFiAdapterStatics => _staticsObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.WiFi.WiFiAdapter", in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFi_IWiFiAdapterStatics);
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-WiFi-WiFiAdapter|object>, WinRT.Interop")]
         internal static extern object CreateAvailableNetworksChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFi_IWiFiAdapter => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFi_IWiFiAdapter2 => this._adapter2ObjectReference ?? this.CreateAdapter2ObjectReference();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFi_IWiFiAdapter2 => this._adapter2ObjectReference ?? CreateAdapter2ObjectReference();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFi.WiFiAdapter, object> _eventSource_AvailableNetworksChanged => this._availableNetworksChangedEventSource ?? this.InitializeAvailableNetworksChangedEventSource();
         internal WiFiAdapter(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -86,6 +87,13 @@ namespace Windows.Devices.WiFi
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref this._availableNetworksChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFi.WiFiAdapter, object>>(CreateAvailableNetworksChangedEventSource(this._objRef_Windows_Devices_WiFi_IWiFiAdapter, 9)), default);
             return this._availableNetworksChangedEventSource;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateAdapter2ObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _adapter2ObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFi_IWiFiAdapter2), null);
+            return _adapter2ObjectReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

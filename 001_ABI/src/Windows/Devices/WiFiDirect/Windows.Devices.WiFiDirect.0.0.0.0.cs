@@ -29,7 +29,7 @@ public sealed class WiFiDirectAdvertisement : global::WindowsRuntime.WindowsRunt
     [MethodImpl(MethodImplOptions.NoInlining)]
     private unsafe WindowsRuntimeObjectReference _create_IWiFiDirectAdvertisement2()
     {
-        ref readonly global::System.Guid iid = ref ABI.Windows.Devices.WiFiDirect.InterfaceIIDs.IID_IWiFiDirectAdvertisement2;
+        ref readonly global::System.Guid iid = ref global::ABI.InterfaceIIDs.IID_Windows_Devices_WiFiDirect_IWiFiDirectAdvertisement2;
 
         // We don't need to store this object reference, as we hold on to the one
         // we might've had to create here from the default interface one. Either

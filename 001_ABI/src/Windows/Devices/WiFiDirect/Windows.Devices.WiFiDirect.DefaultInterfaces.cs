@@ -12,4 +12,32 @@ namespace Windows.Devices.WiFiDirect
     internal interface IWiFiDirectLegacySettings
     {
     }
+
+    internal interface IWiFiDirectAdvertisementPublisher
+    {
+    }
+
+    internal interface IWiFiDirectAdvertisementPublisherStatusChangedEventArgs
+    {
+    }
+
+    internal interface IWiFiDirectConnectionListener
+    {
+    }
+
+    internal interface IWiFiDirectConnectionParameters
+    {
+    }
+
+    internal interface IWiFiDirectConnectionRequest
+    {
+    }
+
+    internal interface IWiFiDirectConnectionRequestedEventArgs
+    {
+    }
+
+    internal interface IWiFiDirectDevice
+    {
+    }
 }

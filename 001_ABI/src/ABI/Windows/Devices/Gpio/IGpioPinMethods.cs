@@ -2,22 +2,6 @@ namespace ABI.Windows.Devices.Gpio
 {
     internal static class IGpioPinMethods
     {
-        public static unsafe void GetDriveMode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
-        {
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
-            void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[7])(thisPtr);
-            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-        }
-
-        public static unsafe void Read(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
-        {
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
-            void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[10])(thisPtr);
-            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-        }
-
         public static unsafe global::System.TimeSpan DebounceTimeout(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
@@ -81,6 +65,26 @@ namespace ABI.Windows.Devices.Gpio
             int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[14])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return (global::Windows.Devices.Gpio.GpioSharingMode)__retval;
+        }
+
+        public static unsafe global::Windows.Devices.Gpio.GpioPinDriveMode GetDriveMode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Devices.Gpio.GpioPinDriveMode)__retval;
+        }
+
+        public static unsafe global::Windows.Devices.Gpio.GpioPinValue Read(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[10])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.Devices.Gpio.GpioPinValue)__retval;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace ABI.Windows.Devices.PointOfService
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref global::ReferenceInterfaceEntryTable.Entries);
+            return (ComWrappers.ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref CashDrawerStatusKindInterfaceEntries.Entries);
         }
     }
     internal static partial class CashDrawerStatusKindVtable

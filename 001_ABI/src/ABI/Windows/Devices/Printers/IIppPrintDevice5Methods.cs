@@ -22,13 +22,22 @@ namespace ABI.Windows.Devices.Printers
             }
         }
 
-        public static unsafe void ReplaceDeviceProperties(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>> deviceProperties)
+        public static unsafe global::Windows.Devices.Printers.ReplaceDevicePropertiesResult ReplaceDeviceProperties(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, object>> deviceProperties)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __deviceProperties = ConvertToUnmanaged_IEnumerable_KeyValuePair_string_object(null, deviceProperties);
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __deviceProperties.GetThisPtrUnsafe());
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __deviceProperties.GetThisPtrUnsafe(), &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.Devices.Printers.ReplaceDevicePropertiesResultMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
         }
     }
 }

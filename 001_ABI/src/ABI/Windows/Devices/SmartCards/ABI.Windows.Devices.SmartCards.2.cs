@@ -9,6 +9,12 @@ namespace ABI.Windows.Devices.SmartCards
 
     public static class SmartCardPinResetHandlerMarshaller
     {
+        /// <summary>Converts a managed 'SmartCardPinResetHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.SmartCards.SmartCardPinResetHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, SmartCardPinResetHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Devices.SmartCards.SmartCardPinResetHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Devices.SmartCards.SmartCardPinResetHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<SmartCardPinResetHandlerDelegateCallback>(value);

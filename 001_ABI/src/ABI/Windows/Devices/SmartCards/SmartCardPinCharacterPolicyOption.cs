@@ -48,7 +48,7 @@ namespace ABI.Windows.Devices.SmartCards
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

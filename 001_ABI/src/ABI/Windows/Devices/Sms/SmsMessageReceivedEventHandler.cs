@@ -12,6 +12,12 @@ namespace ABI.Windows.Devices.Sms;
 
 public static class SmsMessageReceivedEventHandlerMarshaller
 {
+    /// <summary>Converts a managed 'SmsMessageReceivedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Sms.SmsMessageReceivedEventHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, SmsMessageReceivedEventHandlerImpl.Vtable);
+    }
+
     unsafe public static global::Windows.Devices.Sms.SmsMessageReceivedEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.Devices.Sms.SmsMessageReceivedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<SmsMessageReceivedEventHandlerComWrappersCallback>(value);

@@ -66,6 +66,12 @@ namespace ABI.Windows.Devices.Sms
 
     public static class SmsDeviceStatusChangedEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'SmsDeviceStatusChangedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Sms.SmsDeviceStatusChangedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, SmsDeviceStatusChangedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Devices.Sms.SmsDeviceStatusChangedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Devices.Sms.SmsDeviceStatusChangedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<SmsDeviceStatusChangedEventHandlerComWrappersCallback>(value);

@@ -74,8 +74,8 @@ namespace Windows.Devices.Display.Core
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _IDisplayManagerStatics;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Display_Core_IDisplayManagerStatics => _IDisplayManagerStatics ??=
-            global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.Devices.Display.Core.DisplayManager"u8,
-               global::Windows.Devices.Display.Core.IDisplayManagerStatics.IID);
+            global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Display.Core.DisplayManager",
+               in global::ABI.InterfaceIIDs.IID_Windows_Devices_Display_Core_IDisplayManagerStatics);
 
         /// <summary>Initializes a new instance of the <see cref="DisplayManager" /> class.</summary>
         internal DisplayManager(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -13,6 +13,12 @@ namespace Windows.Devices.Printers.Extensions
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2 => _objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2
              ?? _Get_objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2();
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Get_objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2), null);
+            return _objRef_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2;
+        }
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-Printers-Extensions-Print3DWorkflow|<#Windows>Windows-Devices-Printers-Extensions-Print3DWorkflowPrintRequestedEventArgs>, WinRT.Interop")]
         internal static extern object GetPrintRequestedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);

@@ -7,6 +7,7 @@ namespace Windows.Devices.Printers.Extensions
     public static partial class PrintExtensionContext
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _printExtensionContextStatic;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_Printers_Extensions_IPrintExtensionContextStatic => _printExtensionContextStatic ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Devices.Printers.Extensions.PrintExtensionContext", in global::ABI.InterfaceIIDs.IID_Windows_Devices_Printers_Extensions_IPrintExtensionContextStatic);
         public static object FromDeviceId(string deviceId)
         {
             return global::ABI.Windows.Devices.Printers.Extensions.IPrintExtensionContextStaticMethods.FromDeviceId(_objRef_Windows_Devices_Printers_Extensions_IPrintExtensionContextStatic, deviceId);

@@ -17,7 +17,7 @@ namespace Windows.Devices.WiFiDirect.Services
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-Devices-WiFiDirect-Services-WiFiDirectServiceSession|object>, WinRT.Interop")]
         internal static extern object CreateSessionStatusChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceSession => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => this._disposableObjectReference ?? this.CreateDisposableObjectReference();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => this._disposableObjectReference ?? CreateDisposableObjectReference();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceSession, global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceRemotePortAddedEventArgs> _eventSource_RemotePortAdded => this._remotePortAddedEventSource ?? this.InitializeRemotePortAddedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceSession, object> _eventSource_SessionStatusChanged => this._sessionStatusChangedEventSource ?? this.InitializeSessionStatusChangedEventSource();
         internal WiFiDirectServiceSession(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -98,6 +98,13 @@ namespace Windows.Devices.WiFiDirect.Services
             _ = global::System.Threading.Interlocked.CompareExchange(ref this._sessionStatusChangedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Devices.WiFiDirect.Services.WiFiDirectServiceSession, object>>(CreateSessionStatusChangedEventSource(this._objRef_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceSession, 14)), default);
             return this._sessionStatusChangedEventSource;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
+        }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Devices.WiFiDirect.Services.WiFiDirectServiceSessionDeferredEventArgs")]
@@ -129,7 +136,7 @@ namespace Windows.Devices.WiFiDirect.Services
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _disposableObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceSessionRequest => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => this._disposableObjectReference ?? this.CreateDisposableObjectReference();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => this._disposableObjectReference ?? CreateDisposableObjectReference();
         internal WiFiDirectServiceSessionRequest(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -157,6 +164,13 @@ namespace Windows.Devices.WiFiDirect.Services
         public global::Windows.Storage.Streams.IBuffer SessionInfo
         {
             get => global::ABI.Windows.Devices.WiFiDirect.Services.IWiFiDirectServiceSessionRequestMethods.SessionInfo(this._objRef_Windows_Devices_WiFiDirect_Services_IWiFiDirectServiceSessionRequest);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjectReference;
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

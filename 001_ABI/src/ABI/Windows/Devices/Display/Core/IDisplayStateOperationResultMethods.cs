@@ -2,23 +2,6 @@ namespace ABI.Windows.Devices.Display.Core
 {
     internal static class IDisplayStateOperationResultMethods
     {
-        public static unsafe global::System.Exception ExtendedErrorCode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
-        {
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
-            void* thisPtr = thisValue.GetThisPtrUnsafe();
-            void* __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
-            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-            try
-            {
-                return global::ABI.System.ExceptionMarshaller.ConvertToManaged(__retval);
-            }
-            finally
-            {
-                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
-            }
-        }
-
         public static unsafe global::Windows.Devices.Display.Core.DisplayStateOperationStatus Status(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
@@ -27,6 +10,16 @@ namespace ABI.Windows.Devices.Display.Core
             int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return (global::Windows.Devices.Display.Core.DisplayStateOperationStatus)__retval;
+        }
+
+        public static unsafe global::System.Exception ExtendedErrorCode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToManaged(__retval);
         }
     }
 }

@@ -16,6 +16,12 @@ namespace ABI.Windows.Devices.Perception.Provider;
 /// </summary>
 public static unsafe partial class PerceptionStopFaceAuthenticationHandlerMarshaller
 {
+    /// <summary>Converts a managed 'PerceptionStopFaceAuthenticationHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Perception.Provider.PerceptionStopFaceAuthenticationHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, PerceptionStopFaceAuthenticationHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts a pointer to a managed object.
     /// </summary>

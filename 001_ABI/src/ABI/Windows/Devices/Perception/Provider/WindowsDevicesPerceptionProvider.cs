@@ -381,6 +381,12 @@ namespace ABI.Windows.Devices.Perception.Provider {
     /// <summary>Marshaller for Windows.Devices.Perception.Provider.PerceptionStartFaceAuthenticationHandler.</summary>
     public static unsafe class PerceptionStartFaceAuthenticationHandlerMarshaller
     {
+        /// <summary>Converts a managed 'PerceptionStartFaceAuthenticationHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Devices.Perception.Provider.PerceptionStartFaceAuthenticationHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, PerceptionStartFaceAuthenticationHandlerImpl.Vtable);
+        }
+
         /// <summary>Converts an unmanaged type to its managed counterpart.</summary>
         public static unsafe global::Windows.Devices.Perception.Provider.PerceptionStartFaceAuthenticationHandler ConvertToManaged(void* value)
         {
@@ -404,7 +410,7 @@ namespace ABI.Windows.Devices.Perception.Provider {
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in HandlerInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in PerceptionStartFaceAuthenticationHandlerInterfaceEntries.Entries);
         }
     }
 }
