@@ -13,10 +13,69 @@ namespace ABI.Windows.Devices.Midi;
 
 public static partial class IMidiMessageImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IMidiMessageVftbl Vftbl;
+
+    static unsafe IMidiMessageImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_RawData_0 = &Do_Abi_get_RawData_0;
+        Vftbl.get_Timestamp_1 = &Do_Abi_get_Timestamp_1;
+        Vftbl.get_Type_2 = &Do_Abi_get_Type_2;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IMidiMessageVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_RawData_0;
+        public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.TimeSpan*, int> get_Timestamp_1;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Midi.MidiMessageType*, int> get_Type_2;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) } )]
+    private static unsafe int Do_Abi_get_RawData_0(void* thisPtr, void** value)
+    {
+        *value = default;
+
+        try
+        {
+            *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Devices.Midi.IMidiMessage>((ComInterfaceDispatch*)thisPtr).RawData).DetachThisPtrUnsafe();
+
+            return 0;
+        }
+        catch (Exception __exception)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) } )]
+    private static unsafe int Do_Abi_get_Timestamp_1(void* thisPtr, global::ABI.System.TimeSpan* value)
+    {
+        *value = default;
+
+        try
+        {
+            *value = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Devices.Midi.IMidiMessage>((ComInterfaceDispatch*)thisPtr).Timestamp);
+
+            return 0;
+        }
+        catch (Exception __exception)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+        }
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) } )]
