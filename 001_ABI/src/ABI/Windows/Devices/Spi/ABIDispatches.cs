@@ -238,10 +238,69 @@ namespace ABI.Windows.Devices.Spi.Provider
     }
     public static unsafe partial class ISpiDeviceProviderImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISpiDeviceProviderVftbl Vftbl;
+
+        static unsafe ISpiDeviceProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_ConnectionSettings_0 = &Do_Abi_get_ConnectionSettings_0;
+            Vftbl.get_DeviceId_1 = &Do_Abi_get_DeviceId_1;
+            Vftbl.Write_2 = &Do_Abi_Write_2;
+            Vftbl.Read_3 = &Do_Abi_Read_3;
+            Vftbl.TransferSequential_4 = &Do_Abi_TransferSequential_4;
+            Vftbl.TransferFullDuplex_5 = &Do_Abi_TransferFullDuplex_5;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISpiDeviceProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ConnectionSettings_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_DeviceId_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, int> Write_2;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, int> Read_3;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, uint, void*, int> TransferSequential_4;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, uint, void*, int> TransferFullDuplex_5;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static int Do_Abi_get_ConnectionSettings_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = ProviderSpiConnectionSettingsMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Spi.Provider.ISpiDeviceProvider>((ComWrappers.ComInterfaceDispatch*)thisPtr).ConnectionSettings).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__ex);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static int Do_Abi_get_DeviceId_1(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Spi.Provider.ISpiDeviceProvider>((ComWrappers.ComInterfaceDispatch*)thisPtr).DeviceId);
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__ex);
+            }
         }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         private static int Do_Abi_Write_2(void* thisPtr, uint __bufferSize, void* buffer)

@@ -137,6 +137,47 @@ namespace ABI.Windows.Devices.Gpio.Provider
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern global::System.EventHandler<global::Windows.Devices.Gpio.Provider.IGpioPinProvider, global::Windows.Devices.Gpio.Provider.GpioPinProviderValueChangedEventArgs> ConvertToManagedValueChangedHandler([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Devices-Gpio-Provider-IGpioPinProvider|<#Windows>Windows-Devices-Gpio-Provider-GpioPinProviderValueChangedEventArgs>Marshaller, WinRT.Interop")] object _, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IGpioPinProviderVftbl Vftbl;
+
+        static unsafe IGpioPinProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.add_ValueChanged_0 = &Do_Abi_add_ValueChanged_0;
+            Vftbl.remove_ValueChanged_1 = &Do_Abi_remove_ValueChanged_1;
+            Vftbl.get_DebounceTimeout_2 = &Do_Abi_get_DebounceTimeout_2;
+            Vftbl.put_DebounceTimeout_3 = &Do_Abi_put_DebounceTimeout_3;
+            Vftbl.get_PinNumber_4 = &Do_Abi_get_PinNumber_4;
+            Vftbl.get_SharingMode_5 = &Do_Abi_get_SharingMode_5;
+            Vftbl.IsDriveModeSupported_6 = &Do_Abi_IsDriveModeSupported_6;
+            Vftbl.GetDriveMode_7 = &Do_Abi_GetDriveMode_7;
+            Vftbl.SetDriveMode_8 = &Do_Abi_SetDriveMode_8;
+            Vftbl.Write_9 = &Do_Abi_Write_9;
+            Vftbl.Read_10 = &Do_Abi_Read_10;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IGpioPinProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_ValueChanged_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_ValueChanged_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.TimeSpan*, int> get_DebounceTimeout_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.TimeSpan, int> put_DebounceTimeout_3;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_PinNumber_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Gpio.Provider.ProviderGpioSharingMode*, int> get_SharingMode_5;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Gpio.Provider.ProviderGpioPinDriveMode, bool*, int> IsDriveModeSupported_6;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Gpio.Provider.ProviderGpioPinDriveMode*, int> GetDriveMode_7;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Gpio.Provider.ProviderGpioPinDriveMode, int> SetDriveMode_8;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Gpio.Provider.ProviderGpioPinValue, int> Write_9;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Gpio.Provider.ProviderGpioPinValue*, int> Read_10;
+        }
+
         public unsafe static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -218,6 +259,40 @@ namespace ABI.Windows.Devices.Gpio.Provider
 
                 __value = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Gpio.Provider.IGpioPinProvider>((ComWrappers.ComInterfaceDispatch*)thisPtr).Read();
                 *(int*)value = (int)__value;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_ValueChanged_0(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                global::Windows.Devices.Gpio.Provider.IGpioPinProvider __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Gpio.Provider.IGpioPinProvider>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertToManagedValueChangedHandler(null, handler);
+                *token = _ValueChanged.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ValueChanged += __handler;
+
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_DebounceTimeout_2(void* thisPtr, global::ABI.System.TimeSpan* value)
+        {
+            *value = default;
+            try
+            {
+
+                *value = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Gpio.Provider.IGpioPinProvider>((ComWrappers.ComInterfaceDispatch*)thisPtr).DebounceTimeout);
 
                 return 0;
             }
