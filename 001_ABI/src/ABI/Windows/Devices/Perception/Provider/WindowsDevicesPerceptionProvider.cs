@@ -11,6 +11,69 @@ namespace ABI.Windows.Devices.Perception.Provider {
     /// <summary>ABI implementation methods for the IPerceptionFrameProvider interface.</summary>
     public static partial class IPerceptionFrameProviderImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_FrameProviderInfo_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::ABI.Windows.Devices.Perception.Provider.PerceptionFrameProviderInfoMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Perception.Provider.IPerceptionFrameProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FrameProviderInfo).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Properties_2(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.Collections.IPropertySet>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Perception.Provider.IPerceptionFrameProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Properties).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPerceptionFrameProviderVftbl Vftbl;
+
+        static unsafe IPerceptionFrameProviderImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_FrameProviderInfo_0 = &Do_Abi_get_FrameProviderInfo_0;
+            Vftbl.get_Available_1 = &Do_Abi_get_Available_1;
+            Vftbl.get_Properties_2 = &Do_Abi_get_Properties_2;
+            Vftbl.Start_3 = &Do_Abi_Start_3;
+            Vftbl.Stop_4 = &Do_Abi_Stop_4;
+            Vftbl.SetProperty_5 = &Do_Abi_SetProperty_5;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPerceptionFrameProviderVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_FrameProviderInfo_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_Available_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Properties_2;
+            public delegate* unmanaged[MemberFunction]<void*, int> Start_3;
+            public delegate* unmanaged[MemberFunction]<void*, int> Stop_4;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> SetProperty_5;
+        }
+
+
         /// <summary>Gets the vtable pointer for the IPerceptionFrameProvider interface.</summary>
         public static unsafe nint Vtable
         {
@@ -129,6 +192,43 @@ namespace ABI.Windows.Devices.Perception.Provider {
     /// <summary>ABI implementation methods for the IPerceptionFrameProviderManager interface.</summary>
     public static partial class IPerceptionFrameProviderManagerImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetFrameProvider_0(void* thisPtr, void* frameProviderInfo, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Perception.Provider.IPerceptionFrameProvider>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Perception.Provider.IPerceptionFrameProviderManager>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetFrameProvider(global::ABI.Windows.Devices.Perception.Provider.PerceptionFrameProviderInfoMarshaller.ConvertToManaged(frameProviderInfo))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPerceptionFrameProviderManagerVftbl Vftbl;
+
+        static unsafe IPerceptionFrameProviderManagerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetFrameProvider_0 = &Do_Abi_GetFrameProvider_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPerceptionFrameProviderManagerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> GetFrameProvider_0;
+        }
+
+
         /// <summary>Gets the vtable pointer for the IPerceptionFrameProviderManager interface.</summary>
         public static unsafe nint Vtable
         {
