@@ -29,6 +29,35 @@ namespace ABI.Windows.Devices.Sms
     /// </summary>
     public unsafe static partial class ISmsMessageBaseImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISmsMessageBaseVftbl Vftbl;
+
+        static unsafe ISmsMessageBaseImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_MessageType_0 = &Do_Abi_get_MessageType_0;
+            Vftbl.get_DeviceId_1 = &Do_Abi_get_DeviceId_1;
+            Vftbl.get_CellularClass_2 = &Do_Abi_get_CellularClass_2;
+            Vftbl.get_MessageClass_3 = &Do_Abi_get_MessageClass_3;
+            Vftbl.get_SimIccId_4 = &Do_Abi_get_SimIccId_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISmsMessageBaseVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Sms.SmsMessageType*, int> get_MessageType_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_DeviceId_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Sms.CellularClass*, int> get_CellularClass_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Sms.SmsMessageClass*, int> get_MessageClass_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_SimIccId_4;
+        }
+
         /// <summary>
         /// Gets a pointer to the <c>ISmsMessageBase</c> implementation.
         /// </summary>
@@ -57,6 +86,18 @@ namespace ABI.Windows.Devices.Sms
         {
             SmsMessageType __value = default;
             *value = default; try { __value = ComInterfaceDispatch.GetInstance<global::Windows.Devices.Sms.ISmsMessageBase>((ComInterfaceDispatch*)thisPtr).MessageType; *value = (SmsMessageType)(__value); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_DeviceId_1(void* thisPtr, void** value)
+        {
+            *value = default; try { *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Devices.Sms.ISmsMessageBase>((ComInterfaceDispatch*)thisPtr).DeviceId); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_get_SimIccId_4(void* thisPtr, void** value)
+        {
+            *value = default; try { *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Devices.Sms.ISmsMessageBase>((ComInterfaceDispatch*)thisPtr).SimIccId); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
         }
     }
 }
