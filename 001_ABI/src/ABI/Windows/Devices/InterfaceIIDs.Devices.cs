@@ -85,6 +85,12 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristicStatics = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicStatics");
 
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicUuidsStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristicUuidsStatics = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicUuidsStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicUuidsStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattCharacteristicUuidsStatics2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattCharacteristicUuidsStatics2");
+
         /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattClientNotificationResult2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattClientNotificationResult2");
 
@@ -105,6 +111,21 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattLocalCharacteristicParameters</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattLocalCharacteristicParameters = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattLocalCharacteristicParameters");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReadResult2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReadResult2");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattReliableWriteTransaction2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattReliableWriteTransaction2");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProvider2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProvider2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProvider2");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderAdvertisingParameters2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProviderAdvertisingParameters2 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderAdvertisingParameters2");
+
+        /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderAdvertisingParameters3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProviderAdvertisingParameters3 = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderAdvertisingParameters3");
 
         /// <summary>The IID of <c>Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Bluetooth_GenericAttributeProfile_IGattServiceProviderStatics = FromName("Windows.Devices.Bluetooth.GenericAttributeProfile.IGattServiceProviderStatics");
@@ -208,6 +229,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Display.Core.IDisplayManager3</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Display_Core_IDisplayManager3 = FromName("Windows.Devices.Display.Core.IDisplayManager3");
 
+        /// <summary>The IID of <c>Windows.Devices.Display.Core.IDisplayManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Display_Core_IDisplayManagerStatics = FromName("Windows.Devices.Display.Core.IDisplayManagerStatics");
+
         /// <summary>The IID of <c>Windows.Devices.Display.Core.IDisplayModeInfo2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Display_Core_IDisplayModeInfo2 = FromName("Windows.Devices.Display.Core.IDisplayModeInfo2");
 
@@ -286,6 +310,12 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Enumeration.IDevicePairingSettings</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Enumeration_IDevicePairingSettings = FromName("Windows.Devices.Enumeration.IDevicePairingSettings");
 
+        /// <summary>The IID of <c>Windows.Devices.Enumeration.IDeviceWatcher2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Enumeration_IDeviceWatcher2 = FromName("Windows.Devices.Enumeration.IDeviceWatcher2");
+
+        /// <summary>The IID of <c>Windows.Devices.Enumeration.IEnclosureLocation2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Enumeration_IEnclosureLocation2 = FromName("Windows.Devices.Enumeration.IEnclosureLocation2");
+
         /// <summary>The IID of <c>Windows.Devices.Enumeration.Pnp.IPnpObjectStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Enumeration_Pnp_IPnpObjectStatics = FromName("Windows.Devices.Enumeration.Pnp.IPnpObjectStatics");
 
@@ -322,17 +352,26 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeocoordinateWithRemoteSource</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeocoordinateWithRemoteSource = FromName("Windows.Devices.Geolocation.IGeocoordinateWithRemoteSource");
 
+        /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeolocator2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeolocator2 = FromName("Windows.Devices.Geolocation.IGeolocator2");
+
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeolocatorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeolocatorStatics = FromName("Windows.Devices.Geolocation.IGeolocatorStatics");
 
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeolocatorStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeolocatorStatics2 = FromName("Windows.Devices.Geolocation.IGeolocatorStatics2");
 
+        /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeolocatorWithScalarAccuracy</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeolocatorWithScalarAccuracy = FromName("Windows.Devices.Geolocation.IGeolocatorWithScalarAccuracy");
+
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeopath</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeopath = FromName("Windows.Devices.Geolocation.IGeopath");
 
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeopathFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeopathFactory = FromName("Windows.Devices.Geolocation.IGeopathFactory");
+
+        /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeoposition2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeoposition2 = FromName("Windows.Devices.Geolocation.IGeoposition2");
 
         /// <summary>The IID of <c>Windows.Devices.Geolocation.IGeopoint</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Geolocation_IGeopoint = FromName("Windows.Devices.Geolocation.IGeopoint");
@@ -397,6 +436,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.ILowLevelDevicesAggregateProviderFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_ILowLevelDevicesAggregateProviderFactory = FromName("Windows.Devices.ILowLevelDevicesAggregateProviderFactory");
 
+        /// <summary>The IID of <c>Windows.Devices.ILowLevelDevicesControllerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_ILowLevelDevicesControllerStatics = FromName("Windows.Devices.ILowLevelDevicesControllerStatics");
+
         /// <summary>The IID of <c>Windows.Devices.Input.IMouseDeviceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Input_IMouseDeviceStatics = FromName("Windows.Devices.Input.IMouseDeviceStatics");
 
@@ -411,6 +453,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Input.IPenDockListenerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Input_IPenDockListenerStatics = FromName("Windows.Devices.Input.IPenDockListenerStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Input.IPointerDevice2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Input_IPointerDevice2 = FromName("Windows.Devices.Input.IPointerDevice2");
 
         /// <summary>The IID of <c>Windows.Devices.Input.IPointerDeviceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Input_IPointerDeviceStatics = FromName("Windows.Devices.Input.IPointerDeviceStatics");
@@ -523,6 +568,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Perception.IPerceptionColorFrameSourceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Perception_IPerceptionColorFrameSourceStatics = FromName("Windows.Devices.Perception.IPerceptionColorFrameSourceStatics");
 
+        /// <summary>The IID of <c>Windows.Devices.Perception.IPerceptionDepthFrameSource2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Perception_IPerceptionDepthFrameSource2 = FromName("Windows.Devices.Perception.IPerceptionDepthFrameSource2");
+
         /// <summary>The IID of <c>Windows.Devices.Perception.IPerceptionDepthFrameSourceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Perception_IPerceptionDepthFrameSourceStatics = FromName("Windows.Devices.Perception.IPerceptionDepthFrameSourceStatics");
 
@@ -579,6 +627,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.PointOfService.IClaimedBarcodeScanner4</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IClaimedBarcodeScanner4 = FromName("Windows.Devices.PointOfService.IClaimedBarcodeScanner4");
+
+        /// <summary>The IID of <c>Windows.Devices.PointOfService.IClaimedCashDrawer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IClaimedCashDrawer2 = FromName("Windows.Devices.PointOfService.IClaimedCashDrawer2");
 
         /// <summary>The IID of <c>Windows.Devices.PointOfService.IClaimedMagneticStripeReader2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IClaimedMagneticStripeReader2 = FromName("Windows.Devices.PointOfService.IClaimedMagneticStripeReader2");
@@ -649,11 +700,20 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.PointOfService.ISlipPrintJob</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_ISlipPrintJob = FromName("Windows.Devices.PointOfService.ISlipPrintJob");
 
+        /// <summary>The IID of <c>Windows.Devices.PointOfService.ISlipPrinterCapabilities2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_PointOfService_ISlipPrinterCapabilities2 = FromName("Windows.Devices.PointOfService.ISlipPrinterCapabilities2");
+
         /// <summary>The IID of <c>Windows.Devices.PointOfService.IUnifiedPosErrorData</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IUnifiedPosErrorData = FromName("Windows.Devices.PointOfService.IUnifiedPosErrorData");
 
         /// <summary>The IID of <c>Windows.Devices.PointOfService.IUnifiedPosErrorDataFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_IUnifiedPosErrorDataFactory = FromName("Windows.Devices.PointOfService.IUnifiedPosErrorDataFactory");
+
+        /// <summary>The IID of <c>Windows.Devices.PointOfService.Provider.IBarcodeScannerDisableScannerRequest2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerDisableScannerRequest2 = FromName("Windows.Devices.PointOfService.Provider.IBarcodeScannerDisableScannerRequest2");
+
+        /// <summary>The IID of <c>Windows.Devices.PointOfService.Provider.IBarcodeScannerEnableScannerRequest2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerEnableScannerRequest2 = FromName("Windows.Devices.PointOfService.Provider.IBarcodeScannerEnableScannerRequest2");
 
         /// <summary>The IID of <c>Windows.Devices.PointOfService.Provider.IBarcodeScannerGetSymbologyAttributesRequest2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_PointOfService_Provider_IBarcodeScannerGetSymbologyAttributesRequest2 = FromName("Windows.Devices.PointOfService.Provider.IBarcodeScannerGetSymbologyAttributesRequest2");
@@ -687,6 +747,12 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Power.IPowerGridForecastStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Power_IPowerGridForecastStatics = FromName("Windows.Devices.Power.IPowerGridForecastStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Printers.Extensions.IPrint3DWorkflow2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Printers_Extensions_IPrint3DWorkflow2 = FromName("Windows.Devices.Printers.Extensions.IPrint3DWorkflow2");
+
+        /// <summary>The IID of <c>Windows.Devices.Printers.Extensions.IPrintExtensionContextStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Printers_Extensions_IPrintExtensionContextStatic = FromName("Windows.Devices.Printers.Extensions.IPrintExtensionContextStatic");
 
         /// <summary>The IID of <c>Windows.Devices.Printers.IIppIntegerRangeFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Printers_IIppIntegerRangeFactory = FromName("Windows.Devices.Printers.IIppIntegerRangeFactory");
@@ -738,6 +804,21 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.Custom.ICustomSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_Custom_ICustomSensorStatics = FromName("Windows.Devices.Sensors.Custom.ICustomSensorStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometer2 = FromName("Windows.Devices.Sensors.IAccelerometer2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometer3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometer3 = FromName("Windows.Devices.Sensors.IAccelerometer3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometer4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometer4 = FromName("Windows.Devices.Sensors.IAccelerometer4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometer5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometer5 = FromName("Windows.Devices.Sensors.IAccelerometer5");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometerDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometerDeviceId = FromName("Windows.Devices.Sensors.IAccelerometerDeviceId");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IAccelerometerReading2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IAccelerometerReading2 = FromName("Windows.Devices.Sensors.IAccelerometerReading2");
@@ -823,14 +904,53 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Sensors.IHingeAngleSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHingeAngleSensorStatics = FromName("Windows.Devices.Sensors.IHingeAngleSensorStatics");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceFeatures2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceFeatures2 = FromName("Windows.Devices.Sensors.IHumanPresenceFeatures2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceFeatures3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceFeatures3 = FromName("Windows.Devices.Sensors.IHumanPresenceFeatures3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensor2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensor2 = FromName("Windows.Devices.Sensors.IHumanPresenceSensor2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensor3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensor3 = FromName("Windows.Devices.Sensors.IHumanPresenceSensor3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorReading2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorReading2 = FromName("Windows.Devices.Sensors.IHumanPresenceSensorReading2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorReading3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorReading3 = FromName("Windows.Devices.Sensors.IHumanPresenceSensorReading3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorReadingUpdate2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorReadingUpdate2 = FromName("Windows.Devices.Sensors.IHumanPresenceSensorReadingUpdate2");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorStatics = FromName("Windows.Devices.Sensors.IHumanPresenceSensorStatics");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSensorStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSensorStatics2 = FromName("Windows.Devices.Sensors.IHumanPresenceSensorStatics2");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSettings2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSettings2 = FromName("Windows.Devices.Sensors.IHumanPresenceSettings2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSettings3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSettings3 = FromName("Windows.Devices.Sensors.IHumanPresenceSettings3");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.IHumanPresenceSettingsStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IHumanPresenceSettingsStatics = FromName("Windows.Devices.Sensors.IHumanPresenceSettingsStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometer2 = FromName("Windows.Devices.Sensors.IInclinometer2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometer3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometer3 = FromName("Windows.Devices.Sensors.IInclinometer3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometer4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometer4 = FromName("Windows.Devices.Sensors.IInclinometer4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometerDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometerDeviceId = FromName("Windows.Devices.Sensors.IInclinometerDeviceId");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometerStatics = FromName("Windows.Devices.Sensors.IInclinometerStatics");
@@ -844,17 +964,68 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Devices.Sensors.IInclinometerStatics4</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IInclinometerStatics4 = FromName("Windows.Devices.Sensors.IInclinometerStatics4");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensor2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensor2 = FromName("Windows.Devices.Sensors.ILightSensor2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensor3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensor3 = FromName("Windows.Devices.Sensors.ILightSensor3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensor4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensor4 = FromName("Windows.Devices.Sensors.ILightSensor4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorDataThreshold2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorDataThreshold2 = FromName("Windows.Devices.Sensors.ILightSensorDataThreshold2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorDeviceId = FromName("Windows.Devices.Sensors.ILightSensorDeviceId");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorReading2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorReading2 = FromName("Windows.Devices.Sensors.ILightSensorReading2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorReading3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorReading3 = FromName("Windows.Devices.Sensors.ILightSensorReading3");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorStatics = FromName("Windows.Devices.Sensors.ILightSensorStatics");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.ILightSensorStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_ILightSensorStatics2 = FromName("Windows.Devices.Sensors.ILightSensorStatics2");
 
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometer2 = FromName("Windows.Devices.Sensors.IMagnetometer2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometer3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometer3 = FromName("Windows.Devices.Sensors.IMagnetometer3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometer4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometer4 = FromName("Windows.Devices.Sensors.IMagnetometer4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometerDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometerDeviceId = FromName("Windows.Devices.Sensors.IMagnetometerDeviceId");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometerReading2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometerReading2 = FromName("Windows.Devices.Sensors.IMagnetometerReading2");
+
         /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometerStatics = FromName("Windows.Devices.Sensors.IMagnetometerStatics");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IMagnetometerStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IMagnetometerStatics2 = FromName("Windows.Devices.Sensors.IMagnetometerStatics2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensor2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensor2 = FromName("Windows.Devices.Sensors.IOrientationSensor2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensor3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensor3 = FromName("Windows.Devices.Sensors.IOrientationSensor3");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorDeviceId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorDeviceId = FromName("Windows.Devices.Sensors.IOrientationSensorDeviceId");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorReading2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorReading2 = FromName("Windows.Devices.Sensors.IOrientationSensorReading2");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorReadingYawAccuracy</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorReadingYawAccuracy = FromName("Windows.Devices.Sensors.IOrientationSensorReadingYawAccuracy");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorStatics = FromName("Windows.Devices.Sensors.IOrientationSensorStatics");
@@ -867,6 +1038,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IOrientationSensorStatics4</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IOrientationSensorStatics4 = FromName("Windows.Devices.Sensors.IOrientationSensorStatics4");
+
+        /// <summary>The IID of <c>Windows.Devices.Sensors.IPedometer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_Sensors_IPedometer2 = FromName("Windows.Devices.Sensors.IPedometer2");
 
         /// <summary>The IID of <c>Windows.Devices.Sensors.IPedometerDataThresholdFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Sensors_IPedometerDataThresholdFactory = FromName("Windows.Devices.Sensors.IPedometerDataThresholdFactory");
@@ -975,6 +1149,15 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Devices.Usb.IUsbInterfaceDescriptorStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_Usb_IUsbInterfaceDescriptorStatics = FromName("Windows.Devices.Usb.IUsbInterfaceDescriptorStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.WiFi.IWiFiAdapter2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_WiFi_IWiFiAdapter2 = FromName("Windows.Devices.WiFi.IWiFiAdapter2");
+
+        /// <summary>The IID of <c>Windows.Devices.WiFi.IWiFiAdapterStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_WiFi_IWiFiAdapterStatics = FromName("Windows.Devices.WiFi.IWiFiAdapterStatics");
+
+        /// <summary>The IID of <c>Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Devices_WiFiDirect_IWiFiDirectAdvertisement2 = FromName("Windows.Devices.WiFiDirect.IWiFiDirectAdvertisement2");
 
         /// <summary>The IID of <c>Windows.Devices.WiFiDirect.IWiFiDirectAdvertisementPublisher</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Devices_WiFiDirect_IWiFiDirectAdvertisementPublisher = FromName("Windows.Devices.WiFiDirect.IWiFiDirectAdvertisementPublisher");
