@@ -62,7 +62,7 @@ namespace Windows.Graphics.Printing
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.PrintManager, global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs> _eventSource_PrintTaskRequested
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get => _PrintTaskRequested ?? System.Threading.Interlocked.CompareExchange(ref _PrintTaskRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.PrintManager, global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs>>(GetPrintTaskRequestedSource(_objRef_Windows_Graphics_Printing_IPrintManager, 6)), null) ?? _PrintTaskRequested!;
+            get => _PrintTaskRequested ?? global::System.Threading.Interlocked.CompareExchange(ref _PrintTaskRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.PrintManager, global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs>>(GetPrintTaskRequestedSource(_objRef_Windows_Graphics_Printing_IPrintManager, 6)), null) ?? _PrintTaskRequested!;
         }
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]

@@ -61,7 +61,7 @@ namespace Windows.Graphics.Printing3D
         WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, Print3DTaskCompletedEventArgs> CreateEventSource_Completed()
         {
             var ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource = GetCompletedEventSource(_objRef_Windows_Graphics_Printing3D_IPrint3DTask, 9);
-            global::System.Threading.Interlocked.CompareExchange(ref __Completed, System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, Print3DTaskCompletedEventArgs>>(ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __Completed, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, Print3DTaskCompletedEventArgs>>(ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource), null);
             return __Completed;
         }
 
@@ -69,7 +69,7 @@ namespace Windows.Graphics.Printing3D
         WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, Print3DTaskSourceChangedEventArgs> CreateEventSource_SourceChanged()
         {
             var ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource = GetSourceChangedEventSource(_objRef_Windows_Graphics_Printing3D_IPrint3DTask, 11);
-            global::System.Threading.Interlocked.CompareExchange(ref __SourceChanged, System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, Print3DTaskSourceChangedEventArgs>>(ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __SourceChanged, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, Print3DTaskSourceChangedEventArgs>>(ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource), null);
             return __SourceChanged;
         }
 
@@ -77,7 +77,7 @@ namespace Windows.Graphics.Printing3D
         WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, object> CreateEventSource_Submitting()
         {
             var ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource = GetSubmittingEventSource(_objRef_Windows_Graphics_Printing3D_IPrint3DTask, 7);
-            global::System.Threading.Interlocked.CompareExchange(ref __Submitting, System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, object>>(ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __Submitting, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<Print3DTask, object>>(ABI_Windows_Graphics_Printing3D_Print3DTaskEventSource), null);
             return __Submitting;
         }
     }

@@ -53,32 +53,6 @@ namespace ABI.Windows.AI.Actions
             }
         }
 
-        public static unsafe global::System.Exception ExtendedError(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
-        {
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
-            void* thisPtr = thisValue.GetThisPtrUnsafe();
-            void* __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[11])(thisPtr, &__retval);
-            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-            try
-            {
-                return global::ABI.System.ExceptionMarshaller.ConvertToManaged(__retval);
-            }
-            finally
-            {
-                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
-            }
-        }
-
-        public static unsafe void ExtendedError(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Exception value)
-        {
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
-            void* thisPtr = thisValue.GetThisPtrUnsafe();
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __value = global::ABI.System.ExceptionMarshaller.ConvertToUnmanaged(value);
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[12])(thisPtr, __value.GetThisPtrUnsafe());
-            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-        }
-
         public static unsafe global::Windows.AI.Actions.ActionInvocationResult Result(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();

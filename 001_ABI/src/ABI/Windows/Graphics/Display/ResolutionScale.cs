@@ -22,7 +22,7 @@ namespace ABI.Windows.Graphics.Display
 
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
             return (ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref ResolutionScaleInterfaceEntries.Entries);
         }
@@ -60,9 +60,9 @@ namespace ABI.Windows.Graphics.Display
                 *(int*)result = (int)managedValue;
                 return 0;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
             }
         }
     }
@@ -87,7 +87,7 @@ namespace ABI.Windows.Graphics.Display.Core
 
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
             return (ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref HdmiDisplayColorSpaceInterfaceEntries.Entries);
         }
@@ -125,9 +125,9 @@ namespace ABI.Windows.Graphics.Display.Core
                 *(int*)result = (int)managedValue;
                 return 0;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
             }
         }
     }
@@ -152,7 +152,7 @@ namespace ABI.Windows.Graphics.Display.Core
 
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
             return (ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref HdmiDisplayHdr2086MetadataInterfaceEntries.Entries);
         }
@@ -190,9 +190,9 @@ namespace ABI.Windows.Graphics.Display.Core
                 *(global::Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata*)result = managedValue;
                 return 0;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
             }
         }
     }
@@ -217,7 +217,7 @@ namespace ABI.Windows.Graphics.Display.Core
 
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
             return (ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref HdmiDisplayHdrOptionInterfaceEntries.Entries);
         }
@@ -255,9 +255,9 @@ namespace ABI.Windows.Graphics.Display.Core
                 *(int*)result = (int)managedValue;
                 return 0;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
             }
         }
     }
@@ -332,7 +332,7 @@ namespace ABI.Windows.Graphics.Display.Core
 
         public override unsafe ComInterfaceEntry* ComputeVtables(out int count)
         {
-            count = sizeof(WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
 
             return (ComInterfaceEntry*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref HdmiDisplayPixelEncodingInterfaceEntries.Entries);
         }
@@ -370,9 +370,9 @@ namespace ABI.Windows.Graphics.Display.Core
                 *(int*)result = (int)managedValue;
                 return 0;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(ex);
             }
         }
     }

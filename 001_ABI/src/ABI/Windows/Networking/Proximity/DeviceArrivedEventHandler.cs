@@ -122,7 +122,7 @@ namespace ABI.Windows.Networking.Proximity
                 *(void**)result = DeviceArrivedEventHandlerMarshaller.ConvertToUnmanaged(value).DetachThisPtrUnsafe();
                 return 0;
             }
-            catch (System.Exception e)
+            catch (global::System.Exception e)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
             }

@@ -10,14 +10,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentCollection ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentCollection)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentCollectionComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentCollectionComWrappersCallback>(value);
         }
     }
 
@@ -35,14 +35,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentContainer ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentContainer)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentContainerComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentContainer)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentContainerComWrappersCallback>(value);
         }
     }
 
@@ -60,14 +60,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentFile ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentFile)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentFileComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentFile)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentFileComWrappersCallback>(value);
         }
     }
 
@@ -85,14 +85,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentImage ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentImage)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentImageComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentImage)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentImageComWrappersCallback>(value);
         }
     }
 
@@ -108,7 +108,7 @@ namespace ABI.Windows.Services.TargetedContent
     {
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentInteraction? UnboxToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentInteraction?)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Services.TargetedContent.TargetedContentInteraction>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentInteraction?)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Services.TargetedContent.TargetedContentInteraction>(value);
         }
     }
 
@@ -116,7 +116,7 @@ namespace ABI.Windows.Services.TargetedContent
     {
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
         }
 
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
@@ -159,7 +159,7 @@ namespace ABI.Windows.Services.TargetedContent
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -170,14 +170,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentItem ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentItem)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentItemComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentItem)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentItemComWrappersCallback>(value);
         }
     }
 
@@ -195,14 +195,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentItemState ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentItemState)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentItemStateComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentItemState)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentItemStateComWrappersCallback>(value);
         }
     }
 
@@ -220,14 +220,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentObject ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentObject)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentObjectComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentObject)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentObjectComWrappersCallback>(value);
         }
     }
 
@@ -243,7 +243,7 @@ namespace ABI.Windows.Services.TargetedContent
     {
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentObjectKind? UnboxToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentObjectKind?)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Services.TargetedContent.TargetedContentObjectKind>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentObjectKind?)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Services.TargetedContent.TargetedContentObjectKind>(value);
         }
     }
 
@@ -251,7 +251,7 @@ namespace ABI.Windows.Services.TargetedContent
     {
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
         }
 
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
@@ -294,7 +294,7 @@ namespace ABI.Windows.Services.TargetedContent
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -305,14 +305,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentStateChangedEventArgs ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentStateChangedEventArgs)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentStateChangedEventArgsComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentStateChangedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentStateChangedEventArgsComWrappersCallback>(value);
         }
     }
 
@@ -330,14 +330,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentSubscription ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentSubscription)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentSubscriptionComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentSubscription)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentSubscriptionComWrappersCallback>(value);
         }
     }
 
@@ -355,14 +355,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentSubscriptionOptions ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentSubscriptionOptions)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentSubscriptionOptionsComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentSubscriptionOptions)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentSubscriptionOptionsComWrappersCallback>(value);
         }
     }
 
@@ -380,14 +380,14 @@ namespace ABI.Windows.Services.TargetedContent
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentValue ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentValue)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentValueComWrappersCallback>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentValue)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<TargetedContentValueComWrappersCallback>(value);
         }
     }
 
@@ -403,7 +403,7 @@ namespace ABI.Windows.Services.TargetedContent
     {
         public static unsafe global::Windows.Services.TargetedContent.TargetedContentValueKind? UnboxToManaged(void* value)
         {
-            return (global::Windows.Services.TargetedContent.TargetedContentValueKind?)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Services.TargetedContent.TargetedContentValueKind>(value);
+            return (global::Windows.Services.TargetedContent.TargetedContentValueKind?)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Services.TargetedContent.TargetedContentValueKind>(value);
         }
     }
 
@@ -411,7 +411,7 @@ namespace ABI.Windows.Services.TargetedContent
     {
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
         {
-            return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+            return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
         }
 
         public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
@@ -454,7 +454,7 @@ namespace ABI.Windows.Services.TargetedContent
             }
             catch (global::System.Exception __exception__)
             {
-                return WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }
@@ -468,14 +468,14 @@ namespace ABI.Windows.Services.Store
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.Store.StoreAcquireLicenseResult ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.Store.StoreAcquireLicenseResult)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StoreAcquireLicenseResultComWrappersCallback>(value);
+            return (global::Windows.Services.Store.StoreAcquireLicenseResult)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StoreAcquireLicenseResultComWrappersCallback>(value);
         }
     }
 
@@ -493,14 +493,14 @@ namespace ABI.Windows.Services.Store
         {
             if (value is not null)
             {
-                return WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
             }
             return default;
         }
 
         public static unsafe global::Windows.Services.Store.StoreAppLicense ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.Store.StoreAppLicense)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StoreAvailabilityCallback>(value);
+            return (global::Windows.Services.Store.StoreAppLicense)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StoreAvailabilityCallback>(value);
         }
     }
 

@@ -309,7 +309,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _ContainsFullScreenElementChanged.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, object>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, object> __handler)) ThisPtr.ContainsFullScreenElementChanged -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _ContainsFullScreenElementChanged.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, object>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, object> __handler)) ThisPtr.ContainsFullScreenElementChanged -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -329,7 +329,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _ContentLoading.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs> __handler)) ThisPtr.ContentLoading -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _ContentLoading.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs> __handler)) ThisPtr.ContentLoading -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -349,7 +349,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _DOMContentLoaded.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs> __handler)) ThisPtr.DOMContentLoaded -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _DOMContentLoaded.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs> __handler)) ThisPtr.DOMContentLoaded -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -369,7 +369,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _FrameContentLoading.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs> __handler)) ThisPtr.FrameContentLoading -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _FrameContentLoading.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlContentLoadingEventArgs> __handler)) ThisPtr.FrameContentLoading -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -389,7 +389,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _FrameDOMContentLoaded.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs> __handler)) ThisPtr.FrameDOMContentLoaded -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _FrameDOMContentLoaded.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlDOMContentLoadedEventArgs> __handler)) ThisPtr.FrameDOMContentLoaded -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -409,7 +409,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _FrameNavigationCompleted.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs> __handler)) ThisPtr.FrameNavigationCompleted -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _FrameNavigationCompleted.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs> __handler)) ThisPtr.FrameNavigationCompleted -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -429,7 +429,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _FrameNavigationStarting.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs> __handler)) ThisPtr.FrameNavigationStarting -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _FrameNavigationStarting.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs> __handler)) ThisPtr.FrameNavigationStarting -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -449,7 +449,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _LongRunningScriptDetected.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlLongRunningScriptDetectedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlLongRunningScriptDetectedEventArgs> __handler)) ThisPtr.LongRunningScriptDetected -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _LongRunningScriptDetected.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlLongRunningScriptDetectedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlLongRunningScriptDetectedEventArgs> __handler)) ThisPtr.LongRunningScriptDetected -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -469,7 +469,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _NavigationCompleted.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs> __handler)) ThisPtr.NavigationCompleted -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _NavigationCompleted.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationCompletedEventArgs> __handler)) ThisPtr.NavigationCompleted -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -489,7 +489,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _NavigationStarting.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs> __handler)) ThisPtr.NavigationStarting -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _NavigationStarting.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNavigationStartingEventArgs> __handler)) ThisPtr.NavigationStarting -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -509,7 +509,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _NewWindowRequested.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNewWindowRequestedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNewWindowRequestedEventArgs> __handler)) ThisPtr.NewWindowRequested -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _NewWindowRequested.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNewWindowRequestedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlNewWindowRequestedEventArgs> __handler)) ThisPtr.NewWindowRequested -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -529,7 +529,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _PermissionRequested.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlPermissionRequestedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlPermissionRequestedEventArgs> __handler)) ThisPtr.PermissionRequested -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _PermissionRequested.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlPermissionRequestedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlPermissionRequestedEventArgs> __handler)) ThisPtr.PermissionRequested -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -549,7 +549,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _ScriptNotify.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlScriptNotifyEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlScriptNotifyEventArgs> __handler)) ThisPtr.ScriptNotify -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _ScriptNotify.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlScriptNotifyEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlScriptNotifyEventArgs> __handler)) ThisPtr.ScriptNotify -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -569,7 +569,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _UnsafeContentWarningDisplaying.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, object>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, object> __handler)) ThisPtr.UnsafeContentWarningDisplaying -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _UnsafeContentWarningDisplaying.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, object>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, object> __handler)) ThisPtr.UnsafeContentWarningDisplaying -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -589,7 +589,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _UnsupportedUriSchemeIdentified.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnsupportedUriSchemeIdentifiedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnsupportedUriSchemeIdentifiedEventArgs> __handler)) ThisPtr.UnsupportedUriSchemeIdentified -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _UnsupportedUriSchemeIdentified.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnsupportedUriSchemeIdentifiedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnsupportedUriSchemeIdentifiedEventArgs> __handler)) ThisPtr.UnsupportedUriSchemeIdentified -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -609,7 +609,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _UnviewableContentIdentified.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnviewableContentIdentifiedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnviewableContentIdentifiedEventArgs> __handler)) ThisPtr.UnviewableContentIdentified -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _UnviewableContentIdentified.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnviewableContentIdentifiedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnviewableContentIdentifiedEventArgs> __handler)) ThisPtr.UnviewableContentIdentified -= __handler;
             }
             catch (Exception __exception__)
             {
@@ -629,7 +629,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _WebResourceRequested.TryGetValue(ThisPtr, out WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlWebResourceRequestedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlWebResourceRequestedEventArgs> __handler)) ThisPtr.WebResourceRequested -= __handler;
+                global::Windows.Web.UI.IWebViewControl ThisPtr = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr); if (ThisPtr is not null && _WebResourceRequested.TryGetValue(ThisPtr, out global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlWebResourceRequestedEventArgs>> __eventTable) && __eventTable.RemoveEventHandler(token, out global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlWebResourceRequestedEventArgs> __handler)) ThisPtr.WebResourceRequested -= __handler;
             }
             catch (Exception __exception__)
             {

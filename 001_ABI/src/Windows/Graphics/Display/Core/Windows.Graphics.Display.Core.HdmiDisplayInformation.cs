@@ -86,7 +86,7 @@ namespace Windows.Graphics.Display.Core
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Display.Core.HdmiDisplayInformation, object> _eventSource_DisplayModesChanged
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get => _DisplayModesChanged ?? System.Threading.Interlocked.CompareExchange(ref _DisplayModesChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Display.Core.HdmiDisplayInformation, object>>(GetDisplayModesChangedSource(_objRef_Windows_Graphics_Display_Core_IHdmiDisplayInformation, 12)), null) ?? _DisplayModesChanged!;
+            get => _DisplayModesChanged ?? global::System.Threading.Interlocked.CompareExchange(ref _DisplayModesChanged, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Display.Core.HdmiDisplayInformation, object>>(GetDisplayModesChangedSource(_objRef_Windows_Graphics_Display_Core_IHdmiDisplayInformation, 12)), null) ?? _DisplayModesChanged!;
         }
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]

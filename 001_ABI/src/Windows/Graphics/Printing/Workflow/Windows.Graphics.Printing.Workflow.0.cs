@@ -19,7 +19,7 @@ namespace Windows.Graphics.Printing.Workflow
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference()
                 {
-                    System.Threading.Interlocked.CompareExchange(
+                    global::System.Threading.Interlocked.CompareExchange(
                         ref field,
                         NativeObjectReference.As(global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowJobStartingEventArgs2.IID),
                         null);
@@ -98,7 +98,7 @@ namespace Windows.Graphics.Printing.Workflow
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference()
                 {
-                    System.Threading.Interlocked.CompareExchange(
+                    global::System.Threading.Interlocked.CompareExchange(
                         ref field,
                         NativeObjectReference.As(global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowJobUISession2.IID),
                         null);
@@ -128,7 +128,7 @@ namespace Windows.Graphics.Printing.Workflow
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobUISession, global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobNotificationEventArgs> MakeEventSource()
                 {
-                    System.Threading.Interlocked.CompareExchange(
+                    global::System.Threading.Interlocked.CompareExchange(
                         ref field,
                         global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobUISession, global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobNotificationEventArgs>>(GetJobNotificationSourceObject(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowJobUISession, 9)),
                         null);
@@ -152,7 +152,7 @@ namespace Windows.Graphics.Printing.Workflow
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobUISession, global::Windows.Graphics.Printing.Workflow.PrintWorkflowPdlDataAvailableEventArgs> MakeEventSource()
                 {
-                    System.Threading.Interlocked.CompareExchange(
+                    global::System.Threading.Interlocked.CompareExchange(
                         ref field,
                         global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobUISession, global::Windows.Graphics.Printing.Workflow.PrintWorkflowPdlDataAvailableEventArgs>>(GetPdlDataAvailableSourceObject(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowJobUISession, 7)),
                         null);
@@ -176,7 +176,7 @@ namespace Windows.Graphics.Printing.Workflow
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobUISession, global::Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterUIEventArgs> MakeEventSource()
                 {
-                    System.Threading.Interlocked.CompareExchange(
+                    global::System.Threading.Interlocked.CompareExchange(
                         ref field,
                         global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.Workflow.PrintWorkflowJobUISession, global::Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterUIEventArgs>>(GetVirtualPrinterUIDataAvailableSourceObject(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowJobUISession2, 6)),
                         null);
@@ -289,7 +289,7 @@ namespace Windows.Graphics.Printing.Workflow
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference()
                 {
-                    System.Threading.Interlocked.CompareExchange(
+                    global::System.Threading.Interlocked.CompareExchange(
                         ref field,
                         NativeObjectReference.As(global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlConverter2.IID),
                         null);
@@ -306,7 +306,7 @@ namespace Windows.Graphics.Printing.Workflow
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjectReference()
                 {
-                    System.Threading.Interlocked.CompareExchange(
+                    global::System.Threading.Interlocked.CompareExchange(
                         ref field,
                         NativeObjectReference.As(global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlConverter3.IID),
                         null);

@@ -237,7 +237,7 @@ public static partial class IGipGameControllerInputSinkImpl
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
     private static unsafe int Do_Abi_OnMessageReceived_1(void* thisPtr, ulong timestamp, global::Windows.Gaming.Input.Custom.GipMessageClass messageClass, byte messageId, byte sequenceId, uint __messageBufferSize, void* messageBuffer)
     {
-        System.ReadOnlySpan<byte> _messageBuffer = new(messageBuffer, (int)__messageBufferSize);
+        global::System.ReadOnlySpan<byte> _messageBuffer = new(messageBuffer, (int)__messageBufferSize);
         try
         {
             ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.Custom.IGipGameControllerInputSink>((ComInterfaceDispatch*)thisPtr).OnMessageReceived(timestamp, messageClass, messageId, sequenceId, _messageBuffer);
@@ -336,7 +336,7 @@ public static partial class IHidGameControllerInputSinkImpl
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
     private static unsafe int Do_Abi_OnInputReportReceived_0(void* thisPtr, ulong timestamp, byte reportId, uint __reportBufferSize, void* reportBuffer)
     {
-        System.ReadOnlySpan<byte> _reportBuffer = new(reportBuffer, (int)__reportBufferSize);
+        global::System.ReadOnlySpan<byte> _reportBuffer = new(reportBuffer, (int)__reportBufferSize);
         try
         {
             ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.Custom.IHidGameControllerInputSink>((ComInterfaceDispatch*)thisPtr).OnInputReportReceived(timestamp, reportId, _reportBuffer);
@@ -429,7 +429,7 @@ public static partial class IXusbGameControllerInputSinkImpl
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
     private static unsafe int Do_Abi_OnInputReceived_0(void* thisPtr, ulong timestamp, byte reportId, uint __inputBufferSize, void* inputBuffer)
     {
-        System.ReadOnlySpan<byte> _inputBuffer = new(inputBuffer, (int)__inputBufferSize);
+        global::System.ReadOnlySpan<byte> _inputBuffer = new(inputBuffer, (int)__inputBufferSize);
         try
         {
             ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.Custom.IXusbGameControllerInputSink>((ComInterfaceDispatch*)thisPtr).OnInputReceived(timestamp, reportId, _inputBuffer);

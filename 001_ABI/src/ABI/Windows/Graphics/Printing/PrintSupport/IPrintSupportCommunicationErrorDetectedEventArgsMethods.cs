@@ -45,22 +45,5 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return (global::Windows.Graphics.Printing.PrintSupport.IppCommunicationErrorKind)__retval;
         }
-
-        public static unsafe global::System.Exception ExtendedError(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
-        {
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
-            void* thisPtr = thisValue.GetThisPtrUnsafe();
-            void* __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[9])(thisPtr, &__retval);
-            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-            try
-            {
-                return global::ABI.System.ExceptionMarshaller.ConvertToManaged(__retval);
-            }
-            finally
-            {
-                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
-            }
-        }
     }
 }

@@ -523,7 +523,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
                 *(int*)result = (int)_value;
                 return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -596,7 +596,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
                 *(int*)result = (int)_value;
                 return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -669,7 +669,7 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
                 *(int*)result = (int)_value;
                 return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }

@@ -67,7 +67,7 @@ internal static partial class DnssdServiceWatcherStatusReferenceImpl
             *(int*)result = (int)value;
             return 0;
         }
-        catch (System.Exception e)
+        catch (global::System.Exception e)
         {
             return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
         }
