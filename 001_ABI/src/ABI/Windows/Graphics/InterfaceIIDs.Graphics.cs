@@ -293,5 +293,32 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Graphics.Printing.Workflow.IPrintWorkflowPrinterJob2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowPrinterJob2 = FromName("Windows.Graphics.Printing.Workflow.IPrintWorkflowPrinterJob2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCamera2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCamera2 = FromName("Windows.Graphics.Holographic.IHolographicCamera2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCamera3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCamera3 = FromName("Windows.Graphics.Holographic.IHolographicCamera3");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCamera4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCamera4 = FromName("Windows.Graphics.Holographic.IHolographicCamera4");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCamera5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCamera5 = FromName("Windows.Graphics.Holographic.IHolographicCamera5");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCamera6</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCamera6 = FromName("Windows.Graphics.Holographic.IHolographicCamera6");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.IPrintTaskOptionsCore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_IPrintTaskOptionsCore = FromName("Windows.Graphics.Printing.IPrintTaskOptionsCore");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.OptionDetails.IPrintQualityOptionDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_OptionDetails_IPrintQualityOptionDetails = FromName("Windows.Graphics.Printing.OptionDetails.IPrintQualityOptionDetails");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.OptionDetails.IPrintStapleOptionDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_OptionDetails_IPrintStapleOptionDetails = FromName("Windows.Graphics.Printing.OptionDetails.IPrintStapleOptionDetails");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetails2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetails2 = FromName("Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetails2");
     }
 }

@@ -24,6 +24,9 @@ namespace ABI.Windows.Graphics
             // Assign all base IInspectable vftbl entries to the vftbl of this interface.
             *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
 
         public static nint Vtable
         {

@@ -320,5 +320,65 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Networking.XboxLive.IXboxLiveQualityOfServiceMeasurementStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Networking_XboxLive_IXboxLiveQualityOfServiceMeasurementStatics = FromName("Windows.Networking.XboxLive.IXboxLiveQualityOfServiceMeasurementStatics");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IWebSocket</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IWebSocket = FromName("Windows.Networking.Sockets.IWebSocket");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IStreamWebSocket2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IStreamWebSocket2 = FromName("Windows.Networking.Sockets.IStreamWebSocket2");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IStreamSocketListenerControl2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IStreamSocketListenerControl2 = FromName("Windows.Networking.Sockets.IStreamSocketListenerControl2");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IMessageWebSocketControl2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IMessageWebSocketControl2 = FromName("Windows.Networking.Sockets.IMessageWebSocketControl2");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IMessageWebSocketMessageReceivedEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IMessageWebSocketMessageReceivedEventArgs2 = FromName("Windows.Networking.Sockets.IMessageWebSocketMessageReceivedEventArgs2");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IStreamSocket2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IStreamSocket2 = FromName("Windows.Networking.Sockets.IStreamSocket2");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IStreamSocket3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IStreamSocket3 = FromName("Windows.Networking.Sockets.IStreamSocket3");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IStreamSocketInformation2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IStreamSocketInformation2 = FromName("Windows.Networking.Sockets.IStreamSocketInformation2");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IStreamSocketListener2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IStreamSocketListener2 = FromName("Windows.Networking.Sockets.IStreamSocketListener2");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IStreamSocketListener3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IStreamSocketListener3 = FromName("Windows.Networking.Sockets.IStreamSocketListener3");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IWebSocketControl</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IWebSocketControl = FromName("Windows.Networking.Sockets.IWebSocketControl");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IWebSocketControl2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IWebSocketControl2 = FromName("Windows.Networking.Sockets.IWebSocketControl2");
+
+        /// <summary>The IID of <c>Windows.Networking.Sockets.IWebSocketInformation2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Sockets_IWebSocketInformation2 = FromName("Windows.Networking.Sockets.IWebSocketInformation2");
+
+        /// <summary>The IID of <c>Windows.Networking.Connectivity.IConnectionProfile2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Connectivity_IConnectionProfile2 = FromName("Windows.Networking.Connectivity.IConnectionProfile2");
+
+        /// <summary>The IID of <c>Windows.Networking.Connectivity.IConnectionProfile3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Connectivity_IConnectionProfile3 = FromName("Windows.Networking.Connectivity.IConnectionProfile3");
+
+        /// <summary>The IID of <c>Windows.Networking.Connectivity.IConnectionProfile4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Connectivity_IConnectionProfile4 = FromName("Windows.Networking.Connectivity.IConnectionProfile4");
+
+        /// <summary>The IID of <c>Windows.Networking.Connectivity.IConnectionProfile5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Connectivity_IConnectionProfile5 = FromName("Windows.Networking.Connectivity.IConnectionProfile5");
+
+        /// <summary>The IID of <c>Windows.Networking.Connectivity.IConnectionProfile6</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Connectivity_IConnectionProfile6 = FromName("Windows.Networking.Connectivity.IConnectionProfile6");
+
+        /// <summary>The IID of <c>Windows.Networking.Connectivity.IConnectionProfileFilter2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Connectivity_IConnectionProfileFilter2 = FromName("Windows.Networking.Connectivity.IConnectionProfileFilter2");
+
+        /// <summary>The IID of <c>Windows.Networking.Connectivity.IConnectionProfileFilter3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Connectivity_IConnectionProfileFilter3 = FromName("Windows.Networking.Connectivity.IConnectionProfileFilter3");
     }
 }

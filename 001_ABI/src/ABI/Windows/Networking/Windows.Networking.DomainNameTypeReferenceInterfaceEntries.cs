@@ -1,4 +1,4 @@
-// Stand-in: the interface entries of a boxed Windows.Networking.DomainNameTypeReference (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+// Stand-in: the interface entries of a boxed Windows.Networking.DomainNameType (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
@@ -11,7 +11,7 @@ namespace ABI.Windows.Networking
 
         static DomainNameTypeReferenceInterfaceEntries()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Networking.DomainNameTypeReference));
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Networking.DomainNameType));
             Entries.IReferenceValue.Vtable = DomainNameTypeReferenceVtable.Vtable;
             Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;

@@ -1,4 +1,4 @@
-// Stand-in: the interface entries of a boxed Windows.Networking.HostNameSortOptionsReference (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+// Stand-in: the interface entries of a boxed Windows.Networking.HostNameSortOptions (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
@@ -11,7 +11,7 @@ namespace ABI.Windows.Networking
 
         static HostNameSortOptionsReferenceInterfaceEntries()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Networking.HostNameSortOptionsReference));
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Networking.HostNameSortOptions));
             Entries.IReferenceValue.Vtable = HostNameSortOptionsReferenceVtable.Vtable;
             Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;

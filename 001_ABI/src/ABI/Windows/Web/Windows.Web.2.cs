@@ -23,6 +23,24 @@ namespace ABI.Windows.Web
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertAsyncOperationToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#CsWinRT>Windows-Storage-Streams-IInputStream>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IInputStream> value);
 
         public static unsafe nint Vtable { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (nint)Unsafe.AsPointer(in Vftbl); }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_UriToStreamAsync_0(void* thisPtr, void* uri, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IInputStream> __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.IUriToStreamResolver>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)
+                    .UriToStreamAsync(global::ABI.System.UriMarshaller.ConvertToManaged(uri));
+                *result = ConvertAsyncOperationToUnmanaged(null, __result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
     }
 }
 namespace ABI.Windows.Web

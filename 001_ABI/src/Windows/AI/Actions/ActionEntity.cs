@@ -9,11 +9,11 @@ namespace Windows.AI.Actions
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_Actions_IActionEntity
         {
-            get => field ??= this.GetObjectReferenceForInterface<global::Windows.AI.Actions.IActionEntity>();
+            get => field ??= this.GetObjectReferenceForInterface(typeof(global::Windows.AI.Actions.IActionEntity).TypeHandle);
             init => field = value;
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_Actions_IActionEntity2 => field ??= this.GetObjectReferenceForInterface<global::Windows.AI.Actions.IActionEntity2>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= this.GetObjectReferenceForInterface<global::System.IDisposable>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_Actions_IActionEntity2 => field ??= this.GetObjectReferenceForInterface(typeof(global::Windows.AI.Actions.IActionEntity2).TypeHandle);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= this.GetObjectReferenceForInterface(typeof(global::System.IDisposable).TypeHandle);
         protected internal ActionEntity(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
             if (this.GetType() == typeof(global::Windows.AI.Actions.ActionEntity))

@@ -8,7 +8,7 @@ namespace Windows.AI.Actions
     public sealed class ActionEntityDisplayInfo : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_Actions_IActionEntityDisplayInfo => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= this.GetObjectReferenceForInterface<global::System.IDisposable>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= this.GetObjectReferenceForInterface(typeof(global::System.IDisposable).TypeHandle);
         internal ActionEntityDisplayInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {}
         protected override bool HasUnwrappableNativeObjectReference => true;

@@ -502,7 +502,7 @@ namespace Windows.Graphics.Holographic
                 return NativeObjectReference;
             }
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As<ABI.System.IDisposable.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
         internal HolographicFramePresentationMonitor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -28,11 +28,11 @@ namespace Windows.Graphics.Imaging
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IRandomAccessStreamWithContentType => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IContentTypeProvider => field ??= NativeObjectReference.As<global::ABI.Windows.Storage.Streams.InterfaceEntriesImpl.IContentTypeProvider.Vftbl>(in global::ABI.Windows.Storage.Streams.IContentTypeProvider.IID);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IRandomAccessStream => field ??= NativeObjectReference.As<global::ABI.Windows.Storage.Streams.InterfaceEntriesImpl.IRandomAccessStream.Vftbl>(in global::ABI.Windows.Storage.Streams.IRandomAccessStream.IID);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IOutputStream => field ??= NativeObjectReference.As<global::ABI.Windows.Storage.Streams.InterfaceEntriesImpl.IOutputStream.Vftbl>(in global::ABI.Windows.Storage.Streams.IOutputStream.IID);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As<global::ABI.System.InterfaceEntriesImpl.IDisposable.Vftbl>(in global::ABI.System.IDisposable.IID);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IInputStream => field ??= NativeObjectReference.As<global::ABI.Windows.Storage.Streams.InterfaceEntriesImpl.IInputStream.Vftbl>(in global::ABI.Windows.Storage.Streams.IInputStream.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IContentTypeProvider => field ??= NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IContentTypeProvider).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IRandomAccessStream => field ??= NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IRandomAccessStream).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IOutputStream => field ??= NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IOutputStream).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Storage_Streams_IInputStream => field ??= NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IInputStream).GUID);
 
         /// <inheritdoc />
         protected override bool IsOverridableInterface(in global::System.Guid iid)

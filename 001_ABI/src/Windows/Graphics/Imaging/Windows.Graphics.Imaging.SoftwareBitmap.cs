@@ -60,7 +60,7 @@ namespace Windows.Graphics.Imaging
         protected override bool HasUnwrappableNativeObjectReference => true;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Imaging_ISoftwareBitmap => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As<global::ABI.System.InterfaceEntriesImpl.IDisposable.Vftbl>(in global::ABI.System.IDisposable.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 
         /// <inheritdoc />
         protected override bool IsOverridableInterface(in global::System.Guid iid)

@@ -9,15 +9,25 @@ namespace Windows.Networking.Connectivity
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile => base.NativeObjectReference;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile2 => field ?? Make_objRef_Windows_Networking_Connectivity_IConnectionProfile2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile2 => field ??= Make_objRef_Windows_Networking_Connectivity_IConnectionProfile2();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile3 => field ?? Make_objRef_Windows_Networking_Connectivity_IConnectionProfile3();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Networking_Connectivity_IConnectionProfile2() => NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionProfile2);
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile4 => field ?? Make_objRef_Windows_Networking_Connectivity_IConnectionProfile4();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile3 => field ??= Make_objRef_Windows_Networking_Connectivity_IConnectionProfile3();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile5 => field ?? Make_objRef_Windows_Networking_Connectivity_IConnectionProfile5();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Networking_Connectivity_IConnectionProfile3() => NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionProfile3);
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile6 => field ?? Make_objRef_Windows_Networking_Connectivity_IConnectionProfile6();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile4 => field ??= Make_objRef_Windows_Networking_Connectivity_IConnectionProfile4();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Networking_Connectivity_IConnectionProfile4() => NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionProfile4);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile5 => field ??= Make_objRef_Windows_Networking_Connectivity_IConnectionProfile5();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Networking_Connectivity_IConnectionProfile5() => NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionProfile5);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfile6 => field ??= Make_objRef_Windows_Networking_Connectivity_IConnectionProfile6();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Networking_Connectivity_IConnectionProfile6() => NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionProfile6);
 
         /// Initializes a new instance of the <see cref="ConnectionProfile"/> class.
         internal ConnectionProfile(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -9,9 +9,13 @@ namespace Windows.Networking.Connectivity
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfileFilter => base.NativeObjectReference;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfileFilter2 => field ?? Make_objRef_Windows_Networking_Connectivity_IConnectionProfileFilter2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfileFilter2 => field ??= Make_objRef_Windows_Networking_Connectivity_IConnectionProfileFilter2();
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfileFilter3 => field ?? Make_objRef_Windows_Networking_Connectivity_IConnectionProfileFilter3();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Networking_Connectivity_IConnectionProfileFilter2() => NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionProfileFilter2);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionProfileFilter3 => field ??= Make_objRef_Windows_Networking_Connectivity_IConnectionProfileFilter3();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_Windows_Networking_Connectivity_IConnectionProfileFilter3() => NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Connectivity_IConnectionProfileFilter3);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Connectivity_ConnectionProfileFilter
         {

@@ -9,7 +9,9 @@ namespace Windows.Networking.Connectivity
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Networking_Connectivity_IConnectionSession => base.NativeObjectReference;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_System_IDisposable => field ?? Make_objRef_System_IDisposable();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_System_IDisposable => field ??= Make_objRef_System_IDisposable();
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_objRef_System_IDisposable() => NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 
         /// Initializes a new instance of the <see cref="ConnectionSession"/> class.
         internal ConnectionSession(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

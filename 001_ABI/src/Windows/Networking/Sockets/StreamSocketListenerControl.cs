@@ -48,6 +48,13 @@ namespace Windows.Networking.Sockets
         {
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference xda()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _streamSocketListenerControl2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListenerControl2), null);
+            return _streamSocketListenerControl2ObjRef;
+        }
+
         protected override bool HasUnwrappableNativeObjectReference
         {
             get

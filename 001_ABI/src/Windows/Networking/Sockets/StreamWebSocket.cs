@@ -78,6 +78,27 @@ namespace Windows.Networking.Sockets
             }
         }
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference xdh()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _webSocketObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IWebSocket), null);
+            return _webSocketObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference xdi()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference xdj()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _streamWebSocket2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamWebSocket2), null);
+            return _streamWebSocket2ObjRef;
+        }
+
         /// <summary>
         /// Reads the field first; only when it is still null does it call CreateClosedEventSource,
         /// which returns whichever instance was stored first.

@@ -27,7 +27,7 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocket.As<global::ABI.System.InterfaceIIDs.IID_IDisposable>();
+            _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #else
             NativeObjectReference.As(global::ABI.System.InterfaceIIDs.IID_IDisposable);
 #endif
@@ -42,7 +42,7 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocket.As<global::ABI.Windows.Networking.Sockets.IStreamSocket2.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket2);
 #else
             NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocket2.IID);
 #endif
@@ -52,7 +52,7 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocket.As<global::ABI.Windows.Networking.Sockets.IStreamSocket3.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket3);
 #else
             NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocket3.IID);
 #endif
@@ -242,7 +242,7 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocketInformation.As<global::ABI.Windows.Networking.Sockets.IStreamSocketInformation2.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocketInformation.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketInformation2);
 #else
             NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketInformation2.IID);
 #endif
@@ -384,7 +384,7 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As<global::ABI.System.InterfaceIIDs.IID_IDisposable>();
+            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #else
             NativeObjectReference.As(global::ABI.System.InterfaceIIDs.IID_IDisposable);
 #endif
@@ -399,7 +399,7 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As<global::ABI.Windows.Networking.Sockets.IStreamSocketListener2.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener2);
 #else
             NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketListener2.IID);
 #endif
@@ -409,7 +409,7 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As<global::ABI.Windows.Networking.Sockets.IStreamSocketListener3.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener3);
 #else
             NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketListener3.IID);
 #endif

@@ -37,17 +37,17 @@ namespace Windows.Networking.Sockets
         /// later reads reuse it. Both credentials, the outbound buffer size and SupportedProtocols
         /// all go through this reference.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IWebSocketControl => field ??= MakeObjectReference<global::ABI.Windows.Networking.Sockets.IWebSocketControl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IWebSocketControl => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IWebSocketControl);
         /// <summary>
         /// Cached the same way; used only by IgnorableServerCertificateErrors and by the explicit
         /// GetInterface for IWebSocketControl2.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IWebSocketControl2 => field ??= MakeObjectReference<global::ABI.Windows.Networking.Sockets.IWebSocketControl2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IWebSocketControl2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IWebSocketControl2);
         /// <summary>
         /// Not listed among the class's implemented interfaces, yet the client certificate, both
         /// pong intervals and ReceiveMode go through it. It is fetched lazily like the others.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IMessageWebSocketControl2 => field ??= MakeObjectReference<global::ABI.Windows.Networking.Sockets.IMessageWebSocketControl2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IMessageWebSocketControl2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IMessageWebSocketControl2);
 
         /// <summary>
         /// Wraps a native reference that has already been obtained; the base class exposes it as
@@ -166,7 +166,7 @@ namespace Windows.Networking.Sockets
         /// <summary>
         /// Queried on first access to any server certificate member and cached for later reads.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IWebSocketInformation2 => field ??= MakeObjectReference<global::ABI.Windows.Networking.Sockets.IWebSocketInformation2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IWebSocketInformation2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IWebSocketInformation2);
 
         /// <summary>
         /// Wraps a native reference that has already been obtained; only code in this assembly can
@@ -217,7 +217,7 @@ namespace Windows.Networking.Sockets
         /// Fetched only when IsMessageComplete is read; the other members use the default
         /// reference.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IMessageWebSocketMessageReceivedEventArgs2 => field ??= MakeObjectReference<global::ABI.Windows.Networking.Sockets.IMessageWebSocketMessageReceivedEventArgs2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Sockets_IMessageWebSocketMessageReceivedEventArgs2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IMessageWebSocketMessageReceivedEventArgs2);
 
         /// <summary>
         /// Registers a fixed amount of memory pressure with the garbage collector for each wrapper

@@ -112,5 +112,24 @@ namespace ABI.Windows.AI.Actions
                 Free_NamedActionEntity_Array(null, __retvalLength, __retval);
             }
         }
+
+        public static unsafe global::System.Exception ExtendedError(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[11])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToManaged(__retval);
+        }
+
+        public static unsafe void ExtendedError(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Exception value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __value = global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(value);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[12])(thisPtr, __value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }

@@ -32,6 +32,9 @@ namespace ABI.Windows.AI.MachineLearning
          {
              *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
          }
+         [global::System.Runtime.CompilerServices.FixedAddressValueType]
+         private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
          
          /// <summary>
          /// Get the current implementation type for <see cref="global::Windows.AI.MachineLearning.ILearningModelOperatorProvider"/>.

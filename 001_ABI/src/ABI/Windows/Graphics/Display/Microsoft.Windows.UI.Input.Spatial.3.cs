@@ -50,6 +50,11 @@ namespace ABI.Windows.Graphics.Display
     }
     public static unsafe class DisplayPropertiesEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Graphics.Display.DisplayPropertiesEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DisplayPropertiesEventHandlerImpl.Vtable);
+        }
+
         public static global::Windows.Graphics.Display.DisplayPropertiesEventHandler ConvertToManaged(void* value) => (global::Windows.Graphics.Display.DisplayPropertiesEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<ABI.Windows.Graphics.Display.DisplayPropertiesEventHandlerComWrappersCallback>(value);
     }
     internal abstract unsafe class DisplayPropertiesEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback

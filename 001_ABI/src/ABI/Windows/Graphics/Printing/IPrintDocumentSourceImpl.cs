@@ -21,6 +21,9 @@ public static partial class IPrintDocumentSourceImpl
     {
         *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)Unsafe.AsPointer(ref Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
     }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
 
     /// <summary>
     /// Gets the pointer to the vtable for the 'IPrintDocumentSource' interface.

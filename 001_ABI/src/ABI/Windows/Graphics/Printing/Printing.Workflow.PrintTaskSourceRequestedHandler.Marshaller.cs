@@ -28,6 +28,11 @@ namespace ABI.Windows.Graphics.Printing;
 /// </remarks>
 public static class PrintTaskSourceRequestedHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Graphics.Printing.PrintTaskSourceRequestedHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, PrintTaskSourceRequestedHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts an unmanaged <c>void*</c> value to a managed <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedHandler"/> instance.
     /// </summary>

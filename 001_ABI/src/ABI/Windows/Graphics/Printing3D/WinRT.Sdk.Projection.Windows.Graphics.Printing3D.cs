@@ -298,6 +298,11 @@ namespace ABI.Windows.Graphics.Printing3D
 
     public static class Print3DTaskSourceRequestedHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, Print3DTaskSourceRequestedHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Graphics.Printing3D.Print3DTaskSourceRequestedHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<Print3DTaskSourceRequestedHandlerComWrappersCallback>(value);

@@ -76,6 +76,11 @@ namespace ABI.Windows.Management.Setup
 
     public static class DeploymentSessionHeartbeatRequestedMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Management.Setup.DeploymentSessionHeartbeatRequested value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DeploymentSessionHeartbeatRequestedImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Management.Setup.DeploymentSessionHeartbeatRequested ConvertToManaged(void* value) => (global::Windows.Management.Setup.DeploymentSessionHeartbeatRequested)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<DeploymentSessionHeartbeatRequestedCallback>(value);
     }
     internal abstract class DeploymentSessionHeartbeatRequestedCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback

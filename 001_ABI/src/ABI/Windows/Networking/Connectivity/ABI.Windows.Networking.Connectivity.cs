@@ -111,7 +111,7 @@ namespace ABI.Windows.Networking.Connectivity
         public override ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::ConnectionProfileDeleteStatusEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref ConnectionProfileDeleteStatusEntries.Entries);
         }
     }
 }
@@ -250,7 +250,7 @@ namespace ABI.Windows.Networking.Connectivity
         public override ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::CellularApnAuthenticationTypeEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref CellularApnAuthenticationTypeEntries.Entries);
         }
     }
 }

@@ -364,6 +364,11 @@ namespace ABI.Windows.Networking.Connectivity
 {
     public static class NetworkStatusChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.Connectivity.NetworkStatusChangedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, NetworkStatusChangedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Networking.Connectivity.NetworkStatusChangedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Networking.Connectivity.NetworkStatusChangedEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<NetworkStatusChangedEventHandlerComWrappersCallback>(value);

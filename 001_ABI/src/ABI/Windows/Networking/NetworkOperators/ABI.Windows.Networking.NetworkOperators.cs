@@ -50,7 +50,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         public override ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::UiccAppRecordKindEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref UiccAppRecordKindEntries.Entries);
         }
     }
 }
@@ -162,7 +162,7 @@ namespace ABI.Windows.Networking.NetworkOperators
         public override ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
-            return (ComInterfaceEntry*)Unsafe.AsPointer(ref global::UssdResultCodeEntries.Entries);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(ref UssdResultCodeEntries.Entries);
         }
     }
 }

@@ -13,6 +13,11 @@ namespace ABI.Windows.Networking.Proximity
     /// </summary>
     public static class DeviceArrivedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.Proximity.DeviceArrivedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DeviceArrivedEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts the specified 'void*' value to a 'DeviceArrivedEventHandler' object for marshalling back to managed code.
         /// </summary>

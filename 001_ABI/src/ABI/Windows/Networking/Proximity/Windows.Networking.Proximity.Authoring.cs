@@ -38,6 +38,11 @@ namespace ABI.Windows.Networking.Proximity
 {
     public static class DeviceDepartedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.Proximity.DeviceDepartedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DeviceDepartedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Networking.Proximity.DeviceDepartedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Networking.Proximity.DeviceDepartedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<DeviceDepartedEventHandlerCallback>(value);
@@ -463,6 +468,11 @@ namespace ABI.Windows.Networking.Proximity
 {
     public static class MessageReceivedHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.Proximity.MessageReceivedHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, MessageReceivedHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Networking.Proximity.MessageReceivedHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Networking.Proximity.MessageReceivedHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<MessageReceivedHandlerCallback>(value);
@@ -630,6 +640,11 @@ namespace ABI.Windows.Networking.Proximity
 {
     public static class MessageTransmittedHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.Proximity.MessageTransmittedHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, MessageTransmittedHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.Networking.Proximity.MessageTransmittedHandler ConvertToManaged(void* value)
         {
             return (global::Windows.Networking.Proximity.MessageTransmittedHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<MessageTransmittedHandlerCallback>(value);

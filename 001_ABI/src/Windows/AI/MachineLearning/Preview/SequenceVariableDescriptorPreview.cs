@@ -8,7 +8,7 @@ namespace Windows.AI.MachineLearning.Preview
     public sealed class SequenceVariableDescriptorPreview : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.AI.MachineLearning.Preview.ILearningModelVariableDescriptorPreview, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.AI.MachineLearning.Preview.ILearningModelVariableDescriptorPreview>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_Preview_ISequenceVariableDescriptorPreview => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_Preview_ILearningModelVariableDescriptorPreview => field ??= this.GetObjectReferenceForInterface<global::Windows.AI.MachineLearning.Preview.ILearningModelVariableDescriptorPreview>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_AI_MachineLearning_Preview_ILearningModelVariableDescriptorPreview => field ??= this.GetObjectReferenceForInterface(typeof(global::Windows.AI.MachineLearning.Preview.ILearningModelVariableDescriptorPreview).TypeHandle);
         internal SequenceVariableDescriptorPreview(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {}
         protected override bool HasUnwrappableNativeObjectReference => true;

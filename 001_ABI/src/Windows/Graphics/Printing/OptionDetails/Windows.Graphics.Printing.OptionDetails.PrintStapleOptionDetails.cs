@@ -18,9 +18,9 @@ namespace Windows.Graphics.Printing.OptionDetails
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails =>
-            field ??= _objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails.As<global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintItemListOptionDetails.Vftbl>();
+            field ??= _objRef_Windows_Graphics_Printing_OptionDetails_IPrintOptionDetails.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintItemListOptionDetails);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_OptionDetails_IPrintStapleOptionDetails =>
-            field ??= NativeObjectReference.As<global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintStapleOptionDetails.Vftbl>();
+            field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintStapleOptionDetails);
 
         internal PrintStapleOptionDetails(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)

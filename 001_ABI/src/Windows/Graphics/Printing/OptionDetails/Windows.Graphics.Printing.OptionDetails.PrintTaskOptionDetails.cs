@@ -33,11 +33,11 @@ namespace Windows.Graphics.Printing.OptionDetails
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetails => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IPrintTaskOptionsCore =>
-            field ??= NativeObjectReference.As<global::ABI.Windows.Graphics.Printing.IPrintTaskOptionsCore.Vftbl>();
+            field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintTaskOptionsCore);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IPrintTaskOptionsCoreUIConfiguration =>
-            field ??= NativeObjectReference.As<global::ABI.Windows.Graphics.Printing.IPrintTaskOptionsCoreUIConfiguration.Vftbl>();
+            field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintTaskOptionsCoreUIConfiguration);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetails2 =>
-            field ??= NativeObjectReference.As<global::ABI.Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetails2.Vftbl>();
+            field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetails2);
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.OptionDetails.PrintTaskOptionDetails, object> _eventSource_BeginValidation =>
             _beginValidationEventSource ?? MakeBeginValidationEventSource();

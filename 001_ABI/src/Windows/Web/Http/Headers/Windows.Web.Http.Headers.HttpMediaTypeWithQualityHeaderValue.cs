@@ -50,7 +50,7 @@ namespace Windows.Web.Http.Headers
         {
             return false;
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ?? (field = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue.As<global::ABI.Windows.Foundation.IStringable.Vftbl>());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ?? (field = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue.As(in global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable));
 
 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => _objRef_Windows_Foundation_IStringable.AsValue();
 public override string ToString()

@@ -116,7 +116,7 @@ global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global
         public global::System.Collections.Generic.IEnumerator<global::Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue> GetEnumerator() => IEnumerableMethods_HttpMediaTypeWithQualityHeaderValue_GetEnumerator(null, _objRef_System_Collections_Generic_IEnumerable_HttpMediaTypeWithQualityHeaderValue_);
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
-private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ?? (field = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueCollection.As<global::ABI.Windows.Foundation.IStringable.Vftbl>());
+private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ?? (field = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueCollection.As(in global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable));
 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => _objRef_Windows_Foundation_IStringable.AsValue();
 public override string ToString()
 {

@@ -19,6 +19,9 @@ public static unsafe partial class IPrintWorkflowObjectModelProviderImpl
         // Copy the IInspectable vtable slots directly to our vtable
         *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
     }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
 
     /// <summary>
     /// Gets the implementation of the <c>IPrintWorkflowObjectModelProvider.Vtable</c> property.

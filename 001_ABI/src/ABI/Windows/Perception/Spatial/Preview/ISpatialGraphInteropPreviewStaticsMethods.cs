@@ -53,12 +53,21 @@ namespace ABI.Windows.Perception.Spatial.Preview
             }
         }
 
-        public static unsafe void CreateLocatorForNode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Guid nodeId)
+        public static unsafe global::Windows.Perception.Spatial.SpatialLocator CreateLocatorForNode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Guid nodeId)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, int>)(*(void***)thisPtr)[9])(thisPtr, nodeId);
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, void**, int>)(*(void***)thisPtr)[9])(thisPtr, nodeId, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.Perception.Spatial.SpatialLocatorMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
         }
     }
 }
