@@ -320,5 +320,23 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetails2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetails2 = FromName("Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetails2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic = FromName("Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic2 = FromName("Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic3 = FromName("Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic3");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.IPrintManagerStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_IPrintManagerStatic = FromName("Windows.Graphics.Printing.IPrintManagerStatic");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.IPrintManagerStatic2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_IPrintManagerStatic2 = FromName("Windows.Graphics.Printing.IPrintManagerStatic2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetailsStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetailsStatic = FromName("Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetailsStatic");
     }
 }

@@ -43,7 +43,7 @@ namespace Windows.Gaming.UI
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Gaming.UI.GameChatOverlayContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameChatMessageReceivedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Gaming.UI.GameChatOverlayContract), 65536u)]
-    [global::ABI.Windows.Gaming.UI.GameChatMessageReceivedEventArgsInterop]
+    [global::ABI.Windows.Gaming.UI.GameChatMessageReceivedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Gaming.UI.IGameChatMessageReceivedEventArgs))]
     public sealed class GameChatMessageReceivedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -204,7 +204,7 @@ namespace Windows.Gaming.UI
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Gaming.UI.GamingUIProviderContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Gaming.UI.GameUIProviderActivatedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Gaming.UI.GamingUIProviderContract), 65536u)]
-    [global::ABI.Windows.Gaming.UI.GameUIProviderActivatedEventArgsInterop]
+    [global::ABI.Windows.Gaming.UI.GameUIProviderActivatedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Gaming.UI.IGameUIProviderActivatedEventArgs))]
     public sealed partial class GameUIProviderActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>
     {

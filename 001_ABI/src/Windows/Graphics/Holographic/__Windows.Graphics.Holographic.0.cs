@@ -13,7 +13,7 @@ namespace Windows.Graphics.Holographic
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Holographic.HolographicSpaceCameraAddedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [global::ABI.Windows.Graphics.Holographic.HolographicSpaceCameraAddedEventArgsMarshaller2]
+    [global::ABI.Windows.Graphics.Holographic.HolographicSpaceCameraAddedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IHolographicSpaceCameraAddedEventArgs))]
     public sealed class HolographicSpaceCameraAddedEventArgs :
         global::WindowsRuntime.WindowsRuntimeObject

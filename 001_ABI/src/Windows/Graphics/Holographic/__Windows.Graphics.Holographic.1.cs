@@ -12,7 +12,7 @@ namespace Windows.Graphics.Holographic
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Holographic.HolographicSpaceCameraRemovedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [global::ABI.Windows.Graphics.Holographic.HolographicSpaceCameraRemovedEventArgsMarshaller2]
+    [global::ABI.Windows.Graphics.Holographic.HolographicSpaceCameraRemovedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IHolographicSpaceCameraRemovedEventArgs))]
     public sealed class HolographicSpaceCameraRemovedEventArgs :
         global::WindowsRuntime.WindowsRuntimeObject

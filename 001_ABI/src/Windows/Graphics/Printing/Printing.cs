@@ -54,7 +54,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IPrintTaskRequestedEventArgsMethods.Request(_objRef_Windows_Graphics_Printing_IPrintTaskRequestedEventArgs);
+                global::Windows.Graphics.Printing.PrintTaskRequest ret = ABI.Windows.Graphics.Printing.IPrintTaskRequestedEventArgsMethods.Request(_objRef_Windows_Graphics_Printing_IPrintTaskRequestedEventArgs);
                 return ret;
             }
         }
@@ -104,7 +104,7 @@ namespace Windows.Graphics.Printing
         /// </summary>
         public global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral GetDeferral()
         {
-            var ret = ABI.Windows.Graphics.Printing.IPrintTaskSourceRequestedArgsMethods.GetDeferral(_objRef_Windows_Graphics_Printing_IPrintTaskSourceRequestedArgs);
+            global::Windows.Graphics.Printing.PrintTaskSourceRequestedDeferral ret = ABI.Windows.Graphics.Printing.IPrintTaskSourceRequestedArgsMethods.GetDeferral(_objRef_Windows_Graphics_Printing_IPrintTaskSourceRequestedArgs);
             return ret;
         }
 
@@ -116,7 +116,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IPrintTaskSourceRequestedArgsMethods.Deadline(_objRef_Windows_Graphics_Printing_IPrintTaskSourceRequestedArgs);
+                global::System.DateTimeOffset ret = ABI.Windows.Graphics.Printing.IPrintTaskSourceRequestedArgsMethods.Deadline(_objRef_Windows_Graphics_Printing_IPrintTaskSourceRequestedArgs);
                 return ret;
             }
         }
@@ -170,6 +170,12 @@ namespace Windows.Graphics.Printing
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic3;
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic => __objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.StandardPrintTaskOptions", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic2 => __objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic2 ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.StandardPrintTaskOptions", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic2);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic3 => __objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic3 ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.StandardPrintTaskOptions", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic3);
+
         /// <summary>
         /// Each option name is fetched from native on every read, through one of three static
         /// interfaces: most come from the first, Bordering from the second and CustomPageRanges
@@ -180,7 +186,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Binding(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Binding(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -193,7 +199,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic2Methods.Bordering(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic2);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic2Methods.Bordering(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic2);
                 return ret;
             }
 
@@ -202,7 +208,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Collation(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Collation(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -211,7 +217,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.ColorMode(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.ColorMode(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -220,7 +226,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Copies(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Copies(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -232,7 +238,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic3Methods.CustomPageRanges(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic3);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStatic3Methods.CustomPageRanges(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic3);
                 return ret;
             }
 
@@ -241,7 +247,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Duplex(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Duplex(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -250,7 +256,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.HolePunch(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.HolePunch(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -259,7 +265,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.InputBin(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.InputBin(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -268,7 +274,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.MediaSize(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.MediaSize(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -277,7 +283,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.MediaType(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.MediaType(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -290,7 +296,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.NUp(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.NUp(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -299,7 +305,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Orientation(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Orientation(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -308,7 +314,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.PrintQuality(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.PrintQuality(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -321,7 +327,7 @@ namespace Windows.Graphics.Printing
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Staple(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
+                string ret = ABI.Windows.Graphics.Printing.IStandardPrintTaskOptionsStaticMethods.Staple(_objRef_Windows_Graphics_Printing_IStandardPrintTaskOptionsStatic);
                 return ret;
             }
 
@@ -456,7 +462,7 @@ namespace Windows.Graphics.Printing.Workflow
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowBackgroundSessionMethods.Status(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowBackgroundSession);
+                global::Windows.Graphics.Printing.Workflow.PrintWorkflowSessionStatus ret = ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowBackgroundSessionMethods.Status(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowBackgroundSession);
                 return ret;
             }
         }
@@ -516,7 +522,7 @@ namespace Windows.Graphics.Printing.Workflow
         /// </summary>
         public global::Windows.Foundation.Deferral GetDeferral()
         {
-            var ret = ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowBackgroundSetupRequestedEventArgsMethods.GetDeferral(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowBackgroundSetupRequestedEventArgs);
+            global::Windows.Foundation.Deferral ret = ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowBackgroundSetupRequestedEventArgsMethods.GetDeferral(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowBackgroundSetupRequestedEventArgs);
             return ret;
         }
 
@@ -528,7 +534,7 @@ namespace Windows.Graphics.Printing.Workflow
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowBackgroundSetupRequestedEventArgsMethods.Configuration(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowBackgroundSetupRequestedEventArgs);
+                global::Windows.Graphics.Printing.Workflow.PrintWorkflowConfiguration ret = ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowBackgroundSetupRequestedEventArgsMethods.Configuration(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowBackgroundSetupRequestedEventArgs);
                 return ret;
             }
         }
@@ -658,7 +664,7 @@ namespace Windows.Graphics.Printing.Workflow
         {
             get
             {
-                var ret = ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowForegroundSessionMethods.Status(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowForegroundSession);
+                global::Windows.Graphics.Printing.Workflow.PrintWorkflowSessionStatus ret = ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowForegroundSessionMethods.Status(_objRef_Windows_Graphics_Printing_Workflow_IPrintWorkflowForegroundSession);
                 return ret;
             }
         }

@@ -20,6 +20,10 @@ namespace Windows.Graphics.Printing
         /// <param name="nativeObjectReference"><see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> object to construct the RCW around.</param>
         internal PrintManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IPrintManagerStatic => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.PrintManager", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintManagerStatic);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IPrintManagerStatic2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.PrintManager", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintManagerStatic2);
+
         /// <inheritdoc cref="global::Windows.Graphics.Printing.IPrintManagerStatic.GetForCurrentView"/>
         public static global::Windows.Graphics.Printing.PrintManager GetForCurrentView()
         {

@@ -7,7 +7,7 @@ namespace Windows.Networking.BackgroundTransfer
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.BackgroundTransfer.BackgroundDownloader")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Networking.BackgroundTransfer.BackgroundDownloaderComWrappersAttribute]
+    [global::ABI.Windows.Networking.BackgroundTransfer.BackgroundDownloaderComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader))]
     public sealed partial class BackgroundDownloader : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>
     {

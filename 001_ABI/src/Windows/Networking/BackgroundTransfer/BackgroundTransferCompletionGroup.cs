@@ -7,7 +7,7 @@ namespace Windows.Networking.BackgroundTransfer
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroup")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroupComWrappersAttribute]
+    [global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferCompletionGroupComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferCompletionGroup))]
     public sealed class BackgroundTransferCompletionGroup : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -7,7 +7,7 @@ namespace Windows.Networking.BackgroundTransfer
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferContentPartComWrappersAttribute]
+    [global::ABI.Windows.Networking.BackgroundTransfer.BackgroundTransferContentPartComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPart))]
     public sealed class BackgroundTransferContentPart : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -15,7 +15,7 @@ namespace Windows.Networking.NetworkOperators
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.NetworkOperators.MobileBroadbandModemConfiguration")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandModemConfigurationAbi]
+    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandModemConfigurationComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandModemConfiguration))]
     public sealed partial class MobileBroadbandModemConfiguration : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -407,7 +407,7 @@ namespace Windows.Networking.NetworkOperators
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.NetworkOperators.MobileBroadbandNetworkRegistrationStateChange")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandNetworkRegistrationStateChangeAbi]
+    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandNetworkRegistrationStateChangeComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandNetworkRegistrationStateChange))]
     public sealed class MobileBroadbandNetworkRegistrationStateChange : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -451,7 +451,7 @@ namespace Windows.Networking.NetworkOperators
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.NetworkOperators.MobileBroadbandNetworkRegistrationStateChangeTriggerDetails")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandNetworkRegistrationStateChangeTriggerDetailsComWrappersMarshaller]
+    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandNetworkRegistrationStateChangeTriggerDetailsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandNetworkRegistrationStateChangeTriggerDetails))]
     public sealed class MobileBroadbandNetworkRegistrationStateChangeTriggerDetails : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -543,7 +543,7 @@ namespace Windows.Networking.NetworkOperators
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.NetworkOperators.MobileBroadbandPcoDataChangeTriggerDetails")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandPcoDataChangeTriggerDetailsAbi]
+    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandPcoDataChangeTriggerDetailsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandPcoDataChangeTriggerDetails))]
     public sealed class MobileBroadbandPcoDataChangeTriggerDetails : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -6,7 +6,7 @@ namespace Windows.Networking.Sockets
 {
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.Sockets.WebSocketServerCustomValidationRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.Networking.Sockets.WebSocketServerValidationArgsMarshaller]
+    [global::ABI.Windows.Networking.Sockets.WebSocketServerCustomValidationRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.Sockets.IWebSocketServerCustomValidationRequestedEventArgs))]
     public sealed class WebSocketServerCustomValidationRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject

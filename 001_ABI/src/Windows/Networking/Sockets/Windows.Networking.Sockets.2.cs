@@ -29,7 +29,7 @@ namespace Windows.Networking.Sockets
 #if NET
             _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #else
-            NativeObjectReference.As(global::ABI.System.InterfaceIIDs.IID_IDisposable);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #endif
         }
 
@@ -44,7 +44,7 @@ namespace Windows.Networking.Sockets
 #if NET
             _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket2);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocket2.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket2);
 #endif
         }
 
@@ -54,7 +54,7 @@ namespace Windows.Networking.Sockets
 #if NET
             _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket3);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocket3.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket3);
 #endif
         }
 
@@ -244,7 +244,7 @@ namespace Windows.Networking.Sockets
 #if NET
             _objRef_Windows_Networking_Sockets_IStreamSocketInformation.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketInformation2);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketInformation2.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketInformation2);
 #endif
         }
 
@@ -386,7 +386,7 @@ namespace Windows.Networking.Sockets
 #if NET
             _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #else
-            NativeObjectReference.As(global::ABI.System.InterfaceIIDs.IID_IDisposable);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #endif
         }
 
@@ -401,7 +401,7 @@ namespace Windows.Networking.Sockets
 #if NET
             _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener2);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketListener2.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener2);
 #endif
         }
 
@@ -411,7 +411,7 @@ namespace Windows.Networking.Sockets
 #if NET
             _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener3);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketListener3.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener3);
 #endif
         }
 

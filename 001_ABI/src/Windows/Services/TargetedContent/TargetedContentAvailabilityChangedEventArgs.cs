@@ -6,7 +6,7 @@ namespace Windows.Services.TargetedContent;
 [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Services.TargetedContent.TargetedContentContract")]
 [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgs")]
 [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Services.TargetedContent.TargetedContentContract), 65536u)]
-[global::ABI.Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgsMarshaller2]
+[global::ABI.Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgsComWrappersMarshallerAttribute]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Services.TargetedContent.ITargetedContentAvailabilityChangedEventArgs))]
 public sealed class TargetedContentAvailabilityChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
 {

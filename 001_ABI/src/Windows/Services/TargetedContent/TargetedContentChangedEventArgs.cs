@@ -7,7 +7,7 @@ namespace Windows.Services.TargetedContent;
 [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Services.TargetedContent.TargetedContentContract")]
 [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Services.TargetedContent.TargetedContentChangedEventArgs")]
 [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Services.TargetedContent.TargetedContentContract), 65536u)]
-[global::ABI.Windows.Services.TargetedContent.TargetedContentChangedEventArgsMarshaller2]
+[global::ABI.Windows.Services.TargetedContent.TargetedContentChangedEventArgsComWrappersMarshallerAttribute]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Services.TargetedContent.ITargetedContentChangedEventArgs))]
 public sealed class TargetedContentChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
 {

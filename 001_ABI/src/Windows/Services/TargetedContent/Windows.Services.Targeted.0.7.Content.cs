@@ -305,7 +305,7 @@ namespace Windows.Services.TargetedContent
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Services.TargetedContent.TargetedContentContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Services.TargetedContent.TargetedContentStateChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Services.TargetedContent.TargetedContentContract), 65536u)]
-    [global::ABI.Windows.Services.TargetedContent.TargetedContentStateChangedEventArgsMarker]
+    [global::ABI.Windows.Services.TargetedContent.TargetedContentStateChangedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Services.TargetedContent.ITargetedContentStateChangedEventArgs))]
     public sealed class TargetedContentStateChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

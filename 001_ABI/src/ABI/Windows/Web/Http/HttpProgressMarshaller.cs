@@ -6,18 +6,18 @@ namespace ABI.Windows.Web.Http
         {
             Stage = value.Stage,
             BytesSent = value.BytesSent,
-            TotalBytesToSend = global::ABI.System.UInt64Marshaller.BoxToUnmanaged(value.TotalBytesToSend).DetachThisPtrUnsafe(),
+            TotalBytesToSend = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(value.TotalBytesToSend).DetachThisPtrUnsafe(),
             BytesReceived = value.BytesReceived,
-            TotalBytesToReceive = global::ABI.System.UInt64Marshaller.BoxToUnmanaged(value.TotalBytesToReceive).DetachThisPtrUnsafe(),
+            TotalBytesToReceive = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(value.TotalBytesToReceive).DetachThisPtrUnsafe(),
             Retries = value.Retries
         };
 
         public static global::Windows.Web.Http.HttpProgress ConvertToManaged(HttpProgress value) => new global::Windows.Web.Http.HttpProgress(
             value.Stage,
             value.BytesSent,
-            global::ABI.System.UInt64Marshaller.UnboxToManaged(value.TotalBytesToSend),
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<ulong>(value.TotalBytesToSend),
             value.BytesReceived,
-            global::ABI.System.UInt64Marshaller.UnboxToManaged(value.TotalBytesToReceive),
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<ulong>(value.TotalBytesToReceive),
             value.Retries);
 
         public static void Dispose(HttpProgress value)

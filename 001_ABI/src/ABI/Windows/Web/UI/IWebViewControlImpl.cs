@@ -133,7 +133,7 @@ namespace ABI.Windows.Web.UI
         {
             try
             {
-                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr).NavigateToLocalStreamUri(global::ABI.System.UriMarshaller.ConvertToManaged(source), global::ABI.Windows.Web.UI.IUriToStreamResolverMarshaller.ConvertToManaged(streamResolver));
+                ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((ComWrappers.ComInterfaceDispatch*)thisPtr).NavigateToLocalStreamUri(global::ABI.System.UriMarshaller.ConvertToManaged(source), global::ABI.Windows.Web.IUriToStreamResolverMarshaller.ConvertToManaged(streamResolver));
             }
             catch (Exception __exception__)
             {

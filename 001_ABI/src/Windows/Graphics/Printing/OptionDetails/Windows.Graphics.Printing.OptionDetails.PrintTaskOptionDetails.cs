@@ -16,6 +16,8 @@ namespace Windows.Graphics.Printing.OptionDetails
         global::Windows.Graphics.Printing.IPrintTaskOptionsCoreUIConfiguration,
         global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.IPrintTaskOptionsCoreUIConfiguration>
     {
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetailsStatic => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.OptionDetails.PrintTaskOptionDetails", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetailsStatic);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.OptionDetails.PrintTaskOptionDetails, object> _beginValidationEventSource;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.OptionDetails.PrintTaskOptionDetails, global::Windows.Graphics.Printing.OptionDetails.PrintTaskOptionChangedEventArgs> _optionChangedEventSource;
 

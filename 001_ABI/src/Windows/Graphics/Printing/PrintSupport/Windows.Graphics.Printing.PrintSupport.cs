@@ -59,7 +59,7 @@ namespace Windows.Graphics.Printing.PrintSupport
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationConfiguration")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1114112)]
-    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationConfigurationMarshaller2]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationConfigurationComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing.PrintSupport.IPrintSupportIppCommunicationConfiguration))]
     public sealed class PrintSupportIppCommunicationConfiguration : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -109,7 +109,7 @@ namespace Windows.Graphics.Printing.PrintSupport
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationTimeouts")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1114112)]
-    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationTimeoutsMarshaller2]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportIppCommunicationTimeoutsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing.PrintSupport.IPrintSupportIppCommunicationTimeouts))]
     public sealed class PrintSupportIppCommunicationTimeouts : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -154,7 +154,7 @@ namespace Windows.Graphics.Printing.PrintSupport
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Graphics.Printing.PrintSupport.PrintSupportMxdcImageQualityConfiguration")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1245184)]
-    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportMxdcImageQualityConfigurationMarshaller2]
+    [global::ABI.Windows.Graphics.Printing.PrintSupport.PrintSupportMxdcImageQualityConfigurationComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing.PrintSupport.IPrintSupportMxdcImageQualityConfiguration))]
     public sealed class PrintSupportMxdcImageQualityConfiguration : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -11,7 +11,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterDataAvailableEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1245184u)]
-    [global::ABI.Windows.Graphics.Printing.Workflow.VirtualPrinterDataAvailableEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterDataAvailableEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IPrintWorkflowVirtualPrinterDataAvailableEventArgs))]
     public sealed class PrintWorkflowVirtualPrinterDataAvailableEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

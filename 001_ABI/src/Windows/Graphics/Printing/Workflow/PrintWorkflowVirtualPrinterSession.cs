@@ -12,7 +12,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterSession")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1245184u)]
-    [global::ABI.Windows.Graphics.Printing.Workflow.VirtualPrinterSessionComWrappersMarshaller]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterSessionComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IPrintWorkflowVirtualPrinterSession))]
     public sealed class PrintWorkflowVirtualPrinterSession : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -9,7 +9,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterTriggerDetails")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1245184u)]
-    [global::ABI.Windows.Graphics.Printing.Workflow.VirtualPrinterTriggerDetailsComWrappersMarshaller]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterTriggerDetailsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IPrintWorkflowVirtualPrinterTriggerDetails))]
     public sealed class PrintWorkflowVirtualPrinterTriggerDetails : global::WindowsRuntime.WindowsRuntimeObject
     {

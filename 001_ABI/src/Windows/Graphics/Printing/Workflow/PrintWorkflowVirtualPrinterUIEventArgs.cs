@@ -14,7 +14,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterUIEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1245184u)]
-    [global::ABI.Windows.Graphics.Printing.Workflow.VirtualPrinterUIEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowVirtualPrinterUIEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IPrintWorkflowVirtualPrinterUIEventArgs))]
     public sealed class PrintWorkflowVirtualPrinterUIEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -11,7 +11,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowXpsDataAvailableEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
-    [global::ABI.Windows.Graphics.Printing.Workflow.XpsDataAvailableEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowXpsDataAvailableEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IPrintWorkflowXpsDataAvailableEventArgs))]
     public sealed class PrintWorkflowXpsDataAvailableEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -12,7 +12,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowXpsObjectModelProvider")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1245184u)]
     [global::Windows.Foundation.Metadata.Experimental]
-    [global::ABI.Windows.Graphics.Printing.Workflow.XpsObjectModelProviderComWrappersMarshaller]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowXpsObjectModelProviderComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IPrintWorkflowObjectModelProvider))]
     public sealed partial class PrintWorkflowXpsObjectModelProvider : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Graphics.Printing.Workflow.IPrintWorkflowObjectModelProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.Workflow.IPrintWorkflowObjectModelProvider>
     {

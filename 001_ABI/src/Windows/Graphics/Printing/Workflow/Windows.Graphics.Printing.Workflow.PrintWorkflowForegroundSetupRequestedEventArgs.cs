@@ -24,7 +24,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowForegroundSetupRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
-    [global::ABI.Windows.Graphics.Printing.Workflow.ForegroundSetupRequestedEventArgsAbiAttribute]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowForegroundSetupRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing.Workflow.IPrintWorkflowForegroundSetupRequestedEventArgs))]
     public sealed class PrintWorkflowForegroundSetupRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -22,7 +22,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowJobIssueDetectedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1114112u)]
-    [global::ABI.Windows.Graphics.Printing.Workflow.JobIssueDetectedEventArgsAbiAttribute]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowJobIssueDetectedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing.Workflow.IPrintWorkflowJobIssueDetectedEventArgs))]
     public sealed class PrintWorkflowJobIssueDetectedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

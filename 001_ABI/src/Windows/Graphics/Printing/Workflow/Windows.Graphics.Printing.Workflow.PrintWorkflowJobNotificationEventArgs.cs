@@ -20,7 +20,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowJobNotificationEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 851968u)]
-    [global::ABI.Windows.Graphics.Printing.Workflow.JobNotificationEventArgsAbiAttribute]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowJobNotificationEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing.Workflow.IPrintWorkflowJobNotificationEventArgs))]
     public sealed class PrintWorkflowJobNotificationEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -9,7 +9,7 @@ namespace Windows.Services.Maps.LocalSearch;
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Services.Maps.LocalSearch.LocalLocationHoursOfOperationItem")]
 [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.Maps.LocalSearchContract), 196608u)]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ILocalLocationHoursOfOperationItem))]
-[global::ABI.Windows.Services.Maps.LocalSearch.LocalLocationHoursOfOperationItemAbiAttribute]
+[global::ABI.Windows.Services.Maps.LocalSearch.LocalLocationHoursOfOperationItemComWrappersMarshallerAttribute]
 public sealed class LocalLocationHoursOfOperationItem : global::WindowsRuntime.WindowsRuntimeObject
 {
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Maps_LocalSearch_ILocalLocationHoursOfOperationItem => NativeObjectReference;

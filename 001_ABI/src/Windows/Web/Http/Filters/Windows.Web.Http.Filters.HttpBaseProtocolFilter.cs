@@ -2,7 +2,7 @@ namespace Windows.Web.Http.Filters;
 
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Filters.HttpBaseProtocolFilter")]
-[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.Web.Http.Filters.IHttpBaseProtocolFilter))]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Filters.IHttpBaseProtocolFilter))]
 [global::ABI.Windows.Web.Http.Filters.HttpBaseProtocolFilterComWrappersMarshallerAttribute]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
 public sealed partial class HttpBaseProtocolFilter :

@@ -2,7 +2,7 @@ namespace Windows.Web.Http.Filters;
 
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Filters.HttpCacheControl")]
-[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.Web.Http.Filters.IHttpCacheControl))]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Filters.IHttpCacheControl))]
 [global::ABI.Windows.Web.Http.Filters.HttpCacheControlComWrappersMarshallerAttribute]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
 public sealed class HttpCacheControl : global::WindowsRuntime.WindowsRuntimeObject

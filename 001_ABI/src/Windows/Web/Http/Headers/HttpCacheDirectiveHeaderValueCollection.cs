@@ -83,7 +83,7 @@ namespace Windows.Web.Http.Headers
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 WindowsRuntimeObjectReference MakeObjectReference()
                 {
-                    _ = Interlocked.CompareExchange(ref field, this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection.As(in global::WindowsRuntime.InteropServices.WellKnownInterfaceIds.IID_IStringable), null);
+                    _ = Interlocked.CompareExchange(ref field, this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection.As(in global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable), null);
                     return field;
                 }
             }
@@ -163,14 +163,14 @@ namespace Windows.Web.Http.Headers
         WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => this._objRef_Windows_Foundation_IStringable.AsValue();
         public override string ToString()
         {
-            var __return_value__ = global::ABI.Windows.Foundation.IStringableMethods.ToString(this._objRef_Windows_Foundation_IStringable);
+            string __return_value__ = global::ABI.Windows.Foundation.IStringableMethods.ToString(this._objRef_Windows_Foundation_IStringable);
             return __return_value__;
         }
         public global::System.Nullable<global::System.TimeSpan> MaxAge
         {
             get
             {
-                var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpCacheDirectiveHeaderValueCollectionMethods.MaxAge(this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection);
+                global::System.Nullable<global::System.TimeSpan> __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpCacheDirectiveHeaderValueCollectionMethods.MaxAge(this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection);
                 return __return_value__;
             }
             set
@@ -182,7 +182,7 @@ namespace Windows.Web.Http.Headers
         {
             get
             {
-                var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpCacheDirectiveHeaderValueCollectionMethods.MaxStale(this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection);
+                global::System.Nullable<global::System.TimeSpan> __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpCacheDirectiveHeaderValueCollectionMethods.MaxStale(this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection);
                 return __return_value__;
             }
             set
@@ -194,7 +194,7 @@ namespace Windows.Web.Http.Headers
         {
             get
             {
-                var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpCacheDirectiveHeaderValueCollectionMethods.MinFresh(this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection);
+                global::System.Nullable<global::System.TimeSpan> __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpCacheDirectiveHeaderValueCollectionMethods.MinFresh(this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection);
                 return __return_value__;
             }
             set
@@ -206,7 +206,7 @@ namespace Windows.Web.Http.Headers
         {
             get
             {
-                var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpCacheDirectiveHeaderValueCollectionMethods.SharedMaxAge(this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection);
+                global::System.Nullable<global::System.TimeSpan> __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpCacheDirectiveHeaderValueCollectionMethods.SharedMaxAge(this._objRef_Windows_Web_Http_Headers_IHttpCacheDirectiveHeaderValueCollection);
                 return __return_value__;
             }
             set

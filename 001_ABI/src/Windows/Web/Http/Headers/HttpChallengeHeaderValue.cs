@@ -27,7 +27,7 @@ namespace Windows.Web.Http.Headers
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 WindowsRuntimeObjectReference MakeObjectReference()
                 {
-                    _ = Interlocked.CompareExchange(ref field, this._objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValue.As(in global::WindowsRuntime.InteropServices.WellKnownInterfaceIds.IID_IStringable), null);
+                    _ = Interlocked.CompareExchange(ref field, this._objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValue.As(in global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable), null);
                     return field;
                 }
             }
@@ -126,12 +126,12 @@ namespace Windows.Web.Http.Headers
         }
         public static global::Windows.Web.Http.Headers.HttpChallengeHeaderValue Parse(string input)
         {
-            var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueStaticsMethods.Parse(_objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueStatics, input);
+            global::Windows.Web.Http.Headers.HttpChallengeHeaderValue __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueStaticsMethods.Parse(_objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueStatics, input);
             return __return_value__;
         }
         public static bool TryParse(string input, out global::Windows.Web.Http.Headers.HttpChallengeHeaderValue challengeHeaderValue)
         {
-            var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueStaticsMethods.TryParse(_objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueStatics, input, out challengeHeaderValue);
+            bool __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueStaticsMethods.TryParse(_objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValueStatics, input, out challengeHeaderValue);
             return __return_value__;
         }
         protected override bool HasUnwrappableNativeObjectReference => true;
@@ -141,14 +141,14 @@ namespace Windows.Web.Http.Headers
         WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => this._objRef_Windows_Foundation_IStringable.AsValue();
         public override string ToString()
         {
-            var __return_value__ = global::ABI.Windows.Foundation.IStringableMethods.ToString(this._objRef_Windows_Foundation_IStringable);
+            string __return_value__ = global::ABI.Windows.Foundation.IStringableMethods.ToString(this._objRef_Windows_Foundation_IStringable);
             return __return_value__;
         }
         public global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpNameValueHeaderValue> Parameters
         {
             get
             {
-                var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueMethods.Parameters(this._objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValue);
+                global::System.Collections.Generic.IList<global::Windows.Web.Http.Headers.HttpNameValueHeaderValue> __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueMethods.Parameters(this._objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValue);
                 return __return_value__;
             }
         }
@@ -156,7 +156,7 @@ namespace Windows.Web.Http.Headers
         {
             get
             {
-                var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueMethods.Scheme(this._objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValue);
+                string __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueMethods.Scheme(this._objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValue);
                 return __return_value__;
             }
         }
@@ -164,7 +164,7 @@ namespace Windows.Web.Http.Headers
         {
             get
             {
-                var __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueMethods.Token(this._objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValue);
+                string __return_value__ = global::ABI.Windows.Web.Http.Headers.IHttpChallengeHeaderValueMethods.Token(this._objRef_Windows_Web_Http_Headers_IHttpChallengeHeaderValue);
                 return __return_value__;
             }
         }

@@ -24,15 +24,15 @@ namespace Windows.Web.Http.Headers
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpExpectationHeaderValueCollection => base.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpExpectationHeaderValue_
         {
-            get => field ?? MakeAndCacheTypeReference(ref field, IID_System_Collections_Generic_IList_HttpExpectationHeaderValue_(null));
+            get => field ??= NativeObjectReference.As(in IID_System_Collections_Generic_IList_HttpExpectationHeaderValue_(null));
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpExpectationHeaderValue_
         {
-            get => field ?? MakeAndCacheTypeReference(ref field, IID_System_Collections_Generic_IEnumerable_HttpExpectationHeaderValue_(null));
+            get => field ??= NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_HttpExpectationHeaderValue_(null));
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable
         {
-            get => field ?? MakeAndCacheTypeReference(ref field, ABI.InterfaceIIDs.IID_Windows_Foundation_IStringable);
+            get => field ??= NativeObjectReference.As(in global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable);
         }
 
         public void ParseAdd(string input)

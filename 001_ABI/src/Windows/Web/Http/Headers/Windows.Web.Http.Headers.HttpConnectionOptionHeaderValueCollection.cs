@@ -17,10 +17,10 @@ namespace Windows.Web.Http.Headers
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IEnumerable_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _IStringable;
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue_", StaticName = "IID_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue_")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IList_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_HttpConnectionOptionHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue_", StaticName = "IID_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue_")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_Web_Http_Headers_HttpConnectionOptionHeaderValue_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_HttpConnectionOptionHeaderValue_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_Count")]

@@ -11,7 +11,7 @@ namespace Windows.Web.Http.Headers
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue => NativeObjectReference;
         // Static Methods
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.Get(InternalClassName, global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics));
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics));
 
         public HttpMediaTypeWithQualityHeaderValue(string mediaType)
             : this(new CreateFromMediaType_1Args(mediaType))

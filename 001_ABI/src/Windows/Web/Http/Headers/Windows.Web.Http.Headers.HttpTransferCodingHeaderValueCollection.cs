@@ -2,7 +2,7 @@ namespace Windows.Web.Http.Headers;
 
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.Http.Headers.HttpTransferCodingHeaderValueCollection")]
-[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.Web.Http.Headers.IHttpTransferCodingHeaderValueCollection))]
+[global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.Http.Headers.IHttpTransferCodingHeaderValueCollection))]
 [global::ABI.Windows.Web.Http.Headers.HttpTransferCodingHeaderValueCollectionComWrappersMarshallerAttribute]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
 public sealed partial class HttpTransferCodingHeaderValueCollection :

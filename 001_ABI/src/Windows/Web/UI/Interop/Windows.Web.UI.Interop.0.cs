@@ -8,7 +8,7 @@ namespace Windows.Web.UI.Interop
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.UI.Interop.WebViewControlAcceleratorKeyPressedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [global::ABI.Windows.Web.UI.Interop.WebViewControlAcceleratorKeyPressedEventArgs]
+    [global::ABI.Windows.Web.UI.Interop.WebViewControlAcceleratorKeyPressedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.UI.Interop.IWebViewControlAcceleratorKeyPressedEventArgs))]
     public sealed class WebViewControlAcceleratorKeyPressedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -67,7 +67,7 @@ namespace Windows.Web.UI.Interop
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Web.UI.Interop.WebViewControlMoveFocusRequestedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [global::ABI.Windows.Web.UI.Interop.WebViewControlMoveFocusRequestedEventArgs]
+    [global::ABI.Windows.Web.UI.Interop.WebViewControlMoveFocusRequestedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Web.UI.Interop.IWebViewControlMoveFocusRequestedEventArgs))]
     public sealed class WebViewControlMoveFocusRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
