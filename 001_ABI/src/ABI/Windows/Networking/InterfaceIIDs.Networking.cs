@@ -380,5 +380,38 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Networking.Connectivity.IConnectionProfileFilter3</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Networking_Connectivity_IConnectionProfileFilter3 = FromName("Windows.Networking.Connectivity.IConnectionProfileFilter3");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IBackgroundDownloaderStaticMethods</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderStaticMethods = FromName("Windows.Networking.BackgroundTransfer.IBackgroundDownloaderStaticMethods");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IBackgroundDownloaderStaticMethods2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderStaticMethods2 = FromName("Windows.Networking.BackgroundTransfer.IBackgroundDownloaderStaticMethods2");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IBackgroundDownloaderUserConsent</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderUserConsent = FromName("Windows.Networking.BackgroundTransfer.IBackgroundDownloaderUserConsent");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IBackgroundUploaderStaticMethods</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IBackgroundUploaderStaticMethods = FromName("Windows.Networking.BackgroundTransfer.IBackgroundUploaderStaticMethods");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IBackgroundUploaderStaticMethods2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IBackgroundUploaderStaticMethods2 = FromName("Windows.Networking.BackgroundTransfer.IBackgroundUploaderStaticMethods2");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IBackgroundUploaderUserConsent</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IBackgroundUploaderUserConsent = FromName("Windows.Networking.BackgroundTransfer.IBackgroundUploaderUserConsent");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IBackgroundTransferErrorStaticMethods</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods = FromName("Windows.Networking.BackgroundTransfer.IBackgroundTransferErrorStaticMethods");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IContentPrefetcher</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IContentPrefetcher = FromName("Windows.Networking.BackgroundTransfer.IContentPrefetcher");
+
+        /// <summary>The IID of <c>Windows.Networking.BackgroundTransfer.IContentPrefetcherTime</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_BackgroundTransfer_IContentPrefetcherTime = FromName("Windows.Networking.BackgroundTransfer.IContentPrefetcherTime");
+
+        /// <summary>The IID of <c>Windows.Networking.NetworkOperators.IProvisioningAgentStaticMethods</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_NetworkOperators_IProvisioningAgentStaticMethods = FromName("Windows.Networking.NetworkOperators.IProvisioningAgentStaticMethods");
+
+        /// <summary>The IID of <c>Windows.Networking.Vpn.IVpnPlugInProfile2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Networking_Vpn_IVpnPlugInProfile2 = FromName("Windows.Networking.Vpn.IVpnPlugInProfile2");
     }
 }

@@ -15,7 +15,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Graphics.Display
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("DB61E664-15FA-49DA-8B77-07DBD2AF585D")]
+    [global::System.Runtime.InteropServices.Guid("DB61E664-15FA-49DA-8B77-07DBD2AF585D")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
     internal interface IDisplayEnhancementOverrideCapabilitiesChangedEventArgs
     {

@@ -16,7 +16,7 @@ namespace Windows.Graphics.Effects
     /// source is accepted.
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("CB51C0CE-8FE6-4636-B202-861FAA07D8F3")]
+    [global::System.Runtime.InteropServices.Guid("CB51C0CE-8FE6-4636-B202-861FAA07D8F3")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public interface IGraphicsEffect : global::Windows.Graphics.Effects.IGraphicsEffectSource
     {

@@ -143,7 +143,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [Guid("8EAC2ED1-5BF4-4E16-8236-AE0800C11D0D")]
+    [global::System.Runtime.InteropServices.Guid("8EAC2ED1-5BF4-4E16-8236-AE0800C11D0D")]
     internal interface IHolographicCameraRenderingParameters
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [Guid("80CDF3F7-842A-41E1-93ED-5692AB1FBB10")]
+    [global::System.Runtime.InteropServices.Guid("80CDF3F7-842A-41E1-93ED-5692AB1FBB10")]
     internal interface IHolographicCameraViewportParameters
     {
         /// <summary>

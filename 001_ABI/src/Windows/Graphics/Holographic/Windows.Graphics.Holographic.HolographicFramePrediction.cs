@@ -20,7 +20,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [Guid("520F4DE1-5C0A-4E79-A81E-6ABE02BB2739")]
+    [global::System.Runtime.InteropServices.Guid("520F4DE1-5C0A-4E79-A81E-6ABE02BB2739")]
     internal interface IHolographicFramePrediction
     {
         /// <summary>

@@ -18,7 +18,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
-    [Guid("CA87256C-6FAE-428E-BB83-25DFEE51136B")]
+    [global::System.Runtime.InteropServices.Guid("CA87256C-6FAE-428E-BB83-25DFEE51136B")]
     internal interface IHolographicFramePresentationMonitor : global::System.IDisposable
     {
         /// <summary>

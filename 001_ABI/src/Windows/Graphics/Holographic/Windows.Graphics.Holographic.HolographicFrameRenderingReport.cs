@@ -16,7 +16,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 655360u)]
-    [Guid("05F32DE4-E384-51B3-B934-F0D3A0F78606")]
+    [global::System.Runtime.InteropServices.Guid("05F32DE4-E384-51B3-B934-F0D3A0F78606")]
     internal interface IHolographicFrameRenderingReport
     {
         /// <summary>

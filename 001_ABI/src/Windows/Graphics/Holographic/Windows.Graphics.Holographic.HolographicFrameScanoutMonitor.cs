@@ -17,7 +17,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 655360u)]
-    [Guid("7E83EFA9-843C-5401-8095-9BC1B8B08638")]
+    [global::System.Runtime.InteropServices.Guid("7E83EFA9-843C-5401-8095-9BC1B8B08638")]
     internal interface IHolographicFrameScanoutMonitor : global::System.IDisposable
     {
         /// <summary>

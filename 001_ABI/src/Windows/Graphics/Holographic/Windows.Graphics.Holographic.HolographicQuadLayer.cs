@@ -21,7 +21,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
-    [Guid("903460C9-C9D9-5D5C-41AC-A2D5AB0FD331")]
+    [global::System.Runtime.InteropServices.Guid("903460C9-C9D9-5D5C-41AC-A2D5AB0FD331")]
     internal interface IHolographicQuadLayer
     {
         /// <summary>

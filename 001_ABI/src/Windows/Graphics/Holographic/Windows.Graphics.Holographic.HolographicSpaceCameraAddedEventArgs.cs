@@ -18,7 +18,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [Guid("58F1DA35-BBB3-3C8F-993D-6C80E7FEB99F")]
+    [global::System.Runtime.InteropServices.Guid("58F1DA35-BBB3-3C8F-993D-6C80E7FEB99F")]
     internal interface IHolographicSpaceCameraAddedEventArgs
     {
         /// <summary>

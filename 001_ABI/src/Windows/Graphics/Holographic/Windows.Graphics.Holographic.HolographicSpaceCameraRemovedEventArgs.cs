@@ -17,7 +17,7 @@ namespace Windows.Graphics.Holographic
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [Guid("805444A8-F2AE-322E-8DA9-836A0A95A4C1")]
+    [global::System.Runtime.InteropServices.Guid("805444A8-F2AE-322E-8DA9-836A0A95A4C1")]
     internal interface IHolographicSpaceCameraRemovedEventArgs
     {
         /// <summary>

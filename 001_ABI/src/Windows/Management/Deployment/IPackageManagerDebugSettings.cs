@@ -13,7 +13,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("1A611683-A988-4FCF-8F0F-CE175898E8EB")]
+    [global::System.Runtime.InteropServices.Guid("1A611683-A988-4FCF-8F0F-CE175898E8EB")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
     internal interface IPackageManagerDebugSettings
     {

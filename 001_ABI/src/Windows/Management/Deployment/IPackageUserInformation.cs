@@ -10,7 +10,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("F6383423-FA09-4CBC-9055-15CA275E2E7E")]
+    [global::System.Runtime.InteropServices.Guid("F6383423-FA09-4CBC-9055-15CA275E2E7E")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal interface IPackageUserInformation
     {

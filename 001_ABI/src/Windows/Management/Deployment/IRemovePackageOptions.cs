@@ -10,7 +10,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("13CF01F3-C450-4F7C-A5A3-5E3C631B7462")]
+    [global::System.Runtime.InteropServices.Guid("13CF01F3-C450-4F7C-A5A3-5E3C631B7462")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1179648u)]
     internal interface IRemovePackageOptions
     {

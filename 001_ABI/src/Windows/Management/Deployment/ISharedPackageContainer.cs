@@ -11,7 +11,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Deployment.SharedPackageContainerContract")]
-    [Guid("177F1AA9-151E-5EF7-B1D9-2FBA0B4B0D17")]
+    [global::System.Runtime.InteropServices.Guid("177F1AA9-151E-5EF7-B1D9-2FBA0B4B0D17")]
     [ContractVersion(typeof(global::Windows.Management.Deployment.SharedPackageContainerContract), 65536u)]
     internal interface ISharedPackageContainer
     {

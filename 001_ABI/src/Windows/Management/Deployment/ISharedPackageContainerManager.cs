@@ -12,7 +12,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Deployment.SharedPackageContainerContract")]
-    [Guid("BE353068-1EF7-5AC8-AB3F-0B9F612F0274")]
+    [global::System.Runtime.InteropServices.Guid("BE353068-1EF7-5AC8-AB3F-0B9F612F0274")]
     [ContractVersion(typeof(global::Windows.Management.Deployment.SharedPackageContainerContract), 65536u)]
     internal interface ISharedPackageContainerManager
     {

@@ -10,7 +10,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Deployment.SharedPackageContainerContract")]
-    [Guid("FE0D0438-43C9-5426-B89C-F79BF85DDFF4")]
+    [global::System.Runtime.InteropServices.Guid("FE0D0438-43C9-5426-B89C-F79BF85DDFF4")]
     [ContractVersion(typeof(global::Windows.Management.Deployment.SharedPackageContainerContract), 65536u)]
     internal interface ISharedPackageContainerMember
     {

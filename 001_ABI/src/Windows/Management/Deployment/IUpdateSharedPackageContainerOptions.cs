@@ -10,7 +10,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Deployment.SharedPackageContainerContract")]
-    [Guid("80672E83-7194-59F9-B5B9-DAA5375F130A")]
+    [global::System.Runtime.InteropServices.Guid("80672E83-7194-59F9-B5B9-DAA5375F130A")]
     [ContractVersion(typeof(global::Windows.Management.Deployment.SharedPackageContainerContract), 65536u)]
     internal interface IUpdateSharedPackageContainerOptions
     {

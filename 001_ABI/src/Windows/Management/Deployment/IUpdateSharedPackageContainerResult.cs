@@ -10,7 +10,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Deployment.SharedPackageContainerContract")]
-    [Guid("AA407DF7-C72D-5458-AEA3-4645B6A8EE99")]
+    [global::System.Runtime.InteropServices.Guid("AA407DF7-C72D-5458-AEA3-4645B6A8EE99")]
     [ContractVersion(typeof(global::Windows.Management.Deployment.SharedPackageContainerContract), 65536u)]
     internal interface IUpdateSharedPackageContainerResult
     {

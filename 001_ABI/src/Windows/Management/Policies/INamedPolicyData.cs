@@ -15,7 +15,7 @@ using Windows.Storage.Streams;
 namespace Windows.Management.Policies
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [Guid("38DCB198-95AC-4077-A643-8078CAE26400")]
+    [global::System.Runtime.InteropServices.Guid("38DCB198-95AC-4077-A643-8078CAE26400")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
     internal interface INamedPolicyData
     {

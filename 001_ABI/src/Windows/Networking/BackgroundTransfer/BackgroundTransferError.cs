@@ -8,6 +8,8 @@ namespace Windows.Networking.BackgroundTransfer
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public static partial class BackgroundTransferError
     {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundTransferError", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods);
+
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _backgroundTransferErrorStaticMethods;
 
         public static global::Windows.Web.WebErrorStatus GetStatus(int hresult)

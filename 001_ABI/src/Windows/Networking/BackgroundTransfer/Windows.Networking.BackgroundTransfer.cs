@@ -87,6 +87,10 @@ namespace Windows.Networking.BackgroundTransfer
         global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase,
         global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>
     {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundUploaderStaticMethods => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundUploader", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundUploaderStaticMethods);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundUploaderStaticMethods2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundUploader", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundUploaderStaticMethods2);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundUploaderUserConsent => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundUploader", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundUploaderUserConsent);
+
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundUploader => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundTransferBase => backgroundTransferBaseReference ?? MakeBackgroundTransferBaseReference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? backgroundTransferBaseReference;
@@ -262,6 +266,9 @@ namespace Windows.Networking.BackgroundTransfer
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     public static partial class ContentPrefetcher
     {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IContentPrefetcher => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.ContentPrefetcher", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IContentPrefetcher);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IContentPrefetcherTime => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.ContentPrefetcher", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IContentPrefetcherTime);
+
         public static global::System.Collections.Generic.IList<global::System.Uri> ContentUris
         {
             get

@@ -27,6 +27,8 @@ namespace Windows.Networking.NetworkOperators
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.NetworkOperators.IProvisioningAgent))]
     public sealed partial class ProvisioningAgent : WindowsRuntimeObject
     {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_IProvisioningAgentStaticMethods => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.NetworkOperators.ProvisioningAgent", in global::ABI.InterfaceIIDs.IID_Windows_Networking_NetworkOperators_IProvisioningAgentStaticMethods);
+
         /// <summary>
         /// Cached activation factory for the runtime class. It is null until the property below
         /// first runs, and that property overwrites it each time it finds the cached reference

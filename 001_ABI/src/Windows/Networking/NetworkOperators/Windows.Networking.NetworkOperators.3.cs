@@ -284,7 +284,7 @@ namespace Windows.Networking.NetworkOperators
     public sealed class NetworkOperatorNotificationEventDetails : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorNotificationEventDetails => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringEntitlementCheck => field ??= this.GetObjectReferenceForType(typeof(global::Windows.Networking.NetworkOperators.INetworkOperatorTetheringEntitlementCheck).TypeHandle);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_NetworkOperators_INetworkOperatorTetheringEntitlementCheck => field ??= this.GetObjectReferenceForInterface(typeof(global::Windows.Networking.NetworkOperators.INetworkOperatorTetheringEntitlementCheck).TypeHandle);
 
         /// <summary>Initializes a new instance of the <see cref="NetworkOperatorNotificationEventDetails"/> class.</summary>
         /// <param name="nativeObjectReference">An object reference to the activated WinRT class.</param>

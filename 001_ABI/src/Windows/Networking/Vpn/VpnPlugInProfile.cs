@@ -16,8 +16,8 @@ namespace Windows.Networking.Vpn
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnPlugInProfile => NativeObjectReference;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnProfile => _objRef_Windows_Networking_Vpn_IVpnProfile__field ??= _objRef_Windows_Networking_Vpn_IVpnPlugInProfile.As(global::ABI.Windows.Networking.Vpn.IVpnProfileMethods.IID);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnPlugInProfile2 => _objRef_Windows_Networking_Vpn_IVpnPlugInProfile2__field ??= _objRef_Windows_Networking_Vpn_IVpnPlugInProfile.As(global::ABI.Windows.Networking.Vpn.IVpnPlugInProfile2Methods.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnProfile => _objRef_Windows_Networking_Vpn_IVpnProfile__field ??= _objRef_Windows_Networking_Vpn_IVpnPlugInProfile.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnProfile);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_IVpnPlugInProfile2 => _objRef_Windows_Networking_Vpn_IVpnPlugInProfile2__field ??= _objRef_Windows_Networking_Vpn_IVpnPlugInProfile.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Vpn_IVpnPlugInProfile2);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_Vpn_VpnPlugInProfile
         {

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using global::ABI;
-using global::ABI.System.Collections.Specialized;
 using global::Windows.Foundation.Metadata;
 using global::WindowsRuntime;
 using global::WindowsRuntime.InteropServices;

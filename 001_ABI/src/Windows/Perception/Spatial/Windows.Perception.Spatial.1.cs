@@ -778,7 +778,7 @@ namespace Windows.Perception.Spatial
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Perception.Spatial.SpatialBoundingVolume")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
-    [ABI.Windows.Perception.Spatial.SpatialBoundingVolumeComWrappersMarshaller]
+    [global::ABI.Windows.Perception.Spatial.SpatialBoundingVolumeComWrappersMarshallerAttribute]
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.Perception.Spatial.ISpatialBoundingVolume))]
     public sealed partial class SpatialBoundingVolume : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -209,7 +209,7 @@ namespace ABI.Windows.Networking.Proximity
         /// <exception cref="NullReferenceException">Thrown if the unboxing failed.</exception>
         public static global::System.Nullable<global::Windows.Networking.Proximity.PeerDiscoveryTypes> UnboxToManaged(void* value)
         {
-            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Proximity.PeerDiscoveryTypes>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Proximity.PeerDiscoveryTypes>(value);
         }
     }
 
@@ -347,7 +347,7 @@ namespace ABI.Windows.Networking.Proximity
         /// <exception cref="NullReferenceException">Thrown if the unboxing failed.</exception>
         public static global::System.Nullable<global::Windows.Networking.Proximity.PeerRole> UnboxToManaged(void* value)
         {
-            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Proximity.PeerRole>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Proximity.PeerRole>(value);
         }
     }
 
@@ -485,7 +485,7 @@ namespace ABI.Windows.Networking.Proximity
         /// <exception cref="NullReferenceException">Thrown if the unboxing failed.</exception>
         public static global::System.Nullable<global::Windows.Networking.Proximity.PeerWatcherStatus> UnboxToManaged(void* value)
         {
-            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Proximity.PeerWatcherStatus>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Proximity.PeerWatcherStatus>(value);
         }
     }
 
@@ -677,7 +677,7 @@ namespace ABI.Windows.Networking.Proximity
         /// <exception cref="NullReferenceException">Thrown if the unboxing failed.</exception>
         public static global::System.Nullable<global::Windows.Networking.Proximity.TriggeredConnectState> UnboxToManaged(void* value)
         {
-            return WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Proximity.TriggeredConnectState>(value);
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Networking.Proximity.TriggeredConnectState>(value);
         }
     }
 

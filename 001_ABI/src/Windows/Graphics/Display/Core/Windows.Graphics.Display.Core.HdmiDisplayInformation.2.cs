@@ -40,7 +40,7 @@ namespace Windows.Graphics.Display.Core
     /// </summary>
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [Guid("130B3C0A-F565-476E-ABD5-EA05AEE74C69")]
+    [global::System.Runtime.InteropServices.Guid("130B3C0A-F565-476E-ABD5-EA05AEE74C69")]
     internal interface IHdmiDisplayInformation
     {
         /// <summary>

@@ -10,7 +10,7 @@ using Windows.Foundation.Metadata;
 namespace Windows.Management.Deployment.Preview
 {
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Management.Deployment.Preview.DeploymentPreviewContract")]
-    [Guid("0A7D3DA3-65D0-4086-80D6-0610D760207D")]
+    [global::System.Runtime.InteropServices.Guid("0A7D3DA3-65D0-4086-80D6-0610D760207D")]
     [ContractVersion(typeof(global::Windows.Management.Deployment.Preview.DeploymentPreviewContract), 65536u)]
     internal interface IInstalledClassicAppInfo
     {
