@@ -39,7 +39,7 @@ namespace ABI.Windows.Services.Cortana
         {
             if ((nuint)(nint)result == 0)
             {
-                return global::WindowsRuntime.InteropServices.ErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -105,7 +105,7 @@ namespace ABI.Windows.Services.Cortana
         {
             if ((nuint)(nint)result == 0)
             {
-                return global::WindowsRuntime.InteropServices.ErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -514,14 +514,14 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.Graphics.Printing.PrintSupport.SettingsLaunchKind _value = (global::Windows.Graphics.Printing.PrintSupport.SettingsLaunchKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_value;
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -587,14 +587,14 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.Graphics.Printing.PrintSupport.WorkflowPrintTicketValidationStatus _value = (global::Windows.Graphics.Printing.PrintSupport.WorkflowPrintTicketValidationStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_value;
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -660,14 +660,14 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.Graphics.Printing.PrintSupport.XpsImageQuality _value = (global::Windows.Graphics.Printing.PrintSupport.XpsImageQuality)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_value;
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
