@@ -434,7 +434,7 @@ namespace Windows.Management.Update
                 }
                 catch (global::System.Exception __exception__)
                 {
-                    return global::WindowsRuntime.InteropServices.ExceptionHelpers.GetHRForException(__exception__);
+                    return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
                 }
             }
 
@@ -492,7 +492,7 @@ namespace Windows.Management.Update
                 }
                 catch (global::System.Exception __exception__)
                 {
-                    return global::WindowsRuntime.InteropServices.ExceptionHelpers.GetHRForException(__exception__);
+                    return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
                 }
             }
 

@@ -104,7 +104,7 @@ namespace Windows.Management.Update
                 }
                 catch (global::System.Exception __exception__)
                 {
-                    return global::WindowsRuntime.InteropServices.ExceptionHelpers.GetHRForException(__exception__);
+                    return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
                 }
             }
 
