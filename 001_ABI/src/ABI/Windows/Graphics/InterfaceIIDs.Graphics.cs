@@ -338,5 +338,8 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetailsStatic</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Printing_OptionDetails_IPrintTaskOptionDetailsStatic = FromName("Windows.Graphics.Printing.OptionDetails.IPrintTaskOptionDetailsStatic");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.Workflow.IPrintWorkflowXpsObjectModelProvider</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider = FromName("Windows.Graphics.Printing.Workflow.IPrintWorkflowXpsObjectModelProvider");
     }
 }

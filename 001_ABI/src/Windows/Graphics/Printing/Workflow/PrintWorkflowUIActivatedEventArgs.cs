@@ -87,14 +87,14 @@ namespace Windows.Graphics.Printing.Workflow
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_global__Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_global__Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser), null);
             return _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgsWithUser;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_global__Windows_ApplicationModel_Activation_IActivatedEventArgs()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_global__Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgs, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Activation_IActivatedEventArgs), null);
             return _windowsRuntime_Windows_ApplicationModel_Activation_IActivatedEventArgs;
         }
     }

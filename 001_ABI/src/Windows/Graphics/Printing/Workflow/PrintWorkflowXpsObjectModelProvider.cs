@@ -56,7 +56,7 @@ namespace Windows.Graphics.Printing.Workflow
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_global__Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_global__Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider), null);
             return _windowsRuntime_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider;
         }
     }
