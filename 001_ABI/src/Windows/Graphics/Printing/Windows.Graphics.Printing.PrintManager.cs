@@ -20,6 +20,10 @@ namespace Windows.Graphics.Printing
         /// <param name="nativeObjectReference"><see cref="global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference"/> object to construct the RCW around.</param>
         internal PrintManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IPrintManagerStatic => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.PrintManager", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintManagerStatic);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Printing_IPrintManagerStatic2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Printing.PrintManager", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_IPrintManagerStatic2);
+
         /// <inheritdoc cref="global::Windows.Graphics.Printing.IPrintManagerStatic.GetForCurrentView"/>
         public static global::Windows.Graphics.Printing.PrintManager GetForCurrentView()
         {
@@ -62,7 +66,7 @@ namespace Windows.Graphics.Printing
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.PrintManager, global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs> _eventSource_PrintTaskRequested
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get => _PrintTaskRequested ?? System.Threading.Interlocked.CompareExchange(ref _PrintTaskRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.PrintManager, global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs>>(GetPrintTaskRequestedSource(_objRef_Windows_Graphics_Printing_IPrintManager, 6)), null) ?? _PrintTaskRequested!;
+            get => _PrintTaskRequested ?? global::System.Threading.Interlocked.CompareExchange(ref _PrintTaskRequested, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Graphics.Printing.PrintManager, global::Windows.Graphics.Printing.PrintTaskRequestedEventArgs>>(GetPrintTaskRequestedSource(_objRef_Windows_Graphics_Printing_IPrintManager, 6)), null) ?? _PrintTaskRequested!;
         }
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]

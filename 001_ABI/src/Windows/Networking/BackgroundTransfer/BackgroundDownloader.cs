@@ -7,10 +7,14 @@ namespace Windows.Networking.BackgroundTransfer
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.BackgroundTransfer.BackgroundDownloader")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.Networking.BackgroundTransfer.BackgroundDownloaderComWrappersAttribute]
+    [global::ABI.Windows.Networking.BackgroundTransfer.BackgroundDownloaderComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.BackgroundTransfer.IBackgroundDownloader))]
     public sealed partial class BackgroundDownloader : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferBase>
     {
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderStaticMethods => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundDownloader", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderStaticMethods);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderStaticMethods2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundDownloader", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderStaticMethods2);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderUserConsent => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Networking.BackgroundTransfer.BackgroundDownloader", in global::ABI.InterfaceIIDs.IID_Windows_Networking_BackgroundTransfer_IBackgroundDownloaderUserConsent);
+
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _backgroundTransferBase;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _backgroundDownloader2;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _backgroundDownloader3;

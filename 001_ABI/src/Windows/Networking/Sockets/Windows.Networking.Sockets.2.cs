@@ -27,9 +27,9 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocket.As<global::ABI.System.InterfaceIIDs.IID_IDisposable>();
+            _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #else
-            NativeObjectReference.As(global::ABI.System.InterfaceIIDs.IID_IDisposable);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #endif
         }
 
@@ -42,9 +42,9 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocket.As<global::ABI.Windows.Networking.Sockets.IStreamSocket2.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket2);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocket2.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket2);
 #endif
         }
 
@@ -52,9 +52,9 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocket.As<global::ABI.Windows.Networking.Sockets.IStreamSocket3.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocket.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket3);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocket3.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocket3);
 #endif
         }
 
@@ -242,9 +242,9 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocketInformation.As<global::ABI.Windows.Networking.Sockets.IStreamSocketInformation2.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocketInformation.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketInformation2);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketInformation2.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketInformation2);
 #endif
         }
 
@@ -384,9 +384,9 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As<global::ABI.System.InterfaceIIDs.IID_IDisposable>();
+            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #else
-            NativeObjectReference.As(global::ABI.System.InterfaceIIDs.IID_IDisposable);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable);
 #endif
         }
 
@@ -399,9 +399,9 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As<global::ABI.Windows.Networking.Sockets.IStreamSocketListener2.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener2);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketListener2.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener2);
 #endif
         }
 
@@ -409,9 +409,9 @@ namespace Windows.Networking.Sockets
         {
             get => field ??=
 #if NET
-            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As<global::ABI.Windows.Networking.Sockets.IStreamSocketListener3.Vftbl>();
+            _objRef_Windows_Networking_Sockets_IStreamSocketListener.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener3);
 #else
-            NativeObjectReference.As(global::ABI.Windows.Networking.Sockets.IStreamSocketListener3.IID);
+            NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Networking_Sockets_IStreamSocketListener3);
 #endif
         }
 

@@ -13,6 +13,11 @@ namespace ABI.Windows.Networking.Proximity
     /// </summary>
     public static class DeviceArrivedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Networking.Proximity.DeviceArrivedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DeviceArrivedEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts the specified 'void*' value to a 'DeviceArrivedEventHandler' object for marshalling back to managed code.
         /// </summary>
@@ -122,7 +127,7 @@ namespace ABI.Windows.Networking.Proximity
                 *(void**)result = DeviceArrivedEventHandlerMarshaller.ConvertToUnmanaged(value).DetachThisPtrUnsafe();
                 return 0;
             }
-            catch (System.Exception e)
+            catch (global::System.Exception e)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
             }

@@ -12,7 +12,7 @@ namespace Windows.Graphics.Printing.Workflow
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowXpsObjectModelProvider")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 1245184u)]
     [global::Windows.Foundation.Metadata.Experimental]
-    [global::ABI.Windows.Graphics.Printing.Workflow.XpsObjectModelProviderComWrappersMarshaller]
+    [global::ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowXpsObjectModelProviderComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(IPrintWorkflowObjectModelProvider))]
     public sealed partial class PrintWorkflowXpsObjectModelProvider : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Graphics.Printing.Workflow.IPrintWorkflowObjectModelProvider, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.Printing.Workflow.IPrintWorkflowObjectModelProvider>
     {
@@ -56,7 +56,7 @@ namespace Windows.Graphics.Printing.Workflow
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_global__Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_global__Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _windowsRuntime_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider), null);
             return _windowsRuntime_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider;
         }
     }

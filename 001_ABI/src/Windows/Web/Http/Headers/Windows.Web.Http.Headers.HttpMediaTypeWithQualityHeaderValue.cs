@@ -11,7 +11,7 @@ namespace Windows.Web.Http.Headers
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue => NativeObjectReference;
         // Static Methods
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.Get(InternalClassName, global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics));
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics => field ?? (field = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Web.Http.Headers.HttpMediaTypeWithQualityHeaderValue", in global::ABI.InterfaceIIDs.IID_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValueStatics));
 
         public HttpMediaTypeWithQualityHeaderValue(string mediaType)
             : this(new CreateFromMediaType_1Args(mediaType))
@@ -50,7 +50,7 @@ namespace Windows.Web.Http.Headers
         {
             return false;
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ?? (field = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue.As<global::ABI.Windows.Foundation.IStringable.Vftbl>());
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Foundation_IStringable => field ?? (field = _objRef_Windows_Web_Http_Headers_IHttpMediaTypeWithQualityHeaderValue.As(in global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable));
 
 global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Foundation.IStringable>.GetInterface() => _objRef_Windows_Foundation_IStringable.AsValue();
 public override string ToString()

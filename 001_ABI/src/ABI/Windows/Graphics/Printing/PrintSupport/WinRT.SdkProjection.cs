@@ -514,16 +514,16 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.Graphics.Printing.PrintSupport.SettingsLaunchKind _value = (global::Windows.Graphics.Printing.PrintSupport.SettingsLaunchKind)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_value;
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -587,16 +587,16 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.Graphics.Printing.PrintSupport.WorkflowPrintTicketValidationStatus _value = (global::Windows.Graphics.Printing.PrintSupport.WorkflowPrintTicketValidationStatus)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_value;
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -660,16 +660,16 @@ namespace ABI.Windows.Graphics.Printing.PrintSupport
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
             {
                 global::Windows.Graphics.Printing.PrintSupport.XpsImageQuality _value = (global::Windows.Graphics.Printing.PrintSupport.XpsImageQuality)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
                 *(int*)result = (int)_value;
-                return global::WindowsRuntime.InteropServices.Marshalling.WellKnownErrorCodes.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
