@@ -515,7 +515,7 @@ namespace Windows.UI.Core
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreWindowEventArgs
         {
-            get => field ?? field = _objRef_Windows_UI_Core_IInputEnabledEventArgs.As<global::ABI.Windows.UI.Core.ICoreWindowEventArgsMethods.Vftbl>();
+            get => field ??= _objRef_Windows_UI_Core_IInputEnabledEventArgs.As(typeof(global::Windows.UI.Core.ICoreWindowEventArgs).GUID);
         }
 
         protected override bool HasUnwrappableNativeObjectReference
@@ -587,7 +587,7 @@ namespace Windows.UI.Core
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreWindowEventArgs
         {
-            get => field ?? field = _objRef_Windows_UI_Core_IKeyEventArgs.As<global::ABI.Windows.UI.Core.ICoreWindowEventArgsMethods.Vftbl>();
+            get => field ??= _objRef_Windows_UI_Core_IKeyEventArgs.As(typeof(global::Windows.UI.Core.ICoreWindowEventArgs).GUID);
         }
 
         /// <summary>
@@ -596,7 +596,7 @@ namespace Windows.UI.Core
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_IKeyEventArgs2
         {
-            get => field ?? field = _objRef_Windows_UI_Core_IKeyEventArgs.As<global::ABI.Windows.UI.Core.IKeyEventArgs2Methods.Vftbl>();
+            get => field ??= _objRef_Windows_UI_Core_IKeyEventArgs.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_IKeyEventArgs2);
         }
 
         protected override bool HasUnwrappableNativeObjectReference

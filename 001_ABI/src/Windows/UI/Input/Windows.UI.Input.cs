@@ -61,35 +61,35 @@ public sealed unsafe class PhysicalGestureRecognizer : global::WindowsRuntime.Wi
     [MethodImpl(MethodImplOptions.NoInlining)]
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.HoldingEventArgs> CreateHoldingEventSource()
     {
-        System.Threading.Interlocked.CompareExchange(ref __Holding, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.HoldingEventArgs>>(GetHoldingEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 37)), null);
+        global::System.Threading.Interlocked.CompareExchange(ref __Holding, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.HoldingEventArgs>>(GetHoldingEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 37)), null);
         return __Holding;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationCompletedEventArgs> CreateManipulationCompletedEventSource()
     {
-        System.Threading.Interlocked.CompareExchange(ref __ManipulationCompleted, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationCompletedEventArgs>>(GetManipulationCompletedEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 33)), null);
+        global::System.Threading.Interlocked.CompareExchange(ref __ManipulationCompleted, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationCompletedEventArgs>>(GetManipulationCompletedEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 33)), null);
         return __ManipulationCompleted;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationStartedEventArgs> CreateManipulationStartedEventSource()
     {
-        System.Threading.Interlocked.CompareExchange(ref __ManipulationStarted, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationStartedEventArgs>>(GetManipulationStartedEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 29)), null);
+        global::System.Threading.Interlocked.CompareExchange(ref __ManipulationStarted, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationStartedEventArgs>>(GetManipulationStartedEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 29)), null);
         return __ManipulationStarted;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationUpdatedEventArgs> CreateManipulationUpdatedEventSource()
     {
-        System.Threading.Interlocked.CompareExchange(ref __ManipulationUpdated, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationUpdatedEventArgs>>(GetManipulationUpdatedEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 31)), null);
+        global::System.Threading.Interlocked.CompareExchange(ref __ManipulationUpdated, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.ManipulationUpdatedEventArgs>>(GetManipulationUpdatedEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 31)), null);
         return __ManipulationUpdated;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.TappedEventArgs> CreateTappedEventSource()
     {
-        System.Threading.Interlocked.CompareExchange(ref __Tapped, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.TappedEventArgs>>(GetTappedEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 35)), null);
+        global::System.Threading.Interlocked.CompareExchange(ref __Tapped, Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.PhysicalGestureRecognizer, global::Windows.UI.Input.TappedEventArgs>>(GetTappedEventSource(_objRef_Windows_UI_Input_IPhysicalGestureRecognizer, 35)), null);
         return __Tapped;
     }
 

@@ -2,6 +2,12 @@ namespace ABI.Windows.UI.ApplicationSettings
 {
     public static class WebAccountCommandInvokedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'WebAccountCommandInvokedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, WebAccountCommandInvokedHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.ApplicationSettings.WebAccountCommandInvokedHandlerComWrappersCallback>(value);

@@ -2,6 +2,12 @@ namespace ABI.Windows.UI.ApplicationSettings
 {
     public static class WebAccountProviderCommandInvokedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'WebAccountProviderCommandInvokedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, WebAccountProviderCommandInvokedHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.ApplicationSettings.WebAccountProviderCommandInvokedHandlerComWrappersCallback>(value);

@@ -88,22 +88,22 @@ namespace ABI.Windows.UI.Core
     [global::System.Runtime.InteropServices.Guid("9F488807-4580-4BE8-BE68-92A9311713BB")]
     internal interface ICoreInputSourceBaseCastable : global::Windows.UI.Core.ICoreInputSourceBase
     {
-        global::Windows.UI.Core.CoreDispatcher global::Windows.UI.Core.ICoreInputSourceBase.Dispatcher => ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.Dispatcher(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle));
+        global::Windows.UI.Core.CoreDispatcher global::Windows.UI.Core.ICoreInputSourceBase.Dispatcher => ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.Dispatcher(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle));
 
-        bool global::Windows.UI.Core.ICoreInputSourceBase.IsInputEnabled { get => ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.IsInputEnabled(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle)); set => ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.IsInputEnabled(((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle), value); }
+        bool global::Windows.UI.Core.ICoreInputSourceBase.IsInputEnabled { get => ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.IsInputEnabled(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle)); set => ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.IsInputEnabled(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle), value); }
 
         event global::System.EventHandler<object, global::Windows.UI.Core.InputEnabledEventArgs> global::Windows.UI.Core.ICoreInputSourceBase.InputEnabled
         {
             add
             {
-                WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference = ((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle);
-                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.InputEnabledEventArgs>>)ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.InputEnabled((WindowsRuntime.WindowsRuntimeObject)this, thisReference)).Subscribe(value);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle);
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.InputEnabledEventArgs>>)ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.InputEnabled((global::WindowsRuntime.WindowsRuntimeObject)this, thisReference)).Subscribe(value);
             }
 
             remove
             {
-                WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference = ((WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle);
-                ((WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.InputEnabledEventArgs>>)ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.InputEnabled((WindowsRuntime.WindowsRuntimeObject)this, thisReference)).Unsubscribe(value);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference = ((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreInputSourceBase)).TypeHandle);
+                ((global::WindowsRuntime.InteropServices.EventSource<global::System.EventHandler<object, global::Windows.UI.Core.InputEnabledEventArgs>>)ABI.Windows.UI.Core.ICoreInputSourceBaseMethods.InputEnabled((global::WindowsRuntime.WindowsRuntimeObject)this, thisReference)).Unsubscribe(value);
             }
         }
     }

@@ -14,7 +14,7 @@ namespace ABI.Windows.UI.Core
         /// <returns>Managed ICoreInputSourceBase object.</returns>
         public static unsafe global::Windows.UI.Core.ICoreInputSourceBase ConvertToManaged(void* value)
         {
-            return (global::Windows.UI.Core.ICoreInputSourceBase)WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
+            return (global::Windows.UI.Core.ICoreInputSourceBase)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(value)!;
         }
     }
 }

@@ -50,9 +50,8 @@ namespace ABI.Windows.UI.Core
                     GetEventSource12(b, 12)),
             thisReference);
 
-            [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSourceValue")]
+            [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
             [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-            [UnsafeAccessorModule]
             extern static object GetEventSource12(WindowsRuntimeObjectReference nativeObjectReference, int index);
         }
         private static ConditionalWeakTable<object, EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs>> _PointerEntered
@@ -75,9 +74,8 @@ namespace ABI.Windows.UI.Core
                     GetEventSource14(b, 14)),
             thisReference);
 
-            [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSourceValue")]
+            [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
             [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-            [UnsafeAccessorModule]
             extern static object GetEventSource14(WindowsRuntimeObjectReference nativeObjectReference, int index);
         }
         private static ConditionalWeakTable<object, EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs>> _PointerExited
@@ -100,9 +98,8 @@ namespace ABI.Windows.UI.Core
                     GetEventSource16(b, 16)),
             thisReference);
 
-            [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSourceValue")]
+            [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
             [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-            [UnsafeAccessorModule]
             extern static object GetEventSource16(WindowsRuntimeObjectReference nativeObjectReference, int index);
         }
         private static ConditionalWeakTable<object, EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs>> _PointerMoved
@@ -125,9 +122,8 @@ namespace ABI.Windows.UI.Core
                     GetEventSource18(b, 18)),
             thisReference);
 
-            [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSourceValue")]
+            [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
             [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-            [UnsafeAccessorModule]
             extern static object GetEventSource18(WindowsRuntimeObjectReference nativeObjectReference, int index);
         }
         private static ConditionalWeakTable<object, EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs>> _PointerPressed
@@ -150,9 +146,8 @@ namespace ABI.Windows.UI.Core
                     GetEventSource20(b, 20)),
             thisReference);
 
-            [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSourceValue")]
+            [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
             [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-            [UnsafeAccessorModule]
             extern static object GetEventSource20(WindowsRuntimeObjectReference nativeObjectReference, int index);
         }
         private static ConditionalWeakTable<object, EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs>> _PointerReleased
@@ -175,9 +170,8 @@ namespace ABI.Windows.UI.Core
                     GetEventSource22(b, 22)),
             thisReference);
 
-            [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSourceValue")]
+            [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
             [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-            [UnsafeAccessorModule]
             extern static object GetEventSource22(WindowsRuntimeObjectReference nativeObjectReference, int index);
         }
         private static ConditionalWeakTable<object, EventHandlerEventSource<object, global::Windows.UI.Core.PointerEventArgs>> _PointerWheelChanged
@@ -200,9 +194,8 @@ namespace ABI.Windows.UI.Core
                     GetEventSource24(b, 24)),
             thisReference);
 
-            [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "GetEventSourceValue")]
+            [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
             [return: UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<object|<#Windows>Windows-UI-Core-PointerEventArgs>, WinRT.Interop")]
-            [UnsafeAccessorModule]
             extern static object GetEventSource24(WindowsRuntimeObjectReference nativeObjectReference, int index);
         }
 

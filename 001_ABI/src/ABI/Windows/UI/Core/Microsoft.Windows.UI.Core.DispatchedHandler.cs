@@ -5,6 +5,12 @@ namespace ABI.Windows.UI.Core
     /// </summary>
     public static class DispatchedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'DispatchedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Core.DispatchedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DispatchedHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged value to a managed <see cref="global::Windows.UI.Core.DispatchedHandler"/>.
         /// </summary>

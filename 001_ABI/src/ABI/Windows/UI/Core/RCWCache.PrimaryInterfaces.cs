@@ -70,7 +70,7 @@ namespace ABI.Windows.UI.Core
     [global::System.Runtime.InteropServices.Guid("272B1EF3-C633-4DA5-A26C-C6D0F56B29DA")]
     internal interface ICoreWindowEventArgsCastable : global::Windows.UI.Core.ICoreWindowEventArgs
     {
-        bool global::Windows.UI.Core.ICoreWindowEventArgs.Handled { get => global::ABI.Windows.UI.Core.ICoreWindowEventArgsMethods.Handled(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceIIDs.IID_ICoreWindowEventArgs)); set => global::ABI.Windows.UI.Core.ICoreWindowEventArgsMethods.Handled(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceIIDs.IID_ICoreWindowEventArgs), value); }
+        bool global::Windows.UI.Core.ICoreWindowEventArgs.Handled { get => global::ABI.Windows.UI.Core.ICoreWindowEventArgsMethods.Handled(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreWindowEventArgs)).TypeHandle)); set => global::ABI.Windows.UI.Core.ICoreWindowEventArgsMethods.Handled(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.ICoreWindowEventArgs)).TypeHandle), value); }
     }
 }
 namespace ABI.Windows.UI.Core
@@ -132,7 +132,7 @@ namespace ABI.Windows.UI.Core
     [global::System.Runtime.InteropServices.Guid("188F20D6-9873-464A-ACE5-57E010F465E6")]
     internal interface IInitializeWithCoreWindowCastable : global::Windows.UI.Core.IInitializeWithCoreWindow
     {
-        void global::Windows.UI.Core.IInitializeWithCoreWindow.Initialize(global::Windows.UI.Core.CoreWindow window) => global::ABI.Windows.UI.Core.IInitializeWithCoreWindowMethods.Initialize(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceIIDs.IID_IInitializeWithCoreWindow), window);
+        void global::Windows.UI.Core.IInitializeWithCoreWindow.Initialize(global::Windows.UI.Core.CoreWindow window) => global::ABI.Windows.UI.Core.IInitializeWithCoreWindowMethods.Initialize(((global::WindowsRuntime.WindowsRuntimeObject)this).GetObjectReferenceForInterface(((global::System.Type)typeof(global::Windows.UI.Core.IInitializeWithCoreWindow)).TypeHandle), window);
     }
 }
 namespace ABI.Windows.UI.Core
@@ -147,6 +147,12 @@ namespace ABI.Windows.UI.Core
 {
     public static unsafe class IdleDispatchedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'IdleDispatchedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Core.IdleDispatchedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, IdleDispatchedHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Core.IdleDispatchedHandler ConvertToManaged(void* value)
             => (global::Windows.UI.Core.IdleDispatchedHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Core.IdleDispatchedHandlerCallback>(value);
     }
@@ -231,7 +237,7 @@ namespace ABI.Windows.UI.Core
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in global::WindowsRuntime.InteropServices.ReferenceVftbl.Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
         public static unsafe int get_Value(void* thisPtr, void* result)

@@ -421,6 +421,12 @@ internal sealed class UICommandComWrappersCallback : global::WindowsRuntime.Inte
 /// </summary>
 public static class UICommandInvokedHandlerMarshaller
 {
+    /// <summary>Converts a managed 'UICommandInvokedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Popups.UICommandInvokedHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, UICommandInvokedHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts a marshalled value to a managed one.
     /// </summary>

@@ -164,6 +164,12 @@ namespace ABI.Windows.UI.WebUI
 {
     public static class EnteredBackgroundEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'EnteredBackgroundEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.EnteredBackgroundEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, EnteredBackgroundEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.WebUI.EnteredBackgroundEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.WebUI.EnteredBackgroundEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<ABI.Windows.UI.WebUI.EnteredBackgroundEventHandlerComWrappersCallback>(value);

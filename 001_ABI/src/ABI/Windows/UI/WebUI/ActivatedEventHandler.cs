@@ -8,6 +8,12 @@ namespace ABI.Windows.UI.WebUI;
 /// </summary>
 public unsafe static class ActivatedEventHandlerMarshaller
 {
+    /// <summary>Converts a managed 'ActivatedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.ActivatedEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, ActivatedEventHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts an unmanaged <c>IInspectable*</c> value to a managed <see cref="global::Windows.UI.WebUI.ActivatedEventHandler"/> value.
     /// </summary>

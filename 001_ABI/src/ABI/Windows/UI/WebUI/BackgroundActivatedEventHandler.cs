@@ -8,6 +8,12 @@ namespace ABI.Windows.UI.WebUI;
 /// </summary>
 public unsafe static class BackgroundActivatedEventHandlerMarshaller
 {
+    /// <summary>Converts a managed 'BackgroundActivatedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.BackgroundActivatedEventHandler? value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, BackgroundActivatedEventHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts an unmanaged <c>IInspectable*</c> value to a managed <see cref="global::Windows.UI.WebUI.BackgroundActivatedEventHandler"/> value.
     /// </summary>

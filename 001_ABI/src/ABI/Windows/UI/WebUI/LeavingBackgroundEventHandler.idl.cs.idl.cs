@@ -104,6 +104,12 @@ namespace ABI.Windows.UI.WebUI
     /// </summary>
     public static class LeavingBackgroundEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'LeavingBackgroundEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.LeavingBackgroundEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, LeavingBackgroundEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged value to a managed one.
         /// </summary>

@@ -28,6 +28,12 @@ namespace ABI.Windows.UI.WebUI
     /// </summary>
     public static class NavigatedEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'NavigatedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.NavigatedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, NavigatedEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged value to a managed one.
         /// </summary>

@@ -215,6 +215,12 @@ namespace ABI.Windows.UI.WebUI {
     /// </summary>
     public static class ResumingEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'ResumingEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.ResumingEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, ResumingEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged value to a managed value.
         /// </summary>
@@ -433,6 +439,12 @@ namespace ABI.Windows.UI.WebUI {
     /// </summary>
     public static class SuspendingEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'SuspendingEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.SuspendingEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, SuspendingEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged value to a managed value.
         /// </summary>

@@ -31,8 +31,8 @@ namespace Windows.UI.Shell.CompanionWindows
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowCoordinator => NativeObjectReference;
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Shell.CompanionWindows.CompanionWindowCoordinator, object> _eventSource_Changed => _changedEventSource ?? Initialize_eventSource_Changed();
 
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
-        [return: System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-CompanionWindows-CompanionWindowCoordinator|object>, WinRT.Interop")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
+        [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Shell-CompanionWindows-CompanionWindowCoordinator|object>, WinRT.Interop")]
         internal static extern object GetEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index);
         private static WindowsRuntimeObjectReference _objRef_Windows_UI_Shell_CompanionWindows_CompanionWindowCoordinator => field is { IsInCurrentContext: true } instance ? instance : (field = WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Shell.CompanionWindows.CompanionWindowCoordinator"));
 
@@ -60,7 +60,7 @@ namespace Windows.UI.Shell.CompanionWindows
             remove => _eventSource_Changed.Unsubscribe(value);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Shell.CompanionWindows.CompanionWindowCoordinator, object> Initialize_eventSource_Changed()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _changedEventSource, global::System.Runtime.CompilerServices.Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Shell.CompanionWindows.CompanionWindowCoordinator, object>>(GetEventSource(_objRef_Windows_UI_Shell_CompanionWindows_ICompanionWindowCoordinator, 9)), null);

@@ -173,6 +173,12 @@ namespace ABI.Windows.UI.ApplicationSettings
 
     public static class CredentialCommandCredentialDeletedHandlerMarshaller
     {
+        /// <summary>Converts a managed 'CredentialCommandCredentialDeletedHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, CredentialCommandCredentialDeletedHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.ApplicationSettings.CredentialCommandCredentialDeletedHandler)(object)WindowsRuntimeDelegateMarshaller.ConvertToManaged<CredentialCommandCredentialDeletedHandlerComWrappersCallback>(value);

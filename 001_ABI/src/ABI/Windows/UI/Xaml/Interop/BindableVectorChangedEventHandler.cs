@@ -34,6 +34,12 @@ namespace ABI.Windows.UI.Xaml.Interop
     
     public static class BindableVectorChangedEventHandlerMarshaller
     {
+        /// <summary>Converts a managed 'BindableVectorChangedEventHandler' delegate to an unmanaged reference (the delegate exposed through its vtable).</summary>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Interop.BindableVectorChangedEventHandler? value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, BindableVectorChangedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Interop.BindableVectorChangedEventHandler? ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Interop.BindableVectorChangedEventHandler?)WindowsRuntimeDelegateMarshaller.ConvertToManaged<BindableVectorChangedEventHandlerComWrappersCallback>(value);
