@@ -250,6 +250,18 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Composition.Interactions.IVisualInteractionSourceStatics2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_Interactions_IVisualInteractionSourceStatics2 = FromName("Windows.UI.Composition.Interactions.IVisualInteractionSourceStatics2");
 
+        /// <summary>The IID of <c>Windows.UI.Composition.Scenes.ISceneComponent</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_Scenes_ISceneComponent = new("AE20FC96-226C-44BD-95CB-DD5ED9EBE9A5");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.Scenes.ISceneComponentCollection</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_Scenes_ISceneComponentCollection = FromName("Windows.UI.Composition.Scenes.ISceneComponentCollection");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.Scenes.ISceneMaterial</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_Scenes_ISceneMaterial = FromName("Windows.UI.Composition.Scenes.ISceneMaterial");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.Scenes.ISceneMaterialInput</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_Scenes_ISceneMaterialInput = FromName("Windows.UI.Composition.Scenes.ISceneMaterialInput");
+
         /// <summary>The IID of <c>Windows.UI.Composition.Scenes.ISceneMeshRendererComponentStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_Scenes_ISceneMeshRendererComponentStatics = FromName("Windows.UI.Composition.Scenes.ISceneMeshRendererComponentStatics");
 
@@ -331,6 +343,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Core.ICoreWindowResizeManagerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Core_ICoreWindowResizeManagerStatics = FromName("Windows.UI.Core.ICoreWindowResizeManagerStatics");
 
+        /// <summary>The IID of <c>Windows.UI.Core.ICoreWindowStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Core_ICoreWindowStatic = FromName("Windows.UI.Core.ICoreWindowStatic");
+
         /// <summary>The IID of <c>Windows.UI.Core.ICoreWindowWithContext</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Core_ICoreWindowWithContext = FromName("Windows.UI.Core.ICoreWindowWithContext");
 
@@ -348,6 +363,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Core.Preview.ISystemNavigationManagerPreviewStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics = FromName("Windows.UI.Core.Preview.ISystemNavigationManagerPreviewStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Core.IRadialControllerIndependentInputSource2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Core_IRadialControllerIndependentInputSource2 = FromName("Windows.UI.Input.Core.IRadialControllerIndependentInputSource2");
 
         /// <summary>The IID of <c>Windows.UI.Input.IAttachableInputObject</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_IAttachableInputObject = FromName("Windows.UI.Input.IAttachableInputObject");
@@ -406,6 +424,24 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Input.IRadialControllerButtonClickedEventArgs2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_IRadialControllerButtonClickedEventArgs2 = FromName("Windows.UI.Input.IRadialControllerButtonClickedEventArgs2");
 
+        /// <summary>The IID of <c>Windows.UI.Input.IRadialControllerControlAcquiredEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_IRadialControllerControlAcquiredEventArgs2 = FromName("Windows.UI.Input.IRadialControllerControlAcquiredEventArgs2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.IRadialControllerMenuItemStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_IRadialControllerMenuItemStatics = FromName("Windows.UI.Input.IRadialControllerMenuItemStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Input.IRadialControllerMenuItemStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_IRadialControllerMenuItemStatics2 = FromName("Windows.UI.Input.IRadialControllerMenuItemStatics2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.IRadialControllerRotationChangedEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_IRadialControllerRotationChangedEventArgs2 = FromName("Windows.UI.Input.IRadialControllerRotationChangedEventArgs2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.IRadialControllerScreenContactContinuedEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_IRadialControllerScreenContactContinuedEventArgs2 = FromName("Windows.UI.Input.IRadialControllerScreenContactContinuedEventArgs2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.IRadialControllerScreenContactStartedEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_IRadialControllerScreenContactStartedEventArgs2 = FromName("Windows.UI.Input.IRadialControllerScreenContactStartedEventArgs2");
+
         /// <summary>The IID of <c>Windows.UI.Input.IRadialControllerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_IRadialControllerStatics = FromName("Windows.UI.Input.IRadialControllerStatics");
 
@@ -442,17 +478,32 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Input.Inking.Core.ICoreInkPresenterHost</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Inking_Core_ICoreInkPresenterHost = FromName("Windows.UI.Input.Inking.Core.ICoreInkPresenterHost");
 
+        /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkModelerAttributes2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkModelerAttributes2 = FromName("Windows.UI.Input.Inking.IInkModelerAttributes2");
+
         /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkPoint</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkPoint = FromName("Windows.UI.Input.Inking.IInkPoint");
 
+        /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkPoint2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkPoint2 = FromName("Windows.UI.Input.Inking.IInkPoint2");
+
         /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkPointFactory</c>.</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkPointFactory = new("29E5D51C-C98F-405D-9F3B-E53E31068D4D");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkPresenter2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkPresenter2 = FromName("Windows.UI.Input.Inking.IInkPresenter2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkPresenter3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkPresenter3 = FromName("Windows.UI.Input.Inking.IInkPresenter3");
 
         /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkPresenterProtractor</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkPresenterProtractor = FromName("Windows.UI.Input.Inking.IInkPresenterProtractor");
 
         /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkPresenterProtractorFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkPresenterProtractorFactory = FromName("Windows.UI.Input.Inking.IInkPresenterProtractorFactory");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkPresenterStencil</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkPresenterStencil = new("30D12D6D-3E06-4D02-B116-277FB5D8ADDC");
 
         /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkRecognizerContainer</c>.</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkRecognizerContainer = new("A74D9A31-8047-4698-A912-F82A5085012F");
@@ -529,11 +580,35 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Input.Spatial.ISpatialInteractionSourceEventArgs2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Spatial_ISpatialInteractionSourceEventArgs2 = FromName("Windows.UI.Input.Spatial.ISpatialInteractionSourceEventArgs2");
 
+        /// <summary>The IID of <c>Windows.UI.Input.Spatial.ISpatialPointerPose2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Spatial_ISpatialPointerPose2 = FromName("Windows.UI.Input.Spatial.ISpatialPointerPose2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Spatial.ISpatialPointerPose3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Spatial_ISpatialPointerPose3 = FromName("Windows.UI.Input.Spatial.ISpatialPointerPose3");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IAdaptiveNotificationContent</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IAdaptiveNotificationContent = new("EB0DBE66-7448-448D-9DB8-D78ACD2ABBA9");
+
         /// <summary>The IID of <c>Windows.UI.Notifications.IBadgeNotification</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Notifications_IBadgeNotification = FromName("Windows.UI.Notifications.IBadgeNotification");
 
         /// <summary>The IID of <c>Windows.UI.Notifications.IBadgeNotificationFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Notifications_IBadgeNotificationFactory = FromName("Windows.UI.Notifications.IBadgeNotificationFactory");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IBadgeUpdateManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IBadgeUpdateManagerStatics = FromName("Windows.UI.Notifications.IBadgeUpdateManagerStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IBadgeUpdateManagerStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IBadgeUpdateManagerStatics2 = FromName("Windows.UI.Notifications.IBadgeUpdateManagerStatics2");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IKnownAdaptiveNotificationHintsStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IKnownAdaptiveNotificationHintsStatics = FromName("Windows.UI.Notifications.IKnownAdaptiveNotificationHintsStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IKnownAdaptiveNotificationTextStylesStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IKnownAdaptiveNotificationTextStylesStatics = FromName("Windows.UI.Notifications.IKnownAdaptiveNotificationTextStylesStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IKnownNotificationBindingsStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IKnownNotificationBindingsStatics = FromName("Windows.UI.Notifications.IKnownNotificationBindingsStatics");
 
         /// <summary>The IID of <c>Windows.UI.Notifications.INotificationData</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Notifications_INotificationData = FromName("Windows.UI.Notifications.INotificationData");

@@ -71,5 +71,7 @@ namespace Windows.UI.Core
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Core.CoreWindow, object> _eventSource_ResizeCompleted => _resizeCompletedEventSource ?? CreateResizeCompletedEventSource();
         private WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Core.CoreWindow, object> _eventSource_ResizeStarted => _resizeStartedEventSource ?? CreateResizeStartedEventSource();
         public static global::Windows.UI.Core.CoreWindow GetForCurrentThread() => ICoreWindowStaticMethods.GetForCurrentThread(_objRef_Windows_UI_Core_ICoreWindowStatic);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _Windows_UI_Core_ICoreWindowStaticReference;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_ICoreWindowStatic => _Windows_UI_Core_ICoreWindowStaticReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Core.CoreWindow", in global::ABI.InterfaceIIDs.IID_Windows_UI_Core_ICoreWindowStatic);
     }
 }

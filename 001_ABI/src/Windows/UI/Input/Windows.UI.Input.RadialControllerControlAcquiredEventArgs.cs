@@ -61,6 +61,6 @@ public sealed class RadialControllerControlAcquiredEventArgs : global::WindowsRu
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIRadialControllerControlAcquiredEventArgs2()
     {
-        return _iRadialControllerControlAcquiredEventArgs2 = this._objRef_Windows_UI_Input_IRadialControllerControlAcquiredEventArgs.AsInterface<global::ABI.Windows.UI.Input.IRadialControllerControlAcquiredEventArgs2>();
+        return _iRadialControllerControlAcquiredEventArgs2 = this._objRef_Windows_UI_Input_IRadialControllerControlAcquiredEventArgs.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialControllerControlAcquiredEventArgs2);
     }
 }

@@ -55,13 +55,13 @@ public sealed class RadialControllerMenuItem : global::WindowsRuntime.WindowsRun
     /// Both statics properties look up the factory by the same class name and differ only in the
     /// interface they query.
     /// </summary>
-    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IRadialControllerMenuItemStatics => _iRadialControllerMenuItemStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.RadialControllerMenuItem").AsInterface<global::ABI.Windows.UI.Input.IRadialControllerMenuItemStatics>();
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IRadialControllerMenuItemStatics => _iRadialControllerMenuItemStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.RadialControllerMenuItem").As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialControllerMenuItemStatics);
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IRadialControllerMenuItem => this.NativeObjectReference;
     /// <summary>
     /// Used only by the glyph factories, so the statics query is deferred until one of them is
     /// first called.
     /// </summary>
-    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IRadialControllerMenuItemStatics2 => _iRadialControllerMenuItemStatics2 ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.RadialControllerMenuItem").AsInterface<global::ABI.Windows.UI.Input.IRadialControllerMenuItemStatics2>();
+    private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_IRadialControllerMenuItemStatics2 => _iRadialControllerMenuItemStatics2 ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.RadialControllerMenuItem").As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialControllerMenuItemStatics2);
     /// <summary>
     /// Initializes a new instance of the <see cref="RadialControllerMenuItem"/> class.
     /// </summary>

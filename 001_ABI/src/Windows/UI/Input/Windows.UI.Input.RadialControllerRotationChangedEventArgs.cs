@@ -66,6 +66,6 @@ public sealed class RadialControllerRotationChangedEventArgs : global::WindowsRu
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIRadialControllerRotationChangedEventArgs2()
     {
-        return _iRadialControllerRotationChangedEventArgs2 = this._objRef_Windows_UI_Input_IRadialControllerRotationChangedEventArgs.AsInterface<global::ABI.Windows.UI.Input.IRadialControllerRotationChangedEventArgs2>();
+        return _iRadialControllerRotationChangedEventArgs2 = this._objRef_Windows_UI_Input_IRadialControllerRotationChangedEventArgs.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialControllerRotationChangedEventArgs2);
     }
 }

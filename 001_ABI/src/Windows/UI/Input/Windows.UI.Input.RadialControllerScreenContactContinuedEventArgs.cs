@@ -65,6 +65,6 @@ public sealed class RadialControllerScreenContactContinuedEventArgs : global::Wi
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIRadialControllerScreenContactContinuedEventArgs2()
     {
-        return _iRadialControllerScreenContactContinuedEventArgs2 = this._objRef_Windows_UI_Input_IRadialControllerScreenContactContinuedEventArgs.AsInterface<global::ABI.Windows.UI.Input.IRadialControllerScreenContactContinuedEventArgs2>();
+        return _iRadialControllerScreenContactContinuedEventArgs2 = this._objRef_Windows_UI_Input_IRadialControllerScreenContactContinuedEventArgs.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialControllerScreenContactContinuedEventArgs2);
     }
 }

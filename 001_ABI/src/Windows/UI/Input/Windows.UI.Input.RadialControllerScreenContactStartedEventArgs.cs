@@ -64,6 +64,6 @@ public sealed class RadialControllerScreenContactStartedEventArgs : global::Wind
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeIRadialControllerScreenContactStartedEventArgs2()
     {
-        return _iRadialControllerScreenContactStartedEventArgs2 = this._objRef_Windows_UI_Input_IRadialControllerScreenContactStartedEventArgs.AsInterface<global::ABI.Windows.UI.Input.IRadialControllerScreenContactStartedEventArgs2>();
+        return _iRadialControllerScreenContactStartedEventArgs2 = this._objRef_Windows_UI_Input_IRadialControllerScreenContactStartedEventArgs.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_IRadialControllerScreenContactStartedEventArgs2);
     }
 }

@@ -17,7 +17,7 @@ namespace Windows.UI.Notifications
         global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Notifications.IAdaptiveNotificationContent>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IAdaptiveNotificationText => NativeObjectReference!;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IAdaptiveNotificationContent => field ??= _objRef_Windows_UI_Notifications_IAdaptiveNotificationText.As<global::Windows.UI.Notifications.IAdaptiveNotificationContent.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IAdaptiveNotificationContent => field ??= _objRef_Windows_UI_Notifications_IAdaptiveNotificationText.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IAdaptiveNotificationContent);
         internal AdaptiveNotificationText(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         private static WindowsRuntimeObjectReference? _objRef_Windows_UI_Notifications_AdaptiveNotificationText;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_AdaptiveNotificationText_Factory
@@ -123,7 +123,7 @@ namespace Windows.UI.Notifications
     public static class BadgeUpdateManager
     {
         // Static Methods
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IBadgeUpdateManagerStatics_Foundation_Windows_UI_Notifications_BadgeUpdateManager => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.BadgeUpdateManager").As<global::Windows.UI.Notifications.IBadgeUpdateManagerStatics.Vftbl>();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IBadgeUpdateManagerStatics_Foundation_Windows_UI_Notifications_BadgeUpdateManager => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.BadgeUpdateManager").As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IBadgeUpdateManagerStatics);
         public static global::Windows.UI.Notifications.BadgeUpdater CreateBadgeUpdaterForApplication()
         {
             return ABI.Windows.UI.Notifications.IBadgeUpdateManagerStaticsMethods.CreateBadgeUpdaterForApplication(_objRef_Windows_UI_Notifications_IBadgeUpdateManagerStatics_Foundation_Windows_UI_Notifications_BadgeUpdateManager);
@@ -140,7 +140,7 @@ namespace Windows.UI.Notifications
         {
             return ABI.Windows.UI.Notifications.IBadgeUpdateManagerStaticsMethods.GetTemplateContent(_objRef_Windows_UI_Notifications_IBadgeUpdateManagerStatics_Foundation_Windows_UI_Notifications_BadgeUpdateManager, type);
         }
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IBadgeUpdateManagerStatics2_Foundation_Windows_UI_Notifications_BadgeUpdateManager => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.BadgeUpdateManager").As<global::Windows.UI.Notifications.IBadgeUpdateManagerStatics2.Vftbl>();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IBadgeUpdateManagerStatics2_Foundation_Windows_UI_Notifications_BadgeUpdateManager => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.BadgeUpdateManager").As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IBadgeUpdateManagerStatics2);
         public static global::Windows.UI.Notifications.BadgeUpdateManagerForUser GetForUser(global::Windows.System.User user)
         {
             return ABI.Windows.UI.Notifications.IBadgeUpdateManagerStatics2Methods.GetForUser(_objRef_Windows_UI_Notifications_IBadgeUpdateManagerStatics2_Foundation_Windows_UI_Notifications_BadgeUpdateManager, user);
@@ -219,7 +219,7 @@ namespace Windows.UI.Notifications
     public static class KnownAdaptiveNotificationHints
     {
         // Statics
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IKnownAdaptiveNotificationHintsStatics_Foundation_Windows_UI_Notifications_KnownAdaptiveNotificationHints => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.KnownAdaptiveNotificationHints").As<global::Windows.UI.Notifications.IKnownAdaptiveNotificationHintsStatics.Vftbl>();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IKnownAdaptiveNotificationHintsStatics_Foundation_Windows_UI_Notifications_KnownAdaptiveNotificationHints => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.KnownAdaptiveNotificationHints").As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IKnownAdaptiveNotificationHintsStatics);
         public static string Align
         {
             get => ABI.Windows.UI.Notifications.IKnownAdaptiveNotificationHintsStaticsMethods.Align(_objRef_Windows_UI_Notifications_IKnownAdaptiveNotificationHintsStatics_Foundation_Windows_UI_Notifications_KnownAdaptiveNotificationHints);
@@ -250,7 +250,7 @@ namespace Windows.UI.Notifications
     public static class KnownAdaptiveNotificationTextStyles
     {
         // Statics
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IKnownAdaptiveNotificationTextStylesStatics_Foundation_Windows_UI_Notifications_KnownAdaptiveNotificationTextStyles => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.KnownAdaptiveNotificationTextStyles").As<global::Windows.UI.Notifications.IKnownAdaptiveNotificationTextStylesStatics.Vftbl>();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IKnownAdaptiveNotificationTextStylesStatics_Foundation_Windows_UI_Notifications_KnownAdaptiveNotificationTextStyles => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.KnownAdaptiveNotificationTextStyles").As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IKnownAdaptiveNotificationTextStylesStatics);
         public static string Base
         {
             get => ABI.Windows.UI.Notifications.IKnownAdaptiveNotificationTextStylesStaticsMethods.Base(_objRef_Windows_UI_Notifications_IKnownAdaptiveNotificationTextStylesStatics_Foundation_Windows_UI_Notifications_KnownAdaptiveNotificationTextStyles);
@@ -333,7 +333,7 @@ namespace Windows.UI.Notifications
     public static class KnownNotificationBindings
     {
         // Statics
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IKnownNotificationBindingsStatics_Foundation_Windows_UI_Notifications_KnownNotificationBindings => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.KnownNotificationBindings").As<global::Windows.UI.Notifications.IKnownNotificationBindingsStatics.Vftbl>();
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IKnownNotificationBindingsStatics_Foundation_Windows_UI_Notifications_KnownNotificationBindings => field ??= WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.KnownNotificationBindings").As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IKnownNotificationBindingsStatics);
         public static string ToastGeneric
         {
             get => ABI.Windows.UI.Notifications.IKnownNotificationBindingsStaticsMethods.ToastGeneric(_objRef_Windows_UI_Notifications_IKnownNotificationBindingsStatics_Foundation_Windows_UI_Notifications_KnownNotificationBindings);

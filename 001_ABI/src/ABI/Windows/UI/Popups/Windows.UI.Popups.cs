@@ -44,6 +44,37 @@ internal interface IUICommandDynamicImpl : global::Windows.UI.Popups.IUICommand
 /// </summary>
 public static partial class IUICommandImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IUICommandVftbl Vftbl;
+
+    static unsafe IUICommandImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_Label_0 = &Do_Abi_get_Label_0;
+        Vftbl.put_Label_1 = &Do_Abi_put_Label_1;
+        Vftbl.get_Invoked_2 = &Do_Abi_get_Invoked_2;
+        Vftbl.put_Invoked_3 = &Do_Abi_put_Invoked_3;
+        Vftbl.get_Id_4 = &Do_Abi_get_Id_4;
+        Vftbl.put_Id_5 = &Do_Abi_put_Id_5;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IUICommandVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Label_0;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Label_1;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Invoked_2;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Invoked_3;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Id_4;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Id_5;
+    }
+
     /// <summary>
     /// Gets the vtable pointer for <c>IUICommand</c>.
     /// </summary>
@@ -51,6 +82,84 @@ public static partial class IUICommandImpl
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         get => (nint)Unsafe.AsPointer(ref Vftbl);
+    }
+
+    /// <summary>
+    /// The <c>get_Label</c> implementation.
+    /// </summary>
+    /// <param name="thisPtr">The this pointer.</param>
+    /// <param name="result">The resulting <c>global::System.String</c> value.</param>
+    /// <returns>The <c>HRESULT</c> for the operation.</returns>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static unsafe int Do_Abi_get_Label_0(void* thisPtr, void** result)
+    {
+        if (result == null)
+        {
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+        }
+
+        try
+        {
+            var value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Popups.IUICommand>((ComInterfaceDispatch*)thisPtr).Label;
+            *result = HStringMarshaller.ConvertToUnmanaged(value);
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+
+    /// <summary>
+    /// The <c>get_Invoked</c> implementation.
+    /// </summary>
+    /// <param name="thisPtr">The this pointer.</param>
+    /// <param name="result">The resulting <c>global::Windows.UI.Popups.UICommandInvokedHandler</c> value.</param>
+    /// <returns>The <c>HRESULT</c> for the operation.</returns>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static unsafe int Do_Abi_get_Invoked_2(void* thisPtr, void** result)
+    {
+        if (result == null)
+        {
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+        }
+
+        try
+        {
+            var value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Popups.IUICommand>((ComInterfaceDispatch*)thisPtr).Invoked;
+            *result = UICommandInvokedHandlerMarshaller.ConvertToUnmanaged(value).DetachThisPtrUnsafe();
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
+    }
+
+    /// <summary>
+    /// The <c>get_Id</c> implementation.
+    /// </summary>
+    /// <param name="thisPtr">The this pointer.</param>
+    /// <param name="result">The resulting <c>global::System.Object</c> value.</param>
+    /// <returns>The <c>HRESULT</c> for the operation.</returns>
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static unsafe int Do_Abi_get_Id_4(void* thisPtr, void** result)
+    {
+        if (result == null)
+        {
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+        }
+
+        try
+        {
+            var value = ComInterfaceDispatch.GetInstance<global::Windows.UI.Popups.IUICommand>((ComInterfaceDispatch*)thisPtr).Id;
+            *result = WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(value).DetachThisPtrUnsafe();
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+        }
+        catch (global::System.Exception e)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+        }
     }
 
     /// <summary>

@@ -15,7 +15,7 @@ namespace Windows.UI.Composition.Scenes
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneComponent
         {
-            get => field ??= this.NativeObjectReference.As<global::ABI.Windows.UI.Composition.Scenes.ISceneComponent.Vftbl>();
+            get => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneComponent);
             init;
         }
 
@@ -150,7 +150,7 @@ namespace Windows.UI.Composition.Scenes
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneComponentCollection
         {
-            get => field ??= this.NativeObjectReference.As<global::ABI.Windows.UI.Composition.Scenes.ISceneComponentCollection.Vftbl>();
+            get => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneComponentCollection);
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace Windows.UI.Composition.Scenes
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneMaterial
         {
-            get => field ??= this.NativeObjectReference.As<global::ABI.Windows.UI.Composition.Scenes.ISceneMaterial.Vftbl>();
+            get => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneMaterial);
             init;
         }
 
@@ -432,7 +432,7 @@ namespace Windows.UI.Composition.Scenes
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_Scenes_ISceneMaterialInput
         {
-            get => field ??= this.NativeObjectReference.As<global::ABI.Windows.UI.Composition.Scenes.ISceneMaterialInput.Vftbl>();
+            get => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_Scenes_ISceneMaterialInput);
             init;
         }
 

@@ -12,7 +12,7 @@ namespace Windows.UI.Core.AnimationMetrics
     public sealed class OpacityAnimation : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.UI.Core.AnimationMetrics.IPropertyAnimation, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Core.AnimationMetrics.IPropertyAnimation>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_AnimationMetrics_IOpacityAnimation => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_AnimationMetrics_IPropertyAnimation => field ??= NativeObjectReference.As(global::ABI.Windows.UI.Core.AnimationMetrics.IPropertyAnimation.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Core_AnimationMetrics_IPropertyAnimation => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Core.AnimationMetrics.IPropertyAnimation).GUID);
         internal OpacityAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;

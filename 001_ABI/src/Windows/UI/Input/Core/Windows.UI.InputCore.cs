@@ -31,7 +31,7 @@ namespace Windows.UI.Input.Core
         /// Looked up lazily, so only DispatcherQueue depends on this interface. Controller and
         /// Dispatcher keep working through the default reference without it.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Core_IRadialControllerIndependentInputSource2 => field ??= _objRef_Windows_UI_Input_Core_IRadialControllerIndependentInputSource.As<global::ABI.Windows.UI.Input.Core.IRadialControllerIndependentInputSource2.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Core_IRadialControllerIndependentInputSource2 => field ??= _objRef_Windows_UI_Input_Core_IRadialControllerIndependentInputSource.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Core_IRadialControllerIndependentInputSource2);
         /// <summary>
         /// Static factory reference, requested by runtime class name on the first CreateForView
         /// call and reused for every later one.

@@ -14,7 +14,7 @@ namespace Windows.UI.Input.Inking
     public sealed class InkModelerAttributes : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkModelerAttributes => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkModelerAttributes2 => field ??= this.NativeObjectReference.AsType<global::Windows.UI.Input.Inking.IInkModelerAttributes2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkModelerAttributes2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkModelerAttributes2);
         internal InkModelerAttributes(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -47,7 +47,7 @@ namespace Windows.UI.Input.Inking
     public sealed class InkPoint : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPoint => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPoint2 => field ??= this.NativeObjectReference.AsType<global::Windows.UI.Input.Inking.IInkPoint2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPoint2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPoint2);
 
         public InkPoint(global::Windows.Foundation.Point position, float pressure)
             : this(new CreateInkPoint_2Args(position, pressure))
@@ -159,8 +159,8 @@ namespace Windows.UI.Input.Inking
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-UI-Input-Inking-InkPresenter|<#Windows>Windows-UI-Input-Inking-InkStrokesErasedEventArgs>, WinRT.Interop")]
         internal static extern object GetStrokesErasedSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenter => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenter2 => field ??= this.NativeObjectReference.AsType<global::Windows.UI.Input.Inking.IInkPresenter2>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenter3 => field ??= this.NativeObjectReference.AsType<global::Windows.UI.Input.Inking.IInkPresenter3>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenter2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPresenter2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenter3 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPresenter3);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.Inking.InkPresenter, global::Windows.UI.Input.Inking.InkStrokesCollectedEventArgs> _eventSource_StrokesCollected => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.Inking.InkPresenter, global::Windows.UI.Input.Inking.InkStrokesCollectedEventArgs>>(GetStrokesCollectedSource(_objRef_Windows_UI_Input_Inking_IInkPresenter!, 19)), null) ?? field;
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.Inking.InkPresenter, global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs> _eventSource_StrokesErased => field ?? global::System.Threading.Interlocked.CompareExchange(ref field, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Input.Inking.InkPresenter, global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>>(GetStrokesErasedSource(_objRef_Windows_UI_Input_Inking_IInkPresenter!, 21)), null) ?? field;
         internal InkPresenter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -229,7 +229,7 @@ namespace Windows.UI.Input.Inking
     public sealed class InkPresenterProtractor : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.UI.Input.Inking.IInkPresenterStencil, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Input.Inking.IInkPresenterStencil>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenterProtractor => this.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenterStencil => field ??= this.NativeObjectReference.AsType<global::Windows.UI.Input.Inking.IInkPresenterStencil>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Input_Inking_IInkPresenterStencil => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkPresenterStencil);
 
         public InkPresenterProtractor(global::Windows.UI.Input.Inking.InkPresenter inkPresenter)
             : this(new Create_1Args(inkPresenter))

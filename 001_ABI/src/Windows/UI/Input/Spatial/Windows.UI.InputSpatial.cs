@@ -43,12 +43,12 @@ namespace Windows.UI.Input.Spatial
         /// stored in the property's backing field so later calls skip the query. A pose whose
         /// members from this interface are never used never pays for the lookup.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialPointerPose2 => field ??= _objRef_Windows_UI_Input_Spatial_ISpatialPointerPose.As<global::ABI.Windows.UI.Input.Spatial.ISpatialPointerPose2.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialPointerPose2 => field ??= _objRef_Windows_UI_Input_Spatial_ISpatialPointerPose.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialPointerPose2);
         /// <summary>
         /// Same lazy query, for the interface behind Eyes and IsHeadCapturedBySystem. It is
         /// independent of the one above, so reading Eyes does not trigger that other query.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialPointerPose3 => field ??= _objRef_Windows_UI_Input_Spatial_ISpatialPointerPose.As<global::ABI.Windows.UI.Input.Spatial.ISpatialPointerPose3.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialPointerPose3 => field ??= _objRef_Windows_UI_Input_Spatial_ISpatialPointerPose.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialPointerPose3);
         /// <summary>
         /// Static, so one factory reference serves every caller. It is requested by runtime class
         /// name on the first call to TryGetAtTimestamp and kept in the backing field after that.
