@@ -21,7 +21,7 @@ namespace Windows.UI.ViewManagement
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntime.WindowsRuntimeClassName("Windows.UI.ViewManagement.ApplicationViewConsolidatedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [ABI.Windows.UI.ViewManagement.ApplicationViewConsolidatedEventArgsAbiAttribute]
+    [ABI.Windows.UI.ViewManagement.ApplicationViewConsolidatedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs))]
     public sealed partial class ApplicationViewConsolidatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

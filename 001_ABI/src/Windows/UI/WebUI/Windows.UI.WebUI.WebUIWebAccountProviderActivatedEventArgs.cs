@@ -3,7 +3,7 @@ namespace Windows.UI.WebUI;
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUIWebAccountProviderActivatedEventArgs")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.UI.WebUI.WebAccountProviderActivatedEventArgsMarshallerAttribute]
+[global::ABI.Windows.UI.WebUI.WebUIWebAccountProviderActivatedEventArgsComWrappersMarshallerAttribute]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IWebAccountProviderActivatedEventArgs))]
 public sealed partial class WebUIWebAccountProviderActivatedEventArgs : 
     global::WindowsRuntime.WindowsRuntimeObject,
