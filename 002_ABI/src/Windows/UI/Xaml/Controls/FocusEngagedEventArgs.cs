@@ -1,0 +1,19 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.FocusEngagedEventArgs")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.IFocusEngagedEventArgs))]
+    [global::ABI.Windows.UI.Xaml.Controls.FocusEngagedEventArgsComWrappersMarshallerAttribute]
+    public sealed partial class FocusEngagedEventArgs : global::Windows.UI.Xaml.RoutedEventArgs
+    {
+        internal FocusEngagedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+            => base.IsOverridableInterface(in iid);
+    }
+}
