@@ -1,0 +1,10 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenterSelectionIndicatorMode>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenterSelectionIndicatorMode>))]
+    [global::ABI.Windows.UI.Xaml.Controls.Primitives.ListViewItemPresenterSelectionIndicatorModeComWrappersMarshallerAttribute]
+    public enum ListViewItemPresenterSelectionIndicatorMode
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.UI.Xaml.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Input.ManipulationModes>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.UI.Xaml.Input.ManipulationModes>))]
+    [global::ABI.Windows.UI.Xaml.Input.ManipulationModesComWrappersMarshallerAttribute]
+    [global::System.FlagsAttribute]
+    public enum ManipulationModes : uint
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.UI.Xaml.Media.Imaging
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Media.Imaging.BitmapCreateOptions>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.UI.Xaml.Media.Imaging.BitmapCreateOptions>))]
+    [global::ABI.Windows.UI.Xaml.Media.Imaging.BitmapCreateOptionsComWrappersMarshallerAttribute]
+    [global::System.FlagsAttribute]
+    public enum BitmapCreateOptions : uint
+    {
+    }
+}

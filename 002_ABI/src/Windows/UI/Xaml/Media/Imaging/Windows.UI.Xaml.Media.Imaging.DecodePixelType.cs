@@ -1,0 +1,10 @@
+// Stand-in: the enum as its callers use it; no caller names a member, so none is written.
+namespace Windows.UI.Xaml.Media.Imaging
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Media.Imaging.DecodePixelType>")]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.UI.Xaml.Media.Imaging.DecodePixelType>))]
+    [global::ABI.Windows.UI.Xaml.Media.Imaging.DecodePixelTypeComWrappersMarshallerAttribute]
+    public enum DecodePixelType
+    {
+    }
+}
