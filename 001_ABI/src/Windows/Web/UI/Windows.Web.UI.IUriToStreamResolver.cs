@@ -1,7 +1,0 @@
-// Written from its callers: they name the interface and use none of its members.
-namespace Windows.Web.UI
-{
-    public interface IUriToStreamResolver
-    {
-    }
-}
