@@ -1119,5 +1119,650 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.ApplicationModel.Wallet.System.IWalletManagerSystemStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Wallet_System_IWalletManagerSystemStatics = FromName("Windows.ApplicationModel.Wallet.System.IWalletManagerSystemStatics");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IAppointmentsProviderShowTimeFrameActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IBackgroundActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IBarcodeScannerPreviewActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ICachedFileUpdaterActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ICameraSettingsActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ICameraSettingsActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.ICameraSettingsActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ICommandLineActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ICommandLineActivationOperation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ICommandLineActivationOperation = FromName("Windows.ApplicationModel.Activation.ICommandLineActivationOperation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactCallActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IContactCallActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IContactCallActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactMapActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IContactMapActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IContactMapActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactMessageActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IContactMessageActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IContactMessageActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactPanelActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IContactPanelActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IContactPanelActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactPickerActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IContactPickerActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IContactPickerActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactPostActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IContactPostActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IContactPostActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactVideoCallActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IContactVideoCallActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IContactVideoCallActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactsProviderActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IContactsProviderActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IContactsProviderActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IDeviceActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IDeviceActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IDeviceActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IDevicePairingActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IDevicePairingActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IDevicePairingActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IDialReceiverActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IDialReceiverActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IDialReceiverActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IFileActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IFileActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IFileActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IFileOpenPickerActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IFileOpenPickerActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IFileOpenPickerActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IFileOpenPickerContinuationEventArgs = FromName("Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IFileSavePickerActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IFileSavePickerContinuationEventArgs = FromName("Windows.ApplicationModel.Activation.IFileSavePickerContinuationEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IFolderPickerContinuationEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IFolderPickerContinuationEventArgs = FromName("Windows.ApplicationModel.Activation.IFolderPickerContinuationEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ILaunchActivatedEventArgs2 = FromName("Windows.ApplicationModel.Activation.ILaunchActivatedEventArgs2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ILockScreenActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ILockScreenActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.ILockScreenActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ILockScreenCallActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ILockScreenCallActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.ILockScreenCallActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IPhoneCallActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IPhoneCallActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IPhoneCallActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IPickerReturnedActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IPickerReturnedActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IPickerReturnedActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IPrelaunchActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IPrelaunchActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IPrelaunchActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IPrint3DWorkflowActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IPrint3DWorkflowActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IPrint3DWorkflowActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IPrintTaskSettingsActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IPrintTaskSettingsActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IPrintTaskSettingsActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IProtocolActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IProtocolActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IProtocolActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IProtocolForResultsActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IProtocolForResultsActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IProtocolForResultsActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IRestrictedLaunchActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IRestrictedLaunchActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IRestrictedLaunchActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ISearchActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ISearchActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.ISearchActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IShareTargetActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IShareTargetActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IShareTargetActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ISplashScreen</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ISplashScreen = FromName("Windows.ApplicationModel.Activation.ISplashScreen");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IStartupTaskActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IStartupTaskActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IStartupTaskActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.ITileActivatedInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_ITileActivatedInfo = FromName("Windows.ApplicationModel.Activation.ITileActivatedInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IToastNotificationActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IToastNotificationActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IToastNotificationActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IUserDataAccountProviderActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IUserDataAccountProviderActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IVoiceCommandActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IVoiceCommandActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IWalletActionActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IWalletActionActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IWalletActionActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IWebAccountProviderActivatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IWebAccountProviderActivatedEventArgs = FromName("Windows.ApplicationModel.Activation.IWebAccountProviderActivatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IWebAuthenticationBrokerContinuationEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IWebAuthenticationBrokerContinuationEventArgs = FromName("Windows.ApplicationModel.Activation.IWebAuthenticationBrokerContinuationEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtension</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtension = FromName("Windows.ApplicationModel.AppExtensions.IAppExtension");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtensionCatalog = FromName("Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtensionPackageInstalledEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtensionPackageInstalledEventArgs = FromName("Windows.ApplicationModel.AppExtensions.IAppExtensionPackageInstalledEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtensionPackageStatusChangedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtensionPackageStatusChangedEventArgs = FromName("Windows.ApplicationModel.AppExtensions.IAppExtensionPackageStatusChangedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtensionPackageUninstallingEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtensionPackageUninstallingEventArgs = FromName("Windows.ApplicationModel.AppExtensions.IAppExtensionPackageUninstallingEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceClosedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceClosedEventArgs = FromName("Windows.ApplicationModel.AppService.IAppServiceClosedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceConnection</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceConnection = FromName("Windows.ApplicationModel.AppService.IAppServiceConnection");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceDeferral</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceDeferral = FromName("Windows.ApplicationModel.AppService.IAppServiceDeferral");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceRequest = FromName("Windows.ApplicationModel.AppService.IAppServiceRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceRequestReceivedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceRequestReceivedEventArgs = FromName("Windows.ApplicationModel.AppService.IAppServiceRequestReceivedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceResponse</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceResponse = FromName("Windows.ApplicationModel.AppService.IAppServiceResponse");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceTriggerDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails = FromName("Windows.ApplicationModel.AppService.IAppServiceTriggerDetails");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IStatelessAppServiceResponse</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IStatelessAppServiceResponse = FromName("Windows.ApplicationModel.AppService.IStatelessAppServiceResponse");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.IAppointmentCalendar</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_IAppointmentCalendar = FromName("Windows.ApplicationModel.Appointments.IAppointmentCalendar");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.IAppointmentParticipant</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_IAppointmentParticipant = FromName("Windows.ApplicationModel.Appointments.IAppointmentParticipant");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.IAppointmentStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_IAppointmentStore = FromName("Windows.ApplicationModel.Appointments.IAppointmentStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.IAppointmentStoreChange</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_IAppointmentStoreChange = FromName("Windows.ApplicationModel.Appointments.IAppointmentStoreChange");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.AppointmentsProvider.IAddAppointmentOperation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_AppointmentsProvider_IAddAppointmentOperation = FromName("Windows.ApplicationModel.Appointments.AppointmentsProvider.IAddAppointmentOperation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.AppointmentsProvider.IRemoveAppointmentOperation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_AppointmentsProvider_IRemoveAppointmentOperation = FromName("Windows.ApplicationModel.Appointments.AppointmentsProvider.IRemoveAppointmentOperation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.AppointmentsProvider.IReplaceAppointmentOperation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_AppointmentsProvider_IReplaceAppointmentOperation = FromName("Windows.ApplicationModel.Appointments.AppointmentsProvider.IReplaceAppointmentOperation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Background.IDeviceWatcherTrigger</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Background_IDeviceWatcherTrigger = FromName("Windows.ApplicationModel.Background.IDeviceWatcherTrigger");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Background.IStorageLibraryContentChangedTrigger</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Background_IStorageLibraryContentChangedTrigger = FromName("Windows.ApplicationModel.Background.IStorageLibraryContentChangedTrigger");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneCall</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneCall = FromName("Windows.ApplicationModel.Calls.IPhoneCall");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneLine</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneLine = FromName("Windows.ApplicationModel.Calls.IPhoneLine");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneLineCellularDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneLineCellularDetails = FromName("Windows.ApplicationModel.Calls.IPhoneLineCellularDetails");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneLineConfiguration</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneLineConfiguration = FromName("Windows.ApplicationModel.Calls.IPhoneLineConfiguration");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneLineDialResult</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneLineDialResult = FromName("Windows.ApplicationModel.Calls.IPhoneLineDialResult");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneLineTransportDevice</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneLineTransportDevice = FromName("Windows.ApplicationModel.Calls.IPhoneLineTransportDevice");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneLineWatcher</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneLineWatcher = FromName("Windows.ApplicationModel.Calls.IPhoneLineWatcher");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneLineWatcherEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneLineWatcherEventArgs = FromName("Windows.ApplicationModel.Calls.IPhoneLineWatcherEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneVoicemail</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneVoicemail = FromName("Windows.ApplicationModel.Calls.IPhoneVoicemail");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IVoipCallCoordinator</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IVoipCallCoordinator = FromName("Windows.ApplicationModel.Calls.IVoipCallCoordinator");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Chat.IChatCapabilities</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Chat_IChatCapabilities = FromName("Windows.ApplicationModel.Chat.IChatCapabilities");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Chat.IChatConversation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Chat_IChatConversation = FromName("Windows.ApplicationModel.Chat.IChatConversation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Chat.IChatMessageStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Chat_IChatMessageStore = FromName("Windows.ApplicationModel.Chat.IChatMessageStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Chat.IChatMessageTransport</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Chat_IChatMessageTransport = FromName("Windows.ApplicationModel.Chat.IChatMessageTransport");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Chat.IRcsEndUserMessage</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Chat_IRcsEndUserMessage = FromName("Windows.ApplicationModel.Chat.IRcsEndUserMessage");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Chat.IRcsTransportConfiguration</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Chat_IRcsTransportConfiguration = FromName("Windows.ApplicationModel.Chat.IRcsTransportConfiguration");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IAggregateContactManager</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IAggregateContactManager = FromName("Windows.ApplicationModel.Contacts.IAggregateContactManager");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactAnnotationList</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactAnnotationList = FromName("Windows.ApplicationModel.Contacts.IContactAnnotationList");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactGroup</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactGroup = FromName("Windows.ApplicationModel.Contacts.IContactGroup");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactInformation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactInformation = FromName("Windows.ApplicationModel.Contacts.IContactInformation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactJobInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactJobInfo = FromName("Windows.ApplicationModel.Contacts.IContactJobInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactList</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactList = FromName("Windows.ApplicationModel.Contacts.IContactList");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactListLimitedWriteOperations</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactListLimitedWriteOperations = FromName("Windows.ApplicationModel.Contacts.IContactListLimitedWriteOperations");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactListSyncConstraints</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactListSyncConstraints = FromName("Windows.ApplicationModel.Contacts.IContactListSyncConstraints");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactListSyncManager</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactListSyncManager = FromName("Windows.ApplicationModel.Contacts.IContactListSyncManager");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactManagerForUser</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactManagerForUser = FromName("Windows.ApplicationModel.Contacts.IContactManagerForUser");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactMatchReason</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactMatchReason = FromName("Windows.ApplicationModel.Contacts.IContactMatchReason");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactPanel</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactPanel = FromName("Windows.ApplicationModel.Contacts.IContactPanel");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactPanelClosingEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactPanelClosingEventArgs = FromName("Windows.ApplicationModel.Contacts.IContactPanelClosingEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactPanelLaunchFullAppRequestedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactPanelLaunchFullAppRequestedEventArgs = FromName("Windows.ApplicationModel.Contacts.IContactPanelLaunchFullAppRequestedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactQueryTextSearch</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactQueryTextSearch = FromName("Windows.ApplicationModel.Contacts.IContactQueryTextSearch");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactReader</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactReader = FromName("Windows.ApplicationModel.Contacts.IContactReader");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactStore = FromName("Windows.ApplicationModel.Contacts.IContactStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactStoreNotificationTriggerDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactStoreNotificationTriggerDetails = FromName("Windows.ApplicationModel.Contacts.IContactStoreNotificationTriggerDetails");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IPinnedContactIdsQueryResult = FromName("Windows.ApplicationModel.Contacts.IPinnedContactIdsQueryResult");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IPinnedContactManager</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IPinnedContactManager = FromName("Windows.ApplicationModel.Contacts.IPinnedContactManager");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactDataProviderConnection = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderConnection");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactDataProviderTriggerDetails = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactDataProviderTriggerDetails");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactListCreateOrUpdateContactRequest = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequestEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactListCreateOrUpdateContactRequestEventArgs = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactListCreateOrUpdateContactRequestEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactListDeleteContactRequest = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactListDeleteContactRequestEventArgs = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactListServerSearchReadBatchRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactListServerSearchReadBatchRequest = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactListServerSearchReadBatchRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactListServerSearchReadBatchRequestEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactListServerSearchReadBatchRequestEventArgs = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactListServerSearchReadBatchRequestEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactListSyncManagerSyncRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactListSyncManagerSyncRequest = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactListSyncManagerSyncRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.DataProvider.IContactListSyncManagerSyncRequestEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_DataProvider_IContactListSyncManagerSyncRequestEventArgs = FromName("Windows.ApplicationModel.Contacts.DataProvider.IContactListSyncManagerSyncRequestEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.Provider.IContactPickerUI</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_Provider_IContactPickerUI = FromName("Windows.ApplicationModel.Contacts.Provider.IContactPickerUI");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.Provider.IContactRemovedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_Provider_IContactRemovedEventArgs = FromName("Windows.ApplicationModel.Contacts.Provider.IContactRemovedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_ConversationalAgent_IConversationalAgentSessionInterruptedEventArgs = FromName("Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSessionInterruptedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_ConversationalAgent_IConversationalAgentSignalDetectedEventArgs = FromName("Windows.ApplicationModel.ConversationalAgent.IConversationalAgentSignalDetectedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplicationViewTitleBar = FromName("Windows.ApplicationModel.Core.ICoreApplicationViewTitleBar");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.DataTransfer.IDataPackageView</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_DataTransfer_IDataPackageView = FromName("Windows.ApplicationModel.DataTransfer.IDataPackageView");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragUIOverride</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragUIOverride = FromName("Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragUIOverride");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation = FromName("Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailConversation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailConversation = FromName("Windows.ApplicationModel.Email.IEmailConversation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailConversationBatch</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailConversationBatch = FromName("Windows.ApplicationModel.Email.IEmailConversationBatch");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailConversationReader</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailConversationReader = FromName("Windows.ApplicationModel.Email.IEmailConversationReader");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailFolder</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailFolder = FromName("Windows.ApplicationModel.Email.IEmailFolder");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailItemCounts</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailItemCounts = FromName("Windows.ApplicationModel.Email.IEmailItemCounts");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailbox</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailbox = FromName("Windows.ApplicationModel.Email.IEmailMailbox");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxAction</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxAction = FromName("Windows.ApplicationModel.Email.IEmailMailboxAction");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxAutoReply</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxAutoReply = FromName("Windows.ApplicationModel.Email.IEmailMailboxAutoReply");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxCapabilities</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxCapabilities = FromName("Windows.ApplicationModel.Email.IEmailMailboxCapabilities");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxChange</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxChange = FromName("Windows.ApplicationModel.Email.IEmailMailboxChange");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxChangeReader</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxChangeReader = FromName("Windows.ApplicationModel.Email.IEmailMailboxChangeReader");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxChangeTracker</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxChangeTracker = FromName("Windows.ApplicationModel.Email.IEmailMailboxChangeTracker");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxChangedDeferral</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxChangedDeferral = FromName("Windows.ApplicationModel.Email.IEmailMailboxChangedDeferral");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxChangedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxChangedEventArgs = FromName("Windows.ApplicationModel.Email.IEmailMailboxChangedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxCreateFolderResult</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxCreateFolderResult = FromName("Windows.ApplicationModel.Email.IEmailMailboxCreateFolderResult");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxPolicies</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxPolicies = FromName("Windows.ApplicationModel.Email.IEmailMailboxPolicies");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMailboxSyncManager</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMailboxSyncManager = FromName("Windows.ApplicationModel.Email.IEmailMailboxSyncManager");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailManagerForUser</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailManagerForUser = FromName("Windows.ApplicationModel.Email.IEmailManagerForUser");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMessageBatch</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMessageBatch = FromName("Windows.ApplicationModel.Email.IEmailMessageBatch");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailMessageReader</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailMessageReader = FromName("Windows.ApplicationModel.Email.IEmailMessageReader");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailQueryTextSearch</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailQueryTextSearch = FromName("Windows.ApplicationModel.Email.IEmailQueryTextSearch");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailStore = FromName("Windows.ApplicationModel.Email.IEmailStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailStoreNotificationTriggerDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailStoreNotificationTriggerDetails = FromName("Windows.ApplicationModel.Email.IEmailStoreNotificationTriggerDetails");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailDataProviderConnection</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailDataProviderConnection = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailDataProviderConnection");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailDataProviderTriggerDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailDataProviderTriggerDetails = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailDataProviderTriggerDetails");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxCreateFolderRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxCreateFolderRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxCreateFolderRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxDeleteFolderRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxDeleteFolderRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxDeleteFolderRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxDownloadAttachmentRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxDownloadAttachmentRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxDownloadAttachmentRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxDownloadMessageRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxDownloadMessageRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxDownloadMessageRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxEmptyFolderRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxEmptyFolderRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxEmptyFolderRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxSetAutoReplySettingsRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxSetAutoReplySettingsRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxSetAutoReplySettingsRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxUpdateMeetingResponseRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxUpdateMeetingResponseRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxUpdateMeetingResponseRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxValidateCertificatesRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxValidateCertificatesRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxValidateCertificatesRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.LockScreen.ILockScreenInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_LockScreen_ILockScreenInfo = FromName("Windows.ApplicationModel.LockScreen.ILockScreenInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.LockScreen.ILockScreenUnlockingDeferral</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_LockScreen_ILockScreenUnlockingDeferral = FromName("Windows.ApplicationModel.LockScreen.ILockScreenUnlockingDeferral");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.LockScreen.ILockScreenUnlockingEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_LockScreen_ILockScreenUnlockingEventArgs = FromName("Windows.ApplicationModel.LockScreen.ILockScreenUnlockingEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.PackageExtensions.IPackageExtension</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_PackageExtensions_IPackageExtension = FromName("Windows.ApplicationModel.PackageExtensions.IPackageExtension");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.PackageExtensions.IPackageExtensionCatalog</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_PackageExtensions_IPackageExtensionCatalog = FromName("Windows.ApplicationModel.PackageExtensions.IPackageExtensionCatalog");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageInstalledEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_PackageExtensions_IPackageExtensionPackageInstalledEventArgs = FromName("Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageInstalledEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageStatusChangedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_PackageExtensions_IPackageExtensionPackageStatusChangedEventArgs = FromName("Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageStatusChangedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageUninstallingEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_PackageExtensions_IPackageExtensionPackageUninstallingEventArgs = FromName("Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageUninstallingEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageUpdatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_PackageExtensions_IPackageExtensionPackageUpdatedEventArgs = FromName("Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageUpdatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageUpdatingEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_PackageExtensions_IPackageExtensionPackageUpdatingEventArgs = FromName("Windows.ApplicationModel.PackageExtensions.IPackageExtensionPackageUpdatingEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Payments_IPaymentRequestSubmitResult = FromName("Windows.ApplicationModel.Payments.IPaymentRequestSubmitResult");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Payments.IPaymentResponse</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Payments_IPaymentResponse = FromName("Windows.ApplicationModel.Payments.IPaymentResponse");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Payments.Provider.IPaymentAppCanMakePaymentTriggerDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Payments_Provider_IPaymentAppCanMakePaymentTriggerDetails = FromName("Windows.ApplicationModel.Payments.Provider.IPaymentAppCanMakePaymentTriggerDetails");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Payments.Provider.IPaymentAppManager</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Payments_Provider_IPaymentAppManager = FromName("Windows.ApplicationModel.Payments.Provider.IPaymentAppManager");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Payments.Provider.IPaymentTransaction</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Payments_Provider_IPaymentTransaction = FromName("Windows.ApplicationModel.Payments.Provider.IPaymentTransaction");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Payments.Provider.IPaymentTransactionAcceptResult</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Payments_Provider_IPaymentTransactionAcceptResult = FromName("Windows.ApplicationModel.Payments.Provider.IPaymentTransactionAcceptResult");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.IStartupAppInfoPreview</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_IStartupAppInfoPreview = FromName("Windows.ApplicationModel.Preview.IStartupAppInfoPreview");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.IStartupAppsManagerPreview</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_IStartupAppsManagerPreview = FromName("Windows.ApplicationModel.Preview.IStartupAppsManagerPreview");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Holographic.IHolographicKeyboardPlacementOverridePreview</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreview = FromName("Windows.ApplicationModel.Preview.Holographic.IHolographicKeyboardPlacementOverridePreview");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.InkWorkspace.IInkWorkspaceHostedAppManager</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_InkWorkspace_IInkWorkspaceHostedAppManager = FromName("Windows.ApplicationModel.Preview.InkWorkspace.IInkWorkspaceHostedAppManager");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Notes.INotePlacementChangedPreviewEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Notes_INotePlacementChangedPreviewEventArgs = FromName("Windows.ApplicationModel.Preview.Notes.INotePlacementChangedPreviewEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Notes.INoteVisibilityChangedPreviewEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Notes_INoteVisibilityChangedPreviewEventArgs = FromName("Windows.ApplicationModel.Preview.Notes.INoteVisibilityChangedPreviewEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Notes.INotesWindowManagerPreview</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview = FromName("Windows.ApplicationModel.Preview.Notes.INotesWindowManagerPreview");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Resources.Core.INamedResource</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Resources_Core_INamedResource = FromName("Windows.ApplicationModel.Resources.Core.INamedResource");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Resources.Core.IResourceManager</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Resources_Core_IResourceManager = FromName("Windows.ApplicationModel.Resources.Core.IResourceManager");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Resources.Core.IResourceMap</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Resources_Core_IResourceMap = FromName("Windows.ApplicationModel.Resources.Core.IResourceMap");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Resources.Core.IResourceQualifier</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Resources_Core_IResourceQualifier = FromName("Windows.ApplicationModel.Resources.Core.IResourceQualifier");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Resources.Management.IIndexedResourceCandidate</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Resources_Management_IIndexedResourceCandidate = FromName("Windows.ApplicationModel.Resources.Management.IIndexedResourceCandidate");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Resources.Management.IIndexedResourceQualifier</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Resources_Management_IIndexedResourceQualifier = FromName("Windows.ApplicationModel.Resources.Management.IIndexedResourceQualifier");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPane</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPane = FromName("Windows.ApplicationModel.Search.ISearchPane");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPaneQueryLinguisticDetails</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPaneQueryLinguisticDetails = FromName("Windows.ApplicationModel.Search.ISearchPaneQueryLinguisticDetails");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPaneQuerySubmittedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPaneQuerySubmittedEventArgs = FromName("Windows.ApplicationModel.Search.ISearchPaneQuerySubmittedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPaneResultSuggestionChosenEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPaneResultSuggestionChosenEventArgs = FromName("Windows.ApplicationModel.Search.ISearchPaneResultSuggestionChosenEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPaneSuggestionsRequest = FromName("Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequestDeferral</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPaneSuggestionsRequestDeferral = FromName("Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequestDeferral");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequestedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPaneSuggestionsRequestedEventArgs = FromName("Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequestedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPaneVisibilityChangedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPaneVisibilityChangedEventArgs = FromName("Windows.ApplicationModel.Search.ISearchPaneVisibilityChangedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchSuggestionCollection</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchSuggestionCollection = FromName("Windows.ApplicationModel.Search.ISearchSuggestionCollection");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchSuggestionsRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchSuggestionsRequest = FromName("Windows.ApplicationModel.Search.ISearchSuggestionsRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchSuggestionsRequestDeferral</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchSuggestionsRequestDeferral = FromName("Windows.ApplicationModel.Search.ISearchSuggestionsRequestDeferral");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.Core.IRequestingFocusOnKeyboardInputEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_Core_IRequestingFocusOnKeyboardInputEventArgs = FromName("Windows.ApplicationModel.Search.Core.IRequestingFocusOnKeyboardInputEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.Core.ISearchSuggestion</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_Core_ISearchSuggestion = FromName("Windows.ApplicationModel.Search.Core.ISearchSuggestion");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.Core.ISearchSuggestionsRequestedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_Core_ISearchSuggestionsRequestedEventArgs = FromName("Windows.ApplicationModel.Search.Core.ISearchSuggestionsRequestedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.SocialInfo.ISocialFeedContent</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_SocialInfo_ISocialFeedContent = FromName("Windows.ApplicationModel.SocialInfo.ISocialFeedContent");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.SocialInfo.ISocialUserInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_SocialInfo_ISocialUserInfo = FromName("Windows.ApplicationModel.SocialInfo.ISocialUserInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.LicenseManagement.ILicenseSatisfactionInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_LicenseManagement_ILicenseSatisfactionInfo = FromName("Windows.ApplicationModel.Store.LicenseManagement.ILicenseSatisfactionInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.Preview.IStorePreviewSkuInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_Preview_IStorePreviewSkuInfo = FromName("Windows.ApplicationModel.Store.Preview.IStorePreviewSkuInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallStatus</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallStatus = FromName("Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallStatus");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.Preview.InstallControl.IGetEntitlementResult</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_Preview_InstallControl_IGetEntitlementResult = FromName("Windows.ApplicationModel.Store.Preview.InstallControl.IGetEntitlementResult");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserActivities.IUserActivityContentInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserActivities_IUserActivityContentInfo = FromName("Windows.ApplicationModel.UserActivities.IUserActivityContentInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerForUser</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountManagerForUser = FromName("Windows.ApplicationModel.UserDataAccounts.IUserDataAccountManagerForUser");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountStore = FromName("Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStoreChangedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataAccounts_IUserDataAccountStoreChangedEventArgs = FromName("Windows.ApplicationModel.UserDataAccounts.IUserDataAccountStoreChangedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataTasks.IUserDataTaskBatch</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataTasks_IUserDataTaskBatch = FromName("Windows.ApplicationModel.UserDataTasks.IUserDataTaskBatch");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataTasks.IUserDataTaskList</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataTasks_IUserDataTaskList = FromName("Windows.ApplicationModel.UserDataTasks.IUserDataTaskList");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataTasks.IUserDataTaskListLimitedWriteOperations</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataTasks_IUserDataTaskListLimitedWriteOperations = FromName("Windows.ApplicationModel.UserDataTasks.IUserDataTaskListLimitedWriteOperations");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderConnection</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataTasks_DataProvider_IUserDataTaskDataProviderConnection = FromName("Windows.ApplicationModel.UserDataTasks.DataProvider.IUserDataTaskDataProviderConnection");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.VoiceCommands.IVoiceCommandServiceConnection</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_VoiceCommands_IVoiceCommandServiceConnection = FromName("Windows.ApplicationModel.VoiceCommands.IVoiceCommandServiceConnection");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Wallet.IWalletItemStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Wallet_IWalletItemStore = FromName("Windows.ApplicationModel.Wallet.IWalletItemStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Wallet_System_IWalletItemSystemStore = FromName("Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore");
     }
 }

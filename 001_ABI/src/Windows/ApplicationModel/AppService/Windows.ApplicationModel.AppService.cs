@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.AppService
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     public static partial class AppServiceCatalog
     {
-        public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.AppService.AppInfo>> FindAppServiceProvidersAsync(string appServiceName) => global::ABI.Windows.ApplicationModel.AppService.IAppServiceCatalogStaticsMethods.FindAppServiceProvidersAsync(_objRef_Windows_ApplicationModel_AppService_IAppServiceCatalogStatics, appServiceName);
+        public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.AppInfo>> FindAppServiceProvidersAsync(string appServiceName) => global::ABI.Windows.ApplicationModel.AppService.IAppServiceCatalogStaticsMethods.FindAppServiceProvidersAsync(_objRef_Windows_ApplicationModel_AppService_IAppServiceCatalogStatics, appServiceName);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppService_IAppServiceCatalogStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.AppService.AppServiceCatalog", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppService_IAppServiceCatalogStatics);
     }

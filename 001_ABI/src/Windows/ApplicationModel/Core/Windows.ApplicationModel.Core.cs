@@ -25,7 +25,7 @@ namespace Windows.ApplicationModel.Core
         {
             return global::ABI.Windows.ApplicationModel.Core.IAppListEntry3Methods.LaunchForUserAsync(_objRef_Windows_ApplicationModel_Core_IAppListEntry3, user);
         }
-        public global::Windows.ApplicationModel.Core.AppInfo AppInfo
+        public global::Windows.ApplicationModel.AppInfo AppInfo
         {
             get => global::ABI.Windows.ApplicationModel.Core.IAppListEntry4Methods.AppInfo(_objRef_Windows_ApplicationModel_Core_IAppListEntry4);
         }

@@ -50,12 +50,12 @@ namespace ABI.Windows.ApplicationModel.Core
             => (global::Windows.ApplicationModel.Core.AppListEntry)WindowsRuntimeObjectMarshaller.ConvertToManaged<AppListEntryComWrappersCallback>(value);
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class AppListEntryComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class AppListEntryComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
@@ -74,7 +74,7 @@ namespace ABI.Windows.ApplicationModel.Core
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
     [global::Windows.Foundation.Metadata.StaticAbiClassAttribute(typeof(global::ABI.Windows.ApplicationModel.Core.AppRestartFailureReasonMarshaller))]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class AppRestartFailureReasonComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
         public override unsafe void* GetOrCreateComInterfaceForObject(object value)
@@ -152,12 +152,12 @@ namespace ABI.Windows.ApplicationModel.Core
             => (global::Windows.ApplicationModel.Core.CoreApplicationView)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreApplicationViewComWrappersCallback>(value);
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class CoreApplicationViewComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class CoreApplicationViewComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
@@ -190,12 +190,12 @@ namespace ABI.Windows.ApplicationModel.Core
             => (global::Windows.ApplicationModel.Core.CoreApplicationViewTitleBar)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreApplicationViewTitleBarComWrappersCallback>(value);
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class CoreApplicationViewTitleBarComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class CoreApplicationViewTitleBarComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
@@ -228,12 +228,12 @@ namespace ABI.Windows.ApplicationModel.Core
             => (global::Windows.ApplicationModel.Core.HostedViewClosingEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<HostedViewClosingEventArgsComWrappersCallback>(value);
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class HostedViewClosingEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class HostedViewClosingEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }

@@ -83,7 +83,7 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         /// A read-only view that may be empty, so loops over it should not assume at least one
         /// invitee.
         /// </summary>
-        global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Appointments.DataProvider.AppointmentInvitee> Invitees
+        global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Appointments.AppointmentInvitee> Invitees
         {
              get;
         }

@@ -15,7 +15,7 @@ namespace Windows.ApplicationModel.Calls.Background
         {
             return false;
         }
-        public bool HasLinePropertyChanged(global::Windows.ApplicationModel.Calls.PhoneLineProperties lineProperty)
+        public bool HasLinePropertyChanged(global::Windows.ApplicationModel.Calls.Background.PhoneLineProperties lineProperty)
         {
             return global::ABI.Windows.ApplicationModel.Calls.Background.IPhoneLineChangedTriggerDetailsMethods.HasLinePropertyChanged(_objRef_Windows_ApplicationModel_Calls_Background_IPhoneLineChangedTriggerDetails, lineProperty);
         }

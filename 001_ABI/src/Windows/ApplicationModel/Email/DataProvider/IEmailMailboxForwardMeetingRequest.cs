@@ -19,7 +19,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         string EmailMailboxId { get; }
         string EmailMessageId { get; }
         string ForwardHeader { get; }
-        global::Windows.ApplicationModel.Email.DataProvider.EmailMessageBodyKind ForwardHeaderType { get; }
+        global::Windows.ApplicationModel.Email.EmailMessageBodyKind ForwardHeaderType { get; }
         global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Email.EmailRecipient> Recipients { get; }
         string Subject { get; }
     }

@@ -39,10 +39,10 @@ namespace Windows.ApplicationModel.Email.DataProvider
         protected override bool IsOverridableInterface(in global::System.Guid iid)
             => false;
 
-        public global::Windows.Foundation.IAsyncAction ReportCompletedAsync(global::Windows.ApplicationModel.Email.DataProvider.EmailFolder folder)
+        public global::Windows.Foundation.IAsyncAction ReportCompletedAsync(global::Windows.ApplicationModel.Email.EmailFolder folder)
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxCreateFolderRequestMethods.ReportCompletedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxCreateFolderRequest, folder);
 
-        public global::Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxCreateFolderStatus status)
+        public global::Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Email.EmailMailboxCreateFolderStatus status)
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxCreateFolderRequestMethods.ReportFailedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxCreateFolderRequest, status);
 
         public string EmailMailboxId
@@ -99,7 +99,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         public global::Windows.Foundation.IAsyncAction ReportCompletedAsync()
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxDeleteFolderRequestMethods.ReportCompletedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxDeleteFolderRequest);
 
-        public global::Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxDeleteFolderStatus status)
+        public global::Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Email.EmailMailboxDeleteFolderStatus status)
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxDeleteFolderRequestMethods.ReportFailedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxDeleteFolderRequest, status);
 
         public string EmailFolderId
@@ -264,7 +264,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         public global::Windows.Foundation.IAsyncAction ReportCompletedAsync()
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxEmptyFolderRequestMethods.ReportCompletedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxEmptyFolderRequest);
 
-        public global::Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxEmptyFolderStatus status)
+        public global::Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Email.EmailMailboxEmptyFolderStatus status)
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxEmptyFolderRequestMethods.ReportFailedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxEmptyFolderRequest, status);
 
         public string EmailFolderId
@@ -333,10 +333,10 @@ namespace Windows.ApplicationModel.Email.DataProvider
         public string ForwardHeader
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxForwardMeetingRequestMethods.ForwardHeader(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxForwardMeetingRequest);
 
-        public global::Windows.ApplicationModel.Email.DataProvider.EmailMessageBodyKind ForwardHeaderType
+        public global::Windows.ApplicationModel.Email.EmailMessageBodyKind ForwardHeaderType
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxForwardMeetingRequestMethods.ForwardHeaderType(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxForwardMeetingRequest);
 
-        public global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Email.DataProvider.EmailRecipient> Recipients
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Email.EmailRecipient> Recipients
             => ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxForwardMeetingRequestMethods.Recipients(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxForwardMeetingRequest);
 
         public string Subject

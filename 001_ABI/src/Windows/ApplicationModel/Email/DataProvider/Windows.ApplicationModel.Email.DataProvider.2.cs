@@ -19,7 +19,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         {
             return global::ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxSetAutoReplySettingsRequestMethods.ReportFailedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxSetAutoReplySettingsRequest);
         }
-        public global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxAutoReplySettings AutoReplySettings
+        public global::Windows.ApplicationModel.Email.EmailMailboxAutoReplySettings AutoReplySettings
         {
             get => global::ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxSetAutoReplySettingsRequestMethods.AutoReplySettings(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxSetAutoReplySettingsRequest);
         }
@@ -135,7 +135,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         {
             get => global::ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxUpdateMeetingResponseRequestMethods.EmailMessageId(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxUpdateMeetingResponseRequest);
         }
-        public global::Windows.ApplicationModel.Email.DataProvider.EmailMeetingResponseType Response
+        public global::Windows.ApplicationModel.Email.EmailMeetingResponseType Response
         {
             get => global::ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxUpdateMeetingResponseRequestMethods.Response(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxUpdateMeetingResponseRequest);
         }
@@ -185,7 +185,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         internal EmailMailboxValidateCertificatesRequest(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
-        public global::Windows.Foundation.IAsyncAction ReportCompletedAsync(global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Email.DataProvider.EmailCertificateValidationStatus> validationStatuses)
+        public global::Windows.Foundation.IAsyncAction ReportCompletedAsync(global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Email.EmailCertificateValidationStatus> validationStatuses)
         {
             return global::ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxValidateCertificatesRequestMethods.ReportCompletedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxValidateCertificatesRequest, validationStatuses);
         }

@@ -45,7 +45,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
-        public Windows.Foundation.IAsyncAction ReportCompletedAsync(global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxAutoReplySettings autoReplySettings)
+        public Windows.Foundation.IAsyncAction ReportCompletedAsync(global::Windows.ApplicationModel.Email.EmailMailboxAutoReplySettings autoReplySettings)
         {
             return ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxGetAutoReplySettingsRequestMethods.ReportCompletedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxGetAutoReplySettingsRequest, autoReplySettings);
         }
@@ -61,7 +61,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
             }
         }
 
-        public global::Windows.ApplicationModel.Email.DataProvider.EmailMailboxAutoReplyMessageResponseKind RequestedFormat
+        public global::Windows.ApplicationModel.Email.EmailMailboxAutoReplyMessageResponseKind RequestedFormat
         {
             get
             {
@@ -294,7 +294,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         protected override bool HasUnwrappableNativeObjectReference { get => true; }
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
 
-        public Windows.Foundation.IAsyncAction ReportCompletedAsync(global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Email.DataProvider.EmailRecipientResolutionResult> resolutionResults)
+        public Windows.Foundation.IAsyncAction ReportCompletedAsync(global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Email.EmailRecipientResolutionResult> resolutionResults)
         {
             return ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxResolveRecipientsRequestMethods.ReportCompletedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxResolveRecipientsRequest, resolutionResults);
         }
@@ -369,7 +369,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         {
             return ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxServerSearchReadBatchRequestMethods.ReportCompletedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxServerSearchReadBatchRequest);
         }
-        public Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Email.DataProvider.EmailBatchStatus batchStatus)
+        public Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Email.EmailBatchStatus batchStatus)
         {
             return ABI.Windows.ApplicationModel.Email.DataProvider.IEmailMailboxServerSearchReadBatchRequestMethods.ReportFailedAsync(_objRef_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxServerSearchReadBatchRequest, batchStatus);
         }
@@ -389,7 +389,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
             }
         }
 
-        public global::Windows.ApplicationModel.Email.DataProvider.EmailQueryOptions Options
+        public global::Windows.ApplicationModel.Email.EmailQueryOptions Options
         {
             get
             {

@@ -21,7 +21,7 @@ namespace Windows.ApplicationModel.Payments.Provider
     }
     public sealed partial class PaymentAppCanMakePaymentTriggerDetails
     {
-        public void ReportCanMakePaymentResult(global::Windows.ApplicationModel.Payments.Provider.PaymentCanMakePaymentResult value) => ABI.Windows.ApplicationModel.Payments.Provider.IPaymentAppCanMakePaymentTriggerDetailsMethods.ReportCanMakePaymentResult(_objRef_Windows_ApplicationModel_Payments_Provider_IPaymentAppCanMakePaymentTriggerDetails, value);
+        public void ReportCanMakePaymentResult(global::Windows.ApplicationModel.Payments.PaymentCanMakePaymentResult value) => ABI.Windows.ApplicationModel.Payments.Provider.IPaymentAppCanMakePaymentTriggerDetailsMethods.ReportCanMakePaymentResult(_objRef_Windows_ApplicationModel_Payments_Provider_IPaymentAppCanMakePaymentTriggerDetails, value);
         public global::Windows.ApplicationModel.Payments.PaymentRequest Request
         {
             get => ABI.Windows.ApplicationModel.Payments.Provider.IPaymentAppCanMakePaymentTriggerDetailsMethods.Request(_objRef_Windows_ApplicationModel_Payments_Provider_IPaymentAppCanMakePaymentTriggerDetails);

@@ -59,7 +59,7 @@ namespace Windows.ApplicationModel.Search.Core
         /// </summary>
         private WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Search_Core_ISearchSuggestionManager => NativeObjectReference;
 
-        public void SetLocalContentSuggestionSettings(global::Windows.ApplicationModel.Search.Core.LocalContentSuggestionSettings settings)
+        public void SetLocalContentSuggestionSettings(global::Windows.ApplicationModel.Search.LocalContentSuggestionSettings settings)
         {
             global::ABI.Windows.ApplicationModel.Search.Core.ISearchSuggestionManagerMethods.SetLocalContentSuggestionSettings(_objRef_Windows_ApplicationModel_Search_Core_ISearchSuggestionManager, settings);
         }
@@ -77,7 +77,7 @@ namespace Windows.ApplicationModel.Search.Core
             global::ABI.Windows.ApplicationModel.Search.Core.ISearchSuggestionManagerMethods.SetQuery(_objRef_Windows_ApplicationModel_Search_Core_ISearchSuggestionManager, queryText, language);
         }
 
-        public void SetQuery(string queryText, string language, global::Windows.ApplicationModel.Search.Core.SearchQueryLinguisticDetails linguisticDetails)
+        public void SetQuery(string queryText, string language, global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails linguisticDetails)
         {
             // Linguistic details travel with the query in one call, so text, language and details
             // reach the native object together rather than through separate setters.

@@ -52,7 +52,7 @@ namespace Windows.ApplicationModel.Search.Core
             }
         }
 
-        public global::Windows.ApplicationModel.Search.Core.SearchQueryLinguisticDetails LinguisticDetails
+        public global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails LinguisticDetails
         {
             get
             {
@@ -75,7 +75,7 @@ namespace Windows.ApplicationModel.Search.Core
         /// The request object is what the handler fills with suggestions; it comes from the native
         /// side on every read.
         /// </summary>
-        public global::Windows.ApplicationModel.Search.Core.SearchSuggestionsRequest Request
+        public global::Windows.ApplicationModel.Search.SearchSuggestionsRequest Request
         {
             get
             {

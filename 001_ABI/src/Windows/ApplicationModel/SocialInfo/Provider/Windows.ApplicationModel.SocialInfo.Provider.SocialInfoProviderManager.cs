@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.SocialInfo.Provider
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.ApplicationModel.SocialInfo.SocialInfoContract), 65536u)]
     public static partial class SocialInfoProviderManager
     {
-        public static global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedUpdater> CreateSocialFeedUpdaterAsync(global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedKind kind, global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedUpdateMode mode, string ownerRemoteId)
+        public static global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedUpdater> CreateSocialFeedUpdaterAsync(global::Windows.ApplicationModel.SocialInfo.SocialFeedKind kind, global::Windows.ApplicationModel.SocialInfo.SocialFeedUpdateMode mode, string ownerRemoteId)
         {
             return global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.CreateSocialFeedUpdaterAsync(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics, kind, mode, ownerRemoteId);
         }
@@ -19,7 +19,7 @@ namespace Windows.ApplicationModel.SocialInfo.Provider
             global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.UpdateBadgeCountValue(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics, itemRemoteId, newCount);
         }
 
-        public static void ReportNewContentAvailable(string contactRemoteId, global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedKind kind)
+        public static void ReportNewContentAvailable(string contactRemoteId, global::Windows.ApplicationModel.SocialInfo.SocialFeedKind kind)
         {
             global::ABI.Windows.ApplicationModel.SocialInfo.Provider.ISocialInfoProviderManagerStaticsMethods.ReportNewContentAvailable(_objRef_Windows_ApplicationModel_SocialInfo_Provider_ISocialInfoProviderManagerStatics, contactRemoteId, kind);
         }

@@ -44,7 +44,7 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
         /// obtained operation reference, not the default interface.
         /// </summary>
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation>.GetInterface() => _objRef_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderOperation.AsValue();
-        public global::Windows.ApplicationModel.UserDataAccounts.Provider.UserDataAccountContentKinds ContentKinds
+        public global::Windows.ApplicationModel.UserDataAccounts.UserDataAccountContentKinds ContentKinds
         {
             get => global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperationMethods.ContentKinds(_objRef_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderAddAccountOperation);
         }

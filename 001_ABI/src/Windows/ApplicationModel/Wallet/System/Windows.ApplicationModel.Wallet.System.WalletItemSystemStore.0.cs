@@ -66,7 +66,7 @@ namespace Windows.ApplicationModel.Wallet.System
         /// <returns>
         /// The installation state of the associated app.
         /// </returns>
-        public global::Windows.ApplicationModel.Wallet.WalletItemAppAssociation GetAppStatusForItem(global::Windows.ApplicationModel.Wallet.WalletItem item) => global::ABI.Windows.ApplicationModel.Wallet.System.IWalletItemSystemStoreMethods.GetAppStatusForItem(_objRef_Windows_ApplicationModel_Wallet_System_IWalletItemSystemStore, item);
+        public global::Windows.ApplicationModel.Wallet.System.WalletItemAppAssociation GetAppStatusForItem(global::Windows.ApplicationModel.Wallet.WalletItem item) => global::ABI.Windows.ApplicationModel.Wallet.System.IWalletItemSystemStoreMethods.GetAppStatusForItem(_objRef_Windows_ApplicationModel_Wallet_System_IWalletItemSystemStore, item);
         /// <summary>
         /// Attempts to launch the associated app for a wallet item.
         /// </summary>

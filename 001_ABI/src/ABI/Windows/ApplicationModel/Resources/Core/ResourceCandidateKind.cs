@@ -11,7 +11,7 @@ using static System.Runtime.InteropServices.ComWrappers;
 
 namespace ABI.Windows.ApplicationModel.Resources.Core;
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceCandidateKind")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceCandidateKind")]
 internal sealed class ResourceCandidateKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
 {
     public override unsafe void* GetOrCreateComInterfaceForObject(object value)
@@ -97,17 +97,17 @@ public static unsafe class ResourceCandidateVectorViewMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceCandidate[]")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceCandidate[]")]
 internal sealed class ResourceCandidateVectorViewComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_global__Windows_ApplicationModel_Resources_Core_ResourceCandidate_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IReadOnlyList_global__Windows_ApplicationModel_Resources_Core_ResourceCandidate_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyList_global__Windows_ApplicationModel_Resources_Core_ResourceCandidate_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceCandidate[]")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceCandidate[]")]
 internal sealed class ResourceCandidateVectorViewComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_global__Windows_ApplicationModel_Resources_Core_ResourceCandidate_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IReadOnlyList_global__Windows_ApplicationModel_Resources_Core_ResourceCandidate_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyList_global__Windows_ApplicationModel_Resources_Core_ResourceCandidate_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
@@ -142,10 +142,10 @@ public static unsafe class ResourceContextMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceContext")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceContext")]
 internal sealed class ResourceContextComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceContext")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceContext")]
 internal sealed class ResourceContextComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
 
 /// <summary>
@@ -179,17 +179,17 @@ public static unsafe class ResourceContextLanguagesVectorViewMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("string[]")]
+[global::WindowsRuntime.WindowsRuntimeClassName("string[]")]
 internal sealed class ResourceContextLanguagesVectorViewComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_string_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IReadOnlyList_string_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyList_string_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
-[global::WindowsRuntime.RuntimeClassName("string[]")]
+[global::WindowsRuntime.WindowsRuntimeClassName("string[]")]
 internal sealed class ResourceContextLanguagesVectorViewComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyList_string_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IReadOnlyList_string_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyList_string_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
@@ -209,7 +209,7 @@ public static unsafe class ResourceLayoutInfoMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceLayoutInfo")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceLayoutInfo")]
 internal sealed class ResourceLayoutInfoComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
 {
     public override unsafe void* GetOrCreateComInterfaceForObject(object value)
@@ -295,10 +295,10 @@ public static unsafe class ResourceManagerMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceManager")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceManager")]
 internal sealed class ResourceManagerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceManager")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceManager")]
 internal sealed class ResourceManagerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
 
 /// <summary>
@@ -332,10 +332,10 @@ public static unsafe class ResourceMapMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceMap")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceMap")]
 internal sealed class ResourceMapComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceMap")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceMap")]
 internal sealed class ResourceMapComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
 
 /// <summary>
@@ -369,17 +369,17 @@ public static unsafe class ResourceMapIteratorMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>>")]
 internal sealed class ResourceMapIteratorComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_NamedResource__", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_NamedResource__")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_NamedResource__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.NamedResource>>")]
 internal sealed class ResourceMapIteratorComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_NamedResource__", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_NamedResource__")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_NamedResource__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
@@ -414,17 +414,17 @@ public static unsafe class ResourceMapMapViewMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>")]
 internal sealed class ResourceMapMapViewComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyDictionary_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IReadOnlyDictionary_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyDictionary_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>")]
 internal sealed class ResourceMapMapViewComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyDictionary_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IReadOnlyDictionary_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyDictionary_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
@@ -459,17 +459,17 @@ public static unsafe class ResourceMapMapViewIteratorMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>")]
 internal sealed class ResourceMapMapViewIteratorComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap__", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap__")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, global::Windows.ApplicationModel.Resources.Core.ResourceMap>>")]
 internal sealed class ResourceMapMapViewIteratorComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap__", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap__")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__global__Windows_ApplicationModel_Resources_Core_ResourceMap__([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
@@ -504,10 +504,10 @@ public static unsafe class ResourceQualifierMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceQualifier")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceQualifier")]
 internal sealed class ResourceQualifierComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute;
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceQualifier")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceQualifier")]
 internal sealed class ResourceQualifierComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback;
 
 /// <summary>
@@ -541,17 +541,17 @@ public static unsafe class ResourceQualifierMapViewMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::System.Collections.Generic.IReadOnlyDictionary<string, string>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::System.Collections.Generic.IReadOnlyDictionary<string, string>")]
 internal sealed class ResourceQualifierMapViewComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyDictionary_string__string_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IReadOnlyDictionary_string__string_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyDictionary_string__string_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::System.Collections.Generic.IReadOnlyDictionary<string, string>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::System.Collections.Generic.IReadOnlyDictionary<string, string>")]
 internal sealed class ResourceQualifierMapViewComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IReadOnlyDictionary_string__string_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IReadOnlyDictionary_string__string_")]
     private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IReadOnlyDictionary_string__string_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
@@ -586,17 +586,17 @@ public static unsafe class ResourceQualifierObservableMapMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::Windows.Foundation.Collections.IObservableMap<string, string>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::Windows.Foundation.Collections.IObservableMap<string, string>")]
 internal sealed class ResourceQualifierObservableMapComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_Collections_IObservableMap_string__string_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_Windows_Foundation_Collections_IObservableMap_string__string_")]
     private static extern ref readonly global::System.Guid IID_Windows_Foundation_Collections_IObservableMap_string__string_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
-[global::WindowsRuntime.RuntimeClassName("global::Windows.Foundation.Collections.IObservableMap<string, string>")]
+[global::WindowsRuntime.WindowsRuntimeClassName("global::Windows.Foundation.Collections.IObservableMap<string, string>")]
 internal sealed class ResourceQualifierObservableMapComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
 {
-    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_Windows_Foundation_Collections_IObservableMap_string__string_", StaticFieldFullyQualifiedTypeName = "ABI.InterfaceIIDs")]
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_Windows_Foundation_Collections_IObservableMap_string__string_")]
     private static extern ref readonly global::System.Guid IID_Windows_Foundation_Collections_IObservableMap_string__string_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 }
 
@@ -616,7 +616,7 @@ public static unsafe class ResourceQualifierPersistenceMarshaller
     }
 }
 
-[global::WindowsRuntime.RuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceQualifierPersistence")]
+[global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Resources.Core.ResourceQualifierPersistence")]
 internal sealed class ResourceQualifierPersistenceComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
 {
     public override unsafe void* GetOrCreateComInterfaceForObject(object value)

@@ -86,12 +86,12 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
             => (global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragUIOverride)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreDragUIOverrideComWrappersCallback>(value);
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class CoreDragUIOverrideComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class CoreDragUIOverrideComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
@@ -124,12 +124,12 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
             => (global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDropOperationTargetRequestedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<CoreDropOperationTargetRequestedEventArgsComWrappersCallback>(value);
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class CoreDropOperationTargetRequestedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
     {
     }
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal sealed class CoreDropOperationTargetRequestedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
@@ -151,7 +151,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
             get => (nint)Unsafe.AsPointer(in Vftbl);
         }
     }
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.GuidAttribute("D9126196-4C5B-417D-BB37-76381DEF8DB4")]
@@ -165,7 +165,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
     /// <summary>
     /// Marshaller for <see cref="global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDropOperationTarget"/>.
     /// </summary>
-    [global::Windows.Foundation.Metadata.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
     public static class ICoreDropOperationTargetMarshaller
     {

@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Activation
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IRestrictedLaunchActivatedEventArgs : global::Windows.ApplicationModel.Activation.IActivatedEventArgs
+    {
+        object SharedContext { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.AppService
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IAppServiceClosedEventArgs
+    {
+    }
+}

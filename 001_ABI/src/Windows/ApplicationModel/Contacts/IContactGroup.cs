@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.Contacts
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IContactGroup
+    {
+    }
+}

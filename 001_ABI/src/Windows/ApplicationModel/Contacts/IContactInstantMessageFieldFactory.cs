@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Contacts
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IContactInstantMessageFieldFactory
+    {
+        global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Contacts.Provider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IContactRemovedEventArgs
+    {
+        string Id { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.ConversationalAgent
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IConversationalAgentSessionInterruptedEventArgs
+    {
+    }
+}

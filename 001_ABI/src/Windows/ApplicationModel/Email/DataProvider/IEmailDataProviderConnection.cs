@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Email.DataProvider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IEmailDataProviderConnection
+    {
+        void Start();
+    }
+}

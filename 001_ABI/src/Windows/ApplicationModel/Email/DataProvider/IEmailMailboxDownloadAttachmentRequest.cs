@@ -1,0 +1,12 @@
+namespace Windows.ApplicationModel.Email.DataProvider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IEmailMailboxDownloadAttachmentRequest
+    {
+        global::Windows.Foundation.IAsyncAction ReportCompletedAsync { get; }
+        global::Windows.Foundation.IAsyncAction ReportFailedAsync { get; }
+        string EmailAttachmentId { get; }
+        string EmailMailboxId { get; }
+        string EmailMessageId { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Windows.ApplicationModel.Email.DataProvider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IEmailMailboxEmptyFolderRequest
+    {
+        global::Windows.Foundation.IAsyncAction ReportCompletedAsync { get; }
+        string EmailFolderId { get; }
+        string EmailMailboxId { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Windows.ApplicationModel.Email.DataProvider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IEmailMailboxSetAutoReplySettingsRequest
+    {
+        global::Windows.Foundation.IAsyncAction ReportCompletedAsync { get; }
+        global::Windows.Foundation.IAsyncAction ReportFailedAsync { get; }
+        string EmailMailboxId { get; }
+    }
+}

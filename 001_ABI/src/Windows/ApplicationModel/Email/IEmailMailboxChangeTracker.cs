@@ -1,0 +1,11 @@
+namespace Windows.ApplicationModel.Email
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IEmailMailboxChangeTracker
+    {
+        void Enable();
+        global::Windows.ApplicationModel.Email.EmailMailboxChangeReader GetChangeReader { get; }
+        void Reset();
+        bool IsTracking { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.Email
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IEmailStoreNotificationTriggerDetails
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Windows.ApplicationModel.LockScreen
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface ILockScreenUnlockingEventArgs
+    {
+        global::Windows.ApplicationModel.LockScreen.LockScreenUnlockingDeferral GetDeferral { get; }
+        global::System.DateTimeOffset Deadline { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Windows.ApplicationModel.PackageExtensions
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IPackageExtensionCatalog
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.PackageExtensions.PackageExtension> FindAll { get; }
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.PackageExtensions.PackageExtension>> FindAllAsync { get; }
+        global::Windows.Foundation.IAsyncOperation<bool> RequestRemovePackageAsync(string packageFullName);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Preview
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IStartupAppsManagerPreview
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Preview.StartupAppInfoPreview> GetStartupAppInfos { get; }
+    }
+}

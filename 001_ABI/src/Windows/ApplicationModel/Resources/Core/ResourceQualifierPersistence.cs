@@ -1,0 +1,10 @@
+namespace Windows.ApplicationModel.Resources.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.ApplicationModel.Resources.Core.ResourceQualifierPersistence>")]
+    [global::ABI.Windows.ApplicationModel.Resources.Core.ResourceQualifierPersistenceComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.ApplicationModel.Resources.Core.ResourceQualifierPersistence>))]
+    public enum ResourceQualifierPersistence : int
+    {
+    }
+}

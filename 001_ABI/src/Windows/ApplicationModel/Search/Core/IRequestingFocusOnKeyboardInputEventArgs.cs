@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.Search.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IRequestingFocusOnKeyboardInputEventArgs
+    {
+    }
+}

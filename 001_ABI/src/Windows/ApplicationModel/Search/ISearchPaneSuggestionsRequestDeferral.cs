@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Search
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface ISearchPaneSuggestionsRequestDeferral
+    {
+        void Complete();
+    }
+}

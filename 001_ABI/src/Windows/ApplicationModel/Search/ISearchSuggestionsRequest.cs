@@ -1,0 +1,10 @@
+namespace Windows.ApplicationModel.Search
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface ISearchSuggestionsRequest
+    {
+        global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral GetDeferral { get; }
+        bool IsCanceled { get; }
+        global::Windows.ApplicationModel.Search.SearchSuggestionCollection SearchSuggestionCollection { get; }
+    }
+}

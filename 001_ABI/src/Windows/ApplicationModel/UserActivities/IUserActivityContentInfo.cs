@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.UserActivities
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IUserActivityContentInfo
+    {
+        string ToJson { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.UserDataAccounts
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IUserDataAccountManagerForUser
+    {
+        global::Windows.System.User User { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.UserDataAccounts
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IUserDataAccountStore
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.UserDataAccounts.Provider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IUserDataAccountProviderOperation
+    {
+    }
+}

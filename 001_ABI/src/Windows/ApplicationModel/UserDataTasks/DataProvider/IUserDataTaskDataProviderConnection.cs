@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.UserDataTasks.DataProvider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IUserDataTaskDataProviderConnection
+    {
+        void Start();
+    }
+}

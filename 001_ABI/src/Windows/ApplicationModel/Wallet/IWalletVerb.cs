@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Wallet
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IWalletVerb
+    {
+        string Name { get; set; }
+    }
+}
