@@ -1,0 +1,10 @@
+namespace Windows.ApplicationModel.Contacts
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IContactInstantMessageFieldFactory
+    {
+        global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName);
+        global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category);
+        global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, string service, string displayText, Uri verb);
+    }
+}

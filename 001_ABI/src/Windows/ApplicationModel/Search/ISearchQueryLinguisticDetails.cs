@@ -1,0 +1,10 @@
+namespace Windows.ApplicationModel.Search
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface ISearchQueryLinguisticDetails
+    {
+        global::System.Collections.Generic.IReadOnlyList<string> QueryTextAlternatives();
+        uint QueryTextCompositionLength();
+        uint QueryTextCompositionStart();
+    }
+}

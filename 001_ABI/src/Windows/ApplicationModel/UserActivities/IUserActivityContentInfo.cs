@@ -1,0 +1,9 @@
+namespace Windows.ApplicationModel.UserActivities
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public interface IUserActivityContentInfo
+    {
+        string ToJson();
+        string ToJson();
+    }
+}
