@@ -1764,5 +1764,98 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Wallet_System_IWalletItemSystemStore = FromName("Windows.ApplicationModel.Wallet.System.IWalletItemSystemStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.IPackageCatalog</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_IPackageCatalog = FromName("Windows.ApplicationModel.IPackageCatalog");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.IPackageContentGroupStagingEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_IPackageContentGroupStagingEventArgs = FromName("Windows.ApplicationModel.IPackageContentGroupStagingEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.IPackageStatus</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_IPackageStatus = FromName("Windows.ApplicationModel.IPackageStatus");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtensionPackageUpdatedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtensionPackageUpdatedEventArgs = FromName("Windows.ApplicationModel.AppExtensions.IAppExtensionPackageUpdatedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtensionPackageUpdatingEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtensionPackageUpdatingEventArgs = FromName("Windows.ApplicationModel.AppExtensions.IAppExtensionPackageUpdatingEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarProposeNewTimeForMeetingRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_DataProvider_IAppointmentCalendarProposeNewTimeForMeetingRequest = FromName("Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarProposeNewTimeForMeetingRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarUpdateMeetingResponseRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_DataProvider_IAppointmentCalendarUpdateMeetingResponseRequest = FromName("Windows.ApplicationModel.Appointments.DataProvider.IAppointmentCalendarUpdateMeetingResponseRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryReader = FromName("Windows.ApplicationModel.Calls.IPhoneCallHistoryEntryReader");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryManagerForUser = FromName("Windows.ApplicationModel.Calls.IPhoneCallHistoryManagerForUser");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneCallHistoryStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryStore = FromName("Windows.ApplicationModel.Calls.IPhoneCallHistoryStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneCallInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneCallInfo = FromName("Windows.ApplicationModel.Calls.IPhoneCallInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneCallStore</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneCallStore = FromName("Windows.ApplicationModel.Calls.IPhoneCallStore");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneCallVideoCapabilities</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneCallVideoCapabilities = FromName("Windows.ApplicationModel.Calls.IPhoneCallVideoCapabilities");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.IPhoneCallsResult</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_IPhoneCallsResult = FromName("Windows.ApplicationModel.Calls.IPhoneCallsResult");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_DataTransfer_IClipboardHistoryChangedEventArgs = FromName("Windows.ApplicationModel.DataTransfer.IClipboardHistoryChangedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxGetAutoReplySettingsRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxGetAutoReplySettingsRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxGetAutoReplySettingsRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxMoveFolderRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxMoveFolderRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxMoveFolderRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxResolveRecipientsRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxResolveRecipientsRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxResolveRecipientsRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.DataProvider.IEmailMailboxServerSearchReadBatchRequest</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_DataProvider_IEmailMailboxServerSearchReadBatchRequest = FromName("Windows.ApplicationModel.Email.DataProvider.IEmailMailboxServerSearchReadBatchRequest");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Payments.IPaymentRequestChangedArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Payments_IPaymentRequestChangedArgs = FromName("Windows.ApplicationModel.Payments.IPaymentRequestChangedArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderResolveErrorsOperation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderResolveErrorsOperation = FromName("Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderResolveErrorsOperation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountPartnerAccountInfo = FromName("Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderAddAccountOperation = FromName("Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactChangedDeferral</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactChangedDeferral = FromName("Windows.ApplicationModel.Contacts.IContactChangedDeferral");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactCardDelayedDataLoader</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactCardDelayedDataLoader = FromName("Windows.ApplicationModel.Contacts.IContactCardDelayedDataLoader");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderSettingsOperation</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderSettingsOperation = FromName("Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderSettingsOperation");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactChangeReader</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactChangeReader = FromName("Windows.ApplicationModel.Contacts.IContactChangeReader");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactChangedEventArgs</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactChangedEventArgs = FromName("Windows.ApplicationModel.Contacts.IContactChangedEventArgs");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactBatch</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactBatch = FromName("Windows.ApplicationModel.Contacts.IContactBatch");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactChange</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactChange = FromName("Windows.ApplicationModel.Contacts.IContactChange");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactChangeTracker</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactChangeTracker = FromName("Windows.ApplicationModel.Contacts.IContactChangeTracker");
     }
 }

@@ -145,7 +145,7 @@ namespace Windows.ApplicationModel.Activation
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Activation.RestrictedLaunchActivatedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.ApplicationModel.Activation.RestrictedLaunchActivatedEventArgsMarshaller2]
+    [global::ABI.Windows.ApplicationModel.Activation.RestrictedLaunchActivatedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.Activation.IRestrictedLaunchActivatedEventArgs))]
     public sealed partial class RestrictedLaunchActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Activation.IRestrictedLaunchActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IRestrictedLaunchActivatedEventArgs>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>, global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>
     {

@@ -3,79 +3,14 @@ namespace Windows.ApplicationModel.Appointments
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface IAppointment
     {
-        bool AllDay();
-        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Appointments.Appointment>> FindAppointmentsAsync(global::System.DateTimeOffset rangeStart, global::System.TimeSpan rangeLength);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Appointments.AppointmentCalendar> CreateAppointmentCalendarAsync(string name);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Appointments.AppointmentCalendar> CreateAppointmentCalendarAsync(string name, string userDataAccountId);
-        string AllDay();
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Appointments.AppointmentCalendar> GetAppointmentCalendarAsync(string calendarId);
-        void AllDay(bool value);
-        string AllowNewTimeProposal { get; }
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Appointments.Appointment> GetAppointmentAsync(string localId);
-        string BusyStatus { get; }
-        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Appointments.Appointment>> FindAllInstancesAsync(string masterLocalId, global::System.DateTimeOffset rangeStart, global::System.TimeSpan rangeLength);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Appointments.Appointment> GetAppointmentInstanceAsync(string localId, global::System.DateTimeOffset instanceStartTime);
-        global::System.Collections.Generic.IList<string> DefaultProperties { get; }
-        string Details();
-        string Details();
-        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Appointments.AppointmentCalendar>> FindAppointmentCalendarsAsync { get; }
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Appointments.Appointment> GetAppointmentAsync(string localId);
-        string Duration();
-        void Details(string value);
-        global::System.TimeSpan Duration();
-        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Appointments.Appointment>> FindAppointmentsAsync(global::System.DateTimeOffset rangeStart, global::System.TimeSpan rangeLength);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Appointments.Appointment> GetAppointmentInstanceAsync(string localId, global::System.DateTimeOffset instanceStartTime);
-        string HasInvitees { get; }
-        void Duration(global::System.TimeSpan value);
-        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Appointments.Appointment>> FindUnexpandedAppointmentsAsync { get; }
-        string Invitees { get; }
-        string IsCanceledMeeting { get; }
-        string Location();
-        global::Windows.Foundation.IAsyncAction DeleteAsync { get; }
-        string IsOrganizedByUser { get; }
-        global::Windows.Foundation.IAsyncAction MoveAppointmentAsync(global::Windows.ApplicationModel.Appointments.Appointment appointment, global::Windows.ApplicationModel.Appointments.AppointmentCalendar destinationCalendar);
-        void Location(string value);
-        global::Windows.Foundation.IAsyncAction SaveAsync { get; }
-        string IsResponseRequested { get; }
-        global::Windows.Foundation.IAsyncAction DeleteAppointmentAsync(string localId);
-        global::Windows.Foundation.IAsyncOperation<string> ShowAddAppointmentAsync(global::Windows.ApplicationModel.Appointments.Appointment appointment, global::Windows.Foundation.Rect selection);
-        string Location();
-        global::Windows.Foundation.IAsyncAction DeleteAppointmentInstanceAsync(string localId, global::System.DateTimeOffset instanceStartTime);
-        global::Windows.Foundation.IAsyncOperation<string> ShowReplaceAppointmentAsync(string localId, global::Windows.ApplicationModel.Appointments.Appointment appointment, global::Windows.Foundation.Rect selection);
-        string OnlineMeetingLink { get; }
-        global::Windows.Foundation.IAsyncAction SaveAppointmentAsync(global::Windows.ApplicationModel.Appointments.Appointment pAppointment);
-        global::Windows.Foundation.IAsyncOperation<string> ShowReplaceAppointmentAsync(string localId, global::Windows.ApplicationModel.Appointments.Appointment appointment, global::Windows.Foundation.Rect selection, global::Windows.UI.Popups.Placement preferredPlacement, global::System.DateTimeOffset instanceStartDate);
-        string Organizer { get; }
-        global::Windows.Foundation.IAsyncOperation<bool> ShowRemoveAppointmentAsync(string localId, global::Windows.Foundation.Rect selection);
-        global::Windows.UI.Color DisplayColor { get; }
-        string OriginalStartTime { get; }
-        global::System.TimeSpan? Reminder();
-        global::Windows.Foundation.IAsyncOperation<bool> ShowRemoveAppointmentAsync(string localId, global::Windows.Foundation.Rect selection, global::Windows.UI.Popups.Placement preferredPlacement, global::System.DateTimeOffset instanceStartDate);
-        string DisplayName { get; set; }
-        string Recurrence { get; }
-        global::Windows.Foundation.IAsyncAction ShowAppointmentDetailsAsync(string localId);
-        string Reminder();
-        void Reminder(global::System.TimeSpan? value);
-        global::Windows.ApplicationModel.Appointments.AppointmentSensitivity Sensitivity();
-        global::Windows.Foundation.IAsyncAction ShowAppointmentDetailsAsync(string localId, global::System.DateTimeOffset instanceStartDate);
-        bool IsHidden { get; }
-        string ReplyTime { get; }
-        global::Windows.Foundation.IAsyncOperation<string> ShowEditNewAppointmentAsync(global::Windows.ApplicationModel.Appointments.Appointment appointment);
-        string Sensitivity();
-        void Sensitivity(global::Windows.ApplicationModel.Appointments.AppointmentSensitivity value);
-        string LocalId { get; }
-        global::System.DateTimeOffset StartTime();
-        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<string>> FindLocalIdsFromRoamingIdAsync(string roamingId);
-        string StartTime();
-        string Subject();
-        void StartTime(global::System.DateTimeOffset value);
-        string Subject();
-        string Uri();
-        void Subject(string value);
-        string UserResponse { get; }
-        global::System.Uri Uri();
-        string SourceDisplayName { get; }
-        void Uri(global::System.Uri value);
-        global::Windows.ApplicationModel.Appointments.AppointmentSummaryCardView SummaryCardView { get; set; }
+        bool AllDay { get; set; }
+        string Details { get; set; }
+        global::System.TimeSpan Duration { get; set; }
+        string Location { get; set; }
+        global::System.TimeSpan? Reminder { get; set; }
+        global::Windows.ApplicationModel.Appointments.AppointmentSensitivity Sensitivity { get; set; }
+        global::System.DateTimeOffset StartTime { get; set; }
+        string Subject { get; set; }
+        global::System.Uri Uri { get; set; }
     }
 }

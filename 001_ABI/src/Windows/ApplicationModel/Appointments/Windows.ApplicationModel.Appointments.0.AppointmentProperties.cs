@@ -7,7 +7,6 @@
  * static readonly fields, so both are obtained together when the type is first initialized, before
  * any getter runs.
  */
-using static WindowsRuntime.InteropServices.ComWrappersSupport;
 
 namespace Windows.ApplicationModel.Appointments
 {

@@ -12,7 +12,6 @@ using ABI.Windows.ApplicationModel.Appointments;
 
 using Windows.Foundation;
 
-using static WindowsRuntime.InteropServices.ComWrappersSupport;
 
 namespace Windows.ApplicationModel.Appointments
 {

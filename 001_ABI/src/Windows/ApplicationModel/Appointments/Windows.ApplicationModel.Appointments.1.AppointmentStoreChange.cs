@@ -6,7 +6,6 @@
  */
 using ABI.Windows.ApplicationModel.Appointments;
 
-using static WindowsRuntime.InteropServices.ComWrappersSupport;
 
 namespace Windows.ApplicationModel.Appointments
 {

@@ -46,6 +46,19 @@ namespace Windows.ApplicationModel.Background
             public Create_1()
             {
             }
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Background.SensorDataThresholdTrigger.Create_1Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Background.SensorDataThresholdTrigger.Create_1Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Background_ISensorDataThresholdTriggerFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __threshold = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Devices.Sensors.ISensorDataThreshold>.ConvertToUnmanaged(args.threshold);
+                void* __retval = null;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __threshold.GetThisPtrUnsafe(), &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                retval = __retval;
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ISensorDataThresholdTriggerFactory => _activationFactoryReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Background.SensorDataThresholdTrigger", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_ISensorDataThresholdTriggerFactory);

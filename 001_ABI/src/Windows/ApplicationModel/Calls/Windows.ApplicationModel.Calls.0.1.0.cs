@@ -646,6 +646,26 @@ namespace Windows.ApplicationModel.Calls
         private sealed unsafe class Create_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress.Create_2 Instance = new Create_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress.Create_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress.Create_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryAddressFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __rawAddress = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.rawAddress);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __rawAddress, (int)args.rawAddressKind, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__rawAddress);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryAddressFactory => _addressFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_IPhoneCallHistoryEntryAddressFactory);

@@ -15,7 +15,7 @@ namespace Windows.ApplicationModel.Calls
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Calls.AppInitiatedVoipPhoneCallOptions")]
     // Discovered from 'Windows.ApplicationModel.Calls.IAppInitiatedVoipPhoneCallOptions'
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.ApplicationModel.Calls.CallsVoipContract), 327680u)]
-    [global::ABI.Windows.ApplicationModel.Calls.AppInitiatedVoipPhoneCallOptionsProxy]
+    [global::ABI.Windows.ApplicationModel.Calls.AppInitiatedVoipPhoneCallOptionsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Calls.IAppInitiatedVoipPhoneCallOptions))]
     public sealed class AppInitiatedVoipPhoneCallOptions : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -109,7 +109,7 @@ namespace Windows.ApplicationModel.Chat
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.ChatMessageTransportConfiguration")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.ApplicationModel.Chat.ChatMessageTransportConfigurationAbi]
+    [global::ABI.Windows.ApplicationModel.Chat.ChatMessageTransportConfigurationComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IChatMessageTransportConfiguration))]
     public sealed class ChatMessageTransportConfiguration : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -506,7 +506,7 @@ namespace Windows.ApplicationModel.Chat
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.RcsEndUserMessageAvailableEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.ApplicationModel.Chat.RcsEndUserMessageAvailableEventArgsAbi]
+    [global::ABI.Windows.ApplicationModel.Chat.RcsEndUserMessageAvailableEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableEventArgs))]
     public sealed class RcsEndUserMessageAvailableEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -537,7 +537,7 @@ namespace Windows.ApplicationModel.Chat
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.RcsEndUserMessageAvailableTriggerDetails")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-    [global::ABI.Windows.ApplicationModel.Chat.RcsEndUserMessageAvailableTriggerDetailsAbi]
+    [global::ABI.Windows.ApplicationModel.Chat.RcsEndUserMessageAvailableTriggerDetailsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IRcsEndUserMessageAvailableTriggerDetails))]
     public sealed class RcsEndUserMessageAvailableTriggerDetails : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -3,7 +3,7 @@ namespace Windows.ApplicationModel.Chat
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.ChatConversationReader")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Chat.IChatConversationReader))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IChatConversationReader))]
     [global::ABI.Windows.ApplicationModel.Chat.ChatConversationReaderComWrappersMarshallerAttribute]
     public sealed class ChatConversationReader : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -20,7 +20,7 @@ namespace Windows.ApplicationModel.Chat
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.ChatConversationThreadingInfo")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Chat.IChatConversationThreadingInfo))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IChatConversationThreadingInfo))]
     [global::ABI.Windows.ApplicationModel.Chat.ChatConversationThreadingInfoComWrappersMarshallerAttribute]
     public sealed class ChatConversationThreadingInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -72,7 +72,7 @@ namespace Windows.ApplicationModel.Chat
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.ChatMessage")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Chat.IChatMessage))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IChatMessage))]
     [global::ABI.Windows.ApplicationModel.Chat.ChatMessageComWrappersMarshallerAttribute]
     public sealed partial class ChatMessage : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Chat.IChatItem, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Chat.IChatItem>
     {
@@ -249,7 +249,7 @@ namespace Windows.ApplicationModel.Chat
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.ChatMessageAttachment")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Chat.IChatMessageAttachment))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IChatMessageAttachment))]
     [global::ABI.Windows.ApplicationModel.Chat.ChatMessageAttachmentComWrappersMarshallerAttribute]
     public sealed partial class ChatMessageAttachment : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -367,7 +367,7 @@ namespace Windows.ApplicationModel.Chat
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.ChatMessageChange")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Chat.IChatMessageChange))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IChatMessageChange))]
     [global::ABI.Windows.ApplicationModel.Chat.ChatMessageChangeComWrappersMarshallerAttribute]
     public sealed class ChatMessageChange : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -384,7 +384,7 @@ namespace Windows.ApplicationModel.Chat
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.ChatMessageChangeReader")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Chat.IChatMessageChangeReader))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IChatMessageChangeReader))]
     [global::ABI.Windows.ApplicationModel.Chat.ChatMessageChangeReaderComWrappersMarshallerAttribute]
     public sealed class ChatMessageChangeReader : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -8,7 +8,7 @@ namespace Windows.ApplicationModel.Chat
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.RcsServiceKindSupportedChangedEventArgs")]
     // Discovered from 'Windows.ApplicationModel.Chat.IRcsServiceKindSupportedChangedEventArgs'
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.ApplicationModel.Chat.RcsServiceKindSupportedChangedEventArgsProxy]
+    [global::ABI.Windows.ApplicationModel.Chat.RcsServiceKindSupportedChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IRcsServiceKindSupportedChangedEventArgs))]
     public sealed class RcsServiceKindSupportedChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -9,7 +9,7 @@ namespace Windows.ApplicationModel.Chat
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgs")]
     // Discovered from 'Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs'
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgsProxy]
+    [global::ABI.Windows.ApplicationModel.Chat.RemoteParticipantComposingChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Chat.IRemoteParticipantComposingChangedEventArgs))]
     public sealed class RemoteParticipantComposingChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

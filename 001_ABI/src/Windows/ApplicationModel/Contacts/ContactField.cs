@@ -138,6 +138,26 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateField_3 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateField_3 Instance = new CreateField_3();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactField.CreateField_3Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactField.CreateField_3Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactFieldFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.value);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __value, (int)args.type, (int)args.category, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
+                }
+            }
         }
         private readonly ref struct CreateField_4Args
         {
@@ -156,6 +176,28 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateField_4 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateField_4 Instance = new CreateField_4();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactField.CreateField_4Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactField.CreateField_4Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactFieldFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.name);
+                void* __value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.value);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int, int, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __name, __value, (int)args.type, (int)args.category, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactFieldFactory => _objRef_Windows_ApplicationModel_Contacts_ContactField ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactField", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactFieldFactory);

@@ -157,6 +157,26 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateInstantMessage_2 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstantMessage_2 Instance = new CreateInstantMessage_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactInstantMessageField.CreateInstantMessage_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactInstantMessageField.CreateInstantMessage_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __userName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.userName);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __userName, (int)args.category, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__userName);
+                }
+            }
         }
         private readonly ref struct CreateInstantMessage_5Args
         {
@@ -177,6 +197,31 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateInstantMessage_5 : WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly CreateInstantMessage_5 Instance = new CreateInstantMessage_5();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactInstantMessageField.CreateInstantMessage_5Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactInstantMessageField.CreateInstantMessage_5Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __userName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.userName);
+                void* __service = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.service);
+                void* __displayText = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.displayText);
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __verb = global::ABI.System.UriMarshaller.ConvertToUnmanaged(args.verb);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __userName, (int)args.category, __service, __displayText, __verb.GetThisPtrUnsafe(), &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__userName);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__service);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__displayText);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory => _objRef_Windows_ApplicationModel_Contacts_ContactInstantMessageField ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactInstantMessageField", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactInstantMessageFieldFactory);

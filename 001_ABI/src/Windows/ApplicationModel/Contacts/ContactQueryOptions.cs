@@ -191,6 +191,26 @@ namespace Windows.ApplicationModel.Contacts
             }
 
             public static readonly global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithTextAndFields_2 Instance = new global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithTextAndFields_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithTextAndFields_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactQueryOptions.CreateWithTextAndFields_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __text = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.text);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, uint, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __text, (uint)args.fields, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__text);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory => s_objRef_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactQueryOptions", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactQueryOptionsFactory);

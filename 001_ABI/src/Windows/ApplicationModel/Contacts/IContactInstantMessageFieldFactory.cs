@@ -4,5 +4,7 @@ namespace Windows.ApplicationModel.Contacts
     public interface IContactInstantMessageFieldFactory
     {
         global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName);
+        global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category);
+        global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, string service, string displayText, Uri verb);
     }
 }

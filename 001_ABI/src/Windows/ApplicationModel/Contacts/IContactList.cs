@@ -3,10 +3,10 @@ namespace Windows.ApplicationModel.Contacts
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface IContactList
     {
-        global::Windows.Foundation.IAsyncAction SaveAsync { get; }
-        global::Windows.Foundation.IAsyncAction DeleteAsync { get; }
+        global::Windows.Foundation.IAsyncAction SaveAsync();
+        global::Windows.Foundation.IAsyncAction DeleteAsync();
         global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Contacts.Contact> GetContactFromRemoteIdAsync(string remoteId);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Contacts.Contact> GetMeContactAsync { get; }
+        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Contacts.Contact> GetMeContactAsync();
         global::Windows.ApplicationModel.Contacts.ContactReader GetContactReader();
         global::Windows.ApplicationModel.Contacts.ContactReader GetContactReader(global::Windows.ApplicationModel.Contacts.ContactQueryOptions options);
         global::Windows.Foundation.IAsyncAction SaveContactAsync(global::Windows.ApplicationModel.Contacts.Contact contact);
@@ -20,7 +20,7 @@ namespace Windows.ApplicationModel.Contacts
         global::Windows.ApplicationModel.Contacts.ContactListOtherAppWriteAccess OtherAppWriteAccess { get; set; }
         string SourceDisplayName { get; }
         bool SupportsServerSearch { get; }
-        global::Windows.ApplicationModel.Contacts.ContactListSyncManager SyncManager { get; }
+        global::Windows.ApplicationModel.Contacts.ContactListSyncManager SyncManager();
         string UserDataAccountId { get; }
     }
 }

@@ -3,6 +3,6 @@ namespace Windows.ApplicationModel.Contacts
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public interface IContactPanelClosingEventArgs
     {
-        global::Windows.Foundation.Deferral GetDeferral { get; }
+        global::Windows.Foundation.Deferral GetDeferral();
     }
 }

@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.Contacts
     internal interface IPinnedContactManager
     {
         void SignalContactActivity(global::Windows.ApplicationModel.Contacts.Contact contact);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Contacts.PinnedContactIdsQueryResult> GetPinnedContactIdsAsync { get; }
+        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Contacts.PinnedContactIdsQueryResult> GetPinnedContactIdsAsync();
         global::Windows.System.User User { get; }
     }
 }

@@ -9,7 +9,7 @@ namespace Windows.ApplicationModel.Contacts
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Contacts.ContactBatch")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.ApplicationModel.Contacts.ContactBatchComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Contacts.IContactBatch))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.IContactBatch))]
     public sealed class ContactBatch : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactBatch => NativeObjectReference;

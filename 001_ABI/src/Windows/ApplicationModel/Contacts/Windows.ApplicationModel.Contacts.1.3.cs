@@ -191,6 +191,26 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateLocation_2 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_2 Instance = new global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactLocationFieldFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __unstructuredAddress = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.unstructuredAddress);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __unstructuredAddress, (int)args.category, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__unstructuredAddress);
+                }
+            }
         }
 
         private readonly ref struct CreateLocation_7Args
@@ -218,6 +238,36 @@ namespace Windows.ApplicationModel.Contacts
         private sealed class CreateLocation_7 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
             public static readonly global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_7 Instance = new global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_7();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_7Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Contacts.ContactLocationField.CreateLocation_7Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Contacts_IContactLocationFieldFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __unstructuredAddress = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.unstructuredAddress);
+                void* __street = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.street);
+                void* __city = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.city);
+                void* __region = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.region);
+                void* __country = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.country);
+                void* __postalCode = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.postalCode);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __unstructuredAddress, (int)args.category, __street, __city, __region, __country, __postalCode, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__unstructuredAddress);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__street);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__city);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__region);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__country);
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__postalCode);
+                }
+            }
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactLocationFieldFactory => _activationFactoryObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Contacts.ContactLocationField", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Contacts_IContactLocationFieldFactory);

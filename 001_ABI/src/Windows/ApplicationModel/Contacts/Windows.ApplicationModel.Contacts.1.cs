@@ -11,7 +11,7 @@ namespace Windows.ApplicationModel.Contacts
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Contacts.ContactCardDelayedDataLoader")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.ApplicationModel.Contacts.ContactCardDelayedDataLoaderComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Contacts.IContactCardDelayedDataLoader))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.IContactCardDelayedDataLoader))]
     public sealed partial class ContactCardDelayedDataLoader : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace Windows.ApplicationModel.Contacts
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Contacts.ContactEmail")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.ApplicationModel.Contacts.ContactEmailComWrappersAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Contacts.IContactEmail))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.IContactEmail))]
     public sealed class ContactEmail : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Contacts_IContactEmail => NativeObjectReference;

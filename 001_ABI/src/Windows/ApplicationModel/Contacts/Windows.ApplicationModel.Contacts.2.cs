@@ -11,7 +11,7 @@ namespace Windows.ApplicationModel.Contacts
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Contacts.ContactCardOptions")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.ApplicationModel.Contacts.ContactCardOptionsComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.ApplicationModel.Contacts.IContactCardOptions))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.IContactCardOptions))]
     public sealed partial class ContactCardOptions : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __Windows_ApplicationModel_Contacts_IContactCardOptions2 = default;

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using WindowsRuntime.InteropServices;
-using Windows.Foundation.Internal;
 
 namespace Windows.ApplicationModel.DataTransfer
 {

@@ -7,11 +7,11 @@ namespace Windows.ApplicationModel.Email
         global::Windows.ApplicationModel.Email.EmailConversationReader GetConversationReader(global::Windows.ApplicationModel.Email.EmailQueryOptions options);
         global::Windows.ApplicationModel.Email.EmailMessageReader GetMessageReader();
         global::Windows.ApplicationModel.Email.EmailMessageReader GetMessageReader(global::Windows.ApplicationModel.Email.EmailQueryOptions options);
-        global::Windows.Foundation.IAsyncAction DeleteAsync { get; }
+        global::Windows.Foundation.IAsyncAction DeleteAsync();
         global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Email.EmailConversation> GetConversationAsync(string id);
         global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Email.EmailFolder> GetFolderAsync(string id);
         global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Email.EmailMessage> GetMessageAsync(string id);
-        global::Windows.Foundation.IAsyncAction SaveAsync { get; }
+        global::Windows.Foundation.IAsyncAction SaveAsync();
         global::Windows.Foundation.IAsyncAction MarkMessageAsSeenAsync(string messageId);
         global::Windows.Foundation.IAsyncAction MarkFolderAsSeenAsync(string folderId);
         global::Windows.Foundation.IAsyncAction MarkMessageReadAsync(string messageId, bool isRead);
@@ -38,7 +38,7 @@ namespace Windows.ApplicationModel.Email
         global::System.Collections.Generic.IList<string> MailAddressAliases { get; }
         global::Windows.ApplicationModel.Email.EmailMailboxPolicies Policies { get; }
         string SourceDisplayName { get; }
-        global::Windows.ApplicationModel.Email.EmailMailboxSyncManager SyncManager { get; }
+        global::Windows.ApplicationModel.Email.EmailMailboxSyncManager SyncManager();
         string UserDataAccountId { get; }
     }
 }

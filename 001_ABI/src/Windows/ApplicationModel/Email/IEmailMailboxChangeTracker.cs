@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.Email
     internal interface IEmailMailboxChangeTracker
     {
         void Enable();
-        global::Windows.ApplicationModel.Email.EmailMailboxChangeReader GetChangeReader { get; }
+        global::Windows.ApplicationModel.Email.EmailMailboxChangeReader GetChangeReader();
         void Reset();
         bool IsTracking { get; }
     }

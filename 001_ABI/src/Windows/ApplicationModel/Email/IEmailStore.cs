@@ -3,7 +3,7 @@ namespace Windows.ApplicationModel.Email
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface IEmailStore
     {
-        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Email.EmailMailbox>> FindMailboxesAsync { get; }
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Email.EmailMailbox>> FindMailboxesAsync();
         global::Windows.ApplicationModel.Email.EmailConversationReader GetConversationReader();
         global::Windows.ApplicationModel.Email.EmailConversationReader GetConversationReader(global::Windows.ApplicationModel.Email.EmailQueryOptions options);
         global::Windows.ApplicationModel.Email.EmailMessageReader GetMessageReader();

@@ -3,7 +3,7 @@ namespace Windows.ApplicationModel.LockScreen
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface ILockScreenUnlockingEventArgs
     {
-        global::Windows.ApplicationModel.LockScreen.LockScreenUnlockingDeferral GetDeferral { get; }
+        global::Windows.ApplicationModel.LockScreen.LockScreenUnlockingDeferral GetDeferral();
         global::System.DateTimeOffset Deadline { get; }
     }
 }

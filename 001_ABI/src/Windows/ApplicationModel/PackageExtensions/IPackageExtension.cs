@@ -3,11 +3,11 @@ namespace Windows.ApplicationModel.PackageExtensions
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface IPackageExtension
     {
-        global::Windows.Foundation.Collections.IPropertySet GetExtensionProperties { get; }
-        global::Windows.Foundation.IAsyncOperation<global::Windows.Foundation.Collections.IPropertySet> GetExtensionPropertiesAsync { get; }
-        string GetPublicPath { get; }
-        global::Windows.Storage.StorageFolder GetPublicFolder { get; }
-        global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> GetPublicFolderAsync { get; }
+        global::Windows.Foundation.Collections.IPropertySet GetExtensionProperties();
+        global::Windows.Foundation.IAsyncOperation<global::Windows.Foundation.Collections.IPropertySet> GetExtensionPropertiesAsync();
+        string GetPublicPath();
+        global::Windows.Storage.StorageFolder GetPublicFolder();
+        global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFolder> GetPublicFolderAsync();
         string Description { get; }
         string DisplayName { get; }
         string Id { get; }

@@ -1,6 +1,5 @@
 #pragma warning disable 0105
 using global::ABI.System.Collections.Generic;
-using global::ABI.WindowsRuntime.InteropServices;
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;

@@ -3,6 +3,6 @@ namespace Windows.ApplicationModel.Preview
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface IStartupAppsManagerPreview
     {
-        global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Preview.StartupAppInfoPreview> GetStartupAppInfos { get; }
+        global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Preview.StartupAppInfoPreview> GetStartupAppInfos();
     }
 }

@@ -3,8 +3,8 @@ namespace Windows.ApplicationModel.Search
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface ISearchSuggestionsRequest
     {
-        global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral GetDeferral { get; }
+        global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral GetDeferral();
         bool IsCanceled { get; }
-        global::Windows.ApplicationModel.Search.SearchSuggestionCollection SearchSuggestionCollection { get; }
+        global::Windows.ApplicationModel.Search.SearchSuggestionCollection SearchSuggestionCollection();
     }
 }

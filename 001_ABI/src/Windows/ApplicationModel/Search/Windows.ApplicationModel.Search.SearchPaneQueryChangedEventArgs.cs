@@ -3,7 +3,7 @@ namespace Windows.ApplicationModel.Search
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.ApplicationModel.Search.SearchContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Search.SearchPaneQueryChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.ApplicationModel.Search.SearchContract), 65536u)]
-    [global::ABI.Windows.ApplicationModel.Search.ISearchPaneQueryChangedEventArgsComWrappersMarshaller]
+    [global::ABI.Windows.ApplicationModel.Search.SearchPaneQueryChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.Search.ISearchPaneQueryChangedEventArgs))]
     public sealed class SearchPaneQueryChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Search.ISearchPaneQueryChangedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Search.ISearchPaneQueryChangedEventArgs>
     {

@@ -3,7 +3,7 @@ namespace Windows.ApplicationModel.Search
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Search.SearchPaneQueryLinguisticDetails")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.ApplicationModel.Search.ISearchPaneQueryLinguisticDetailsComWrappersMarshaller]
+    [global::ABI.Windows.ApplicationModel.Search.SearchPaneQueryLinguisticDetailsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.Search.ISearchPaneQueryLinguisticDetails))]
     public sealed class SearchPaneQueryLinguisticDetails : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -14,7 +14,7 @@ namespace Windows.ApplicationModel.Search
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Search.SearchQueryLinguisticDetails")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.ApplicationModel.Search.SearchQueryLinguisticDetailsMarshaller]
+    [global::ABI.Windows.ApplicationModel.Search.SearchQueryLinguisticDetailsMarshaller.SearchQueryLinguisticDetailsComWrappers]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Search.ISearchQueryLinguisticDetails))]
     public sealed class SearchQueryLinguisticDetails : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -23,7 +23,7 @@ namespace Windows.ApplicationModel.Store
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Store.ProductPurchaseDisplayProperties")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000)]
-    [global::ABI.Windows.ApplicationModel.Store.ProductPurchaseDisplayPropertiesAbiAttribute]
+    [global::ABI.Windows.ApplicationModel.Store.ProductPurchaseDisplayPropertiesComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Store.IProductPurchaseDisplayProperties))]
     public sealed class ProductPurchaseDisplayProperties : global::WindowsRuntime.WindowsRuntimeObject
     {

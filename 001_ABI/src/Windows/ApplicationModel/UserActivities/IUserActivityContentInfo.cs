@@ -3,6 +3,7 @@ namespace Windows.ApplicationModel.UserActivities
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     public interface IUserActivityContentInfo
     {
-        string ToJson { get; }
+        string ToJson();
+        string ToJson();
     }
 }

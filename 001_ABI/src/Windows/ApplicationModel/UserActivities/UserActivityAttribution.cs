@@ -12,7 +12,7 @@ namespace Windows.ApplicationModel.UserActivities
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.UserActivities.UserActivityAttribution")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [global::ABI.Windows.ApplicationModel.UserActivities.UserActivityAttributionComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.ApplicationModel.UserActivities.IUserActivityAttribution))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.UserActivities.IUserActivityAttribution))]
     public sealed class UserActivityAttribution : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserActivities_IUserActivityAttribution => this.NativeObjectReference;

@@ -71,6 +71,26 @@ namespace Windows.ApplicationModel.Wallet
             }
 
             public static readonly global::Windows.ApplicationModel.Wallet.WalletBarcode.CreateWalletBarcode_2 Instance = new global::Windows.ApplicationModel.Wallet.WalletBarcode.CreateWalletBarcode_2();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
+            {
+                retval = null;
+                ref global::Windows.ApplicationModel.Wallet.WalletBarcode.CreateWalletBarcode_2Args args = ref additionalParameters.GetValueRefUnsafe<global::Windows.ApplicationModel.Wallet.WalletBarcode.CreateWalletBarcode_2Args>();
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_ApplicationModel_Wallet_IWalletBarcodeFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(args.value);
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, int, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)args.symbology, __value, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
+                }
+            }
         }
 
         private readonly ref struct CreateCustomWalletBarcode_1Args

@@ -35,5 +35,15 @@ namespace ABI.Windows.ApplicationModel.Activation
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__retval);
             }
         }
+
+        public static unsafe global::Windows.ApplicationModel.Wallet.WalletActionKind ActionKind(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Wallet.WalletActionKind)__retval;
+        }
     }
 }

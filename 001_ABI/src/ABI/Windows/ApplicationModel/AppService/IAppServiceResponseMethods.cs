@@ -18,5 +18,15 @@ namespace ABI.Windows.ApplicationModel.AppService
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        public static unsafe global::Windows.ApplicationModel.AppService.AppServiceResponseStatus Status(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.AppService.AppServiceResponseStatus)__retval;
+        }
     }
 }

@@ -8,10 +8,3 @@ using Windows.ApplicationModel.Appointments;
 #pragma warning disable CS1573
 #pragma warning disable CS8981
 namespace ABI.Windows.ApplicationModel.Appointments;
-public static class FindAppointmentCalendarsOptionsMarshaller
-{
-    public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Appointments.FindAppointmentCalendarsOptions> UnboxToManaged(void* value)
-    {
-        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Appointments.FindAppointmentCalendarsOptions>(value);
-    }
-}

@@ -303,5 +303,57 @@ namespace ABI.Windows.ApplicationModel.Appointments
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IEnumerable_AppointmentInvitee([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-ApplicationModel-Appointments-AppointmentInvitee>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Appointments.AppointmentInvitee> value);
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> TryForwardMeetingAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Appointments.Appointment meeting, global::System.Collections.Generic.IEnumerable<global::Windows.ApplicationModel.Appointments.AppointmentInvitee> invitees, string subject, string forwardHeader, string comment)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __meeting = global::ABI.Windows.ApplicationModel.Appointments.AppointmentMarshaller.ConvertToUnmanaged(meeting);
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __invitees = ConvertToUnmanaged_IEnumerable_AppointmentInvitee(null, invitees);
+            void* __subject = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(subject);
+            void* __forwardHeader = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(forwardHeader);
+            void* __comment = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(comment);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __meeting.GetThisPtrUnsafe(), __invitees.GetThisPtrUnsafe(), __subject, __forwardHeader, __comment, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__subject);
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__forwardHeader);
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__comment);
+            }
+
+            try
+            {
+                return ConvertToManaged_IAsyncOperation_bool(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.ApplicationModel.Appointments.AppointmentCalendarSyncManager SyncManager(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[31])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Appointments.AppointmentCalendarSyncManagerMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 }

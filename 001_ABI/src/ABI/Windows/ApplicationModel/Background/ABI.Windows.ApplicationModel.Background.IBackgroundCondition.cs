@@ -12,6 +12,9 @@ namespace ABI.Windows.ApplicationModel.Background
         {
             *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)(void*)(nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer<IBackgroundConditionVftbl>(ref Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)(void*)(nint)(global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable);
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -291,6 +291,9 @@ namespace ABI.Windows.ApplicationModel.Background
                 *(IInspectableVftbl*)Unsafe.AsPointer(ref Vftbl) = *(IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
             }
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
+
 
         public static unsafe nint Vtable
         {

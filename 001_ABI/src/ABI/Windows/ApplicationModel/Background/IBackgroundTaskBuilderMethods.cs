@@ -84,5 +84,23 @@ namespace ABI.Windows.ApplicationModel.Background
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__value);
             }
         }
+
+        public static unsafe void SetTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Background.IBackgroundTrigger trigger)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __trigger = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.ApplicationModel.Background.IBackgroundTrigger>.ConvertToUnmanaged(trigger);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[10])(thisPtr, __trigger.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+
+        public static unsafe void AddCondition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Background.IBackgroundCondition condition)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __condition = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.ApplicationModel.Background.IBackgroundCondition>.ConvertToUnmanaged(condition);
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[11])(thisPtr, __condition.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
     }
 }

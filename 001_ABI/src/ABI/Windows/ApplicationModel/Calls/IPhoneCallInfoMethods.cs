@@ -65,5 +65,15 @@ namespace ABI.Windows.ApplicationModel.Calls
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return global::ABI.System.DateTimeOffsetMarshaller.ConvertToManaged(__retval);
         }
+
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallDirection CallDirection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[12])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallDirection)__retval;
+        }
     }
 }

@@ -27,5 +27,31 @@ namespace ABI.Windows.ApplicationModel.Contacts
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        public static unsafe global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __userName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(userName);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __userName, (int)category, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__userName);
+            }
+
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Contacts.ContactInstantMessageFieldMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
     }
 }

@@ -41,5 +41,15 @@ namespace ABI.Windows.ApplicationModel.Contacts
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return global::ABI.System.DateTimeOffsetMarshaller.ConvertToManaged(__retval);
         }
+
+        public static unsafe global::Windows.ApplicationModel.Contacts.ContactListSyncStatus Status(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[9])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Contacts.ContactListSyncStatus)__retval;
+        }
     }
 }

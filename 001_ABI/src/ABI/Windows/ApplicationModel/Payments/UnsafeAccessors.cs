@@ -179,6 +179,25 @@ internal static class IPaymentMediatorMethods
             global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
         }
     }
+
+    public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Payments.PaymentRequestSubmitResult> SubmitPaymentRequestAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Payments.PaymentRequest paymentRequest, global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler changeHandler)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __paymentRequest = global::ABI.Windows.ApplicationModel.Payments.PaymentRequestMarshaller.ConvertToUnmanaged(paymentRequest);
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __changeHandler = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(changeHandler, global::ABI.Windows.ApplicationModel.Payments.PaymentRequestChangedHandlerImpl.Vtable);
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __paymentRequest.GetThisPtrUnsafe(), __changeHandler.GetThisPtrUnsafe(), &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return ConvertToManaged_IAsyncOperation_PaymentRequestSubmitResult(null, __retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
+    }
 }
 internal static class IPaymentMethodDataFactoryMethods
 {

@@ -13,7 +13,7 @@ namespace Windows.ApplicationModel.Calls.Background
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.ApplicationModel.Calls.Background.CallsBackgroundContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.Calls.Background.PhoneCallOriginDataRequestTriggerDetails")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.ApplicationModel.Calls.Background.CallsBackgroundContract), 65536u)]
-    [global::ABI.Windows.ApplicationModel.Calls.Background.PhoneCallOriginDataRequestTriggerDetailsVtableAttribute]
+    [global::ABI.Windows.ApplicationModel.Calls.Background.PhoneCallOriginDataRequestTriggerDetailsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.Calls.Background.IPhoneCallOriginDataRequestTriggerDetails))]
     public sealed class PhoneCallOriginDataRequestTriggerDetails : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -17,7 +17,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Contacts.DataProvider.ContactListDeleteContactRequestEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
-    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListDeleteContactRequestEventArgsAbi]
+    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListDeleteContactRequestEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListDeleteContactRequestEventArgs))]
     public sealed class ContactListDeleteContactRequestEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -72,7 +72,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Contacts.DataProvider.ContactListServerSearchReadBatchRequest")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListServerSearchReadBatchRequestAbi]
+    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListServerSearchReadBatchRequestComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListServerSearchReadBatchRequest))]
     public sealed class ContactListServerSearchReadBatchRequest : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -143,7 +143,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Contacts.DataProvider.ContactListServerSearchReadBatchRequestEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListServerSearchReadBatchRequestEventArgsAbi]
+    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListServerSearchReadBatchRequestEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListServerSearchReadBatchRequestEventArgs))]
     public sealed class ContactListServerSearchReadBatchRequestEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -180,7 +180,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequest")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequestAbi]
+    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequestComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListSyncManagerSyncRequest))]
     public sealed class ContactListSyncManagerSyncRequest : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -223,7 +223,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequestEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequestEventArgsAbi]
+    [global::ABI.Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequestEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Contacts.DataProvider.IContactListSyncManagerSyncRequestEventArgs))]
     public sealed class ContactListSyncManagerSyncRequestEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     internal interface IContactListCreateOrUpdateContactRequest
     {
         global::Windows.Foundation.IAsyncAction ReportCompletedAsync(global::Windows.ApplicationModel.Contacts.Contact createdOrUpdatedContact);
-        global::Windows.Foundation.IAsyncAction ReportFailedAsync { get; }
+        global::Windows.Foundation.IAsyncAction ReportFailedAsync();
         global::Windows.ApplicationModel.Contacts.Contact Contact { get; }
         string ContactListId { get; }
     }

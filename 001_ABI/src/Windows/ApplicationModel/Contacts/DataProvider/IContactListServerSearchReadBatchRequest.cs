@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     internal interface IContactListServerSearchReadBatchRequest
     {
         global::Windows.Foundation.IAsyncAction SaveContactAsync(global::Windows.ApplicationModel.Contacts.Contact contact);
-        global::Windows.Foundation.IAsyncAction ReportCompletedAsync { get; }
+        global::Windows.Foundation.IAsyncAction ReportCompletedAsync();
         global::Windows.Foundation.IAsyncAction ReportFailedAsync(global::Windows.ApplicationModel.Contacts.ContactBatchStatus batchStatus);
         string ContactListId { get; }
         global::Windows.ApplicationModel.Contacts.ContactQueryOptions Options { get; }

@@ -3,7 +3,7 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface IContactListSyncManagerSyncRequestEventArgs
     {
-        global::Windows.Foundation.Deferral GetDeferral { get; }
-        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequest Request { get; }
+        global::Windows.Foundation.Deferral GetDeferral();
+        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequest Request();
     }
 }

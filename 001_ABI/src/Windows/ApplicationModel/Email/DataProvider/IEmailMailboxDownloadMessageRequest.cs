@@ -3,8 +3,8 @@ namespace Windows.ApplicationModel.Email.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface IEmailMailboxDownloadMessageRequest
     {
-        global::Windows.Foundation.IAsyncAction ReportCompletedAsync { get; }
-        global::Windows.Foundation.IAsyncAction ReportFailedAsync { get; }
+        global::Windows.Foundation.IAsyncAction ReportCompletedAsync();
+        global::Windows.Foundation.IAsyncAction ReportFailedAsync();
         string EmailMailboxId { get; }
         string EmailMessageId { get; }
     }

@@ -3,7 +3,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     internal interface IEmailMailboxEmptyFolderRequest
     {
-        global::Windows.Foundation.IAsyncAction ReportCompletedAsync { get; }
+        global::Windows.Foundation.IAsyncAction ReportCompletedAsync();
         string EmailFolderId { get; }
         string EmailMailboxId { get; }
     }

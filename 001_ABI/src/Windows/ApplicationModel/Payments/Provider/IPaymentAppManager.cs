@@ -4,15 +4,6 @@ namespace Windows.ApplicationModel.Payments.Provider
     internal interface IPaymentAppManager
     {
         global::Windows.Foundation.IAsyncAction RegisterAsync(global::System.Collections.Generic.IEnumerable<string> supportedPaymentMethodIds);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Payments.PaymentRequestChangedResult> UpdateShippingAddressAsync(global::Windows.ApplicationModel.Payments.PaymentAddress shippingAddress);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Payments.Provider.PaymentTransaction> FromIdAsync(string id);
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Payments.PaymentRequestChangedResult> UpdateSelectedShippingOptionAsync(global::Windows.ApplicationModel.Payments.PaymentShippingOption selectedShippingOption);
-        global::Windows.Foundation.IAsyncAction UnregisterAsync { get; }
-        global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Payments.Provider.PaymentTransactionAcceptResult> AcceptAsync(global::Windows.ApplicationModel.Payments.PaymentToken paymentToken);
-        void Reject();
-        string PayerEmail { get; set; }
-        string PayerName { get; set; }
-        string PayerPhoneNumber { get; set; }
-        global::Windows.ApplicationModel.Payments.PaymentRequest PaymentRequest { get; }
+        global::Windows.Foundation.IAsyncAction UnregisterAsync();
     }
 }

@@ -9,7 +9,7 @@ namespace Windows.ApplicationModel.Resources.Core
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.ApplicationModel.Resources.Core.ResourceLayoutInfo>")]
     [global::ABI.Windows.ApplicationModel.Resources.Core.ResourceLayoutInfoComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.ApplicationModel.Resources.Core.ResourceLayoutInfo>))]
-    public struct ResourceLayoutInfo : System.IEquatable<ResourceLayoutInfo>
+    public struct ResourceLayoutInfo : global::System.IEquatable<ResourceLayoutInfo>
     {
         /// <summary>
         /// Every property can also be set later, so the constructor is a convenience;

@@ -14,7 +14,7 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.UserDataAccounts.Provider.UserDataAccountPartnerAccountInfo")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.UserDataAccountPartnerAccountInfoMarshaller2]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountPartnerAccountInfo))]
     public sealed class UserDataAccountPartnerAccountInfo : global::WindowsRuntime.WindowsRuntimeObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.UserDataAccounts.Provider.UserDataAccountProviderAddAccountOperation")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.UserDataAccountProviderAddAccountOperationMarshaller2]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperation))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderAddAccountOperation))]
     public sealed partial class UserDataAccountProviderAddAccountOperation : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderAddAccountOperation => this.NativeObjectReference;

@@ -11,8 +11,8 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.ApplicationModel.UserDataAccounts.Provider.UserDataAccountProviderResolveErrorsOperation")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    [global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.UserDataAccountProviderResolveErrorsOperationMarshaller2]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderResolveErrorsOperation))]
+    [global::ABI.Windows.ApplicationModel.UserDataAccounts.Provider.UserDataAccountProviderResolveErrorsOperationComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderResolveErrorsOperation))]
     public sealed partial class UserDataAccountProviderResolveErrorsOperation : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.UserDataAccounts.Provider.IUserDataAccountProviderOperation>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_UserDataAccounts_Provider_IUserDataAccountProviderResolveErrorsOperation => this.NativeObjectReference;

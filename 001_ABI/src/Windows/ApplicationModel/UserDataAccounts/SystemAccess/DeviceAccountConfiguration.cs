@@ -6,7 +6,6 @@ using global::System.Diagnostics.CodeAnalysis;
 using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
 using global::System.Runtime.InteropServices.Marshalling;
-using global::System.Runtime.InteropServices.WindowsRuntime;
 using global::Windows.ApplicationModel.UserDataAccounts.SystemAccess;
 using global::Windows.Foundation.Metadata;
 using global::Windows.Security.Credentials;

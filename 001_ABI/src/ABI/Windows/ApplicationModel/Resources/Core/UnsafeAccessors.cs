@@ -47,6 +47,61 @@ internal static class INamedResourceMethods
             global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
         }
     }
+
+    [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
+    private static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate> ConvertToManaged_IReadOnlyList_ResourceCandidate([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Resources-Core-ResourceCandidate>Marshaller, WinRT.Interop")] object _, void* value);
+
+    public static unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate> ResolveAll(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[8])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return ConvertToManaged_IReadOnlyList_ResourceCandidate(null, __retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
+    }
+
+    public static unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate> ResolveAll(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Resources.Core.ResourceContext resourceContext)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __resourceContext = global::ABI.Windows.ApplicationModel.Resources.Core.ResourceContextMarshaller.ConvertToUnmanaged(resourceContext);
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[9])(thisPtr, __resourceContext.GetThisPtrUnsafe(), &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return ConvertToManaged_IReadOnlyList_ResourceCandidate(null, __retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
+    }
+
+    public static unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate> Candidates(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[10])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return ConvertToManaged_IReadOnlyList_ResourceCandidate(null, __retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
+    }
 }
 internal static class IResourceCandidate2Methods
 {

@@ -109,6 +109,16 @@ internal static class IIndexedResourceCandidateMethods
             global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__retval);
         }
     }
+
+    public static unsafe global::Windows.ApplicationModel.Resources.Management.IndexedResourceType Type(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        int __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[9])(thisPtr, &__retval);
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        return (global::Windows.ApplicationModel.Resources.Management.IndexedResourceType)__retval;
+    }
 }
 internal static class IResourceIndexerMethods
 {

@@ -153,4 +153,32 @@ internal static class ISearchSuggestionManagerMethods
             global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
         }
     }
+
+    public static unsafe void SetLocalContentSuggestionSettings(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Search.LocalContentSuggestionSettings settings)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __settings = global::ABI.Windows.ApplicationModel.Search.LocalContentSuggestionSettingsMarshaller.ConvertToUnmanaged(settings);
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __settings.GetThisPtrUnsafe());
+        global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+    }
+
+    public static unsafe void SetQuery(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string queryText, string language, global::Windows.ApplicationModel.Search.SearchQueryLinguisticDetails linguisticDetails)
+    {
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+        void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __queryText = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(queryText);
+        void* __language = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(language);
+        using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __linguisticDetails = global::ABI.Windows.ApplicationModel.Search.SearchQueryLinguisticDetailsMarshaller.ConvertToUnmanaged(linguisticDetails);
+        try
+        {
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, int>)(*(void***)thisPtr)[9])(thisPtr, __queryText, __language, __linguisticDetails.GetThisPtrUnsafe());
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__queryText);
+            global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__language);
+        }
+    }
 }

@@ -90,5 +90,47 @@ namespace ABI.Windows.ApplicationModel.SocialInfo.Provider
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.SocialInfo.Provider.SocialFeedUpdater> CreateSocialFeedUpdaterAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.SocialInfo.SocialFeedKind kind, global::Windows.ApplicationModel.SocialInfo.SocialFeedUpdateMode mode, string ownerRemoteId)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __ownerRemoteId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(ownerRemoteId);
+            void* __retval = default;
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, (int)kind, (int)mode, __ownerRemoteId, &__retval);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__ownerRemoteId);
+            }
+
+            try
+            {
+                return AccessSocialFeedUpdaterOperation(null, __retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
+        }
+
+        public static unsafe void ReportNewContentAvailable(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string contactRemoteId, global::Windows.ApplicationModel.SocialInfo.SocialFeedKind kind)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __contactRemoteId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(contactRemoteId);
+            try
+            {
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int, int>)(*(void***)thisPtr)[9])(thisPtr, __contactRemoteId, (int)kind);
+                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__contactRemoteId);
+            }
+        }
     }
 }

@@ -3,7 +3,6 @@ using ABI.Windows.ApplicationModel.UserDataTasks.DataProvider;
 using ABI.Windows.ApplicationModel.UserDataAccounts;
 using ABI.Windows.ApplicationModel.UserDataAccounts.SystemAccess;
 using ABI.System;
-using ABI.System.ComponentModel;
 using global::System;
 using global::System.Runtime.InteropServices;
 using Windows.Foundation.Collections;

@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
     internal interface IAppInstallStatus
     {
         ulong BytesDownloaded { get; }
-        ulong DownloadSizeInBytes { get; }
+        ulong DownloadSizeInBytes();
         global::System.Exception ErrorCode { get; }
         double PercentComplete { get; }
     }

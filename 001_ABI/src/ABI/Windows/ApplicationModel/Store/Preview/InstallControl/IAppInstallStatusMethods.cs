@@ -48,5 +48,15 @@ namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             return __retval;
         }
+
+        public static unsafe global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallState InstallState(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[11])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallState)__retval;
+        }
     }
 }

@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.Background
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IAppointmentStoreNotificationTrigger
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Calls
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IPhoneCallVideoCapabilities
+    {
+        bool IsVideoCallingCapable { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.ApplicationModel.Contacts
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IContactCardDelayedDataLoader
+    {
+        void SetData(global::Windows.ApplicationModel.Contacts.Contact contact);
+    }
+}

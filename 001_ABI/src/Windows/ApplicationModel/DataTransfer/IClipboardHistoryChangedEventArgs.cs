@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel.DataTransfer
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IClipboardHistoryChangedEventArgs
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Windows.ApplicationModel
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IPackageCatalog
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Windows.ApplicationModel.UserDataAccounts.Provider
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    internal interface IUserDataAccountProviderSettingsOperation
+    {
+        void ReportCompleted();
+        string UserDataAccountId { get; }
+    }
+}
