@@ -7,7 +7,7 @@ namespace Windows.ApplicationModel
         bool DataOffline { get; }
         bool DependencyIssue { get; }
         bool DeploymentInProgress { get; }
-        bool Disabled();
+        bool Disabled { get; }
         bool LicenseIssue { get; }
         bool Modified { get; }
         bool NeedsRemediation { get; }

@@ -4,6 +4,6 @@ namespace Windows.ApplicationModel.AppService
     internal interface IAppServiceRequestReceivedEventArgs
     {
         global::Windows.ApplicationModel.AppService.AppServiceDeferral GetDeferral();
-        global::Windows.ApplicationModel.AppService.AppServiceRequest Request();
+        global::Windows.ApplicationModel.AppService.AppServiceRequest Request { get; }
     }
 }

@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.Background
     internal interface IActivitySensorTrigger
     {
         uint MinimumReportInterval { get; }
-        uint ReportInterval();
+        uint ReportInterval { get; }
         global::System.Collections.Generic.IList<global::Windows.Devices.Sensors.ActivityType> SubscribedActivities { get; }
         global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Sensors.ActivityType> SupportedActivities { get; }
     }

@@ -7,6 +7,6 @@ namespace Windows.ApplicationModel.Calls
         bool IsHoldSupported { get; }
         global::System.Guid LineId { get; }
         string PhoneNumber { get; }
-        global::System.DateTimeOffset StartTime();
+        global::System.DateTimeOffset StartTime { get; }
     }
 }

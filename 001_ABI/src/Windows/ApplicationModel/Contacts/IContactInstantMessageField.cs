@@ -4,7 +4,7 @@ namespace Windows.ApplicationModel.Contacts
     public interface IContactInstantMessageField
     {
         string DisplayText { get; }
-        global::System.Uri LaunchUri();
+        global::System.Uri LaunchUri { get; }
         string Service { get; }
         string UserName { get; }
     }

@@ -5,6 +5,6 @@ namespace Windows.ApplicationModel.Contacts
     {
         global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName);
         global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category);
-        global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, string service, string displayText, Uri verb);
+        global::Windows.ApplicationModel.Contacts.ContactInstantMessageField CreateInstantMessage(string userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, string service, string displayText, global::System.Uri verb);
     }
 }

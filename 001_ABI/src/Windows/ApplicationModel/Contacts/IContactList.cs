@@ -20,7 +20,7 @@ namespace Windows.ApplicationModel.Contacts
         global::Windows.ApplicationModel.Contacts.ContactListOtherAppWriteAccess OtherAppWriteAccess { get; set; }
         string SourceDisplayName { get; }
         bool SupportsServerSearch { get; }
-        global::Windows.ApplicationModel.Contacts.ContactListSyncManager SyncManager();
+        global::Windows.ApplicationModel.Contacts.ContactListSyncManager SyncManager { get; }
         string UserDataAccountId { get; }
     }
 }

@@ -16,6 +16,6 @@ namespace Windows.ApplicationModel.DataTransfer
         global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem>> GetStorageItemsAsync();
         global::System.Collections.Generic.IReadOnlyList<string> AvailableFormats { get; }
         global::Windows.ApplicationModel.DataTransfer.DataPackagePropertySetView Properties { get; }
-        global::Windows.ApplicationModel.DataTransfer.DataPackageOperation RequestedOperation();
+        global::Windows.ApplicationModel.DataTransfer.DataPackageOperation RequestedOperation { get; }
     }
 }

@@ -14,7 +14,7 @@ namespace Windows.ApplicationModel.Email
         uint MessageCount { get; }
         string MostRecentMessageId { get; }
         global::System.DateTimeOffset MostRecentMessageTime { get; }
-        string Preview();
+        string Preview { get; }
         string Subject { get; }
         uint UnreadMessageCount { get; }
     }

@@ -38,7 +38,7 @@ namespace Windows.ApplicationModel.Email
         global::System.Collections.Generic.IList<string> MailAddressAliases { get; }
         global::Windows.ApplicationModel.Email.EmailMailboxPolicies Policies { get; }
         string SourceDisplayName { get; }
-        global::Windows.ApplicationModel.Email.EmailMailboxSyncManager SyncManager();
+        global::Windows.ApplicationModel.Email.EmailMailboxSyncManager SyncManager { get; }
         string UserDataAccountId { get; }
     }
 }

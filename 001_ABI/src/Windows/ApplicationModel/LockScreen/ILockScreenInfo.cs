@@ -6,6 +6,6 @@ namespace Windows.ApplicationModel.LockScreen
         global::Windows.Storage.Streams.IRandomAccessStream AlarmIcon { get; }
         global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.LockScreen.LockScreenBadge> Badges { get; }
         global::System.Collections.Generic.IReadOnlyList<string> DetailText { get; }
-        global::Windows.Storage.Streams.IRandomAccessStream LockScreenImage();
+        global::Windows.Storage.Streams.IRandomAccessStream LockScreenImage { get; }
     }
 }

@@ -9,7 +9,7 @@ namespace Windows.ApplicationModel.Search
         bool TrySetQueryText(string query);
         string Language { get; }
         string PlaceholderText { get; set; }
-        string QueryText();
+        string QueryText { get; }
         string SearchHistoryContext { get; set; }
         bool SearchHistoryEnabled { get; set; }
         bool ShowOnKeyboardInput { get; set; }

@@ -4,6 +4,6 @@ namespace Windows.ApplicationModel.Search
     internal interface ISearchPaneQuerySubmittedEventArgs
     {
         string Language { get; }
-        string QueryText();
+        string QueryText { get; }
     }
 }

@@ -5,6 +5,6 @@ namespace Windows.ApplicationModel.Search
     {
         global::Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral GetDeferral();
         bool IsCanceled { get; }
-        global::Windows.ApplicationModel.Search.SearchSuggestionCollection SearchSuggestionCollection();
+        global::Windows.ApplicationModel.Search.SearchSuggestionCollection SearchSuggestionCollection { get; }
     }
 }

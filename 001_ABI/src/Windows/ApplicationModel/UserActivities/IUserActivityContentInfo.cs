@@ -4,6 +4,5 @@ namespace Windows.ApplicationModel.UserActivities
     public interface IUserActivityContentInfo
     {
         string ToJson();
-        string ToJson();
     }
 }

@@ -17,7 +17,7 @@ namespace Windows.ApplicationModel.UserDataTasks
         global::Windows.ApplicationModel.UserDataTasks.UserDataTaskListOtherAppReadAccess OtherAppReadAccess { get; set; }
         global::Windows.ApplicationModel.UserDataTasks.UserDataTaskListOtherAppWriteAccess OtherAppWriteAccess { get; set; }
         string SourceDisplayName { get; }
-        global::Windows.ApplicationModel.UserDataTasks.UserDataTaskListSyncManager SyncManager();
+        global::Windows.ApplicationModel.UserDataTasks.UserDataTaskListSyncManager SyncManager { get; }
         string UserDataAccountId { get; }
     }
 }

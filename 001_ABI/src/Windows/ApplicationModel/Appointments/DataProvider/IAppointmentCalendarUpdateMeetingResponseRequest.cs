@@ -10,7 +10,7 @@ namespace Windows.ApplicationModel.Appointments.DataProvider
         global::System.DateTimeOffset? AppointmentOriginalStartTime { get; }
         string Comment { get; }
         global::Windows.ApplicationModel.Appointments.AppointmentParticipantResponse Response { get; }
-        bool SendUpdate();
+        bool SendUpdate { get; }
         string Subject { get; }
     }
 }

@@ -4,6 +4,6 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     internal interface IContactListCreateOrUpdateContactRequestEventArgs
     {
         global::Windows.Foundation.Deferral GetDeferral();
-        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListCreateOrUpdateContactRequest Request();
+        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListCreateOrUpdateContactRequest Request { get; }
     }
 }

@@ -4,6 +4,6 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     internal interface IContactListDeleteContactRequestEventArgs
     {
         global::Windows.Foundation.Deferral GetDeferral();
-        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListDeleteContactRequest Request();
+        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListDeleteContactRequest Request { get; }
     }
 }

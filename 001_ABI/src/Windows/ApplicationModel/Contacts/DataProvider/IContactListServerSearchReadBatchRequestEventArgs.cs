@@ -4,6 +4,6 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     internal interface IContactListServerSearchReadBatchRequestEventArgs
     {
         global::Windows.Foundation.Deferral GetDeferral();
-        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListServerSearchReadBatchRequest Request();
+        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListServerSearchReadBatchRequest Request { get; }
     }
 }

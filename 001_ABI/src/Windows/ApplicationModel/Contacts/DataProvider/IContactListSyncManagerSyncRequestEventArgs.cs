@@ -4,6 +4,6 @@ namespace Windows.ApplicationModel.Contacts.DataProvider
     internal interface IContactListSyncManagerSyncRequestEventArgs
     {
         global::Windows.Foundation.Deferral GetDeferral();
-        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequest Request();
+        global::Windows.ApplicationModel.Contacts.DataProvider.ContactListSyncManagerSyncRequest Request { get; }
     }
 }

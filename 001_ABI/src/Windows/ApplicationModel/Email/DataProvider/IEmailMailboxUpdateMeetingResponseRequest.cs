@@ -8,7 +8,7 @@ namespace Windows.ApplicationModel.Email.DataProvider
         string Comment { get; }
         string EmailMailboxId { get; }
         string EmailMessageId { get; }
-        bool SendUpdate();
+        bool SendUpdate { get; }
         string Subject { get; }
     }
 }

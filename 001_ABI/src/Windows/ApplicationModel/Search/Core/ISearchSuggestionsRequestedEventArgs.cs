@@ -4,6 +4,6 @@ namespace Windows.ApplicationModel.Search.Core
     internal interface ISearchSuggestionsRequestedEventArgs
     {
         string Language { get; }
-        string QueryText();
+        string QueryText { get; }
     }
 }
