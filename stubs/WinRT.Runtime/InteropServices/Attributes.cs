@@ -37,3 +37,9 @@ public sealed class WindowsRuntimeManagedOnlyTypeAttribute : Attribute
     /// <summary>Gets the name the type is known by, if one was given.</summary>
     public string TypeName { get; }
 }
+
+/// <summary>Marks a static class that marshals a runtime type.</summary>
+[AttributeUsage(AttributeTargets.Class, Inherited = false)]
+public sealed class WindowsRuntimeMarshallerAttribute : Attribute
+{
+}
