@@ -52,7 +52,7 @@ namespace ABI.Windows.ApplicationModel.AppService
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -84,7 +84,7 @@ namespace ABI.Windows.ApplicationModel.Background
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
             try
             {

@@ -62,7 +62,7 @@ namespace ABI.Windows.ApplicationModel.SocialInfo
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -295,7 +295,7 @@ namespace ABI.Windows.ApplicationModel.SocialInfo
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -426,7 +426,7 @@ namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -506,7 +506,7 @@ namespace ABI.Windows.ApplicationModel.Store.LicenseManagement
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

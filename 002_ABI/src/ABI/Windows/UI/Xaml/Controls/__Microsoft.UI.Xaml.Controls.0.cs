@@ -35,7 +35,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -297,7 +297,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -436,7 +436,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -518,7 +518,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
             if (result is null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try

@@ -90,7 +90,7 @@ namespace ABI.Windows.UI.Xaml.Media.Media3D
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -105,7 +105,7 @@ namespace ABI.Windows.UI.Xaml.Media.Media3D
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
-            return global::WindowsRuntime.InteropServices.HResults.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
     }
     public static class PerspectiveTransform3DMarshaller
@@ -224,7 +224,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -239,7 +239,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
-            return global::WindowsRuntime.InteropServices.HResults.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
     }
     public static class BitmapImageMarshaller
@@ -355,7 +355,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -370,7 +370,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
-            return global::WindowsRuntime.InteropServices.HResults.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
     }
     public static class DownloadProgressEventArgsMarshaller
@@ -484,7 +484,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
-            return global::WindowsRuntime.InteropServices.HResults.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
     }
     internal static partial class DownloadProgressEventHandlerReferenceImpl
@@ -509,7 +509,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
         {
             if (result == null)
             {
-                return global::WindowsRuntime.InteropServices.HResults.E_POINTER;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
             }
 
             try
@@ -523,7 +523,7 @@ namespace ABI.Windows.UI.Xaml.Media.Imaging
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
 
-            return global::WindowsRuntime.InteropServices.HResults.S_OK;
+            return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
         }
     }
     public sealed class DownloadProgressEventHandlerEventSource : global::WindowsRuntime.InteropServices.EventSource<global::Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandler>
