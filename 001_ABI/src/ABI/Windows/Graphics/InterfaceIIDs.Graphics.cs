@@ -279,6 +279,18 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Graphics.Printing.ProtectedPrint.IWindowsProtectedPrintInfoStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Printing_ProtectedPrint_IWindowsProtectedPrintInfoStatics = FromName("Windows.Graphics.Printing.ProtectedPrint.IWindowsProtectedPrintInfoStatics");
 
+        /// <summary>The IID of <c>Windows.Graphics.Printing.Workflow.IPrintWorkflowJobStartingEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowJobStartingEventArgs2 = FromName("Windows.Graphics.Printing.Workflow.IPrintWorkflowJobStartingEventArgs2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.Workflow.IPrintWorkflowJobUISession2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowJobUISession2 = FromName("Windows.Graphics.Printing.Workflow.IPrintWorkflowJobUISession2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlConverter2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowPdlConverter2 = FromName("Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlConverter2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlConverter3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowPdlConverter3 = FromName("Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlConverter3");
+
         /// <summary>The IID of <c>Windows.Graphics.Printing.Workflow.IPrintWorkflowObjectModelSourceFileContent</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowObjectModelSourceFileContent = FromName("Windows.Graphics.Printing.Workflow.IPrintWorkflowObjectModelSourceFileContent");
 

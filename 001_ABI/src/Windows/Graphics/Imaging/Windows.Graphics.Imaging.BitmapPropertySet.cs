@@ -25,7 +25,7 @@ namespace Windows.Graphics.Imaging
         private WindowsRuntimeObjectReference _enumerableObjectReference;
 
         public BitmapPropertySet()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Imaging_BitmapPropertySet, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IDictionary<string, Windows_Graphics_Imaging_BitmapTypedValue>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_Graphics_Imaging_BitmapPropertySet, in IID_System_Collections_Generic_IDictionary_string__BitmapTypedValue_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 
@@ -50,7 +50,7 @@ namespace Windows.Graphics.Imaging
             return false;
         }
 
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IID")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IDictionary_string__BitmapTypedValue_")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IDictionary_string__BitmapTypedValue_([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         WindowsRuntimeObjectReferenceValue IWindowsRuntimeInterface<global::System.Collections.Generic.IDictionary<string, global::Windows.Graphics.Imaging.BitmapTypedValue>>.GetInterface() => this._objRef_System_Collections_Generic_IDictionary_string__BitmapTypedValue_.AsValue();
@@ -143,7 +143,7 @@ namespace Windows.Graphics.Imaging
         {
             return IDictionaryMethods_string_BitmapTypedValue_Remove(null, this._objRef_System_Collections_Generic_IDictionary_string__BitmapTypedValue_, item);
         }
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IID")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__BitmapTypedValue__")]
         private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__BitmapTypedValue__([UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         WindowsRuntimeObjectReferenceValue IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, global::Windows.Graphics.Imaging.BitmapTypedValue>>>.GetInterface() => this._objRef_System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__BitmapTypedValue__.AsValue();

@@ -5,7 +5,7 @@ namespace Windows.Networking.BackgroundTransfer
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.BackgroundTransfer.DownloadOperation")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Networking.BackgroundTransfer.IDownloadOperation))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.BackgroundTransfer.IDownloadOperation))]
     [global::ABI.Windows.Networking.BackgroundTransfer.DownloadOperationComWrappersMarshaller]
     public sealed partial class DownloadOperation : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>, global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority>
     {
@@ -201,7 +201,7 @@ namespace Windows.Networking.BackgroundTransfer
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.BackgroundTransfer.ResponseInformation")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Networking.BackgroundTransfer.IResponseInformation))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.BackgroundTransfer.IResponseInformation))]
     [global::ABI.Windows.Networking.BackgroundTransfer.ResponseInformationComWrappersMarshaller]
     public sealed class ResponseInformation : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -235,7 +235,7 @@ namespace Windows.Networking.BackgroundTransfer
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.BackgroundTransfer.UnconstrainedTransferRequestResult")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Networking.BackgroundTransfer.IUnconstrainedTransferRequestResult))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.BackgroundTransfer.IUnconstrainedTransferRequestResult))]
     [global::ABI.Windows.Networking.BackgroundTransfer.UnconstrainedTransferRequestResultComWrappersMarshaller]
     public sealed class UnconstrainedTransferRequestResult : global::WindowsRuntime.WindowsRuntimeObject
     {
@@ -257,7 +257,7 @@ namespace Windows.Networking.BackgroundTransfer
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Networking.BackgroundTransfer.UploadOperation")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Networking.BackgroundTransfer.IUploadOperation))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Networking.BackgroundTransfer.IUploadOperation))]
     [global::ABI.Windows.Networking.BackgroundTransfer.UploadOperationComWrappersMarshaller]
     public sealed partial class UploadOperation : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperation>, global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Networking.BackgroundTransfer.IBackgroundTransferOperationPriority>
     {

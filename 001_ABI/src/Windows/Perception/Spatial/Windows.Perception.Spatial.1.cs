@@ -521,7 +521,7 @@ namespace Windows.Perception.Spatial
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Perception.Spatial.SpatialBoundingBox>")]
-    [ABI.Windows.Perception.Spatial.SpatialBoundingBoxComWrappersMarshaller]
+    [ABI.Windows.Perception.Spatial.SpatialBoundingBoxComWrappersMarshallerAttribute]
     [WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Perception.Spatial.SpatialBoundingBox>))]
     public struct SpatialBoundingBox : IEquatable<global::Windows.Perception.Spatial.SpatialBoundingBox>
     {
@@ -581,7 +581,7 @@ namespace Windows.Perception.Spatial
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Perception.Spatial.SpatialBoundingFrustum>")]
-    [ABI.Windows.Perception.Spatial.SpatialBoundingFrustumComWrappersMarshaller]
+    [ABI.Windows.Perception.Spatial.SpatialBoundingFrustumComWrappersMarshallerAttribute]
     [WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Perception.Spatial.SpatialBoundingFrustum>))]
     public struct SpatialBoundingFrustum : IEquatable<global::Windows.Perception.Spatial.SpatialBoundingFrustum>
     {
@@ -653,7 +653,7 @@ namespace Windows.Perception.Spatial
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Perception.Spatial.SpatialBoundingOrientedBox>")]
-    [ABI.Windows.Perception.Spatial.SpatialBoundingOrientedBoxComWrappersMarshaller]
+    [ABI.Windows.Perception.Spatial.SpatialBoundingOrientedBoxComWrappersMarshallerAttribute]
     [WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Perception.Spatial.SpatialBoundingOrientedBox>))]
     public struct SpatialBoundingOrientedBox : IEquatable<global::Windows.Perception.Spatial.SpatialBoundingOrientedBox>
     {
@@ -717,7 +717,7 @@ namespace Windows.Perception.Spatial
     /// </summary>
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Perception.Spatial.SpatialBoundingSphere>")]
-    [ABI.Windows.Perception.Spatial.SpatialBoundingSphereComWrappersMarshaller]
+    [ABI.Windows.Perception.Spatial.SpatialBoundingSphereComWrappersMarshallerAttribute]
     [WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Perception.Spatial.SpatialBoundingSphere>))]
     public struct SpatialBoundingSphere : IEquatable<global::Windows.Perception.Spatial.SpatialBoundingSphere>
     {

@@ -224,10 +224,69 @@ namespace ABI.Windows.AI.MachineLearning.Preview
     /// </summary>
     public static unsafe partial class ILearningModelVariableDescriptorPreviewImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ILearningModelVariableDescriptorPreviewVftbl Vftbl;
+
+        static unsafe ILearningModelVariableDescriptorPreviewImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Description_0 = &Do_Abi_get_Description_0;
+            Vftbl.get_Name_1 = &Do_Abi_get_Name_1;
+            Vftbl.get_ModelFeatureKind_2 = &Do_Abi_get_ModelFeatureKind_2;
+            Vftbl.get_IsRequired_3 = &Do_Abi_get_IsRequired_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ILearningModelVariableDescriptorPreviewVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Description_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Name_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.AI.MachineLearning.Preview.LearningModelFeatureKindPreview*, int> get_ModelFeatureKind_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsRequired_3;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Description_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                var __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.AI.MachineLearning.Preview.ILearningModelVariableDescriptorPreview>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Description;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Name_1(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                var __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.AI.MachineLearning.Preview.ILearningModelVariableDescriptorPreview>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Name;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]

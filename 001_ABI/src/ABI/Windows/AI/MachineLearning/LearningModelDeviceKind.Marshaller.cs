@@ -46,6 +46,35 @@ namespace ABI.Windows.AI.MachineLearning
     }
     
     /// <summary>
+    /// The interface entries of a boxed <see cref="global::Windows.AI.MachineLearning.LearningModelDeviceKind"/> (IReference`1 and the runtime's own interfaces).
+    /// </summary>
+    internal static class LearningModelDeviceKindReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static LearningModelDeviceKindReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.AI.MachineLearning.LearningModelDeviceKind));
+            Entries.IReferenceValue.Vtable = ReferenceLearningModelDeviceKindImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    /// <summary>
     /// The IReference implementation for <see cref="global::Windows.AI.MachineLearning.LearningModelDeviceKind"/>.
     /// </summary>
     internal static unsafe partial class ReferenceLearningModelDeviceKindImpl

@@ -33,6 +33,37 @@ internal sealed unsafe class PrintTaskSourceRequestedHandlerComWrappersMarshalle
 }
 
 /// <summary>
+/// The interface entries of a <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedHandler"/> (the delegate, its <c>IReference`1</c> and the runtime's own interfaces).
+/// </summary>
+internal static class PrintTaskSourceRequestedHandlerInterfaceEntriesImpl
+{
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    public static DelegateReferenceInterfaceEntries Entries;
+
+    static PrintTaskSourceRequestedHandlerInterfaceEntriesImpl()
+    {
+        Entries.Delegate.IID = typeof(global::Windows.Graphics.Printing.PrintTaskSourceRequestedHandler).GUID;
+        Entries.Delegate.Vtable = PrintTaskSourceRequestedHandlerImpl.Vtable;
+        Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.PrintTaskSourceRequestedHandler));
+        Entries.DelegateReference.Vtable = PrintTaskSourceRequestedHandlerReferenceImpl.Vtable;
+        Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+        Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+        Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+        Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+        Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+        Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+        Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+        Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+        Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+        Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+        Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+        Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+        Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+    }
+}
+
+/// <summary>
 /// A class implementing the logic for <see cref="global::Windows.Graphics.Printing.PrintTaskSourceRequestedHandler"/>.
 /// </summary>
 /// <remarks>

@@ -9,7 +9,7 @@ namespace Windows.Graphics.Printing.Workflow
     [WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntimeClassName("Windows.Graphics.Printing.Workflow.PrintWorkflowPdlModificationRequestedEventArgs")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 851968u)]
-    [ABI.Windows.Graphics.Printing.Workflow.PdlModificationRequestedEventArgsComWrappersMarshallerAttribute]
+    [ABI.Windows.Graphics.Printing.Workflow.PrintWorkflowPdlModificationRequestedEventArgsComWrappersMarshallerAttribute]
     [WindowsRuntimeDefaultInterface(typeof(global::Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlModificationRequestedEventArgs))]
     public sealed partial class PrintWorkflowPdlModificationRequestedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -21,7 +21,7 @@ namespace Windows.Graphics.Printing.Workflow
                 {
                     global::System.Threading.Interlocked.CompareExchange(
                         ref field,
-                        NativeObjectReference.As(global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowJobStartingEventArgs2.IID),
+                        NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowJobStartingEventArgs2),
                         null);
                     return field;
                 }
@@ -100,7 +100,7 @@ namespace Windows.Graphics.Printing.Workflow
                 {
                     global::System.Threading.Interlocked.CompareExchange(
                         ref field,
-                        NativeObjectReference.As(global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowJobUISession2.IID),
+                        NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowJobUISession2),
                         null);
                     return field;
                 }
@@ -291,7 +291,7 @@ namespace Windows.Graphics.Printing.Workflow
                 {
                     global::System.Threading.Interlocked.CompareExchange(
                         ref field,
-                        NativeObjectReference.As(global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlConverter2.IID),
+                        NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowPdlConverter2),
                         null);
                     return field;
                 }
@@ -308,7 +308,7 @@ namespace Windows.Graphics.Printing.Workflow
                 {
                     global::System.Threading.Interlocked.CompareExchange(
                         ref field,
-                        NativeObjectReference.As(global::ABI.Windows.Graphics.Printing.Workflow.IPrintWorkflowPdlConverter3.IID),
+                        NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowPdlConverter3),
                         null);
                     return field;
                 }

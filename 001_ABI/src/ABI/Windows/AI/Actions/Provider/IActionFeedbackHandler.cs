@@ -22,10 +22,48 @@ namespace ABI.Windows.AI.Actions.Provider
 
     public static unsafe partial class IActionFeedbackHandlerImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IActionFeedbackHandlerVftbl Vftbl;
+
+        static unsafe IActionFeedbackHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.ProcessFeedbackAsync_0 = &Do_Abi_ProcessFeedbackAsync_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IActionFeedbackHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> ProcessFeedbackAsync_0;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_ProcessFeedbackAsync_0(void* thisPtr, void* context, void* feedback, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.AI.Actions.Provider.IActionFeedbackHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ProcessFeedbackAsync(global::ABI.Windows.AI.Actions.ActionInvocationContextMarshaller.ConvertToManaged(context), global::ABI.Windows.AI.Actions.ActionFeedbackMarshaller.ConvertToManaged(feedback));
+                *__retval = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.IAsyncAction>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 

@@ -1227,13 +1227,22 @@ namespace ABI.Windows.Graphics.Printing.Workflow
             }
         }
 
-        public static unsafe void SetJobAttributesFromBuffer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Storage.Streams.IBuffer jobAttributesBuffer)
+        public static unsafe global::Windows.Devices.Printers.IppSetAttributesResult SetJobAttributesFromBuffer(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.Storage.Streams.IBuffer jobAttributesBuffer)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __jobAttributesBuffer = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IBuffer>.ConvertToUnmanaged(jobAttributesBuffer);
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[10])(thisPtr, __jobAttributesBuffer.GetThisPtrUnsafe());
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[10])(thisPtr, __jobAttributesBuffer.GetThisPtrUnsafe(), &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            try
+            {
+                return global::ABI.Windows.Devices.Printers.IppSetAttributesResultMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
         }
 
         public static unsafe int JobId(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
