@@ -1,4 +1,4 @@
-// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.Workflow.PrinterJobStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.Workflow.PrintWorkflowPrinterJobStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
@@ -11,7 +11,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
         static PrinterJobStatusComInterfaceEntries()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.Workflow.PrinterJobStatus));
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.Workflow.PrintWorkflowPrinterJobStatus));
             Entries.IReferenceValue.Vtable = PrinterJobStatusReferenceVtable.Vtable;
             Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;

@@ -1,4 +1,4 @@
-// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.Workflow.SessionStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.Workflow.PrintWorkflowSessionStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
@@ -11,7 +11,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
         static SessionStatusComInterfaceEntries()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.Workflow.SessionStatus));
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.Workflow.PrintWorkflowSessionStatus));
             Entries.IReferenceValue.Vtable = SessionStatusReferenceVtable.Vtable;
             Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;

@@ -1,4 +1,4 @@
-// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.Workflow.SubmittedStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.Workflow.PrintWorkflowSubmittedStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
 using System.Runtime.CompilerServices;
 using WindowsRuntime.InteropServices;
 
@@ -11,7 +11,7 @@ namespace ABI.Windows.Graphics.Printing.Workflow
 
         static SubmittedStatusComInterfaceEntries()
         {
-            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.Workflow.SubmittedStatus));
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.Workflow.PrintWorkflowSubmittedStatus));
             Entries.IReferenceValue.Vtable = SubmittedStatusReferenceVtable.Vtable;
             Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
             Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
