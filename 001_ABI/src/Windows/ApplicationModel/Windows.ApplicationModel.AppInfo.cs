@@ -9,11 +9,11 @@ namespace Windows.ApplicationModel
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IAppInfo => NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IAppInfo2 =>
-            field ??= NativeObjectReference.As<global::ABI.Windows.ApplicationModel.IAppInfo2.Vftbl>();
+            field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IAppInfo2);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IAppInfo3 =>
-            field ??= NativeObjectReference.As<global::ABI.Windows.ApplicationModel.IAppInfo3.Vftbl>();
+            field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IAppInfo3);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IAppInfo4 =>
-            field ??= NativeObjectReference.As<global::ABI.Windows.ApplicationModel.IAppInfo4.Vftbl>();
+            field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IAppInfo4);
 
         internal AppInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference)
             : base(nativeObjectReference)

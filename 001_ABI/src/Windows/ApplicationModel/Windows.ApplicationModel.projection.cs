@@ -17,6 +17,13 @@ namespace Windows.ApplicationModel
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IAppInstallerInfo => this.NativeObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_IAppInstallerInfo2 => __objRef_Windows_ApplicationModel_IAppInstallerInfo2 is null ? MakeObjRef_Windows_ApplicationModel_IAppInstallerInfo2() : __objRef_Windows_ApplicationModel_IAppInstallerInfo2;
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_ApplicationModel_IAppInstallerInfo2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_IAppInstallerInfo2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_IAppInstallerInfo2), null);
+            return __objRef_Windows_ApplicationModel_IAppInstallerInfo2;
+        }
+
         internal AppInstallerInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

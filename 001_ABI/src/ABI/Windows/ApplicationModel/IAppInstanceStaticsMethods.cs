@@ -5,12 +5,22 @@ namespace ABI.Windows.ApplicationModel
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         private static extern unsafe global::System.Collections.Generic.IList<global::Windows.ApplicationModel.AppInstance> ConvertToManaged_IList_AppInstance([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-ApplicationModel-AppInstance>Marshaller, WinRT.Interop")] object _, void* value);
 
-        public static unsafe void GetActivatedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Activation.IActivatedEventArgs GetActivatedEventArgs(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[6])(thisPtr);
+            void* __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Activation.IActivatedEventArgsMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
         }
 
         public static unsafe global::Windows.ApplicationModel.AppInstance FindOrRegisterInstanceForKey(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string key)

@@ -2,21 +2,24 @@ namespace ABI.Windows.ApplicationModel
 {
     internal static class IPackageUpdatingEventArgsMethods
     {
+        public static unsafe global::System.Guid ActivityId(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            global::System.Guid __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return __retval;
+        }
+
         public static unsafe global::System.Exception ErrorCode(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            void* __retval = default;
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[7])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-            try
-            {
-                return global::ABI.System.ExceptionMarshaller.ConvertToManaged(__retval);
-            }
-            finally
-            {
-                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
-            }
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToManaged(__retval);
         }
 
         public static unsafe bool IsComplete(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

@@ -14,6 +14,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IAppointmentsProviderActivatedEventArgs</c>.</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Activation_IAppointmentsProviderActivatedEventArgs = new("3364C405-933C-4E7D-A034-500FB8DCD9F3");
 
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplicationUnhandledError</c>.</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplicationUnhandledError = new("F0E24AB0-DD09-42E1-B0BC-E0E131F78D7E");
+
         // The code gives no GUID for these: a GUID derived from the runtime name stands in (see InterfaceIIDs.Foundation.cs).
 
         /// <summary>The IID of <c>Windows.ApplicationModel.Activation.IContactActivatedEventArgs</c> (derived from the name).</summary>
@@ -1857,5 +1860,95 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.ApplicationModel.Contacts.IContactChangeTracker</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_Contacts_IContactChangeTracker = FromName("Windows.ApplicationModel.Contacts.IContactChangeTracker");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.IAppInfo2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_IAppInfo2 = FromName("Windows.ApplicationModel.IAppInfo2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.IAppInfo3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_IAppInfo3 = FromName("Windows.ApplicationModel.IAppInfo3");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.IAppInfo4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_IAppInfo4 = FromName("Windows.ApplicationModel.IAppInfo4");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtension2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtension2 = FromName("Windows.ApplicationModel.AppExtensions.IAppExtension2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtension3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtension3 = FromName("Windows.ApplicationModel.AppExtensions.IAppExtension3");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppExtensions_IAppExtensionCatalog2 = FromName("Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Background.IBackgroundTaskBuilder2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Background_IBackgroundTaskBuilder2 = FromName("Windows.ApplicationModel.Background.IBackgroundTaskBuilder2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Background.IBackgroundTaskBuilder3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Background_IBackgroundTaskBuilder3 = FromName("Windows.ApplicationModel.Background.IBackgroundTaskBuilder3");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Background.IBackgroundTaskBuilder4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Background_IBackgroundTaskBuilder4 = FromName("Windows.ApplicationModel.Background.IBackgroundTaskBuilder4");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Background.IBackgroundTaskBuilder5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Background_IBackgroundTaskBuilder5 = FromName("Windows.ApplicationModel.Background.IBackgroundTaskBuilder5");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Background.IBackgroundTaskBuilder6</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Background_IBackgroundTaskBuilder6 = FromName("Windows.ApplicationModel.Background.IBackgroundTaskBuilder6");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Background.IBackgroundTaskRegistration4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Background_IBackgroundTaskRegistration4 = FromName("Windows.ApplicationModel.Background.IBackgroundTaskRegistration4");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplication</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplication = FromName("Windows.ApplicationModel.Core.ICoreApplication");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplication2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplication2 = FromName("Windows.ApplicationModel.Core.ICoreApplication2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplication3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplication3 = FromName("Windows.ApplicationModel.Core.ICoreApplication3");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplicationExit</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplicationExit = FromName("Windows.ApplicationModel.Core.ICoreApplicationExit");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplicationUseCount</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplicationUseCount = FromName("Windows.ApplicationModel.Core.ICoreApplicationUseCount");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreImmersiveApplication</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreImmersiveApplication = FromName("Windows.ApplicationModel.Core.ICoreImmersiveApplication");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreImmersiveApplication2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreImmersiveApplication2 = FromName("Windows.ApplicationModel.Core.ICoreImmersiveApplication2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreImmersiveApplication3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreImmersiveApplication3 = FromName("Windows.ApplicationModel.Core.ICoreImmersiveApplication3");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplicationView2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplicationView2 = FromName("Windows.ApplicationModel.Core.ICoreApplicationView2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplicationView3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplicationView3 = FromName("Windows.ApplicationModel.Core.ICoreApplicationView3");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplicationView5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplicationView5 = FromName("Windows.ApplicationModel.Core.ICoreApplicationView5");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Core.ICoreApplicationView6</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Core_ICoreApplicationView6 = FromName("Windows.ApplicationModel.Core.ICoreApplicationView6");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceConnection2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceConnection2 = FromName("Windows.ApplicationModel.AppService.IAppServiceConnection2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceTriggerDetails2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2 = FromName("Windows.ApplicationModel.AppService.IAppServiceTriggerDetails2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceTriggerDetails3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3 = FromName("Windows.ApplicationModel.AppService.IAppServiceTriggerDetails3");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.AppService.IAppServiceTriggerDetails4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4 = FromName("Windows.ApplicationModel.AppService.IAppServiceTriggerDetails4");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Calls.ICallAnswerEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Calls_ICallAnswerEventArgs2 = FromName("Windows.ApplicationModel.Calls.ICallAnswerEventArgs2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.IAppInstallerInfo2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_IAppInstallerInfo2 = FromName("Windows.ApplicationModel.IAppInstallerInfo2");
     }
 }

@@ -21,6 +21,20 @@ namespace Windows.ApplicationModel.AppService
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_AppService_IAppServiceConnection2 => _connection2Reference ?? InitializeConnection2Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_System_IDisposable => _disposableReference ?? InitializeDisposableReference();
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeConnection2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _connection2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppService_IAppServiceConnection2), null);
+            return _connection2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeDisposableReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableReference;
+        }
+
         internal AppServiceConnection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -311,6 +325,27 @@ namespace Windows.ApplicationModel.AppService
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2 => _triggerDetails2Reference ?? InitializeTriggerDetails2Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3 => _triggerDetails3Reference ?? InitializeTriggerDetails3Reference();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4 => _triggerDetails4Reference ?? InitializeTriggerDetails4Reference();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeTriggerDetails2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _triggerDetails2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2), null);
+            return _triggerDetails2Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeTriggerDetails3Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _triggerDetails3Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3), null);
+            return _triggerDetails3Reference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeTriggerDetails4Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _triggerDetails4Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4), null);
+            return _triggerDetails4Reference;
+        }
 
         internal AppServiceTriggerDetails(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -8,7 +8,7 @@ namespace Windows.ApplicationModel.Background
     public sealed unsafe class SystemTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ISystemTrigger => base.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => field ??= new(_objRef_Windows_ApplicationModel_Background_ISystemTrigger, (GuidGenerator.CreateIID(global::Windows.ApplicationModel.Background.IBackgroundTrigger.IID)));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => field ??= _objRef_Windows_ApplicationModel_Background_ISystemTrigger.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger);
 
         public SystemTrigger(global::Windows.ApplicationModel.Background.SystemTriggerType triggerType, bool oneShot)
             : this(new Create_2Args(triggerType, oneShot))
@@ -102,7 +102,7 @@ namespace Windows.ApplicationModel.Background
     public sealed unsafe class TimeTrigger : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Background.IBackgroundTrigger>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_ITimeTrigger => base.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => field ??= new(_objRef_Windows_ApplicationModel_Background_ITimeTrigger, (GuidGenerator.CreateIID(global::Windows.ApplicationModel.Background.IBackgroundTrigger.IID)));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Background_IBackgroundTrigger => field ??= _objRef_Windows_ApplicationModel_Background_ITimeTrigger.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Background_IBackgroundTrigger);
 
         public TimeTrigger(uint freshnessTime, bool oneShot)
             : this(new Create_2Args(freshnessTime, oneShot))

@@ -19,6 +19,13 @@ namespace Windows.ApplicationModel.Calls {
 
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Calls_ICallAnswerEventArgs2 => global::System.Threading.Volatile.Read(ref __objRef_Windows_ApplicationModel_Calls_ICallAnswerEventArgs2) ?? Initialize_objRef_Windows_ApplicationModel_Calls_ICallAnswerEventArgs2();
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_Windows_ApplicationModel_Calls_ICallAnswerEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_ApplicationModel_Calls_ICallAnswerEventArgs2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Calls_ICallAnswerEventArgs2), null);
+            return __objRef_Windows_ApplicationModel_Calls_ICallAnswerEventArgs2;
+        }
+
         internal CallAnswerEventArgs(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         protected override bool HasUnwrappableNativeObjectReference => true;
 

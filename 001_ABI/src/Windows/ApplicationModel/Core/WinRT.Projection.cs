@@ -55,7 +55,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplication = global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.ApplicationModel.Core.CoreApplication", global::ABI.Windows.ApplicationModel.Core.ICoreApplicationMethods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplication = global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.ApplicationModel.Core.CoreApplication", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplication);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreApplicationObjRef, objRef_Windows_ApplicationModel_Core_ICoreApplication, null) ?? objRef_Windows_ApplicationModel_Core_ICoreApplication;
             }
         }
@@ -63,7 +63,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplication2 = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(global::ABI.Windows.ApplicationModel.Core.ICoreApplication2Methods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplication2 = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplication2);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreApplication2ObjRef, objRef_Windows_ApplicationModel_Core_ICoreApplication2, null) ?? objRef_Windows_ApplicationModel_Core_ICoreApplication2;
             }
         }
@@ -71,7 +71,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplication3 = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(global::ABI.Windows.ApplicationModel.Core.ICoreApplication3Methods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplication3 = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplication3);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreApplication3ObjRef, objRef_Windows_ApplicationModel_Core_ICoreApplication3, null) ?? objRef_Windows_ApplicationModel_Core_ICoreApplication3;
             }
         }
@@ -79,7 +79,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplicationExit = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(global::ABI.Windows.ApplicationModel.Core.ICoreApplicationExitMethods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplicationExit = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplicationExit);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreApplicationExitObjRef, objRef_Windows_ApplicationModel_Core_ICoreApplicationExit, null) ?? objRef_Windows_ApplicationModel_Core_ICoreApplicationExit;
             }
         }
@@ -87,7 +87,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplicationUnhandledError = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(global::ABI.Windows.ApplicationModel.Core.ICoreApplicationUnhandledErrorMethods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplicationUnhandledError = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplicationUnhandledError);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreApplicationUnhandledErrorObjRef, objRef_Windows_ApplicationModel_Core_ICoreApplicationUnhandledError, null) ?? objRef_Windows_ApplicationModel_Core_ICoreApplicationUnhandledError;
             }
         }
@@ -95,7 +95,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplicationUseCount = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(global::ABI.Windows.ApplicationModel.Core.ICoreApplicationUseCountMethods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreApplicationUseCount = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplicationUseCount);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreApplicationUseCountObjRef, objRef_Windows_ApplicationModel_Core_ICoreApplicationUseCount, null) ?? objRef_Windows_ApplicationModel_Core_ICoreApplicationUseCount;
             }
         }
@@ -103,7 +103,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(global::ABI.Windows.ApplicationModel.Core.ICoreImmersiveApplicationMethods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreImmersiveApplication);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreImmersiveApplicationObjRef, objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication, null) ?? objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication;
             }
         }
@@ -111,7 +111,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication2 = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(global::ABI.Windows.ApplicationModel.Core.ICoreImmersiveApplication2Methods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication2 = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreImmersiveApplication2);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreImmersiveApplication2ObjRef, objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication2, null) ?? objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication2;
             }
         }
@@ -119,7 +119,7 @@ namespace Windows.ApplicationModel.Core {
         {
             get
             {
-                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication3 = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(global::ABI.Windows.ApplicationModel.Core.ICoreImmersiveApplication3Methods.IID);
+                global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication3 = _objRef_Windows_ApplicationModel_Core_ICoreApplication.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreImmersiveApplication3);
                 return global::System.Threading.Interlocked.CompareExchange(ref _coreImmersiveApplication3ObjRef, objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication3, null) ?? objRef_Windows_ApplicationModel_Core_ICoreImmersiveApplication3;
             }
         }
@@ -193,6 +193,34 @@ namespace Windows.ApplicationModel.Core {
                 }
                 return InitializeCoreApplicationView6ObjRef();
             }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeCoreApplicationView2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _coreApplicationView2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplicationView2), null);
+            return _coreApplicationView2ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeCoreApplicationView3ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _coreApplicationView3ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplicationView3), null);
+            return _coreApplicationView3ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeCoreApplicationView5ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _coreApplicationView5ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplicationView5), null);
+            return _coreApplicationView5ObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference InitializeCoreApplicationView6ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _coreApplicationView6ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Core_ICoreApplicationView6), null);
+            return _coreApplicationView6ObjRef;
         }
         public event global::System.EventHandler<global::Windows.ApplicationModel.Core.CoreApplicationView, global::Windows.ApplicationModel.Activation.IActivatedEventArgs> Activated
         {

@@ -26,6 +26,39 @@ namespace ABI.Windows.ApplicationModel.Background
     {
         private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler>> _completedTokenTables;
         private static ConditionalWeakTable<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler>> _progressTokenTables;
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IBackgroundTaskRegistrationVftbl Vftbl;
+
+        static unsafe IBackgroundTaskRegistrationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Name_0 = &Do_Abi_get_Name_0;
+            Vftbl.get_TaskId_1 = &Do_Abi_get_TaskId_1;
+            Vftbl.add_Progress_2 = &Do_Abi_add_Progress_2;
+            Vftbl.remove_Progress_3 = &Do_Abi_remove_Progress_3;
+            Vftbl.add_Completed_4 = &Do_Abi_add_Completed_4;
+            Vftbl.remove_Completed_5 = &Do_Abi_remove_Completed_5;
+            Vftbl.Unregister_6 = &Do_Abi_Unregister_6;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IBackgroundTaskRegistrationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Name_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> get_TaskId_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_Progress_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_Progress_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_Completed_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_Completed_5;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> Unregister_6;
+        }
+
 
         public static unsafe nint Vtable
         {
@@ -33,6 +66,76 @@ namespace ABI.Windows.ApplicationModel.Background
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
 
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_TaskId_1(void* thisPtr, global::System.Guid* value)
+        {
+            if (value == null)
+            {
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+            }
+            try
+            {
+                var __value = ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration>((ComInterfaceDispatch*)thisPtr).TaskId;
+                *value = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Name_0(void* thisPtr, void** value)
+        {
+            if (value == null)
+            {
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+            }
+            try
+            {
+                var __value = ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration>((ComInterfaceDispatch*)thisPtr).Name;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_Progress_2(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration>((ComInterfaceDispatch*)thisPtr);
+                var __handler = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandlerMarshaller.ConvertToManaged(handler);
+                *token = _Progress.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Progress += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_Completed_4(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration>((ComInterfaceDispatch*)thisPtr);
+                var __handler = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandlerMarshaller.ConvertToManaged(handler);
+                *token = _Completed.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Completed += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
         private static unsafe int Do_Abi_Unregister_6(void* thisPtr, bool cancelTask)
         {
@@ -182,10 +285,50 @@ namespace ABI.Windows.ApplicationModel.Background
 #endif
     static partial class IBackgroundTaskRegistration2Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IBackgroundTaskRegistration2Vftbl Vftbl;
+
+        static unsafe IBackgroundTaskRegistration2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Trigger_0 = &Do_Abi_get_Trigger_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IBackgroundTaskRegistration2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Trigger_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Trigger_0(void* thisPtr, void** value)
+        {
+            if (value == null)
+            {
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+            }
+            try
+            {
+                var __value = ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration2>((ComInterfaceDispatch*)thisPtr).Trigger;
+                *value = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.ApplicationModel.Background.IBackgroundTrigger>.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 
@@ -233,10 +376,50 @@ namespace ABI.Windows.ApplicationModel.Background
 #endif
     static partial class IBackgroundTaskRegistration3Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IBackgroundTaskRegistration3Vftbl Vftbl;
+
+        static unsafe IBackgroundTaskRegistration3Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_TaskGroup_0 = &Do_Abi_get_TaskGroup_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IBackgroundTaskRegistration3Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_TaskGroup_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_TaskGroup_0(void* thisPtr, void** value)
+        {
+            if (value == null)
+            {
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+            }
+            try
+            {
+                var __value = ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.IBackgroundTaskRegistration3>((ComInterfaceDispatch*)thisPtr).TaskGroup;
+                *value = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroupMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 
@@ -458,3 +641,30 @@ namespace ABI.Windows.ApplicationModel.Background
 
 }
 #pragma warning restore CS0169
+
+// The interface entries of a boxed Windows.ApplicationModel.Background.LocationTriggerType (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+internal static class LocationTriggerTypeInterfaceEntries
+{
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+    static LocationTriggerTypeInterfaceEntries()
+    {
+        Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Background.LocationTriggerType));
+        Entries.IReferenceValue.Vtable = global::ABI.Windows.ApplicationModel.Background.LocationTriggerTypeReferenceImpl.Vtable;
+        Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+        Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+        Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+        Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+        Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+        Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+        Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+        Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+        Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+        Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+        Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+        Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+        Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+    }
+}

@@ -18,14 +18,14 @@ static unsafe partial class AlarmAccessStatusVtable
     {
         if (result == null)
         {
-            return HResults.E_POINTER;
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
         {
             global::Windows.ApplicationModel.Background.AlarmAccessStatus _result = (global::Windows.ApplicationModel.Background.AlarmAccessStatus)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
             *(int*)result = (int)_result;
-            return HResults.S_OK;
+            return WellKnownErrorCodes.S_OK;
         }
         catch (global::System.Exception __exception__)
         {
@@ -70,5 +70,32 @@ sealed class AlarmAccessStatusComWrappersMarshallerAttribute : global::WindowsRu
     {
         count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
         return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref AlarmAccessStatusComInterfaceEntries.Entries);
+    }
+}
+
+// The interface entries of a boxed Windows.ApplicationModel.Background.AlarmAccessStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+internal static class AlarmAccessStatusComInterfaceEntries
+{
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+    static AlarmAccessStatusComInterfaceEntries()
+    {
+        Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Background.AlarmAccessStatus));
+        Entries.IReferenceValue.Vtable = global::ABI.Windows.ApplicationModel.Background.AlarmAccessStatusVtable.Vtable;
+        Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+        Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+        Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+        Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+        Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+        Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+        Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+        Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+        Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+        Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+        Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+        Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+        Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
     }
 }

@@ -1,6 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background;
 #pragma warning disable
-using System;
+using global::System;
 using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
 using WindowsRuntime;
@@ -136,6 +136,11 @@ internal sealed class BackgroundTaskBuilderComWrappersMarshallerAttribute : Wind
 internal sealed class BackgroundTaskBuilderComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback;
 public static class BackgroundTaskCanceledEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, BackgroundTaskCanceledEventHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandler ConvertToManaged(void* value)
     {
         return (global::Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<BackgroundTaskCanceledEventHandlerComWrappersCallback>(value);
@@ -259,5 +264,61 @@ public sealed class BackgroundTaskCanceledEventHandlerEventSource : EventSource<
                 TargetDelegate.Invoke(sender, reason);
             };
         }
+    }
+}
+
+// The interface entries of a boxed Windows.ApplicationModel.Background.ApplicationTriggerResult (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+internal static class ApplicationTriggerResultEntries
+{
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+    static ApplicationTriggerResultEntries()
+    {
+        Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Background.ApplicationTriggerResult));
+        Entries.IReferenceValue.Vtable = global::ABI.Windows.ApplicationModel.Background.ApplicationTriggerResultImpl.Vtable;
+        Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+        Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+        Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+        Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+        Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+        Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+        Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+        Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+        Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+        Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+        Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+        Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+        Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+    }
+}
+
+// The interface entries of the delegate Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandler (the delegate, its IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+internal static class BackgroundTaskCanceledEventHandlerEntries
+{
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    public static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+    static BackgroundTaskCanceledEventHandlerEntries()
+    {
+        Entries.Delegate.IID = typeof(global::Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandler).GUID;
+        Entries.Delegate.Vtable = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandlerImpl.Vtable;
+        Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandler));
+        Entries.DelegateReference.Vtable = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandlerReferenceImpl.Vtable;
+        Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+        Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+        Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+        Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+        Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+        Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+        Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+        Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+        Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+        Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+        Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+        Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+        Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
     }
 }

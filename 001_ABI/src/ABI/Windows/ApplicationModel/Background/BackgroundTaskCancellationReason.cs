@@ -75,6 +75,11 @@ namespace ABI.Windows.ApplicationModel.Background
 internal sealed class BackgroundTaskCompletedEventArgsComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
     public static class BackgroundTaskCompletedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, BackgroundTaskCompletedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<BackgroundTaskCompletedEventHandlerComCallback>(value);
@@ -227,6 +232,11 @@ internal sealed class BackgroundTaskDeferralComCallback : global::WindowsRuntime
 internal sealed class BackgroundTaskProgressEventArgsComCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback {}
     public static class BackgroundTaskProgressEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, BackgroundTaskProgressEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<BackgroundTaskProgressEventHandlerComCallback>(value);
@@ -382,6 +392,100 @@ internal sealed class BackgroundTaskRegistrationGroupComCallback : global::Windo
         public static unsafe global::System.Nullable<global::Windows.ApplicationModel.Background.BackgroundTaskThrottleCounter> UnboxToManaged(void* value)
         {
             return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.ApplicationModel.Background.BackgroundTaskThrottleCounter>(value);
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Background
+{
+    // The interface entries of a boxed Windows.ApplicationModel.Background.BackgroundTaskCancellationReason (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+    internal static class BackgroundTaskCancellationReasonInterfaceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+        static BackgroundTaskCancellationReasonInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Background.BackgroundTaskCancellationReason));
+            Entries.IReferenceValue.Vtable = global::ABI.Windows.ApplicationModel.Background.CancellationReasonReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Background
+{
+    // The interface entries of the delegate Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler (the delegate, its IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+    internal static class BackgroundTaskCompletedEventHandlerInterfaceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+        static BackgroundTaskCompletedEventHandlerInterfaceEntries()
+        {
+            Entries.Delegate.IID = typeof(global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler).GUID;
+            Entries.Delegate.Vtable = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandler));
+            Entries.DelegateReference.Vtable = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCompletedEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Background
+{
+    // The interface entries of the delegate Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler (the delegate, its IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+    internal static class BackgroundTaskProgressEventHandlerInterfaceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+        static BackgroundTaskProgressEventHandlerInterfaceEntries()
+        {
+            Entries.Delegate.IID = typeof(global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler).GUID;
+            Entries.Delegate.Vtable = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandler));
+            Entries.DelegateReference.Vtable = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskProgressEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }

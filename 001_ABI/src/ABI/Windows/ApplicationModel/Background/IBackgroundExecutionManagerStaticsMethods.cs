@@ -26,28 +26,32 @@ namespace ABI.Windows.ApplicationModel.Background
             }
         }
 
-        public static unsafe void GetAccessStatus(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundAccessStatus GetAccessStatus(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[10])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[10])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Background.BackgroundAccessStatus)__retval;
         }
 
-        public static unsafe void GetAccessStatus(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string applicationId)
+        public static unsafe global::Windows.ApplicationModel.Background.BackgroundAccessStatus GetAccessStatus(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string applicationId)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __applicationId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(applicationId);
+            int __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[11])(thisPtr, __applicationId);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int*, int>)(*(void***)thisPtr)[11])(thisPtr, __applicationId, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
             {
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__applicationId);
             }
+            return (global::Windows.ApplicationModel.Background.BackgroundAccessStatus)__retval;
         }
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]

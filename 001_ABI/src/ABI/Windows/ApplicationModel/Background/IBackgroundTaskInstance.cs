@@ -18,6 +18,43 @@ namespace ABI.Windows.ApplicationModel.Background;
 public static unsafe partial class IBackgroundTaskInstanceImpl
 {
     private static ConditionalWeakTable<IBackgroundTaskInstance, EventRegistrationTokenTable<BackgroundTaskCanceledEventHandler>>? canceledTokenTables;
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IBackgroundTaskInstanceVftbl Vftbl;
+
+    static unsafe IBackgroundTaskInstanceImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.GetDeferral_0 = &Do_Abi_GetDeferral_0;
+        Vftbl.get_InstanceId_1 = &Do_Abi_get_InstanceId_1;
+        Vftbl.get_Progress_2 = &Do_Abi_get_Progress_2;
+        Vftbl.put_Progress_3 = &Do_Abi_put_Progress_3;
+        Vftbl.get_Task_4 = &Do_Abi_get_Task_4;
+        Vftbl.add_Canceled_5 = &Do_Abi_add_Canceled_5;
+        Vftbl.remove_Canceled_6 = &Do_Abi_remove_Canceled_6;
+        Vftbl.get_SuspendedCount_7 = &Do_Abi_get_SuspendedCount_7;
+        Vftbl.get_TriggerDetails_8 = &Do_Abi_get_TriggerDetails_8;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IBackgroundTaskInstanceVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetDeferral_0;
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> get_InstanceId_1;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_Progress_2;
+        public delegate* unmanaged[MemberFunction]<void*, uint, int> put_Progress_3;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Task_4;
+        public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_Canceled_5;
+        public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_Canceled_6;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_SuspendedCount_7;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_TriggerDetails_8;
+    }
+
 
     /// <summary>
     /// The vtable for <see cref="IBackgroundTaskInstance"/>.
@@ -35,6 +72,98 @@ public static unsafe partial class IBackgroundTaskInstanceImpl
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         get => Volatile.Read(ref canceledTokenTables) ?? EnsureCanceledTokenTables();
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int Do_Abi_GetDeferral_0(void* thisPtr, void** value)
+    {
+        *value = default;
+
+        try
+        {
+            var __retval = ComInterfaceDispatch.GetInstance<IBackgroundTaskInstance>((ComInterfaceDispatch*)thisPtr).GetDeferral();
+            *value = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskDeferralMarshaller.ConvertToUnmanaged(__retval).DetachThisPtrUnsafe();
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+
+        return 0;
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int Do_Abi_get_InstanceId_1(void* thisPtr, Guid* value)
+    {
+        *value = default;
+
+        try
+        {
+            var __retval = ComInterfaceDispatch.GetInstance<IBackgroundTaskInstance>((ComInterfaceDispatch*)thisPtr).InstanceId;
+            *value = __retval;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+
+        return 0;
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int Do_Abi_get_Task_4(void* thisPtr, void** value)
+    {
+        *value = default;
+
+        try
+        {
+            var __retval = ComInterfaceDispatch.GetInstance<IBackgroundTaskInstance>((ComInterfaceDispatch*)thisPtr).Task;
+            *value = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskRegistrationMarshaller.ConvertToUnmanaged(__retval).DetachThisPtrUnsafe();
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+
+        return 0;
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int Do_Abi_add_Canceled_5(void* thisPtr, void* handler, EventRegistrationToken* token)
+    {
+        *token = default;
+
+        try
+        {
+            global::Windows.ApplicationModel.Background.IBackgroundTaskInstance ThisPtr = ComInterfaceDispatch.GetInstance<IBackgroundTaskInstance>((ComInterfaceDispatch*)thisPtr);
+            var __handler = global::ABI.Windows.ApplicationModel.Background.BackgroundTaskCanceledEventHandlerMarshaller.ConvertToManaged(handler);
+            *token = _Canceled.GetOrCreateValue(ThisPtr).AddEventHandler(__handler);
+            ThisPtr.Canceled += __handler;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+
+        return 0;
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static int Do_Abi_get_TriggerDetails_8(void* thisPtr, void** value)
+    {
+        *value = default;
+
+        try
+        {
+            var __retval = ComInterfaceDispatch.GetInstance<IBackgroundTaskInstance>((ComInterfaceDispatch*)thisPtr).TriggerDetails;
+            *value = WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(__retval).DetachThisPtrUnsafe();
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+
+        return 0;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]

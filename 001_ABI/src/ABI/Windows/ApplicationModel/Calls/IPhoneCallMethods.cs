@@ -39,68 +39,84 @@ namespace ABI.Windows.ApplicationModel.Calls
             }
         }
 
-        public static unsafe void End(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus End(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[8])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[8])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus)__retval;
         }
 
-        public static unsafe void SendDtmfKey(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Calls.DtmfKey key, global::Windows.ApplicationModel.Calls.DtmfToneAudioPlayback dtmfToneAudioPlayback)
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus SendDtmfKey(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Calls.DtmfKey key, global::Windows.ApplicationModel.Calls.DtmfToneAudioPlayback dtmfToneAudioPlayback)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int>)(*(void***)thisPtr)[10])(thisPtr, (int)key, (int)dtmfToneAudioPlayback);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int, int*, int>)(*(void***)thisPtr)[10])(thisPtr, (int)key, (int)dtmfToneAudioPlayback, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus)__retval;
         }
 
-        public static unsafe void AcceptIncoming(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus AcceptIncoming(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[12])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[12])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus)__retval;
         }
 
-        public static unsafe void Hold(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus Hold(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[14])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[14])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus)__retval;
         }
 
-        public static unsafe void ResumeFromHold(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus ResumeFromHold(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[16])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[16])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus)__retval;
         }
 
-        public static unsafe void Mute(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus Mute(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[18])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[18])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus)__retval;
         }
 
-        public static unsafe void Unmute(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus Unmute(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[20])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[20])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus)__retval;
         }
 
-        public static unsafe void RejectIncoming(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus RejectIncoming(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[22])(thisPtr);
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[22])(thisPtr, &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Calls.PhoneCallOperationStatus)__retval;
         }
 
         public static unsafe string CallId(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

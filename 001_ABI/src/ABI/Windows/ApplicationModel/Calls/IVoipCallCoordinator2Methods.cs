@@ -2,7 +2,7 @@ namespace ABI.Windows.ApplicationModel.Calls
 {
     internal static class IVoipCallCoordinator2Methods
     {
-        public static unsafe void SetupNewAcceptedCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string context, string contactName, string contactNumber, string serviceName, global::Windows.ApplicationModel.Calls.VoipPhoneCallMedia media)
+        public static unsafe global::Windows.ApplicationModel.Calls.VoipPhoneCall SetupNewAcceptedCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string context, string contactName, string contactNumber, string serviceName, global::Windows.ApplicationModel.Calls.VoipPhoneCallMedia media)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
@@ -10,9 +10,10 @@ namespace ABI.Windows.ApplicationModel.Calls
             void* __contactName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(contactName);
             void* __contactNumber = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(contactNumber);
             void* __serviceName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(serviceName);
+            void* __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, uint, int>)(*(void***)thisPtr)[6])(thisPtr, __context, __contactName, __contactNumber, __serviceName, (uint)media);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, uint, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __context, __contactName, __contactNumber, __serviceName, (uint)media, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
@@ -21,6 +22,15 @@ namespace ABI.Windows.ApplicationModel.Calls
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__contactName);
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__contactNumber);
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__serviceName);
+            }
+
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Calls.VoipPhoneCallMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
     }

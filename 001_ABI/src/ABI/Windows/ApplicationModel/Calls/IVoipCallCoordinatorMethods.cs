@@ -31,7 +31,7 @@ namespace ABI.Windows.ApplicationModel.Calls
             }
         }
 
-        public static unsafe void RequestNewIncomingCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string context, string contactName, string contactNumber, global::System.Uri contactImage, string serviceName, global::System.Uri brandingImage, string callDetails, global::System.Uri ringtone, global::Windows.ApplicationModel.Calls.VoipPhoneCallMedia media, global::System.TimeSpan ringTimeout)
+        public static unsafe global::Windows.ApplicationModel.Calls.VoipPhoneCall RequestNewIncomingCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string context, string contactName, string contactNumber, global::System.Uri contactImage, string serviceName, global::System.Uri brandingImage, string callDetails, global::System.Uri ringtone, global::Windows.ApplicationModel.Calls.VoipPhoneCallMedia media, global::System.TimeSpan ringTimeout)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
@@ -44,9 +44,10 @@ namespace ABI.Windows.ApplicationModel.Calls
             void* __callDetails = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(callDetails);
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __ringtone = global::ABI.System.UriMarshaller.ConvertToUnmanaged(ringtone);
             global::ABI.System.TimeSpan __ringTimeout = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(ringTimeout);
+            void* __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, void*, void*, void*, uint, global::ABI.System.TimeSpan, int>)(*(void***)thisPtr)[7])(thisPtr, __context, __contactName, __contactNumber, __contactImage.GetThisPtrUnsafe(), __serviceName, __brandingImage.GetThisPtrUnsafe(), __callDetails, __ringtone.GetThisPtrUnsafe(), (uint)media, __ringTimeout);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, void*, void*, void*, uint, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __context, __contactName, __contactNumber, __contactImage.GetThisPtrUnsafe(), __serviceName, __brandingImage.GetThisPtrUnsafe(), __callDetails, __ringtone.GetThisPtrUnsafe(), (uint)media, __ringTimeout, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
@@ -57,18 +58,28 @@ namespace ABI.Windows.ApplicationModel.Calls
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__serviceName);
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__callDetails);
             }
+
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Calls.VoipPhoneCallMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
         }
 
-        public static unsafe void RequestNewOutgoingCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string context, string contactName, string serviceName, global::Windows.ApplicationModel.Calls.VoipPhoneCallMedia media)
+        public static unsafe global::Windows.ApplicationModel.Calls.VoipPhoneCall RequestNewOutgoingCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string context, string contactName, string serviceName, global::Windows.ApplicationModel.Calls.VoipPhoneCallMedia media)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __context = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(context);
             void* __contactName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(contactName);
             void* __serviceName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(serviceName);
+            void* __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, uint, int>)(*(void***)thisPtr)[8])(thisPtr, __context, __contactName, __serviceName, (uint)media);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, uint, void**, int>)(*(void***)thisPtr)[8])(thisPtr, __context, __contactName, __serviceName, (uint)media, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
@@ -76,6 +87,15 @@ namespace ABI.Windows.ApplicationModel.Calls
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__context);
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__contactName);
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__serviceName);
+            }
+
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Calls.VoipPhoneCallMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
 
@@ -95,16 +115,17 @@ namespace ABI.Windows.ApplicationModel.Calls
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
         }
 
-        public static unsafe void RequestOutgoingUpgradeToVideoCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Guid callUpgradeGuid, string context, string contactName, string serviceName)
+        public static unsafe global::Windows.ApplicationModel.Calls.VoipPhoneCall RequestOutgoingUpgradeToVideoCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Guid callUpgradeGuid, string context, string contactName, string serviceName)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __context = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(context);
             void* __contactName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(contactName);
             void* __serviceName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(serviceName);
+            void* __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, void*, void*, void*, int>)(*(void***)thisPtr)[11])(thisPtr, callUpgradeGuid, __context, __contactName, __serviceName);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, global::System.Guid, void*, void*, void*, void**, int>)(*(void***)thisPtr)[11])(thisPtr, callUpgradeGuid, __context, __contactName, __serviceName, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
@@ -113,9 +134,18 @@ namespace ABI.Windows.ApplicationModel.Calls
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__contactName);
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__serviceName);
             }
+
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Calls.VoipPhoneCallMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
         }
 
-        public static unsafe void RequestIncomingUpgradeToVideoCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string context, string contactName, string contactNumber, global::System.Uri contactImage, string serviceName, global::System.Uri brandingImage, string callDetails, global::System.Uri ringtone, global::System.TimeSpan ringTimeout)
+        public static unsafe global::Windows.ApplicationModel.Calls.VoipPhoneCall RequestIncomingUpgradeToVideoCall(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string context, string contactName, string contactNumber, global::System.Uri contactImage, string serviceName, global::System.Uri brandingImage, string callDetails, global::System.Uri ringtone, global::System.TimeSpan ringTimeout)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
@@ -128,9 +158,10 @@ namespace ABI.Windows.ApplicationModel.Calls
             void* __callDetails = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(callDetails);
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __ringtone = global::ABI.System.UriMarshaller.ConvertToUnmanaged(ringtone);
             global::ABI.System.TimeSpan __ringTimeout = global::ABI.System.TimeSpanMarshaller.ConvertToUnmanaged(ringTimeout);
+            void* __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, void*, void*, void*, global::ABI.System.TimeSpan, int>)(*(void***)thisPtr)[12])(thisPtr, __context, __contactName, __contactNumber, __contactImage.GetThisPtrUnsafe(), __serviceName, __brandingImage.GetThisPtrUnsafe(), __callDetails, __ringtone.GetThisPtrUnsafe(), __ringTimeout);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void*, void*, void*, void*, void*, void*, global::ABI.System.TimeSpan, void**, int>)(*(void***)thisPtr)[12])(thisPtr, __context, __contactName, __contactNumber, __contactImage.GetThisPtrUnsafe(), __serviceName, __brandingImage.GetThisPtrUnsafe(), __callDetails, __ringtone.GetThisPtrUnsafe(), __ringTimeout, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
@@ -140,6 +171,15 @@ namespace ABI.Windows.ApplicationModel.Calls
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__contactNumber);
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__serviceName);
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__callDetails);
+            }
+
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Calls.VoipPhoneCallMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
 

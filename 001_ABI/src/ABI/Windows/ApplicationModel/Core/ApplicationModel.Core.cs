@@ -47,7 +47,7 @@ namespace ABI.Windows.ApplicationModel.Core
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Core.IFrameworkView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Initialize(global::ABI.Windows.ApplicationModel.Core.CoreApplicationViewMarshaller.ConvertToManaged(applicationView));
 
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -62,7 +62,7 @@ namespace ABI.Windows.ApplicationModel.Core
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Core.IFrameworkView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SetWindow(global::ABI.Windows.UI.Core.CoreWindowMarshaller.ConvertToManaged(window));
 
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -77,7 +77,7 @@ namespace ABI.Windows.ApplicationModel.Core
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Core.IFrameworkView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Load(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(entryPoint));
 
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -92,7 +92,7 @@ namespace ABI.Windows.ApplicationModel.Core
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Core.IFrameworkView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Run();
 
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -107,7 +107,7 @@ namespace ABI.Windows.ApplicationModel.Core
             {
                 global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Core.IFrameworkView>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Uninitialize();
 
-                return global::WindowsRuntime.InteropServices.Marshalling.HResult.S_OK;
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
             }
             catch (global::System.Exception __exception__)
             {
@@ -165,12 +165,52 @@ namespace ABI.Windows.ApplicationModel.Core
 {
     public static partial class IFrameworkViewSourceImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IFrameworkViewSourceVftbl Vftbl;
+
+        static unsafe IFrameworkViewSourceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateView_0 = &Do_Abi_CreateView_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IFrameworkViewSourceVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> CreateView_0;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get
             {
                 return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CreateView_0(void* thisPtr, void** viewProvider)
+        {
+            if (viewProvider == null)
+            {
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.E_POINTER;
+            }
+            try
+            {
+                global::Windows.ApplicationModel.Core.IFrameworkView __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Core.IFrameworkViewSource>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateView();
+                *viewProvider = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.ApplicationModel.Core.IFrameworkView>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return global::WindowsRuntime.InteropServices.WellKnownErrorCodes.S_OK;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
     }

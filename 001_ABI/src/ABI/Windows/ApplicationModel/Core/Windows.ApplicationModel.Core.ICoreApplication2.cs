@@ -24,21 +24,21 @@ namespace ABI.Windows.ApplicationModel.Core
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs> BackgroundActivated(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
 #pragma warning disable IL3050
-            return _BackgroundActivated.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>>(GetBackgroundActivatedSource(thisReference, 6)), thisReference);
+            return _BackgroundActivated.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>>(GetBackgroundActivatedSource(thisReference, 6)), thisReference);
 #pragma warning restore IL3050
         }
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.EnteredBackgroundEventArgs>> _EnteredBackground => global::System.Threading.Volatile.Read(ref enteredBackgroundTable) ?? CreateEnteredBackgroundTable();
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.EnteredBackgroundEventArgs> EnteredBackground(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
 #pragma warning disable IL3050
-            return _EnteredBackground.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.EnteredBackgroundEventArgs>>(GetEnteredBackgroundSource(thisReference, 10)), thisReference);
+            return _EnteredBackground.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.EnteredBackgroundEventArgs>>(GetEnteredBackgroundSource(thisReference, 10)), thisReference);
 #pragma warning restore IL3050
         }
         private static ConditionalWeakTable<object, global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.LeavingBackgroundEventArgs>> _LeavingBackground => global::System.Threading.Volatile.Read(ref leavingBackgroundTable) ?? CreateLeavingBackgroundTable();
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.LeavingBackgroundEventArgs> LeavingBackground(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
 #pragma warning disable IL3050
-            return _LeavingBackground.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.LeavingBackgroundEventArgs>>(GetLeavingBackgroundSource(thisReference, 8)), thisReference);
+            return _LeavingBackground.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.LeavingBackgroundEventArgs>>(GetLeavingBackgroundSource(thisReference, 8)), thisReference);
 #pragma warning restore IL3050
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

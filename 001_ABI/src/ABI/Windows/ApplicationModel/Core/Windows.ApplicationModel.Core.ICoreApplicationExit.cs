@@ -16,7 +16,7 @@ namespace ABI.Windows.ApplicationModel.Core
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<object?> Exiting(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
 #pragma warning disable IL3050
-            return _Exiting.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<object?>>(GetExitingSource(thisReference, 7)), thisReference);
+            return _Exiting.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object?>>(GetExitingSource(thisReference, 7)), thisReference);
 #pragma warning restore IL3050
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -15,12 +15,52 @@ namespace ABI.Windows.ApplicationModel.Core
         private static ConditionalWeakTable<global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError, EventRegistrationTokenTable<EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>> unhandledErrorDetectedTable;
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs> ConvertToUnhandledErrorHandler([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'1<<#Windows>Windows-ApplicationModel-Core-UnhandledErrorDetectedEventArgs>Marshaller, WinRT.Interop")] object marshaller, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICoreApplicationUnhandledErrorVftbl Vftbl;
+
+        static unsafe ICoreApplicationUnhandledErrorImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.add_UnhandledErrorDetected_0 = &Do_Abi_add_UnhandledErrorDetected_0;
+            Vftbl.remove_UnhandledErrorDetected_1 = &Do_Abi_remove_UnhandledErrorDetected_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICoreApplicationUnhandledErrorVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_UnhandledErrorDetected_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_UnhandledErrorDetected_1;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
         }
         private static ConditionalWeakTable<global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError, EventRegistrationTokenTable<EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>> _UnhandledErrorDetected => global::System.Threading.Volatile.Read(ref unhandledErrorDetectedTable) ?? CreateUnhandledErrorDetectedTokenTable();
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_UnhandledErrorDetected_0(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = ConvertToUnhandledErrorHandler(null, handler);
+                *token = _UnhandledErrorDetected.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.UnhandledErrorDetected += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static unsafe int Do_Abi_remove_UnhandledErrorDetected_1(void* thisPtr, global::WindowsRuntime.InteropServices.EventRegistrationToken token)
         {
@@ -58,7 +98,7 @@ namespace ABI.Windows.ApplicationModel.Core
         public static global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs> UnhandledErrorDetected(object thisObject, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
 #pragma warning disable IL3050
-            return _UnhandledErrorDetected.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>(GetUnhandledErrorDetectedSource(thisReference, 6)), thisReference);
+            return _UnhandledErrorDetected.GetOrAdd(thisObject, static (_, thisReference) => Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>(GetUnhandledErrorDetectedSource(thisReference, 6)), thisReference);
 #pragma warning restore IL3050
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

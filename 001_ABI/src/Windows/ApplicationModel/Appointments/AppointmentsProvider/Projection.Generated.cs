@@ -72,8 +72,8 @@ namespace Windows.ApplicationModel.AppExtensions
     public sealed class AppExtension : global::WindowsRuntime.WindowsRuntimeObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtension => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtension2 => field ??= GetObjectReferenceForInterface<global::ABI.Windows.ApplicationModel.AppExtensions.IAppExtension2>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtension3 => field ??= GetObjectReferenceForInterface<global::ABI.Windows.ApplicationModel.AppExtensions.IAppExtension3>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtension2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppExtensions_IAppExtension2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtension3 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppExtensions_IAppExtension3);
         internal AppExtension(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -173,7 +173,7 @@ namespace Windows.ApplicationModel.AppExtensions
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'2<<#Windows>Windows-ApplicationModel-AppExtensions-AppExtensionCatalog|<#Windows>Windows-ApplicationModel-AppExtensions-AppExtensionPackageUpdatingEventArgs>, WinRT.Interop")]
         internal static extern object GetPackageUpdatingEventSourceObject(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtensionCatalog => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtensionCatalog2 => field ??= GetObjectReferenceForInterface<global::ABI.Windows.ApplicationModel.AppExtensions.IAppExtensionCatalog2>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_AppExtensions_IAppExtensionCatalog2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_AppExtensions_IAppExtensionCatalog2);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.AppExtensions.AppExtensionCatalog, global::Windows.ApplicationModel.AppExtensions.AppExtensionPackageInstalledEventArgs> _eventSource_PackageInstalled => _packageInstalledEventSource ?? InitializePackageInstalledEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.AppExtensions.AppExtensionCatalog, global::Windows.ApplicationModel.AppExtensions.AppExtensionPackageStatusChangedEventArgs> _eventSource_PackageStatusChanged => _packageStatusChangedEventSource ?? InitializePackageStatusChangedEventSource();
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.AppExtensions.AppExtensionCatalog, global::Windows.ApplicationModel.AppExtensions.AppExtensionPackageUninstallingEventArgs> _eventSource_PackageUninstalling => _packageUninstallingEventSource ?? InitializePackageUninstallingEventSource();
