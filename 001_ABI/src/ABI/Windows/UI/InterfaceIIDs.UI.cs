@@ -4,6 +4,9 @@ namespace ABI
     {
         // The UI interfaces the code names by IID: the GUID of the interface's [Guid] where it has one, else a GUID derived from the runtime name (as in 002_ABI's table).
 
+        /// <summary>The IID of <c>Windows.Graphics.IGeometrySource2D</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_IGeometrySource2D = FromName("Windows.Graphics.IGeometrySource2D");
+
         /// <summary>The IID of <c>Windows.UI.Accessibility.IScreenReaderService</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Accessibility_IScreenReaderService = FromName("Windows.UI.Accessibility.IScreenReaderService");
 
@@ -37,8 +40,14 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Composition.Diagnostics.ICompositionDebugSettingsStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_Diagnostics_ICompositionDebugSettingsStatics = FromName("Windows.UI.Composition.Diagnostics.ICompositionDebugSettingsStatics");
 
+        /// <summary>The IID of <c>Windows.UI.Composition.IAmbientLight2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_IAmbientLight2 = FromName("Windows.UI.Composition.IAmbientLight2");
+
         /// <summary>The IID of <c>Windows.UI.Composition.IAnimationControllerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_IAnimationControllerStatics = FromName("Windows.UI.Composition.IAnimationControllerStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.IAnimationPropertyInfo2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_IAnimationPropertyInfo2 = FromName("Windows.UI.Composition.IAnimationPropertyInfo2");
 
         /// <summary>The IID of <c>Windows.UI.Composition.ICompositionAnimation</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionAnimation = FromName("Windows.UI.Composition.ICompositionAnimation");
@@ -61,6 +70,21 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Composition.ICompositionCapabilitiesStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionCapabilitiesStatics = FromName("Windows.UI.Composition.ICompositionCapabilitiesStatics");
 
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionClip</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionClip = FromName("Windows.UI.Composition.ICompositionClip");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionClip2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionClip2 = FromName("Windows.UI.Composition.ICompositionClip2");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionDrawingSurface</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionDrawingSurface = FromName("Windows.UI.Composition.ICompositionDrawingSurface");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionDrawingSurface2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionDrawingSurface2 = FromName("Windows.UI.Composition.ICompositionDrawingSurface2");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionEasingFunction</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionEasingFunction = FromName("Windows.UI.Composition.ICompositionEasingFunction");
+
         /// <summary>The IID of <c>Windows.UI.Composition.ICompositionEasingFunctionStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionEasingFunctionStatics = FromName("Windows.UI.Composition.ICompositionEasingFunctionStatics");
 
@@ -69,6 +93,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Composition.ICompositionEffectSourceParameterFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionEffectSourceParameterFactory = FromName("Windows.UI.Composition.ICompositionEffectSourceParameterFactory");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionGeometry</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionGeometry = FromName("Windows.UI.Composition.ICompositionGeometry");
 
         /// <summary>The IID of <c>Windows.UI.Composition.ICompositionGradientBrush</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionGradientBrush = FromName("Windows.UI.Composition.ICompositionGradientBrush");
@@ -93,6 +120,21 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Composition.ICompositionLight3</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionLight3 = FromName("Windows.UI.Composition.ICompositionLight3");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionObject</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionObject = FromName("Windows.UI.Composition.ICompositionObject");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionObject2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionObject2 = FromName("Windows.UI.Composition.ICompositionObject2");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionObject3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionObject3 = FromName("Windows.UI.Composition.ICompositionObject3");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionObject4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionObject4 = FromName("Windows.UI.Composition.ICompositionObject4");
+
+        /// <summary>The IID of <c>Windows.UI.Composition.ICompositionObject5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionObject5 = FromName("Windows.UI.Composition.ICompositionObject5");
 
         /// <summary>The IID of <c>Windows.UI.Composition.ICompositionObjectStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Composition_ICompositionObjectStatics = FromName("Windows.UI.Composition.ICompositionObjectStatics");
@@ -673,8 +715,44 @@ namespace ABI
         /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotification</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotification = FromName("Windows.UI.Notifications.IToastNotification");
 
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotification2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotification2 = FromName("Windows.UI.Notifications.IToastNotification2");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotification3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotification3 = FromName("Windows.UI.Notifications.IToastNotification3");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotification4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotification4 = FromName("Windows.UI.Notifications.IToastNotification4");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotification6</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotification6 = FromName("Windows.UI.Notifications.IToastNotification6");
+
         /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationFactory</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationFactory = FromName("Windows.UI.Notifications.IToastNotificationFactory");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationHistory2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationHistory2 = FromName("Windows.UI.Notifications.IToastNotificationHistory2");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationHistoryChangedTriggerDetail2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationHistoryChangedTriggerDetail2 = FromName("Windows.UI.Notifications.IToastNotificationHistoryChangedTriggerDetail2");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationManagerForUser2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationManagerForUser2 = FromName("Windows.UI.Notifications.IToastNotificationManagerForUser2");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationManagerForUser3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationManagerForUser3 = FromName("Windows.UI.Notifications.IToastNotificationManagerForUser3");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationManagerStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationManagerStatics = FromName("Windows.UI.Notifications.IToastNotificationManagerStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationManagerStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationManagerStatics2 = FromName("Windows.UI.Notifications.IToastNotificationManagerStatics2");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationManagerStatics4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationManagerStatics4 = FromName("Windows.UI.Notifications.IToastNotificationManagerStatics4");
+
+        /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotificationManagerStatics5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotificationManagerStatics5 = FromName("Windows.UI.Notifications.IToastNotificationManagerStatics5");
 
         /// <summary>The IID of <c>Windows.UI.Notifications.IToastNotifier2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Notifications_IToastNotifier2 = FromName("Windows.UI.Notifications.IToastNotifier2");
@@ -882,6 +960,12 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.WebUI.IWebUIViewStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_WebUI_IWebUIViewStatics = FromName("Windows.UI.WebUI.IWebUIViewStatics");
+
+        /// <summary>The IID of <c>Windows.UI.WindowManagement.IAppWindowFrameStyle</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_WindowManagement_IAppWindowFrameStyle = FromName("Windows.UI.WindowManagement.IAppWindowFrameStyle");
+
+        /// <summary>The IID of <c>Windows.UI.WindowManagement.IAppWindowPresentationConfiguration</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_WindowManagement_IAppWindowPresentationConfiguration = FromName("Windows.UI.WindowManagement.IAppWindowPresentationConfiguration");
 
         /// <summary>The IID of <c>Windows.UI.WindowManagement.IAppWindowStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_WindowManagement_IAppWindowStatics = FromName("Windows.UI.WindowManagement.IAppWindowStatics");

@@ -4,6 +4,6 @@ namespace Windows.ApplicationModel.Activation
     public interface ISearchActivatedEventArgs : global::Windows.ApplicationModel.Activation.IActivatedEventArgs
     {
         string Language { get; }
-        string QueryText();
+        string QueryText { get; }
     }
 }

@@ -12,7 +12,7 @@ namespace Windows.UI.Composition
     public sealed class AmbientLight : global::Windows.UI.Composition.CompositionLight
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAmbientLight => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAmbientLight2 => field ??= NativeObjectReference.As(global::ABI.Windows.UI.Composition.IAmbientLight2.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAmbientLight2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IAmbientLight2);
         internal AmbientLight(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);

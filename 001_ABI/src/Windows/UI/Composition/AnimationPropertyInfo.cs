@@ -12,7 +12,7 @@ namespace Windows.UI.Composition
     public sealed class AnimationPropertyInfo : global::Windows.UI.Composition.CompositionObject
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAnimationPropertyInfo => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAnimationPropertyInfo2 => field ??= NativeObjectReference.As(global::ABI.Windows.UI.Composition.IAnimationPropertyInfo2.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAnimationPropertyInfo2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_IAnimationPropertyInfo2);
         internal AnimationPropertyInfo(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(in iid);

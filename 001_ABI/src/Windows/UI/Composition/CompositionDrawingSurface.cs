@@ -30,11 +30,11 @@ namespace Windows.UI.Composition
         private WindowsRuntimeObjectReference __objRef_Windows_UI_Composition_ICompositionSurface;
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionDrawingSurface
         {
-            get => __objRef_Windows_UI_Composition_ICompositionDrawingSurface ?? (__objRef_Windows_UI_Composition_ICompositionDrawingSurface = GetInterface<global::Windows.UI.Composition.ICompositionDrawingSurface>());
+            get => __objRef_Windows_UI_Composition_ICompositionDrawingSurface ?? (__objRef_Windows_UI_Composition_ICompositionDrawingSurface = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionDrawingSurface));
             init => __objRef_Windows_UI_Composition_ICompositionDrawingSurface = value;
         }
-        private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionDrawingSurface2 => __objRef_Windows_UI_Composition_ICompositionDrawingSurface2 ?? (__objRef_Windows_UI_Composition_ICompositionDrawingSurface2 = GetInterface<global::Windows.UI.Composition.ICompositionDrawingSurface2>());
-        private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionSurface => __objRef_Windows_UI_Composition_ICompositionSurface ?? (__objRef_Windows_UI_Composition_ICompositionSurface = GetInterface<global::Windows.UI.Composition.ICompositionSurface>());
+        private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionDrawingSurface2 => __objRef_Windows_UI_Composition_ICompositionDrawingSurface2 ?? (__objRef_Windows_UI_Composition_ICompositionDrawingSurface2 = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionDrawingSurface2));
+        private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionSurface => __objRef_Windows_UI_Composition_ICompositionSurface ?? (__objRef_Windows_UI_Composition_ICompositionSurface = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionSurface));
 
         /// <inheritdoc cref="WindowsRuntimeObject(WindowsRuntimeObjectReference)" />
         protected internal CompositionDrawingSurface(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -24,7 +24,7 @@ namespace Windows.UI.Composition
         private static WindowsRuntimeObjectReference __objRef_Windows_UI_Composition_ICompositionEasingFunctionStatics;
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionEasingFunction
         {
-            get => __objRef_Windows_UI_Composition_ICompositionEasingFunction ?? (__objRef_Windows_UI_Composition_ICompositionEasingFunction = GetInterface<global::Windows.UI.Composition.ICompositionEasingFunction>());
+            get => __objRef_Windows_UI_Composition_ICompositionEasingFunction ?? (__objRef_Windows_UI_Composition_ICompositionEasingFunction = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionEasingFunction));
             init => __objRef_Windows_UI_Composition_ICompositionEasingFunction = value;
         }
 

@@ -22,7 +22,7 @@ namespace Windows.UI.Composition
         private WindowsRuntimeObjectReference __objRef_Windows_UI_Composition_ICompositionGeometry;
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionGeometry
         {
-            get => __objRef_Windows_UI_Composition_ICompositionGeometry ?? (__objRef_Windows_UI_Composition_ICompositionGeometry = GetInterface<global::Windows.UI.Composition.ICompositionGeometry>());
+            get => __objRef_Windows_UI_Composition_ICompositionGeometry ?? (__objRef_Windows_UI_Composition_ICompositionGeometry = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionGeometry));
             init => __objRef_Windows_UI_Composition_ICompositionGeometry = value;
         }
 

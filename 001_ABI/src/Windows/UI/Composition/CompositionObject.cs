@@ -23,13 +23,13 @@ namespace Windows.UI.Composition
     [WindowsRuntimeDefaultInterface(typeof(ICompositionObject))]
     public unsafe partial class CompositionObject : global::WindowsRuntime.WindowsRuntimeObject, global::System.IDisposable, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<IDisposable>, global::Windows.UI.Composition.IAnimationObject, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Composition.IAnimationObject>
     {
-        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject { get => field ?? (field = GetDefaultReference<ABI.Windows.UI.Composition.ICompositionObject.Vftbl>()); init => field = value; }
-        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject2 => field ?? (field = GetDefaultReference<ABI.Windows.UI.Composition.ICompositionObject2.Vftbl>());
-        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject3 => field ?? (field = GetDefaultReference<ABI.Windows.UI.Composition.ICompositionObject3.Vftbl>());
-        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject4 => field ?? (field = GetDefaultReference<ABI.Windows.UI.Composition.ICompositionObject4.Vftbl>());
-        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject5 => field ?? (field = GetDefaultReference<ABI.Windows.UI.Composition.ICompositionObject5.Vftbl>());
-        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_System_IDisposable => field ?? (field = GetDefaultReference<ABI.System.IDisposable.Vftbl>());
-        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAnimationObject => field ?? (field = GetDefaultReference<ABI.Windows.UI.Composition.IAnimationObject.Vftbl>());
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject { get => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionObject)); init => field = value; }
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject2 => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionObject2));
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject3 => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionObject3));
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject4 => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionObject4));
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionObject5 => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionObject5));
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_System_IDisposable => field ?? (field = NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable));
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_IAnimationObject => field ?? (field = NativeObjectReference.As(typeof(global::Windows.UI.Composition.IAnimationObject).GUID));
 
         private static WindowsRuntimeObjectReference _ICompositionObjectStatics;
 

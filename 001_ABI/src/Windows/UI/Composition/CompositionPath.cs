@@ -23,7 +23,7 @@ namespace Windows.UI.Composition
     [WindowsRuntimeDefaultInterface(typeof(ICompositionPath))]
     public sealed class CompositionPath : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.Graphics.IGeometrySource2D, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.Graphics.IGeometrySource2D>
     {
-        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_Graphics_IGeometrySource2D => field ?? (field = _objRef_Windows_UI_Composition_ICompositionPath.As(ABI.Windows.Graphics.IGeometrySource2D.Vftbl.IID));
+        [field: MaybeNull, AllowNull] private WindowsRuntimeObjectReference _objRef_Windows_Graphics_IGeometrySource2D => field ?? (field = _objRef_Windows_UI_Composition_ICompositionPath.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_IGeometrySource2D));
 
         private static WindowsRuntimeObjectReference _ICompositionPathFactory;
 

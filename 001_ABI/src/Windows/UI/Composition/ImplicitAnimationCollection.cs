@@ -1,7 +1,5 @@
 using ABI.Windows.UI.Composition;
 using ABI.Windows.UI.Xaml;
-using ABI.Windows.UI.Xaml.Controls.Primitives;
-using ABI.Windows.UI.Xaml.Data;
 using ABI.Windows.UI.Xaml.Interop;
 using System;
 using System.Collections;

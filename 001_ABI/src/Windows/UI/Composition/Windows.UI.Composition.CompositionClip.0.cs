@@ -9,10 +9,10 @@ namespace Windows.UI.Composition
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionClip
         {
-            get => field ??= this.NativeObjectReference.As(global::ABI.WindowsRuntime.InteropServices.InterfaceIIDs.Windows_UI_Composition_ICompositionClip_Guid);
+            get => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionClip);
             init => field = value;
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionClip2 => field ??= this.NativeObjectReference.As(global::ABI.WindowsRuntime.InteropServices.InterfaceIIDs.Windows_UI_Composition_ICompositionClip2_Guid);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionClip2 => field ??= this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Composition_ICompositionClip2);
         /// <summary>Creates a <see cref="CompositionClip"/> instance representing an existing interop object.</summary>
         /// <param name="nativeObjectReference">The object reference.</param>
         protected internal CompositionClip(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

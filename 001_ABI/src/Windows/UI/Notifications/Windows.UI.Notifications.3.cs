@@ -9,16 +9,16 @@ namespace Windows.UI.Notifications
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotification2ObjRef;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification2 => _iToastNotification2ObjRef ?? GetObjRefFor(typeof(global::Windows.UI.Notifications.IToastNotification2));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification2 => _iToastNotification2ObjRef ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotification2);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotification3ObjRef;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification3 => _iToastNotification3ObjRef ?? GetObjRefFor(typeof(global::Windows.UI.Notifications.IToastNotification3));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification3 => _iToastNotification3ObjRef ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotification3);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotification4ObjRef;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification4 => _iToastNotification4ObjRef ?? GetObjRefFor(typeof(global::Windows.UI.Notifications.IToastNotification4));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification4 => _iToastNotification4ObjRef ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotification4);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotification6ObjRef;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification6 => _iToastNotification6ObjRef ?? GetObjRefFor(typeof(global::Windows.UI.Notifications.IToastNotification6));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification6 => _iToastNotification6ObjRef ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotification6);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotification => base.NativeObjectReference;
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _activationFactoryObjRef;
@@ -219,7 +219,7 @@ namespace Windows.UI.Notifications
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotificationHistory2ObjRef;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationHistory2 => _iToastNotificationHistory2ObjRef ?? GetObjRefFor(typeof(global::Windows.UI.Notifications.IToastNotificationHistory2));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationHistory2 => _iToastNotificationHistory2ObjRef ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationHistory2);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationHistory => base.NativeObjectReference;
 
         /// <summary>Initializes a new instance of <see cref="global::Windows.UI.Notifications.ToastNotificationHistory"/>.</summary>
@@ -302,7 +302,7 @@ namespace Windows.UI.Notifications
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotificationHistoryChangedTriggerDetail2ObjRef;
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationHistoryChangedTriggerDetail => base.NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationHistoryChangedTriggerDetail2 => _iToastNotificationHistoryChangedTriggerDetail2ObjRef ?? GetObjRefFor(typeof(global::Windows.UI.Notifications.IToastNotificationHistoryChangedTriggerDetail2));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationHistoryChangedTriggerDetail2 => _iToastNotificationHistoryChangedTriggerDetail2ObjRef ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationHistoryChangedTriggerDetail2);
 
         /// <summary>Initializes a new instance of <see cref="global::Windows.UI.Notifications.ToastNotificationHistoryChangedTriggerDetail"/>.</summary>
         internal ToastNotificationHistoryChangedTriggerDetail(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
@@ -329,7 +329,7 @@ namespace Windows.UI.Notifications
     public static unsafe partial class ToastNotificationManager
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotificationManagerStaticsObjRef;
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerStatics => _iToastNotificationManagerStaticsObjRef ?? GetActivationFactory("Windows.UI.Notifications.ToastNotificationManager", typeof(global::Windows.UI.Notifications.IToastNotificationManagerStatics));
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerStatics => _iToastNotificationManagerStaticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.ToastNotificationManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationManagerStatics);
         /// <summary>Creates a ToastNotifier object that can be used to issue toast notifications.</summary>
         /// <returns>A ToastNotifier object that can be used to issue toast notifications.</returns>
         public static global::Windows.UI.Notifications.ToastNotifier CreateToastNotifier()
@@ -351,14 +351,14 @@ namespace Windows.UI.Notifications
             return global::ABI.Windows.UI.Notifications.IToastNotificationManagerStaticsMethods.GetTemplateContent(_objRef_Windows_UI_Notifications_IToastNotificationManagerStatics, type);
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotificationManagerStatics2ObjRef;
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerStatics2 => _iToastNotificationManagerStatics2ObjRef ?? GetActivationFactory("Windows.UI.Notifications.ToastNotificationManager", typeof(global::Windows.UI.Notifications.IToastNotificationManagerStatics2));
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerStatics2 => _iToastNotificationManagerStatics2ObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.ToastNotificationManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationManagerStatics2);
         /// <summary>Gets the singleton ToastNotificationHistory instance.</summary>
         public static global::Windows.UI.Notifications.ToastNotificationHistory History
         {
             get => global::ABI.Windows.UI.Notifications.IToastNotificationManagerStatics2Methods.History(_objRef_Windows_UI_Notifications_IToastNotificationManagerStatics2);
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotificationManagerStatics4ObjRef;
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerStatics4 => _iToastNotificationManagerStatics4ObjRef ?? GetActivationFactory("Windows.UI.Notifications.ToastNotificationManager", typeof(global::Windows.UI.Notifications.IToastNotificationManagerStatics4));
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerStatics4 => _iToastNotificationManagerStatics4ObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.ToastNotificationManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationManagerStatics4);
         /// <summary>Gets the ToastNotificationManagerForUser instance for a specific user.</summary>
         /// <param name="user">The specific user.</param>
         /// <returns>The ToastNotificationManager for the user.</returns>
@@ -373,7 +373,7 @@ namespace Windows.UI.Notifications
             global::ABI.Windows.UI.Notifications.IToastNotificationManagerStatics4Methods.ConfigureNotificationMirroring(_objRef_Windows_UI_Notifications_IToastNotificationManagerStatics4, value);
         }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotificationManagerStatics5ObjRef;
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerStatics5 => _iToastNotificationManagerStatics5ObjRef ?? GetActivationFactory("Windows.UI.Notifications.ToastNotificationManager", typeof(global::Windows.UI.Notifications.IToastNotificationManagerStatics5));
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerStatics5 => _iToastNotificationManagerStatics5ObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Notifications.ToastNotificationManager", in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationManagerStatics5);
         /// <summary>Gets the ToastNotificationManagerForUser instance for the current user.</summary>
         /// <returns>The instance for the current user.</returns>
         public static global::Windows.UI.Notifications.ToastNotificationManagerForUser GetDefault()
@@ -390,10 +390,10 @@ namespace Windows.UI.Notifications
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotificationManagerForUser2ObjRef;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerForUser2 => _iToastNotificationManagerForUser2ObjRef ?? GetObjRefFor(typeof(global::Windows.UI.Notifications.IToastNotificationManagerForUser2));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerForUser2 => _iToastNotificationManagerForUser2ObjRef ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationManagerForUser2);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _iToastNotificationManagerForUser3ObjRef;
 
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerForUser3 => _iToastNotificationManagerForUser3ObjRef ?? GetObjRefFor(typeof(global::Windows.UI.Notifications.IToastNotificationManagerForUser3));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerForUser3 => _iToastNotificationManagerForUser3ObjRef ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Notifications_IToastNotificationManagerForUser3);
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Notifications_IToastNotificationManagerForUser => base.NativeObjectReference;
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.UI.Notifications.ToastNotificationManagerForUser, object> _notificationModeChangedEventSource;

@@ -172,6 +172,12 @@ namespace Windows.UI.WindowManagement
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_WindowManagement_IAppWindowFrame => this.NativeObjectReference;
         internal AppWindowFrame(WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_UI_WindowManagement_IAppWindowFrameStyle()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref this.__Windows_UI_WindowManagement_IAppWindowFrameStyle, this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_IAppWindowFrameStyle), null);
+            return this.__Windows_UI_WindowManagement_IAppWindowFrameStyle;
+        }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
         /// <summary>
@@ -253,6 +259,12 @@ namespace Windows.UI.WindowManagement
             // The init accessor lets the constructor assign the backing field through the
             // property, and the reference cannot be reassigned through it afterwards.
             init => this.__Windows_UI_WindowManagement_IAppWindowPresentationConfiguration = value;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Make_Windows_UI_WindowManagement_IAppWindowPresentationConfiguration()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref this.__Windows_UI_WindowManagement_IAppWindowPresentationConfiguration, this.NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_WindowManagement_IAppWindowPresentationConfiguration), null);
+            return this.__Windows_UI_WindowManagement_IAppWindowPresentationConfiguration;
         }
         /// <summary>
         /// Hands the default interface out as a WindowsRuntimeObjectReferenceValue through AsValue,

@@ -130,17 +130,19 @@ namespace ABI.Windows.UI.Composition
             }
         }
 
-        public static unsafe void TryGetColor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::Windows.UI.Color value)
+        public static unsafe global::Windows.UI.Composition.CompositionGetValueStatus TryGetColor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::Windows.UI.Color value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __propertyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(propertyName);
             global::Windows.UI.Color __value = default;
+            global::Windows.UI.Composition.CompositionGetValueStatus __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.UI.Color*, int>)(*(void***)thisPtr)[14])(thisPtr, __propertyName, &__value);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.UI.Color*, global::Windows.UI.Composition.CompositionGetValueStatus*, int>)(*(void***)thisPtr)[14])(thisPtr, __propertyName, &__value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 value = __value;
+                return __retval;
             }
             finally
             {
@@ -148,17 +150,19 @@ namespace ABI.Windows.UI.Composition
             }
         }
 
-        public static unsafe void TryGetMatrix3x2(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Matrix3x2 value)
+        public static unsafe global::Windows.UI.Composition.CompositionGetValueStatus TryGetMatrix3x2(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Matrix3x2 value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __propertyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(propertyName);
             global::System.Numerics.Matrix3x2 __value = default;
+            global::Windows.UI.Composition.CompositionGetValueStatus __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Matrix3x2*, int>)(*(void***)thisPtr)[15])(thisPtr, __propertyName, &__value);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Matrix3x2*, global::Windows.UI.Composition.CompositionGetValueStatus*, int>)(*(void***)thisPtr)[15])(thisPtr, __propertyName, &__value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 value = __value;
+                return __retval;
             }
             finally
             {
@@ -166,17 +170,19 @@ namespace ABI.Windows.UI.Composition
             }
         }
 
-        public static unsafe void TryGetMatrix4x4(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Matrix4x4 value)
+        public static unsafe global::Windows.UI.Composition.CompositionGetValueStatus TryGetMatrix4x4(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Matrix4x4 value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __propertyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(propertyName);
             global::System.Numerics.Matrix4x4 __value = default;
+            global::Windows.UI.Composition.CompositionGetValueStatus __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Matrix4x4*, int>)(*(void***)thisPtr)[16])(thisPtr, __propertyName, &__value);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Matrix4x4*, global::Windows.UI.Composition.CompositionGetValueStatus*, int>)(*(void***)thisPtr)[16])(thisPtr, __propertyName, &__value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 value = __value;
+                return __retval;
             }
             finally
             {
@@ -184,17 +190,19 @@ namespace ABI.Windows.UI.Composition
             }
         }
 
-        public static unsafe void TryGetQuaternion(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Quaternion value)
+        public static unsafe global::Windows.UI.Composition.CompositionGetValueStatus TryGetQuaternion(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Quaternion value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __propertyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(propertyName);
             global::System.Numerics.Quaternion __value = default;
+            global::Windows.UI.Composition.CompositionGetValueStatus __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Quaternion*, int>)(*(void***)thisPtr)[17])(thisPtr, __propertyName, &__value);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Quaternion*, global::Windows.UI.Composition.CompositionGetValueStatus*, int>)(*(void***)thisPtr)[17])(thisPtr, __propertyName, &__value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 value = __value;
+                return __retval;
             }
             finally
             {
@@ -202,17 +210,19 @@ namespace ABI.Windows.UI.Composition
             }
         }
 
-        public static unsafe void TryGetScalar(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out float value)
+        public static unsafe global::Windows.UI.Composition.CompositionGetValueStatus TryGetScalar(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out float value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __propertyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(propertyName);
             float __value = default;
+            global::Windows.UI.Composition.CompositionGetValueStatus __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, float*, int>)(*(void***)thisPtr)[18])(thisPtr, __propertyName, &__value);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, float*, global::Windows.UI.Composition.CompositionGetValueStatus*, int>)(*(void***)thisPtr)[18])(thisPtr, __propertyName, &__value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 value = __value;
+                return __retval;
             }
             finally
             {
@@ -220,17 +230,19 @@ namespace ABI.Windows.UI.Composition
             }
         }
 
-        public static unsafe void TryGetVector2(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Vector2 value)
+        public static unsafe global::Windows.UI.Composition.CompositionGetValueStatus TryGetVector2(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Vector2 value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __propertyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(propertyName);
             global::System.Numerics.Vector2 __value = default;
+            global::Windows.UI.Composition.CompositionGetValueStatus __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Vector2*, int>)(*(void***)thisPtr)[19])(thisPtr, __propertyName, &__value);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Vector2*, global::Windows.UI.Composition.CompositionGetValueStatus*, int>)(*(void***)thisPtr)[19])(thisPtr, __propertyName, &__value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 value = __value;
+                return __retval;
             }
             finally
             {
@@ -238,17 +250,19 @@ namespace ABI.Windows.UI.Composition
             }
         }
 
-        public static unsafe void TryGetVector3(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Vector3 value)
+        public static unsafe global::Windows.UI.Composition.CompositionGetValueStatus TryGetVector3(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Vector3 value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __propertyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(propertyName);
             global::System.Numerics.Vector3 __value = default;
+            global::Windows.UI.Composition.CompositionGetValueStatus __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Vector3*, int>)(*(void***)thisPtr)[20])(thisPtr, __propertyName, &__value);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Vector3*, global::Windows.UI.Composition.CompositionGetValueStatus*, int>)(*(void***)thisPtr)[20])(thisPtr, __propertyName, &__value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 value = __value;
+                return __retval;
             }
             finally
             {
@@ -256,17 +270,19 @@ namespace ABI.Windows.UI.Composition
             }
         }
 
-        public static unsafe void TryGetVector4(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Vector4 value)
+        public static unsafe global::Windows.UI.Composition.CompositionGetValueStatus TryGetVector4(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string propertyName, out global::System.Numerics.Vector4 value)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
             void* __propertyName = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(propertyName);
             global::System.Numerics.Vector4 __value = default;
+            global::Windows.UI.Composition.CompositionGetValueStatus __retval = default;
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Vector4*, int>)(*(void***)thisPtr)[21])(thisPtr, __propertyName, &__value);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, global::System.Numerics.Vector4*, global::Windows.UI.Composition.CompositionGetValueStatus*, int>)(*(void***)thisPtr)[21])(thisPtr, __propertyName, &__value, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
                 value = __value;
+                return __retval;
             }
             finally
             {

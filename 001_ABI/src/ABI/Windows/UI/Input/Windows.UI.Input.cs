@@ -270,6 +270,77 @@ namespace ABI.Windows.UI.Input
     /// <summary>Implementation vtable for IPointerPointTransform.</summary>
     public static partial class IPointerPointTransformImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPointerPointTransformVftbl Vftbl;
+
+        static unsafe IPointerPointTransformImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Inverse_0 = &Do_Abi_get_Inverse_0;
+            Vftbl.TryTransform_1 = &Do_Abi_TryTransform_1;
+            Vftbl.TransformBounds_2 = &Do_Abi_TransformBounds_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPointerPointTransformVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Inverse_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, global::Windows.Foundation.Point*, byte*, int> TryTransform_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect*, int> TransformBounds_2;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Inverse_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.UI.Input.IPointerPointTransform>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.IPointerPointTransform>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Inverse).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_TryTransform_1(void* thisPtr, global::Windows.Foundation.Point inPoint, global::Windows.Foundation.Point* outPoint, byte* result)
+        {
+            *outPoint = default;
+            *result = default;
+            try
+            {
+                *result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.IPointerPointTransform>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).TryTransform(inPoint, out *outPoint) ? (byte)1 : (byte)0;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_TransformBounds_2(void* thisPtr, global::Windows.Foundation.Rect rect, global::Windows.Foundation.Rect* result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.IPointerPointTransform>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).TransformBounds(rect);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         /// <summary>Gets the vtable entry to use as the default instance of this COM object type.</summary>
         /// <remarks>This field should only be used for creating a <see cref="System.Runtime.InteropServices.ComWrappers"/> instance. Use <see href="https://learn.microsoft.com/dotnet/api/system.runtime.compilerservices.unsafe.asref">Unsafe.AsRef(in Vtable)</see> if a more efficient option is available.</remarks>
         public static unsafe nint Vtable

@@ -19,7 +19,7 @@ namespace ABI.Windows.UI.WindowManagement
         {
             if (value is not null)
             {
-                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((WindowsRuntimeObject)value).AsValue();
+                return WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe((global::WindowsRuntime.WindowsRuntimeObject)value).AsValue();
             }
 
             return default(WindowsRuntimeObjectReferenceValue);
