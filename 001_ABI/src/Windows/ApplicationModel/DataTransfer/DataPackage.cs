@@ -85,7 +85,7 @@ namespace Windows.ApplicationModel.DataTransfer
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackage2
         {
-            get => field ??= NativeObjectReference.As(WindowsRuntime.InteropServices.IID.IID_Windows_ApplicationModel_DataTransfer_IDataPackage2);
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackage2);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Windows.ApplicationModel.DataTransfer
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackage3
         {
-            get => field ??= NativeObjectReference.As(WindowsRuntime.InteropServices.IID.IID_Windows_ApplicationModel_DataTransfer_IDataPackage3);
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackage3);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Windows.ApplicationModel.DataTransfer
         /// </summary>
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IDataPackage4
         {
-            get => field ??= NativeObjectReference.As(WindowsRuntime.InteropServices.IID.IID_Windows_ApplicationModel_DataTransfer_IDataPackage4);
+            get => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_DataTransfer_IDataPackage4);
         }
 
         /// <summary>

@@ -320,12 +320,82 @@ namespace ABI.Windows.ApplicationModel.Contacts
 {
     public static unsafe partial class IContactFieldFactoryImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IContactFieldFactoryVftbl Vftbl;
+
+        static unsafe IContactFieldFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateField_0 = &Do_Abi_CreateField_0;
+            Vftbl.CreateField_1 = &Do_Abi_CreateField_1;
+            Vftbl.CreateField_2 = &Do_Abi_CreateField_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IContactFieldFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.ApplicationModel.Contacts.ContactFieldType, void**, int> CreateField_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.ApplicationModel.Contacts.ContactFieldType, global::Windows.ApplicationModel.Contacts.ContactFieldCategory, void**, int> CreateField_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, global::Windows.ApplicationModel.Contacts.ContactFieldType, global::Windows.ApplicationModel.Contacts.ContactFieldCategory, void**, int> CreateField_2;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return (nint)Unsafe.AsPointer<IContactFieldFactoryVftbl>(ref Vftbl);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateField_0(void* thisPtr, void* value, global::Windows.ApplicationModel.Contacts.ContactFieldType type, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateField(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(value), type)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateField_1(void* thisPtr, void* value, global::Windows.ApplicationModel.Contacts.ContactFieldType type, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateField(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(value), type, category)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateField_2(void* thisPtr, void* name, void* value, global::Windows.ApplicationModel.Contacts.ContactFieldType type, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateField(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(name), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(value), type, category)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
     }
@@ -369,12 +439,82 @@ namespace ABI.Windows.ApplicationModel.Contacts
 {
     public static unsafe partial class IContactInstantMessageFieldFactoryImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IContactInstantMessageFieldFactoryVftbl Vftbl;
+
+        static unsafe IContactInstantMessageFieldFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateInstantMessage_0 = &Do_Abi_CreateInstantMessage_0;
+            Vftbl.CreateInstantMessage_1 = &Do_Abi_CreateInstantMessage_1;
+            Vftbl.CreateInstantMessage_2 = &Do_Abi_CreateInstantMessage_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IContactInstantMessageFieldFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> CreateInstantMessage_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.ApplicationModel.Contacts.ContactFieldCategory, void**, int> CreateInstantMessage_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.ApplicationModel.Contacts.ContactFieldCategory, void*, void*, void*, void**, int> CreateInstantMessage_2;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return (nint)Unsafe.AsPointer<IContactInstantMessageFieldFactoryVftbl>(ref Vftbl);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateInstantMessage_0(void* thisPtr, void* userName, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactInstantMessageFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactInstantMessageFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateInstantMessage(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(userName))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateInstantMessage_1(void* thisPtr, void* userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactInstantMessageFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactInstantMessageFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateInstantMessage(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(userName), category)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateInstantMessage_2(void* thisPtr, void* userName, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, void* service, void* displayText, void* verb, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactInstantMessageFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactInstantMessageFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateInstantMessage(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(userName), category, global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(service), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(displayText), global::ABI.System.UriMarshaller.ConvertToManaged(verb))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
     }
@@ -418,12 +558,82 @@ namespace ABI.Windows.ApplicationModel.Contacts
 {
     public static unsafe partial class IContactLocationFieldFactoryImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IContactLocationFieldFactoryVftbl Vftbl;
+
+        static unsafe IContactLocationFieldFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateLocation_0 = &Do_Abi_CreateLocation_0;
+            Vftbl.CreateLocation_1 = &Do_Abi_CreateLocation_1;
+            Vftbl.CreateLocation_2 = &Do_Abi_CreateLocation_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IContactLocationFieldFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> CreateLocation_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.ApplicationModel.Contacts.ContactFieldCategory, void**, int> CreateLocation_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.ApplicationModel.Contacts.ContactFieldCategory, void*, void*, void*, void*, void*, void**, int> CreateLocation_2;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return (nint)Unsafe.AsPointer<IContactLocationFieldFactoryVftbl>(ref Vftbl);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateLocation_0(void* thisPtr, void* unstructuredAddress, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactLocationFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactLocationFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateLocation(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(unstructuredAddress))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateLocation_1(void* thisPtr, void* unstructuredAddress, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactLocationFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactLocationFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateLocation(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(unstructuredAddress), category)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        private static int Do_Abi_CreateLocation_2(void* thisPtr, void* unstructuredAddress, global::Windows.ApplicationModel.Contacts.ContactFieldCategory category, void* street, void* city, void* region, void* country, void* postalCode, void** field)
+        {
+            *field = default;
+            try
+            {
+                *field = global::ABI.Windows.ApplicationModel.Contacts.ContactLocationFieldMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Contacts.IContactLocationFieldFactory>((ComWrappers.ComInterfaceDispatch*)thisPtr).CreateLocation(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(unstructuredAddress), category, global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(street), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(city), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(region), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(country), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(postalCode))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception);
             }
         }
     }
@@ -582,6 +792,90 @@ namespace ABI.Windows.ApplicationModel.Contacts.Provider
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
             return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer<ReferenceInterfaceEntries>(ref AddContactResultComInterfaceEntries.Entries);
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal static class ContactStoreAccessTypeComInterfaceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+        static ContactStoreAccessTypeComInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Contacts.ContactStoreAccessType));
+            Entries.IReferenceValue.Vtable = ContactStoreAccessTypeVtable.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    internal static class PinnedContactSurfaceComInterfaceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+        static PinnedContactSurfaceComInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Contacts.PinnedContactSurface));
+            Entries.IReferenceValue.Vtable = PinnedContactSurfaceVtable.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+}
+namespace ABI.Windows.ApplicationModel.Contacts.Provider
+{
+    internal static class AddContactResultComInterfaceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+        static AddContactResultComInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Contacts.Provider.AddContactResult));
+            Entries.IReferenceValue.Vtable = AddContactResultVtable.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }

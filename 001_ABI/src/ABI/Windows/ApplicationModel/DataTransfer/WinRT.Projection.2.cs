@@ -54,6 +54,31 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
             return (ComInterfaceEntry*)Unsafe.AsPointer(ref SetHistoryItemAsContentStatusInterfaceEntriesImpl.Entries);
         }
     }
+    internal static class SetHistoryItemAsContentStatusInterfaceEntriesImpl
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+        static SetHistoryItemAsContentStatusInterfaceEntriesImpl()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.DataTransfer.SetHistoryItemAsContentStatus));
+            Entries.IReferenceValue.Vtable = SetHistoryItemAsContentStatusImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
     internal static unsafe partial class SetHistoryItemAsContentStatusImpl
     {
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
@@ -138,6 +163,11 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
     }
     public static partial class ShareProviderHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, ShareProviderHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler ConvertToManaged(void* value)
         {
             return (global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<ShareProviderHandlerComWrappersCallback>(value);
@@ -157,6 +187,33 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
         {
             count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
             return (ComInterfaceEntry*)Unsafe.AsPointer(ref ShareProviderHandlerInterfaceEntriesImpl.Entries);
+        }
+    }
+    internal static class ShareProviderHandlerInterfaceEntriesImpl
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+        static ShareProviderHandlerInterfaceEntriesImpl()
+        {
+            Entries.Delegate.IID = typeof(global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler).GUID;
+            Entries.Delegate.Vtable = ShareProviderHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.DataTransfer.ShareProviderHandler));
+            Entries.DelegateReference.Vtable = ShareProviderHandlerBoxedVtable.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
     internal static unsafe partial class ShareProviderHandlerImpl

@@ -12,6 +12,11 @@ namespace ABI.Windows.ApplicationModel.DataTransfer;
 
 public static partial class DataProviderHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.DataTransfer.DataProviderHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, DataProviderHandlerImpl.Vtable);
+    }
+
     public static unsafe global::Windows.ApplicationModel.DataTransfer.DataProviderHandler ConvertToManaged(void* value)
     {
         return (global::Windows.ApplicationModel.DataTransfer.DataProviderHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.DataTransfer.DataProviderHandlerComWrappersCallback>(value);
@@ -169,5 +174,33 @@ public sealed unsafe class DataProviderHandlerEventSource : global::WindowsRunti
                 this.TargetDelegate(request);
             });
         }
+    }
+}
+
+internal static class DataProviderHandlerInterfaceEntriesImpl
+{
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    public static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+    static DataProviderHandlerInterfaceEntriesImpl()
+    {
+        Entries.Delegate.IID = typeof(global::Windows.ApplicationModel.DataTransfer.DataProviderHandler).GUID;
+        Entries.Delegate.Vtable = DataProviderHandlerImpl.Vtable;
+        Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.DataTransfer.DataProviderHandler));
+        Entries.DelegateReference.Vtable = DataProviderHandlerReferenceImpl.Vtable;
+        Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+        Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+        Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+        Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+        Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+        Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+        Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+        Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+        Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+        Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+        Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+        Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+        Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
     }
 }

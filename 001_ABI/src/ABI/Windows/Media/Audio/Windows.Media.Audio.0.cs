@@ -90,11 +90,54 @@ namespace ABI.Windows.Media.Audio
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name="ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetOutgoingConnectionsMarshaller([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Media-Audio-AudioGraphConnection>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.Audio.AudioGraphConnection> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IAudioInputNodeVftbl Vftbl;
+
+        static unsafe IAudioInputNodeImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_OutgoingConnections_0 = &Do_Abi_get_OutgoingConnections_0;
+            Vftbl.AddOutgoingConnection_1 = &Do_Abi_AddOutgoingConnection_1;
+            Vftbl.AddOutgoingConnection_2 = &Do_Abi_AddOutgoingConnection_2;
+            Vftbl.RemoveOutgoingConnection_3 = &Do_Abi_RemoveOutgoingConnection_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IAudioInputNodeVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_OutgoingConnections_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> AddOutgoingConnection_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, double, int> AddOutgoingConnection_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> RemoveOutgoingConnection_3;
+        }
+
 
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_OutgoingConnections_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = GetOutgoingConnectionsMarshaller(null, ComInterfaceDispatch.GetInstance<global::Windows.Media.Audio.IAudioInputNode>((ComInterfaceDispatch*)thisPtr).OutgoingConnections).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
@@ -234,10 +277,47 @@ namespace ABI.Windows.Media.Audio
     }
     public static partial class IAudioInputNode2Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IAudioInputNode2Vftbl Vftbl;
+
+        static unsafe IAudioInputNode2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Emitter_0 = &Do_Abi_get_Emitter_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IAudioInputNode2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Emitter_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Emitter_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::ABI.Windows.Media.Audio.AudioNodeEmitterMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Media.Audio.IAudioInputNode2>((ComInterfaceDispatch*)thisPtr).Emitter).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -343,11 +423,84 @@ namespace ABI.Windows.Media.Audio
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name="ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetEffectDefinitionsMarshaller([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Media-Effects-IAudioEffectDefinition>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IList<global::Windows.Media.Effects.IAudioEffectDefinition> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IAudioNodeVftbl Vftbl;
+
+        static unsafe IAudioNodeImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_EffectDefinitions_0 = &Do_Abi_get_EffectDefinitions_0;
+            Vftbl.put_OutgoingGain_1 = &Do_Abi_put_OutgoingGain_1;
+            Vftbl.get_OutgoingGain_2 = &Do_Abi_get_OutgoingGain_2;
+            Vftbl.get_EncodingProperties_3 = &Do_Abi_get_EncodingProperties_3;
+            Vftbl.get_ConsumeInput_4 = &Do_Abi_get_ConsumeInput_4;
+            Vftbl.put_ConsumeInput_5 = &Do_Abi_put_ConsumeInput_5;
+            Vftbl.Start_6 = &Do_Abi_Start_6;
+            Vftbl.Stop_7 = &Do_Abi_Stop_7;
+            Vftbl.Reset_8 = &Do_Abi_Reset_8;
+            Vftbl.DisableEffectsByDefinition_9 = &Do_Abi_DisableEffectsByDefinition_9;
+            Vftbl.EnableEffectsByDefinition_10 = &Do_Abi_EnableEffectsByDefinition_10;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IAudioNodeVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_EffectDefinitions_0;
+            public delegate* unmanaged[MemberFunction]<void*, double, int> put_OutgoingGain_1;
+            public delegate* unmanaged[MemberFunction]<void*, double*, int> get_OutgoingGain_2;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_EncodingProperties_3;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_ConsumeInput_4;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_ConsumeInput_5;
+            public delegate* unmanaged[MemberFunction]<void*, int> Start_6;
+            public delegate* unmanaged[MemberFunction]<void*, int> Stop_7;
+            public delegate* unmanaged[MemberFunction]<void*, int> Reset_8;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> DisableEffectsByDefinition_9;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> EnableEffectsByDefinition_10;
+        }
+
 
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_EffectDefinitions_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = GetEffectDefinitionsMarshaller(null, ComInterfaceDispatch.GetInstance<global::Windows.Media.Audio.IAudioNode>((ComInterfaceDispatch*)thisPtr).EffectDefinitions).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_EncodingProperties_3(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::ABI.Windows.Media.MediaProperties.AudioEncodingPropertiesMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.Media.Audio.IAudioNode>((ComInterfaceDispatch*)thisPtr).EncodingProperties).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvMemberFunction) })]

@@ -443,6 +443,29 @@ namespace ABI.Windows.Media.Protection.PlayReady
         internal static extern void ConvertCustomDataToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<byte> span, out uint length, out byte* data);
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern void ConvertCustomDataTypeIdToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<byte> span, out uint length, out byte* data);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INDCustomDataVftbl Vftbl;
+
+        static unsafe INDCustomDataImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CustomData_0 = &Do_Abi_get_CustomData_0;
+            Vftbl.get_CustomDataTypeID_1 = &Do_Abi_get_CustomDataTypeID_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INDCustomDataVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, byte**, int> get_CustomData_0;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, byte**, int> get_CustomDataTypeID_1;
+        }
+
         /// <summary>
         /// The IVF for <see cref="global::Windows.Media.Protection.PlayReady.INDCustomData"/>.
         /// </summary>
@@ -450,6 +473,38 @@ namespace ABI.Windows.Media.Protection.PlayReady
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_get_CustomData_0(void* thisPtr, uint* __valueSize, byte** value)
+        {
+            *__valueSize = default;
+            *value = default;
+            try
+            {
+                ConvertCustomDataToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDCustomData>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CustomData, out *__valueSize, out *value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_get_CustomDataTypeID_1(void* thisPtr, uint* __valueSize, byte** value)
+        {
+            *__valueSize = default;
+            *value = default;
+            try
+            {
+                ConvertCustomDataTypeIdToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDCustomData>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CustomDataTypeID, out *__valueSize, out *value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]

@@ -144,11 +144,106 @@ namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
 
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetAsyncOperationObjectReference([UnsafeAccessorType("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-ApplicationModel-DataTransfer-DataPackageOperation>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.DataTransfer.DataPackageOperation> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICoreDropOperationTargetVftbl Vftbl;
+
+        static unsafe ICoreDropOperationTargetImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.EnterAsync_0 = &Do_Abi_EnterAsync_0;
+            Vftbl.OverAsync_1 = &Do_Abi_OverAsync_1;
+            Vftbl.LeaveAsync_2 = &Do_Abi_LeaveAsync_2;
+            Vftbl.DropAsync_3 = &Do_Abi_DropAsync_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICoreDropOperationTargetVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> EnterAsync_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> OverAsync_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> LeaveAsync_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> DropAsync_3;
+        }
+
     
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_EnterAsync_0(void* thisPtr, void* dragInfo, void* dragUIOverride, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDropOperationTarget>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).EnterAsync(CoreDragInfoMarshaller.ConvertToManaged(dragInfo), CoreDragUIOverrideMarshaller.ConvertToManaged(dragUIOverride));
+                *__retval = CreateAsyncOperationReference(null, __result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_OverAsync_1(void* thisPtr, void* dragInfo, void* dragUIOverride, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDropOperationTarget>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).OverAsync(CoreDragInfoMarshaller.ConvertToManaged(dragInfo), CoreDragUIOverrideMarshaller.ConvertToManaged(dragUIOverride));
+                *__retval = CreateAsyncOperationReference(null, __result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_LeaveAsync_2(void* thisPtr, void* dragInfo, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDropOperationTarget>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).LeaveAsync(CoreDragInfoMarshaller.ConvertToManaged(dragInfo));
+                *__retval = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.IAsyncAction>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_DropAsync_3(void* thisPtr, void* dragInfo, void** __retval)
+        {
+            *__retval = default;
+
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDropOperationTarget>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DropAsync(CoreDragInfoMarshaller.ConvertToManaged(dragInfo));
+                *__retval = CreateAsyncOperationReference(null, __result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
