@@ -5,7 +5,7 @@ namespace ABI.Windows.ApplicationModel.Contacts.Provider
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         private static extern unsafe global::System.Collections.Generic.IReadOnlyList<string> ConvertToManaged_IReadOnlyList_string([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<string>Marshaller, WinRT.Interop")] object _, void* value);
 
-        public static unsafe void AddContact(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string id, global::Windows.ApplicationModel.Contacts.Contact contact)
+        public static unsafe global::Windows.ApplicationModel.Contacts.Provider.AddContactResult AddContact(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string id, global::Windows.ApplicationModel.Contacts.Contact contact)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
@@ -13,8 +13,10 @@ namespace ABI.Windows.ApplicationModel.Contacts.Provider
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __contact = global::ABI.Windows.ApplicationModel.Contacts.ContactMarshaller.ConvertToUnmanaged(contact);
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __id, __contact.GetThisPtrUnsafe());
+                global::Windows.ApplicationModel.Contacts.Provider.AddContactResult __retval = default;
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, global::Windows.ApplicationModel.Contacts.Provider.AddContactResult*, int>)(*(void***)thisPtr)[6])(thisPtr, __id, __contact.GetThisPtrUnsafe(), &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                return __retval;
             }
             finally
             {
