@@ -920,23 +920,5 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Media.SpeechSynthesis.IInstalledVoicesStatic2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Media_SpeechSynthesis_IInstalledVoicesStatic2 = FromName("Windows.Media.SpeechSynthesis.IInstalledVoicesStatic2");
-
-        /// <summary>The IID of <c>Windows.Media.Capture.MediaCaptureFailedEventHandler</c> (derived from the name).</summary>
-        public static readonly global::System.Guid IID_Windows_Media_Capture_MediaCaptureFailedEventHandler = FromName("Windows.Media.Capture.MediaCaptureFailedEventHandler");
-
-        /// <summary>The IID of <c>IReference`1</c> of <c>Windows.Media.Capture.MediaCaptureFailedEventHandler</c> (derived from the name).</summary>
-        public static readonly global::System.Guid IID_Windows_Media_Capture_MediaCaptureFailedEventHandlerReference = FromName("Windows.Foundation.IReference`1<Windows.Media.Capture.MediaCaptureFailedEventHandler>");
-
-        /// <summary>The IID of <c>Windows.Media.Devices.RedialRequestedEventHandler</c> (derived from the name).</summary>
-        public static readonly global::System.Guid IID_Windows_Media_Devices_RedialRequestedEventHandler = FromName("Windows.Media.Devices.RedialRequestedEventHandler");
-
-        /// <summary>The IID of <c>IReference`1</c> of <c>Windows.Media.Devices.RedialRequestedEventHandler</c> (derived from the name).</summary>
-        public static readonly global::System.Guid IID_Windows_Media_Devices_RedialRequestedEventHandlerReference = FromName("Windows.Foundation.IReference`1<Windows.Media.Devices.RedialRequestedEventHandler>");
-
-        /// <summary>The IID of <c>Windows.Media.Protection.RebootNeededEventHandler</c> (derived from the name).</summary>
-        public static readonly global::System.Guid IID_Windows_Media_Protection_RebootNeededEventHandler = FromName("Windows.Media.Protection.RebootNeededEventHandler");
-
-        /// <summary>The IID of <c>IReference`1</c> of <c>Windows.Media.Protection.RebootNeededEventHandler</c> (derived from the name).</summary>
-        public static readonly global::System.Guid IID_Windows_Media_Protection_RebootNeededEventHandlerReference = FromName("Windows.Foundation.IReference`1<Windows.Media.Protection.RebootNeededEventHandler>");
     }
 }

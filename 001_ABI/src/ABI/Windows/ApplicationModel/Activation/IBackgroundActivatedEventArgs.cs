@@ -11,6 +11,43 @@ namespace ABI.Windows.ApplicationModel.Activation
     /// </summary>
     public static unsafe partial class IBackgroundActivatedEventArgsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IBackgroundActivatedEventArgsImplVftbl Vftbl;
+
+        static unsafe IBackgroundActivatedEventArgsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_TaskInstance_0 = &Do_Abi_get_TaskInstance_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IBackgroundActivatedEventArgsImplVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_TaskInstance_0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_TaskInstance_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IBackgroundActivatedEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).TaskInstance;
+                *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.ApplicationModel.Background.IBackgroundTaskInstance>.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         /// <summary>Gets a pointer to the COM vtable for the default interface implementation.</summary>
         public static nint Vtable
         {

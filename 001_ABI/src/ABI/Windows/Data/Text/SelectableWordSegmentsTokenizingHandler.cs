@@ -114,33 +114,3 @@ internal static unsafe partial class SelectableWordSegmentsTokenizingHandlerRefe
         }
     }
 }
-// The interface entries of a boxed SelectableWordSegmentsTokenizingHandler, as its marshaller attribute reads them.
-internal static unsafe partial class SelectableWordSegmentsTokenizingHandlerImpl
-{
-    [global::System.Runtime.CompilerServices.FixedAddressValueType]
-    public static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries = CreateEntries();
-
-    private static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries CreateEntries()
-    {
-        global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries entries = default;
-        entries.Delegate.IID = typeof(global::Windows.Data.Text.SelectableWordSegmentsTokenizingHandler).GUID;
-        entries.Delegate.Vtable = Vtable;
-        entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Data.Text.SelectableWordSegmentsTokenizingHandler));
-        entries.DelegateReference.Vtable = SelectableWordSegmentsTokenizingHandlerReferenceImpl.Vtable;
-        entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
-        entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
-        entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
-        entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
-        entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
-        entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
-        entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
-        entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
-        entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
-        entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
-        entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
-        entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
-        entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
-        entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
-        return entries;
-    }
-}

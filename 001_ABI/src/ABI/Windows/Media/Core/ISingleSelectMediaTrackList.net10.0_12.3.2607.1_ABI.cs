@@ -91,6 +91,33 @@ namespace ABI.Windows.Media.Core
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal extern static global::System.EventHandler<global::Windows.Media.Core.ISingleSelectMediaTrackList, object> ConvertEventHandlerToManaged([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-Media-Core-ISingleSelectMediaTrackList|object>Marshaller, WinRT.Interop")] object _, void* value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISingleSelectMediaTrackListVftbl Vftbl;
+
+        static unsafe ISingleSelectMediaTrackListImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.add_SelectedIndexChanged_0 = &Do_Abi_add_SelectedIndexChanged_0;
+            Vftbl.remove_SelectedIndexChanged_1 = &Do_Abi_remove_SelectedIndexChanged_1;
+            Vftbl.put_SelectedIndex_2 = &Do_Abi_put_SelectedIndex_2;
+            Vftbl.get_SelectedIndex_3 = &Do_Abi_get_SelectedIndex_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISingleSelectMediaTrackListVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_SelectedIndexChanged_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_SelectedIndexChanged_1;
+            public delegate* unmanaged[MemberFunction]<void*, int, int> put_SelectedIndex_2;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> get_SelectedIndex_3;
+        }
+
 
         /// <summary>
         /// Gets the vtable for the current type.
@@ -142,6 +169,25 @@ namespace ABI.Windows.Media.Core
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => global::System.Threading.Volatile.Read(ref _selectedIndexChangedTable) ?? CreateRegistrationTable();
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_SelectedIndexChanged_0(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                global::Windows.Media.Core.ISingleSelectMediaTrackList __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Core.ISingleSelectMediaTrackList>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                global::System.EventHandler<global::Windows.Media.Core.ISingleSelectMediaTrackList, object> __handler = ConvertEventHandlerToManaged(null, handler);
+                *token = _SelectedIndexChanged.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.SelectedIndexChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]

@@ -5,6 +5,43 @@ using global::WindowsRuntime;
 using global::WindowsRuntime.InteropServices.Marshalling;
 public static unsafe partial class IWebUINavigatedEventArgsImpl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IWebUINavigatedEventArgsImplVftbl Vftbl;
+
+    static unsafe IWebUINavigatedEventArgsImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_NavigatedOperation_0 = &Do_Abi_get_NavigatedOperation_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IWebUINavigatedEventArgsImplVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NavigatedOperation_0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    private static unsafe int Do_Abi_get_NavigatedOperation_0(void* thisPtr, void** result)
+    {
+        *result = default;
+        try
+        {
+            var __result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.WebUI.IWebUINavigatedEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NavigatedOperation;
+            *result = global::ABI.Windows.UI.WebUI.WebUINavigatedOperationMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe();
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
     public static nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
