@@ -44,6 +44,33 @@ namespace ABI.Windows.AI.MachineLearning
     /// </summary>
     public static unsafe partial class ILearningModelFeatureDescriptorImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ILearningModelFeatureDescriptorVftbl Vftbl;
+
+        static unsafe ILearningModelFeatureDescriptorImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Description_0 = &Do_Abi_get_Description_0;
+            Vftbl.get_Name_1 = &Do_Abi_get_Name_1;
+            Vftbl.get_Kind_2 = &Do_Abi_get_Kind_2;
+            Vftbl.get_IsRequired_3 = &Do_Abi_get_IsRequired_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ILearningModelFeatureDescriptorVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Description_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Name_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.AI.MachineLearning.LearningModelFeatureKind*, int> get_Kind_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsRequired_3;
+        }
+
         /// <summary>
         /// Get the current implementation type for <see cref="IDynamicLearningModelFeatureDescriptor"/>.
         /// </summary>
@@ -53,6 +80,40 @@ namespace ABI.Windows.AI.MachineLearning
             get => (nint)Unsafe.AsPointer(in Vftbl);
         }
         
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static int Do_Abi_get_Description_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.AI.MachineLearning.ILearningModelFeatureDescriptor>((ComInterfaceDispatch*)thisPtr).Description);
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
+        private static int Do_Abi_get_Name_1(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.AI.MachineLearning.ILearningModelFeatureDescriptor>((ComInterfaceDispatch*)thisPtr).Name);
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+
+            return 0;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvMemberFunction) })]
         private static int Do_Abi_get_IsRequired_3(void* thisPtr, bool* value)
         {
