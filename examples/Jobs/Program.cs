@@ -8,6 +8,15 @@ formatter.FractionDigits = 2;
 Console.WriteLine($"  FractionDigits = 2: Format(1234.5) = {formatter.Format(1234.5)}, Format(7) = {formatter.Format(7)}");
 Console.WriteLine($"  ParseDouble(\"12.25\") = {formatter.ParseDouble("12.25")}, ParseDouble(\"twelve\") is null: {formatter.ParseDouble("twelve") is null}");
 
+Console.WriteLine("Job 2, a constructor with arguments: WwwFormUrlDecoder");
+WwwFormUrlDecoder decoder = new("a=1&b=x%20y");
+foreach (IWwwFormUrlDecoderEntry entry in decoder)
+{
+    Console.WriteLine($"  entry {entry.Name} = \"{entry.Value}\"");
+}
+
+Console.WriteLine($"  new WwwFormUrlDecoder(\"a=1&b=x%20y\"): Count = {decoder.Count}, GetFirstValueByName(\"b\") = \"{decoder.GetFirstValueByName("b")}\"; an empty query: Count = {new WwwFormUrlDecoder("").Count}");
+
 Console.WriteLine("Job 3, static members: GuidHelper");
 Guid created = GuidHelper.CreateNewGuid();
 Guid empty = GuidHelper.Empty;
@@ -27,6 +36,23 @@ WindowsRuntime.Host.Battery.SetState(3, 42);
 Windows.System.Power.PowerManager.BatteryStatusChanged -= onBatteryStatusChanged;
 WindowsRuntime.Host.Battery.SetState(1, 41);
 Console.WriteLine($"  after removal the battery changed again: the handler ran {raised} time(s) in all; RemainingChargePercent = {Windows.System.Power.PowerManager.RemainingChargePercent}");
+
+Console.WriteLine("Job 5, awaiting an asynchronous operation: DataWriter and DataReader on an InMemoryRandomAccessStream (with job 7's WriteBytes and ReadBytes)");
+Windows.Storage.Streams.InMemoryRandomAccessStream stream = new();
+Windows.Storage.Streams.DataWriter writer = new(stream.GetOutputStreamAt(0));
+uint textLength = writer.WriteString("hello, jobs");
+writer.WriteInt32(2026);
+byte[] bytes = [1, 2, 250];
+writer.WriteBytes(bytes);
+uint stored = await writer.StoreAsync();
+Console.WriteLine($"  wrote \"hello, jobs\" ({textLength} code units), 2026 and [{string.Join(", ", bytes)}]: await StoreAsync() = {stored} bytes, stream Size = {stream.Size}");
+Windows.Storage.Streams.DataReader reader = new(stream.GetInputStreamAt(0));
+uint loaded = await reader.LoadAsync(stored);
+string text = reader.ReadString(textLength);
+int number = reader.ReadInt32();
+byte[] readBytes = new byte[bytes.Length];
+reader.ReadBytes(readBytes);
+Console.WriteLine($"  await LoadAsync({stored}) = {loaded}; read back \"{text}\", {number}, [{string.Join(", ", readBytes)}]");
 
 Console.WriteLine("Job 6, a collection: StringMap as IDictionary<string, string>");
 System.Collections.Generic.IDictionary<string, string> map = new Windows.Foundation.Collections.StringMap();

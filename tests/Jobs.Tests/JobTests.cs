@@ -3,9 +3,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.Globalization.NumberFormatting;
+using Windows.Storage.Streams;
 using Windows.System.Power;
 using Windows.System.Threading.Core;
 using WindowsRuntime.Host;
@@ -27,6 +29,36 @@ public class JobTests
         Assert.Equal("7.00", formatter.Format(7));
         Assert.Equal(12.25, formatter.ParseDouble("12.25"));
         Assert.Null(formatter.ParseDouble("twelve"));
+    }
+
+    [Fact]
+    public void Job2_ConstructorWithArguments_WwwFormUrlDecoder()
+    {
+        WwwFormUrlDecoder decoder = new("a=1&b=x%20y");
+
+        Assert.Equal(["a=1", "b=x y"], decoder.Select(entry => $"{entry.Name}={entry.Value}"));
+        Assert.Equal("x y", decoder.GetFirstValueByName("b"));
+        Assert.Empty(new WwwFormUrlDecoder(""));
+    }
+
+    [Fact]
+    public async Task Job5_AwaitAndJob7_Bytes_DataWriterAndDataReaderOnAStream()
+    {
+        InMemoryRandomAccessStream stream = new();
+        DataWriter writer = new(stream.GetOutputStreamAt(0));
+        uint textLength = writer.WriteString("hello");
+        writer.WriteInt32(2026);
+        writer.WriteBytes([1, 2, 250]);
+        uint stored = await writer.StoreAsync();
+        DataReader reader = new(stream.GetInputStreamAt(0));
+        uint loaded = await reader.LoadAsync(stored);
+        byte[] bytes = new byte[3];
+
+        Assert.Equal(stored, loaded);
+        Assert.Equal("hello", reader.ReadString(textLength));
+        Assert.Equal(2026, reader.ReadInt32());
+        reader.ReadBytes(bytes);
+        Assert.Equal(new byte[] { 1, 2, 250 }, bytes);
     }
 
     [Fact]

@@ -2,7 +2,9 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Windows.Foundation;
 using Windows.Foundation.Collections;
+using Windows.Storage.Streams;
 using Windows.System.Power;
 using Windows.System.Threading.Core;
 using WindowsRuntime.Host;
@@ -71,5 +73,27 @@ public class RuleTests
 
         Assert.Throws<ArgumentException>(() => map.Add("banana", "green"));
         Assert.Equal("yellow", map["banana"]);
+    }
+
+    [Fact]
+    public async Task Streams_ReadingMoreThanIsLoadedFailsAndConsumesNothing()
+    {
+        InMemoryRandomAccessStream stream = new();
+        DataWriter writer = new(stream.GetOutputStreamAt(0));
+        writer.WriteInt32(7);
+        await writer.StoreAsync();
+        DataReader reader = new(stream.GetInputStreamAt(0));
+        await reader.LoadAsync(2);
+
+        Assert.Throws<ArgumentOutOfRangeException>(() => reader.ReadInt32());
+        Assert.Equal(2u, reader.UnconsumedBufferLength);
+    }
+
+    [Fact]
+    public void Queries_ANameThatIsNotThereFails()
+    {
+        WwwFormUrlDecoder decoder = new("a=1");
+
+        Assert.Throws<ArgumentException>(() => decoder.GetFirstValueByName("b"));
     }
 }

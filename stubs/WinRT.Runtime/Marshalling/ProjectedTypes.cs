@@ -213,6 +213,11 @@ internal static unsafe class ProjectedTypes
             return defaultInterface is null ? WellKnownInterfaceIIDs.IID_IInspectable : GetInterfaceId(defaultInterface);
         }
 
+        if (type.IsConstructedGenericType)
+        {
+            return WindowsRuntimeTypeSignature.CreateIID(WindowsRuntimeTypeSignature.GetSignature(type));
+        }
+
         if (!type.IsDefined(typeof(GuidAttribute), inherit: false))
         {
             throw new NotSupportedException($"The type '{type}' has no IID of its own.");
