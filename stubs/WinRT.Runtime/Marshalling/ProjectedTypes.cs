@@ -215,7 +215,7 @@ internal static unsafe class ProjectedTypes
 
         if (type.IsConstructedGenericType)
         {
-            return WindowsRuntimeTypeSignature.CreateIID(WindowsRuntimeTypeSignature.GetSignature(type));
+            return WindowsRuntimeTypeSignature.GetGenericInstantiationIID(type);
         }
 
         if (!type.IsDefined(typeof(GuidAttribute), inherit: false))

@@ -26,6 +26,12 @@ internal static class WindowsRuntimeTypeSignature
     public static Guid GetReferenceIID(Type valueType)
         => ReferenceIids.GetOrAdd(valueType, static t => CreateIID($"pinterface({{{PIID_IReference:D}}};{GetSignature(GetProjectedType(t))})"));
 
+    private static readonly ConcurrentDictionary<Type, Guid> GenericInstantiationIids = new();
+
+    /// <summary>Gets the IID of a constructed generic interface, from its parameterized type signature.</summary>
+    public static Guid GetGenericInstantiationIID(Type constructedType)
+        => GenericInstantiationIids.GetOrAdd(constructedType, static t => CreateIID(GetSignature(t)));
+
     /// <summary>Gets the IID of <c>IReferenceArray&lt;T&gt;</c> for an element type.</summary>
     public static Guid GetReferenceArrayIID(Type elementType)
         => CreateIID($"pinterface({{{PIID_IReferenceArray:D}}};{GetSignature(elementType)})");
