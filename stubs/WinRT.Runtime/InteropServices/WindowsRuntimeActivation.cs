@@ -42,6 +42,9 @@ public static class WindowsRuntimeActivationTypes
     /// <summary>Selects activation of a sealed class.</summary>
     public readonly struct DerivedSealed;
 
+    /// <summary>The message of the obsolete mark on the constructors that only derived types of other projections use.</summary>
+    public const string DerivedSealedTypeConstructorObsoleteMessage = "This constructor is used only by the activatable derived types in other projections.";
+
     /// <summary>Selects activation of a composable class.</summary>
     public readonly struct DerivedComposed;
 }
