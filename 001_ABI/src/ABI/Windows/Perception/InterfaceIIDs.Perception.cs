@@ -37,6 +37,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Perception.Spatial.ISpatialStageFrameOfReferenceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Perception_Spatial_ISpatialStageFrameOfReferenceStatics = FromName("Windows.Perception.Spatial.ISpatialStageFrameOfReferenceStatics");
 
+        /// <summary>The IID of <c>Windows.Perception.Spatial.Preview.ISpatialGraphInteropPreviewStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics2 = FromName("Windows.Perception.Spatial.Preview.ISpatialGraphInteropPreviewStatics2");
+
         /// <summary>The IID of <c>Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshOptions</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Perception_Spatial_Surfaces_ISpatialSurfaceMeshOptions = FromName("Windows.Perception.Spatial.Surfaces.ISpatialSurfaceMeshOptions");
 

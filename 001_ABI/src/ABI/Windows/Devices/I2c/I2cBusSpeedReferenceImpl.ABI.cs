@@ -314,12 +314,79 @@ namespace ABI.Windows.Devices.I2c
 {
     public static partial class II2cDeviceStaticsImpl
     {
-        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CreateMarshaler2")]
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanagedI2cDeviceOperation([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Foundation.<#CsWinRT>IAsyncOperation'1<<#Windows>Windows-Devices-I2c-I2cDevice>Marshaller, WinRT.Interop")] object _, global::Windows.Foundation.IAsyncOperation<global::Windows.Devices.I2c.I2cDevice> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static II2cDeviceStaticsVftbl Vftbl;
+
+        static unsafe II2cDeviceStaticsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.GetDeviceSelector_0 = &Do_Abi_GetDeviceSelector_0;
+            Vftbl.GetDeviceSelector_1 = &Do_Abi_GetDeviceSelector_1;
+            Vftbl.FromIdAsync_2 = &Do_Abi_FromIdAsync_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct II2cDeviceStaticsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetDeviceSelector_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> GetDeviceSelector_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> FromIdAsync_2;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetDeviceSelector_0(void* thisPtr, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.I2c.II2cDeviceStatics>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetDeviceSelector());
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetDeviceSelector_1(void* thisPtr, void* friendlyName, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.I2c.II2cDeviceStatics>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetDeviceSelector(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(friendlyName)));
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_FromIdAsync_2(void* thisPtr, void* deviceId, void* settings, void** result)
+        {
+            *result = default;
+            try
+            {
+                *result = ConvertToUnmanagedI2cDeviceOperation(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.I2c.II2cDeviceStatics>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FromIdAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(deviceId), global::ABI.Windows.Devices.I2c.I2cConnectionSettingsMarshaller.ConvertToManaged(settings))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
         }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

@@ -186,6 +186,33 @@ namespace ABI.Windows.Devices.Sms
     {
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern unsafe void ConvertToUnmanagedByteArray([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<byte> span, out uint length, out byte* data);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISmsBinaryMessageVftbl Vftbl;
+
+        static unsafe ISmsBinaryMessageImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Format_0 = &Do_Abi_get_Format_0;
+            Vftbl.put_Format_1 = &Do_Abi_put_Format_1;
+            Vftbl.GetData_2 = &Do_Abi_GetData_2;
+            Vftbl.SetData_3 = &Do_Abi_SetData_3;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISmsBinaryMessageVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Sms.SmsDataFormat*, int> get_Format_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Devices.Sms.SmsDataFormat, int> put_Format_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, byte**, int> GetData_2;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void*, int> SetData_3;
+        }
+
 
         public static unsafe nint Vtable
         {
@@ -231,6 +258,22 @@ namespace ABI.Windows.Devices.Sms
             {
                 __retval = ComInterfaceDispatch.GetInstance<global::Windows.Devices.Sms.ISmsBinaryMessage>((ComInterfaceDispatch*)thisPtr).Format;
                 *(int*)value = (int)__retval;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetData_2(void* thisPtr, uint* __resultSize, byte** result)
+        {
+            *__resultSize = default;
+            *result = default;
+            try
+            {
+                ConvertToUnmanagedByteArray(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Devices.Sms.ISmsBinaryMessage>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetData(), out *__resultSize, out *result);
                 return 0;
             }
             catch (Exception __exception__)

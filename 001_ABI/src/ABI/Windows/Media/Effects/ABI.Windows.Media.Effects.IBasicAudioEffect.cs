@@ -16,6 +16,37 @@ public static partial class IBasicAudioEffectImpl
     /// <summary>Converts a list of audio encoding properties to its unmanaged value.</summary>
     [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = """rpm""")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanagedAudioEncodingPropertiesList([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Media-MediaProperties-AudioEncodingProperties>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.MediaProperties.AudioEncodingProperties> value);
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IBasicAudioEffectVftbl Vftbl;
+
+    static unsafe IBasicAudioEffectImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_UseInputFrameForOutput_0 = &Do_Abi_get_UseInputFrameForOutput_0;
+        Vftbl.get_SupportedEncodingProperties_1 = &Do_Abi_get_SupportedEncodingProperties_1;
+        Vftbl.SetEncodingProperties_2 = &Do_Abi_SetEncodingProperties_2;
+        Vftbl.ProcessFrame_3 = &Do_Abi_ProcessFrame_3;
+        Vftbl.Close_4 = &Do_Abi_Close_4;
+        Vftbl.DiscardQueuedFrames_5 = &Do_Abi_DiscardQueuedFrames_5;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IBasicAudioEffectVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_UseInputFrameForOutput_0;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_SupportedEncodingProperties_1;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> SetEncodingProperties_2;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> ProcessFrame_3;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Effects.MediaEffectClosedReason, int> Close_4;
+        public delegate* unmanaged[MemberFunction]<void*, int> DiscardQueuedFrames_5;
+    }
+
 
     /// <summary>
     /// Gets the Vtable for the <c>Windows.Media.Effects.IBasicAudioEffect</c> type.
@@ -148,6 +179,12 @@ public static partial class IBasicAudioEffectImpl
             // The cleared output stays false and the exception is returned as an HRESULT.
             return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_get_SupportedEncodingProperties_1(void* thisPtr, void** result)
+    {
+        *result = default; try { *result = ConvertToUnmanagedAudioEncodingPropertiesList(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Effects.IBasicAudioEffect>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SupportedEncodingProperties).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
     }
 }
 

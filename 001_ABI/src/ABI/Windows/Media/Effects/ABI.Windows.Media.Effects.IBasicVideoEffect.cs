@@ -15,6 +15,41 @@ public static partial class IBasicVideoEffectImpl
     /// <summary>Converts a list of video encoding properties to its unmanaged value.</summary>
     [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = """rpo""")]
     internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanagedVideoEncodingPropertiesList([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Media-MediaProperties-VideoEncodingProperties>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.Media.MediaProperties.VideoEncodingProperties> value);
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IBasicVideoEffectVftbl Vftbl;
+
+    static unsafe IBasicVideoEffectImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_IsReadOnly_0 = &Do_Abi_get_IsReadOnly_0;
+        Vftbl.get_SupportedMemoryTypes_1 = &Do_Abi_get_SupportedMemoryTypes_1;
+        Vftbl.get_TimeIndependent_2 = &Do_Abi_get_TimeIndependent_2;
+        Vftbl.get_SupportedEncodingProperties_3 = &Do_Abi_get_SupportedEncodingProperties_3;
+        Vftbl.SetEncodingProperties_4 = &Do_Abi_SetEncodingProperties_4;
+        Vftbl.ProcessFrame_5 = &Do_Abi_ProcessFrame_5;
+        Vftbl.Close_6 = &Do_Abi_Close_6;
+        Vftbl.DiscardQueuedFrames_7 = &Do_Abi_DiscardQueuedFrames_7;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IBasicVideoEffectVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsReadOnly_0;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Effects.MediaMemoryTypes*, int> get_SupportedMemoryTypes_1;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_TimeIndependent_2;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_SupportedEncodingProperties_3;
+        public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> SetEncodingProperties_4;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> ProcessFrame_5;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Effects.MediaEffectClosedReason, int> Close_6;
+        public delegate* unmanaged[MemberFunction]<void*, int> DiscardQueuedFrames_7;
+    }
+
 
     /// <summary>
     /// Gets the Vtable for the <c>Windows.Media.Effects.IBasicVideoEffect</c> type.
@@ -197,5 +232,11 @@ public static partial class IBasicVideoEffectImpl
             // Reports the exception as an HRESULT, leaving the output false.
             return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_get_SupportedEncodingProperties_3(void* thisPtr, void** result)
+    {
+        *result = default; try { *result = ConvertToUnmanagedVideoEncodingPropertiesList(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Effects.IBasicVideoEffect>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SupportedEncodingProperties).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
     }
 }

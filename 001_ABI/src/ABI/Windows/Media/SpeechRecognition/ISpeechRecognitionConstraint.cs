@@ -21,6 +21,39 @@ namespace ABI.Windows.Media.SpeechRecognition
 
     public static unsafe partial class ISpeechRecognitionConstraintImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISpeechRecognitionConstraintVftbl Vftbl;
+
+        static unsafe ISpeechRecognitionConstraintImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_IsEnabled_0 = &Do_Abi_get_IsEnabled_0;
+            Vftbl.put_IsEnabled_1 = &Do_Abi_put_IsEnabled_1;
+            Vftbl.get_Tag_2 = &Do_Abi_get_Tag_2;
+            Vftbl.put_Tag_3 = &Do_Abi_put_Tag_3;
+            Vftbl.get_Type_4 = &Do_Abi_get_Type_4;
+            Vftbl.get_Probability_5 = &Do_Abi_get_Probability_5;
+            Vftbl.put_Probability_6 = &Do_Abi_put_Probability_6;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISpeechRecognitionConstraintVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsEnabled_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_IsEnabled_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Tag_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Tag_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.SpeechRecognition.SpeechRecognitionConstraintType*, int> get_Type_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.SpeechRecognition.SpeechRecognitionConstraintProbability*, int> get_Probability_5;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.SpeechRecognition.SpeechRecognitionConstraintProbability, int> put_Probability_6;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -97,6 +130,12 @@ namespace ABI.Windows.Media.SpeechRecognition
             {
                 return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Tag_2(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.SpeechRecognition.ISpeechRecognitionConstraint>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Tag); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
         }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static int Do_Abi_get_Type_4(void* thisPtr, global::Windows.Media.SpeechRecognition.SpeechRecognitionConstraintType* value)

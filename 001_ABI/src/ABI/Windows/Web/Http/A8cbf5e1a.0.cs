@@ -145,6 +145,75 @@ namespace ABI.Windows.Web.Http {
             }
             return 0;
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_BufferAllAsync_0(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = ConvertAsyncProgressULongToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Http.IHttpContent>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).BufferAllAsync()).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ReadAsBufferAsync_1(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = ConvertAsyncBufferOperationToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Http.IHttpContent>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReadAsBufferAsync()).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ReadAsInputStreamAsync_2(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = ConvertAsyncInputStreamOperationToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Http.IHttpContent>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReadAsInputStreamAsync()).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_ReadAsStringAsync_3(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = ConvertAsyncStringOperationToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Http.IHttpContent>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ReadAsStringAsync()).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_WriteToStreamAsync_4(void* thisPtr, void* outputStream, void** result)
+        {
+            *result = default; try { *result = ConvertAsyncOperationULongToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Http.IHttpContent>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).WriteToStreamAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IOutputStream>.ConvertToManaged(outputStream))).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Headers_6(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::ABI.Windows.Web.Http.Headers.HttpContentHeaderCollectionMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Http.IHttpContent>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Headers).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IHttpContentVftbl Vftbl;
+
+        static unsafe IHttpContentImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.BufferAllAsync_0 = &Do_Abi_BufferAllAsync_0;
+            Vftbl.ReadAsBufferAsync_1 = &Do_Abi_ReadAsBufferAsync_1;
+            Vftbl.ReadAsInputStreamAsync_2 = &Do_Abi_ReadAsInputStreamAsync_2;
+            Vftbl.ReadAsStringAsync_3 = &Do_Abi_ReadAsStringAsync_3;
+            Vftbl.WriteToStreamAsync_4 = &Do_Abi_WriteToStreamAsync_4;
+            Vftbl.TryComputeLength_5 = &Do_Abi_TryComputeLength_5;
+            Vftbl.get_Headers_6 = &Do_Abi_get_Headers_6;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IHttpContentVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> BufferAllAsync_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> ReadAsBufferAsync_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> ReadAsInputStreamAsync_2;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> ReadAsStringAsync_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> WriteToStreamAsync_4;
+            public delegate* unmanaged[MemberFunction]<void*, ulong*, bool*, int> TryComputeLength_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Headers_6;
+        }
+
         /// <summary>
         /// Exposes the address of the static Vftbl so native code can be given the table it calls
         /// through, including the TryComputeLength entry.

@@ -19,6 +19,51 @@ namespace ABI.Windows.Web.Syndication
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue GetSyndicationNodeListMarshaller(
         [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-Web-Syndication-ISyndicationNode>Marshaller, WinRT.Interop")] object _, IList<global::Windows.Web.Syndication.ISyndicationNode> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISyndicationNodeVftbl Vftbl;
+
+        static unsafe ISyndicationNodeImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_NodeName_0 = &Do_Abi_get_NodeName_0;
+            Vftbl.put_NodeName_1 = &Do_Abi_put_NodeName_1;
+            Vftbl.get_NodeNamespace_2 = &Do_Abi_get_NodeNamespace_2;
+            Vftbl.put_NodeNamespace_3 = &Do_Abi_put_NodeNamespace_3;
+            Vftbl.get_NodeValue_4 = &Do_Abi_get_NodeValue_4;
+            Vftbl.put_NodeValue_5 = &Do_Abi_put_NodeValue_5;
+            Vftbl.get_Language_6 = &Do_Abi_get_Language_6;
+            Vftbl.put_Language_7 = &Do_Abi_put_Language_7;
+            Vftbl.get_BaseUri_8 = &Do_Abi_get_BaseUri_8;
+            Vftbl.put_BaseUri_9 = &Do_Abi_put_BaseUri_9;
+            Vftbl.get_AttributeExtensions_10 = &Do_Abi_get_AttributeExtensions_10;
+            Vftbl.get_ElementExtensions_11 = &Do_Abi_get_ElementExtensions_11;
+            Vftbl.GetXmlDocument_12 = &Do_Abi_GetXmlDocument_12;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISyndicationNodeVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NodeName_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_NodeName_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NodeNamespace_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_NodeNamespace_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NodeValue_4;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_NodeValue_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Language_6;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Language_7;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_BaseUri_8;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_BaseUri_9;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_AttributeExtensions_10;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ElementExtensions_11;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Web.Syndication.SyndicationFormat, void**, int> GetXmlDocument_12;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -88,6 +133,54 @@ namespace ABI.Windows.Web.Syndication
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
             return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_NodeName_0(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NodeName); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_NodeNamespace_2(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NodeNamespace); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_NodeValue_4(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NodeValue); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Language_6(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Language); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_BaseUri_8(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::ABI.System.UriMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).BaseUri).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_AttributeExtensions_10(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = GetSyndicationAttributeListMarshaller(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).AttributeExtensions).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ElementExtensions_11(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = GetSyndicationNodeListMarshaller(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ElementExtensions).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetXmlDocument_12(void* thisPtr, global::Windows.Web.Syndication.SyndicationFormat format, void** result)
+        {
+            *result = default; try { *result = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationNode>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetXmlDocument(format)).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
         }
     }
 }

@@ -13,6 +13,37 @@ namespace ABI.Windows.Web.Syndication
 {
     public static unsafe partial class ISyndicationTextImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISyndicationTextVftbl Vftbl;
+
+        static unsafe ISyndicationTextImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Text_0 = &Do_Abi_get_Text_0;
+            Vftbl.put_Text_1 = &Do_Abi_put_Text_1;
+            Vftbl.get_Type_2 = &Do_Abi_get_Type_2;
+            Vftbl.put_Type_3 = &Do_Abi_put_Type_3;
+            Vftbl.get_Xml_4 = &Do_Abi_get_Xml_4;
+            Vftbl.put_Xml_5 = &Do_Abi_put_Xml_5;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISyndicationTextVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Text_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Text_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Type_2;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Type_3;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Xml_4;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Xml_5;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -56,6 +87,24 @@ namespace ABI.Windows.Web.Syndication
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
             return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Text_0(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationText>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Text); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Type_2(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationText>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Type); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Xml_4(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::ABI.Windows.Data.Xml.Dom.XmlDocumentMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.Syndication.ISyndicationText>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Xml).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
         }
     }
 }

@@ -34,6 +34,139 @@ namespace ABI.Windows.Web.UI
         private static ConditionalWeakTable<global::Windows.Web.UI.IWebViewControl, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnsupportedUriSchemeIdentifiedEventArgs>>> unsupportedUriSchemeIdentifiedTable;
         private static ConditionalWeakTable<global::Windows.Web.UI.IWebViewControl, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlUnviewableContentIdentifiedEventArgs>>> unviewableContentIdentifiedTable;
         private static ConditionalWeakTable<global::Windows.Web.UI.IWebViewControl, global::WindowsRuntime.InteropServices.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.Web.UI.IWebViewControl, global::Windows.Web.UI.WebViewControlWebResourceRequestedEventArgs>>> webResourceRequestedTable;
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IWebViewControlVftbl Vftbl;
+
+        static unsafe IWebViewControlImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Source_0 = &Do_Abi_get_Source_0;
+            Vftbl.put_Source_1 = &Do_Abi_put_Source_1;
+            Vftbl.get_DocumentTitle_2 = &Do_Abi_get_DocumentTitle_2;
+            Vftbl.get_CanGoBack_3 = &Do_Abi_get_CanGoBack_3;
+            Vftbl.get_CanGoForward_4 = &Do_Abi_get_CanGoForward_4;
+            Vftbl.put_DefaultBackgroundColor_5 = &Do_Abi_put_DefaultBackgroundColor_5;
+            Vftbl.get_DefaultBackgroundColor_6 = &Do_Abi_get_DefaultBackgroundColor_6;
+            Vftbl.get_ContainsFullScreenElement_7 = &Do_Abi_get_ContainsFullScreenElement_7;
+            Vftbl.get_Settings_8 = &Do_Abi_get_Settings_8;
+            Vftbl.get_DeferredPermissionRequests_9 = &Do_Abi_get_DeferredPermissionRequests_9;
+            Vftbl.GoForward_10 = &Do_Abi_GoForward_10;
+            Vftbl.GoBack_11 = &Do_Abi_GoBack_11;
+            Vftbl.Refresh_12 = &Do_Abi_Refresh_12;
+            Vftbl.Stop_13 = &Do_Abi_Stop_13;
+            Vftbl.Navigate_14 = &Do_Abi_Navigate_14;
+            Vftbl.NavigateToString_15 = &Do_Abi_NavigateToString_15;
+            Vftbl.NavigateToLocalStreamUri_16 = &Do_Abi_NavigateToLocalStreamUri_16;
+            Vftbl.NavigateWithHttpRequestMessage_17 = &Do_Abi_NavigateWithHttpRequestMessage_17;
+            Vftbl.InvokeScriptAsync_18 = &Do_Abi_InvokeScriptAsync_18;
+            Vftbl.CapturePreviewToStreamAsync_19 = &Do_Abi_CapturePreviewToStreamAsync_19;
+            Vftbl.CaptureSelectedContentToDataPackageAsync_20 = &Do_Abi_CaptureSelectedContentToDataPackageAsync_20;
+            Vftbl.BuildLocalStreamUri_21 = &Do_Abi_BuildLocalStreamUri_21;
+            Vftbl.GetDeferredPermissionRequestById_22 = &Do_Abi_GetDeferredPermissionRequestById_22;
+            Vftbl.add_NavigationStarting_23 = &Do_Abi_add_NavigationStarting_23;
+            Vftbl.remove_NavigationStarting_24 = &Do_Abi_remove_NavigationStarting_24;
+            Vftbl.add_ContentLoading_25 = &Do_Abi_add_ContentLoading_25;
+            Vftbl.remove_ContentLoading_26 = &Do_Abi_remove_ContentLoading_26;
+            Vftbl.add_DOMContentLoaded_27 = &Do_Abi_add_DOMContentLoaded_27;
+            Vftbl.remove_DOMContentLoaded_28 = &Do_Abi_remove_DOMContentLoaded_28;
+            Vftbl.add_NavigationCompleted_29 = &Do_Abi_add_NavigationCompleted_29;
+            Vftbl.remove_NavigationCompleted_30 = &Do_Abi_remove_NavigationCompleted_30;
+            Vftbl.add_FrameNavigationStarting_31 = &Do_Abi_add_FrameNavigationStarting_31;
+            Vftbl.remove_FrameNavigationStarting_32 = &Do_Abi_remove_FrameNavigationStarting_32;
+            Vftbl.add_FrameContentLoading_33 = &Do_Abi_add_FrameContentLoading_33;
+            Vftbl.remove_FrameContentLoading_34 = &Do_Abi_remove_FrameContentLoading_34;
+            Vftbl.add_FrameDOMContentLoaded_35 = &Do_Abi_add_FrameDOMContentLoaded_35;
+            Vftbl.remove_FrameDOMContentLoaded_36 = &Do_Abi_remove_FrameDOMContentLoaded_36;
+            Vftbl.add_FrameNavigationCompleted_37 = &Do_Abi_add_FrameNavigationCompleted_37;
+            Vftbl.remove_FrameNavigationCompleted_38 = &Do_Abi_remove_FrameNavigationCompleted_38;
+            Vftbl.add_ScriptNotify_39 = &Do_Abi_add_ScriptNotify_39;
+            Vftbl.remove_ScriptNotify_40 = &Do_Abi_remove_ScriptNotify_40;
+            Vftbl.add_LongRunningScriptDetected_41 = &Do_Abi_add_LongRunningScriptDetected_41;
+            Vftbl.remove_LongRunningScriptDetected_42 = &Do_Abi_remove_LongRunningScriptDetected_42;
+            Vftbl.add_UnsafeContentWarningDisplaying_43 = &Do_Abi_add_UnsafeContentWarningDisplaying_43;
+            Vftbl.remove_UnsafeContentWarningDisplaying_44 = &Do_Abi_remove_UnsafeContentWarningDisplaying_44;
+            Vftbl.add_UnviewableContentIdentified_45 = &Do_Abi_add_UnviewableContentIdentified_45;
+            Vftbl.remove_UnviewableContentIdentified_46 = &Do_Abi_remove_UnviewableContentIdentified_46;
+            Vftbl.add_PermissionRequested_47 = &Do_Abi_add_PermissionRequested_47;
+            Vftbl.remove_PermissionRequested_48 = &Do_Abi_remove_PermissionRequested_48;
+            Vftbl.add_UnsupportedUriSchemeIdentified_49 = &Do_Abi_add_UnsupportedUriSchemeIdentified_49;
+            Vftbl.remove_UnsupportedUriSchemeIdentified_50 = &Do_Abi_remove_UnsupportedUriSchemeIdentified_50;
+            Vftbl.add_NewWindowRequested_51 = &Do_Abi_add_NewWindowRequested_51;
+            Vftbl.remove_NewWindowRequested_52 = &Do_Abi_remove_NewWindowRequested_52;
+            Vftbl.add_ContainsFullScreenElementChanged_53 = &Do_Abi_add_ContainsFullScreenElementChanged_53;
+            Vftbl.remove_ContainsFullScreenElementChanged_54 = &Do_Abi_remove_ContainsFullScreenElementChanged_54;
+            Vftbl.add_WebResourceRequested_55 = &Do_Abi_add_WebResourceRequested_55;
+            Vftbl.remove_WebResourceRequested_56 = &Do_Abi_remove_WebResourceRequested_56;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IWebViewControlVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Source_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Source_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_DocumentTitle_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_CanGoBack_3;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_CanGoForward_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Color, int> put_DefaultBackgroundColor_5;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Color*, int> get_DefaultBackgroundColor_6;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_ContainsFullScreenElement_7;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Settings_8;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_DeferredPermissionRequests_9;
+            public delegate* unmanaged[MemberFunction]<void*, int> GoForward_10;
+            public delegate* unmanaged[MemberFunction]<void*, int> GoBack_11;
+            public delegate* unmanaged[MemberFunction]<void*, int> Refresh_12;
+            public delegate* unmanaged[MemberFunction]<void*, int> Stop_13;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> Navigate_14;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> NavigateToString_15;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> NavigateToLocalStreamUri_16;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> NavigateWithHttpRequestMessage_17;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> InvokeScriptAsync_18;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> CapturePreviewToStreamAsync_19;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> CaptureSelectedContentToDataPackageAsync_20;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> BuildLocalStreamUri_21;
+            public delegate* unmanaged[MemberFunction]<void*, uint, void**, int> GetDeferredPermissionRequestById_22;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_NavigationStarting_23;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_NavigationStarting_24;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_ContentLoading_25;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_ContentLoading_26;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_DOMContentLoaded_27;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_DOMContentLoaded_28;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_NavigationCompleted_29;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_NavigationCompleted_30;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_FrameNavigationStarting_31;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_FrameNavigationStarting_32;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_FrameContentLoading_33;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_FrameContentLoading_34;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_FrameDOMContentLoaded_35;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_FrameDOMContentLoaded_36;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_FrameNavigationCompleted_37;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_FrameNavigationCompleted_38;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_ScriptNotify_39;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_ScriptNotify_40;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_LongRunningScriptDetected_41;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_LongRunningScriptDetected_42;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_UnsafeContentWarningDisplaying_43;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_UnsafeContentWarningDisplaying_44;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_UnviewableContentIdentified_45;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_UnviewableContentIdentified_46;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_PermissionRequested_47;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_PermissionRequested_48;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_UnsupportedUriSchemeIdentified_49;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_UnsupportedUriSchemeIdentified_50;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_NewWindowRequested_51;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_NewWindowRequested_52;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_ContainsFullScreenElementChanged_53;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_ContainsFullScreenElementChanged_54;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_WebResourceRequested_55;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_WebResourceRequested_56;
+        }
+
 
         /// <summary>
         /// Gets a pointer to the COM interface implementation.
@@ -154,6 +287,168 @@ namespace ABI.Windows.Web.UI
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
             return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Source_0(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::ABI.System.UriMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Source).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DocumentTitle_2(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DocumentTitle); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DefaultBackgroundColor_6(void* thisPtr, global::Windows.UI.Color* result)
+        {
+            *result = default; try { *result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DefaultBackgroundColor; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Settings_8(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::ABI.Windows.Web.UI.WebViewControlSettingsMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Settings).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DeferredPermissionRequests_9(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = MarshalDeferredPermissionRequests(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DeferredPermissionRequests).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_InvokeScriptAsync_18(void* thisPtr, void* scriptName, void* arguments, void** result)
+        {
+            *result = default; try { *result = MarshalStringAsyncOperation(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).InvokeScriptAsync(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(scriptName), ToStringEnumerable(null, arguments))).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CapturePreviewToStreamAsync_19(void* thisPtr, void* stream, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Foundation.IAsyncAction>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CapturePreviewToStreamAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Storage.Streams.IRandomAccessStream>.ConvertToManaged(stream))).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CaptureSelectedContentToDataPackageAsync_20(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = MarshalDataPackageAsyncOperation(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CaptureSelectedContentToDataPackageAsync()).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_BuildLocalStreamUri_21(void* thisPtr, void* contentIdentifier, void* relativePath, void** result)
+        {
+            *result = default; try { *result = global::ABI.System.UriMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).BuildLocalStreamUri(global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(contentIdentifier), global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToManaged(relativePath))).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetDeferredPermissionRequestById_22(void* thisPtr, uint id, void** result)
+        {
+            *result = default; try { global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetDeferredPermissionRequestById(id, out global::Windows.Web.UI.WebViewControlDeferredPermissionRequest __result); *result = global::ABI.Windows.Web.UI.WebViewControlDeferredPermissionRequestMarshaller.ConvertToUnmanaged(__result).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_NavigationStarting_23(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetNavigationStartingHandler(null, handler); *token = _NavigationStarting.GetOrCreateValue(__this).AddEventHandler(__handler); __this.NavigationStarting += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_ContentLoading_25(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetContentLoadingHandler(null, handler); *token = _ContentLoading.GetOrCreateValue(__this).AddEventHandler(__handler); __this.ContentLoading += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_DOMContentLoaded_27(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetDomContentLoadedHandler(null, handler); *token = _DOMContentLoaded.GetOrCreateValue(__this).AddEventHandler(__handler); __this.DOMContentLoaded += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_NavigationCompleted_29(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetNavigationCompletedHandler(null, handler); *token = _NavigationCompleted.GetOrCreateValue(__this).AddEventHandler(__handler); __this.NavigationCompleted += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_FrameNavigationStarting_31(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetFrameNavigationStartingHandler(null, handler); *token = _FrameNavigationStarting.GetOrCreateValue(__this).AddEventHandler(__handler); __this.FrameNavigationStarting += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_FrameContentLoading_33(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetFrameContentLoadingHandler(null, handler); *token = _FrameContentLoading.GetOrCreateValue(__this).AddEventHandler(__handler); __this.FrameContentLoading += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_FrameDOMContentLoaded_35(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetFrameDomContentLoadedHandler(null, handler); *token = _FrameDOMContentLoaded.GetOrCreateValue(__this).AddEventHandler(__handler); __this.FrameDOMContentLoaded += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_FrameNavigationCompleted_37(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetFrameNavigationCompletedHandler(null, handler); *token = _FrameNavigationCompleted.GetOrCreateValue(__this).AddEventHandler(__handler); __this.FrameNavigationCompleted += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_ScriptNotify_39(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetScriptNotifyHandler(null, handler); *token = _ScriptNotify.GetOrCreateValue(__this).AddEventHandler(__handler); __this.ScriptNotify += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_LongRunningScriptDetected_41(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetLongRunningScriptDetectedHandler(null, handler); *token = _LongRunningScriptDetected.GetOrCreateValue(__this).AddEventHandler(__handler); __this.LongRunningScriptDetected += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_UnsafeContentWarningDisplaying_43(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetUnsafeContentWarningHandler(null, handler); *token = _UnsafeContentWarningDisplaying.GetOrCreateValue(__this).AddEventHandler(__handler); __this.UnsafeContentWarningDisplaying += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_UnviewableContentIdentified_45(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetUnviewableContentHandler(null, handler); *token = _UnviewableContentIdentified.GetOrCreateValue(__this).AddEventHandler(__handler); __this.UnviewableContentIdentified += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_PermissionRequested_47(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetPermissionRequestedHandler(null, handler); *token = _PermissionRequested.GetOrCreateValue(__this).AddEventHandler(__handler); __this.PermissionRequested += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_UnsupportedUriSchemeIdentified_49(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetUnsupportedUriSchemeHandler(null, handler); *token = _UnsupportedUriSchemeIdentified.GetOrCreateValue(__this).AddEventHandler(__handler); __this.UnsupportedUriSchemeIdentified += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_NewWindowRequested_51(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetNewWindowRequestedHandler(null, handler); *token = _NewWindowRequested.GetOrCreateValue(__this).AddEventHandler(__handler); __this.NewWindowRequested += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_ContainsFullScreenElementChanged_53(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetContainsFullScreenElementChangedHandler(null, handler); *token = _ContainsFullScreenElementChanged.GetOrCreateValue(__this).AddEventHandler(__handler); __this.ContainsFullScreenElementChanged += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_add_WebResourceRequested_55(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default; try { var __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Web.UI.IWebViewControl>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr); var __handler = GetWebResourceRequestedHandler(null, handler); *token = _WebResourceRequested.GetOrCreateValue(__this).AddEventHandler(__handler); __this.WebResourceRequested += __handler; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
         }
 
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]

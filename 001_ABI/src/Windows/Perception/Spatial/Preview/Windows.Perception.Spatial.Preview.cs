@@ -69,10 +69,10 @@ namespace Windows.Perception.Spatial.Preview
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics2
         {
-            // Obtained from the first statics reference via AsType with the Statics2 IID, so a
+            // Obtained from the first statics reference via As with the Statics2 IID, so a
             // refetch here first reads, and may refresh, that reference. Each reference is cached
             // and checked against the current context on its own.
-            get => field?.IsInCurrentContext == true ? field : field = _objRef_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics.AsType(global::ABI.Windows.Perception.Spatial.Preview.ISpatialGraphInteropPreviewStatics2.IID);
+            get => field?.IsInCurrentContext == true ? field : field = _objRef_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics.As(in global::ABI.InterfaceIIDs.IID_Windows_Perception_Spatial_Preview_ISpatialGraphInteropPreviewStatics2);
         }
 
         /// <summary>Creates a coordinate system for an application-defined node ID.</summary>

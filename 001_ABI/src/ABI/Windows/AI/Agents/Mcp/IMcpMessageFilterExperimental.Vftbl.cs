@@ -70,4 +70,26 @@ public static unsafe class IMcpMessageFilterExperimentalImpl
             return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IMcpMessageFilterExperimentalVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void*, uint, void*, void*, uint, int> Initialize_0;
+        public delegate* unmanaged[MemberFunction]<void*, void*, global::Windows.AI.Agents.Mcp.McpMessageDirection, void*, int> OnMessage_1;
+
+        public static IMcpMessageFilterExperimentalVftbl Create()
+        {
+            IMcpMessageFilterExperimentalVftbl vftbl = default;
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)&vftbl = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            vftbl.Initialize_0 = &Do_Abi_Initialize_0;
+            vftbl.OnMessage_1 = &Do_Abi_OnMessage_1;
+            return vftbl;
+        }
+    }
 }

@@ -79,4 +79,46 @@ public static unsafe class IMcpMessageFilterResponseExperimentalImpl
             return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
+
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+    private static unsafe int Do_Abi_get_MessageIfNotAllowed_2(void* thisPtr, void** value)
+    {
+        *value = default;
+        try
+        {
+            *value = HStringMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<global::Windows.AI.Agents.Mcp.IMcpMessageFilterResponseExperimental>((ComInterfaceDispatch*)thisPtr).MessageIfNotAllowed);
+            return 0;
+        }
+        catch (Exception __exception__)
+        {
+            return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IMcpMessageFilterResponseExperimentalVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsAllowed_0;
+        public delegate* unmanaged[MemberFunction]<void*, bool, int> put_IsAllowed_1;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_MessageIfNotAllowed_2;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> put_MessageIfNotAllowed_3;
+
+        public static IMcpMessageFilterResponseExperimentalVftbl Create()
+        {
+            IMcpMessageFilterResponseExperimentalVftbl vftbl = default;
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)&vftbl = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            vftbl.get_IsAllowed_0 = &Do_Abi_get_IsAllowed_0;
+            vftbl.put_IsAllowed_1 = &Do_Abi_put_IsAllowed_1;
+            vftbl.get_MessageIfNotAllowed_2 = &Do_Abi_get_MessageIfNotAllowed_2;
+            vftbl.put_MessageIfNotAllowed_3 = &Do_Abi_put_MessageIfNotAllowed_3;
+            return vftbl;
+        }
+    }
 }

@@ -63,4 +63,26 @@ public static unsafe class IMcpMessageFilterResponseExperimental2Impl
             return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
     }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IMcpMessageFilterResponseExperimental2Vftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, int> Allow_0;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> Reject_1;
+
+        public static IMcpMessageFilterResponseExperimental2Vftbl Create()
+        {
+            IMcpMessageFilterResponseExperimental2Vftbl vftbl = default;
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)&vftbl = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            vftbl.Allow_0 = &Do_Abi_Allow_0;
+            vftbl.Reject_1 = &Do_Abi_Reject_1;
+            return vftbl;
+        }
+    }
 }

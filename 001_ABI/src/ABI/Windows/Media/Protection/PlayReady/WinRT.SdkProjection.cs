@@ -155,6 +155,47 @@ namespace ABI.Windows.Media.Protection.PlayReady
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern unsafe void ConvertCertificateFeaturesToUnmanaged([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.Windows.Media.Protection.PlayReady.<<#Windows>NDCertificateFeature>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::Windows.Media.Protection.PlayReady.NDCertificateFeature> span, out uint length, out global::Windows.Media.Protection.PlayReady.NDCertificateFeature* data);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static INDTransmitterPropertiesVftbl Vftbl;
+
+        static unsafe INDTransmitterPropertiesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CertificateType_0 = &Do_Abi_get_CertificateType_0;
+            Vftbl.get_PlatformIdentifier_1 = &Do_Abi_get_PlatformIdentifier_1;
+            Vftbl.get_ClientID_2 = &Do_Abi_get_ClientID_2;
+            Vftbl.get_SecurityLevel_3 = &Do_Abi_get_SecurityLevel_3;
+            Vftbl.get_SecurityVersion_4 = &Do_Abi_get_SecurityVersion_4;
+            Vftbl.get_ExpirationDate_5 = &Do_Abi_get_ExpirationDate_5;
+            Vftbl.get_ModelDigest_6 = &Do_Abi_get_ModelDigest_6;
+            Vftbl.get_ModelManufacturerName_7 = &Do_Abi_get_ModelManufacturerName_7;
+            Vftbl.get_ModelName_8 = &Do_Abi_get_ModelName_8;
+            Vftbl.get_ModelNumber_9 = &Do_Abi_get_ModelNumber_9;
+            Vftbl.get_SupportedFeatures_10 = &Do_Abi_get_SupportedFeatures_10;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct INDTransmitterPropertiesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Protection.PlayReady.NDCertificateType*, int> get_CertificateType_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Protection.PlayReady.NDCertificatePlatformID*, int> get_PlatformIdentifier_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, byte**, int> get_ClientID_2;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_SecurityLevel_3;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_SecurityVersion_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::ABI.System.DateTimeOffset*, int> get_ExpirationDate_5;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, byte**, int> get_ModelDigest_6;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ModelManufacturerName_7;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ModelName_8;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ModelNumber_9;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::Windows.Media.Protection.PlayReady.NDCertificateFeature**, int> get_SupportedFeatures_10;
+        }
+
 
         public static unsafe nint Vtable
         {
@@ -228,6 +269,48 @@ namespace ABI.Windows.Media.Protection.PlayReady
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
             }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ClientID_2(void* thisPtr, uint* __resultSize, byte** result)
+        {
+            *__resultSize = default; *result = default; try { ConvertByteSpanToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDTransmitterProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ClientID, out *__resultSize, out *result); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ExpirationDate_5(void* thisPtr, global::ABI.System.DateTimeOffset* result)
+        {
+            *result = default; try { *result = global::ABI.System.DateTimeOffsetMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDTransmitterProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ExpirationDate); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ModelDigest_6(void* thisPtr, uint* __resultSize, byte** result)
+        {
+            *__resultSize = default; *result = default; try { CopyByteSpanToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDTransmitterProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ModelDigest, out *__resultSize, out *result); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ModelManufacturerName_7(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDTransmitterProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ModelManufacturerName); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ModelName_8(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDTransmitterProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ModelName); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ModelNumber_9(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDTransmitterProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ModelNumber); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_SupportedFeatures_10(void* thisPtr, uint* __resultSize, global::Windows.Media.Protection.PlayReady.NDCertificateFeature** result)
+        {
+            *__resultSize = default; *result = default; try { ConvertCertificateFeaturesToUnmanaged(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDTransmitterProperties>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).SupportedFeatures, out *__resultSize, out *result); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
         }
     }
 
@@ -314,6 +397,35 @@ namespace ABI.Windows.Media.Protection.PlayReady
 {
     public static partial class IPlayReadyDomainImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPlayReadyDomainVftbl Vftbl;
+
+        static unsafe IPlayReadyDomainImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_AccountId_0 = &Do_Abi_get_AccountId_0;
+            Vftbl.get_DomainJoinUrl_1 = &Do_Abi_get_DomainJoinUrl_1;
+            Vftbl.get_Revision_2 = &Do_Abi_get_Revision_2;
+            Vftbl.get_FriendlyName_3 = &Do_Abi_get_FriendlyName_3;
+            Vftbl.get_ServiceId_4 = &Do_Abi_get_ServiceId_4;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPlayReadyDomainVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> get_AccountId_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_DomainJoinUrl_1;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_Revision_2;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_FriendlyName_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> get_ServiceId_4;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -335,6 +447,30 @@ namespace ABI.Windows.Media.Protection.PlayReady
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
             }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_AccountId_0(void* thisPtr, global::System.Guid* result)
+        {
+            *result = default; try { *result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.IPlayReadyDomain>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).AccountId; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DomainJoinUrl_1(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::ABI.System.UriMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.IPlayReadyDomain>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DomainJoinUrl).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_FriendlyName_3(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.IPlayReadyDomain>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FriendlyName); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ServiceId_4(void* thisPtr, global::System.Guid* result)
+        {
+            *result = default; try { *result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.IPlayReadyDomain>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ServiceId; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
         }
     }
 
@@ -391,6 +527,39 @@ namespace ABI.Windows.Media.Protection.PlayReady
 {
     public static partial class IPlayReadyLicenseImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPlayReadyLicenseVftbl Vftbl;
+
+        static unsafe IPlayReadyLicenseImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_FullyEvaluated_0 = &Do_Abi_get_FullyEvaluated_0;
+            Vftbl.get_UsableForPlay_1 = &Do_Abi_get_UsableForPlay_1;
+            Vftbl.get_DomainAccountID_2 = &Do_Abi_get_DomainAccountID_2;
+            Vftbl.get_ExpireAfterFirstPlay_3 = &Do_Abi_get_ExpireAfterFirstPlay_3;
+            Vftbl.GetKIDAtChainDepth_4 = &Do_Abi_GetKIDAtChainDepth_4;
+            Vftbl.get_ChainDepth_5 = &Do_Abi_get_ChainDepth_5;
+            Vftbl.get_ExpirationDate_6 = &Do_Abi_get_ExpirationDate_6;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPlayReadyLicenseVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_FullyEvaluated_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_UsableForPlay_1;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, int> get_DomainAccountID_2;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_ExpireAfterFirstPlay_3;
+            public delegate* unmanaged[MemberFunction]<void*, uint, global::System.Guid*, int> GetKIDAtChainDepth_4;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, int> get_ChainDepth_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ExpirationDate_6;
+        }
+
         public static unsafe nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -463,6 +632,24 @@ namespace ABI.Windows.Media.Protection.PlayReady
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
             }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_DomainAccountID_2(void* thisPtr, global::System.Guid* result)
+        {
+            *result = default; try { *result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).DomainAccountID; return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_GetKIDAtChainDepth_4(void* thisPtr, uint chainDepth, global::System.Guid* result)
+        {
+            *result = default; try { *result = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).GetKIDAtChainDepth(chainDepth); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ExpirationDate_6(void* thisPtr, void** result)
+        {
+            *result = default; try { *result = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.IPlayReadyLicense>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ExpirationDate).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
         }
     }
 

@@ -318,6 +318,33 @@ public static partial class INDLicenseFetchDescriptorImpl
 {
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
     internal static extern unsafe void GetArrayData([UnsafeAccessorType("ABI.System.<byte>ArrayMarshaller, WinRT.Interop")] object _, global::System.ReadOnlySpan<global::System.Byte> span, out uint length, out byte* data);
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static INDLicenseFetchDescriptorVftbl Vftbl;
+
+    static unsafe INDLicenseFetchDescriptorImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_ContentIDType_0 = &Do_Abi_get_ContentIDType_0;
+        Vftbl.get_ContentID_1 = &Do_Abi_get_ContentID_1;
+        Vftbl.get_LicenseFetchChallengeCustomData_2 = &Do_Abi_get_LicenseFetchChallengeCustomData_2;
+        Vftbl.put_LicenseFetchChallengeCustomData_3 = &Do_Abi_put_LicenseFetchChallengeCustomData_3;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct INDLicenseFetchDescriptorVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Media.Protection.PlayReady.NDContentIDType*, int> get_ContentIDType_0;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, byte**, int> get_ContentID_1;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_LicenseFetchChallengeCustomData_2;
+        public delegate* unmanaged[MemberFunction]<void*, void*, int> put_LicenseFetchChallengeCustomData_3;
+    }
+
     public static unsafe nint Vtable
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -338,6 +365,18 @@ public static partial class INDLicenseFetchDescriptorImpl
         {
             return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
         }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_get_ContentID_1(void* thisPtr, uint* __resultSize, byte** result)
+    {
+        *__resultSize = default; *result = default; try { GetArrayData(null, global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ContentID, out *__resultSize, out *result); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_get_LicenseFetchChallengeCustomData_2(void* thisPtr, void** result)
+    {
+        *result = default; try { *result = global::WindowsRuntime.InteropServices.WindowsRuntimeInterfaceMarshaller<global::Windows.Media.Protection.PlayReady.INDCustomData>.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Media.Protection.PlayReady.INDLicenseFetchDescriptor>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).LicenseFetchChallengeCustomData).DetachThisPtrUnsafe(); return 0; } catch (global::System.Exception __exception) { return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception); }
     }
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
     private static unsafe int Do_Abi_put_LicenseFetchChallengeCustomData_3(void* thisPtr, void* licenseFetchChallengeCustomData)
