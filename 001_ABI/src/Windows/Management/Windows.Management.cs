@@ -5,7 +5,7 @@ namespace Windows.Management
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 262144)]
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.Management.MdmAlert")]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.Management.IMdmAlert))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.Management.IMdmAlert))]
     [global::ABI.Windows.Management.MdmAlertComWrappersMarshallerAttribute]
     public sealed class MdmAlert : global::WindowsRuntime.WindowsRuntimeObject
     {

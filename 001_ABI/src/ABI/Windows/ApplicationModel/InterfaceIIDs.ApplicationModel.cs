@@ -1950,5 +1950,53 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.ApplicationModel.IAppInstallerInfo2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_ApplicationModel_IAppInstallerInfo2 = FromName("Windows.ApplicationModel.IAppInstallerInfo2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Chat.IChatMessageManagerStatic</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Chat_IChatMessageManagerStatic = FromName("Windows.ApplicationModel.Chat.IChatMessageManagerStatic");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Search.ISearchPaneStaticsWithHideThisApplication</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Search_ISearchPaneStaticsWithHideThisApplication = FromName("Windows.ApplicationModel.Search.ISearchPaneStaticsWithHideThisApplication");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.ICurrentApp</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_ICurrentApp = FromName("Windows.ApplicationModel.Store.ICurrentApp");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.ICurrentAppStaticsWithFiltering</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_ICurrentAppStaticsWithFiltering = FromName("Windows.ApplicationModel.Store.ICurrentAppStaticsWithFiltering");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.ICurrentAppWithCampaignId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_ICurrentAppWithCampaignId = FromName("Windows.ApplicationModel.Store.ICurrentAppWithCampaignId");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.ICurrentAppWithConsumables</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_ICurrentAppWithConsumables = FromName("Windows.ApplicationModel.Store.ICurrentAppWithConsumables");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.ICurrentAppSimulator</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_ICurrentAppSimulator = FromName("Windows.ApplicationModel.Store.ICurrentAppSimulator");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.ICurrentAppSimulatorStaticsWithFiltering</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_ICurrentAppSimulatorStaticsWithFiltering = FromName("Windows.ApplicationModel.Store.ICurrentAppSimulatorStaticsWithFiltering");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.ICurrentAppSimulatorWithCampaignId</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_ICurrentAppSimulatorWithCampaignId = FromName("Windows.ApplicationModel.Store.ICurrentAppSimulatorWithCampaignId");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.ICurrentAppSimulatorWithConsumables</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_ICurrentAppSimulatorWithConsumables = FromName("Windows.ApplicationModel.Store.ICurrentAppSimulatorWithConsumables");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Store.Preview.IStorePreview</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Store_Preview_IStorePreview = FromName("Windows.ApplicationModel.Store.Preview.IStorePreview");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Preview.Notes.INotesWindowManagerPreview2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview2 = FromName("Windows.ApplicationModel.Preview.Notes.INotesWindowManagerPreview2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.IAppointmentPropertiesStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_IAppointmentPropertiesStatics = FromName("Windows.ApplicationModel.Appointments.IAppointmentPropertiesStatics");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Appointments.IAppointmentPropertiesStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Appointments_IAppointmentPropertiesStatics2 = FromName("Windows.ApplicationModel.Appointments.IAppointmentPropertiesStatics2");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailIrmInfoFactory</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailIrmInfoFactory = FromName("Windows.ApplicationModel.Email.IEmailIrmInfoFactory");
+
+        /// <summary>The IID of <c>Windows.ApplicationModel.Email.IEmailIrmTemplateFactory</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_ApplicationModel_Email_IEmailIrmTemplateFactory = FromName("Windows.ApplicationModel.Email.IEmailIrmTemplateFactory");
     }
 }

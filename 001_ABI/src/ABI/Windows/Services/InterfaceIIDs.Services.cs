@@ -87,5 +87,23 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Services.TargetedContent.ITargetedContentContainerStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Services_TargetedContent_ITargetedContentContainerStatics = FromName("Windows.Services.TargetedContent.ITargetedContentContainerStatics");
+
+        /// <summary>The IID of <c>Windows.Services.Store.IStoreQueueItem2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Services_Store_IStoreQueueItem2 = FromName("Windows.Services.Store.IStoreQueueItem2");
+
+        /// <summary>The IID of <c>Windows.Services.Store.IStoreSendRequestResult2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Services_Store_IStoreSendRequestResult2 = FromName("Windows.Services.Store.IStoreSendRequestResult2");
+
+        /// <summary>The IID of <c>Windows.Services.Store.IStoreContext2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Services_Store_IStoreContext2 = FromName("Windows.Services.Store.IStoreContext2");
+
+        /// <summary>The IID of <c>Windows.Services.Store.IStoreContext3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Services_Store_IStoreContext3 = FromName("Windows.Services.Store.IStoreContext3");
+
+        /// <summary>The IID of <c>Windows.Services.Store.IStoreContext4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Services_Store_IStoreContext4 = FromName("Windows.Services.Store.IStoreContext4");
+
+        /// <summary>The IID of <c>Windows.Services.Store.IStoreContext5</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Services_Store_IStoreContext5 = FromName("Windows.Services.Store.IStoreContext5");
     }
 }

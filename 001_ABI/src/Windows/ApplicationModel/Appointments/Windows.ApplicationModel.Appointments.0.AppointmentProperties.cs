@@ -20,13 +20,13 @@ namespace Windows.ApplicationModel.Appointments
         /// as a type initialization failure on first use of any member, and again on every later
         /// access.
         /// </summary>
-        private static readonly WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_IAppointmentPropertiesStatics = WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.ApplicationModel.Appointments.AppointmentProperties", global::ABI.Windows.ApplicationModel.Appointments.IAppointmentPropertiesStaticsMethods.IID);
+        private static readonly WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_IAppointmentPropertiesStatics = WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.ApplicationModel.Appointments.AppointmentProperties", global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointmentPropertiesStatics);
         /// <summary>
         /// Second factory reference, for the same class name but the IAppointmentPropertiesStatics2
         /// IID. Static fields are initialized together, so this lookup runs even if a caller only
         /// ever reads members of the first interface.
         /// </summary>
-        private static readonly WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_IAppointmentPropertiesStatics2 = WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.ApplicationModel.Appointments.AppointmentProperties", global::ABI.Windows.ApplicationModel.Appointments.IAppointmentPropertiesStatics2Methods.IID);
+        private static readonly WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Appointments_IAppointmentPropertiesStatics2 = WindowsRuntime.InteropServices.WindowsRuntimeObjectReference.GetActivationFactory("Windows.ApplicationModel.Appointments.AppointmentProperties", global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Appointments_IAppointmentPropertiesStatics2);
 
         /// <summary>
         /// Each getter makes a fresh native call on every read, so two reads of the same property

@@ -45,6 +45,8 @@ namespace Windows.ApplicationModel.Chat
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageManager2Statics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessageManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageManager2Statics);
 
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageManagerStatic => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessageManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageManagerStatic);
+
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Chat.ChatMessageManager", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Chat_IChatMessageManagerStatics3);
     }
 }

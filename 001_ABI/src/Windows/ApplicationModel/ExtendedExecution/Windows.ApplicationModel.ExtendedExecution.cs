@@ -157,7 +157,7 @@ namespace Windows.ApplicationModel.ExtendedExecution
             // CompareExchange stores the new source only if the field is still null, so when two
             // threads race, each builds a source but only the first one stored is kept; Unsafe.As
             // casts without a type check.
-            System.Threading.Interlocked.CompareExchange(ref _cachedEventSource_Revoked, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.ApplicationModel.ExtendedExecution.ExtendedExecutionRevokedEventArgs>>(GetEventSourceByIndex(_objRef_Windows_ApplicationModel_ExtendedExecution_IExtendedExecutionSession, 12)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _cachedEventSource_Revoked, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.ApplicationModel.ExtendedExecution.ExtendedExecutionRevokedEventArgs>>(GetEventSourceByIndex(_objRef_Windows_ApplicationModel_ExtendedExecution_IExtendedExecutionSession, 12)), null);
             // The field is read back instead of the local result, so a thread that lost the race
             // returns the winner's source.
             return _cachedEventSource_Revoked;

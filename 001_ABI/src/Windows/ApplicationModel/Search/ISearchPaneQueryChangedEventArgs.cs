@@ -5,6 +5,6 @@ namespace Windows.ApplicationModel.Search
     {
         string Language { get; }
         global::Windows.ApplicationModel.Search.SearchPaneQueryLinguisticDetails LinguisticDetails { get; }
-        string QueryText();
+        string QueryText { get; }
     }
 }

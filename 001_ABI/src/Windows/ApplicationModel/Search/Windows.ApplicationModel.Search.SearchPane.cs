@@ -147,5 +147,7 @@ namespace Windows.ApplicationModel.Search
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Search_ISearchPaneStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Search.SearchPane", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Search_ISearchPaneStatics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Search_ISearchPaneStaticsWithHideThisApplication => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Search.SearchPane", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Search_ISearchPaneStaticsWithHideThisApplication);
     }
 }

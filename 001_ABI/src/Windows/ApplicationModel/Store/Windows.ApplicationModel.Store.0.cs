@@ -201,6 +201,14 @@ namespace Windows.ApplicationModel.Store
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentApp2Statics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentApp", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentApp2Statics);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentApp => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentApp", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentApp);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentAppStaticsWithFiltering => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentApp", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentAppStaticsWithFiltering);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentAppWithCampaignId => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentApp", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentAppWithCampaignId);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentAppWithConsumables => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentApp", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentAppWithConsumables);
     }
 }
 #pragma warning restore CA1416
@@ -325,6 +333,14 @@ namespace Windows.ApplicationModel.Store
                 return global::ABI.Windows.ApplicationModel.Store.ICurrentAppSimulatorMethods.LinkUri(_objRef_Windows_ApplicationModel_Store_ICurrentAppSimulator);
             }
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentAppSimulator => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentAppSimulator", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentAppSimulator);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentAppSimulatorStaticsWithFiltering => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentAppSimulator", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentAppSimulatorStaticsWithFiltering);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentAppSimulatorWithCampaignId => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentAppSimulator", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentAppSimulatorWithCampaignId);
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_ICurrentAppSimulatorWithConsumables => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.CurrentAppSimulator", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_ICurrentAppSimulatorWithConsumables);
     }
 }
 #pragma warning restore CA1416

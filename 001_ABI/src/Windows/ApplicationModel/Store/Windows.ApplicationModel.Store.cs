@@ -358,6 +358,7 @@ namespace Windows.ApplicationModel.Store.Preview
     public static partial class StorePreview
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_ApplicationModel_Store_Preview_StorePreview;
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Store_Preview_IStorePreview => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.ApplicationModel.Store.Preview.StorePreview", in global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Store_Preview_IStorePreview);
         /// <summary>
         /// Starts a purchase of one product and SKU and returns the pending operation without
         /// awaiting it. Both ids reach the ABI helper unchecked, null included. The operation

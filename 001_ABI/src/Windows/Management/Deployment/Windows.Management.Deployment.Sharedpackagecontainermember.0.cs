@@ -39,8 +39,6 @@ namespace Windows.Management.Deployment
         }
         private sealed unsafe class CreateInstance_1 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed
         {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public CreateInstance_1() : base(new(&Do_Abi_CreateInstance_1)) { }
             public static readonly CreateInstance_1 Instance = new();
 
             public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)

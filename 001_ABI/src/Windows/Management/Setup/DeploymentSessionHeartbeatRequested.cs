@@ -9,7 +9,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using Windows.Foundation.Metadata;
-using WinRT.Interop;
 
 #pragma warning disable CA1416 // Validate platform compatibility
 #pragma warning disable CS0169

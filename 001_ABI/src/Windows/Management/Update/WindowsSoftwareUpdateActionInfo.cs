@@ -132,3 +132,18 @@ namespace Windows.Management.Update
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Management_Update_IWindowsSoftwareUpdateActionInfoFactory => factoryObjectReference ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Management.Update.WindowsSoftwareUpdateActionInfo", in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsSoftwareUpdateActionInfoFactory);
     }
 }
+
+namespace ABI.Windows.Management.Update
+{
+    public static class WindowsSoftwareUpdateActionInfoMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo value) => value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo ConvertToManaged(void* value) => (global::Windows.Management.Update.WindowsSoftwareUpdateActionInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionInfoComWrappersCallback>(value);
+    }
+    internal sealed class WindowsSoftwareUpdateActionInfoAbiAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WindowsSoftwareUpdateActionInfoComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -69,3 +69,18 @@ namespace Windows.Management.Update
         }
     }
 }
+
+namespace ABI.Windows.Management.Update
+{
+    public static class WindowsSoftwareUpdateActionProgressMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Management.Update.WindowsSoftwareUpdateActionProgress value) => value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Management.Update.WindowsSoftwareUpdateActionProgress ConvertToManaged(void* value) => (global::Windows.Management.Update.WindowsSoftwareUpdateActionProgress)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionProgressComWrappersCallback>(value);
+    }
+    internal sealed class WindowsSoftwareUpdateActionProgressAbiAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WindowsSoftwareUpdateActionProgressComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

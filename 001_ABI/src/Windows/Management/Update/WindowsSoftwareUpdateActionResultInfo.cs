@@ -90,3 +90,18 @@ namespace Windows.Management.Update
         }
     }
 }
+
+namespace ABI.Windows.Management.Update
+{
+    public static class WindowsSoftwareUpdateActionResultInfoMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.Management.Update.WindowsSoftwareUpdateActionResultInfo value) => value is not null ? global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+        public static unsafe global::Windows.Management.Update.WindowsSoftwareUpdateActionResultInfo ConvertToManaged(void* value) => (global::Windows.Management.Update.WindowsSoftwareUpdateActionResultInfo)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<global::ABI.Windows.Management.Update.WindowsSoftwareUpdateActionResultInfoComWrappersCallback>(value);
+    }
+    internal sealed class WindowsSoftwareUpdateActionResultInfoAbiAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WindowsSoftwareUpdateActionResultInfoComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -7,7 +7,6 @@
  * time one of those members is read. PlaceInfo also has static factories that go through statics
  * references instead of an instance.
  */
-using ABI.WindowsRuntime.Interop;
 using ABI.Windows.Devices.Geolocation;
 using ABI.Windows.Foundation;
 using ABI.Windows.Services.Maps;

@@ -7,7 +7,6 @@
  * event's source object is created lazily on the first add or remove and then shared by all later
  * subscriptions, so handlers added and removed on one package meet the same source.
  */
-using ABI.WindowsRuntime.Interop;
 using ABI.Windows.Devices.Geolocation;
 using ABI.Windows.Foundation;
 using ABI.Windows.Services.Maps;

@@ -25,10 +25,10 @@ namespace Windows.Services.Store
         internal static extern object CreateStoreContextEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext2 => field ??= ((global::WindowsRuntime.Helpers.IObjectReferenceSource)this).GetObjectReferenceForInterface(global::Windows.Services.Store.IStoreContext2.IID);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext3 => field ??= ((global::WindowsRuntime.Helpers.IObjectReferenceSource)this).GetObjectReferenceForInterface(global::Windows.Services.Store.IStoreContext3.IID);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext4 => field ??= ((global::WindowsRuntime.Helpers.IObjectReferenceSource)this).GetObjectReferenceForInterface(global::Windows.Services.Store.IStoreContext4.IID);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext5 => field ??= ((global::WindowsRuntime.Helpers.IObjectReferenceSource)this).GetObjectReferenceForInterface(global::Windows.Services.Store.IStoreContext5.IID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreContext2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext3 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreContext3);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext4 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreContext4);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Services_Store_IStoreContext5 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreContext5);
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.Services.Store.StoreContext, object> _eventSource_OfflineLicensesChanged => _offlineLicensesChangedEventSource ?? InitializeOfflineLicensesChangedEventSource();
 
         internal StoreContext(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)

@@ -41,6 +41,13 @@ namespace Windows.Services.Store
         /// access falls through to GetObjectReferenceForType2.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __IStoreQueueItem2 = null;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetObjectReferenceForType2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IStoreQueueItem2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreQueueItem2), null);
+            return __IStoreQueueItem2;
+        }
         /// <summary>
         /// Backing field for the Completed event source. It stays null until the first add or
         /// remove on Completed. After that, CreateCompletedEventSource has published exactly one
@@ -489,6 +496,13 @@ namespace Windows.Services.Store
         /// GetObjectReferenceForType2.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __IStoreSendRequestResult2 = null;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetObjectReferenceForType2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __IStoreSendRequestResult2, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Services_Store_IStoreSendRequestResult2), null);
+            return __IStoreSendRequestResult2;
+        }
         /// <summary>
         /// Initializes a new instance of the <see cref="StoreSendRequestResult"/> class.
         /// </summary>

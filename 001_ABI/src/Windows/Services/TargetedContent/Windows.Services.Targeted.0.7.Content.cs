@@ -11,7 +11,6 @@ using System;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using WinRT.Interop;
 
 namespace Windows.Services.TargetedContent
 {
@@ -165,6 +164,13 @@ namespace Windows.Services.TargetedContent
         /// call.
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _randomAccessStreamReferenceObjectReference;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateRandomAccessStreamReferenceObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _randomAccessStreamReferenceObjectReference, NativeObjectReference.As(typeof(global::Windows.Storage.Streams.IRandomAccessStreamReference).GUID), null);
+            return _randomAccessStreamReferenceObjectReference;
+        }
         
         internal TargetedContentImage(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -180,9 +180,9 @@ namespace Windows.Services.TargetedContent
         /// All three events pass the subscription itself as the sender, so one handler can serve
         /// several subscriptions and tell them apart by Id.
         /// </summary>
-        event global::Windows.Foundation.TypedEventHandler<global::Windows.Services.TargetedContent.TargetedContentSubscription, global::Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgs> AvailabilityChanged;
-        event global::Windows.Foundation.TypedEventHandler<global::Windows.Services.TargetedContent.TargetedContentSubscription, global::Windows.Services.TargetedContent.TargetedContentChangedEventArgs> ContentChanged;
-        event global::Windows.Foundation.TypedEventHandler<global::Windows.Services.TargetedContent.TargetedContentSubscription, global::Windows.Services.TargetedContent.TargetedContentStateChangedEventArgs> StateChanged;
+        event global::System.EventHandler<global::Windows.Services.TargetedContent.TargetedContentSubscription, global::Windows.Services.TargetedContent.TargetedContentAvailabilityChangedEventArgs> AvailabilityChanged;
+        event global::System.EventHandler<global::Windows.Services.TargetedContent.TargetedContentSubscription, global::Windows.Services.TargetedContent.TargetedContentChangedEventArgs> ContentChanged;
+        event global::System.EventHandler<global::Windows.Services.TargetedContent.TargetedContentSubscription, global::Windows.Services.TargetedContent.TargetedContentStateChangedEventArgs> StateChanged;
     }
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Services.TargetedContent.TargetedContentContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Services.TargetedContent.TargetedContentAppInstallationState>")]

@@ -11,6 +11,27 @@ namespace ABI.Windows.ApplicationModel.Activation
     /// </summary>
     public static unsafe partial class ICachedFileUpdaterActivatedEventArgsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICachedFileUpdaterActivatedEventArgsVftbl Vftbl;
+
+        static unsafe ICachedFileUpdaterActivatedEventArgsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CachedFileUpdaterUI_0 = &Do_Abi_get_CachedFileUpdaterUI_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICachedFileUpdaterActivatedEventArgsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_CachedFileUpdaterUI_0;
+        }
+
         /// <summary>Gets a pointer to the COM vtable for the default interface implementation.</summary>
         public static nint Vtable
         {
@@ -18,6 +39,22 @@ namespace ABI.Windows.ApplicationModel.Activation
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
         }
 
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_CachedFileUpdaterUI_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.Storage.Provider.CachedFileUpdaterUI __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CachedFileUpdaterUI;
+                *value = global::ABI.Windows.Storage.Provider.CachedFileUpdaterUIMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

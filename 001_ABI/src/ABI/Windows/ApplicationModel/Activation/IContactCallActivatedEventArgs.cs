@@ -11,6 +11,31 @@ namespace ABI.Windows.ApplicationModel.Activation
     /// </summary>
     public static unsafe partial class IContactCallActivatedEventArgsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IContactCallActivatedEventArgsVftbl Vftbl;
+
+        static unsafe IContactCallActivatedEventArgsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Contact_0 = &Do_Abi_get_Contact_0;
+            Vftbl.get_ServiceId_1 = &Do_Abi_get_ServiceId_1;
+            Vftbl.get_ServiceUserId_2 = &Do_Abi_get_ServiceUserId_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IContactCallActivatedEventArgsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Contact_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ServiceId_1;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ServiceUserId_2;
+        }
+
         /// <summary>Gets a pointer to the COM vtable for the default interface implementation.</summary>
         public static nint Vtable
         {
@@ -18,6 +43,54 @@ namespace ABI.Windows.ApplicationModel.Activation
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
         }
 
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Contact_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.ApplicationModel.Contacts.Contact __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IContactCallActivatedEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Contact;
+                *value = global::ABI.Windows.ApplicationModel.Contacts.ContactMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ServiceId_1(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                string __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IContactCallActivatedEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ServiceId;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ServiceUserId_2(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                string __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IContactCallActivatedEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ServiceUserId;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

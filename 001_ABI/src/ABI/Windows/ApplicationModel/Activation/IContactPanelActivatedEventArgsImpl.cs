@@ -11,6 +11,29 @@ namespace ABI.Windows.ApplicationModel.Activation
     /// </summary>
     public static unsafe partial class IContactPanelActivatedEventArgsImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IContactPanelActivatedEventArgsVftbl Vftbl;
+
+        static unsafe IContactPanelActivatedEventArgsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Contact_0 = &Do_Abi_get_Contact_0;
+            Vftbl.get_ContactPanel_1 = &Do_Abi_get_ContactPanel_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IContactPanelActivatedEventArgsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Contact_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ContactPanel_1;
+        }
+
         /// <summary>Gets a pointer to the COM vtable for the default interface implementation.</summary>
         public static nint Vtable
         {
@@ -18,5 +41,37 @@ namespace ABI.Windows.ApplicationModel.Activation
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl);
         }
 
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Contact_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.ApplicationModel.Contacts.Contact __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IContactPanelActivatedEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Contact;
+                *value = global::ABI.Windows.ApplicationModel.Contacts.ContactMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_ContactPanel_1(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.ApplicationModel.Contacts.ContactPanel __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IContactPanelActivatedEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ContactPanel;
+                *value = global::ABI.Windows.ApplicationModel.Contacts.ContactPanelMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
     }
 }

@@ -16,10 +16,47 @@ namespace ABI.Windows.ApplicationModel.Activation
 {
     public static partial class IFileActivatedEventArgsWithNeighboringFilesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IFileActivatedEventArgsWithNeighboringFilesVftbl Vftbl;
+
+        static unsafe IFileActivatedEventArgsWithNeighboringFilesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_NeighboringFilesQuery_0 = &Do_Abi_get_NeighboringFilesQuery_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IFileActivatedEventArgsWithNeighboringFilesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_NeighboringFilesQuery_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_NeighboringFilesQuery_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.Storage.Search.StorageFileQueryResult __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IFileActivatedEventArgsWithNeighboringFiles>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).NeighboringFilesQuery;
+                *value = global::ABI.Windows.Storage.Search.StorageFileQueryResultMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
     [DynamicInterfaceCastableImplementation]

@@ -19,10 +19,50 @@ namespace ABI.Windows.ApplicationModel.Activation
     {
         [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "FromManaged")]
         internal static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue FilesToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFile> value);
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IFileOpenPickerContinuationEventArgsVftbl Vftbl;
+
+        static unsafe IFileOpenPickerContinuationEventArgsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Files_0 = &Do_Abi_get_Files_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IFileOpenPickerContinuationEventArgsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Files_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
+        private static extern global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged_IReadOnlyList_StorageFile([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-Storage-StorageFile>Marshaller, WinRT.Interop")] object _, global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFile> value);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Files_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFile> __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IFileOpenPickerContinuationEventArgs>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Files;
+                *value = ConvertToUnmanaged_IReadOnlyList_StorageFile(null, __value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
     [DynamicInterfaceCastableImplementation]

@@ -17,10 +17,65 @@ namespace ABI.Windows.ApplicationModel.Activation
 {
     public static partial class IFileSavePickerActivatedEventArgs2Impl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IFileSavePickerActivatedEventArgs2Vftbl Vftbl;
+
+        static unsafe IFileSavePickerActivatedEventArgs2Impl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_CallerPackageFamilyName_0 = &Do_Abi_get_CallerPackageFamilyName_0;
+            Vftbl.get_EnterpriseId_1 = &Do_Abi_get_EnterpriseId_1;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IFileSavePickerActivatedEventArgs2Vftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_CallerPackageFamilyName_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_EnterpriseId_1;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_CallerPackageFamilyName_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                string __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CallerPackageFamilyName;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_EnterpriseId_1(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                string __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Activation.IFileSavePickerActivatedEventArgs2>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).EnterpriseId;
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(__value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
     [DynamicInterfaceCastableImplementation]

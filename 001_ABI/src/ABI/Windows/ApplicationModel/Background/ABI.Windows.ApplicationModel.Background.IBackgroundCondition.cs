@@ -10,7 +10,7 @@ namespace ABI.Windows.ApplicationModel.Background
     {
         static unsafe IBackgroundConditionImpl()
         {
-            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)(void*)(nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer<IBackgroundConditionVftbl>(ref Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)(void*)(nint)(global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable);
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)(void*)(nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer<global::WindowsRuntime.InteropServices.IInspectableVftbl>(ref Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)(void*)(nint)(global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable);
         }
         [global::System.Runtime.CompilerServices.FixedAddressValueType]
         private static global::WindowsRuntime.InteropServices.IInspectableVftbl Vftbl;
@@ -18,7 +18,7 @@ namespace ABI.Windows.ApplicationModel.Background
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer<IBackgroundConditionVftbl>(ref Vftbl);
+            get => (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer<global::WindowsRuntime.InteropServices.IInspectableVftbl>(ref Vftbl);
         }
     }
     public static class IBackgroundConditionMarshaller

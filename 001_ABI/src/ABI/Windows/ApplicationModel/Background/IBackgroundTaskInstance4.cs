@@ -15,6 +15,27 @@ namespace ABI.Windows.ApplicationModel.Background;
 /// </summary>
 public static unsafe partial class IBackgroundTaskInstance4Impl
 {
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IBackgroundTaskInstance4Vftbl Vftbl;
+
+    static unsafe IBackgroundTaskInstance4Impl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_User_0 = &Do_Abi_get_User_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IBackgroundTaskInstance4Vftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> get_User_0;
+    }
+
     /// <summary>
     /// The vtable for <see cref="IBackgroundTaskInstance4"/>.
     /// </summary>
@@ -22,6 +43,22 @@ public static unsafe partial class IBackgroundTaskInstance4Impl
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         get => (nint)Unsafe.AsPointer(in Vftbl);
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+    private static unsafe int Do_Abi_get_User_0(void* thisPtr, void** value)
+    {
+        *value = default;
+        try
+        {
+            global::Windows.System.User __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.ApplicationModel.Background.IBackgroundTaskInstance4>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).User;
+            *value = global::ABI.Windows.System.UserMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
     }
 }
 

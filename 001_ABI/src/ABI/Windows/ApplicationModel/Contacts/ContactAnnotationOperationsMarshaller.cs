@@ -1,3 +1,5 @@
+using WindowsRuntime.InteropServices.Marshalling;
+
 namespace ABI.Windows.ApplicationModel.Contacts;
 
 public static unsafe class ContactAnnotationOperationsMarshaller

@@ -2,20 +2,22 @@ namespace ABI.Windows.ApplicationModel.Contacts
 {
     internal static class IKnownContactFieldStaticsMethods
     {
-        public static unsafe void ConvertNameToType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name)
+        public static unsafe global::Windows.ApplicationModel.Contacts.ContactFieldType ConvertNameToType(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string name)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
             void* __name = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(name);
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __name);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, __name, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
             {
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__name);
             }
+            return (global::Windows.ApplicationModel.Contacts.ContactFieldType)__retval;
         }
 
         public static unsafe string Email(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

@@ -18,6 +18,16 @@ namespace ABI.Windows.ApplicationModel.Payments
         {
             return (global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.ApplicationModel.Payments.PaymentRequestChangedHandlerCallback>(value);
         }
+
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler"/> object to an unmanaged object.
+        /// </summary>
+        /// <param name="value">The managed object to convert.</param>
+        /// <returns>The unmanaged object for <paramref name="value"/>.</returns>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, PaymentRequestChangedHandlerImpl.Vtable);
+        }
     }
 
     internal abstract class PaymentRequestChangedHandlerCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
@@ -183,6 +193,38 @@ namespace ABI.Windows.ApplicationModel.Payments
                     this.TargetDelegate.Invoke(paymentRequest, args);
                 });
             }
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Payments
+{
+    // Stand-in: the interface entries of Windows.ApplicationModel.Payments.PaymentRequestChangedHandler (the delegate, its boxed IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+    internal static class PaymentRequestChangedHandlerInterfaceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+        static PaymentRequestChangedHandlerInterfaceEntries()
+        {
+            Entries.Delegate.IID = typeof(global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler).GUID;
+            Entries.Delegate.Vtable = PaymentRequestChangedHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Payments.PaymentRequestChangedHandler));
+            Entries.DelegateReference.Vtable = PaymentRequestChangedHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }

@@ -15,6 +15,16 @@ namespace ABI.Windows.ApplicationModel.Store
         {
             return (global::Windows.ApplicationModel.Store.LicenseChangedEventHandler)(object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<LicenseChangedEventHandlerComWrappersCallback>(value);
         }
+
+        /// <summary>
+        /// Converts a managed <see cref="global::Windows.ApplicationModel.Store.LicenseChangedEventHandler"/> to an unmanaged delegate reference.
+        /// </summary>
+        /// <param name="value">The managed delegate to marshal.</param>
+        /// <returns>The unmanaged delegate reference.</returns>
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.ApplicationModel.Store.LicenseChangedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, LicenseChangedEventHandlerImpl.Vtable);
+        }
     }
 
     internal abstract class LicenseChangedEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
@@ -172,6 +182,38 @@ namespace ABI.Windows.ApplicationModel.Store
                     return;
                 };
             }
+        }
+    }
+}
+
+namespace ABI.Windows.ApplicationModel.Store
+{
+    // Stand-in: the interface entries of Windows.ApplicationModel.Store.LicenseChangedEventHandler (the delegate, its boxed IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+    internal static class LicenseChangedEventHandlerInterfaceEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+        static LicenseChangedEventHandlerInterfaceEntries()
+        {
+            Entries.Delegate.IID = typeof(global::Windows.ApplicationModel.Store.LicenseChangedEventHandler).GUID;
+            Entries.Delegate.Vtable = LicenseChangedEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Store.LicenseChangedEventHandler));
+            Entries.DelegateReference.Vtable = LicenseChangedEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
         }
     }
 }

@@ -500,11 +500,15 @@ namespace ABI.Windows.Services.Store
 
         public static unsafe global::Windows.Services.Store.StoreAppLicense ConvertToManaged(void* value)
         {
-            return (global::Windows.Services.Store.StoreAppLicense)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StoreAvailabilityCallback>(value);
+            return (global::Windows.Services.Store.StoreAppLicense)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<StoreAppLicenseComWrappersCallback>(value);
         }
     }
 
     internal sealed class StoreAppLicenseComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class StoreAppLicenseComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
     }
 }

@@ -184,7 +184,7 @@ namespace Windows.ApplicationModel.ExtendedExecution.Foreground
             // The event source is stored only if the field is still null, so concurrent first uses
             // keep a single winner; Unsafe.As does not check the cast and trusts the accessor's
             // declared type.
-            System.Threading.Interlocked.CompareExchange(ref _cachedEventSource_Revoked, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.ApplicationModel.ExtendedExecution.Foreground.ExtendedExecutionForegroundRevokedEventArgs>>(GetForegroundEventSourceByIndex(_objRef_Windows_ApplicationModel_ExtendedExecution_Foreground_IExtendedExecutionForegroundSession, 8)), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _cachedEventSource_Revoked, global::System.Runtime.CompilerServices.Unsafe.As<global::WindowsRuntime.InteropServices.EventHandlerEventSource<object, global::Windows.ApplicationModel.ExtendedExecution.Foreground.ExtendedExecutionForegroundRevokedEventArgs>>(GetForegroundEventSourceByIndex(_objRef_Windows_ApplicationModel_ExtendedExecution_Foreground_IExtendedExecutionForegroundSession, 8)), null);
             // The field is read back, not the local result, so a thread that lost the race still
             // returns the stored winner.
             return _cachedEventSource_Revoked;

@@ -70,7 +70,7 @@ namespace Windows.ApplicationModel.Preview.Notes
         internal static extern object CreateSystemLockStateChangedEventSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview => NativeObjectReference;
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview2 => field ?? (field = _objRef_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview.As(global::WindowsRuntime.InteropServices.InterfaceIIDs.Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview2_Guid));
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview2 => field ?? (field = _objRef_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview.As(global::ABI.InterfaceIIDs.IID_Windows_ApplicationModel_Preview_Notes_INotesWindowManagerPreview2));
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<global::Windows.ApplicationModel.Preview.Notes.NotesWindowManagerPreview, global::Windows.ApplicationModel.Preview.Notes.NotePlacementChangedPreviewEventArgs> _eventSource_NotePlacementChanged
         {
             get

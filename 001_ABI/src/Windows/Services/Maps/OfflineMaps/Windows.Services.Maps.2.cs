@@ -5,7 +5,6 @@
  * carries only a Status. Both read every value through their default native interface on each
  * access, with no managed caching.
  */
-using ABI.WindowsRuntime.Interop;
 using ABI.Windows.Devices.Geolocation;
 using ABI.Windows.Foundation;
 using ABI.Windows.Services.Maps;
@@ -61,7 +60,7 @@ namespace Windows.Services.Maps.OfflineMaps
     [WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [WindowsRuntime.WindowsRuntimeClassName("Windows.Services.Maps.OfflineMaps.OfflineMapPackageStartDownloadResult")]
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [ABI.Windows.Services.Maps.OfflineMaps.OfflineMapPackageStartDownloadResultAbi]
+    [ABI.Windows.Services.Maps.OfflineMaps.OfflineMapPackageStartDownloadResultComWrappersMarshallerAttribute]
     [WindowsRuntimeDefaultInterface(typeof(IOfflineMapPackageStartDownloadResult))]
     public sealed class OfflineMapPackageStartDownloadResult : WindowsRuntimeObject
     {

@@ -18,14 +18,14 @@ static unsafe partial class PhoneIncomingCallDismissedReasonVtable
     {
         if (result == null)
         {
-            return HResults.E_POINTER;
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
         {
             global::Windows.ApplicationModel.Calls.Background.PhoneIncomingCallDismissedReason _result = (global::Windows.ApplicationModel.Calls.Background.PhoneIncomingCallDismissedReason)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
             *(int*)result = (int)_result;
-            return HResults.S_OK;
+            return WellKnownErrorCodes.S_OK;
         }
         catch (global::System.Exception __exception__)
         {

@@ -18,14 +18,14 @@ static unsafe partial class PhoneLineChangeKindVtable
     {
         if (result == null)
         {
-            return HResults.E_POINTER;
+            return WellKnownErrorCodes.E_POINTER;
         }
 
         try
         {
             global::Windows.ApplicationModel.Calls.Background.PhoneLineChangeKind _result = (global::Windows.ApplicationModel.Calls.Background.PhoneLineChangeKind)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
             *(int*)result = (int)_result;
-            return HResults.S_OK;
+            return WellKnownErrorCodes.S_OK;
         }
         catch (global::System.Exception __exception__)
         {
@@ -70,5 +70,32 @@ sealed class PhoneLineChangeKindComWrappersMarshallerAttribute : global::Windows
     {
         count = sizeof(global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
         return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref PhoneLineChangeKindComInterfaceEntries.Entries);
+    }
+}
+
+// Stand-in: the interface entries of a boxed Windows.ApplicationModel.Calls.Background.PhoneLineChangeKind (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+internal static class PhoneLineChangeKindComInterfaceEntries
+{
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    public static global::WindowsRuntime.InteropServices.ReferenceInterfaceEntries Entries;
+
+    static PhoneLineChangeKindComInterfaceEntries()
+    {
+        Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.ApplicationModel.Calls.Background.PhoneLineChangeKind));
+        Entries.IReferenceValue.Vtable = PhoneLineChangeKindVtable.Vtable;
+        Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+        Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+        Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+        Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+        Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+        Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+        Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+        Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+        Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+        Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+        Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+        Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+        Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
     }
 }

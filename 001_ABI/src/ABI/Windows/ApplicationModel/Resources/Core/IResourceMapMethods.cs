@@ -2,36 +2,54 @@ namespace ABI.Windows.ApplicationModel.Resources.Core
 {
     internal static class IResourceMapMethods
     {
-        public static unsafe void GetValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string resource)
+        public static unsafe global::Windows.ApplicationModel.Resources.Core.ResourceCandidate GetValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string resource)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
             void* __resource = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(resource);
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[6])(thisPtr, __resource);
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __resource, &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
             {
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__resource);
             }
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Resources.Core.ResourceCandidateMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+            }
         }
 
-        public static unsafe void GetValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string resource, global::Windows.ApplicationModel.Resources.Core.ResourceContext context)
+        public static unsafe global::Windows.ApplicationModel.Resources.Core.ResourceCandidate GetValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string resource, global::Windows.ApplicationModel.Resources.Core.ResourceContext context)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
+            void* __retval = default;
             void* __resource = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(resource);
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __context = global::ABI.Windows.ApplicationModel.Resources.Core.ResourceContextMarshaller.ConvertToUnmanaged(context);
             try
             {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __resource, __context.GetThisPtrUnsafe());
+                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __resource, __context.GetThisPtrUnsafe(), &__retval);
                 global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             }
             finally
             {
                 global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__resource);
+            }
+            try
+            {
+                return global::ABI.Windows.ApplicationModel.Resources.Core.ResourceCandidateMarshaller.ConvertToManaged(__retval);
+            }
+            finally
+            {
+                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
 

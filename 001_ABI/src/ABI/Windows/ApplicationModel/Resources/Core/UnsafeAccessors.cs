@@ -14,21 +14,39 @@ internal static class INamedResourceMethods
     [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "FromAbi")]
     internal static extern unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Resources.Core.ResourceCandidate>? FromNativeCandidateSequence([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#Windows>Windows-ApplicationModel-Resources-Core-ResourceCandidate>Marshaller, WinRT.Interop")] object? _, void* value);
 
-    public static unsafe void Resolve(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+    public static unsafe global::Windows.ApplicationModel.Resources.Core.ResourceCandidate Resolve(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
     {
         using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
         void* thisPtr = thisValue.GetThisPtrUnsafe();
-        int hr = ((delegate* unmanaged[MemberFunction]<void*, int>)(*(void***)thisPtr)[6])(thisPtr);
+        void* __retval = default;
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
         global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return global::ABI.Windows.ApplicationModel.Resources.Core.ResourceCandidateMarshaller.ConvertToManaged(__retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
     }
 
-    public static unsafe void Resolve(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Resources.Core.ResourceContext resourceContext)
+    public static unsafe global::Windows.ApplicationModel.Resources.Core.ResourceCandidate Resolve(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Resources.Core.ResourceContext resourceContext)
     {
         using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
         void* thisPtr = thisValue.GetThisPtrUnsafe();
+        void* __retval = default;
         using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __resourceContext = global::ABI.Windows.ApplicationModel.Resources.Core.ResourceContextMarshaller.ConvertToUnmanaged(resourceContext);
-        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[7])(thisPtr, __resourceContext.GetThisPtrUnsafe());
+        int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, int>)(*(void***)thisPtr)[7])(thisPtr, __resourceContext.GetThisPtrUnsafe(), &__retval);
         global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        try
+        {
+            return global::ABI.Windows.ApplicationModel.Resources.Core.ResourceCandidateMarshaller.ConvertToManaged(__retval);
+        }
+        finally
+        {
+            global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
+        }
     }
 
     public static unsafe global::System.Uri Uri(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

@@ -56,33 +56,5 @@ namespace ABI.Windows.ApplicationModel.Store.Preview
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
-
-        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Store.Preview.StorePreviewPurchaseResults> RequestProductPurchaseByProductIdAndSkuIdAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, string productId, string skuId)
-        {
-            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
-            void* thisPtr = thisValue.GetThisPtrUnsafe();
-            void* __productId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(productId);
-            void* __skuId = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(skuId);
-            void* __retval = default;
-            try
-            {
-                int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __productId, __skuId, &__retval);
-                global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
-            }
-            finally
-            {
-                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__productId);
-                global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.Free(__skuId);
-            }
-
-            try
-            {
-                return AccessStorePreviewPurchaseResultsOperation(null, __retval);
-            }
-            finally
-            {
-                global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
-            }
-        }
     }
 }

@@ -64,13 +64,15 @@ namespace ABI.Windows.ApplicationModel.Wallet.System
             }
         }
 
-        public static unsafe void GetAppStatusForItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Wallet.WalletItem item)
+        public static unsafe global::Windows.ApplicationModel.Wallet.System.WalletItemAppAssociation GetAppStatusForItem(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Wallet.WalletItem item)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue __item = global::ABI.Windows.ApplicationModel.Wallet.WalletItemMarshaller.ConvertToUnmanaged(item);
-            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int>)(*(void***)thisPtr)[9])(thisPtr, __item.GetThisPtrUnsafe());
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, int*, int>)(*(void***)thisPtr)[9])(thisPtr, __item.GetThisPtrUnsafe(), &__retval);
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.ApplicationModel.Wallet.System.WalletItemAppAssociation)__retval;
         }
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<bool> LaunchAppForItemAsync(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.ApplicationModel.Wallet.WalletItem item)
