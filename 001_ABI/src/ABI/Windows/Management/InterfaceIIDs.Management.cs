@@ -195,5 +195,14 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Management.Workplace.IWorkplaceSettingsStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Management_Workplace_IWorkplaceSettingsStatics = FromName("Windows.Management.Workplace.IWorkplaceSettingsStatics");
+
+        /// <summary>The IID of <c>Windows.Management.Update.IWindowsUpdateManager</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Management_Update_IWindowsUpdateManager = FromName("Windows.Management.Update.IWindowsUpdateManager");
+
+        /// <summary>The IID of <c>Windows.Management.Update.IWindowsUpdateManager2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Management_Update_IWindowsUpdateManager2 = FromName("Windows.Management.Update.IWindowsUpdateManager2");
+
+        /// <summary>The IID of <c>Windows.Management.Update.IWindowsUpdateManagerScanOptions</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Management_Update_IWindowsUpdateManagerScanOptions = FromName("Windows.Management.Update.IWindowsUpdateManagerScanOptions");
     }
 }

@@ -326,7 +326,7 @@ namespace Windows.Management.Update
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRefIWindowsUpdateManager2()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _objRefIWindowsUpdateManager2,
-                _objRef_Windows_Management_Update_IWindowsUpdateManager.As(global::ABI.Windows.Management.Update.IWindowsUpdateManager2InterfaceComWrappers.Instance.IID),
+                _objRef_Windows_Management_Update_IWindowsUpdateManager.As(in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsUpdateManager2),
                 null);
             return _objRefIWindowsUpdateManager2;
         }
@@ -385,22 +385,24 @@ namespace Windows.Management.Update
             return _workingStateChangedEventSource;
         }
 
-        public WindowsUpdateManager(string clientId) :
-            this((global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)(null))
+        public WindowsUpdateManager(string clientId)
+            : this(new CreateInstance_1Args(clientId))
         {
-            if (!CreateInstance_1.Instance.TryInvokeAbi(_objRef_Windows_Management_Update_WindowsUpdateManager, new(clientId), out var __retval))
-            {
-                global::System.Runtime.InteropServices.Marshal.ThrowExceptionForHR(__retval);
-            }
         }
 
-        public WindowsUpdateManager(string clientId, global::System.ReadOnlySpan<string> providerIdFilter) :
-            this((global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)(null))
+        private WindowsUpdateManager(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsUpdateManager, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
         {
-            if (!CreateInstance_2.Instance.TryInvokeAbi(_objRef_Windows_Management_Update_WindowsUpdateManager, new(clientId, providerIdFilter), out var __retval))
-            {
-                global::System.Runtime.InteropServices.Marshal.ThrowExceptionForHR(__retval);
-            }
+        }
+
+        public WindowsUpdateManager(string clientId, global::System.ReadOnlySpan<string> providerIdFilter)
+            : this(new CreateInstance_2Args(clientId, providerIdFilter))
+        {
+        }
+
+        private WindowsUpdateManager(CreateInstance_2Args args)
+            : base(CreateInstance_2.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsUpdateManager, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
         }
 
         private readonly ref struct CreateInstance_1Args
@@ -419,23 +421,6 @@ namespace Windows.Management.Update
 
             public CreateInstance_1()
             {
-            }
-
-            private static unsafe int CreateInstance(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch* thisPtr, void** __return_value__)
-            {
-                try
-                {
-                    ref readonly var args = ref DangerousGetArgsRef<CreateInstance_1Args>(thisPtr);
-
-                    global::ABI.Windows.Management.Update.IWindowsUpdateManagerRuntimeClassFactoryMethods.CreateInstance(new(thisPtr), args.clientId, out var __return_value___local);
-                    *__return_value__ = (void*)MarshalInterface<global::Windows.Management.Update.IWindowsUpdateManager>.FromManaged((global::Windows.Management.Update.IWindowsUpdateManager)__return_value___local);
-
-                    return 0;
-                }
-                catch (global::System.Exception __exception__)
-                {
-                    return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
-                }
             }
 
             public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)
@@ -477,23 +462,6 @@ namespace Windows.Management.Update
 
             public CreateInstance_2()
             {
-            }
-
-            private static unsafe int CreateInstance(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch* thisPtr, void** __return_value__)
-            {
-                try
-                {
-                    ref readonly var args = ref DangerousGetArgsRef<CreateInstance_2Args>(thisPtr);
-
-                    global::ABI.Windows.Management.Update.IWindowsUpdateManagerRuntimeClassFactoryMethods.CreateInstance(new(thisPtr), args.clientId, args.providerIdFilter, out var __return_value___local);
-                    *__return_value__ = (void*)MarshalInterface<global::Windows.Management.Update.IWindowsUpdateManager>.FromManaged((global::Windows.Management.Update.IWindowsUpdateManager)__return_value___local);
-
-                    return 0;
-                }
-                catch (global::System.Exception __exception__)
-                {
-                    return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
-                }
             }
 
             [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]

@@ -64,13 +64,14 @@ namespace Windows.Management.Update
             set => global::ABI.Windows.Management.Update.IWindowsUpdateManagerScanOptionsMethods.PerformUpdateActions(_objRef_Windows_Management_Update_IWindowsUpdateManagerScanOptions, value);
         }
 
-        public WindowsUpdateManagerScanOptions(bool isUserInitiated) :
-            this((global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)(null))
+        public WindowsUpdateManagerScanOptions(bool isUserInitiated)
+            : this(new CreateInstance_1Args(isUserInitiated))
         {
-            if (!CreateInstance_1.Instance.TryInvokeAbi(_objRef_Windows_Management_Update_WindowsUpdateManagerScanOptions, new(isUserInitiated), out var __retval))
-            {
-                global::System.Runtime.InteropServices.Marshal.ThrowExceptionForHR(__retval);
-            }
+        }
+
+        private WindowsUpdateManagerScanOptions(CreateInstance_1Args args)
+            : base(CreateInstance_1.Instance, in global::ABI.InterfaceIIDs.IID_Windows_Management_Update_IWindowsUpdateManagerScanOptions, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference.CreateUnsafe(ref args))
+        {
         }
 
         private readonly ref struct CreateInstance_1Args
@@ -89,23 +90,6 @@ namespace Windows.Management.Update
 
             public CreateInstance_1()
             {
-            }
-
-            private static unsafe int CreateInstance(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch* thisPtr, void** __return_value__)
-            {
-                try
-                {
-                    ref readonly var args = ref DangerousGetArgsRef<CreateInstance_1Args>(thisPtr);
-
-                    global::ABI.Windows.Management.Update.IWindowsUpdateManagerScanOptionsRuntimeClassFactoryMethods.CreateInstance(new(thisPtr), args.isUserInitiated, out var __return_value___local);
-                    *__return_value__ = (void*)MarshalInterface<global::Windows.Management.Update.IWindowsUpdateManagerScanOptions>.FromManaged((global::Windows.Management.Update.IWindowsUpdateManagerScanOptions)__return_value___local);
-
-                    return 0;
-                }
-                catch (global::System.Exception __exception__)
-                {
-                    return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
-                }
             }
 
             public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, out void* retval)

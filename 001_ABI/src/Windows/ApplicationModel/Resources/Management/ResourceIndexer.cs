@@ -3,8 +3,8 @@
  * and forwards indexing calls to it. IndexFilePath returns one candidate for a file, while
  * IndexFileContentsAsync returns an asynchronous operation yielding the list of candidates found
  * in a file. Each Create overload packs its URIs into a stack-only argument struct and passes it
- * by reference, along with a shared callback singleton, to the activation helper, which makes the
- * native object and its managed wrapper. After creation every call goes through the
+ * by reference, along with a shared callback singleton, to the activating base constructor, which
+ * makes the native object and its managed wrapper. After creation every call goes through the
  * default-interface reference held by the base class.
  */
 using ABI.Windows.ApplicationModel.Resources.Management;
@@ -43,9 +43,9 @@ namespace Windows.ApplicationModel.Resources.Management
             // The URI is packed into a ref struct so it stays on the stack and reaches the helper
             // by reference, with no heap allocation for the arguments.
             var __params = new CreateResourceIndexer_1Args(projectRoot);
-            // The callback instance carries no per-call data; everything specific to this call
-            // travels in __params.
-            return WindowsRuntimeActivationFactoryCallback.DerivedSealed.DerivedActivateInstanceWithCallback(in __params, CreateResourceIndexer_1.Instance);
+            // The private constructor hands __params, by reference, to the activation with the
+            // shared callback instance, which carries no per-call data.
+            return new ResourceIndexer(__params);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Windows.ApplicationModel.Resources.Management
             // Same flow as the one-URI overload, with the extension DLL path carried beside the
             // project root in its own argument struct.
             var __params = new CreateResourceIndexerWithExtension_2Args(projectRoot, extensionDllPath);
-            return WindowsRuntimeActivationFactoryCallback.DerivedSealed.DerivedActivateInstanceWithCallback(in __params, CreateResourceIndexerWithExtension_2.Instance);
+            return new ResourceIndexer(__params);
         }
 
         private readonly ref struct CreateResourceIndexerWithExtension_2Args
