@@ -353,5 +353,29 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Graphics.Printing.Workflow.IPrintWorkflowXpsObjectModelProvider</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Printing_Workflow_IPrintWorkflowXpsObjectModelProvider = FromName("Windows.Graphics.Printing.Workflow.IPrintWorkflowXpsObjectModelProvider");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCameraPose2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCameraPose2 = FromName("Windows.Graphics.Holographic.IHolographicCameraPose2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCameraRenderingParameters2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters2 = FromName("Windows.Graphics.Holographic.IHolographicCameraRenderingParameters2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCameraRenderingParameters3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters3 = FromName("Windows.Graphics.Holographic.IHolographicCameraRenderingParameters3");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicCameraRenderingParameters4</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters4 = FromName("Windows.Graphics.Holographic.IHolographicCameraRenderingParameters4");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicDisplay2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicDisplay2 = FromName("Windows.Graphics.Holographic.IHolographicDisplay2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicDisplay3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicDisplay3 = FromName("Windows.Graphics.Holographic.IHolographicDisplay3");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicFrame2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicFrame2 = FromName("Windows.Graphics.Holographic.IHolographicFrame2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicFrame3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicFrame3 = FromName("Windows.Graphics.Holographic.IHolographicFrame3");
     }
 }

@@ -174,3 +174,61 @@ namespace Windows.Gaming.Input
         public override int GetHashCode() => Timestamp.GetHashCode() ^ Buttons.GetHashCode();
     }
 }
+namespace Windows.Gaming.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Gaming.Input.FlightStickReading>")]
+    [global::ABI.Windows.Gaming.Input.FlightStickReadingComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Gaming.Input.FlightStickReading>))]
+    public struct FlightStickReading: global::System.IEquatable<FlightStickReading>
+    {
+        public FlightStickReading(ulong timestamp, global::Windows.Gaming.Input.FlightStickButtons buttons, global::Windows.Gaming.Input.GameControllerSwitchPosition hatSwitch, double roll, double pitch, double yaw, double throttle)
+        {
+            Timestamp = timestamp;
+            Buttons = buttons;
+            HatSwitch = hatSwitch;
+            Roll = roll;
+            Pitch = pitch;
+            Yaw = yaw;
+            Throttle = throttle;
+        }
+        public ulong Timestamp { get; set; }
+        public global::Windows.Gaming.Input.FlightStickButtons Buttons { get; set; }
+        public global::Windows.Gaming.Input.GameControllerSwitchPosition HatSwitch { get; set; }
+        public double Roll { get; set; }
+        public double Pitch { get; set; }
+        public double Yaw { get; set; }
+        public double Throttle { get; set; }
+
+        public static bool operator==(global::Windows.Gaming.Input.FlightStickReading x, global::Windows.Gaming.Input.FlightStickReading y) => x.Timestamp == y.Timestamp && x.Buttons == y.Buttons && x.HatSwitch == y.HatSwitch && x.Roll == y.Roll && x.Pitch == y.Pitch && x.Yaw == y.Yaw && x.Throttle == y.Throttle;
+        public static bool operator!=(global::Windows.Gaming.Input.FlightStickReading x, global::Windows.Gaming.Input.FlightStickReading y) => !(x == y);
+        public bool Equals(global::Windows.Gaming.Input.FlightStickReading other) => this == other;
+        public override bool Equals(object obj) => obj is global::Windows.Gaming.Input.FlightStickReading other && this == other;
+        public override int GetHashCode() => Timestamp.GetHashCode() ^ Buttons.GetHashCode() ^ HatSwitch.GetHashCode() ^ Roll.GetHashCode() ^ Pitch.GetHashCode() ^ Yaw.GetHashCode() ^ Throttle.GetHashCode();
+    }
+}
+namespace Windows.Gaming.Input
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Gaming.Input.UINavigationReading>")]
+    [global::ABI.Windows.Gaming.Input.UINavigationReadingComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Gaming.Input.UINavigationReading>))]
+    public struct UINavigationReading: global::System.IEquatable<UINavigationReading>
+    {
+        public UINavigationReading(ulong timestamp, global::Windows.Gaming.Input.RequiredUINavigationButtons requiredButtons, global::Windows.Gaming.Input.OptionalUINavigationButtons optionalButtons)
+        {
+            Timestamp = timestamp;
+            RequiredButtons = requiredButtons;
+            OptionalButtons = optionalButtons;
+        }
+        public ulong Timestamp { get; set; }
+        public global::Windows.Gaming.Input.RequiredUINavigationButtons RequiredButtons { get; set; }
+        public global::Windows.Gaming.Input.OptionalUINavigationButtons OptionalButtons { get; set; }
+
+        public static bool operator==(global::Windows.Gaming.Input.UINavigationReading x, global::Windows.Gaming.Input.UINavigationReading y) => x.Timestamp == y.Timestamp && x.RequiredButtons == y.RequiredButtons && x.OptionalButtons == y.OptionalButtons;
+        public static bool operator!=(global::Windows.Gaming.Input.UINavigationReading x, global::Windows.Gaming.Input.UINavigationReading y) => !(x == y);
+        public bool Equals(global::Windows.Gaming.Input.UINavigationReading other) => this == other;
+        public override bool Equals(object obj) => obj is global::Windows.Gaming.Input.UINavigationReading other && this == other;
+        public override int GetHashCode() => Timestamp.GetHashCode() ^ RequiredButtons.GetHashCode() ^ OptionalButtons.GetHashCode();
+    }
+}

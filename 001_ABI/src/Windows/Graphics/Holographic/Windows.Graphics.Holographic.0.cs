@@ -10,7 +10,6 @@ using global::System.Runtime.Versioning;
 using global::Windows.Foundation.Metadata;
 using global::WindowsRuntime;
 using global::WindowsRuntime.InteropServices;
-using static global::ABI.WindowsRuntime.InteropExtensions;
 
 #pragma warning disable CS0108
 namespace Windows.Graphics.Holographic
@@ -29,7 +28,7 @@ namespace Windows.Graphics.Holographic
                 return NativeObjectReference;
             }
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicCameraPose2 => field ??= NativeObjectReference.As<ABI.Windows.Graphics.Holographic.IHolographicCameraPose2.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicCameraPose2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicCameraPose2);
         internal HolographicCameraPose(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -118,9 +117,9 @@ namespace Windows.Graphics.Holographic
                 return NativeObjectReference;
             }
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters2 => field ??= NativeObjectReference.As<ABI.Windows.Graphics.Holographic.IHolographicCameraRenderingParameters2.Vftbl>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters3 => field ??= NativeObjectReference.As<ABI.Windows.Graphics.Holographic.IHolographicCameraRenderingParameters3.Vftbl>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters4 => field ??= NativeObjectReference.As<ABI.Windows.Graphics.Holographic.IHolographicCameraRenderingParameters4.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters3 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters3);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters4 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicCameraRenderingParameters4);
         internal HolographicCameraRenderingParameters(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -256,8 +255,8 @@ namespace Windows.Graphics.Holographic
                 return NativeObjectReference;
             }
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicDisplay2 => field ??= NativeObjectReference.As<ABI.Windows.Graphics.Holographic.IHolographicDisplay2.Vftbl>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicDisplay3 => field ??= NativeObjectReference.As<ABI.Windows.Graphics.Holographic.IHolographicDisplay3.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicDisplay2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicDisplay2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicDisplay3 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicDisplay3);
         internal HolographicDisplay(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }
@@ -346,8 +345,8 @@ namespace Windows.Graphics.Holographic
                 return NativeObjectReference;
             }
         }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicFrame2 => field ??= NativeObjectReference.As<ABI.Windows.Graphics.Holographic.IHolographicFrame2.Vftbl>();
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicFrame3 => field ??= NativeObjectReference.As<ABI.Windows.Graphics.Holographic.IHolographicFrame3.Vftbl>();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicFrame2 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicFrame2);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Holographic_IHolographicFrame3 => field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Holographic_IHolographicFrame3);
         internal HolographicFrame(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
         }

@@ -207,7 +207,7 @@ namespace Windows.Networking.NetworkOperators
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 786432u)]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Networking.NetworkOperators.MobileBroadbandCurrentSlotIndexChangedEventArgs")]
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
-    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandCurrentSlotIndexChangedEventArgsMarshaller]
+    [global::ABI.Windows.Networking.NetworkOperators.MobileBroadbandCurrentSlotIndexChangedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.Networking.NetworkOperators.IMobileBroadbandCurrentSlotIndexChangedEventArgs))]
     public sealed class MobileBroadbandCurrentSlotIndexChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

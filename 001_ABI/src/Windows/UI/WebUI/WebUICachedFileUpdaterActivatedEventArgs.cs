@@ -15,7 +15,7 @@ namespace Windows.UI.WebUI
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgsMarshaller2]
+    [global::ABI.Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs))]
     public sealed partial class WebUICachedFileUpdaterActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.ICachedFileUpdaterActivatedEventArgs>, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgs>, global::Windows.UI.WebUI.IActivatedEventArgsDeferral, IWindowsRuntimeInterface<Windows.UI.WebUI.IActivatedEventArgsDeferral>, global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, IWindowsRuntimeInterface<Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser>
     {

@@ -6,7 +6,7 @@ namespace Windows.UI.WebUI
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.ApplicationModel.Activation.ContactActivatedEventsContract")]
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute(runtimeClassName: "Windows.UI.WebUI.WebUIContactVideoCallActivatedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.ApplicationModel.Activation.ContactActivatedEventsContract), 65536u)]
-    [global::ABI.Windows.UI.WebUI.WebUIContactVideoCallActivatedEventArgsAbi]
+    [global::ABI.Windows.UI.WebUI.WebUIContactVideoCallActivatedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(defaultInterface: typeof(global::Windows.ApplicationModel.Activation.IContactVideoCallActivatedEventArgs))]
     public sealed partial class WebUIContactVideoCallActivatedEventArgs : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.ApplicationModel.Activation.IContactVideoCallActivatedEventArgs, global::Windows.ApplicationModel.Activation.IContactActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IContactVideoCallActivatedEventArgs>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IContactActivatedEventArgs>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>, global::Windows.UI.WebUI.IActivatedEventArgsDeferral, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.WebUI.IActivatedEventArgsDeferral>
     {

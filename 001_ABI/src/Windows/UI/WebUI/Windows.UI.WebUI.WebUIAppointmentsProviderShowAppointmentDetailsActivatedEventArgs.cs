@@ -5,7 +5,7 @@ namespace Windows.UI.WebUI;
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-[global::ABI.Windows.UI.WebUI.AppointmentDetailsActivatedEventArgsMarshaller]
+[global::ABI.Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgsComWrappersMarshallerAttribute]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IAppointmentsProviderShowAppointmentDetailsActivatedEventArgs))]
 public sealed partial class WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs :
     global::WindowsRuntime.WindowsRuntimeObject,

@@ -5,7 +5,7 @@ namespace Windows.UI.WebUI;
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-[global::ABI.Windows.UI.WebUI.AppointmentTimeFrameActivatedEventArgsMarshaller]
+[global::ABI.Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgsComWrappersMarshallerAttribute]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IAppointmentsProviderShowTimeFrameActivatedEventArgs))]
 public sealed partial class WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs :
     global::WindowsRuntime.WindowsRuntimeObject,

@@ -5,7 +5,7 @@ namespace Windows.UI.WebUI;
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]
-[global::ABI.Windows.UI.WebUI.BackgroundTaskInstanceRuntimeClassMarshaller]
+[global::ABI.Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClassComWrappersMarshallerAttribute]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.WebUI.IWebUIBackgroundTaskInstance))]
 public sealed partial class WebUIBackgroundTaskInstanceRuntimeClass :
     global::WindowsRuntime.WindowsRuntimeObject,

@@ -5,7 +5,7 @@ namespace Windows.UI.WebUI;
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgs")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216U)]
-[global::ABI.Windows.UI.WebUI.BarcodeScannerPreviewActivatedEventArgsMarshaller]
+[global::ABI.Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgsComWrappersMarshallerAttribute]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs))]
 public sealed partial class WebUIBarcodeScannerPreviewActivatedEventArgs :
     global::WindowsRuntime.WindowsRuntimeObject,

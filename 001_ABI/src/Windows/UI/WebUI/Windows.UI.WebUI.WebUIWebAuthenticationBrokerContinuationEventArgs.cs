@@ -3,7 +3,7 @@ namespace Windows.UI.WebUI;
 [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
 [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.WebUI.WebUIWebAuthenticationBrokerContinuationEventArgs")]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-[global::ABI.Windows.UI.WebUI.WebAuthenticationBrokerContinuationEventArgsMarshallerAttribute]
+[global::ABI.Windows.UI.WebUI.WebUIWebAuthenticationBrokerContinuationEventArgsComWrappersMarshallerAttribute]
 [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.ApplicationModel.Activation.IWebAuthenticationBrokerContinuationEventArgs))]
 public sealed partial class WebUIWebAuthenticationBrokerContinuationEventArgs : 
     global::WindowsRuntime.WindowsRuntimeObject,

@@ -9,10 +9,8 @@ using Windows.Foundation;
 using Windows.UI.Xaml.Interop;
 using WindowsRuntime;
 namespace ABI.Windows.Gaming.Input;
-[global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute]
 [EditorBrowsable(EditorBrowsableState.Never)]
 [CLSCompliant(false)]
-[global::System.Diagnostics.CodeAnalysis.Experimental("WindowsRuntimeComWrappersMarshallerAttribute_Discovery")]
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The fallback path using reflection only runs if types are missing trimming annotations in .NET 10, and there is a PreserveDependencyAttribute in place to preserve the reflection target.")]
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL3050:RequiresDynamicCode", Justification = "The fallback path using reflection only runs if types are missing trimming annotations in .NET 10, and there is a PreserveDependencyAttribute in place to preserve the reflection target.")]
 internal sealed class GamepadVibrationComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute

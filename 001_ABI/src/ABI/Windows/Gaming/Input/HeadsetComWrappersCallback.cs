@@ -15,6 +15,6 @@ internal sealed class HeadsetComWrappersCallback : global::WindowsRuntime.Intero
     /// <inheritdoc/>
     static unsafe object global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback.CreateObject(void* thisPtr)
     {
-        return new global::Windows.Gaming.Input.Headset((WindowsRuntimeObjectReference.CreateUnsafe(thisPtr, global::Windows.Gaming.Input.Headset.IID), CreateObjectReferenceMarshalingType.Managed));
+        return new global::Windows.Gaming.Input.Headset(WindowsRuntimeObjectReference.CreateUnsafe(thisPtr, typeof(global::Windows.Gaming.Input.IHeadset).GUID, queryInterface: true));
     }
 }

@@ -379,3 +379,176 @@ namespace ABI.Windows.Gaming.Input
         public static unsafe global::System.Nullable<global::Windows.Gaming.Input.GamepadVibration> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.GamepadVibration>(value);
     }
 }
+#pragma warning disable
+
+namespace ABI.Windows.Gaming.Input
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowsRuntime;
+    using global::WindowsRuntime.InteropServices;
+    using global::WindowsRuntime.InteropServices.Marshalling;
+    using static global::System.Runtime.InteropServices.ComWrappers;
+
+    /// <summary>
+    /// Marshaller type for <see cref="global::Windows.Gaming.Input.ArcadeStickReading" />.
+    /// </summary>
+    public static unsafe class ArcadeStickReadingMarshaller
+    {
+        public static Nullable<global::Windows.Gaming.Input.ArcadeStickReading> UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.Gaming.Input.ArcadeStickReading>(value);
+    }
+    
+    /// <summary>
+    /// Marshaller type for <see cref="global::Windows.Gaming.Input.ArcadeStickReading" />.
+    /// </summary>
+    internal sealed unsafe class ArcadeStickReadingComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+        }
+
+        public override ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComInterfaceEntry);
+            return (ComInterfaceEntry*)Unsafe.AsPointer(in ArcadeStickReadingInterfaceEntries.Entries);
+        }
+    }
+    
+    internal static partial class ArcadeStickReadingVtable
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe ArcadeStickReadingVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static unsafe nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+#pragma warning disable IDE0060
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
+        public static unsafe int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003); // E_POINTER
+            }
+
+            try
+            {
+                global::Windows.Gaming.Input.ArcadeStickReading unboxedValue = (global::Windows.Gaming.Input.ArcadeStickReading)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(global::Windows.Gaming.Input.ArcadeStickReading*)result = unboxedValue;
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(e);
+            }
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.ArcadeStickReading (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class ArcadeStickReadingInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static ArcadeStickReadingInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.ArcadeStickReading));
+            Entries.IReferenceValue.Vtable = ArcadeStickReadingVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.GamepadVibration (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class iqb
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static iqb()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.GamepadVibration));
+            Entries.IReferenceValue.Vtable = GamepadVibrationVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.OptionalUINavigationButtons (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class iqh
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static iqh()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.OptionalUINavigationButtons));
+            Entries.IReferenceValue.Vtable = OptionalUINavigationButtonsVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}

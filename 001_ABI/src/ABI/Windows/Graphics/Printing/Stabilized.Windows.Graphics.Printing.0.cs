@@ -333,3 +333,173 @@ namespace ABI.Windows.Graphics.Printing
         }
     }
 }
+namespace ABI.Windows.Graphics.Printing
+{
+    static partial class PrintColorModeVtable
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static unsafe PrintColorModeVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public unsafe static nint Vtable
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return (nint)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref Vftbl);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        public unsafe static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                global::Windows.Graphics.Printing.PrintColorMode __value = (global::Windows.Graphics.Printing.PrintColorMode)global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<object>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.PrintBinding (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Graphics.Printing
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class hso
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static hso()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.PrintBinding));
+            Entries.IReferenceValue.Vtable = PrintBindingVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.PrintBordering (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Graphics.Printing
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class hsq
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static hsq()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.PrintBordering));
+            Entries.IReferenceValue.Vtable = PrintBorderingVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.PrintCollation (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Graphics.Printing
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class hss
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static hss()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.PrintCollation));
+            Entries.IReferenceValue.Vtable = PrintCollationVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Graphics.Printing.PrintColorMode (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Graphics.Printing
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class hsu
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static hsu()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Graphics.Printing.PrintColorMode));
+            Entries.IReferenceValue.Vtable = PrintColorModeVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}

@@ -1,27 +1,9 @@
-using ABI.Windows.UI.ApplicationSettings;
-using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-using WindowsRuntime;
-using WindowsRuntime.InteropServices.Marshalling;
-using WindowsRuntime.InteropServices;
-
-#pragma warning disable CS0169, CS0649
 
 namespace ABI.Windows.UI.ApplicationSettings
 {
-    internal static unsafe class ISettingsPaneCommandsRequestMethods
+    internal static partial class IAccountsSettingsPaneStaticsMethods
     {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ApplicationCommands")]
-        internal static extern IList<global::Windows.UI.ApplicationSettings.SettingsCommand> GetRequestedCommands(
-            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-SettingsCommand>Marshaller, WinRT.Interop")] object _,
-            void* value);
-
-        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
-        private static extern unsafe global::System.Collections.Generic.IList<global::Windows.UI.ApplicationSettings.SettingsCommand> ConvertToManaged_IList_SettingsCommand([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-SettingsCommand>Marshaller, WinRT.Interop")] object _, void* value);
-
-        public static unsafe global::System.Collections.Generic.IList<global::Windows.UI.ApplicationSettings.SettingsCommand> ApplicationCommands(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        public static unsafe global::Windows.UI.ApplicationSettings.AccountsSettingsPane GetForCurrentView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {
             using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
             void* thisPtr = thisValue.GetThisPtrUnsafe();
@@ -30,38 +12,12 @@ namespace ABI.Windows.UI.ApplicationSettings
             global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
             try
             {
-                return ConvertToManaged_IList_SettingsCommand(null, __retval);
+                return global::ABI.Windows.UI.ApplicationSettings.AccountsSettingsPaneMarshaller.ConvertToManaged(__retval);
             }
             finally
             {
                 global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__retval);
             }
         }
-    }
-}
-
-namespace ABI.Windows.UI.ApplicationSettings
-{
-    internal static unsafe class IAccountsSettingsPaneCommandsRequestedEventArgsMethods
-    {
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ApplicationCommands")]
-        internal static extern IList<global::Windows.UI.ApplicationSettings.SettingsCommand> GetSettingsCommands(
-            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-SettingsCommand>Marshaller, WinRT.Interop")] object _,
-            void* value);
-
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "PasswordCommands")]
-        internal static extern IList<global::Windows.UI.ApplicationSettings.CredentialCommand> GetCredentialCommands(
-            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-CredentialCommand>Marshaller, WinRT.Interop")] object _,
-            void* value);
-
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "WebAccountCommands")]
-        internal static extern IList<global::Windows.UI.ApplicationSettings.WebAccountCommand> GetWebAccountCommands(
-            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-WebAccountCommand>Marshaller, WinRT.Interop")] object _,
-            void* value);
-
-        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "WebAccountProviderCommands")]
-        internal static extern IList<global::Windows.UI.ApplicationSettings.WebAccountProviderCommand> GetWebAccountProviderCommands(
-            [UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-ApplicationSettings-WebAccountProviderCommand>Marshaller, WinRT.Interop")] object _,
-            void* value);
     }
 }

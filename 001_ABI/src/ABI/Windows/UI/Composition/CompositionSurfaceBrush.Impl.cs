@@ -5,7 +5,6 @@ using Windows.Foundation.Metadata;
 using Windows.UI.Composition;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
-using static ABI.WindowsRuntime.InteropServices.EventHandlerImplBase;
 #pragma warning disable
 namespace ABI.Windows.UI.Composition
 {

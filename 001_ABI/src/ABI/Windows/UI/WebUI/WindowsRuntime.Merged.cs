@@ -898,3 +898,171 @@ namespace ABI.Windows.UI.ViewManagement
         }
     }
 }
+namespace ABI.Windows.UI.WebUI
+{
+    public static class WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgsComWrappersCallback>(value)!;
+        }
+    }
+    internal sealed class WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WebUIAppointmentsProviderShowAppointmentDetailsActivatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class WebUIAppointmentsProviderShowTimeFrameActivatedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.WebUIAppointmentsProviderShowTimeFrameActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebUIAppointmentsProviderShowTimeFrameActivatedEventArgsComWrappersCallback>(value)!;
+        }
+    }
+    internal sealed class WebUIAppointmentsProviderShowTimeFrameActivatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WebUIAppointmentsProviderShowTimeFrameActivatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class WebUIBackgroundTaskInstanceRuntimeClassMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.WebUIBackgroundTaskInstanceRuntimeClass)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebUIBackgroundTaskInstanceRuntimeClassComWrappersCallback>(value)!;
+        }
+    }
+    internal sealed class WebUIBackgroundTaskInstanceRuntimeClassComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WebUIBackgroundTaskInstanceRuntimeClassComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class WebUIBarcodeScannerPreviewActivatedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.WebUIBarcodeScannerPreviewActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebUIBarcodeScannerPreviewActivatedEventArgsComWrappersCallback>(value)!;
+        }
+    }
+    internal sealed class WebUIBarcodeScannerPreviewActivatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WebUIBarcodeScannerPreviewActivatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class WebUICachedFileUpdaterActivatedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.WebUICachedFileUpdaterActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebUICachedFileUpdaterActivatedEventArgsComWrappersCallback>(value)!;
+        }
+    }
+    internal sealed class WebUICachedFileUpdaterActivatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WebUICachedFileUpdaterActivatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class WebUIContactVideoCallActivatedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.WebUIContactVideoCallActivatedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.UI.WebUI.WebUIContactVideoCallActivatedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.WebUIContactVideoCallActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebUIContactVideoCallActivatedEventArgsComWrappersCallback>(value)!;
+        }
+    }
+    internal sealed class WebUIContactVideoCallActivatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WebUIContactVideoCallActivatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}
+namespace ABI.Windows.UI.WebUI
+{
+    public static class WebUIDevicePairingActivatedEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.WebUI.WebUIDevicePairingActivatedEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+            return default;
+        }
+        public static unsafe global::Windows.UI.WebUI.WebUIDevicePairingActivatedEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.WebUI.WebUIDevicePairingActivatedEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<WebUIDevicePairingActivatedEventArgsComWrappersCallback>(value)!;
+        }
+    }
+    internal sealed class WebUIDevicePairingActivatedEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+    internal sealed class WebUIDevicePairingActivatedEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

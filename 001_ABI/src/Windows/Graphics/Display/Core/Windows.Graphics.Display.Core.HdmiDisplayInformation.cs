@@ -99,3 +99,46 @@ namespace Windows.Graphics.Display.Core
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.Graphics.Display.Core.HdmiDisplayInformation", in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics);
     }
 }
+namespace Windows.Graphics.Display.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata>")]
+    [global::ABI.Windows.Graphics.Display.Core.HdmiDisplayHdr2086MetadataComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeReferenceType(typeof(global::System.Nullable<global::Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata>))]
+    public struct HdmiDisplayHdr2086Metadata: global::System.IEquatable<HdmiDisplayHdr2086Metadata>
+    {
+        public HdmiDisplayHdr2086Metadata(ushort redPrimaryX, ushort redPrimaryY, ushort greenPrimaryX, ushort greenPrimaryY, ushort bluePrimaryX, ushort bluePrimaryY, ushort whitePointX, ushort whitePointY, uint maxMasteringLuminance, uint minMasteringLuminance, ushort maxContentLightLevel, ushort maxFrameAverageLightLevel)
+        {
+            RedPrimaryX = redPrimaryX;
+            RedPrimaryY = redPrimaryY;
+            GreenPrimaryX = greenPrimaryX;
+            GreenPrimaryY = greenPrimaryY;
+            BluePrimaryX = bluePrimaryX;
+            BluePrimaryY = bluePrimaryY;
+            WhitePointX = whitePointX;
+            WhitePointY = whitePointY;
+            MaxMasteringLuminance = maxMasteringLuminance;
+            MinMasteringLuminance = minMasteringLuminance;
+            MaxContentLightLevel = maxContentLightLevel;
+            MaxFrameAverageLightLevel = maxFrameAverageLightLevel;
+        }
+        public ushort RedPrimaryX { get; set; }
+        public ushort RedPrimaryY { get; set; }
+        public ushort GreenPrimaryX { get; set; }
+        public ushort GreenPrimaryY { get; set; }
+        public ushort BluePrimaryX { get; set; }
+        public ushort BluePrimaryY { get; set; }
+        public ushort WhitePointX { get; set; }
+        public ushort WhitePointY { get; set; }
+        public uint MaxMasteringLuminance { get; set; }
+        public uint MinMasteringLuminance { get; set; }
+        public ushort MaxContentLightLevel { get; set; }
+        public ushort MaxFrameAverageLightLevel { get; set; }
+
+        public static bool operator==(global::Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata x, global::Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata y) => x.RedPrimaryX == y.RedPrimaryX && x.RedPrimaryY == y.RedPrimaryY && x.GreenPrimaryX == y.GreenPrimaryX && x.GreenPrimaryY == y.GreenPrimaryY && x.BluePrimaryX == y.BluePrimaryX && x.BluePrimaryY == y.BluePrimaryY && x.WhitePointX == y.WhitePointX && x.WhitePointY == y.WhitePointY && x.MaxMasteringLuminance == y.MaxMasteringLuminance && x.MinMasteringLuminance == y.MinMasteringLuminance && x.MaxContentLightLevel == y.MaxContentLightLevel && x.MaxFrameAverageLightLevel == y.MaxFrameAverageLightLevel;
+        public static bool operator!=(global::Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata x, global::Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata y) => !(x == y);
+        public bool Equals(global::Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata other) => this == other;
+        public override bool Equals(object obj) => obj is global::Windows.Graphics.Display.Core.HdmiDisplayHdr2086Metadata other && this == other;
+        public override int GetHashCode() => RedPrimaryX.GetHashCode() ^ RedPrimaryY.GetHashCode() ^ GreenPrimaryX.GetHashCode() ^ GreenPrimaryY.GetHashCode() ^ BluePrimaryX.GetHashCode() ^ BluePrimaryY.GetHashCode() ^ WhitePointX.GetHashCode() ^ WhitePointY.GetHashCode() ^ MaxMasteringLuminance.GetHashCode() ^ MinMasteringLuminance.GetHashCode() ^ MaxContentLightLevel.GetHashCode() ^ MaxFrameAverageLightLevel.GetHashCode();
+    }
+}

@@ -284,7 +284,7 @@ namespace Windows.UI.Composition.Interactions
         }
 
         /// <inheritdoc cref="global::Windows.UI.Composition.Interactions.IVisualInteractionSource2.ConfigureCenterPointXModifiers" path="*"/>
-        public void ConfigureCenterPointXModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureCenterPointXModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             // The enumerable is handed to the ABI helper as it is received; this method neither
             // copies nor checks it first. Like the other modifier calls, it goes through the
@@ -293,13 +293,13 @@ namespace Windows.UI.Composition.Interactions
         }
 
         /// <inheritdoc cref="global::Windows.UI.Composition.Interactions.IVisualInteractionSource2.ConfigureCenterPointYModifiers" path="*"/>
-        public void ConfigureCenterPointYModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureCenterPointYModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             global::ABI.Windows.UI.Composition.Interactions.IVisualInteractionSource2Methods.ConfigureCenterPointYModifiers(this._objRef_Windows_UI_Composition_Interactions_IVisualInteractionSource2, conditionalValues);
         }
 
         /// <inheritdoc cref="global::Windows.UI.Composition.Interactions.IVisualInteractionSource2.ConfigureDeltaPositionXModifiers" path="*"/>
-        public void ConfigureDeltaPositionXModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureDeltaPositionXModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             // Each Configure…Modifiers method targets exactly one value: center point X or Y,
             // delta position X or Y, or delta scale. The first of these calls on an instance
@@ -308,13 +308,13 @@ namespace Windows.UI.Composition.Interactions
         }
 
         /// <inheritdoc cref="global::Windows.UI.Composition.Interactions.IVisualInteractionSource2.ConfigureDeltaPositionYModifiers" path="*"/>
-        public void ConfigureDeltaPositionYModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureDeltaPositionYModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             global::ABI.Windows.UI.Composition.Interactions.IVisualInteractionSource2Methods.ConfigureDeltaPositionYModifiers(this._objRef_Windows_UI_Composition_Interactions_IVisualInteractionSource2, conditionalValues);
         }
 
         /// <inheritdoc cref="global::Windows.UI.Composition.Interactions.IVisualInteractionSource2.ConfigureDeltaScaleModifiers" path="*"/>
-        public void ConfigureDeltaScaleModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.CompositionConditionalValue> conditionalValues)
+        public void ConfigureDeltaScaleModifiers(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Composition.Interactions.CompositionConditionalValue> conditionalValues)
         {
             // Delta scale is the only scalar target among the modifier setters. It is forwarded
             // the same way as the positional ones.

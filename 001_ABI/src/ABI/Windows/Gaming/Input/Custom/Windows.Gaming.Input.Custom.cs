@@ -507,3 +507,131 @@ namespace ABI.Windows.Gaming.Input.Custom
     {
     }
 }
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class GipFirmwareUpdateStatusInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static GipFirmwareUpdateStatusInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus));
+            Entries.IReferenceValue.Vtable = GipFirmwareUpdateStatusImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.Custom.GipMessageClass (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class GipMessageClassInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static GipMessageClassInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.Custom.GipMessageClass));
+            Entries.IReferenceValue.Vtable = GipMessageClassImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.Custom.XusbDeviceSubtype (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class XusbDeviceSubtypeReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static XusbDeviceSubtypeReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.Custom.XusbDeviceSubtype));
+            Entries.IReferenceValue.Vtable = XusbDeviceSubtypeBoxVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.Custom.XusbDeviceType (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class XusbDeviceTypeReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static XusbDeviceTypeReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.Custom.XusbDeviceType));
+            Entries.IReferenceValue.Vtable = XusbDeviceTypeBoxVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}

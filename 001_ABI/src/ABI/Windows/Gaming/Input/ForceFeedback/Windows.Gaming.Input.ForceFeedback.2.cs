@@ -262,3 +262,67 @@ namespace ABI.Windows.Gaming.Input.ForceFeedback
     {
     }
 }
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.ForceFeedback.ForceFeedbackEffectAxes (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.ForceFeedback
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class ForceFeedbackEffectAxesEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static ForceFeedbackEffectAxesEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackEffectAxes));
+            Entries.IReferenceValue.Vtable = ForceFeedbackEffectAxesImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.ForceFeedback.ForceFeedbackEffectState (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.ForceFeedback
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class ForceFeedbackEffectStateEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static ForceFeedbackEffectStateEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.ForceFeedback.ForceFeedbackEffectState));
+            Entries.IReferenceValue.Vtable = ForceFeedbackEffectStateImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.ApplicationSettings
 {
-    internal static class IAccountsSettingsPaneStaticsMethods
+    internal static partial class IAccountsSettingsPaneStaticsMethods
     {
         public static unsafe void Show(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

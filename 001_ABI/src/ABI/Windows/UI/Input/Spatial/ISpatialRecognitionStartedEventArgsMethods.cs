@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Input.Spatial
 {
-    internal static class ISpatialRecognitionStartedEventArgsMethods
+    internal static partial class ISpatialRecognitionStartedEventArgsMethods
     {
         public static unsafe global::Windows.UI.Input.Spatial.SpatialInteractionSourceKind InteractionSourceKind(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Input.Spatial
 {
-    internal static class ISpatialTappedEventArgsMethods
+    internal static partial class ISpatialTappedEventArgsMethods
     {
         public static unsafe uint TapCount(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -284,3 +284,17 @@ namespace Windows.UI.Input.Inking.Core
         }
     }
 }
+// Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.UI.Input.Inking.Core.CoreWetStrokeUpdateSourceMarshaller); no member yet.
+namespace Windows.UI.Input.Inking.Core
+{
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Inking.Core.CoreWetStrokeUpdateSource")]
+    [global::ABI.Windows.UI.Input.Inking.Core.CoreWetStrokeUpdateSourceComWrappersMarshallerAttribute]
+    public sealed partial class CoreWetStrokeUpdateSource : global::WindowsRuntime.WindowsRuntimeObject
+    {
+        internal CoreWetStrokeUpdateSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        { }
+
+        protected override bool HasUnwrappableNativeObjectReference { get => true; }
+        protected override bool IsOverridableInterface(in global::System.Guid iid) => false;
+    }
+}

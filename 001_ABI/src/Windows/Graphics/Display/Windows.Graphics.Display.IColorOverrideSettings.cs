@@ -1,0 +1,7 @@
+// Written from its callers: they name the interface and use none of its members.
+namespace Windows.Graphics.Display
+{
+    public interface IColorOverrideSettings
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Windows.UI.Composition.Interactions
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
+    public interface IVisualInteractionSource3
+    {
+    }
+}
