@@ -377,5 +377,11 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Graphics.Holographic.IHolographicFrame3</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_Graphics_Holographic_IHolographicFrame3 = FromName("Windows.Graphics.Holographic.IHolographicFrame3");
+
+        /// <summary>The IID of <c>Windows.Graphics.Display.Core.IHdmiDisplayMode2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Display_Core_IHdmiDisplayMode2 = FromName("Windows.Graphics.Display.Core.IHdmiDisplayMode2");
+
+        /// <summary>The IID of <c>Windows.Graphics.Printing3D.IPrinting3DColorMaterial2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_Graphics_Printing3D_IPrinting3DColorMaterial2 = FromName("Windows.Graphics.Printing3D.IPrinting3DColorMaterial2");
     }
 }

@@ -987,5 +987,29 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.WindowManagement.Preview.IWindowManagementPreviewStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_WindowManagement_Preview_IWindowManagementPreviewStatics = FromName("Windows.UI.WindowManagement.Preview.IWindowManagementPreviewStatics");
+
+        /// <summary>The IID of <c>Windows.UI.ApplicationSettings.IAccountsSettingsPaneStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics = FromName("Windows.UI.ApplicationSettings.IAccountsSettingsPaneStatics");
+
+        /// <summary>The IID of <c>Windows.UI.ApplicationSettings.IAccountsSettingsPaneStatics2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics2 = FromName("Windows.UI.ApplicationSettings.IAccountsSettingsPaneStatics2");
+
+        /// <summary>The IID of <c>Windows.UI.ApplicationSettings.IAccountsSettingsPaneStatics3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics3 = FromName("Windows.UI.ApplicationSettings.IAccountsSettingsPaneStatics3");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Core.IRadialControllerIndependentInputSourceStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Core_IRadialControllerIndependentInputSourceStatics = FromName("Windows.UI.Input.Core.IRadialControllerIndependentInputSourceStatics");
+
+        /// <summary>The IID of <c>Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_ViewManagement_IApplicationViewConsolidatedEventArgs2 = FromName("Windows.UI.ViewManagement.IApplicationViewConsolidatedEventArgs2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkStrokeContainer2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkStrokeContainer2 = FromName("Windows.UI.Input.Inking.IInkStrokeContainer2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Inking.IInkStrokeContainer3</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IInkStrokeContainer3 = FromName("Windows.UI.Input.Inking.IInkStrokeContainer3");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Inking.IPenAndInkSettings2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IPenAndInkSettings2 = FromName("Windows.UI.Input.Inking.IPenAndInkSettings2");
     }
 }

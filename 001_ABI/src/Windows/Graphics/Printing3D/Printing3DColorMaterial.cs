@@ -36,9 +36,9 @@ namespace Windows.Graphics.Printing3D
             get
             {
                 // With the field keyword this is the property's own backing field. The ??= runs
-                // GetRequiredInterface only while the field is null, so the interface is requested
+                // the query only while the field is null, so the interface is requested
                 // once per instance and every later Color access reuses it.
-                return field ??= GetRequiredInterface(in global::ABI.Windows.Graphics.Printing3D.IPrinting3DColorMaterial2.IID);
+                return field ??= NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Printing3D_IPrinting3DColorMaterial2);
             }
         }
 

@@ -48,9 +48,9 @@ namespace Windows.UI.ApplicationSettings
         /// it separately. GetForCurrentView and Show use the first, the two Async methods without a
         /// user the second, and the per-user methods the third.
         /// </summary>
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics => field ??= GetActivationFactory("Windows.UI.ApplicationSettings.AccountsSettingsPane");
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics2 => field ??= GetActivationFactory("Windows.UI.ApplicationSettings.AccountsSettingsPane");
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics3 => field ??= GetActivationFactory("Windows.UI.ApplicationSettings.AccountsSettingsPane");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.AccountsSettingsPane", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.AccountsSettingsPane", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics2);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.ApplicationSettings.AccountsSettingsPane", in global::ABI.InterfaceIIDs.IID_Windows_UI_ApplicationSettings_IAccountsSettingsPaneStatics3);
         /// <summary>
         /// The fast path returns the stored source. Only while the field is null does it fall
         /// through to the non-inlined creation method, which keeps this accessor small.

@@ -25,7 +25,7 @@ namespace Windows.UI.Composition
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_Graphics_Effects_IGraphicsEffectSource;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Composition_ICompositionEffectSourceParameterFactory;
         private WindowsRuntimeObjectReference _objRef_Windows_UI_Composition_ICompositionEffectSourceParameter => NativeObjectReference;
-        private WindowsRuntimeObjectReference _objRef_Windows_Graphics_Effects_IGraphicsEffectSource => __objRef_Windows_Graphics_Effects_IGraphicsEffectSource ?? (__objRef_Windows_Graphics_Effects_IGraphicsEffectSource = GetInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>());
+        private WindowsRuntimeObjectReference _objRef_Windows_Graphics_Effects_IGraphicsEffectSource => __objRef_Windows_Graphics_Effects_IGraphicsEffectSource ?? (__objRef_Windows_Graphics_Effects_IGraphicsEffectSource = NativeObjectReference.As(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource).GUID));
 
         public CompositionEffectSourceParameter(string name)
             : this(new Create_1Args(name))

@@ -50,6 +50,13 @@ namespace Windows.UI.ViewManagement
                 return this._objRef_Windows_UI_ViewManagement_IApplicationViewConsolidatedEventArgs2Cache ?? this.MakeObjRef_Windows_UI_ViewManagement_IApplicationViewConsolidatedEventArgs2();
             }
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeObjRef_Windows_UI_ViewManagement_IApplicationViewConsolidatedEventArgs2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _objRef_Windows_UI_ViewManagement_IApplicationViewConsolidatedEventArgs2Cache, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_ViewManagement_IApplicationViewConsolidatedEventArgs2), null);
+            return _objRef_Windows_UI_ViewManagement_IApplicationViewConsolidatedEventArgs2Cache;
+        }
         /// <summary>
         /// The constructor is internal, so instances are only wrapped around a native reference
         /// that already exists and are never created by outside callers.

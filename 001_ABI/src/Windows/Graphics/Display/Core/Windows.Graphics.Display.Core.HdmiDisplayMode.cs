@@ -116,7 +116,7 @@ namespace Windows.Graphics.Display.Core
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_Graphics_Display_Core_IHdmiDisplayMode2
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get => _hdmiDisplayMode2ObjRef ?? global::System.Threading.Interlocked.CompareExchange(ref _hdmiDisplayMode2ObjRef, ((NativeObjectReference!.TryAs(global::ABI.Windows.Graphics.Display.Core.IHdmiDisplayMode2.IID, out var _p_objRef_Windows_Graphics_Display_Core_IHdmiDisplayMode2) >= 0) ? _p_objRef_Windows_Graphics_Display_Core_IHdmiDisplayMode2 : default), null) ?? _hdmiDisplayMode2ObjRef!;
+            get => _hdmiDisplayMode2ObjRef ?? global::System.Threading.Interlocked.CompareExchange(ref _hdmiDisplayMode2ObjRef, ((NativeObjectReference!.TryAs(in global::ABI.InterfaceIIDs.IID_Windows_Graphics_Display_Core_IHdmiDisplayMode2, out var _p_objRef_Windows_Graphics_Display_Core_IHdmiDisplayMode2)) ? _p_objRef_Windows_Graphics_Display_Core_IHdmiDisplayMode2 : default), null) ?? _hdmiDisplayMode2ObjRef!;
         }
     }
 }

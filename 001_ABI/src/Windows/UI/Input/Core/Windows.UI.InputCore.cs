@@ -36,7 +36,7 @@ namespace Windows.UI.Input.Core
         /// Static factory reference, requested by runtime class name on the first CreateForView
         /// call and reused for every later one.
         /// </summary>
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Core_IRadialControllerIndependentInputSourceStatics => field ??= GetActivationFactory("Windows.UI.Input.Core.RadialControllerIndependentInputSource");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Core_IRadialControllerIndependentInputSourceStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Core.RadialControllerIndependentInputSource", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Core_IRadialControllerIndependentInputSourceStatics);
         internal RadialControllerIndependentInputSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         /// <summary>
         /// The view is forwarded to the static factory helper. The result is declared non-nullable,

@@ -32,6 +32,20 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_IInkStrokeContainer3
             => _IInkStrokeContainer3Ref ?? _GetRef_IInkStrokeContainer3()!;
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_IInkStrokeContainer2()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IInkStrokeContainer2Ref, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStrokeContainer2), null);
+            return _IInkStrokeContainer2Ref;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _GetRef_IInkStrokeContainer3()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IInkStrokeContainer3Ref, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStrokeContainer3), null);
+            return _IInkStrokeContainer3Ref;
+        }
+
         public InkStrokeContainer()
             : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Input_Inking_InkStrokeContainer, in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IInkStrokeContainer, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {

@@ -33,6 +33,13 @@ namespace Windows.UI.Input.Inking
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _penAndInkSettings2ObjRef;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _penAndInkSettingsStaticsObjRef;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_IPenAndInkSettings2 => _penAndInkSettings2ObjRef is null ? CreatePenAndInkSettings2ObjRef() : _penAndInkSettings2ObjRef;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreatePenAndInkSettings2ObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _penAndInkSettings2ObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Inking_IPenAndInkSettings2), null);
+            return _penAndInkSettings2ObjRef;
+        }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_IPenAndInkSettings => this.NativeObjectReference;
 
         /// <summary>

@@ -33,6 +33,13 @@ namespace Windows.UI.Input.Inking.Preview
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _disposableObjRef;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _palmRejectionDelayZonePreviewStaticsObjRef;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_IDisposable => _disposableObjRef is null ? CreateDisposableObjRef() : _disposableObjRef;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateDisposableObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _disposableObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_IDisposable), null);
+            return _disposableObjRef;
+        }
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.IDisposable>.GetInterface() => _objRef_System_IDisposable.AsValue();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Inking_Preview_IPalmRejectionDelayZonePreview => this.NativeObjectReference;
 
