@@ -13,6 +13,21 @@ namespace ABI.Windows.Networking.Vpn
 {
     public static partial class IVpnCustomPromptImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Label_1(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Networking.Vpn.IVpnCustomPrompt>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Label);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvMemberFunction)])]
         private static unsafe int Do_Abi_put_Bordered_4(void* thisPtr, bool value)
         {
@@ -86,6 +101,37 @@ namespace ABI.Windows.Networking.Vpn
                 return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
         }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IVpnCustomPromptVftbl Vftbl;
+
+        static unsafe IVpnCustomPromptImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.put_Label_0 = &Do_Abi_put_Label_0;
+            Vftbl.get_Label_1 = &Do_Abi_get_Label_1;
+            Vftbl.put_Compulsory_2 = &Do_Abi_put_Compulsory_2;
+            Vftbl.get_Compulsory_3 = &Do_Abi_get_Compulsory_3;
+            Vftbl.put_Bordered_4 = &Do_Abi_put_Bordered_4;
+            Vftbl.get_Bordered_5 = &Do_Abi_get_Bordered_5;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IVpnCustomPromptVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_Label_0;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Label_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_Compulsory_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_Compulsory_3;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_Bordered_4;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_Bordered_5;
+        }
+
 
         public static unsafe nint Vtable
         {

@@ -19,6 +19,47 @@ namespace ABI.Windows.Gaming.Input.Custom
 {
     public static unsafe partial class ICustomGameControllerFactoryImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CreateGameController_0(void* thisPtr, void* provider, void** value)
+        {
+            *value = default;
+            try
+            {
+                object __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateGameController(global::ABI.Windows.Gaming.Input.Custom.IGameControllerProviderMarshaller.ConvertToManaged(provider));
+                *value = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICustomGameControllerFactoryVftbl Vftbl;
+
+        static unsafe ICustomGameControllerFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateGameController_0 = &Do_Abi_CreateGameController_0;
+            Vftbl.OnGameControllerAdded_1 = &Do_Abi_OnGameControllerAdded_1;
+            Vftbl.OnGameControllerRemoved_2 = &Do_Abi_OnGameControllerRemoved_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICustomGameControllerFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> CreateGameController_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnGameControllerAdded_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnGameControllerRemoved_2;
+        }
+
+
         /// <summary>
         /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory"/>.
         /// </summary>

@@ -47,6 +47,65 @@ public static class IGameControllerInputSinkMarshaller
 /// </summary>
 public static partial class IGameControllerProviderImpl
 {
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_get_FirmwareVersionInfo_0(void* thisPtr, global::Windows.Gaming.Input.Custom.GameControllerVersionInfo* value)
+    {
+        *value = default;
+        try
+        {
+            *value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.Custom.IGameControllerProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).FirmwareVersionInfo;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_get_HardwareVersionInfo_3(void* thisPtr, global::Windows.Gaming.Input.Custom.GameControllerVersionInfo* value)
+    {
+        *value = default;
+        try
+        {
+            *value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.Custom.IGameControllerProvider>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).HardwareVersionInfo;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IGameControllerProviderVftbl Vftbl;
+
+    static unsafe IGameControllerProviderImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.get_FirmwareVersionInfo_0 = &Do_Abi_get_FirmwareVersionInfo_0;
+        Vftbl.get_HardwareProductId_1 = &Do_Abi_get_HardwareProductId_1;
+        Vftbl.get_HardwareVendorId_2 = &Do_Abi_get_HardwareVendorId_2;
+        Vftbl.get_HardwareVersionInfo_3 = &Do_Abi_get_HardwareVersionInfo_3;
+        Vftbl.get_IsConnected_4 = &Do_Abi_get_IsConnected_4;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IGameControllerProviderVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Gaming.Input.Custom.GameControllerVersionInfo*, int> get_FirmwareVersionInfo_0;
+        public delegate* unmanaged[MemberFunction]<void*, ushort*, int> get_HardwareProductId_1;
+        public delegate* unmanaged[MemberFunction]<void*, ushort*, int> get_HardwareVendorId_2;
+        public delegate* unmanaged[MemberFunction]<void*, global::Windows.Gaming.Input.Custom.GameControllerVersionInfo*, int> get_HardwareVersionInfo_3;
+        public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsConnected_4;
+    }
+
+
     /// <summary>
     /// Gets a pointer to the managed <c>Do_Abi_*</c> methods.
     /// </summary>

@@ -32,6 +32,86 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
     }
     public static unsafe partial class IPrintOptionDetailsImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_OptionId_0(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).OptionId);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ErrorText_3(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.HStringMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).ErrorText);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Value_6(void* thisPtr, void** value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Graphics.Printing.OptionDetails.IPrintOptionDetails>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IPrintOptionDetailsVftbl Vftbl;
+
+        static unsafe IPrintOptionDetailsImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_OptionId_0 = &Do_Abi_get_OptionId_0;
+            Vftbl.get_OptionType_1 = &Do_Abi_get_OptionType_1;
+            Vftbl.put_ErrorText_2 = &Do_Abi_put_ErrorText_2;
+            Vftbl.get_ErrorText_3 = &Do_Abi_get_ErrorText_3;
+            Vftbl.put_State_4 = &Do_Abi_put_State_4;
+            Vftbl.get_State_5 = &Do_Abi_get_State_5;
+            Vftbl.get_Value_6 = &Do_Abi_get_Value_6;
+            Vftbl.TrySetValue_7 = &Do_Abi_TrySetValue_7;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IPrintOptionDetailsVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_OptionId_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Graphics.Printing.OptionDetails.PrintOptionType*, int> get_OptionType_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_ErrorText_2;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_ErrorText_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Graphics.Printing.OptionDetails.PrintOptionStates, int> put_State_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Graphics.Printing.OptionDetails.PrintOptionStates*, int> get_State_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Value_6;
+            public delegate* unmanaged[MemberFunction]<void*, void*, bool*, int> TrySetValue_7;
+        }
+
+
         public static nint Vtable
         {
             [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
