@@ -126,10 +126,131 @@ namespace ABI.Windows.Gaming.Input
         private static ConditionalWeakTable<global::Windows.Gaming.Input.IGameController, EventRegistrationTokenTable_EventHandler_Windows_Gaming_Input_IGameController_Windows_Gaming_Input_Headset> headsetConnectedTokenTables;
         private static ConditionalWeakTable<global::Windows.Gaming.Input.IGameController, EventRegistrationTokenTable_EventHandler_Windows_Gaming_Input_IGameController_Windows_Gaming_Input_Headset> headsetDisconnectedTokenTables;
         private static ConditionalWeakTable<global::Windows.Gaming.Input.IGameController, EventRegistrationTokenTable_EventHandler_Windows_Gaming_Input_IGameController_Windows_System_UserChangedEventArgs> userChangedTokenTables;
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IGameControllerVftbl Vftbl;
+
+        static unsafe IGameControllerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.add_HeadsetConnected_0 = &Do_Abi_add_HeadsetConnected_0;
+            Vftbl.remove_HeadsetConnected_1 = &Do_Abi_remove_HeadsetConnected_1;
+            Vftbl.add_HeadsetDisconnected_2 = &Do_Abi_add_HeadsetDisconnected_2;
+            Vftbl.remove_HeadsetDisconnected_3 = &Do_Abi_remove_HeadsetDisconnected_3;
+            Vftbl.add_UserChanged_4 = &Do_Abi_add_UserChanged_4;
+            Vftbl.remove_UserChanged_5 = &Do_Abi_remove_UserChanged_5;
+            Vftbl.get_Headset_6 = &Do_Abi_get_Headset_6;
+            Vftbl.get_IsWireless_7 = &Do_Abi_get_IsWireless_7;
+            Vftbl.get_User_8 = &Do_Abi_get_User_8;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IGameControllerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_HeadsetConnected_0;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_HeadsetConnected_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_HeadsetDisconnected_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_HeadsetDisconnected_3;
+            public delegate* unmanaged[MemberFunction]<void*, void*, global::WindowsRuntime.InteropServices.EventRegistrationToken*, int> add_UserChanged_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::WindowsRuntime.InteropServices.EventRegistrationToken, int> remove_UserChanged_5;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_Headset_6;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsWireless_7;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_User_8;
+        }
+
         public static nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(ref Vftbl);
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_HeadsetConnected_0(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.IGameController>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = CreateHeadsetConnectedHandler(null, handler);
+                *token = _HeadsetConnected.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.HeadsetConnected += __handler;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_HeadsetDisconnected_2(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.IGameController>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = CreateHeadsetDisconnectedHandler(null, handler);
+                *token = _HeadsetDisconnected.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.HeadsetDisconnected += __handler;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_add_UserChanged_4(void* thisPtr, void* handler, global::WindowsRuntime.InteropServices.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                var __this = ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.IGameController>((ComWrappers.ComInterfaceDispatch*)thisPtr);
+                var __handler = CreateUserChangedHandler(null, handler);
+                *token = _UserChanged.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.UserChanged += __handler;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_Headset_6(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::ABI.Windows.Gaming.Input.HeadsetMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.IGameController>((ComWrappers.ComInterfaceDispatch*)thisPtr).Headset).DetachThisPtrUnsafe();
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static unsafe int Do_Abi_get_User_8(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = global::ABI.Windows.System.UserMarshaller.ConvertToUnmanaged(ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.IGameController>((ComWrappers.ComInterfaceDispatch*)thisPtr).User).DetachThisPtrUnsafe();
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+            return 0;
         }
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
         private static unsafe int Do_Abi_get_IsWireless_7(void* thisPtr, bool* value)
