@@ -1011,5 +1011,8 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Input.Inking.IPenAndInkSettings2</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Inking_IPenAndInkSettings2 = FromName("Windows.UI.Input.Inking.IPenAndInkSettings2");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Preview.Text.ITextInputServiceStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Preview_Text_ITextInputServiceStatics = FromName("Windows.UI.Input.Preview.Text.ITextInputServiceStatics");
     }
 }

@@ -201,7 +201,7 @@ namespace Windows.UI.Input.Preview.Text
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Text_ITextInputService => base.NativeObjectReference;
         
         private static WindowsRuntimeObjectReference _Windows_UI_Input_Preview_Text_ITextInputServiceStatics = null;
-        private static WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Text_ITextInputServiceStatics => _Windows_UI_Input_Preview_Text_ITextInputServiceStatics ?? (_Windows_UI_Input_Preview_Text_ITextInputServiceStatics = WindowsRuntimeObjectReference.GetActivationFactory("Windows.UI.Input.Preview.Text.TextInputService", typeof(global::WinRT.Interop.IModuleTextInputServiceStaticsMethods).GUID));
+        private static WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Preview_Text_ITextInputServiceStatics => _Windows_UI_Input_Preview_Text_ITextInputServiceStatics ?? (_Windows_UI_Input_Preview_Text_ITextInputServiceStatics = WindowsRuntimeObjectReference.GetActivationFactory("Windows.UI.Input.Preview.Text.TextInputService", global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Preview_Text_ITextInputServiceStatics));
         protected override bool HasUnwrappableNativeObjectReference => true;
         
         protected override bool IsOverridableInterface(in Guid iid) => false;
