@@ -1014,5 +1014,11 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Input.Preview.Text.ITextInputServiceStatics</c> (derived from the name).</summary>
         public static readonly global::System.Guid IID_Windows_UI_Input_Preview_Text_ITextInputServiceStatics = FromName("Windows.UI.Input.Preview.Text.ITextInputServiceStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Spatial.ISpatialPointerPoseStatics</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Spatial_ISpatialPointerPoseStatics = FromName("Windows.UI.Input.Spatial.ISpatialPointerPoseStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Input.Spatial.ISpatialPointerInteractionSourcePose2</c> (derived from the name).</summary>
+        public static readonly global::System.Guid IID_Windows_UI_Input_Spatial_ISpatialPointerInteractionSourcePose2 = FromName("Windows.UI.Input.Spatial.ISpatialPointerInteractionSourcePose2");
     }
 }

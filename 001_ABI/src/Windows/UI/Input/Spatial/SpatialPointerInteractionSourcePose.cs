@@ -34,6 +34,13 @@ namespace Windows.UI.Input.Spatial
         /// CreateSpatialPointerInteractionSourcePose2Reference gives.
         /// </summary>
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference ISpatialPointerInteractionSourcePose2 => spatialPointerInteractionSourcePose2Reference ?? CreateSpatialPointerInteractionSourcePose2Reference();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateSpatialPointerInteractionSourcePose2Reference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref spatialPointerInteractionSourcePose2Reference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialPointerInteractionSourcePose2), null);
+            return spatialPointerInteractionSourcePose2Reference;
+        }
         internal SpatialPointerInteractionSourcePose(WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) { }
         protected override bool HasUnwrappableNativeObjectReference => true;
         protected override bool IsOverridableInterface(in Guid iid) => false;

@@ -53,7 +53,7 @@ namespace Windows.UI.Input.Spatial
         /// Static, so one factory reference serves every caller. It is requested by runtime class
         /// name on the first call to TryGetAtTimestamp and kept in the backing field after that.
         /// </summary>
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialPointerPoseStatics => field ??= GetActivationFactory("Windows.UI.Input.Spatial.SpatialPointerPose");
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Input_Spatial_ISpatialPointerPoseStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Input.Spatial.SpatialPointerPose", in global::ABI.InterfaceIIDs.IID_Windows_UI_Input_Spatial_ISpatialPointerPoseStatics);
         internal SpatialPointerPose(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference) {}
         /// <summary>
         /// The result is nullable, so check it before use. The coordinate system and timestamp are

@@ -122,6 +122,43 @@ namespace ABI.Windows.UI.Input.Inking
 
     public static partial class IInkPointFactoryImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CreateInkPoint_0(void* thisPtr, global::Windows.Foundation.Point position, float pressure, void** result)
+        {
+            *result = default;
+            try
+            {
+                global::Windows.UI.Input.Inking.IInkPointFactory __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPointFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *result = global::ABI.Windows.UI.Input.Inking.InkPointMarshaller.ConvertToUnmanaged(__this.CreateInkPoint(position, pressure)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IInkPointFactoryVftbl Vftbl;
+
+        static unsafe IInkPointFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateInkPoint_0 = &Do_Abi_CreateInkPoint_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IInkPointFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.Foundation.Point, float, void**, int> CreateInkPoint_0;
+        }
+
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -163,6 +200,43 @@ namespace ABI.Windows.UI.Input.Inking
 
     public static partial class IInkPresenterRulerFactoryImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_Create_0(void* thisPtr, void* inkPresenter, void** result)
+        {
+            *result = default;
+            try
+            {
+                global::Windows.UI.Input.Inking.IInkPresenterRulerFactory __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterRulerFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *result = global::ABI.Windows.UI.Input.Inking.InkPresenterRulerMarshaller.ConvertToUnmanaged(__this.Create(global::ABI.Windows.UI.Input.Inking.InkPresenterMarshaller.ConvertToManaged(inkPresenter))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IInkPresenterRulerFactoryVftbl Vftbl;
+
+        static unsafe IInkPresenterRulerFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Create_0 = &Do_Abi_Create_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IInkPresenterRulerFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> Create_0;
+        }
+
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -267,6 +341,91 @@ namespace ABI.Windows.UI.Input.Inking
 
     public static partial class IInkPresenterStencilImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_BackgroundColor_3(void* thisPtr, global::Windows.UI.Color* value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.UI.Input.Inking.IInkPresenterStencil __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *value = __this.BackgroundColor;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_ForegroundColor_5(void* thisPtr, global::Windows.UI.Color* value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.UI.Input.Inking.IInkPresenterStencil __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *value = __this.ForegroundColor;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_get_Transform_7(void* thisPtr, global::System.Numerics.Matrix3x2* value)
+        {
+            *value = default;
+            try
+            {
+                global::Windows.UI.Input.Inking.IInkPresenterStencil __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.IInkPresenterStencil>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+                *value = __this.Transform;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IInkPresenterStencilVftbl Vftbl;
+
+        static unsafe IInkPresenterStencilImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_Kind_0 = &Do_Abi_get_Kind_0;
+            Vftbl.get_IsVisible_1 = &Do_Abi_get_IsVisible_1;
+            Vftbl.put_IsVisible_2 = &Do_Abi_put_IsVisible_2;
+            Vftbl.get_BackgroundColor_3 = &Do_Abi_get_BackgroundColor_3;
+            Vftbl.put_BackgroundColor_4 = &Do_Abi_put_BackgroundColor_4;
+            Vftbl.get_ForegroundColor_5 = &Do_Abi_get_ForegroundColor_5;
+            Vftbl.put_ForegroundColor_6 = &Do_Abi_put_ForegroundColor_6;
+            Vftbl.get_Transform_7 = &Do_Abi_get_Transform_7;
+            Vftbl.put_Transform_8 = &Do_Abi_put_Transform_8;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IInkPresenterStencilVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Input.Inking.InkPresenterStencilKind*, int> get_Kind_0;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsVisible_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_IsVisible_2;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Color*, int> get_BackgroundColor_3;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Color, int> put_BackgroundColor_4;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Color*, int> get_ForegroundColor_5;
+            public delegate* unmanaged[MemberFunction]<void*, global::Windows.UI.Color, int> put_ForegroundColor_6;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Numerics.Matrix3x2*, int> get_Transform_7;
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Numerics.Matrix3x2, int> put_Transform_8;
+        }
+
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

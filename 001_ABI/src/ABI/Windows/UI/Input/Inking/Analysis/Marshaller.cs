@@ -127,6 +127,43 @@ public static class IInkAnalyzerFactoryMarshaller
 
 public static unsafe partial class IInkAnalyzerFactoryImpl
 {
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+    private static unsafe int Do_Abi_CreateAnalyzer_0(void* thisPtr, void** result)
+    {
+        *result = default;
+        try
+        {
+            global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory __this = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Input.Inking.Analysis.IInkAnalyzerFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr);
+            *result = global::ABI.Windows.UI.Input.Inking.Analysis.InkAnalyzerMarshaller.ConvertToUnmanaged(__this.CreateAnalyzer()).DetachThisPtrUnsafe();
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+        }
+    }
+    [global::System.Runtime.CompilerServices.FixedAddressValueType]
+    private static IInkAnalyzerFactoryVftbl Vftbl;
+
+    static unsafe IInkAnalyzerFactoryImpl()
+    {
+        *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+        Vftbl.CreateAnalyzer_0 = &Do_Abi_CreateAnalyzer_0;
+    }
+
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    private unsafe struct IInkAnalyzerFactoryVftbl
+    {
+        public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+        public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+        public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+        public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+        public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+        public delegate* unmanaged[MemberFunction]<void*, void**, int> CreateAnalyzer_0;
+    }
+
+
     public static nint Vtable
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
