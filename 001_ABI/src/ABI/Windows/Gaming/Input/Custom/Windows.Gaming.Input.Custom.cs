@@ -19,6 +19,47 @@ namespace ABI.Windows.Gaming.Input.Custom
 {
     public static unsafe partial class ICustomGameControllerFactoryImpl
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction) })]
+        private static unsafe int Do_Abi_CreateGameController_0(void* thisPtr, void* provider, void** value)
+        {
+            *value = default;
+            try
+            {
+                object __value = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).CreateGameController(global::ABI.Windows.Gaming.Input.Custom.IGameControllerProviderMarshaller.ConvertToManaged(provider));
+                *value = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToUnmanaged(__value).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ICustomGameControllerFactoryVftbl Vftbl;
+
+        static unsafe ICustomGameControllerFactoryImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.CreateGameController_0 = &Do_Abi_CreateGameController_0;
+            Vftbl.OnGameControllerAdded_1 = &Do_Abi_OnGameControllerAdded_1;
+            Vftbl.OnGameControllerRemoved_2 = &Do_Abi_OnGameControllerRemoved_2;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ICustomGameControllerFactoryVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void**, int> CreateGameController_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnGameControllerAdded_1;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> OnGameControllerRemoved_2;
+        }
+
+
         /// <summary>
         /// The managed projection vtable for <see cref="global::Windows.Gaming.Input.Custom.ICustomGameControllerFactory"/>.
         /// </summary>
@@ -505,5 +546,133 @@ namespace ABI.Windows.Gaming.Input.Custom
 {
     internal sealed class HidGameControllerProviderComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
     {
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class GipFirmwareUpdateStatusInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static GipFirmwareUpdateStatusInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.Custom.GipFirmwareUpdateStatus));
+            Entries.IReferenceValue.Vtable = GipFirmwareUpdateStatusImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.Custom.GipMessageClass (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class GipMessageClassInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static GipMessageClassInterfaceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.Custom.GipMessageClass));
+            Entries.IReferenceValue.Vtable = GipMessageClassImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.Custom.XusbDeviceSubtype (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class XusbDeviceSubtypeReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static XusbDeviceSubtypeReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.Custom.XusbDeviceSubtype));
+            Entries.IReferenceValue.Vtable = XusbDeviceSubtypeBoxVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+}
+// Stand-in: the interface entries of a boxed Windows.Gaming.Input.Custom.XusbDeviceType (IReference`1 and the runtime's own interfaces), as its marshaller attribute reads them.
+
+namespace ABI.Windows.Gaming.Input.Custom
+{
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsRuntime.InteropServices;
+    internal static class XusbDeviceTypeReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static ReferenceInterfaceEntries Entries;
+
+        static XusbDeviceTypeReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeTypeSignature.GetReferenceIID(typeof(global::Windows.Gaming.Input.Custom.XusbDeviceType));
+            Entries.IReferenceValue.Vtable = XusbDeviceTypeBoxVtable.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
     }
 }
