@@ -284,7 +284,7 @@ namespace Windows.UI.Input.Inking.Core
         }
     }
 }
-// Stand-in: the runtime class as its callers name it (marshalled through ABI.Windows.UI.Input.Inking.Core.CoreWetStrokeUpdateSourceMarshaller); no member yet.
+// The runtime class as its callers name it (marshalled through ABI.Windows.UI.Input.Inking.Core.CoreWetStrokeUpdateSourceMarshaller); they use no member of it.
 namespace Windows.UI.Input.Inking.Core
 {
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Input.Inking.Core.CoreWetStrokeUpdateSource")]
