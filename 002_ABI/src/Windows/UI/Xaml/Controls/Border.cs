@@ -111,7 +111,7 @@ namespace Windows.UI.Xaml.Controls
             set => global::ABI.Windows.UI.Xaml.Controls.IBorder2Methods.BackgroundSizing(_objRef_Windows_UI_Xaml_Controls_IBorder2, value);
         }
 
-        public global::Windows.UI.Xaml.Media.Animation.BrushTransition BackgroundTransition
+        public global::Windows.UI.Xaml.BrushTransition BackgroundTransition
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IBorder2Methods.BackgroundTransition(_objRef_Windows_UI_Xaml_Controls_IBorder2);
             set => global::ABI.Windows.UI.Xaml.Controls.IBorder2Methods.BackgroundTransition(_objRef_Windows_UI_Xaml_Controls_IBorder2, value);

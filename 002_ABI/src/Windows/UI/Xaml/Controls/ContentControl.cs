@@ -47,7 +47,7 @@ namespace Windows.UI.Xaml.Controls
 
         protected ContentControl(
             global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback,
-            in System.Guid iid,
+            in global::System.Guid iid,
             global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType,
             global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
         {
@@ -55,7 +55,7 @@ namespace Windows.UI.Xaml.Controls
 
         protected ContentControl(
             global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback,
-            in System.Guid iid,
+            in global::System.Guid iid,
             global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType,
             global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, in iid, marshalingType, additionalParameters)
         {

@@ -8,12 +8,12 @@ namespace Windows.UI.Xaml.Controls
     [global::ABI.Windows.UI.Xaml.Controls.ContentPresenterComWrappersMarshallerAttribute]
     public partial class ContentPresenter : global::Windows.UI.Xaml.FrameworkElement, global::Windows.UI.Xaml.Controls.IContentPresenterOverrides, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Controls.IContentPresenterOverrides>
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter { get => field ?? InitializeObjectReferenceInstance(ref field); init; }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter2 => field ?? InitializeObjectReferenceForInterface(ref field, _objRef_Windows_UI_Xaml_Controls_IContentPresenter, global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenter2);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter3 => field ?? InitializeObjectReferenceForInterface(ref field, _objRef_Windows_UI_Xaml_Controls_IContentPresenter, global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenter3);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter4 => field ?? InitializeObjectReferenceForInterface(ref field, _objRef_Windows_UI_Xaml_Controls_IContentPresenter, global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenter4);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter5 => field ?? InitializeObjectReferenceForInterface(ref field, _objRef_Windows_UI_Xaml_Controls_IContentPresenter, global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenter5);
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenterOverrides => field ?? InitializeObjectReferenceForInterface(ref field, _objRef_Windows_UI_Xaml_Controls_IContentPresenter, global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenterOverrides);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter { get => field ??= _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter(); init => field = value; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter2 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter2();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter3 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter3();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter4 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter4();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenter5 => field ??= _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter5();
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenterOverrides => field ??= _get_objRef_Windows_UI_Xaml_Controls_IContentPresenterOverrides();
 
         protected internal ContentPresenter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -126,7 +126,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter5Methods.BackgroundSizing(_objRef_Windows_UI_Xaml_Controls_IContentPresenter5);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter5Methods.BackgroundSizing(_objRef_Windows_UI_Xaml_Controls_IContentPresenter5, value);
         }
-        public global::Windows.UI.Xaml.Media.Animation.BrushTransition BackgroundTransition
+        public global::Windows.UI.Xaml.BrushTransition BackgroundTransition
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter5Methods.BackgroundTransition(_objRef_Windows_UI_Xaml_Controls_IContentPresenter5);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter5Methods.BackgroundTransition(_objRef_Windows_UI_Xaml_Controls_IContentPresenter5, value);
@@ -216,7 +216,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.LineHeight(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.LineHeight(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4, value);
         }
-        public global::Windows.UI.Xaml.Controls.LineStackingStrategy LineStackingStrategy
+        public global::Windows.UI.Xaml.LineStackingStrategy LineStackingStrategy
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.LineStackingStrategy(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.LineStackingStrategy(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4, value);
@@ -226,7 +226,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.MaxLines(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.MaxLines(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4, value);
         }
-        public global::Windows.UI.Xaml.Controls.OpticalMarginAlignment OpticalMarginAlignment
+        public global::Windows.UI.Xaml.OpticalMarginAlignment OpticalMarginAlignment
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter2Methods.OpticalMarginAlignment(_objRef_Windows_UI_Xaml_Controls_IContentPresenter2);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter2Methods.OpticalMarginAlignment(_objRef_Windows_UI_Xaml_Controls_IContentPresenter2, value);
@@ -236,7 +236,7 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.Padding(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.Padding(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4, value);
         }
-        public global::Windows.UI.Xaml.Controls.TextLineBounds TextLineBounds
+        public global::Windows.UI.Xaml.TextLineBounds TextLineBounds
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter2Methods.TextLineBounds(_objRef_Windows_UI_Xaml_Controls_IContentPresenter2);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter2Methods.TextLineBounds(_objRef_Windows_UI_Xaml_Controls_IContentPresenter2, value);
@@ -250,6 +250,36 @@ namespace Windows.UI.Xaml.Controls
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.VerticalContentAlignment(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4);
             set => global::ABI.Windows.UI.Xaml.Controls.IContentPresenter4Methods.VerticalContentAlignment(_objRef_Windows_UI_Xaml_Controls_IContentPresenter4, value);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IContentPresenter).GUID);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter2()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenter2);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter3()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenter3);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter4()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenter4);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IContentPresenter5()
+        {
+            return NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenter5);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IContentPresenterOverrides()
+        {
+            return GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IContentPresenterOverrides).TypeHandle);
         }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IContentPresenterStatics4 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ContentPresenter", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IContentPresenterStatics4);

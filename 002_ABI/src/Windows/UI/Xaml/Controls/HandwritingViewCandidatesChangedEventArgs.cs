@@ -8,7 +8,7 @@ namespace Windows.UI.Xaml.Controls
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.HandwritingViewCandidatesChangedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 720896u)]
-    [global::ABI.Windows.UI.Xaml.Controls.HandwritingViewCandidatesChangedEventArgsMarshaller2]
+    [global::ABI.Windows.UI.Xaml.Controls.HandwritingViewCandidatesChangedEventArgsComWrappersMarshaller]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.IHandwritingViewCandidatesChangedEventArgs))]
     public sealed class HandwritingViewCandidatesChangedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

@@ -307,3 +307,15 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IHubStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Hub", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IHubStatics);
     }
 }
+namespace Windows.UI.Xaml.Controls
+{
+    // Written from its callers (the classes whose events it types, and HubSectionHeaderClickEventHandlerImpl, whose Invoke gives the parameters); the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    /// <summary>
+    /// Represents the method that will handle the SectionHeaderClick event.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("C0248FAB-716A-58CA-A4D9-FCB52724DE75")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Controls.HubSectionHeaderClickEventHandlerComWrappersMarshaller]
+    public delegate void HubSectionHeaderClickEventHandler(global::System.Object sender, global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventArgs e);
+}

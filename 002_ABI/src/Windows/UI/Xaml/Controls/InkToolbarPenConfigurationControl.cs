@@ -17,7 +17,6 @@ using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using WindowsRuntime;
-using WindowsRuntime.Xaml;
 using WindowsRuntime.InteropServices;
 
 #pragma warning disable CS0169
@@ -32,8 +31,8 @@ namespace Windows.UI.Xaml.Controls
     public class InkToolbarPenConfigurationControl :
         global::Windows.UI.Xaml.Controls.Control
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControl { get => field ??= GetDefaultReference<global::ABI.Windows.UI.Xaml.Controls.IInkToolbarPenConfigurationControl.Vftbl>(); init => field = value; }
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl", typeof(global::ABI.Windows.UI.Xaml.Controls.IInkToolbarPenConfigurationControlStatics.Vftbl).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControl { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarPenConfigurationControl).GUID); init => field = value; }
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControlStatics);
         /// <summary>Initializes a new instance of the <see cref="InkToolbarPenConfigurationControl"/> class.</summary>
         public InkToolbarPenConfigurationControl() : base(default)
         {

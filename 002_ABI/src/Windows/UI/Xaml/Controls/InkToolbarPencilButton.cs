@@ -17,7 +17,6 @@ using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using WindowsRuntime;
-using WindowsRuntime.Xaml;
 using WindowsRuntime.InteropServices;
 
 #pragma warning disable CS0169
@@ -32,8 +31,8 @@ namespace Windows.UI.Xaml.Controls
     public class InkToolbarPencilButton :
         global::Windows.UI.Xaml.Controls.InkToolbarPenButton
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButton { get => field ??= GetDefaultReference<global::ABI.Windows.UI.Xaml.Controls.IInkToolbarPencilButton.Vftbl>(); init => field = value; }
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButtonFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPencilButton", typeof(global::ABI.Windows.UI.Xaml.Controls.IInkToolbarPencilButtonFactory.Vftbl).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButton { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarPencilButton).GUID); init => field = value; }
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButtonFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPencilButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarPencilButtonFactory);
         /// <summary>Initializes a new instance of the <see cref="InkToolbarPencilButton"/> class.</summary>
         public InkToolbarPencilButton() : base(default)
         {

@@ -17,7 +17,6 @@ using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using WindowsRuntime;
-using WindowsRuntime.Xaml;
 using WindowsRuntime.InteropServices;
 
 #pragma warning disable CS0169
@@ -32,8 +31,8 @@ namespace Windows.UI.Xaml.Controls
     public class InkToolbarRulerButton :
         global::Windows.UI.Xaml.Controls.InkToolbarToggleButton
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarRulerButton { get => field ??= GetDefaultReference<global::ABI.Windows.UI.Xaml.Controls.IInkToolbarRulerButton.Vftbl>(); init => field = value; }
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarRulerButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarRulerButton", typeof(global::ABI.Windows.UI.Xaml.Controls.IInkToolbarRulerButtonStatics.Vftbl).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarRulerButton { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarRulerButton).GUID); init => field = value; }
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarRulerButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarRulerButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarRulerButtonStatics);
         /// <summary>Initializes a new instance of the <see cref="InkToolbarRulerButton"/> class.</summary>
         public InkToolbarRulerButton() : base(default)
         {

@@ -17,7 +17,6 @@ using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using WindowsRuntime;
-using WindowsRuntime.Xaml;
 using WindowsRuntime.InteropServices;
 
 #pragma warning disable CS0169
@@ -32,8 +31,8 @@ namespace Windows.UI.Xaml.Controls
     public class InkToolbarStencilButton :
         global::Windows.UI.Xaml.Controls.InkToolbarMenuButton
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStencilButton { get => field ??= GetDefaultReference<global::ABI.Windows.UI.Xaml.Controls.IInkToolbarStencilButton.Vftbl>(); init => field = value; }
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStencilButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarStencilButton", typeof(global::ABI.Windows.UI.Xaml.Controls.IInkToolbarStencilButtonStatics.Vftbl).GUID);
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStencilButton { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarStencilButton).GUID); init => field = value; }
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStencilButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarStencilButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarStencilButtonStatics);
         /// <summary>Initializes a new instance of the <see cref="InkToolbarStencilButton"/> class.</summary>
         public InkToolbarStencilButton() : base(default)
         {

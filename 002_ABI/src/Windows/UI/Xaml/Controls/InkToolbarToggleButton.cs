@@ -17,7 +17,6 @@ using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using WindowsRuntime;
-using WindowsRuntime.Xaml;
 using WindowsRuntime.InteropServices;
 
 #pragma warning disable CS0169
@@ -32,7 +31,7 @@ namespace Windows.UI.Xaml.Controls
     public class InkToolbarToggleButton :
         global::Windows.UI.Xaml.Controls.CheckBox
     {
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarToggleButton { get => field ??= GetDefaultReference<global::ABI.Windows.UI.Xaml.Controls.IInkToolbarToggleButton.Vftbl>(); init => field = value; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarToggleButton { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarToggleButton).GUID); init => field = value; }
 
         protected internal InkToolbarToggleButton(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {

@@ -774,3 +774,56 @@ namespace Windows.UI.Xaml.Controls
     [global::System.Runtime.InteropServices.GuidAttribute("3DF6D14E-E18A-4A75-9395-627C5F3CD489")]
     public delegate void ItemClickEventHandler(object sender, global::Windows.UI.Xaml.Controls.ItemClickEventArgs e);
 }
+namespace Windows.UI.Xaml.Controls
+{
+    // Written from its callers (OrientedVirtualizingPanel and CarouselPanel, which derive from it, and VirtualizingPanelMarshaller), with only what they use: the constructors a derived class calls and the default interface the marshaller passes.
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Controls.VirtualizingPanel")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Controls.VirtualizingPanelComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Controls.IVirtualizingPanel))]
+    public partial class VirtualizingPanel : global::Windows.UI.Xaml.Controls.Panel
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IVirtualizingPanel
+        {
+            get => field ??= _get_objRef_Windows_UI_Xaml_Controls_IVirtualizingPanel();
+            init => field = value;
+        }
+
+        protected internal VirtualizingPanel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+            if (GetType() == typeof(global::Windows.UI.Xaml.Controls.VirtualizingPanel))
+            {
+                _objRef_Windows_UI_Xaml_Controls_IVirtualizingPanel = NativeObjectReference;
+            }
+        }
+
+        protected VirtualizingPanel(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedComposed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, iid, marshalingType)
+        {
+        }
+
+        protected VirtualizingPanel(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference activationFactoryObjectReference, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType) : base(_, activationFactoryObjectReference, iid, marshalingType)
+        {
+        }
+
+        protected VirtualizingPanel(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected VirtualizingPanel(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedSealed activationFactoryCallback, in global::System.Guid iid, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType marshalingType, global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters) : base(activationFactoryCallback, iid, marshalingType, additionalParameters)
+        {
+        }
+
+        protected override bool HasUnwrappableNativeObjectReference => GetType() == typeof(global::Windows.UI.Xaml.Controls.VirtualizingPanel);
+
+        internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface()
+        {
+            return _objRef_Windows_UI_Xaml_Controls_IVirtualizingPanel.AsValue();
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IVirtualizingPanel()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IVirtualizingPanel).GUID);
+        }
+    }
+}

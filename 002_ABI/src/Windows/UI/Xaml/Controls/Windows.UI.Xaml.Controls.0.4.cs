@@ -128,7 +128,7 @@ namespace Windows.UI.Xaml.Controls
         }
 
         /// <inheritdoc cref="global::Windows.UI.Xaml.Controls.IGroupStyle.HeaderTemplateSelector"/>
-        public global::Windows.UI.Xaml.DataTemplateSelector HeaderTemplateSelector
+        public global::Windows.UI.Xaml.Controls.DataTemplateSelector HeaderTemplateSelector
         {
             get => global::ABI.Windows.UI.Xaml.Controls.IGroupStyleMethods.HeaderTemplateSelector(_objRef_Windows_UI_Xaml_Controls_IGroupStyle);
             set => global::ABI.Windows.UI.Xaml.Controls.IGroupStyleMethods.HeaderTemplateSelector(_objRef_Windows_UI_Xaml_Controls_IGroupStyle, value);
@@ -328,3 +328,14 @@ namespace Windows.UI.Xaml.Controls
 #pragma warning restore 0169
 #pragma warning restore 0649
 #pragma warning restore 8305
+namespace Windows.UI.Xaml.Controls
+{
+    // Written from its callers (GroupStyleSelector, which implements it, and IGroupStyleSelectorOverridesMethods); the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("08891E61-544B-5EC4-878D-4CEF4871A4FE")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IGroupStyleSelectorOverrides
+    {
+        global::Windows.UI.Xaml.Controls.GroupStyle SelectGroupStyleCore(object group, uint level);
+    }
+}

@@ -4,7 +4,7 @@ namespace Windows.UI.Xaml.Controls
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.StackPanel")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.UI.Xaml.Controls.StackPanelComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.UI.Xaml.Controls.IStackPanel))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Controls.IStackPanel))]
     public partial class StackPanel : global::Windows.UI.Xaml.Controls.Panel, global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo>, global::Windows.UI.Xaml.Controls.IInsertionPanel, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Controls.IInsertionPanel>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _stackPanelObjectReference;
@@ -199,8 +199,8 @@ namespace Windows.UI.Xaml.Controls
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.StyleSelector")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.UI.Xaml.Controls.StyleSelectorComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.UI.Xaml.Controls.IStyleSelector))]
-    public partial class StyleSelector : global::WindowsRuntime.WindowsRuntimeObject, global::ABI.Windows.UI.Xaml.Controls.IStyleSelectorOverrides, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::ABI.Windows.UI.Xaml.Controls.IStyleSelectorOverrides>
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Controls.IStyleSelector))]
+    public partial class StyleSelector : global::WindowsRuntime.WindowsRuntimeObject, global::Windows.UI.Xaml.Controls.IStyleSelectorOverrides, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Controls.IStyleSelectorOverrides>
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _styleSelectorObjectReference;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _styleSelectorOverridesObjectReference;
@@ -252,10 +252,10 @@ namespace Windows.UI.Xaml.Controls
 
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_IStyleSelector.AsValue();
         public global::Windows.UI.Xaml.Style SelectStyle(object item, global::Windows.UI.Xaml.DependencyObject container) => ABI.Windows.UI.Xaml.Controls.IStyleSelectorMethods.SelectStyle(_objRef_Windows_UI_Xaml_Controls_IStyleSelector, item, container);
-        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::ABI.Windows.UI.Xaml.Controls.IStyleSelectorOverrides>.GetInterface() => _objRef_Windows_UI_Xaml_Controls_IStyleSelectorOverrides.AsValue();
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::Windows.UI.Xaml.Controls.IStyleSelectorOverrides>.GetInterface() => _objRef_Windows_UI_Xaml_Controls_IStyleSelectorOverrides.AsValue();
 
         protected virtual global::Windows.UI.Xaml.Style SelectStyleCore(object item, global::Windows.UI.Xaml.DependencyObject container) => ABI.Windows.UI.Xaml.Controls.IStyleSelectorOverridesMethods.SelectStyleCore(_objRef_Windows_UI_Xaml_Controls_IStyleSelectorOverrides, item, container);
-        global::Windows.UI.Xaml.Style global::ABI.Windows.UI.Xaml.Controls.IStyleSelectorOverrides.SelectStyleCore(object item, global::Windows.UI.Xaml.DependencyObject container) => SelectStyleCore(item, container);
+        global::Windows.UI.Xaml.Style global::Windows.UI.Xaml.Controls.IStyleSelectorOverrides.SelectStyleCore(object item, global::Windows.UI.Xaml.DependencyObject container) => SelectStyleCore(item, container);
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference gdx()
@@ -276,7 +276,7 @@ namespace Windows.UI.Xaml.Controls
     [global::WindowsRuntime.WindowsRuntimeClassNameAttribute("Windows.UI.Xaml.Controls.SwapChainBackgroundPanel")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.UI.Xaml.Controls.SwapChainBackgroundPanelComWrappersMarshallerAttribute]
-    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::ABI.Windows.UI.Xaml.Controls.ISwapChainBackgroundPanel))]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Controls.ISwapChainBackgroundPanel))]
     public partial class SwapChainBackgroundPanel : global::Windows.UI.Xaml.Controls.Grid
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _swapChainBackgroundPanelObjectReference;

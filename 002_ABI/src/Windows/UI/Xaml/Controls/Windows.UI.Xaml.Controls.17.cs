@@ -492,3 +492,15 @@ namespace Windows.UI.Xaml.Controls
         event global::System.EventHandler<global::Windows.UI.Xaml.Controls.PickerFlyout, global::Windows.UI.Xaml.Controls.PickerConfirmedEventArgs> Confirmed;
     }
 }
+namespace Windows.UI.Xaml.Controls
+{
+    // Written from its callers (the classes whose events it types, and ContextMenuOpeningEventHandlerImpl, whose Invoke gives the parameters); the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    /// <summary>
+    /// Represents the method that will handle the ContextMenuOpening event.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("5B75D69D-6C4F-5687-AEE6-1951F134B057")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Controls.ContextMenuOpeningEventHandlerComWrappersMarshaller]
+    public delegate void ContextMenuOpeningEventHandler(global::System.Object sender, global::Windows.UI.Xaml.Controls.ContextMenuEventArgs e);
+}

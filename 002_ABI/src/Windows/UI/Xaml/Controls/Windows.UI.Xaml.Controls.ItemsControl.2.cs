@@ -15,11 +15,11 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>
         /// Caches the native object reference to the default interface for the runtime class.
         /// </summary>
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControl { get => field ??= ((global::System.Func<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>)(() => global::WindowsRuntime.InteropServices.WindowsRuntimeObject.GetObjectReferenceForType(((global::System.Func<global::System.Type>)(() => typeof(ItemsControl)))(), typeof(global::Windows.UI.Xaml.Controls.IItemsControl).GUID)))(); init => field = value; }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControl2 { get => field ??= ((global::System.Func<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>)(() => global::WindowsRuntime.InteropServices.WindowsRuntimeObject.GetObjectReferenceForType(((global::System.Func<global::System.Type>)(() => typeof(ItemsControl)))(), typeof(global::Windows.UI.Xaml.Controls.IItemsControl2).GUID)))(); }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControl3 { get => field ??= ((global::System.Func<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>)(() => global::WindowsRuntime.InteropServices.WindowsRuntimeObject.GetObjectReferenceForType(((global::System.Func<global::System.Type>)(() => typeof(ItemsControl)))(), typeof(global::Windows.UI.Xaml.Controls.IItemsControl3).GUID)))(); }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControlOverrides { get => field ??= ((global::System.Func<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>)(() => global::WindowsRuntime.InteropServices.WindowsRuntimeObject.GetObjectReferenceForType(((global::System.Func<global::System.Type>)(() => typeof(ItemsControl)))(), typeof(global::Windows.UI.Xaml.Controls.IItemsControlOverrides).GUID)))(); }
-        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemContainerMapping { get => field ??= ((global::System.Func<global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference>)(() => global::WindowsRuntime.InteropServices.WindowsRuntimeObject.GetObjectReferenceForType(((global::System.Func<global::System.Type>)(() => typeof(ItemsControl)))(), typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).GUID)))(); }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControl { get => field ??= _get_objRef_Windows_UI_Xaml_Controls_IItemsControl(); init => field = value; }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControl2 { get => field ??= _get_objRef_Windows_UI_Xaml_Controls_IItemsControl2(); }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControl3 { get => field ??= _get_objRef_Windows_UI_Xaml_Controls_IItemsControl3(); }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControlOverrides { get => field ??= _get_objRef_Windows_UI_Xaml_Controls_IItemsControlOverrides(); }
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemContainerMapping { get => field ??= _get_objRef_Windows_UI_Xaml_Controls_IItemContainerMapping(); }
         /// <inheritdoc cref="global::Windows.UI.Xaml.Controls.Control.Control(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference)" />
         protected internal ItemsControl(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
         {
@@ -91,6 +91,31 @@ namespace Windows.UI.Xaml.Controls
 
         /// <inheritdoc />
         protected override bool IsOverridableInterface(in global::System.Guid iid) => global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsControlOverrides == iid ? true : base.IsOverridableInterface(in iid);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IItemsControl()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IItemsControl).GUID);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IItemsControl2()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IItemsControl2).GUID);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IItemsControl3()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IItemsControl3).GUID);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IItemsControlOverrides()
+        {
+            return GetObjectReferenceForInterface(typeof(global::Windows.UI.Xaml.Controls.IItemsControlOverrides).TypeHandle);
+        }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _get_objRef_Windows_UI_Xaml_Controls_IItemContainerMapping()
+        {
+            return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IItemContainerMapping).GUID);
+        }
 
         /// <summary>
         /// Returns a pointer to the default interface of the runtime class represented by the current instance.
@@ -318,5 +343,19 @@ namespace Windows.UI.Xaml.Controls
         public object ItemsSource { get => IItemsControlMethods.ItemsSource(_objRef_Windows_UI_Xaml_Controls_IItemsControl); set => IItemsControlMethods.ItemsSource(_objRef_Windows_UI_Xaml_Controls_IItemsControl, value); }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IItemsControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ItemsControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IItemsControlStatics);
+    }
+}
+namespace Windows.UI.Xaml.Controls
+{
+    // Written from its callers (ItemsControl, which implements it, and IItemContainerMappingCastable/IItemContainerMappingImpl), members in the order of the Castable (IndexFromContainer at the Impl's slot 2); the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("F5A84086-31E9-50A8-B82B-582FD4CCB6E2")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IItemContainerMapping
+    {
+        object ItemFromContainer(global::Windows.UI.Xaml.DependencyObject container);
+        global::Windows.UI.Xaml.DependencyObject ContainerFromItem(object item);
+        int IndexFromContainer(global::Windows.UI.Xaml.DependencyObject container);
+        global::Windows.UI.Xaml.DependencyObject ContainerFromIndex(int index);
     }
 }

@@ -746,3 +746,15 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IListViewBaseStatics5 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.ListViewBase", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IListViewBaseStatics5);
     }
 }
+namespace Windows.UI.Xaml.Controls
+{
+    // Written from its callers (the classes whose events it types, and DragItemsStartingEventHandlerImpl, whose Invoke gives the parameters); the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    /// <summary>
+    /// Represents the method that will handle the DragItemsStarting event.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("62674B36-8F63-580C-BFA5-AE0D3C5FFFB1")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::ABI.Windows.UI.Xaml.Controls.DragItemsStartingEventHandlerComWrappersMarshaller]
+    public delegate void DragItemsStartingEventHandler(global::System.Object sender, global::Windows.UI.Xaml.Controls.DragItemsStartingEventArgs e);
+}

@@ -1,0 +1,22 @@
+namespace ABI
+{
+    internal static partial class InterfaceIIDs
+    {
+        // The Controls interfaces the code names by IID and nothing declares: a GUID derived from the runtime name.
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbarPenConfigurationControlStatics</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControlStatics = FromName("Windows.UI.Xaml.Controls.IInkToolbarPenConfigurationControlStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbarPencilButtonFactory</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarPencilButtonFactory = FromName("Windows.UI.Xaml.Controls.IInkToolbarPencilButtonFactory");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbarRulerButtonStatics</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarRulerButtonStatics = FromName("Windows.UI.Xaml.Controls.IInkToolbarRulerButtonStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbarStencilButtonStatics</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarStencilButtonStatics = FromName("Windows.UI.Xaml.Controls.IInkToolbarStencilButtonStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbarToolButtonStatics</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarToolButtonStatics = FromName("Windows.UI.Xaml.Controls.IInkToolbarToolButtonStatics");
+    }
+}

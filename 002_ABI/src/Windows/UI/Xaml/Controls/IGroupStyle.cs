@@ -1,0 +1,10 @@
+// Written from its callers (the class that names it as its default interface); the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("EE52DEC9-4A82-5840-8F65-A61D53EB254F")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IGroupStyle
+    {
+    }
+}

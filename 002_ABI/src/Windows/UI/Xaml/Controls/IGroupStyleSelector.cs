@@ -1,0 +1,10 @@
+// Written from its callers (the class that names it as its default interface); the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("66397DB6-8786-5C9E-B248-A8CF8C2DD238")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal interface IGroupStyleSelector
+    {
+    }
+}
