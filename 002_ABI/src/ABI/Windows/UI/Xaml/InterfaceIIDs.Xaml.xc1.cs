@@ -18,5 +18,23 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IInkToolbarToolButtonStatics</c> (derived from the name).</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IInkToolbarToolButtonStatics = FromName("Windows.UI.Xaml.Controls.IInkToolbarToolButtonStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IMenuFlyoutItem2</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IMenuFlyoutItem2 = FromName("Windows.UI.Xaml.Controls.IMenuFlyoutItem2");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IMenuFlyoutItem3</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IMenuFlyoutItem3 = FromName("Windows.UI.Xaml.Controls.IMenuFlyoutItem3");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IMenuFlyoutPresenter2</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IMenuFlyoutPresenter2 = FromName("Windows.UI.Xaml.Controls.IMenuFlyoutPresenter2");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IMenuFlyoutPresenter3</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IMenuFlyoutPresenter3 = FromName("Windows.UI.Xaml.Controls.IMenuFlyoutPresenter3");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IMenuFlyoutSubItem2</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IMenuFlyoutSubItem2 = FromName("Windows.UI.Xaml.Controls.IMenuFlyoutSubItem2");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IButtonStaticsWithFlyout</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IButtonStaticsWithFlyout = FromName("Windows.UI.Xaml.Controls.IButtonStaticsWithFlyout");
     }
 }

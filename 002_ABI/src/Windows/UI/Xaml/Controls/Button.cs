@@ -81,5 +81,7 @@ namespace Windows.UI.Xaml.Controls
             _ = global::System.Threading.Interlocked.CompareExchange(ref _iButtonWithFlyoutReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IButtonWithFlyout), null);
             return _iButtonWithFlyoutReference;
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IButtonStaticsWithFlyout => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.Button", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IButtonStaticsWithFlyout);
     }
 }

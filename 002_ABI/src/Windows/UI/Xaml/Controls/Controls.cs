@@ -62,7 +62,7 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItem
         {
-            get => field ??= this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutItem).TypeHandle);
+            get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuFlyoutItem).GUID);
             init;
         }
 
@@ -73,7 +73,7 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItem2
         {
-            get => field ?? this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutItem).TypeHandle);
+            get => field ?? NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutItem2);
         }
 
         public static global::Windows.UI.Xaml.DependencyProperty KeyboardAcceleratorTextOverrideProperty
@@ -83,7 +83,7 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItem3
         {
-            get => field ?? this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutItem).TypeHandle);
+            get => field ?? NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutItem3);
         }
 
         public static global::Windows.UI.Xaml.DependencyProperty TextProperty
@@ -214,7 +214,7 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutItemBase
         {
-            get => field ??= this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutItemBase).TypeHandle);
+            get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuFlyoutItemBase).GUID);
             init;
         }
 
@@ -282,18 +282,18 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutPresenter
         {
-            get => field ??= this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutPresenter).TypeHandle);
+            get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuFlyoutPresenter).GUID);
             init;
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutPresenter2
         {
-            get => field ?? this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutPresenter).TypeHandle);
+            get => field ?? NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutPresenter2);
         }
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutPresenter3
         {
-            get => field ?? this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutPresenter).TypeHandle);
+            get => field ?? NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutPresenter3);
         }
 
         public static global::Windows.UI.Xaml.DependencyProperty IsDefaultShadowEnabledProperty
@@ -377,7 +377,7 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutSeparator
         {
-            get => field ??= this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutSeparator).TypeHandle);
+            get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IMenuFlyoutSeparator).GUID);
             init;
         }
 
@@ -435,7 +435,7 @@ namespace Windows.UI.Xaml.Controls
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IMenuFlyoutSubItem2
         {
-            get => field ?? this.GetObjectReferenceForType(typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutSubItem).TypeHandle);
+            get => field ?? NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IMenuFlyoutSubItem2);
         }
 
         public static global::Windows.UI.Xaml.DependencyProperty IconProperty

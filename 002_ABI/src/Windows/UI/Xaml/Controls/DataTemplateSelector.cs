@@ -106,5 +106,10 @@ namespace Windows.UI.Xaml.Controls
         {
             return NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IDataTemplateSelector).GUID);
         }
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference GetAndOverwriteInterfaceObject<T>()
+        {
+            return GetObjectReferenceForInterface(typeof(T).TypeHandle);
+        }
     }
 }

@@ -72,6 +72,12 @@ namespace Windows.UI.Xaml.Controls
         /// </summary>
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IVirtualizingStackPanelOverrides => _overridesObjRef ?? CreateObjRef_Windows_UI_Xaml_Controls_IVirtualizingStackPanelOverrides();
 
+        public VirtualizingStackPanel()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_VirtualizingStackPanel, typeof(global::Windows.UI.Xaml.Controls.IVirtualizingStackPanel).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+
         /// <summary>
         /// Built only around an existing native object, which the base class keeps as
         /// NativeObjectReference and which all instance members then call through.
@@ -219,5 +225,14 @@ namespace Windows.UI.Xaml.Controls
             // a source in the field.
             return _cleanUpVirtualizedItemEventSource!;
         }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateObjRef_Windows_UI_Xaml_Controls_IVirtualizingStackPanelOverrides()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _overridesObjRef, NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IVirtualizingStackPanelOverrides).GUID), null);
+            return _overridesObjRef;
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IVirtualizingStackPanelStatics => _staticsObjRef ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.VirtualizingStackPanel", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IVirtualizingStackPanelStatics);
     }
 }

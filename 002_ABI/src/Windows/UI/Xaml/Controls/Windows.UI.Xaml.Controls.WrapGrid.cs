@@ -12,6 +12,12 @@ namespace Windows.UI.Xaml.Controls
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_UI_Xaml_Controls_WrapGrid;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_UI_Xaml_Controls_IWrapGridStatics;
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWrapGrid => NativeObjectReference;
+
+        public WrapGrid()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_WrapGrid, typeof(global::Windows.UI.Xaml.Controls.IWrapGrid).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
         internal WrapGrid(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) 
             : base(nativeObjectReference)
         {
@@ -68,6 +74,8 @@ namespace Windows.UI.Xaml.Controls
             get => global::ABI.Windows.UI.Xaml.Controls.IWrapGridMethods.VerticalChildrenAlignment(_objRef_Windows_UI_Xaml_Controls_IWrapGrid);
             set => global::ABI.Windows.UI.Xaml.Controls.IWrapGridMethods.VerticalChildrenAlignment(_objRef_Windows_UI_Xaml_Controls_IWrapGrid, value);
         }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IWrapGridStatics => __objRef_Windows_UI_Xaml_Controls_IWrapGridStatics ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.WrapGrid", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IWrapGridStatics);
     }
 }
 #pragma warning restore CS0169
