@@ -36,5 +36,11 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IButtonStaticsWithFlyout</c> (derived from the name).</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IButtonStaticsWithFlyout = FromName("Windows.UI.Xaml.Controls.IButtonStaticsWithFlyout");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.IWrapGridStatics</c> (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IWrapGridStatics = FromName("Windows.UI.Xaml.Controls.IWrapGridStatics");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Data.INotifyPropertyChanged</c>, the interface that <c>System.ComponentModel.INotifyPropertyChanged</c> stands for (derived from the name).</summary>
+        internal static readonly global::System.Guid IID_System_ComponentModel_INotifyPropertyChanged = FromName("Windows.UI.Xaml.Data.INotifyPropertyChanged");
     }
 }

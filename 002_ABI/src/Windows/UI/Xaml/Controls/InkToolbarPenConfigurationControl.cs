@@ -33,8 +33,9 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControl { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarPenConfigurationControl).GUID); init => field = value; }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControlStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarPenConfigurationControlStatics);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_InkToolbarPenConfigurationControl => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl");
         /// <summary>Initializes a new instance of the <see cref="InkToolbarPenConfigurationControl"/> class.</summary>
-        public InkToolbarPenConfigurationControl() : base(default)
+        public InkToolbarPenConfigurationControl() : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_InkToolbarPenConfigurationControl, typeof(global::Windows.UI.Xaml.Controls.IInkToolbarPenConfigurationControl).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
             if (GetType() == typeof(InkToolbarPenConfigurationControl))
             {

@@ -34,7 +34,7 @@ namespace Windows.UI.Xaml.Controls
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButton { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarPencilButton).GUID); init => field = value; }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButtonFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarPencilButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarPencilButtonFactory);
         /// <summary>Initializes a new instance of the <see cref="InkToolbarPencilButton"/> class.</summary>
-        public InkToolbarPencilButton() : base(default)
+        public InkToolbarPencilButton() : this(CreateInstance_0.Instance, typeof(global::Windows.UI.Xaml.Controls.IInkToolbarPencilButton).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile, default)
         {
             if (GetType() == typeof(InkToolbarPencilButton))
             {
@@ -75,5 +75,35 @@ namespace Windows.UI.Xaml.Controls
             return base.IsOverridableInterface(iid);
         }
         internal global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue GetDefaultInterface() => _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButton.AsValue();
+
+        /// <summary>
+        /// The activation callback used to create an instance through <c>IInkToolbarPencilButtonFactory.CreateInstance</c>.
+        /// </summary>
+        private sealed class CreateInstance_0 : global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactoryCallback.DerivedComposed
+        {
+            public static readonly CreateInstance_0 Instance = new();
+
+            public override unsafe void Invoke(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationArgsReference additionalParameters, global::WindowsRuntime.WindowsRuntimeObject baseInterface, out void* innerInterface, out void* retval)
+            {
+                innerInterface = null;
+                retval = null;
+                using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue factoryValue = _objRef_Windows_UI_Xaml_Controls_IInkToolbarPencilButtonFactory.AsValue();
+                void* thisPtr = factoryValue.GetThisPtrUnsafe();
+                void* __baseInterface = baseInterface is null ? null : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(baseInterface, global::System.Runtime.InteropServices.CreateComInterfaceFlags.None);
+                void* __innerInterface = null;
+                void* __retval = null;
+                try
+                {
+                    int hr = ((delegate* unmanaged[MemberFunction]<void*, void*, void**, void**, int>)(*(void***)thisPtr)[6])(thisPtr, __baseInterface, &__innerInterface, &__retval);
+                    global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+                    innerInterface = __innerInterface;
+                    retval = __retval;
+                }
+                finally
+                {
+                    global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
+                }
+            }
+        }
     }
 }

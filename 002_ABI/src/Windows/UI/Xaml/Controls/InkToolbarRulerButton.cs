@@ -33,8 +33,9 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarRulerButton { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarRulerButton).GUID); init => field = value; }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarRulerButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarRulerButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarRulerButtonStatics);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_InkToolbarRulerButton => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarRulerButton");
         /// <summary>Initializes a new instance of the <see cref="InkToolbarRulerButton"/> class.</summary>
-        public InkToolbarRulerButton() : base(default)
+        public InkToolbarRulerButton() : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_InkToolbarRulerButton, typeof(global::Windows.UI.Xaml.Controls.IInkToolbarRulerButton).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
             if (GetType() == typeof(InkToolbarRulerButton))
             {

@@ -33,8 +33,9 @@ namespace Windows.UI.Xaml.Controls
     {
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStencilButton { get => field ??= NativeObjectReference.As(typeof(global::Windows.UI.Xaml.Controls.IInkToolbarStencilButton).GUID); init => field = value; }
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInkToolbarStencilButtonStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarStencilButton", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInkToolbarStencilButtonStatics);
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_InkToolbarStencilButton => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Controls.InkToolbarStencilButton");
         /// <summary>Initializes a new instance of the <see cref="InkToolbarStencilButton"/> class.</summary>
-        public InkToolbarStencilButton() : base(default)
+        public InkToolbarStencilButton() : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Controls_InkToolbarStencilButton, typeof(global::Windows.UI.Xaml.Controls.IInkToolbarStencilButton).GUID, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
             if (GetType() == typeof(InkToolbarStencilButton))
             {
