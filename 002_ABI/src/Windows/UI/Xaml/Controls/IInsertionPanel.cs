@@ -4,7 +4,7 @@ namespace Windows.UI.Xaml.Controls
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::System.Runtime.InteropServices.Guid("C73C240D-5643-55F2-B339-3E2C53E14242")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    internal interface IInsertionPanel
+    public interface IInsertionPanel
     {
         void GetInsertionIndexes(global::Windows.Foundation.Point position, out int first, out int second);
     }

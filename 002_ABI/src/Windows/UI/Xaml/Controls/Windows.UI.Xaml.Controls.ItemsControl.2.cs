@@ -351,7 +351,7 @@ namespace Windows.UI.Xaml.Controls
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::System.Runtime.InteropServices.Guid("F5A84086-31E9-50A8-B82B-582FD4CCB6E2")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    internal interface IItemContainerMapping
+    public interface IItemContainerMapping
     {
         object ItemFromContainer(global::Windows.UI.Xaml.DependencyObject container);
         global::Windows.UI.Xaml.DependencyObject ContainerFromItem(object item);
