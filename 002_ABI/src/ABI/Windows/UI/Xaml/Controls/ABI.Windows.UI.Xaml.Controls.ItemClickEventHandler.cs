@@ -9,6 +9,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class ItemClickEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.ItemClickEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.ItemClickEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Controls.ItemClickEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Controls.ItemClickEventHandler)WindowsRuntimeDelegateMarshaller.ConvertToManaged<ItemClickEventHandlerComWrappersCallback>(value);

@@ -169,6 +169,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class WebViewNavigationFailedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.WebViewNavigationFailedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.WebViewNavigationFailedEventHandlerImpl.Vtable);
+        }
+
         public unsafe static global::Windows.UI.Xaml.Controls.WebViewNavigationFailedEventHandler? ConvertToManaged(void* value)
             => (global::Windows.UI.Xaml.Controls.WebViewNavigationFailedEventHandler?)WindowsRuntimeDelegateMarshaller.ConvertToManaged<WebViewNavigationFailedEventHandlerCallback>(value);
     }

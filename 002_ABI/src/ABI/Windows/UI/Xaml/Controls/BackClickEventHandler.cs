@@ -2,6 +2,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class BackClickEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.BackClickEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.BackClickEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Controls.BackClickEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Controls.BackClickEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.BackClickEventHandlerComWrappersCallback>(value);

@@ -16,6 +16,11 @@ using global::Windows.UI.Xaml.Controls;
 /// </summary>
 public static class ContextMenuOpeningEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.ContextMenuOpeningEventHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.ContextMenuOpeningEventHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts an unmanaged object to a <see cref="ContextMenuOpeningEventHandler"/> object.
     /// </summary>

@@ -22,6 +22,11 @@ internal sealed class DragItemsStartingEventArgsComWrappersCallback : global::Wi
 /// </summary>
 public static class DragItemsStartingEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.DragItemsStartingEventHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.DragItemsStartingEventHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Convert a native value to a managed value.
     /// </summary>

@@ -6,7 +6,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.Foundation;
 using WindowsRuntime;
 using ABI.System;
-using ABI.System.Collections.Generic;
 #pragma warning disable 169 // The field 'xxx' is never used
 #pragma warning disable 219 // The variable 'xxx' is assigned but its value is never used
 #pragma warning disable 414 // The field 'xxx' is assigned but its value is never used
@@ -16,6 +15,11 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     public static class SectionsInViewChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<SectionsInViewChangedEventHandlerComWrappersCallback>(value);

@@ -255,6 +255,11 @@ namespace ABI.Windows.UI.Xaml.Controls
     /// </summary>
     public static partial class NotifyEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.NotifyEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.NotifyEventHandlerImpl.Vtable);
+        }
+
         /// <summary>
         /// Converts an unmanaged <c>Windows.UI.Xaml.Controls.NotifyEventHandler</c> value to an managed <see cref="global::Windows.UI.Xaml.Controls.NotifyEventHandler"/> value.
         /// </summary>

@@ -455,6 +455,11 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class CalendarViewDayItemChangingEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerComWrappersCallback>(value);
     }
 }

@@ -341,6 +341,11 @@ namespace ABI.Windows.UI.Xaml.Controls
     /// </summary>
     public static class HubSectionHeaderClickEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.HubSectionHeaderClickEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventHandler ConvertToManaged(void* value)
             => (global::Windows.UI.Xaml.Controls.HubSectionHeaderClickEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.HubSectionHeaderClickEventHandlerComWrappersCallback>(value);
     }

@@ -35,4 +35,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IItemsChangedEventArgsMethods.Position(_objRef_Windows_UI_Xaml_Controls_Primitives_IItemsChangedEventArgs);
         }
     }
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    internal interface IItemsChangedEventArgs
+    {
+    }
 }

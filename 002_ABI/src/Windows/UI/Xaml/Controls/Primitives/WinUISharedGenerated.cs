@@ -141,7 +141,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorSpectrumMethods.Color(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum, value);
         }
         /// <include file="ColorSpectrum.xml" path="doc/member[@name='ColorSpectrum.Components']/*" />
-        public global::Windows.UI.Xaml.Controls.Primitives.ColorSpectrumComponents Components
+        public global::Windows.UI.Xaml.Controls.ColorSpectrumComponents Components
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorSpectrumMethods.Components(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorSpectrumMethods.Components(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum, value);
@@ -189,7 +189,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorSpectrumMethods.MinValue(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum, value);
         }
         /// <include file="ColorSpectrum.xml" path="doc/member[@name='ColorSpectrum.Shape']/*" />
-        public global::Windows.UI.Xaml.Controls.Primitives.ColorSpectrumShape Shape
+        public global::Windows.UI.Xaml.Controls.ColorSpectrumShape Shape
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorSpectrumMethods.Shape(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IColorSpectrumMethods.Shape(_objRef_Windows_UI_Xaml_Controls_Primitives_IColorSpectrum, value);

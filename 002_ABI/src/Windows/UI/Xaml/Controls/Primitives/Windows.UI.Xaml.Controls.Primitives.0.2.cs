@@ -159,6 +159,18 @@ namespace Windows.UI.Xaml.Controls.Primitives
         Top = 0,
         Left = 1,
     }
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::ABI.Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandlerComWrappersMarshaller]
+    public delegate void ItemsChangedEventHandler(object sender, global::Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventArgs e);
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::ABI.Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventHandlerComWrappersMarshaller]
+    public delegate void RangeBaseValueChangedEventHandler(object sender, global::Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventArgs e);
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::ABI.Windows.UI.Xaml.Controls.Primitives.ScrollEventHandlerComWrappersMarshaller]
+    public delegate void ScrollEventHandler(object sender, global::Windows.UI.Xaml.Controls.Primitives.ScrollEventArgs e);
     /// <summary>
     /// This is a single read-only double. Its contract tag, 393216, is later than the base app bar
     /// settings interface's 65536.

@@ -345,4 +345,34 @@ namespace Windows.UI.Xaml.Controls.Primitives
             }
         }
     }
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    internal interface IToggleButton
+    {
+        bool? IsChecked { get; set; }
+        bool IsThreeState { get; set; }
+        event global::Windows.UI.Xaml.RoutedEventHandler Checked;
+        event global::Windows.UI.Xaml.RoutedEventHandler Unchecked;
+        event global::Windows.UI.Xaml.RoutedEventHandler Indeterminate;
+    }
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    internal interface IToggleSwitchTemplateSettings
+    {
+        double CurtainCurrentToOffOffset { get; }
+        double CurtainCurrentToOnOffset { get; }
+        double CurtainOffToOnOffset { get; }
+        double CurtainOnToOffOffset { get; }
+        double KnobCurrentToOffOffset { get; }
+        double KnobCurrentToOnOffset { get; }
+        double KnobOffToOnOffset { get; }
+        double KnobOnToOffOffset { get; }
+    }
+    [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    internal interface IToolTipTemplateSettings
+    {
+        double FromHorizontalOffset { get; }
+        double FromVerticalOffset { get; }
+    }
 }

@@ -57,7 +57,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
             add => _eventSource_Click.Subscribe(value);
             remove => _eventSource_Click.Unsubscribe(value);
         }
-        public global::Windows.UI.Xaml.Controls.Primitives.ClickMode ClickMode
+        public global::Windows.UI.Xaml.Controls.ClickMode ClickMode
         {
             get => global::ABI.Windows.UI.Xaml.Controls.Primitives.IButtonBaseMethods.ClickMode(_objRef_Windows_UI_Xaml_Controls_Primitives_IButtonBase);
             set => global::ABI.Windows.UI.Xaml.Controls.Primitives.IButtonBaseMethods.ClickMode(_objRef_Windows_UI_Xaml_Controls_Primitives_IButtonBase, value);

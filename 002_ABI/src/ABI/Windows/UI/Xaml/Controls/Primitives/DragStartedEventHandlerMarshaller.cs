@@ -5,6 +5,11 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives;
 /// </summary>
 public static class DragStartedEventHandlerMarshaller
 {
+    public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Primitives.DragStartedEventHandler value)
+    {
+        return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.Primitives.DragStartedEventHandlerImpl.Vtable);
+    }
+
     /// <summary>
     /// Converts an unmanaged <see cref="void"/> value to managed representation.
     /// </summary>

@@ -13,7 +13,6 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
     using KeyTypeName_Projected = global::Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventArgs;
     using KeyTypeName_Marshaller = global::ABI.Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventArgsMarshaller;
     using KeyTypeName_IInspectableComWrappersCallback = global::ABI.Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventArgsComWrappersCallback;
-    using global::ABI.System.Collections.Generic;
 
     public static class ItemsChangedEventArgsMarshaller
     {

@@ -19,6 +19,11 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 
     public static partial class ItemsChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandler ConvertToManaged(void* value)
         {
             return (global::Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandlerComWrappersCallback>(value)!;

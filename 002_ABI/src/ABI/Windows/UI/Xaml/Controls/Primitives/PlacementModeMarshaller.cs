@@ -387,6 +387,11 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
     public static class RangeBaseValueChangedEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventHandlerImpl.Vtable);
+        }
+
         /// <inheritdoc cref="Marshaller{T}.ConvertToManaged"/>
         public static unsafe global::Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventHandler ConvertToManaged(void* value)
         {
@@ -748,6 +753,11 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
     public static class ScrollEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Primitives.ScrollEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.Primitives.ScrollEventHandlerImpl.Vtable);
+        }
+
         /// <inheritdoc cref="Marshaller{T}.ConvertToManaged"/>
         public static unsafe global::Windows.UI.Xaml.Controls.Primitives.ScrollEventHandler ConvertToManaged(void* value)
         {
