@@ -2,8 +2,9 @@ namespace ABI
 {
     internal static partial class InterfaceIIDs
     {
-        // The IReference`1 IIDs that the ABI files of Windows.UI.Xaml.Controls and Windows.UI.Xaml.Controls.Primitives name: computed from the
-        // boxed type's signature. The type is found by name (as Get finds interfaces), so that the table compiles while the type's file is left out.
+        // The IIDs that the ABI files of Windows.UI.Xaml.Controls and Windows.UI.Xaml.Controls.Primitives name and ABI/InterfaceIIDs.cs lacks: the GUID a
+        // declaration gives, else one derived from the name; for IReference`1, computed from the boxed type's signature. The boxed type is found by name
+        // (as Get finds interfaces), so that the table compiles while the type's file is left out.
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.AppBarClosedDisplayMode&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_AppBarClosedDisplayModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.AppBarClosedDisplayMode");
@@ -22,6 +23,12 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.CalendarViewDisplayMode&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_CalendarViewDisplayModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.CalendarViewDisplayMode");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler</c> (the GUID its declaration gives).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_CleanUpVirtualizedItemEventHandler = new("CACAD0D6-0F0D-4870-884D-F2DEDF674288");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_CleanUpVirtualizedItemEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler");
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.ClickMode&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ClickModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.ClickMode");
@@ -125,6 +132,18 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.AnimationDirection&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_AnimationDirectionReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.Primitives.AnimationDirection");
 
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.ComponentResourceLocation&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_ComponentResourceLocationReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.Primitives.ComponentResourceLocation");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_DragCompletedEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.Primitives.DragCompletedEventHandler");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.DragDeltaEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_DragDeltaEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.Primitives.DragDeltaEventHandler");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.DragStartedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_DragStartedEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.Primitives.DragStartedEventHandler");
+
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Primitives.EdgeTransitionLocation&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_Primitives_EdgeTransitionLocationReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.Primitives.EdgeTransitionLocation");
 
@@ -196,6 +215,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.TwoPaneViewPriority&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_TwoPaneViewPriorityReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.TwoPaneViewPriority");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.TwoPaneViewTallModeConfiguration&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_TwoPaneViewTallModeConfigurationReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.TwoPaneViewTallModeConfiguration");
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.TwoPaneViewWideModeConfiguration&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_TwoPaneViewWideModeConfigurationReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.TwoPaneViewWideModeConfiguration");

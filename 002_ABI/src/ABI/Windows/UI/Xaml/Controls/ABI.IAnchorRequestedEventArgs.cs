@@ -12,7 +12,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     internal static class IAnchorRequestedEventArgsMethods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IList<global::Windows.UI.Xaml.UIElement> ConvertToManagedUIElementList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-UIElement>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::Windows.UI.Xaml.UIElement Anchor(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

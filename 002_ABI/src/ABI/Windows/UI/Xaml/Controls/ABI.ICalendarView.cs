@@ -13,7 +13,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     internal static class ICalendarViewMethods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IList<global::System.DateTimeOffset> ConvertToManagedDateTimeOffsetList([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IList'1<<#corlib>System-DateTimeOffset>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe void SetDisplayDate(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.DateTimeOffset date)

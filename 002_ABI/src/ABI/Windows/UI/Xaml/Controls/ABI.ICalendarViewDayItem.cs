@@ -12,7 +12,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     internal static class ICalendarViewDayItemMethods
     {
-        [UnsafeAccessor(Name = "ConvertToUnmanaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertColorEnumerableToUnmanaged([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Color>Marshaller, WinRT.Interop")] object _, IEnumerable<global::Windows.UI.Color> value);
 
         public static unsafe void SetDensityColors(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.Collections.Generic.IEnumerable<global::Windows.UI.Color> colors)

@@ -12,10 +12,10 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     internal static class ICalendarViewDayItemChangingEventArgsMethods
     {
-        [UnsafeAccessor(Name = "ConvertToUnmanaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertDayItemChangingHandlerToUnmanagedFirst([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Xaml-Controls-CalendarView|<#Windows>Windows-UI-Xaml-Controls-CalendarViewDayItemChangingEventArgs>Marshaller, WinRT.Interop")] object _, global::System.EventHandler<global::Windows.UI.Xaml.Controls.CalendarView, global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs> value);
 
-        [UnsafeAccessor(Name = "ConvertToUnmanaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToUnmanaged")]
         internal static extern WindowsRuntimeObjectReferenceValue ConvertDayItemChangingHandlerToUnmanagedSecond([UnsafeAccessorType("ABI.System.<#corlib>EventHandler'2<<#Windows>Windows-UI-Xaml-Controls-CalendarView|<#Windows>Windows-UI-Xaml-Controls-CalendarViewDayItemChangingEventArgs>Marshaller, WinRT.Interop")] object _, global::System.EventHandler<global::Windows.UI.Xaml.Controls.CalendarView, global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs> value);
 
         public static unsafe void RegisterUpdateCallback(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::System.EventHandler<global::Windows.UI.Xaml.Controls.CalendarView, global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventArgs> callback)

@@ -13,10 +13,10 @@ namespace ABI.Windows.UI.Xaml.Controls
 {
     internal static class ICalendarViewSelectedDatesChangedEventArgsMethods
     {
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IReadOnlyList<global::System.DateTimeOffset> ConvertToManagedDateTimeOffsetReadOnlyListFirst([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#corlib>System-DateTimeOffset>Marshaller, WinRT.Interop")] object _, void* value);
 
-        [UnsafeAccessor(Name = "ConvertToManaged", Kind = UnsafeAccessorKind.StaticMethod)]
+        [UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "ConvertToManaged")]
         internal static extern unsafe IReadOnlyList<global::System.DateTimeOffset> ConvertToManagedDateTimeOffsetReadOnlyListSecond([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IReadOnlyList'1<<#corlib>System-DateTimeOffset>Marshaller, WinRT.Interop")] object _, void* value);
 
         public static unsafe global::System.Collections.Generic.IReadOnlyList<global::System.DateTimeOffset> AddedDates(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)

@@ -42,7 +42,7 @@ namespace ABI.Windows.UI.Xaml.Controls
                 ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler>((ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke((object)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), (global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventArgs)global::ABI.Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventArgsMarshaller.ConvertToManaged(e));
                 return 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -78,7 +78,7 @@ namespace ABI.Windows.UI.Xaml.Controls
                 *(void**)result = __value;
                 return 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -107,6 +107,86 @@ namespace ABI.Windows.UI.Xaml.Controls
             protected override global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler GetEventInvoke()
                 => (object sender, global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventArgs e) => TargetDelegate.Invoke(sender, e);
         }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    public static class CleanUpVirtualizedItemEventHandlerMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandlerImpl.Vtable);
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<CleanUpVirtualizedItemEventHandlerComWrappersCallback>(value);
+        }
+    }
+
+    internal abstract class CleanUpVirtualizedItemEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    internal static class CleanUpVirtualizedItemEventHandlerEntries
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        public static readonly global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries Entries;
+
+        static CleanUpVirtualizedItemEventHandlerEntries()
+        {
+            Entries.Delegate.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_CleanUpVirtualizedItemEventHandler;
+            Entries.Delegate.Vtable = global::ABI.Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_CleanUpVirtualizedItemEventHandlerReference;
+            Entries.DelegateReference.Vtable = global::ABI.Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class CleanUpVirtualizedItemEventHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+            => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.TrackerSupport);
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(global::WindowsRuntime.InteropServices.DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in CleanUpVirtualizedItemEventHandlerEntries.Entries);
+        }
+    }
+
+    public static class CleanUpVirtualizedItemEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventArgs value)
+        {
+            return ((object)value) is null ? default : WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventArgs ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<CleanUpVirtualizedItemEventArgsComWrappersCallback>(value);
+        }
+    }
+
+    internal sealed class CleanUpVirtualizedItemEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CleanUpVirtualizedItemEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls
@@ -183,7 +263,7 @@ namespace ABI.Windows.UI.Xaml.Controls
                 *(int*)result = (int)__value;
                 return 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -311,7 +391,7 @@ namespace ABI.Windows.UI.Xaml.Controls
                 *(int*)result = (int)__value;
                 return 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -392,7 +472,7 @@ namespace ABI.Windows.UI.Xaml.Controls
                 *(int*)result = (int)__value;
                 return 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }
@@ -473,7 +553,7 @@ namespace ABI.Windows.UI.Xaml.Controls
                 *(int*)result = (int)__value;
                 return 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
             }

@@ -95,7 +95,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref ScrollModeReferenceInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in ScrollModeReferenceInterfaceEntries.Entries);
         }
     }
 }

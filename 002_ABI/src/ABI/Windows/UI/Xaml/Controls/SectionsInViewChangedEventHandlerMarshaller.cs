@@ -108,7 +108,7 @@ namespace ABI.Windows.UI.Xaml.Controls
         public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
         {
             count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
-            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref SectionsInViewChangedEventHandlerInterfaceEntries.Entries);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in SectionsInViewChangedEventHandlerInterfaceEntries.Entries);
         }
     }
     internal static partial class SectionsInViewChangedEventHandlerReferenceImpl

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
+using static System.Runtime.InteropServices.ComWrappers;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
