@@ -105,6 +105,15 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.NavigationViewBackButtonVisible&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_NavigationViewBackButtonVisibleReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.NavigationViewBackButtonVisible");
 
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.NavigationViewDisplayMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_NavigationViewDisplayModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.NavigationViewDisplayMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.NavigationViewOverflowLabelMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_NavigationViewOverflowLabelModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.NavigationViewOverflowLabelMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.NavigationViewPaneDisplayMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_NavigationViewPaneDisplayModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.NavigationViewPaneDisplayMode");
+
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_NavigationViewShoulderNavigationEnabledReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled");
 
@@ -197,6 +206,12 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.RefreshVisualizerState&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_RefreshVisualizerStateReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.RefreshVisualizerState");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.RequiresPointer&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_RequiresPointerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.RequiresPointer");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.ScrollIntoViewAlignment&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ScrollIntoViewAlignmentReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.ScrollIntoViewAlignment");
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SectionsInViewChangedEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.SectionsInViewChangedEventHandler");

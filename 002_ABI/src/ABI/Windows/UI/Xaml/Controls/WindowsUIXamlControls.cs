@@ -21,10 +21,71 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static unsafe partial class ISemanticZoomInformationImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static ISemanticZoomInformationVftbl Vftbl;
+
+        static unsafe ISemanticZoomInformationImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.get_SemanticZoomOwner_0 = &Do_Abi_get_SemanticZoomOwner_0;
+            Vftbl.put_SemanticZoomOwner_1 = &Do_Abi_put_SemanticZoomOwner_1;
+            Vftbl.get_IsActiveView_2 = &Do_Abi_get_IsActiveView_2;
+            Vftbl.put_IsActiveView_3 = &Do_Abi_put_IsActiveView_3;
+            Vftbl.get_IsZoomedInView_4 = &Do_Abi_get_IsZoomedInView_4;
+            Vftbl.put_IsZoomedInView_5 = &Do_Abi_put_IsZoomedInView_5;
+            Vftbl.InitializeViewChange_6 = &Do_Abi_InitializeViewChange_6;
+            Vftbl.CompleteViewChange_7 = &Do_Abi_CompleteViewChange_7;
+            Vftbl.MakeVisible_8 = &Do_Abi_MakeVisible_8;
+            Vftbl.StartViewChangeFrom_9 = &Do_Abi_StartViewChangeFrom_9;
+            Vftbl.StartViewChangeTo_10 = &Do_Abi_StartViewChangeTo_10;
+            Vftbl.CompleteViewChangeFrom_11 = &Do_Abi_CompleteViewChangeFrom_11;
+            Vftbl.CompleteViewChangeTo_12 = &Do_Abi_CompleteViewChangeTo_12;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct ISemanticZoomInformationVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> get_SemanticZoomOwner_0;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> put_SemanticZoomOwner_1;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsActiveView_2;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_IsActiveView_3;
+            public delegate* unmanaged[MemberFunction]<void*, bool*, int> get_IsZoomedInView_4;
+            public delegate* unmanaged[MemberFunction]<void*, bool, int> put_IsZoomedInView_5;
+            public delegate* unmanaged[MemberFunction]<void*, int> InitializeViewChange_6;
+            public delegate* unmanaged[MemberFunction]<void*, int> CompleteViewChange_7;
+            public delegate* unmanaged[MemberFunction]<void*, void*, int> MakeVisible_8;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> StartViewChangeFrom_9;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> StartViewChangeTo_10;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> CompleteViewChangeFrom_11;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> CompleteViewChangeTo_12;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_get_SemanticZoomOwner_0(void* thisPtr, void** value)
+        {
+            *value = default;
+
+            try
+            {
+                *value = SemanticZoomMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<ISemanticZoomInformation>((ComInterfaceDispatch*)thisPtr).SemanticZoomOwner).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
@@ -222,10 +283,47 @@ namespace ABI.Windows.UI.Xaml.Controls
 
     public static unsafe partial class IStyleSelectorOverridesImpl
     {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static IStyleSelectorOverridesVftbl Vftbl;
+
+        static unsafe IStyleSelectorOverridesImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.SelectStyleCore_0 = &Do_Abi_SelectStyleCore_0;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private unsafe struct IStyleSelectorOverridesVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, uint*, global::System.Guid**, int> GetIids;
+            public delegate* unmanaged[MemberFunction]<void*, void**, int> GetRuntimeClassName;
+            public delegate* unmanaged[MemberFunction]<void*, int*, int> GetTrustLevel;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, void**, int> SelectStyleCore_0;
+        }
+
         public static unsafe nint Vtable
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int Do_Abi_SelectStyleCore_0(void* thisPtr, void* item, void* container, void** result)
+        {
+            *result = default;
+
+            try
+            {
+                *result = global::ABI.Windows.UI.Xaml.StyleMarshaller.ConvertToUnmanaged(ComInterfaceDispatch.GetInstance<IStyleSelectorOverrides>((ComInterfaceDispatch*)thisPtr).SelectStyleCore(WindowsRuntimeObjectMarshaller.ConvertToManaged(item), global::ABI.Windows.UI.Xaml.DependencyObjectMarshaller.ConvertToManaged(container))).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
         }
     }
 
@@ -540,5 +638,68 @@ namespace ABI.Windows.UI.Xaml.Controls
     public static class IncrementalLoadingTriggerMarshaller
     {
         public static unsafe IncrementalLoadingTrigger? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<IncrementalLoadingTrigger>(value);
+    }
+
+    public static unsafe class ListViewBaseHeaderItemMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.ListViewBaseHeaderItem value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static ListViewBaseHeaderItem ConvertToManaged(void* value) => (ListViewBaseHeaderItem)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ListViewBaseHeaderItemComWrappersCallback>(value);
+    }
+
+    internal sealed class ListViewBaseHeaderItemComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public ListViewBaseHeaderItemComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class ListViewBaseHeaderItemComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+        public ListViewBaseHeaderItemComWrappersCallback()
+        {
+        }
+    }
+
+    public static unsafe class SemanticZoomMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SemanticZoom value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+
+        public static SemanticZoom ConvertToManaged(void* value) => (SemanticZoom)WindowsRuntimeObjectMarshaller.ConvertToManaged<SemanticZoomComWrappersCallback>(value);
+    }
+
+    internal sealed class SemanticZoomComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public SemanticZoomComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class SemanticZoomComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+        public SemanticZoomComWrappersCallback()
+        {
+        }
+    }
+
+    public static unsafe class SemanticZoomLocationMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SemanticZoomLocation value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+
+        public static SemanticZoomLocation ConvertToManaged(void* value) => (SemanticZoomLocation)WindowsRuntimeObjectMarshaller.ConvertToManaged<SemanticZoomLocationComWrappersCallback>(value);
+    }
+
+    internal sealed class SemanticZoomLocationComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public SemanticZoomLocationComWrappersMarshallerAttribute()
+        {
+        }
+    }
+
+    internal sealed class SemanticZoomLocationComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+        public SemanticZoomLocationComWrappersCallback()
+        {
+        }
     }
 }
