@@ -19,6 +19,27 @@ namespace Windows.UI.Xaml.Controls.Primitives
         }
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IScrollSnapPointsInfo => _scrollSnapPointsInfoObjRef ?? CreateScrollSnapPointsInfoObjRef();
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_IInsertionPanel => _insertionPanelObjRef ?? CreateInsertionPanelObjRef();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateOrientedVirtualizingPanelObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _orientedVirtualizingPanelObjRef, NativeObjectReference.As(in typeof(global::Windows.UI.Xaml.Controls.Primitives.IOrientedVirtualizingPanel).GUID), null);
+            return _orientedVirtualizingPanelObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateScrollSnapPointsInfoObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _scrollSnapPointsInfoObjRef, NativeObjectReference.As(in typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
+            return _scrollSnapPointsInfoObjRef;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateInsertionPanelObjRef()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _insertionPanelObjRef, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IInsertionPanel), null);
+            return _insertionPanelObjRef;
+        }
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Constructor)]
         [return: global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.WindowsRuntime.InteropServices.<#CsWinRT>EventHandlerEventSource'1<object>, WinRT.Interop")]
         internal static extern object ReadHorizontalSnapPointsSource(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference, int index);

@@ -40,6 +40,20 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Controls_Primitives_IScrollSnapPointsInfo => _iScrollSnapPointsInfoObjectReference ?? CreateIScrollSnapPointsInfoObjectReference();
 
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateICarouselPanelObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iCarouselPanelObjectReference, NativeObjectReference.As(in typeof(global::Windows.UI.Xaml.Controls.Primitives.ICarouselPanel).GUID), null);
+            return _iCarouselPanelObjectReference;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference CreateIScrollSnapPointsInfoObjectReference()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _iScrollSnapPointsInfoObjectReference, NativeObjectReference.As(in typeof(global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo).GUID), null);
+            return _iScrollSnapPointsInfoObjectReference;
+        }
+
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> _eventSource_HorizontalSnapPointsChanged => _horizontalSnapPointsChangedEventSource ?? MakeHorizontalSnapPointsChangedEventSource();
 
         private global::WindowsRuntime.InteropServices.EventHandlerEventSource<object> _eventSource_VerticalSnapPointsChanged => _verticalSnapPointsChangedEventSource ?? MakeVerticalSnapPointsChangedEventSource();
