@@ -24,6 +24,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.CalendarViewDisplayMode&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_CalendarViewDisplayModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.CalendarViewDisplayMode");
 
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.CalendarViewSelectionMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_CalendarViewSelectionModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.CalendarViewSelectionMode");
+
         /// <summary>The IID of <c>Windows.UI.Xaml.Controls.CleanUpVirtualizedItemEventHandler</c> (the GUID its declaration gives).</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_CleanUpVirtualizedItemEventHandler = new("CACAD0D6-0F0D-4870-884D-F2DEDF674288");
 
@@ -75,6 +78,18 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.HubSectionHeaderClickEventHandler&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_HubSectionHeaderClickEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.HubSectionHeaderClickEventHandler");
 
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.IncrementalLoadingTrigger&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_IncrementalLoadingTriggerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.IncrementalLoadingTrigger");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.InkToolbarButtonFlyoutPlacement&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_InkToolbarButtonFlyoutPlacementReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.InkToolbarButtonFlyoutPlacement");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.InkToolbarFlyoutItemKind&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_InkToolbarFlyoutItemKindReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.InkToolbarFlyoutItemKind");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.InkToolbarInitialControls&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_InkToolbarInitialControlsReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.InkToolbarInitialControls");
+
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.InkToolbarMenuKind&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_InkToolbarMenuKindReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.InkToolbarMenuKind");
 
@@ -95,6 +110,9 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.LightDismissOverlayMode&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_LightDismissOverlayModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.LightDismissOverlayMode");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.ListPickerFlyoutSelectionMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ListPickerFlyoutSelectionModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.ListPickerFlyoutSelectionMode");
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.ListViewReorderMode&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_ListViewReorderModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.ListViewReorderMode");
@@ -218,6 +236,15 @@ namespace ABI
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.SelectionChangedEventHandler&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SelectionChangedEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.SelectionChangedEventHandler");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.SelectionMode&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SelectionModeReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.SelectionMode");
+
+        /// <summary>The IID of <c>Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler</c> (the GUID its declaration gives).</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SemanticZoomViewChangedEventHandler = new("1FA9161D-5D73-44FB-81AC-D1C9384919D4");
+
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SemanticZoomViewChangedEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler");
 
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.StretchDirection&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_StretchDirectionReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.StretchDirection");

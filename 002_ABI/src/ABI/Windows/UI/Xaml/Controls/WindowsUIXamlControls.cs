@@ -702,4 +702,1031 @@ namespace ABI.Windows.UI.Xaml.Controls
         {
         }
     }
+
+    internal sealed class app : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class apw : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class aqc : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class aqm : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    public static class CalendarViewSelectionModeMarshaller
+    {
+        public static unsafe CalendarViewSelectionMode? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<CalendarViewSelectionMode>(value);
+    }
+
+    internal static class CalendarViewSelectionModeReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly ReferenceInterfaceEntries Entries;
+
+        static CalendarViewSelectionModeReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_CalendarViewSelectionModeReference;
+            Entries.IReferenceValue.Vtable = CalendarViewSelectionModeReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class CalendarViewSelectionModeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+            => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in CalendarViewSelectionModeReferenceEntries.Entries);
+        }
+    }
+
+    internal static unsafe class CalendarViewSelectionModeReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static ReferenceVftbl Vftbl;
+
+        static CalendarViewSelectionModeReferenceImpl()
+        {
+            *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                CalendarViewSelectionMode __value = (CalendarViewSelectionMode)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(CalendarViewSelectionMode*)result = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static class InkToolbarButtonFlyoutPlacementMarshaller
+    {
+        public static unsafe InkToolbarButtonFlyoutPlacement? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<InkToolbarButtonFlyoutPlacement>(value);
+    }
+
+    internal static class InkToolbarButtonFlyoutPlacementReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly ReferenceInterfaceEntries Entries;
+
+        static InkToolbarButtonFlyoutPlacementReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_InkToolbarButtonFlyoutPlacementReference;
+            Entries.IReferenceValue.Vtable = InkToolbarButtonFlyoutPlacementReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class InkToolbarButtonFlyoutPlacementComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+            => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in InkToolbarButtonFlyoutPlacementReferenceEntries.Entries);
+        }
+    }
+
+    internal static unsafe class InkToolbarButtonFlyoutPlacementReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static ReferenceVftbl Vftbl;
+
+        static InkToolbarButtonFlyoutPlacementReferenceImpl()
+        {
+            *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                InkToolbarButtonFlyoutPlacement __value = (InkToolbarButtonFlyoutPlacement)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(InkToolbarButtonFlyoutPlacement*)result = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static class InkToolbarFlyoutItemKindMarshaller
+    {
+        public static unsafe InkToolbarFlyoutItemKind? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<InkToolbarFlyoutItemKind>(value);
+    }
+
+    internal static class InkToolbarFlyoutItemKindReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly ReferenceInterfaceEntries Entries;
+
+        static InkToolbarFlyoutItemKindReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_InkToolbarFlyoutItemKindReference;
+            Entries.IReferenceValue.Vtable = InkToolbarFlyoutItemKindReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class InkToolbarFlyoutItemKindComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+            => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in InkToolbarFlyoutItemKindReferenceEntries.Entries);
+        }
+    }
+
+    internal static unsafe class InkToolbarFlyoutItemKindReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static ReferenceVftbl Vftbl;
+
+        static InkToolbarFlyoutItemKindReferenceImpl()
+        {
+            *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                InkToolbarFlyoutItemKind __value = (InkToolbarFlyoutItemKind)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(InkToolbarFlyoutItemKind*)result = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static class InkToolbarInitialControlsMarshaller
+    {
+        public static unsafe InkToolbarInitialControls? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<InkToolbarInitialControls>(value);
+    }
+
+    internal static class InkToolbarInitialControlsReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly ReferenceInterfaceEntries Entries;
+
+        static InkToolbarInitialControlsReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_InkToolbarInitialControlsReference;
+            Entries.IReferenceValue.Vtable = InkToolbarInitialControlsReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class InkToolbarInitialControlsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+            => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in InkToolbarInitialControlsReferenceEntries.Entries);
+        }
+    }
+
+    internal static unsafe class InkToolbarInitialControlsReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static ReferenceVftbl Vftbl;
+
+        static InkToolbarInitialControlsReferenceImpl()
+        {
+            *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                InkToolbarInitialControls __value = (InkToolbarInitialControls)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(InkToolbarInitialControls*)result = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static class ListPickerFlyoutSelectionModeMarshaller
+    {
+        public static unsafe ListPickerFlyoutSelectionMode? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<ListPickerFlyoutSelectionMode>(value);
+    }
+
+    internal static class ListPickerFlyoutSelectionModeReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly ReferenceInterfaceEntries Entries;
+
+        static ListPickerFlyoutSelectionModeReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_ListPickerFlyoutSelectionModeReference;
+            Entries.IReferenceValue.Vtable = ListPickerFlyoutSelectionModeReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class ListPickerFlyoutSelectionModeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+            => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in ListPickerFlyoutSelectionModeReferenceEntries.Entries);
+        }
+    }
+
+    internal static unsafe class ListPickerFlyoutSelectionModeReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static ReferenceVftbl Vftbl;
+
+        static ListPickerFlyoutSelectionModeReferenceImpl()
+        {
+            *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                ListPickerFlyoutSelectionMode __value = (ListPickerFlyoutSelectionMode)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(ListPickerFlyoutSelectionMode*)result = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static class SelectionModeMarshaller
+    {
+        public static unsafe SelectionMode? UnboxToManaged(void* value) => WindowsRuntimeValueTypeMarshaller.UnboxToManaged<SelectionMode>(value);
+    }
+
+    internal static class SelectionModeReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly ReferenceInterfaceEntries Entries;
+
+        static SelectionModeReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_SelectionModeReference;
+            Entries.IReferenceValue.Vtable = SelectionModeReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class SelectionModeComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+            => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in SelectionModeReferenceEntries.Entries);
+        }
+    }
+
+    internal static unsafe class SelectionModeReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static ReferenceVftbl Vftbl;
+
+        static SelectionModeReferenceImpl()
+        {
+            *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                SelectionMode __value = (SelectionMode)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(SelectionMode*)result = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    internal static class IncrementalLoadingTriggerReferenceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly ReferenceInterfaceEntries Entries;
+
+        static IncrementalLoadingTriggerReferenceEntries()
+        {
+            Entries.IReferenceValue.IID = global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_IncrementalLoadingTriggerReference;
+            Entries.IReferenceValue.Vtable = IncrementalLoadingTriggerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class IncrementalLoadingTriggerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+            => WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, CreateComInterfaceFlags.None);
+
+        public override unsafe ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(ReferenceInterfaceEntries) / sizeof(ComWrappers.ComInterfaceEntry);
+            return (ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(in IncrementalLoadingTriggerReferenceEntries.Entries);
+        }
+    }
+
+    internal static unsafe class IncrementalLoadingTriggerReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static ReferenceVftbl Vftbl;
+
+        static IncrementalLoadingTriggerReferenceImpl()
+        {
+            *(IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(IInspectableVftbl*)IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(in Vftbl);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvMemberFunction)])]
+        private static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                IncrementalLoadingTrigger __value = (IncrementalLoadingTrigger)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(IncrementalLoadingTrigger*)result = __value;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public static unsafe class CaptureElementMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CaptureElement value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+
+        public static CaptureElement ConvertToManaged(void* value) => (CaptureElement)WindowsRuntimeObjectMarshaller.ConvertToManaged<CaptureElementComWrappersCallback>(value);
+    }
+
+    internal sealed class CaptureElementComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CaptureElementComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static unsafe class ChoosingItemContainerEventArgsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.ChoosingItemContainerEventArgs value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+
+        public static ChoosingItemContainerEventArgs ConvertToManaged(void* value) => (ChoosingItemContainerEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<ChoosingItemContainerEventArgsComWrappersCallback>(value);
+    }
+
+    internal sealed class ChoosingItemContainerEventArgsComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class ChoosingItemContainerEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static unsafe class CanvasMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Canvas value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static Canvas ConvertToManaged(void* value) => (Canvas)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<CanvasComWrappersCallback>(value);
+    }
+
+    internal sealed class CanvasComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CanvasComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+
+    public static unsafe class CheckBoxMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CheckBox value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static CheckBox ConvertToManaged(void* value) => (CheckBox)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<CheckBoxComWrappersCallback>(value);
+    }
+
+    internal sealed class CheckBoxComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class CheckBoxComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+
+    public static unsafe class InkToolbarFlyoutItemMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static InkToolbarFlyoutItem ConvertToManaged(void* value) => (InkToolbarFlyoutItem)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarFlyoutItemComWrappersCallback>(value);
+    }
+
+    internal sealed class InkToolbarFlyoutItemComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class InkToolbarFlyoutItemComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+
+    public static unsafe class InkToolbarHighlighterButtonMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.InkToolbarHighlighterButton value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static InkToolbarHighlighterButton ConvertToManaged(void* value) => (InkToolbarHighlighterButton)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InkToolbarHighlighterButtonComWrappersCallback>(value);
+    }
+
+    internal sealed class InkToolbarHighlighterButtonComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class InkToolbarHighlighterButtonComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+
+    public static unsafe class ListViewBaseMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.ListViewBase value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static ListViewBase ConvertToManaged(void* value) => (ListViewBase)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ListViewBaseComWrappersCallback>(value);
+    }
+
+    internal sealed class ListViewBaseComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class ListViewBaseComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+
+    public static unsafe class SliderMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.Slider value) => value is not null ? value.GetDefaultInterface() : default;
+
+        public static Slider ConvertToManaged(void* value) => (Slider)WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<SliderComWrappersCallback>(value);
+    }
+
+    internal sealed class SliderComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class SliderComWrappersCallback : IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+
+    public static unsafe class SemanticZoomViewChangedEventArgsMarshaller
+    {
+        public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventArgs value) => value is not null ? WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue() : default;
+
+        public static SemanticZoomViewChangedEventArgs ConvertToManaged(void* value) => (SemanticZoomViewChangedEventArgs)WindowsRuntimeObjectMarshaller.ConvertToManaged<SemanticZoomViewChangedEventArgsComWrappersCallback>(value);
+    }
+
+    internal sealed class SemanticZoomViewChangedEventArgsMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class SemanticZoomViewChangedEventArgsComWrappersCallback : IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    public static class SemanticZoomViewChangedEventHandlerMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, SemanticZoomViewChangedEventHandlerImpl.Vtable);
+        }
+
+        public static unsafe global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler ConvertToManaged(void* value)
+        {
+            return (global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<SemanticZoomViewChangedEventHandlerComWrappersCallback>(value);
+        }
+    }
+    internal abstract class SemanticZoomViewChangedEventHandlerComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+    internal static class SemanticZoomViewChangedEventHandlerInterfaceEntries
+    {
+        [FixedAddressValueType]
+        public static readonly DelegateReferenceInterfaceEntries Entries;
+ 
+        static SemanticZoomViewChangedEventHandlerInterfaceEntries()
+        {
+            Entries.Delegate.IID = ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_SemanticZoomViewChangedEventHandler;
+            Entries.Delegate.Vtable = SemanticZoomViewChangedEventHandlerImpl.Vtable;
+            Entries.DelegateReference.IID = ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Controls_SemanticZoomViewChangedEventHandlerReference;
+            Entries.DelegateReference.Vtable = SemanticZoomViewChangedEventHandlerReferenceImpl.Vtable;
+            Entries.IPropertyValue.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IPropertyValue;
+            Entries.IPropertyValue.Vtable = global::WindowsRuntime.InteropServices.IPropertyValueImpl.OtherTypeVtable;
+            Entries.IStringable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IStringable;
+            Entries.IStringable.Vtable = global::WindowsRuntime.InteropServices.IStringableImpl.Vtable;
+            Entries.IWeakReferenceSource.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IWeakReferenceSource;
+            Entries.IWeakReferenceSource.Vtable = global::WindowsRuntime.InteropServices.IWeakReferenceSourceImpl.Vtable;
+            Entries.IMarshal.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IMarshal;
+            Entries.IMarshal.Vtable = global::WindowsRuntime.InteropServices.IMarshalImpl.Vtable;
+            Entries.IAgileObject.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IAgileObject;
+            Entries.IAgileObject.Vtable = global::WindowsRuntime.InteropServices.IAgileObjectImpl.Vtable;
+            Entries.IInspectable.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IInspectable;
+            Entries.IInspectable.Vtable = global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Entries.IUnknown.IID = global::WindowsRuntime.InteropServices.WellKnownInterfaceIIDs.IID_IUnknown;
+            Entries.IUnknown.Vtable = global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+        }
+    }
+
+    internal sealed class SemanticZoomViewChangedEventHandlerComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+        public override unsafe void* GetOrCreateComInterfaceForObject(object value)
+        {
+            return WindowsRuntimeComWrappersMarshal.GetOrCreateComInterfaceForObject(value, global::System.Runtime.InteropServices.CreateComInterfaceFlags.TrackerSupport);
+        }
+
+        public override unsafe global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry* ComputeVtables(out int count)
+        {
+            count = sizeof(DelegateReferenceInterfaceEntries) / sizeof(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry);
+            return (global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry*)Unsafe.AsPointer(ref Unsafe.AsRef(in SemanticZoomViewChangedEventHandlerInterfaceEntries.Entries));
+        }
+    }
+
+    internal static unsafe partial class SemanticZoomViewChangedEventHandlerImpl
+    {
+        [FixedAddressValueType]
+        private static SemanticZoomViewChangedEventHandlerVftbl Vftbl;
+
+        static SemanticZoomViewChangedEventHandlerImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IUnknownVftbl*)global::WindowsRuntime.InteropServices.IUnknownImpl.Vtable;
+            Vftbl.Invoke = &Invoke;
+        }
+
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+        private struct SemanticZoomViewChangedEventHandlerVftbl
+        {
+            public delegate* unmanaged[MemberFunction]<void*, global::System.Guid*, void**, int> QueryInterface;
+            public delegate* unmanaged[MemberFunction]<void*, uint> AddRef;
+            public delegate* unmanaged[MemberFunction]<void*, uint> Release;
+            public delegate* unmanaged[MemberFunction]<void*, void*, void*, int> Invoke;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Unsafe.AsRef(in Vftbl));
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvMemberFunction) })]
+        private static int Invoke(void* thisPtr, void* sender, void* e)
+        {
+            try
+            {
+                global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr).Invoke(global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged(sender), global::ABI.Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventArgsMarshaller.ConvertToManaged(e));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    internal static unsafe partial class SemanticZoomViewChangedEventHandlerReferenceImpl
+    {
+        [FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static SemanticZoomViewChangedEventHandlerReferenceImpl()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Unsafe.AsRef(in Vftbl));
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+
+            try
+            {
+                *(void**)result = SemanticZoomViewChangedEventHandlerMarshaller.ConvertToUnmanaged(global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch.GetInstance<global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler>((global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch*)thisPtr)).DetachThisPtrUnsafe();
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
+    }
+
+    public sealed class SemanticZoomViewChangedEventHandlerEventSource : EventSource<global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler>
+    {
+        public SemanticZoomViewChangedEventHandlerEventSource(WindowsRuntimeObjectReference nativeObjectReference, int index)
+            : base(nativeObjectReference, index)
+        {
+        }
+
+        protected override WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler value) => SemanticZoomViewChangedEventHandlerMarshaller.ConvertToUnmanaged(value);
+
+        protected override unsafe EventSourceState<global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler> CreateEventSourceState() =>
+            new EventState(GetNativeObjectReferenceThisPtrUnsafe(), Index);
+
+        private sealed unsafe class EventState : EventSourceState<global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler>
+        {
+            public EventState(void* thisPtr, int index)
+                : base(thisPtr, index)
+            {
+            }
+
+            protected override global::Windows.UI.Xaml.Controls.SemanticZoomViewChangedEventHandler GetEventInvoke()
+            {
+                return (sender, e) => TargetDelegate.Invoke(sender, e);
+            }
+        }
+    }
+
+    internal sealed class ListViewItemToKeyHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed class ListViewKeyToItemHandlerComWrappersMarshallerAttribute : WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class IAppBarButton3Methods
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.CommandBarLabelPosition LabelPosition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Controls.CommandBarLabelPosition)__retval;
+        }
+
+        public static unsafe void LabelPosition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Controls.CommandBarLabelPosition value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[7])(thisPtr, (int)value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class IAppBarToggleButton3Methods
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.CommandBarLabelPosition LabelPosition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Controls.CommandBarLabelPosition)__retval;
+        }
+
+        public static unsafe void LabelPosition(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Controls.CommandBarLabelPosition value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[7])(thisPtr, (int)value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class IComboBox4Methods
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.ComboBoxSelectionChangedTrigger SelectionChangedTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Controls.ComboBoxSelectionChangedTrigger)__retval;
+        }
+
+        public static unsafe void SelectionChangedTrigger(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Controls.ComboBoxSelectionChangedTrigger value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[7])(thisPtr, (int)value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class IContentDialogClosedEventArgsMethods
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.ContentDialogResult Result(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Controls.ContentDialogResult)__retval;
+        }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class IDynamicOverflowItemsChangingEventArgsMethods
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.CommandBarDynamicOverflowAction Action(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Controls.CommandBarDynamicOverflowAction)__retval;
+        }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class ISymbolIconMethods
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.Symbol Symbol(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Controls.Symbol)__retval;
+        }
+
+        public static unsafe void Symbol(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Controls.Symbol value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[7])(thisPtr, (int)value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    internal static class ISymbolIconSourceMethods
+    {
+        public static unsafe global::Windows.UI.Xaml.Controls.Symbol Symbol(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int __retval = default;
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int*, int>)(*(void***)thisPtr)[6])(thisPtr, &__retval);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+            return (global::Windows.UI.Xaml.Controls.Symbol)__retval;
+        }
+
+        public static unsafe void Symbol(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, global::Windows.UI.Xaml.Controls.Symbol value)
+        {
+            using global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue thisValue = thisReference.AsValue();
+            void* thisPtr = thisValue.GetThisPtrUnsafe();
+            int hr = ((delegate* unmanaged[MemberFunction]<void*, int, int>)(*(void***)thisPtr)[7])(thisPtr, (int)value);
+            global::WindowsRuntime.InteropServices.RestrictedErrorInfo.ThrowExceptionForHR(hr);
+        }
+    }
 }
