@@ -542,6 +542,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 namespace ABI.Windows.UI.Xaml.Controls
 {
     using global::System;
+    using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.InteropServices.Marshalling;
     using global::WindowsRuntime.InteropServices;
@@ -551,6 +552,7 @@ namespace ABI.Windows.UI.Xaml.Controls
     using global::Windows.UI.Xaml.Controls;
     using global::Windows.UI.Xaml.Input;
     using global::Windows.UI.Xaml.Markup;
+    using ComInterfaceDispatch = global::System.Runtime.InteropServices.ComWrappers.ComInterfaceDispatch;
     public static unsafe class IconElementMarshaller
     {
         public static WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.IconElement value) => value is not null ? value.GetDefaultInterface() : default;
