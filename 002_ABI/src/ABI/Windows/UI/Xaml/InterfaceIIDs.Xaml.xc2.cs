@@ -249,6 +249,9 @@ namespace ABI
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.StretchDirection&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_StretchDirectionReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.StretchDirection");
 
+        /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.Symbol&gt;</c>.</summary>
+        internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_SymbolReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.Symbol");
+
         /// <summary>The IID of <c>Windows.Foundation.IReference`1&lt;Windows.UI.Xaml.Controls.TextControlPasteEventHandler&gt;</c>.</summary>
         internal static readonly global::System.Guid IID_Windows_UI_Xaml_Controls_TextControlPasteEventHandlerReference = ControlsReferenceIID("Windows.UI.Xaml.Controls.TextControlPasteEventHandler");
 
