@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class IAutoSuggestBoxMethods
+    internal static partial class IAutoSuggestBoxMethods
     {
         public static unsafe bool AutoMaximizeSuggestionArea(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class ICaptureElementMethods
+    internal static partial class ICaptureElementMethods
     {
         public static unsafe global::Windows.Media.Capture.MediaCapture Source(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

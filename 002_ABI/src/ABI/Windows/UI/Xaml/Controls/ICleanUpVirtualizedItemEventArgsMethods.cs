@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class ICleanUpVirtualizedItemEventArgsMethods
+    internal static partial class ICleanUpVirtualizedItemEventArgsMethods
     {
         public static unsafe bool Cancel(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class IComboBox6Methods
+    internal static partial class IComboBox6Methods
     {
         public static unsafe object Description(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

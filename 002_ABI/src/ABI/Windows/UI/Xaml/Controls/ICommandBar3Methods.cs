@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class ICommandBar3Methods
+    internal static partial class ICommandBar3Methods
     {
         public static unsafe bool IsDynamicOverflowEnabled(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

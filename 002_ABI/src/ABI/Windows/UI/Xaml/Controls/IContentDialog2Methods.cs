@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class IContentDialog2Methods
+    internal static partial class IContentDialog2Methods
     {
         public static unsafe global::System.Windows.Input.ICommand CloseButtonCommand(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

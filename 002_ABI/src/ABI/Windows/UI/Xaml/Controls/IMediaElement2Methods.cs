@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class IMediaElement2Methods
+    internal static partial class IMediaElement2Methods
     {
         public static unsafe bool AreTransportControlsEnabled(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

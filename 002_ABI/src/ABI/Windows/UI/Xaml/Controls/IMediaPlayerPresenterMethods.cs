@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class IMediaPlayerPresenterMethods
+    internal static partial class IMediaPlayerPresenterMethods
     {
         public static unsafe bool IsFullWindow(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

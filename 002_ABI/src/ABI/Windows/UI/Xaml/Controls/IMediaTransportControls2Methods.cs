@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class IMediaTransportControls2Methods
+    internal static partial class IMediaTransportControls2Methods
     {
         public static unsafe bool IsNextTrackButtonVisible(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

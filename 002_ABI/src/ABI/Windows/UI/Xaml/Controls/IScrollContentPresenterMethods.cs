@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class IScrollContentPresenterMethods
+    internal static partial class IScrollContentPresenterMethods
     {
         public static unsafe void LineUp(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class IScrollViewer2Methods
+    internal static partial class IScrollViewer2Methods
     {
         public static unsafe bool ChangeView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference, double? horizontalOffset, double? verticalOffset, float? zoomFactor)
         {

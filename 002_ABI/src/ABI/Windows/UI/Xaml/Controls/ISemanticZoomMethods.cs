@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
-    internal static class ISemanticZoomMethods
+    internal static partial class ISemanticZoomMethods
     {
         public static unsafe void ToggleActiveView(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

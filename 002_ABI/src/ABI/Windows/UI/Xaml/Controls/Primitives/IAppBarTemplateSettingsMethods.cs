@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
-    internal static class IAppBarTemplateSettingsMethods
+    internal static partial class IAppBarTemplateSettingsMethods
     {
         public static unsafe global::Windows.Foundation.Rect ClipRect(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

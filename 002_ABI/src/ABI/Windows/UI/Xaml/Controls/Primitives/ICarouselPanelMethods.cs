@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
-    internal static class ICarouselPanelMethods
+    internal static partial class ICarouselPanelMethods
     {
         public static unsafe void LineUp(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

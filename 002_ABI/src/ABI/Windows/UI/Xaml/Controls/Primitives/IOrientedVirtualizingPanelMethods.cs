@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
-    internal static class IOrientedVirtualizingPanelMethods
+    internal static partial class IOrientedVirtualizingPanelMethods
     {
         public static unsafe void LineUp(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
-    internal static class IPopupMethods
+    internal static partial class IPopupMethods
     {
         public static unsafe double HorizontalOffset(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
-    internal static class IProgressRingTemplateSettingsMethods
+    internal static partial class IProgressRingTemplateSettingsMethods
     {
         public static unsafe double EllipseDiameter(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

@@ -1,6 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
-    internal static class IScrollEventArgsMethods
+    internal static partial class IScrollEventArgsMethods
     {
         public static unsafe double NewValue(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference thisReference)
         {

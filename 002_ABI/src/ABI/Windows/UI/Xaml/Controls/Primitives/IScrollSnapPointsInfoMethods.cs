@@ -15,7 +15,7 @@ namespace ABI.Windows.UI.Xaml.Controls.Primitives
     using global::WindowsRuntime.InteropServices;
     using global::Windows.UI.Xaml.Controls.Primitives;
 
-    public static class IScrollSnapPointsInfoMethods
+    public static partial class IScrollSnapPointsInfoMethods
     {
         private static ConditionalWeakTable<object, EventHandlerEventSource<object>> _HorizontalSnapPointsChanged
         {
