@@ -248,6 +248,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.InteropServices.GuidAttribute("4A361F02-FA10-5764-9933-580F7C379195")]
     internal interface IGridViewItemPresenter
     {
     }

@@ -37,6 +37,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.InteropServices.GuidAttribute("3B562925-08E1-5E18-9041-CB71D6C7D7D6")]
     internal interface IItemsChangedEventArgs
     {
     }

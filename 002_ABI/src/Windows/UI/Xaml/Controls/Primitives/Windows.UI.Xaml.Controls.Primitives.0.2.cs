@@ -162,14 +162,17 @@ namespace Windows.UI.Xaml.Controls.Primitives
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::ABI.Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventHandlerComWrappersMarshaller]
+    [global::System.Runtime.InteropServices.GuidAttribute("A3E6909C-AE46-57BC-9EB5-23DD90FB5F6D")]
     public delegate void ItemsChangedEventHandler(object sender, global::Windows.UI.Xaml.Controls.Primitives.ItemsChangedEventArgs e);
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::ABI.Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventHandlerComWrappersMarshaller]
+    [global::System.Runtime.InteropServices.GuidAttribute("F53AAD23-D07B-5DE9-87A0-430FB73BA59C")]
     public delegate void RangeBaseValueChangedEventHandler(object sender, global::Windows.UI.Xaml.Controls.Primitives.RangeBaseValueChangedEventArgs e);
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
     [global::ABI.Windows.UI.Xaml.Controls.Primitives.ScrollEventHandlerComWrappersMarshaller]
+    [global::System.Runtime.InteropServices.GuidAttribute("BB789EA1-D10D-5F63-ADF5-28FBC7A0CC54")]
     public delegate void ScrollEventHandler(object sender, global::Windows.UI.Xaml.Controls.Primitives.ScrollEventArgs e);
     /// <summary>
     /// This is a single read-only double. Its contract tag, 393216, is later than the base app bar

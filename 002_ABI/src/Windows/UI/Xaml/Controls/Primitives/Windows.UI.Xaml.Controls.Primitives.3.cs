@@ -347,6 +347,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.InteropServices.GuidAttribute("EF926962-6C06-578D-B870-581F49AD936C")]
     internal interface IToggleButton
     {
         bool? IsChecked { get; set; }
@@ -357,6 +358,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.InteropServices.GuidAttribute("A2355957-361C-572B-99D5-7E245EBE750B")]
     internal interface IToggleSwitchTemplateSettings
     {
         double CurtainCurrentToOffOffset { get; }
@@ -370,6 +372,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     }
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.InteropServices.GuidAttribute("556D9374-2006-533A-8294-B2710E8F2D22")]
     internal interface IToolTipTemplateSettings
     {
         double FromHorizontalOffset { get; }
