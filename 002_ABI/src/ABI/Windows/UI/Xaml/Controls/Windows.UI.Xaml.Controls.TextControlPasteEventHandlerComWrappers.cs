@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime;
 using WindowsRuntime.InteropServices;
 using WindowsRuntime.InteropServices.Marshalling;
-using WindowsRuntime.Xaml.Interop;
+using static System.Runtime.InteropServices.ComWrappers;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {

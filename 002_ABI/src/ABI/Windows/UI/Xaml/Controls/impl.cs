@@ -455,6 +455,11 @@ namespace ABI.Windows.UI.Xaml.Controls {
     /// </summary>
     public static class CalendarViewDayItemChangingEventHandlerMarshaller
     {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler value)
+        {
+            return global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToUnmanaged(value, global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerImpl.Vtable);
+        }
+
         public static unsafe global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler ConvertToManaged(void* value) => (global::Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandler)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeDelegateMarshaller.ConvertToManaged<global::ABI.Windows.UI.Xaml.Controls.CalendarViewDayItemChangingEventHandlerComWrappersCallback>(value);
     }
 }
@@ -635,6 +640,44 @@ namespace ABI.Windows.UI.Xaml.Controls {
     public unsafe static class CalendarViewDisplayModeMarshaller
     {
         public static global::System.Nullable<global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode> UnboxToManaged(void* value) => global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeValueTypeMarshaller.UnboxToManaged<global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode>(value);
+    }
+}
+namespace ABI.Windows.UI.Xaml.Controls {
+    internal static unsafe partial class CalendarViewDisplayModeReferenceVtable
+    {
+        [global::System.Runtime.CompilerServices.FixedAddressValueType]
+        private static global::WindowsRuntime.InteropServices.ReferenceVftbl Vftbl;
+
+        static CalendarViewDisplayModeReferenceVtable()
+        {
+            *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)Unsafe.AsPointer(in Vftbl) = *(global::WindowsRuntime.InteropServices.IInspectableVftbl*)global::WindowsRuntime.InteropServices.IInspectableImpl.Vtable;
+            Vftbl.Value = &get_Value;
+        }
+
+        public static nint Vtable
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => (nint)Unsafe.AsPointer(ref Unsafe.AsRef(in Vftbl));
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvMemberFunction) })]
+        public static int get_Value(void* thisPtr, void* result)
+        {
+            if (result == null)
+            {
+                return unchecked((int)0x80004003);
+            }
+            try
+            {
+                var __value = (global::Windows.UI.Xaml.Controls.CalendarViewDisplayMode)ComInterfaceDispatch.GetInstance<object>((ComInterfaceDispatch*)thisPtr);
+                *(int*)result = (int)__value;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return global::WindowsRuntime.InteropServices.Marshalling.RestrictedErrorInfoExceptionMarshaller.ConvertToUnmanaged(__exception__);
+            }
+        }
     }
 }
 namespace ABI.Windows.UI.Xaml.Controls {
