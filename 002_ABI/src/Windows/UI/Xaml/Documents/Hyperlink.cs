@@ -428,7 +428,7 @@ namespace Windows.UI.Xaml.Documents
         /// <summary>
         /// Gets or sets the underline style value of a Hyperlink.
         /// </summary>
-        public global::Windows.UI.Xaml.UnderlineStyle UnderlineStyle
+        public global::Windows.UI.Xaml.Documents.UnderlineStyle UnderlineStyle
         {
             // UnderlineStyle is read and written through IHyperlink2, the only member in this
             // class that uses that interface.

@@ -16,7 +16,7 @@ namespace Windows.UI.Xaml.Documents
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.UI.Xaml.Documents.InlineComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::ABI.Windows.UI.Xaml.Documents.IInline))]
-    public partial class Inline : global::Windows.UI.Xaml.TextElement
+    public partial class Inline : global::Windows.UI.Xaml.Documents.TextElement
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference __objRef_Windows_UI_Xaml_Documents_Inline;
 

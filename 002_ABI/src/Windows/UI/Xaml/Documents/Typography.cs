@@ -27,19 +27,19 @@ namespace Windows.UI.Xaml.Documents
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetEastAsianExpertForms(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
-        public static global::Windows.UI.Text.FontEastAsianLanguage GetEastAsianLanguage(global::Windows.UI.Xaml.DependencyObject element)
+        public static global::Windows.UI.Xaml.FontEastAsianLanguage GetEastAsianLanguage(global::Windows.UI.Xaml.DependencyObject element)
         {
             return global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.GetEastAsianLanguage(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element);
         }
-        public static void SetEastAsianLanguage(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Text.FontEastAsianLanguage value)
+        public static void SetEastAsianLanguage(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Xaml.FontEastAsianLanguage value)
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetEastAsianLanguage(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
-        public static global::Windows.UI.Text.FontEastAsianWidths GetEastAsianWidths(global::Windows.UI.Xaml.DependencyObject element)
+        public static global::Windows.UI.Xaml.FontEastAsianWidths GetEastAsianWidths(global::Windows.UI.Xaml.DependencyObject element)
         {
             return global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.GetEastAsianWidths(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element);
         }
-        public static void SetEastAsianWidths(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Text.FontEastAsianWidths value)
+        public static void SetEastAsianWidths(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Xaml.FontEastAsianWidths value)
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetEastAsianWidths(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
@@ -267,11 +267,11 @@ namespace Windows.UI.Xaml.Documents
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetStylisticSet20(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
-        public static global::Windows.UI.Text.FontCapitals GetCapitals(global::Windows.UI.Xaml.DependencyObject element)
+        public static global::Windows.UI.Xaml.FontCapitals GetCapitals(global::Windows.UI.Xaml.DependencyObject element)
         {
             return global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.GetCapitals(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element);
         }
-        public static void SetCapitals(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Text.FontCapitals value)
+        public static void SetCapitals(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Xaml.FontCapitals value)
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetCapitals(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
@@ -307,27 +307,27 @@ namespace Windows.UI.Xaml.Documents
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetHistoricalForms(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
-        public static global::Windows.UI.Text.FontFraction GetFraction(global::Windows.UI.Xaml.DependencyObject element)
+        public static global::Windows.UI.Xaml.FontFraction GetFraction(global::Windows.UI.Xaml.DependencyObject element)
         {
             return global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.GetFraction(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element);
         }
-        public static void SetFraction(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Text.FontFraction value)
+        public static void SetFraction(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Xaml.FontFraction value)
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetFraction(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
-        public static global::Windows.UI.Text.FontNumeralStyle GetNumeralStyle(global::Windows.UI.Xaml.DependencyObject element)
+        public static global::Windows.UI.Xaml.FontNumeralStyle GetNumeralStyle(global::Windows.UI.Xaml.DependencyObject element)
         {
             return global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.GetNumeralStyle(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element);
         }
-        public static void SetNumeralStyle(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Text.FontNumeralStyle value)
+        public static void SetNumeralStyle(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Xaml.FontNumeralStyle value)
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetNumeralStyle(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
-        public static global::Windows.UI.Text.FontNumeralAlignment GetNumeralAlignment(global::Windows.UI.Xaml.DependencyObject element)
+        public static global::Windows.UI.Xaml.FontNumeralAlignment GetNumeralAlignment(global::Windows.UI.Xaml.DependencyObject element)
         {
             return global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.GetNumeralAlignment(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element);
         }
-        public static void SetNumeralAlignment(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Text.FontNumeralAlignment value)
+        public static void SetNumeralAlignment(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Xaml.FontNumeralAlignment value)
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetNumeralAlignment(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
@@ -347,11 +347,11 @@ namespace Windows.UI.Xaml.Documents
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetMathematicalGreek(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }
-        public static global::Windows.UI.Text.FontVariants GetVariants(global::Windows.UI.Xaml.DependencyObject element)
+        public static global::Windows.UI.Xaml.FontVariants GetVariants(global::Windows.UI.Xaml.DependencyObject element)
         {
             return global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.GetVariants(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element);
         }
-        public static void SetVariants(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Text.FontVariants value)
+        public static void SetVariants(global::Windows.UI.Xaml.DependencyObject element,global::Windows.UI.Xaml.FontVariants value)
         {
             global::ABI.Windows.UI.Xaml.Documents.ITypographyStaticsMethods.SetVariants(_objRef_Windows_UI_Xaml_Documents_ITypographyStatics, element,value);
         }

@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml.Media
     [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.LoadedImageSourceLoadCompletedEventArgs")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
-    [global::ABI.Windows.UI.Xaml.Media.LoadedImageSourceLoadCompletedEventArgsAbiProxy]
+    [global::ABI.Windows.UI.Xaml.Media.LoadedImageSourceLoadCompletedEventArgsComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Media.ILoadedImageSourceLoadCompletedEventArgs))]
     public sealed class LoadedImageSourceLoadCompletedEventArgs : global::WindowsRuntime.WindowsRuntimeObject
     {

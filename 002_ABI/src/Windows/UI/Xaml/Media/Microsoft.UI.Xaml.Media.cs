@@ -114,7 +114,7 @@ public sealed partial class GradientStopCollection :
     }
 
     public GradientStopCollection()
-        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_GradientStopCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_GradientStop>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_GradientStopCollection, in IID_System_Collections_Generic_IList_Windows_UI_Xaml_Media_GradientStop_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
     {
     }
 

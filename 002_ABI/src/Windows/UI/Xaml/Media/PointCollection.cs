@@ -32,7 +32,7 @@ namespace Windows.UI.Xaml.Media
         }
 
         public PointCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PointCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_Foundation_Point>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PointCollection, in IID_System_Collections_Generic_IList_global__Windows_Foundation_Point_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 

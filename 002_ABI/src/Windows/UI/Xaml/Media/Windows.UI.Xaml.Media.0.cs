@@ -68,7 +68,7 @@ namespace Windows.UI.Xaml.Media
         }
 
         public DoubleCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_DoubleCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<double>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_DoubleCollection, in IID_System_Collections_Generic_IList_double_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 
@@ -528,17 +528,12 @@ namespace Windows.UI.Xaml.Media
                     global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnknownMarshaller.Free(__baseInterface);
                 }
             }
+        }
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyFactory => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyFactory);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyStatics2);
-
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyStatics2);
-
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyStatics2);
-
-        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_IFontFamilyStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.FontFamily", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_IFontFamilyStatics2);
-        }    }
+    }
 }
 namespace Windows.UI.Xaml.Media
 {

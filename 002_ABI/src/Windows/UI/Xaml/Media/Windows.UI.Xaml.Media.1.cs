@@ -255,7 +255,7 @@ namespace Windows.UI.Xaml.Media
             return _objRef_Windows_UI_Xaml_Media_IThemeShadow.AsValue();
         }
 
-        public global::Windows.UI.Xaml.Media.UIElementWeakCollection Receivers
+        public global::Windows.UI.Xaml.UIElementWeakCollection Receivers
         {
             get => global::ABI.Windows.UI.Xaml.Media.IThemeShadowMethods.Receivers(_objRef_Windows_UI_Xaml_Media_IThemeShadow);
         }

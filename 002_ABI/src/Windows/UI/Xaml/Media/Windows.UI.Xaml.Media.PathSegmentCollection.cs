@@ -109,7 +109,7 @@ namespace Windows.UI.Xaml.Media
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_PathSegment_ => _objRef_System_Collections_Generic_IEnumerable_PathSegment__FromCtor ?? _objRef_System_Collections_Generic_IEnumerable_PathSegment__Attach();
 
         public PathSegmentCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PathSegmentCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_PathSegment>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_PathSegmentCollection, in IID_System_Collections_Generic_IList_PathSegment_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 

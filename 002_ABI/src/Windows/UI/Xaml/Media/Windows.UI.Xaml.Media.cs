@@ -116,7 +116,7 @@ namespace Windows.UI.Xaml.Media
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Brush_ => __objRef_System_Collections_Generic_IEnumerable_Brush_ ?? MakeObjRef_System_Collections_Generic_IEnumerable_Brush_();
 
         public BrushCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_BrushCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Brush>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_BrushCollection, in IID_System_Collections_Generic_IList_Brush_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 
@@ -441,5 +441,76 @@ namespace Windows.UI.Xaml.Media
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ICompositionTargetStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.CompositionTarget", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ICompositionTargetStatics);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ICompositionTargetStatics3 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.CompositionTarget", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_ICompositionTargetStatics3);
+    }
+}
+
+// Written from its callers (MatrixMarshaller and its boxed value, which copy it as a blittable value): the six values of a 3x3 affine matrix.
+namespace Windows.UI.Xaml.Media
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Media.Matrix>")]
+    [global::ABI.Windows.UI.Xaml.Media.MatrixComWrappersMarshaller]
+    public struct Matrix
+    {
+        public double M11 { get; set; }
+        public double M12 { get; set; }
+        public double M21 { get; set; }
+        public double M22 { get; set; }
+        public double OffsetX { get; set; }
+        public double OffsetY { get; set; }
+    }
+}
+
+namespace Windows.UI.Xaml.Media
+{
+    /// <summary>
+    /// Applies multiple transform operations to an object.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.CompositeTransform")]
+    [global::ABI.Windows.UI.Xaml.Media.CompositeTransformComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ICompositeTransform))]
+    public sealed class CompositeTransform : global::Windows.UI.Xaml.Media.Transform
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_ICompositeTransform => NativeObjectReference;
+
+        internal CompositeTransform(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        /// <inheritdoc/>
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        /// <inheritdoc/>
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+    }
+}
+
+// Written from its callers (the classes that implement it, IGeneralTransformOverridesMethods), members in slot order; the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+namespace Windows.UI.Xaml.Media
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("7C0CC399-4A42-51EC-A5A4-0A9D536219A4")]
+    internal interface IGeneralTransformOverrides
+    {
+        bool TryTransformCore(global::Windows.Foundation.Point inPoint, out global::Windows.Foundation.Point outPoint);
+        global::Windows.Foundation.Rect TransformBoundsCore(global::Windows.Foundation.Rect rect);
+        global::Windows.UI.Xaml.Media.GeneralTransform InverseCore { get; }
+    }
+}
+
+// Written from its callers (the classes that implement it, IXamlLightOverridesImpl and IXamlLightOverridesMethods), members in slot order; the files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+namespace Windows.UI.Xaml.Media
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("07DAA215-BE4E-545B-8DDE-761426276C77")]
+    internal interface IXamlLightOverrides
+    {
+        string GetId();
+        void OnConnected(global::Windows.UI.Xaml.UIElement newElement);
+        void OnDisconnected(global::Windows.UI.Xaml.UIElement oldElement);
     }
 }

@@ -5,11 +5,11 @@ namespace Windows.UI.Xaml.Media
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::ABI.Windows.UI.Xaml.Media.TimelineMarkerListComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>))]
-    public sealed partial class TimelineMarkerCollection : global::WindowsRuntime.WindowsRuntimeObject, System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.TimelineMarker>>
+    public sealed partial class TimelineMarkerCollection : global::WindowsRuntime.WindowsRuntimeObject, global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>>, global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.TimelineMarker>>
     {
 
         public TimelineMarkerCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_TimelineMarkerCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_TimelineMarker>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_TimelineMarkerCollection, in IID_System_Collections_Generic_IList_Windows_UI_Xaml_Media_TimelineMarker_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 
@@ -22,7 +22,7 @@ namespace Windows.UI.Xaml.Media
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_TimelineMarker__ => _enumerableObjectReference ?? MakeEnumerableObjectReference();
 
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-TimelineMarker>")]
-        private static extern ref readonly System.Guid IID_System_Collections_Generic_IList_Windows_UI_Xaml_Media_TimelineMarker_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_Windows_UI_Xaml_Media_TimelineMarker_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _activationFactoryObjectReference;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_TimelineMarkerCollection
@@ -105,13 +105,13 @@ namespace Windows.UI.Xaml.Media
 
         // IEnumerable<TimelineMarker>
         [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-TimelineMarker>")]
-        private static extern ref readonly System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_TimelineMarker_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_TimelineMarker_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
 
         global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.TimelineMarker>>.GetInterface() { return _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_TimelineMarker__.AsValue(); }
 
         public global::System.Collections.Generic.IEnumerator<global::Windows.UI.Xaml.Media.TimelineMarker> GetEnumerator() => IEnumerableMethods_TimelineMarker_GetEnumerator(null, _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_TimelineMarker__);
 
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         global::Windows.UI.Xaml.Media.TimelineMarker global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.TimelineMarker>.this[int index]
         {
@@ -122,7 +122,7 @@ namespace Windows.UI.Xaml.Media
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference MakeEnumerableObjectReference()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_TimelineMarker__), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _enumerableObjectReference, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_TimelineMarker_(null)), null);
             return _enumerableObjectReference;
         }
     }

@@ -714,3 +714,159 @@ namespace ABI.Windows.UI.Xaml.Documents
 		}
 	}
 }
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class ContentLinkProviderMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.ContentLinkProvider value)
+        {
+            if (value is not null)
+            {
+                return value.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.ContentLinkProvider ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.ContentLinkProvider)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<ContentLinkProviderUnsealedComWrappersCallback>(value);
+    }
+
+    internal sealed class ContentLinkProviderComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class ContentLinkProviderUnsealedComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class HyperlinkMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.Hyperlink value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.Hyperlink ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.Hyperlink)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HyperlinkComWrappersCallback>(value);
+    }
+
+    internal sealed class HyperlinkComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class HyperlinkComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    // The default interface of Hyperlink; callers name it only as that class's default interface. The files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("486E4BFF-4B87-50B8-B01F-4BFF81D5DCE8")]
+    internal interface IHyperlink
+    {
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class HyperlinkClickEventArgsMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.HyperlinkClickEventArgs value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.HyperlinkClickEventArgs ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.HyperlinkClickEventArgs)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<HyperlinkClickEventArgsComWrappersCallback>(value);
+    }
+
+    internal sealed class HyperlinkClickEventArgsComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class HyperlinkClickEventArgsComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+
+    // The default interface of HyperlinkClickEventArgs; callers name it only as that class's default interface. The files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("D8189D3E-BFD6-5E37-B7A3-646F25479BF9")]
+    internal interface IHyperlinkClickEventArgs
+    {
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class InlineMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.Inline value)
+        {
+            if (value is not null)
+            {
+                return value.GetDefaultInterface();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.Inline ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.Inline)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeUnsealedObjectMarshaller.ConvertToManaged<InlineUnsealedComWrappersCallback>(value);
+    }
+
+    internal sealed class InlineComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class InlineUnsealedComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeUnsealedObjectComWrappersCallback
+    {
+    }
+
+    // The default interface of Inline; callers name it only as that class's default interface. The files give no GUID for it, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::System.Runtime.InteropServices.Guid("A9F57F4D-C2FC-5BC0-8A25-8827C4EF816D")]
+    internal interface IInline
+    {
+    }
+}
+
+namespace ABI.Windows.UI.Xaml.Documents
+{
+    public static unsafe class InlineCollectionMarshaller
+    {
+        public static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue ConvertToUnmanaged(global::Windows.UI.Xaml.Documents.InlineCollection value)
+        {
+            if (value is not null)
+            {
+                return global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshal.UnwrapObjectReferenceUnsafe(value).AsValue();
+            }
+
+            return default;
+        }
+
+        public static global::Windows.UI.Xaml.Documents.InlineCollection ConvertToManaged(void* value)
+            => (global::Windows.UI.Xaml.Documents.InlineCollection)global::WindowsRuntime.InteropServices.Marshalling.WindowsRuntimeObjectMarshaller.ConvertToManaged<InlineCollectionComWrappersCallback>(value);
+    }
+
+    internal sealed class InlineCollectionComWrappersMarshallerAttribute : global::WindowsRuntime.InteropServices.WindowsRuntimeComWrappersMarshallerAttribute
+    {
+    }
+
+    internal sealed unsafe class InlineCollectionComWrappersCallback : global::WindowsRuntime.InteropServices.IWindowsRuntimeObjectComWrappersCallback
+    {
+    }
+}

@@ -62,7 +62,7 @@ namespace Windows.UI.Xaml.Media.Animation
         private static extern global::System.Collections.Generic.IEnumerator<Windows.UI.Xaml.Media.Animation.DoubleKeyFrame> IEnumerableMethods_DoubleKeyFrame_GetEnumerator([UnsafeAccessorType("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-Animation-DoubleKeyFrame>Methods, WinRT.Interop")] object methods, WindowsRuntimeObjectReference objRef);
 
         public DoubleKeyFrameCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DoubleKeyFrameCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Animation_DoubleKeyFrame>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_DoubleKeyFrameCollection, in IID_System_Collections_Generic_IList_DoubleKeyFrame_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 

@@ -23,7 +23,7 @@ namespace Windows.UI.Xaml.Media.Animation
         private WindowsRuntimeObjectReference _enumerableObjectReference;
 
         public ObjectKeyFrameCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ObjectKeyFrameCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Animation_ObjectKeyFrame>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ObjectKeyFrameCollection, in IID_System_Collections_Generic_IList_ObjectKeyFrame_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 

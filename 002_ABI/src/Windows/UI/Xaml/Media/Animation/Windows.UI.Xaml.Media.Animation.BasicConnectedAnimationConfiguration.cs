@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime.InteropServices;
-using ABI.WindowsRuntime.InteropServices;
 namespace Windows.UI.Xaml.Media.Animation
 {
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using WindowsRuntime.InteropServices;
-using ABI.WindowsRuntime.InteropServices;
 namespace Windows.UI.Xaml.Media.Animation
 {
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
@@ -12,7 +11,7 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::Windows.UI.Xaml.Markup.ContentPropertyAttribute(Name = "Storyboard")]
     [global::ABI.Windows.UI.Xaml.Media.Animation.BeginStoryboardComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterfaceAttribute(typeof(global::Windows.UI.Xaml.Media.Animation.IBeginStoryboard))]
-    public sealed unsafe partial class BeginStoryboard : global::Windows.UI.Xaml.Media.Animation.TriggerAction
+    public sealed unsafe partial class BeginStoryboard : global::Windows.UI.Xaml.TriggerAction
     {
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Xaml_Media_Animation_BeginStoryboard_field;
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? _objRef_Windows_UI_Xaml_Media_Animation_IBeginStoryboardStatics_field;

@@ -12,7 +12,7 @@ namespace Windows.UI.Xaml.Media.Animation
     [global::WindowsRuntime.WindowsRuntimeMetadataAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.SuppressNavigationTransitionInfo")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    [global::ABI.Windows.UI.Xaml.Media.Animation.SuppressNavigationTransitionInfoMarshallerAttribute]
+    [global::ABI.Windows.UI.Xaml.Media.Animation.SuppressNavigationTransitionInfoComWrappersMarshallerAttribute]
     [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::Windows.UI.Xaml.Media.Animation.ISuppressNavigationTransitionInfo))]
     public sealed class SuppressNavigationTransitionInfo : global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo
     {

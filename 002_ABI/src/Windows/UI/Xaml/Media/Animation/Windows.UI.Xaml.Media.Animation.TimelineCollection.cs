@@ -144,7 +144,7 @@ namespace Windows.UI.Xaml.Media.Animation
         private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_ => __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_ ?? Initialize_objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Timeline_();
 
         public TimelineCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_TimelineCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Animation_Timeline>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_TimelineCollection, in IID_System_Collections_Generic_IList_Timeline_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 

@@ -178,7 +178,7 @@ namespace Windows.UI.Xaml.Media.Animation
         private WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_ColorKeyFrame_ => _enumerableObjectReference ?? CreateEnumerableObjectReference();
 
         public ColorKeyFrameCollection()
-            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ColorKeyFrameCollection, in global::ABI.InterfaceIIDs.IID_System_Collections_Generic_IList<Windows_UI_Xaml_Media_Animation_ColorKeyFrame>, global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_ColorKeyFrameCollection, in IID_System_Collections_Generic_IList_ColorKeyFrame_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
         {
         }
 
@@ -339,6 +339,221 @@ namespace Windows.UI.Xaml.Media.Animation
     {
         public ConditionallyIndependentlyAnimatableAttribute()
         {
+        }
+    }
+}
+
+// Written from its callers (the KeyTime properties of the key frames, KeyTimeMarshaller and its boxed value): the time at which a key frame ends, from the start of the animation.
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Media.Animation.KeyTime>")]
+    [global::ABI.Windows.UI.Xaml.Media.Animation.KeyTimeComWrappersMarshaller]
+    public struct KeyTime
+    {
+        public global::System.TimeSpan TimeSpan { get; set; }
+    }
+}
+
+namespace Windows.UI.Xaml.Media.Animation
+{
+    /// <summary>
+    /// Represents the preconfigured animation that conceals a target UI using a split animation.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimation")]
+    [global::ABI.Windows.UI.Xaml.Media.Animation.SplitCloseThemeAnimationComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ISplitCloseThemeAnimation))]
+    public sealed class SplitCloseThemeAnimation : global::Windows.UI.Xaml.Media.Animation.Timeline
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISplitCloseThemeAnimation => NativeObjectReference;
+
+        internal SplitCloseThemeAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        /// <inheritdoc/>
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        /// <inheritdoc/>
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+    }
+}
+
+namespace Windows.UI.Xaml.Media.Animation
+{
+    /// <summary>
+    /// Represents the preconfigured animation that reveals a target UI using a split animation.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.SplitOpenThemeAnimation")]
+    [global::ABI.Windows.UI.Xaml.Media.Animation.SplitOpenThemeAnimationComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(ISplitOpenThemeAnimation))]
+    public sealed class SplitOpenThemeAnimation : global::Windows.UI.Xaml.Media.Animation.Timeline
+    {
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_ISplitOpenThemeAnimation => NativeObjectReference;
+
+        internal SplitOpenThemeAnimation(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        /// <inheritdoc/>
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        /// <inheritdoc/>
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+    }
+}
+
+// Written in the form of TimelineCollection, its neighbour: a native list of transitions presented as IList<Transition>.
+namespace Windows.UI.Xaml.Media.Animation
+{
+    /// <summary>
+    /// Represents a collection of Transition objects.
+    /// </summary>
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.UI.Xaml.Media.Animation.TransitionCollection")]
+    [global::ABI.Windows.UI.Xaml.Media.Animation.TransitionCollectionComWrappersMarshallerAttribute]
+    [global::WindowsRuntime.WindowsRuntimeDefaultInterface(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.Animation.Transition>))]
+    public sealed partial class TransitionCollection : global::WindowsRuntime.WindowsRuntimeObject,
+        global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.Animation.Transition>,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.Animation.Transition>>,
+        global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.Animation.Transition>>
+    {
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>")]
+        static extern ref readonly global::System.Guid IID_System_Collections_Generic_IList_Transition_([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "get_IID_<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>")]
+        static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Transition_([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Count")]
+        static extern int IListMethods_Transition_Count([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
+        static extern global::Windows.UI.Xaml.Media.Animation.Transition IListMethods_Transition_Item([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Item")]
+        static extern void IListMethods_Transition_Item([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index, global::Windows.UI.Xaml.Media.Animation.Transition value);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "IndexOf")]
+        static extern int IListMethods_Transition_IndexOf([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Xaml.Media.Animation.Transition item);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Insert")]
+        static extern void IListMethods_Transition_Insert([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index, global::Windows.UI.Xaml.Media.Animation.Transition item);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "RemoveAt")]
+        static extern void IListMethods_Transition_RemoveAt([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, int index);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Add")]
+        static extern void IListMethods_Transition_Add([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Xaml.Media.Animation.Transition item);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Clear")]
+        static extern void IListMethods_Transition_Clear([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Contains")]
+        static extern bool IListMethods_Transition_Contains([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Xaml.Media.Animation.Transition item);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "CopyTo")]
+        static extern void IListMethods_Transition_CopyTo([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Xaml.Media.Animation.Transition[] array, int arrayIndex);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "Remove")]
+        static extern bool IListMethods_Transition_Remove([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IList'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef, global::Windows.UI.Xaml.Media.Animation.Transition item);
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticMethod, Name = "GetEnumerator")]
+        static extern global::System.Collections.Generic.IEnumerator<global::Windows.UI.Xaml.Media.Animation.Transition> IEnumerableMethods_Transition_GetEnumerator([global::System.Runtime.CompilerServices.UnsafeAccessorTypeAttribute("ABI.System.Collections.Generic.<#corlib>IEnumerable'1<<#Windows>Windows-UI-Xaml-Media-Animation-Transition>Methods, WinRT.Interop")] object _, global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference objRef);
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_ => NativeObjectReference;
+
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_;
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_ => __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_ ?? Initialize_objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_();
+
+        public TransitionCollection()
+            : base(default(global::WindowsRuntime.InteropServices.WindowsRuntimeActivationTypes.DerivedSealed), _objRef_Windows_UI_Xaml_Media_Animation_TransitionCollection, in IID_System_Collections_Generic_IList_Transition_(null), global::WindowsRuntime.InteropServices.CreateObjectReferenceMarshalingType.Agile)
+        {
+        }
+
+        internal TransitionCollection(global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference nativeObjectReference) : base(nativeObjectReference)
+        {
+        }
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference? __objRef_Windows_UI_Xaml_Media_Animation_TransitionCollection;
+
+        private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Animation_TransitionCollection =>
+            __objRef_Windows_UI_Xaml_Media_Animation_TransitionCollection is { } objRef && objRef.IsInCurrentContext ? objRef : (__objRef_Windows_UI_Xaml_Media_Animation_TransitionCollection = global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Animation.TransitionCollection"));
+
+        /// <inheritdoc />
+        protected override bool HasUnwrappableNativeObjectReference => true;
+
+        /// <inheritdoc />
+        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.Animation.Transition>>.GetInterface() =>
+            _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_.AsValue();
+
+        /// <inheritdoc/>
+        public int Count => IListMethods_Transition_Count(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_);
+
+        /// <inheritdoc/>
+        public bool IsReadOnly => false;
+
+        /// <inheritdoc/>
+        [global::System.Runtime.CompilerServices.IndexerName("ListItem")]
+        public global::Windows.UI.Xaml.Media.Animation.Transition this[int index]
+        {
+            get => IListMethods_Transition_Item(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, index);
+            set => IListMethods_Transition_Item(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, index, value);
+        }
+
+        /// <inheritdoc/>
+        public int IndexOf(global::Windows.UI.Xaml.Media.Animation.Transition item) => IListMethods_Transition_IndexOf(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, item);
+
+        /// <inheritdoc/>
+        public void Insert(int index, global::Windows.UI.Xaml.Media.Animation.Transition item) => IListMethods_Transition_Insert(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, index, item);
+
+        /// <inheritdoc/>
+        public void RemoveAt(int index) => IListMethods_Transition_RemoveAt(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, index);
+
+        /// <inheritdoc/>
+        public void Add(global::Windows.UI.Xaml.Media.Animation.Transition item) => IListMethods_Transition_Add(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, item);
+
+        /// <inheritdoc/>
+        public void Clear() => IListMethods_Transition_Clear(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_);
+
+        /// <inheritdoc/>
+        public bool Contains(global::Windows.UI.Xaml.Media.Animation.Transition item) => IListMethods_Transition_Contains(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, item);
+
+        /// <inheritdoc/>
+        public void CopyTo(global::Windows.UI.Xaml.Media.Animation.Transition[] array, int arrayIndex) => IListMethods_Transition_CopyTo(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, array, arrayIndex);
+
+        /// <inheritdoc/>
+        public bool Remove(global::Windows.UI.Xaml.Media.Animation.Transition item) => IListMethods_Transition_Remove(default, _objRef_System_Collections_Generic_IList_Windows_UI_Xaml_Media_Animation_Transition_, item);
+
+        global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReferenceValue global::WindowsRuntime.InteropServices.IWindowsRuntimeInterface<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.Animation.Transition>>.GetInterface() =>
+            _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_.AsValue();
+
+        /// <inheritdoc/>
+        public global::System.Collections.Generic.IEnumerator<global::Windows.UI.Xaml.Media.Animation.Transition> GetEnumerator() => IEnumerableMethods_Transition_GetEnumerator(default, _objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_);
+
+        /// <inheritdoc/>
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.StaticField, Name = "IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_")]
+        private static extern ref readonly global::System.Guid IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_([global::System.Runtime.CompilerServices.UnsafeAccessorType("ABI.InterfaceIIDs, WinRT.Interop")] object _);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference Initialize_objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_, NativeObjectReference.As(in IID_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_(null)), null);
+            return __objRef_System_Collections_Generic_IEnumerable_Windows_UI_Xaml_Media_Animation_Transition_;
         }
     }
 }

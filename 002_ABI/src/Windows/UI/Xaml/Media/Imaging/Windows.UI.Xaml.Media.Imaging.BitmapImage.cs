@@ -347,3 +347,15 @@ namespace Windows.UI.Xaml.Media.Imaging
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Imaging_IBitmapImageStatics2 => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Imaging.BitmapImage", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Imaging_IBitmapImageStatics2);
     }
 }
+
+// The files give no GUID for this delegate, so it carries the one derived from its runtime name as ABI.InterfaceIIDs derives those.
+namespace Windows.UI.Xaml.Media.Imaging
+{
+    /// <summary>
+    /// Represents the method that will handle the DownloadProgress event of a BitmapImage.
+    /// </summary>
+    [global::System.Runtime.InteropServices.Guid("38309093-B053-55AE-97E7-68A515C61546")]
+    [global::ABI.Windows.UI.Xaml.Media.Imaging.DownloadProgressEventHandlerComWrappersMarshaller]
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    public delegate void DownloadProgressEventHandler(object sender, DownloadProgressEventArgs e);
+}

@@ -263,3 +263,30 @@ namespace Windows.UI.Xaml.Media.Media3D
         private static global::WindowsRuntime.InteropServices.WindowsRuntimeObjectReference _objRef_Windows_UI_Xaml_Media_Media3D_ICompositeTransform3DStatics => field ??= global::WindowsRuntime.InteropServices.WindowsRuntimeActivationFactory.GetActivationFactory("Windows.UI.Xaml.Media.Media3D.CompositeTransform3D", in global::ABI.InterfaceIIDs.IID_Windows_UI_Xaml_Media_Media3D_ICompositeTransform3DStatics);
     }
 }
+
+// Written from its callers (Matrix3DMarshaller and its boxed value, which copy it as a blittable value): the sixteen values of a 4x4 matrix, row by row.
+namespace Windows.UI.Xaml.Media.Media3D
+{
+    [global::WindowsRuntime.WindowsRuntimeMetadata("Windows.Foundation.UniversalApiContract")]
+    [global::WindowsRuntime.WindowsRuntimeClassName("Windows.Foundation.IReference`1<Windows.UI.Xaml.Media.Media3D.Matrix3D>")]
+    [global::ABI.Windows.UI.Xaml.Media.Media3D.Matrix3DComWrappersMarshaller]
+    public struct Matrix3D
+    {
+        public double M11 { get; set; }
+        public double M12 { get; set; }
+        public double M13 { get; set; }
+        public double M14 { get; set; }
+        public double M21 { get; set; }
+        public double M22 { get; set; }
+        public double M23 { get; set; }
+        public double M24 { get; set; }
+        public double M31 { get; set; }
+        public double M32 { get; set; }
+        public double M33 { get; set; }
+        public double M34 { get; set; }
+        public double OffsetX { get; set; }
+        public double OffsetY { get; set; }
+        public double OffsetZ { get; set; }
+        public double M44 { get; set; }
+    }
+}
